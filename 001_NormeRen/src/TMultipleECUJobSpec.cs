@@ -1,0 +1,5 @@
+using odxLib201;
+
+namespace NormeRen
+{    
+}

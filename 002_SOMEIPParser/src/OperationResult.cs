@@ -1,0 +1,155 @@
+using System.Resources;
+using System.Runtime.CompilerServices;
+
+namespace SOMEIPParser
+{
+    internal partial class OperationResult
+    {
+		/// <summary>
+		/// Stores the status code; zero is the only value treated as success.
+		/// </summary>
+		private int code;
+		private string message;
+
+		public int Code
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return this.code;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.code = value;
+			}
+		}
+
+		public string Message
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return this.message;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this.message = value;
+			}
+		}
+				        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public OperationResult(int e, string o)
+		{
+			OperationResult.InitializeRuntime();
+			LoU7j7IVDOkT71ocDY(this);
+			// The explicit message is stored as given, with no lookup, so it may differ from the
+			// table text for the same code.
+			this.Code = e;
+			this.Message = o;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public OperationResult(int e)
+		{
+			OperationResult.InitializeRuntime();
+			LoU7j7IVDOkT71ocDY(this);
+			this.Code = e;
+			// The message is fixed at construction; setting Code afterwards does not update
+			// Message.
+			this.Message = OperationResult.GetMessage(e);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public OperationResult()
+		{
+			OperationResult.InitializeRuntime();
+			LoU7j7IVDOkT71ocDY(this);
+			// A result built with no arguments is a success result carrying the table text for
+			// code zero.
+			this.Code = 0;
+			this.Message = OperationResult.GetMessage(0);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool IsSuccess()
+		{
+			// Success is exactly a code of zero, so any nonzero code, including a positive one,
+			// counts as a failure.
+			return this.Code == 0;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string GetMessage(int e)
+		{
+			// Only the codes 0, -1 to -11 and -100 have their own text; any other code, positive
+			// or negative, gets the shared default text.
+			switch (e)
+			{
+				case 0:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(0);
+				}
+				case -1:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(18);
+				}
+				case -2:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(48);
+				}
+				case -3:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(84);
+				}
+				case -4:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(146);
+				}
+				case -5:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(174);
+				}
+				case -6:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(204);
+				}
+				case -7:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(242);
+				}
+				case -8:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(288);
+				}
+				case -9:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(316);
+				}
+				case -10:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(348);
+				}
+				case -11:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(378);
+				}
+				case -100:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(408);
+				}
+				default:
+				{
+					return lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(446);
+				}
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void InitializeRuntime()
+		{
+			CQ3vrPpkvSN8YVUTwU.aI9pFC4WR4IfWcuG2n.RiuPDZ6zQKLqr();
+		}
+	}
+}

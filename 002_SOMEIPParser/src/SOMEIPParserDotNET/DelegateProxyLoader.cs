@@ -1,0 +1,103 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+namespace SOMEIPParserDotNET
+{
+    internal partial class DelegateProxyLoader
+    {
+        internal static System.Object s_module;
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void InitializeDelegates(System.Int32 typemdt)
+        {
+            // 33554432 is 0x02000000, the TypeDef table tag, so typemdt is a row number: 5 gives
+            // token 0x02000005.
+            Type t = ResolveType(s_module, 33554432 + typemdt);
+            // Every public field of the type gets a delegate. A type with no such fields leaves
+            // nothing set.
+            FieldInfo[] flda = t.GetFields();
+            for (int c = 0; c < flda.Length; c++)
+            {
+                FieldInfo f = flda[c];
+                // A field token (0x04 table) plus 0x06000000 gives a 0x0A MemberRef token, keeping
+                // the row number: field 0x04000005 resolves member 0x0A000005.
+                var v = (MethodInfo)ResolveMethod(s_module, GetMetadataToken(f) + 100663296);
+                // Each field holds the delegate type, so the target method's signature must match
+                // it or CreateDelegate throws. A null target makes the field static.
+                SetFieldValue(f, null, CreateDelegate(t, v));
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public DelegateProxyLoader()
+        {
+            // Runs before anything else in the constructor, so the shared setup is done before the
+            // instance is handed on.
+            EnsureInitialized();
+            hYdDI4qbw7p32wW1wQL(this);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static DelegateProxyLoader()
+        {
+            // The module must be set before InitializeDelegates runs, since every token is
+            // resolved against it.
+            EnsureInitialized();
+            // Goes from a TypeDef token to its assembly's manifest module, the module all later
+            // tokens resolve in.
+            s_module = GetManifestModule(GetTypeFromHandle(GetTypeHandle(0x02000061)).Assembly);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static Type ResolveType(object e, int o)
+        {
+            return ((System.Reflection.Module)e).ResolveType(o);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static int GetMetadataToken(object e)
+        {
+            return ((System.Reflection.MemberInfo)e).MetadataToken;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object ResolveMethod(object e, int o)
+        {
+            return ((System.Reflection.Module)e).ResolveMethod(o);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object CreateDelegate(Type e, object o)
+        {
+            // Uses the static-method overload with no target, so the method must be static.
+            return System.Delegate.CreateDelegate(e, (MethodInfo)o);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void SetFieldValue(object e, object o, object s)
+        {
+            ((System.Reflection.FieldInfo)e).SetValue(o, s);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool AlwaysTrue() { return true; }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool AlwaysFalse() { return false; }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void EnsureInitialized() { CQ3vrPpkvSN8YVUTwU.aI9pFC4WR4IfWcuG2n.RiuPDZ6zQKLqr(); }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static RuntimeTypeHandle GetTypeHandle(int token) { return pjpf4oFgMo7POV0hrW.mFX3ZEn6wCrKInhBtj.Y1tPDZMNrejF2(token); }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static Type GetTypeFromHandle(RuntimeTypeHandle e) { return System.Type.GetTypeFromHandle(e); }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static object GetManifestModule(object e) { return ((System.Reflection.Assembly)e).ManifestModule; }
+
+        internal delegate void ObjectAction(Object o);
+    }
+}

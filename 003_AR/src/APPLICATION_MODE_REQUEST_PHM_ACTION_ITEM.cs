@@ -1,0 +1,370 @@
+using System.Xml.Schema;
+using LiquidTechnologies.Runtime;
+
+namespace AR
+{
+ #region APPLICATION_MODE_REQUEST_PHM_ACTION_ITEM
+
+ // *************************************************
+ //  APPLICATION_MODE_REQUEST_PHM_ACTION_ITEM
+ // *************************************************
+ [XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Unknown, "APPLICATION-MODE-REQUEST-PHM-ACTION-ITEM", "http://autosar.org/schema/r4.0", true, false, false )]
+ public class APPLICATION_MODE_REQUEST_PHM_ACTION_ITEM : AUTOSAR_00048Lib.XmlCommonBase
+ {
+   protected string m_S;
+   protected string m_T;
+   protected string m_UUID;
+
+   protected IDENTIFIER m_SHORT_NAME;
+   protected SHORT_NAME_FRAGMENTSIW m_SHORT_NAME_FRAGMENTS;
+   protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
+   protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
+   protected CATEGORY_STRING m_CATEGORY;
+   protected ADMIN_DATA m_ADMIN_DATA;
+   protected DOCUMENTATION_BLOCK m_INTRODUCTION;
+   protected ANNOTATIONSHL m_ANNOTATIONS;
+   protected MODE_IN_PROCESS_INSTANCE_REF m_REQUESTED_MODE_IREF;
+
+   // ********************
+   // Constructors
+   // ********************
+
+   public   APPLICATION_MODE_REQUEST_PHM_ACTION_ITEM() : base()
+   {  
+     _elementName = "APPLICATION-MODE-REQUEST-PHM-ACTION-ITEM";
+     Init();
+   }
+
+   public   APPLICATION_MODE_REQUEST_PHM_ACTION_ITEM(string elementName) : base()
+   {  
+     _elementName = elementName;
+     Init();
+   }
+
+   protected   override void Init()
+   {  
+     AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+     m_S = null;
+     m_T = null;
+     m_UUID = null;
+
+     m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
+     m_SHORT_NAME_FRAGMENTS = null;
+     m_LONG_NAME = null;
+     m_DESC = null;
+     m_CATEGORY = null;
+     m_ADMIN_DATA = null;
+     m_INTRODUCTION = null;
+     m_ANNOTATIONS = null;
+     m_REQUESTED_MODE_IREF = null;
+   }
+
+   public   override object Clone()
+   {  
+     APPLICATION_MODE_REQUEST_PHM_ACTION_ITEM _x = new APPLICATION_MODE_REQUEST_PHM_ACTION_ITEM(_elementName);
+
+     _x.m_S = m_S;
+     _x.m_T = m_T;
+     _x.m_UUID = m_UUID;
+
+     _x.m_SHORT_NAME = null;
+     if( m_SHORT_NAME != null)
+     {
+       _x.m_SHORT_NAME = (IDENTIFIER) ((IDENTIFIER) m_SHORT_NAME).Clone();
+     }      
+     _x.m_SHORT_NAME_FRAGMENTS = null;
+     if( m_SHORT_NAME_FRAGMENTS != null)
+     {
+       _x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIW) ((SHORT_NAME_FRAGMENTSIW) m_SHORT_NAME_FRAGMENTS).Clone();
+     }      
+     _x.m_LONG_NAME = null;
+     if( m_LONG_NAME != null)
+     {
+       _x.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) ((MULTILANGUAGE_LONG_NAME) m_LONG_NAME).Clone();
+     }      
+     _x.m_DESC = null;
+     if( m_DESC != null)
+     {
+       _x.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) ((MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) m_DESC).Clone();
+     }      
+     _x.m_CATEGORY = null;
+     if( m_CATEGORY != null)
+     {
+       _x.m_CATEGORY = (CATEGORY_STRING) ((CATEGORY_STRING) m_CATEGORY).Clone();
+     }      
+     _x.m_ADMIN_DATA = null;
+     if( m_ADMIN_DATA != null)
+     {
+       _x.m_ADMIN_DATA = (ADMIN_DATA) ((ADMIN_DATA) m_ADMIN_DATA).Clone();
+     }      
+     _x.m_INTRODUCTION = null;
+     if( m_INTRODUCTION != null)
+     {
+       _x.m_INTRODUCTION = (DOCUMENTATION_BLOCK) ((DOCUMENTATION_BLOCK) m_INTRODUCTION).Clone();
+     }      
+     _x.m_ANNOTATIONS = null;
+     if( m_ANNOTATIONS != null)
+     {
+       _x.m_ANNOTATIONS = (ANNOTATIONSHL) ((ANNOTATIONSHL) m_ANNOTATIONS).Clone();
+     }      
+     _x.m_REQUESTED_MODE_IREF = null;
+     if( m_REQUESTED_MODE_IREF != null)
+     {
+       _x.m_REQUESTED_MODE_IREF = (MODE_IN_PROCESS_INSTANCE_REF) ((MODE_IN_PROCESS_INSTANCE_REF) m_REQUESTED_MODE_IREF).Clone();
+     }      
+
+     return _x;
+   }
+
+   protected   override string TargetNamespace 
+   {  
+     get { return "http://autosar.org/schema/r4.0"; }
+   }
+
+
+   //************************************************
+   //    Fields 
+   //************************************************
+   #region Fields
+
+   /** 
+   * Gets or sets the m_S field
+   */
+   [AttributeInfoPrimitiveAttribute( "S", "", true, Conversions.ConversionType.UnmappedString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+   public string S 
+   {
+     get { return m_S; }
+     set {
+       if( value == null)
+       {
+         m_S = null;
+         return;
+       }
+       value = WhitespaceUtils.Preserve( value );
+       m_S = value;
+     }
+   }
+
+   /** 
+   * Gets or sets the m_T field
+   */
+   [AttributeInfoPrimitiveAttribute( "T", "", true, Conversions.ConversionType.UnmappedString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+   public string T 
+   {
+     get { return m_T; }
+     set {
+       if( value == null)
+       {
+         m_T = null;
+         return;
+       }
+       CheckAttributeRestriction(1, value);
+       value = WhitespaceUtils.Preserve( value );
+       m_T = value;
+     }
+   }
+
+   /** 
+   * Gets or sets the m_UUID field
+   */
+   [AttributeInfoPrimitiveAttribute( "UUID", "", true, Conversions.ConversionType.UnmappedString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+   public string UUID 
+   {
+     get { return m_UUID; }
+     set {
+       if( value == null)
+       {
+         m_UUID = null;
+         return;
+       }
+       value = WhitespaceUtils.Preserve( value );
+       m_UUID = value;
+     }
+   }
+
+   /** 
+   * Gets or sets the m_SHORT_NAME field
+   */
+   [ElementInfoSeqClsMndAttribute( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof( IDENTIFIER ), false)]
+   public IDENTIFIER SHORT_NAME 
+   {
+     get { return m_SHORT_NAME; }
+     set 
+     { 
+       Throw_IfPropertyIsNull( value, "SHORT_NAME" );
+       if( value != null)
+       { 
+         SetElementName((XmlObjectBase)value, "SHORT-NAME");
+       }
+       m_SHORT_NAME = value;
+     }
+   }
+
+   /** 
+   * Gets or sets the m_SHORT_NAME_FRAGMENTS field
+   */
+   [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(SHORT_NAME_FRAGMENTSIW))]
+   public SHORT_NAME_FRAGMENTSIW SHORT_NAME_FRAGMENTS 
+   {
+     get { return m_SHORT_NAME_FRAGMENTS; }
+     set 
+     { 
+       if ( value == null)
+       {
+         m_SHORT_NAME_FRAGMENTS = null;
+         return;
+       }
+       SetElementName((XmlObjectBase)value, "SHORT-NAME-FRAGMENTS");
+       m_SHORT_NAME_FRAGMENTS = value;
+     }
+   }
+
+   /** 
+   * Gets or sets the m_LONG_NAME field
+   */
+   [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(MULTILANGUAGE_LONG_NAME))]
+   public MULTILANGUAGE_LONG_NAME LONG_NAME 
+   {
+     get { return m_LONG_NAME; }
+     set 
+     { 
+       if ( value == null)
+       {
+         m_LONG_NAME = null;
+         return;
+       }
+       SetElementName((XmlObjectBase)value, "LONG-NAME");
+       m_LONG_NAME = value;
+     }
+   }
+
+   /** 
+   * Gets or sets the m_DESC field
+   */
+   [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+   public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
+   {
+     get { return m_DESC; }
+     set 
+     { 
+       if ( value == null)
+       {
+         m_DESC = null;
+         return;
+       }
+       SetElementName((XmlObjectBase)value, "DESC");
+       m_DESC = value;
+     }
+   }
+
+   /** 
+   * Gets or sets the m_CATEGORY field
+   */
+   [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(CATEGORY_STRING))]
+   public CATEGORY_STRING CATEGORY 
+   {
+     get { return m_CATEGORY; }
+     set 
+     { 
+       if ( value == null)
+       {
+         m_CATEGORY = null;
+         return;
+       }
+       SetElementName((XmlObjectBase)value, "CATEGORY");
+       m_CATEGORY = value;
+     }
+   }
+
+   /** 
+   * Gets or sets the m_ADMIN_DATA field
+   */
+   [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(ADMIN_DATA))]
+   public ADMIN_DATA ADMIN_DATA 
+   {
+     get { return m_ADMIN_DATA; }
+     set 
+     { 
+       if ( value == null)
+       {
+         m_ADMIN_DATA = null;
+         return;
+       }
+       SetElementName((XmlObjectBase)value, "ADMIN-DATA");
+       m_ADMIN_DATA = value;
+     }
+   }
+
+   /** 
+   * Gets or sets the m_INTRODUCTION field
+   */
+   [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(DOCUMENTATION_BLOCK))]
+   public DOCUMENTATION_BLOCK INTRODUCTION 
+   {
+     get { return m_INTRODUCTION; }
+     set 
+     { 
+       if ( value == null)
+       {
+         m_INTRODUCTION = null;
+         return;
+       }
+       SetElementName((XmlObjectBase)value, "INTRODUCTION");
+       m_INTRODUCTION = value;
+     }
+   }
+
+   /** 
+   * Gets or sets the m_ANNOTATIONS field
+   */
+   [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(ANNOTATIONSHL))]
+   public ANNOTATIONSHL ANNOTATIONS 
+   {
+     get { return m_ANNOTATIONS; }
+     set 
+     { 
+       if ( value == null)
+       {
+         m_ANNOTATIONS = null;
+         return;
+       }
+       SetElementName((XmlObjectBase)value, "ANNOTATIONS");
+       m_ANNOTATIONS = value;
+     }
+   }
+
+   /** 
+   * Gets or sets the m_REQUESTED_MODE_IREF field
+   */
+   [ElementInfoSeqClsOpt("REQUESTED-MODE-IREF", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(MODE_IN_PROCESS_INSTANCE_REF))]
+   public MODE_IN_PROCESS_INSTANCE_REF REQUESTED_MODE_IREF 
+   {
+     get { return m_REQUESTED_MODE_IREF; }
+     set 
+     { 
+       if ( value == null)
+       {
+         m_REQUESTED_MODE_IREF = null;
+         return;
+       }
+       SetElementName((XmlObjectBase)value, "REQUESTED-MODE-IREF");
+       m_REQUESTED_MODE_IREF = value;
+     }
+   }
+
+   #endregion
+
+   public override string Namespace
+   {  
+     get { return "http://autosar.org/schema/r4.0"; }
+   }
+
+   public override XmlObjectBase GetBase()
+   {
+     return this;
+   }
+
+ } //end of class APPLICATION_MODE_REQUEST_PHM_ACTION_ITEM
+ #endregion //APPLICATION_MODE_REQUEST_PHM_ACTION_ITEM
+
+} //end of namespace AR

@@ -1,0 +1,652 @@
+using LiquidTechnologies.Runtime;
+using AUTOSAR_00048Lib;
+namespace AR
+{
+/// <summary>
+/// Proxy/stub type for the &lt;AR-PACKAGE_SeqD_ELEMENTS_Group&gt; xml group
+/// </summary>
+public partial class AR_PACKAGE_SeqD_ELEMENTS_Group : XmlCommonBase
+{
+
+	public DDS_REQUIRED_SERVICE_INSTANCE DDS_REQUIRED_SERVICE_INSTANCE 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DDS_REQUIRED_SERVICE_INSTANCE");
+			if(value == null)
+			{
+				m_DDS_REQUIRED_SERVICE_INSTANCE = null;
+				return;
+			}
+			SetElementName(value, "DDS-REQUIRED-SERVICE-INSTANCE");
+			m_DDS_REQUIRED_SERVICE_INSTANCE = value;
+		}
+		get { return m_DDS_REQUIRED_SERVICE_INSTANCE;}
+	}
+
+	public DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING");
+			if(value == null)
+			{
+				m_DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING = null;
+				return;
+			}
+			SetElementName(value, "DDS-SERVICE-INSTANCE-TO-MACHINE-MAPPING");
+			m_DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING = value;
+		}
+		get { return m_DDS_SERVICE_INSTANCE_TO_MACHINE_MAPPING;}
+	}
+
+	public DDS_SERVICE_INTERFACE_DEPLOYMENT DDS_SERVICE_INTERFACE_DEPLOYMENT 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DDS_SERVICE_INTERFACE_DEPLOYMENT");
+			if(value == null)
+			{
+				m_DDS_SERVICE_INTERFACE_DEPLOYMENT = null;
+				return;
+			}
+			SetElementName(value, "DDS-SERVICE-INTERFACE-DEPLOYMENT");
+			m_DDS_SERVICE_INTERFACE_DEPLOYMENT = value;
+		}
+		get { return m_DDS_SERVICE_INTERFACE_DEPLOYMENT;}
+	}
+
+	public DETERMINISTIC_CLIENT DETERMINISTIC_CLIENT 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DETERMINISTIC_CLIENT");
+			if(value == null)
+			{
+				m_DETERMINISTIC_CLIENT = null;
+				return;
+			}
+			SetElementName(value, "DETERMINISTIC-CLIENT");
+			m_DETERMINISTIC_CLIENT = value;
+		}
+		get { return m_DETERMINISTIC_CLIENT;}
+	}
+
+	public DIAGNOSTIC_ACCESS_PERMISSION DIAGNOSTIC_ACCESS_PERMISSION 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_ACCESS_PERMISSION");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_ACCESS_PERMISSION = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-ACCESS-PERMISSION");
+			m_DIAGNOSTIC_ACCESS_PERMISSION = value;
+		}
+		get { return m_DIAGNOSTIC_ACCESS_PERMISSION;}
+	}
+
+	public DIAGNOSTIC_AGING DIAGNOSTIC_AGING 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_AGING");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_AGING = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-AGING");
+			m_DIAGNOSTIC_AGING = value;
+		}
+		get { return m_DIAGNOSTIC_AGING;}
+	}
+
+	public DIAGNOSTIC_CLEAR_CONDITION DIAGNOSTIC_CLEAR_CONDITION 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CLEAR_CONDITION");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CLEAR_CONDITION = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CLEAR-CONDITION");
+			m_DIAGNOSTIC_CLEAR_CONDITION = value;
+		}
+		get { return m_DIAGNOSTIC_CLEAR_CONDITION;}
+	}
+
+	public DIAGNOSTIC_CLEAR_CONDITION_GROUP DIAGNOSTIC_CLEAR_CONDITION_GROUP 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CLEAR_CONDITION_GROUP");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CLEAR_CONDITION_GROUP = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CLEAR-CONDITION-GROUP");
+			m_DIAGNOSTIC_CLEAR_CONDITION_GROUP = value;
+		}
+		get { return m_DIAGNOSTIC_CLEAR_CONDITION_GROUP;}
+	}
+
+	public DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CLEAR-CONDITION-PORT-MAPPING");
+			m_DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING = value;
+		}
+		get { return m_DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING;}
+	}
+
+	public DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION");
+			m_DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION = value;
+		}
+		get { return m_DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION;}
+	}
+
+	public DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION-CLASS");
+			m_DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS = value;
+		}
+		get { return m_DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION_CLASS;}
+	}
+
+	public DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO");
+			m_DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO = value;
+		}
+		get { return m_DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO;}
+	}
+
+	public DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO-CLASS");
+			m_DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS = value;
+		}
+		get { return m_DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS;}
+	}
+
+	public DIAGNOSTIC_COM_CONTROL DIAGNOSTIC_COM_CONTROL 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_COM_CONTROL");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_COM_CONTROL = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-COM-CONTROL");
+			m_DIAGNOSTIC_COM_CONTROL = value;
+		}
+		get { return m_DIAGNOSTIC_COM_CONTROL;}
+	}
+
+	public DIAGNOSTIC_COM_CONTROL_CLASS DIAGNOSTIC_COM_CONTROL_CLASS 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_COM_CONTROL_CLASS");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_COM_CONTROL_CLASS = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-COM-CONTROL-CLASS");
+			m_DIAGNOSTIC_COM_CONTROL_CLASS = value;
+		}
+		get { return m_DIAGNOSTIC_COM_CONTROL_CLASS;}
+	}
+
+	public DIAGNOSTIC_CONDITION_INTERFACE DIAGNOSTIC_CONDITION_INTERFACE 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CONDITION_INTERFACE");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CONDITION_INTERFACE = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CONDITION-INTERFACE");
+			m_DIAGNOSTIC_CONDITION_INTERFACE = value;
+		}
+		get { return m_DIAGNOSTIC_CONDITION_INTERFACE;}
+	}
+
+	public DIAGNOSTIC_CONNECTION DIAGNOSTIC_CONNECTION 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CONNECTION");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CONNECTION = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CONNECTION");
+			m_DIAGNOSTIC_CONNECTION = value;
+		}
+		get { return m_DIAGNOSTIC_CONNECTION;}
+	}
+
+	public DIAGNOSTIC_CONTRIBUTION_SET DIAGNOSTIC_CONTRIBUTION_SET 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CONTRIBUTION_SET");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CONTRIBUTION_SET = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CONTRIBUTION-SET");
+			m_DIAGNOSTIC_CONTRIBUTION_SET = value;
+		}
+		get { return m_DIAGNOSTIC_CONTRIBUTION_SET;}
+	}
+
+	public DIAGNOSTIC_CONTROL_DTC_SETTING DIAGNOSTIC_CONTROL_DTC_SETTING 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CONTROL_DTC_SETTING");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CONTROL_DTC_SETTING = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CONTROL-DTC-SETTING");
+			m_DIAGNOSTIC_CONTROL_DTC_SETTING = value;
+		}
+		get { return m_DIAGNOSTIC_CONTROL_DTC_SETTING;}
+	}
+
+	public DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CONTROL-DTC-SETTING-CLASS");
+			m_DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS = value;
+		}
+		get { return m_DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS;}
+	}
+
+	public DIAGNOSTIC_CUSTOM_SERVICE_CLASS DIAGNOSTIC_CUSTOM_SERVICE_CLASS 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CUSTOM_SERVICE_CLASS");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CUSTOM_SERVICE_CLASS = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CUSTOM-SERVICE-CLASS");
+			m_DIAGNOSTIC_CUSTOM_SERVICE_CLASS = value;
+		}
+		get { return m_DIAGNOSTIC_CUSTOM_SERVICE_CLASS;}
+	}
+
+	public DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-CUSTOM-SERVICE-INSTANCE");
+			m_DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE = value;
+		}
+		get { return m_DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE;}
+	}
+
+	public DIAGNOSTIC_DTC_INFORMATION_INTERFACE DIAGNOSTIC_DTC_INFORMATION_INTERFACE 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DTC_INFORMATION_INTERFACE");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DTC_INFORMATION_INTERFACE = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DTC-INFORMATION-INTERFACE");
+			m_DIAGNOSTIC_DTC_INFORMATION_INTERFACE = value;
+		}
+		get { return m_DIAGNOSTIC_DTC_INFORMATION_INTERFACE;}
+	}
+
+	public DIAGNOSTIC_DATA_ELEMENT_INTERFACE DIAGNOSTIC_DATA_ELEMENT_INTERFACE 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DATA_ELEMENT_INTERFACE");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DATA_ELEMENT_INTERFACE = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DATA-ELEMENT-INTERFACE");
+			m_DIAGNOSTIC_DATA_ELEMENT_INTERFACE = value;
+		}
+		get { return m_DIAGNOSTIC_DATA_ELEMENT_INTERFACE;}
+	}
+
+	public DIAGNOSTIC_DATA_IDENTIFIER DIAGNOSTIC_DATA_IDENTIFIER 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DATA_IDENTIFIER");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DATA_IDENTIFIER = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DATA-IDENTIFIER");
+			m_DIAGNOSTIC_DATA_IDENTIFIER = value;
+		}
+		get { return m_DIAGNOSTIC_DATA_IDENTIFIER;}
+	}
+
+	public DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE");
+			m_DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE = value;
+		}
+		get { return m_DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE;}
+	}
+
+	public DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DATA-IDENTIFIER-INTERFACE");
+			m_DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE = value;
+		}
+		get { return m_DIAGNOSTIC_DATA_IDENTIFIER_INTERFACE;}
+	}
+
+	public DIAGNOSTIC_DATA_IDENTIFIER_SET DIAGNOSTIC_DATA_IDENTIFIER_SET 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DATA_IDENTIFIER_SET");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DATA_IDENTIFIER_SET = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DATA-IDENTIFIER-SET");
+			m_DIAGNOSTIC_DATA_IDENTIFIER_SET = value;
+		}
+		get { return m_DIAGNOSTIC_DATA_IDENTIFIER_SET;}
+	}
+
+	public DIAGNOSTIC_DATA_TRANSFER DIAGNOSTIC_DATA_TRANSFER 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DATA_TRANSFER");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DATA_TRANSFER = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DATA-TRANSFER");
+			m_DIAGNOSTIC_DATA_TRANSFER = value;
+		}
+		get { return m_DIAGNOSTIC_DATA_TRANSFER;}
+	}
+
+	public DIAGNOSTIC_DATA_TRANSFER_CLASS DIAGNOSTIC_DATA_TRANSFER_CLASS 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DATA_TRANSFER_CLASS");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DATA_TRANSFER_CLASS = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DATA-TRANSFER-CLASS");
+			m_DIAGNOSTIC_DATA_TRANSFER_CLASS = value;
+		}
+		get { return m_DIAGNOSTIC_DATA_TRANSFER_CLASS;}
+	}
+
+	public DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DEM-PROVIDED-DATA-MAPPING");
+			m_DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING = value;
+		}
+		get { return m_DIAGNOSTIC_DEM_PROVIDED_DATA_MAPPING;}
+	}
+
+	public DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE");
+			m_DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE = value;
+		}
+		get { return m_DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE;}
+	}
+
+	public DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE");
+			m_DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE = value;
+		}
+		get { return m_DIAGNOSTIC_DO_IP_GROUP_IDENTIFICATION_INTERFACE;}
+	}
+
+	public DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE");
+			m_DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE = value;
+		}
+		get { return m_DIAGNOSTIC_DO_IP_POWER_MODE_INTERFACE;}
+	}
+
+	public DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE");
+			m_DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE = value;
+		}
+		get { return m_DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE;}
+	}
+
+	public DIAGNOSTIC_DOWNLOAD_INTERFACE DIAGNOSTIC_DOWNLOAD_INTERFACE 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DOWNLOAD_INTERFACE");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DOWNLOAD_INTERFACE = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DOWNLOAD-INTERFACE");
+			m_DIAGNOSTIC_DOWNLOAD_INTERFACE = value;
+		}
+		get { return m_DIAGNOSTIC_DOWNLOAD_INTERFACE;}
+	}
+
+	public DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DYNAMIC-DATA-IDENTIFIER");
+			m_DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER = value;
+		}
+		get { return m_DIAGNOSTIC_DYNAMIC_DATA_IDENTIFIER;}
+	}
+
+	public DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER");
+			m_DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER = value;
+		}
+		get { return m_DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER;}
+	}
+
+	public DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER-CLASS");
+			m_DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS = value;
+		}
+		get { return m_DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER_CLASS;}
+	}
+
+	public DIAGNOSTIC_ECU_INSTANCE_PROPS DIAGNOSTIC_ECU_INSTANCE_PROPS 
+	{
+		set 
+		{
+			ClearChoice((value == null) ? "" : "DIAGNOSTIC_ECU_INSTANCE_PROPS");
+			if(value == null)
+			{
+				m_DIAGNOSTIC_ECU_INSTANCE_PROPS = null;
+				return;
+			}
+			SetElementName(value, "DIAGNOSTIC-ECU-INSTANCE-PROPS");
+			m_DIAGNOSTIC_ECU_INSTANCE_PROPS = value;
+		}
+		get { return m_DIAGNOSTIC_ECU_INSTANCE_PROPS;}
+	}
+}
+
+}

@@ -1,0 +1,6 @@
+using LiquidTechnologies.Runtime;
+using AR;
+
+namespace AUTOSAR_00048Lib
+{
+}

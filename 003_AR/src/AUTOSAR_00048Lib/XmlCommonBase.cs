@@ -1,0 +1,40 @@
+namespace AUTOSAR_00048Lib
+{
+    /// <summary>
+    /// Base for generated element classes. Fields read here (_rootElementName,
+    /// _rootElementNamespace) are set outside this class, so these properties report whatever those
+    /// fields were last assigned.
+    /// </summary>
+    public abstract class XmlCommonBase : LiquidTechnologies.Runtime.XmlObjectBase, TopLevelElement
+    {
+        public string RootElementName
+        {
+            get { return _rootElementName; }
+        }
+
+        public string RootElementNamespace
+        {
+            get { return _rootElementNamespace; }
+        }
+    }
+
+    /// <summary>
+    /// Implemented by every element that can sit at the top of a document; Namespace is the
+    /// element's own namespace.
+    /// </summary>
+    public interface TopLevelElement
+    {
+        string Namespace
+        {
+            get;
+        }
+        string RootElementName
+        {
+            get;
+        }
+        string RootElementNamespace
+        {
+            get;
+        }
+    }
+}

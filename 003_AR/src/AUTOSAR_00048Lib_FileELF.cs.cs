@@ -1,0 +1,243 @@
+using AUTOSAR_00048Lib;
+using System;
+
+
+
+namespace AR
+{
+	/// <summary>
+	/// Element type for one CONTEXT-COMPONENT-REF: an optionally absolute path as text, optional
+	/// attributes, and a DEST enum.
+	/// </summary>
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, "CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	public class CONTEXT_COMPONENT_REFI : AUTOSAR_00048Lib.XmlCommonBase, IREF
+	{
+		
+		protected string m_S;
+		protected string m_T;
+		protected string m_BASE;
+		protected string m_BLUEPRINT_VALUE;
+		protected string m_INDEX;
+		protected Enumerations.@SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
+
+
+		public CONTEXT_COMPONENT_REFI()
+		{
+			_elementName = "CONTEXT-COMPONENT-REF";
+			Init();
+		}
+		
+		public CONTEXT_COMPONENT_REFI(string elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		/// <summary>
+		/// Null attribute fields stand for attributes that are absent; DEST has no absent state and
+		/// defaults to its first subtype.
+		/// </summary>
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0;
+			
+			m_S = default(string);
+			m_T = default(string);
+			m_BASE = default(string);
+			m_BLUEPRINT_VALUE = default(string);
+			m_INDEX = default(string);
+			m_DEST = Enumerations.@SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM.@SWMinusCOMPONENTMinusPROTOTYPE;
+
+			_primitiveValue = "" /*PCDATA default value*/;
+		}
+		
+
+
+		/// <summary>
+		/// Clone passes _elementName so a copy made under a different tag name keeps that name.
+		/// </summary>
+		public override object Clone()
+		{
+			CONTEXT_COMPONENT_REFI xo = new CONTEXT_COMPONENT_REFI(_elementName);
+
+			xo.m_S = m_S;
+			xo.m_T = m_T;
+			xo.m_BASE = m_BASE;
+			xo.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE;
+			xo.m_INDEX = m_INDEX;
+			xo.m_DEST = m_DEST;
+
+			xo._primitiveValue = _primitiveValue;
+
+			return xo;
+		}
+		
+		protected override string TargetNamespace
+		{
+			get { return "http://autosar.org/schema/r4.0"; }
+		}
+		
+		/// <summary>
+		/// Gets and sets the S attribute
+		/// </summary>
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringValue, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public System.String S
+		{
+			get { return m_S; }
+			set 
+			{ 
+				if (value == null)
+				{
+					m_S = null;
+					return;
+				}
+				
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				
+				m_S = value; 
+			}
+		}
+
+		/// <summary>
+		/// Gets and sets the T attribute
+		/// </summary>
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringValue, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public System.String T
+		{
+			get { return m_T; }
+			set 
+			{ 
+				if (value == null)
+				{
+					m_T = null;
+					return;
+				}
+
+				// Runs only for a non-null value. A value shaped as a date, with an optional time
+				// and zone, matches; a time alone does not.
+				CheckAttributeRestriction(1, value);
+				
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				
+				m_T = value; 
+			}
+		}
+
+		/// <summary>
+		/// Gets and sets the BASE attribute
+		/// </summary>
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringValue, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		public System.String base_
+		{
+			get { return m_BASE; }
+			set 
+			{ 
+				if (value == null)
+				{
+					m_BASE = null;
+					return;
+				}
+
+				// For BASE, "a" and "Pkg_X1" pass, while "_x" and "9a" do not, because the first
+				// character must be a letter.
+				CheckAttributeRestriction(2, value);
+				
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				
+				m_BASE = value; 
+			}
+		}
+
+		/// <summary>
+		/// Gets and sets the BLUEPRINT-VALUE attribute
+		/// </summary>
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringValue, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public System.String BLUEPRINT_VALUE
+		{
+			get { return m_BLUEPRINT_VALUE; }
+			set 
+			{ 
+				if (value == null)
+				{
+					m_BLUEPRINT_VALUE = null;
+					return;
+				}
+				
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				
+				m_BLUEPRINT_VALUE = value; 
+			}
+		}
+
+		/// <summary>
+		/// Gets and sets the INDEX attribute
+		/// </summary>
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringValue, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public System.String INDEX
+		{
+			get { return m_INDEX; }
+			set 
+			{ 
+				if (value == null)
+				{
+					m_INDEX = null;
+					return;
+				}
+
+				// INDEX accepts "0x" and "0X", "0b" and "0B" prefixes; a leading "+" is allowed
+				// only on the decimal form.
+				CheckAttributeRestriction(4, value);
+				
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				
+				m_INDEX = value; 
+			}
+		}
+
+		/// <summary>
+		/// Gets and sets the DEST attribute
+		/// </summary>
+		[LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST", "", typeof(Enumerations), "SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUMFromString", "SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUMToString", null)]
+		public AR.Enumerations.@SW_COMPONENT_PROTOTYPE__SUBTYPES_ENUM DEST
+		{
+			get { return m_DEST; }
+			set { m_DEST = value; }
+		}
+
+
+		protected string _primitiveValue;
+		/// <summary>
+		/// Gets and sets the text content of the raw PCDATA contained within this XmlObject's tags.
+		/// </summary>
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.StringValue, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" /*restrictions*/, - 1 /*length*/, - 1 /*minLength*/, ""/*minInclusive*/, ""/*maxInclusive*/, ""/*minExclusive*/, ""/* maxExclusive */, -1 /*totalDigits*/, -1 /*fractionalDigits*/, -1 /*scale*/)]
+		public System.String PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			set
+			{
+				// Whitespace handling happens before the check, so the value stored is exactly the
+				// value tested.
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+
+				// A segment of 129 characters, a doubled "/", or a trailing "/" does not match the
+				// path pattern.
+				CheckPrimitiveRestriction((Object)value);
+
+				_primitiveValue = value;
+			}
+		}
+
+		#region IREF
+		public override string Namespace
+		{
+			get { return "http://autosar.org/schema/r4.0"; }
+		}
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+		{
+			return this;
+		}
+		#endregion
+
+	}
+}

@@ -1,0 +1,6 @@
+using LiquidTechnologies.Runtime;
+using LiquidTechnologies.Runtime.Conversions;
+
+namespace AR
+{
+}

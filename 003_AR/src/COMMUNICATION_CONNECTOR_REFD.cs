@@ -1,0 +1,258 @@
+using System;
+using System.Xml.Serialization;
+using LiquidTechnologies.Runtime;
+using LiquidTechnologies.Runtime.Conversions;
+using LiquidTechnologies.Runtime.QuName;
+using PrimitiveCollections = LiquidTechnologies.Runtime.PrimitiveCollections;
+using Enumerations = AR.Enumerations;
+using AUTOSAR_00048Lib;
+
+namespace AR
+{
+    /// <summary>
+    /// Maps to COMMUNICATION-CONNECTOR-REF with the same attributes and path rules as the sibling
+    /// reference classes.
+    /// </summary>
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.OtherElement, "COMMUNICATION-CONNECTOR-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    public class COMMUNICATION_CONNECTOR_REFD : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, ICloneable
+    {
+        protected string m_S;
+        protected string m_T;
+        protected string m_BASE;
+        protected string m_BLUEPRINT_VALUE;
+        protected string m_INDEX;
+        protected Enumerations.COMMUNICATION_CONNECTOR__SUBTYPES_ENUM m_DEST;
+        protected string _primitiveValue;
+        public COMMUNICATION_CONNECTOR_REFD()
+        {
+            _elementName = "COMMUNICATION-CONNECTOR-REF";
+            Init();
+            {
+            }
+        }
+        public COMMUNICATION_CONNECTOR_REFD(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+            {
+            }
+        }
+        /// <summary>
+        /// Clears all attributes to null, sets DEST to the abstract CAN connector subtype and sets
+        /// the path to an empty string.
+        /// </summary>
+        protected override void Init()
+        {
+            Registration.iRegistrationIndicator = 0;
+            this.m_S = null;
+            this.m_T = null;
+            this.m_BASE = null;
+            this.m_BLUEPRINT_VALUE = null;
+            this.m_INDEX = null;
+            this.m_DEST = Enumerations.COMMUNICATION_CONNECTOR__SUBTYPES_ENUM.ABSTRACTMinusCANMinusCOMMUNICATIONMinusCONNECTOR;
+            _primitiveValue = "";
+        }
+        /// <summary>
+        /// Field-by-field copy into a new instance with the same element name; all fields are
+        /// immutable strings or an enum.
+        /// </summary>
+        public override object Clone()
+        {
+            COMMUNICATION_CONNECTOR_REFD copy = new COMMUNICATION_CONNECTOR_REFD(this._elementName);
+            copy.m_S = this.m_S;
+            copy.m_T = this.m_T;
+            copy.m_BASE = this.m_BASE;
+            copy.m_BLUEPRINT_VALUE = this.m_BLUEPRINT_VALUE;
+            copy.m_INDEX = this.m_INDEX;
+            copy.m_DEST = this.m_DEST;
+            copy._primitiveValue = this._primitiveValue;
+            return copy;
+        }
+        protected override string TargetNamespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string S
+        {
+            get
+            {
+                return m_S;
+            }
+            set
+            {
+                // Assigning null removes the attribute without any check.
+                if (value == null)
+                {
+                 {
+                        this.m_S = null;
+                    }
+                }
+                else
+                {
+                    value = WhitespaceUtils.Preserve(value);
+                    this.m_S = value;
+                }
+            }
+        }
+        /// <summary>
+        /// T accepts a date alone or a date with a time and zone, for example
+        /// 2010-05-31T08:30:00+05:30.
+        /// </summary>
+        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string T
+        {
+            get
+            {
+                return m_T;
+            }
+            set
+            {
+                if (value == null)
+                {
+                 {
+                        this.m_T = null;
+                    }
+                }
+                else
+                {
+                    CheckAttributeRestriction(1, value);
+                 {
+                        value = WhitespaceUtils.Preserve(value);
+                        this.m_T = value;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// BASE is an identifier beginning with a letter and at most 128 characters long.
+        /// </summary>
+        [AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        public string base_
+        {
+            get
+            {
+                return m_BASE;
+            }
+            set
+            {
+                if (value == null)
+                {
+                 {
+                        this.m_BASE = null;
+                    }
+                }
+                else
+                {
+                    // The check runs before storing, so an invalid BASE leaves the old value in
+                    // place.
+                    CheckAttributeRestriction(2, value);
+                 {
+                        value = WhitespaceUtils.Preserve(value);
+                        this.m_BASE = value;
+                    }
+                }
+            }
+        }
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string BLUEPRINT_VALUE
+        {
+            get
+            {
+                return m_BLUEPRINT_VALUE;
+            }
+            set
+            {
+                if (value == null)
+                {
+                 {
+                        this.m_BLUEPRINT_VALUE = null;
+                    }
+                }
+                else
+                {
+                    value = WhitespaceUtils.Preserve(value);
+                    this.m_BLUEPRINT_VALUE = value;
+                }
+            }
+        }
+        /// <summary>
+        /// INDEX accepts decimal, hex, binary or octal integer forms; a leading zero followed by a
+        /// digit means octal, as in "07".
+        /// </summary>
+        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string INDEX
+        {
+            get
+            {
+                return m_INDEX;
+            }
+            set
+            {
+                if (value == null)
+                {
+                 {
+                        this.m_INDEX = null;
+                    }
+                }
+                else
+                {
+                    CheckAttributeRestriction(4, value);
+                 {
+                        value = WhitespaceUtils.Preserve(value);
+                        this.m_INDEX = value;
+                    }
+                }
+            }
+        }
+        [AttributeInfoEnum("DEST", "", typeof(Enumerations), "COMMUNICATION_CONNECTOR__SUBTYPES_ENUMFromString", "COMMUNICATION_CONNECTOR__SUBTYPES_ENUMToString", null)]
+        public Enumerations.COMMUNICATION_CONNECTOR__SUBTYPES_ENUM DEST
+        {
+            get
+            {
+                return m_DEST;
+            }
+            set
+            {
+                {
+                    m_DEST = value;
+                }
+            }
+        }
+        /// <summary>
+        /// Absolute or relative path of identifier segments, each 1 to 128 characters and starting
+        /// with a letter, such as "A/B_2".
+        /// </summary>
+        [PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        public string PrimitiveValue
+        {
+            get
+            {
+                return _primitiveValue;
+            }
+            set
+            {
+                // A null value is passed on to the whitespace step and the check, not handled
+                // here.
+                value = WhitespaceUtils.Preserve(value);
+                CheckPrimitiveRestriction(value);
+                _primitiveValue = value;
+            }
+        }
+        public override string Namespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        public override XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    } // class COMMUNICATION_CONNECTOR_REFD
+
+} // namespace AR

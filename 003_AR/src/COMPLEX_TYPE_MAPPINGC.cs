@@ -1,0 +1,80 @@
+namespace AR {
+    
+    
+    #pragma warning disable 1591
+    
+    /// <summary>
+    /// Same COMPLEX-TYPE-MAPPING element name, here wrapping a client-server record element mapping
+    /// group.
+    /// </summary>
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "COMPLEX-TYPE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+    public class COMPLEX_TYPE_MAPPINGC : AUTOSAR_00048Lib.XmlCommonBase {
+        
+        protected CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group;
+
+        public COMPLEX_TYPE_MAPPINGC() {
+            _elementName = "COMPLEX-TYPE-MAPPING";
+            Init();
+        }
+
+        public COMPLEX_TYPE_MAPPINGC(string elementName) {
+            _elementName = elementName;
+            Init();
+        }
+
+        /// <summary>
+        /// The wrapped group starts as null; nothing is allocated until it is set.
+        /// </summary>
+        protected override void Init() {
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            this.m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group = null;
+        }
+
+        /// <summary>
+        /// Deep copy: the record mapping group is cloned when present, so the clone owns its own
+        /// instance.
+        /// </summary>
+        public override object Clone() {
+            COMPLEX_TYPE_MAPPINGC cloned = new COMPLEX_TYPE_MAPPINGC(this._elementName);
+            cloned.m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group = null;
+            if ((this.m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group != null)) {
+                cloned.m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group = ((CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group)(this.m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group.Clone()));
+            }
+            return cloned;
+        }
+        
+        protected override string TargetNamespace {
+            get {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        
+        public CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group {
+            get {
+                return this.m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group;
+            }
+            // Stores the given reference as is; no element name is set here, unlike in the choice
+            // groups.
+            set {
+                if ((value == null)) {
+                    this.m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group = null;
+                }
+                else {
+                    this.m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group = value;
+                }
+            }
+        }
+        
+        public override string Namespace {
+            get {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        
+        public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {
+            return this;
+        }
+    }
+    
+    #pragma warning restore 1591
+}

@@ -1,0 +1,228 @@
+namespace AR
+{
+	using System;
+	using LiquidTechnologies.Runtime;
+	
+	/// <summary>
+	/// One reference element: the target path is the text, and S, T, BASE, BLUEPRINT-VALUE, INDEX
+	/// and DEST are attributes.
+	/// </summary>
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Optional, "CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	public class CONTEXT_DATA_PROTOTYPE_REFF : AUTOSAR_00048Lib.XmlCommonBase, IREF
+	{
+		protected string m_S;
+		protected string m_T;
+		protected string m_BASE;
+		protected string m_BLUEPRINT_VALUE;
+		protected string m_INDEX;
+		protected Enumerations.APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
+		protected string _primitiveValue;
+	
+		public CONTEXT_DATA_PROTOTYPE_REFF()
+		{
+			_elementName = "CONTEXT-DATA-PROTOTYPE-REF";
+			Init();
+		}
+	
+		public CONTEXT_DATA_PROTOTYPE_REFF(string elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+	
+		/// <summary>
+		/// Attributes start as null, meaning absent. DEST takes the application-array-element value
+		/// and the path starts as an empty string.
+		/// </summary>
+		protected override void Init()
+		{
+			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+			m_S = null;
+			m_T = null;
+			m_BASE = null;
+			m_BLUEPRINT_VALUE = null;
+			m_INDEX = null;
+			m_DEST = Enumerations.APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUM.APPLICATIONMinusARRAYMinusELEMENT;
+			_primitiveValue = "";
+		}
+	
+		/// <summary>
+		/// The copy is built through the element-name constructor, so the element name carries
+		/// over. Init runs first, then every field is assigned.
+		/// </summary>
+		public override object Clone()
+		{
+			CONTEXT_DATA_PROTOTYPE_REFF target = new CONTEXT_DATA_PROTOTYPE_REFF(_elementName);
+			target.m_S = m_S;
+			target.m_T = m_T;
+			target.m_BASE = m_BASE;
+			target.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE;
+			target.m_INDEX = m_INDEX;
+			target.m_DEST = m_DEST;
+			target._primitiveValue = _primitiveValue;
+	    	return target;
+		}
+	
+		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+	
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string S
+		{
+		    get
+		    {
+		        return m_S;
+		    }
+		
+		    set	
+	    	{
+		        // Null clears S. S has no pattern, so any non-null string is stored.
+		        if (null == value)
+		        {
+		        	m_S = null;
+		            return;
+		        }
+	
+	            value = WhitespaceUtils.Preserve(value);
+	            m_S = value;
+		        return;
+		    }
+		}
+	
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string T
+		{
+		    get
+		    {
+		        return m_T;
+		    }
+		
+		    set	
+	    	{
+		        // Null clears T. Otherwise the value must pass the date check before storage.
+		        if (null == value)
+		        {
+		        	m_T = null;
+		            return;
+		        }
+	
+	            // Check 1 fails on a value with a time but no zone, because the zone part is
+	            // required whenever a time is present.
+	            CheckAttributeRestriction(1, value);
+	            value = WhitespaceUtils.Preserve(value);
+	            m_T = value;
+		        return;
+		    }
+		}
+	
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		public string base_
+		{
+		    get
+		    {
+		        return m_BASE;
+		    }
+		
+		    set	
+	    	{
+		        if (null == value)
+		        {
+		        	m_BASE = null;
+		            return;
+		        }
+	
+	            // Check 2 allows letters, digits and underscores after a leading letter.
+	            CheckAttributeRestriction(2, value);
+	            value = WhitespaceUtils.Preserve(value);
+	            m_BASE = value;
+		        return;
+		    }
+		}
+	
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string BLUEPRINT_VALUE
+		{
+		    get
+		    {
+		        return m_BLUEPRINT_VALUE;
+		    }
+		
+		    set	
+	    	{
+		        if (null == value)
+		        {
+		        	m_BLUEPRINT_VALUE = null;
+		            return;
+		        }
+	
+	            value = WhitespaceUtils.Preserve(value);
+	            m_BLUEPRINT_VALUE = value;
+		        return;
+		    }
+		}
+	
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string INDEX
+		{
+		    get
+		    {
+		        return m_INDEX;
+		    }
+		
+		    set	
+	    	{
+		        if (null == value)
+		        {
+		        	m_INDEX = null;
+		            return;
+		        }
+	
+	            // Check 4 admits "0", "+12", "0x1a", "0B10" and "0777". Forms like "-3" or "08"
+	            // throw before the field changes.
+	            CheckAttributeRestriction(4, value);
+	            value = WhitespaceUtils.Preserve(value);
+	            m_INDEX = value;
+		        return;
+		    }
+		}
+	
+		[AttributeInfoEnum("DEST", "", typeof(Enumerations), "APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUMFromString", "APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUMToString", null)]
+		public Enumerations.APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUM DEST
+		{
+		    get
+		    {
+		        return m_DEST;
+		    }
+		
+		    set	
+	    	{
+		        m_DEST = value;
+		    }
+		}
+	
+		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		public string PrimitiveValue
+		{
+			get
+			{
+				return _primitiveValue;
+			}
+			// Whitespace handling runs before the pattern check, and there is no null branch here.
+			set
+			{
+				value = WhitespaceUtils.Preserve(value);
+				// The path may be absolute ("/A/B") or relative ("A/B"), and every segment must
+				// begin with a letter.
+				CheckPrimitiveRestriction(value);
+				_primitiveValue = value;
+			}
+		}
+	
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+	
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+	}
+	
+}

@@ -1,0 +1,224 @@
+using System;
+using LiquidTechnologies.Runtime;
+
+namespace AR
+{
+	#region  CONTEXT_PORT_REF Complex Type
+
+	/// <summary>
+	/// Maps to CONTEXT-PORT-REF, but DEST uses the general port prototype subtypes, unlike
+	/// CONTEXT_PORT_REF.
+	/// </summary>
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	public class CONTEXT_PORT_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, global::LiquidTechnologies.Runtime.XmlObjectInterface
+	{
+		protected override string TargetNamespace
+		{
+			// Namespace of this type
+			// ======================
+			get { return @"http://autosar.org/schema/r4.0"; }
+	}
+
+		// attributes
+		protected string m_S;
+		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"",  -1  , -1  , @"", @"", @"", @"",  -1  , -1  , -1  , null )]
+		public string S
+		{
+			get	{ return m_S; }
+			set
+			{
+				if (value == null) 
+				{
+					m_S = null; 
+				}
+				else
+				{
+					value = WhitespaceUtils.Preserve(value);
+	
+					m_S = value;
+				}
+			}
+		}
+
+		protected string m_T;
+		/// <summary>
+		/// T takes a date with an optional time and zone, e.g. "2010-05-31" or
+		/// "2010-05-31T23:59:59Z".
+		/// </summary>
+		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",  -1  , -1  , @"", @"", @"", @"",  -1  , -1  , -1  , null )]
+		public string T
+		{
+			get	{ return m_T; }
+			set
+			{
+				if (value == null) 
+				{
+					m_T = null; 
+				}
+				else
+				{
+					// A value that fails restriction 1 is never stored.
+					CheckAttributeRestriction( 1, value);
+					value = WhitespaceUtils.Preserve(value);
+	
+					m_T = value;
+				}
+			}
+		}
+
+		protected string m_BASE;
+		/// <summary>
+		/// BASE must start with a letter and is capped at 128 characters.
+		/// </summary>
+		[AttributeInfoPrimitive("BASE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*",  -1  , 128, @"", @"", @"", @"",  -1  , -1  , -1  , null )]
+		public string base_
+		{
+			get	{ return m_BASE; }
+			set
+			{
+				if (value == null) 
+				{
+					m_BASE = null; 
+				}
+				else
+				{
+					CheckAttributeRestriction( 2, value);
+					value = WhitespaceUtils.Preserve(value);
+	
+					m_BASE = value;
+				}
+			}
+		}
+
+		protected string m_BLUEPRINT_VALUE;
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"",  -1  , -1  , @"", @"", @"", @"",  -1  , -1  , -1  , null )]
+		public string BLUEPRINT_VALUE
+		{
+			get	{ return m_BLUEPRINT_VALUE; }
+			set
+			{
+				if (value == null) 
+				{
+					m_BLUEPRINT_VALUE = null; 
+				}
+				else
+				{
+					value = WhitespaceUtils.Preserve(value);
+	
+					m_BLUEPRINT_VALUE = value;
+				}
+			}
+		}
+
+		protected string m_INDEX;
+		/// <summary>
+		/// INDEX text may be "0", a decimal number with an optional "+", or a hex, binary or octal
+		/// literal.
+		/// </summary>
+		[AttributeInfoPrimitive("INDEX", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",  -1  , -1  , @"", @"", @"", @"",  -1  , -1  , -1  , null )]
+		public string INDEX
+		{
+			get	{ return m_INDEX; }
+			set
+			{
+				if (value == null) 
+				{
+					m_INDEX = null; 
+				}
+				else
+				{
+					CheckAttributeRestriction( 4, value);
+					value = WhitespaceUtils.Preserve(value);
+	
+					m_INDEX = value;
+				}
+			}
+		}
+
+		protected Enumerations.PORT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
+		[AttributeInfoEnum("DEST", @"", typeof(Enumerations), "PORT_PROTOTYPE__SUBTYPES_ENUMFromString", "PORT_PROTOTYPE__SUBTYPES_ENUMToString", null)]
+		public Enumerations.PORT_PROTOTYPE__SUBTYPES_ENUM DEST
+		{
+			get { return m_DEST; }
+			set	{ m_DEST = value; }
+		}
+
+		// primitive value
+		protected string _primitiveValue;
+		/// <summary>
+		/// Each segment has at most 128 characters and starts with a letter; a leading "/" is
+		/// optional.
+		/// </summary>
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",  -1 ,  -1  , "", "", "", "",  -1  ,  -1  ,  -1  )]
+		public string PrimitiveValue
+		{
+			get { return _primitiveValue; }
+			// Null is passed through to the check, not mapped to null.
+			set { value = WhitespaceUtils.Preserve(value); CheckPrimitiveRestriction(value); _primitiveValue = value; }
+		}
+
+		#region Constructors
+
+		public CONTEXT_PORT_REFA()
+		{
+			_elementName = "CONTEXT-PORT-REF";
+			Init();
+		}
+
+		public CONTEXT_PORT_REFA(string elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		#endregion
+
+		#region Helper Methods
+		/// <summary>
+		/// Clears every attribute to null and the text to empty; DEST starts as the abstract
+		/// provided port kind.
+		/// </summary>
+		protected override void Init()
+		{
+			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+			m_S = null;
+			m_T = null;
+			m_BASE = null;
+			m_BLUEPRINT_VALUE = null;
+			m_INDEX = null;
+			m_DEST = global::AR.Enumerations.PORT_PROTOTYPE__SUBTYPES_ENUM.ABSTRACTMinusPROVIDEDMinusPORTMinusPROTOTYPE;
+			_primitiveValue = "";
+		}
+
+		/// <summary>
+		/// Copies the raw fields, so the clone skips the setters' checks and keeps the same element
+		/// name.
+		/// </summary>
+		public override object Clone()
+		{
+			return new CONTEXT_PORT_REFA(this._elementName)
+			{
+				m_S = this.m_S,
+				m_T = this.m_T,
+				m_BASE = this.m_BASE,
+				m_BLUEPRINT_VALUE = this.m_BLUEPRINT_VALUE,
+				m_INDEX = this.m_INDEX,
+				m_DEST = this.m_DEST,
+				_primitiveValue = this._primitiveValue,
+			};
+		}
+
+		#endregion
+
+		#region Object Model
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; }}
+
+		public override XmlObjectBase GetBase()
+		{
+		    return this;
+		}
+		#endregion
+	}
+
+	#endregion
+}

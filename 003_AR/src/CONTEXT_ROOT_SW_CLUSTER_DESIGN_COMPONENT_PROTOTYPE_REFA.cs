@@ -1,0 +1,224 @@
+using System;
+using LiquidTechnologies.Runtime;
+using ConversionType = LiquidTechnologies.Runtime.Conversions.ConversionType;
+using WhitespaceRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule;
+
+namespace AR
+{
+	/// <summary>
+	/// Maps the same cluster design component reference element as the class without suffix, with
+	/// identical fields and checks.
+	/// </summary>
+	[XmlObjectInfoAttribute(XmlObjectGroupType:XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectType:XmlObjectBase.XmlElementType.Sequence, XmlName:"CONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF", NamespaceURI:"http://autosar.org/schema/r4.0", hasBlueprintPropertyInfo:true, hasClassRestriction:true, hasEventForwarding:false)]
+	public class CONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF
+	{
+		public CONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REFA() : base()
+		{
+			_elementName = "CONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF";
+			Init();
+		}
+
+		public CONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REFA(string elementName) : base()
+		{
+			_elementName = elementName;
+			Init();
+		}
+		/// <summary>
+		/// Sets the defaults: all string attributes null, DEST at the root cluster design component
+		/// prototype subtype, empty text.
+		/// </summary>
+		protected override void Init()
+		{
+			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+
+			m_S = null;
+			m_T = null;
+			m_BASE = null;
+			m_BLUEPRINT_VALUE = null;
+			m_INDEX = null;
+			m_DEST = Enumerations.ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE__SUBTYPES_ENUM.ROOTMinusSWMinusCLUSTERMinusDESIGNMinusCOMPONENTMinusPROTOTYPE;
+
+			_primitiveValue = "";
+		}
+
+		/// <summary>
+		/// The clone keeps the source's element name rather than the default tag.
+		/// </summary>
+		public override System.Object Clone()
+		{
+			CONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REFA o = new CONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REFA(this._elementName);
+
+			o.m_S = m_S;
+			o.m_T = m_T;
+			o.m_BASE = m_BASE;
+			o.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE;
+			o.m_INDEX = m_INDEX;
+			o.m_DEST = m_DEST;
+
+			// Copied without the pattern check, which is sound only because the source value was
+			// set through that check or by Init.
+			o._primitiveValue = _primitiveValue;
+			return o;
+		}
+
+		protected override string TargetNamespace
+		{
+			get
+			{
+				return "http://autosar.org/schema/r4.0";
+			}
+		}
+		protected string m_S;
+		[AttributeInfoPrimitiveAttribute(XmlName: "S", Description: "", Mandatory: true, Type: ConversionType.ppstring, ConversionMethod: null, WhitespaceRule: WhitespaceRule.preserve, RegexRestriction: "", LengthInChars: -1, LengthInBytes: -1, ParentClassName: "", DefaultValue: "", FixedValue: "", DefaultValueOriginal: "", MinLengthInChars: -1, MaxLengthInChars: -1, Blueprint_MaxLength: -1, BlueprintRegex: null)]
+		public string  S
+		{
+			set
+			{
+				if (value == null)
+				{
+					m_S = null;
+				}
+				else
+				{
+					value = WhitespaceUtils.Preserve(value);
+					m_S = value;
+				}
+			}
+			get
+			{
+				return m_S;
+			}
+		}
+
+		protected string m_T;
+		[AttributeInfoPrimitiveAttribute(XmlName: "T", Description: "", Mandatory: true, Type: ConversionType.ppstring, ConversionMethod: null, WhitespaceRule: WhitespaceRule.preserve, RegexRestriction: "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", LengthInChars: -1, LengthInBytes: -1, ParentClassName: "", DefaultValue: "", FixedValue: "", DefaultValueOriginal: "", MinLengthInChars: -1, MaxLengthInChars: -1, Blueprint_MaxLength: -1, BlueprintRegex: null)]
+		public string  T
+		{
+			set
+			{
+				if (value == null)
+				{
+					m_T = null;
+				}
+				else
+				{
+					// Date only ("2022-03-04") or date with time and zone
+					// ("2022-03-04T10:00:00-05:00"); a time without a zone fails.
+					CheckAttributeRestriction((int)(0x000001), (object)value);
+					value = WhitespaceUtils.Preserve(value);
+					m_T = value;
+				}
+			}
+			get
+			{
+				return m_T;
+			}
+		}
+
+		protected string m_BASE;
+		[AttributeInfoPrimitiveAttribute(XmlName: "BASE", Description: "", Mandatory: true, Type: ConversionType.ppstring, ConversionMethod: null, WhitespaceRule: WhitespaceRule.preserve, RegexRestriction: "[a-zA-Z][a-zA-Z0-9_]*", LengthInChars: -1, LengthInBytes: 128, ParentClassName: "", DefaultValue: "", FixedValue: "", DefaultValueOriginal: "", MinLengthInChars: -1, MaxLengthInChars: -1, Blueprint_MaxLength: -1, BlueprintRegex: null)]
+		public string  base_
+		{
+			set
+			{
+				if (value == null)
+				{
+					m_BASE = null;
+				}
+				else
+				{
+					// The identifier must begin with a letter; underscores and digits may follow.
+					CheckAttributeRestriction((int)(0x000002), (object)value);
+					value = WhitespaceUtils.Preserve(value);
+					m_BASE = value;
+				}
+			}
+			get
+			{
+				return m_BASE;
+			}
+		}
+
+		protected string m_BLUEPRINT_VALUE;
+		[AttributeInfoPrimitiveAttribute(XmlName: "BLUEPRINT-VALUE", Description: "", Mandatory: true, Type: ConversionType.ppstring, ConversionMethod: null, WhitespaceRule: WhitespaceRule.preserve, RegexRestriction: "", LengthInChars: -1, LengthInBytes: -1, ParentClassName: "", DefaultValue: "", FixedValue: "", DefaultValueOriginal: "", MinLengthInChars: -1, MaxLengthInChars: -1, Blueprint_MaxLength: -1, BlueprintRegex: null)]
+		public string  BLUEPRINT_VALUE
+		{
+			set
+			{
+				if (value == null)
+				{
+					m_BLUEPRINT_VALUE = null;
+				}
+				else
+				{
+					value = WhitespaceUtils.Preserve(value);
+					m_BLUEPRINT_VALUE = value;
+				}
+			}
+			get
+			{
+				return m_BLUEPRINT_VALUE;
+			}
+		}
+
+		protected string m_INDEX;
+		[AttributeInfoPrimitiveAttribute(XmlName: "INDEX", Description: "", Mandatory: true, Type: ConversionType.ppstring, ConversionMethod: null, WhitespaceRule: WhitespaceRule.preserve, RegexRestriction: "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", LengthInChars: -1, LengthInBytes: -1, ParentClassName: "", DefaultValue: "", FixedValue: "", DefaultValueOriginal: "", MinLengthInChars: -1, MaxLengthInChars: -1, Blueprint_MaxLength: -1, BlueprintRegex: null)]
+		public string  INDEX
+		{
+			set
+			{
+				if (value == null)
+				{
+					m_INDEX = null;
+				}
+				else
+				{
+					// Bases 10, 16, 2 and 8 are told apart by prefix: "0x", "0b", or a leading
+					// "0".
+					CheckAttributeRestriction((int)(0x000004), (object)value);
+					value = WhitespaceUtils.Preserve(value);
+					m_INDEX = value;
+				}
+			}
+			get
+			{
+				return m_INDEX;
+			}
+		}
+
+		protected Enumerations.ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
+		[AttributeInfoEnumAttribute(XmlName: "DEST", Description: "", EnumClassType: typeof(Enumerations), FromStringMethodName: "ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE__SUBTYPES_ENUMFromString", ToStringMethodName: "ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE__SUBTYPES_ENUMToString", DefaultValue: null)]
+		public Enumerations.ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE__SUBTYPES_ENUM DEST
+		{
+			set { m_DEST = value; }
+			get { return m_DEST; }
+		}
+
+		protected string _primitiveValue = null;
+		[PrimitiveValueInfoAttribute(ConversionType.ppstring, null, WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		public string  PrimitiveValue
+		{
+			set
+			{
+				value = WhitespaceUtils.Preserve(value);
+				// A path like "Top/Sub_2" passes; a segment of 129 characters or starting with a
+				// digit fails.
+				CheckPrimitiveRestriction(value);
+				_primitiveValue = value;
+			}
+			get { return _primitiveValue; }
+		}
+
+        public override string Namespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        public override XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+}

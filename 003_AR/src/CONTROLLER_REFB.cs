@@ -1,0 +1,176 @@
+using LiquidTechnologies.Runtime;
+using LiquidTechnologies.Runtime.Conversions;
+
+namespace AR {
+	/// <summary>
+	/// Same element name, namespace and members as its two sibling classes.
+	/// </summary>
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "CONTROLLER-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	public class CONTROLLER_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF
+	{
+		/// <summary>
+		/// Both constructors run Init, so every instance starts with null attributes, the default
+		/// DEST and an empty text value.
+		/// </summary>
+		public CONTROLLER_REFB() { _elementName="CONTROLLER-REF"; Init(); }
+		public CONTROLLER_REFB(string elementName) { _elementName=elementName; Init(); }
+
+		protected override void Init()
+		{
+			AUTOSAR_00048Lib.Registration.iRegistrationIndicator=0;
+			m_S=null;
+			m_T=null;
+			m_BASE=null;
+			m_BLUEPRINT_VALUE=null;
+			m_INDEX=null;
+			m_DEST=Enumerations.COMMUNICATION_CONTROLLER__SUBTYPES_ENUM.ABSTRACTMinusCANMinusCOMMUNICATIONMinusCONTROLLER;
+			_primitiveValue="";
+		}
+		/// <summary>
+		/// The fields hold strings and an enum, which are immutable, so the clone is independent of
+		/// the original.
+		/// </summary>
+		public override object Clone() 
+		{
+			return new CONTROLLER_REFB(_elementName) { 
+				m_S=this.m_S, 
+				m_T=this.m_T, 
+				m_BASE=this.m_BASE, 
+				m_BLUEPRINT_VALUE=this.m_BLUEPRINT_VALUE, 
+				m_INDEX=this.m_INDEX, 
+				m_DEST=this.m_DEST, 
+				_primitiveValue=_primitiveValue 
+			};
+		}
+
+
+protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+		[AttributeInfoPrimitive("S","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
+		public string S
+		{
+			get	{ return m_S; }
+			set
+			{
+				if(value==null) {
+					m_S=null;
+					return;
+				}
+				value=WhitespaceUtils.Preserve(value);
+				m_S=value; 				
+			}
+		}
+		protected string m_S;
+
+		/// <summary>
+		/// The pattern accepts a date such as 2020-01-31, optionally followed by a time with a Z or
+		/// +hh:mm offset.
+		/// </summary>
+		[AttributeInfoPrimitive("T","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		public string T
+		{
+			get	{ return m_T; }
+			set
+			{
+				// Assigning null clears the attribute without running any validation.
+				if(value==null) {
+					m_T=null;
+					return;
+				}
+				// The raw value is validated before Preserve is applied.
+				CheckAttributeRestriction(1,value);
+				value=WhitespaceUtils.Preserve(value);
+				m_T=value; 				
+			}
+		}
+		protected string m_T;
+
+		/// <summary>
+		/// The value must start with a letter, then only letters, digits and underscores, up to the
+		/// length of 128 set in the attribute.
+		/// </summary>
+		[AttributeInfoPrimitive("BASE","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1)]
+		public string base_
+		{
+			get	{ return m_BASE; }
+			set
+			{
+				if(value==null) {
+					m_BASE=null;
+					return;
+				}
+				CheckAttributeRestriction(2,value);
+				value=WhitespaceUtils.Preserve(value);
+				m_BASE=value; 				
+			}
+		}
+		protected string m_BASE;
+
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
+		public string BLUEPRINT_VALUE
+		{
+			get	{ return m_BLUEPRINT_VALUE; }
+			set
+			{
+				if(value==null) {
+					m_BLUEPRINT_VALUE=null;
+					return;
+				}
+				value=WhitespaceUtils.Preserve(value);
+				m_BLUEPRINT_VALUE=value; 				
+			}
+		}
+		protected string m_BLUEPRINT_VALUE;
+
+		/// <summary>
+		/// Accepts decimal (5, +5), hex (0x5), binary (0b101) or octal (05) spellings.
+		/// </summary>
+		[AttributeInfoPrimitive("INDEX","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1)]
+		public string INDEX
+		{
+			get	{ return m_INDEX; }
+			set
+			{
+				if(value==null) {
+					m_INDEX=null;
+					return;
+				}
+				CheckAttributeRestriction(4,value);
+				value=WhitespaceUtils.Preserve(value);
+				m_INDEX=value; 				
+			}
+		}
+		protected string m_INDEX;
+
+		[AttributeInfoEnum("DEST","",typeof(Enumerations),"COMMUNICATION_CONTROLLER__SUBTYPES_ENUMFromString","COMMUNICATION_CONTROLLER__SUBTYPES_ENUMToString",null)]
+		public Enumerations.COMMUNICATION_CONTROLLER__SUBTYPES_ENUM DEST
+		{
+			get	{ return m_DEST; }
+			set{ m_DEST=value; }
+		}
+		protected Enumerations.COMMUNICATION_CONTROLLER__SUBTYPES_ENUM m_DEST;
+
+
+		/// <summary>
+		/// One or more '/'-joined identifiers of 1 to 128 characters each, with an optional leading
+		/// '/'.
+		/// </summary>
+		[PrimitiveValueInfo(ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		public string PrimitiveValue
+		{
+			get	{ return _primitiveValue; }
+			set
+			{
+				// Whitespace handling comes before validation here; there is no null guard, unlike
+				// the attribute setters.
+				value=WhitespaceUtils.Preserve(value);
+				CheckPrimitiveRestriction(value);
+				_primitiveValue=value; 		
+			}
+		}
+		protected string _primitiveValue;
+
+		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+		public override XmlObjectBase GetBase() { return this; }
+	}
+}

@@ -1,0 +1,141 @@
+namespace AR
+{
+    using AUTOSAR_00048Lib;
+    using LiquidTechnologies.Runtime;
+    
+    
+    /// <summary>
+    /// Text-valued element whose content is the PrimitiveValue string, plus the optional S and T
+    /// attributes.
+    /// </summary>
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassDerived, "DATA-FILTER-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    public class DATA_FILTER_TYPE_ENUM : AUTOSAR_00048Lib.XmlCommonBase
+    {
+        
+        protected string m_S;
+        
+        protected string m_T;
+        
+        protected string _primitiveValue;
+        
+        public DATA_FILTER_TYPE_ENUM()
+        {
+            this._elementName = "DATA-FILTER-TYPE-ENUM";
+            this.Init();
+        }
+        
+        public DATA_FILTER_TYPE_ENUM(string elementName)
+        {
+            this._elementName = elementName;
+            this.Init();
+        }
+        
+        /// <summary>
+        /// The text content starts as an empty string, not null, so a new instance has text to
+        /// write.
+        /// </summary>
+        protected override void Init()
+        {
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            this.m_S = null;
+            this.m_T = null;
+            this._primitiveValue = "";
+        }
+        
+        /// <summary>
+        /// Copying the string references is enough, because strings are immutable.
+        /// </summary>
+        public override object Clone()
+        {
+            DATA_FILTER_TYPE_ENUM target = new DATA_FILTER_TYPE_ENUM(this._elementName);
+            target.m_S = this.m_S;
+            target.m_T = this.m_T;
+            target._primitiveValue = this._primitiveValue;
+            return target;
+        }
+        
+        protected override string TargetNamespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.RestrictedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.RetainWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string S
+        {
+            get
+            {
+                return this.m_S;
+            }
+            set
+            {
+                if ((value == null))
+                {
+                    this.m_S = null;
+                }
+                else
+                {
+                    value = WhitespaceUtils.Preserve(value);
+                    this.m_S = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// T must match the date-time pattern, e.g. 2021-06-01 or 2021-06-01T08:30:00-05:00.
+        /// </summary>
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.RestrictedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.RetainWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2" +
+            "})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string T
+        {
+            get
+            {
+                return this.m_T;
+            }
+            set
+            {
+                if ((value == null))
+                {
+                    this.m_T = null;
+                }
+                else
+                {
+                    this.CheckAttributeRestriction(1, value);
+                    value = WhitespaceUtils.Preserve(value);
+                    this.m_T = value;
+                }
+            }
+        }
+        
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.RestrictedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.RetainWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        public string PrimitiveValue
+        {
+            get
+            {
+                return this._primitiveValue;
+            }
+            // No null branch, unlike S and T; the value always passes through the whitespace
+            // helper first.
+            set
+            {
+                value = WhitespaceUtils.Preserve(value);
+                this._primitiveValue = value;
+            }
+        }
+        
+        public override string Namespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        
+        public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+}

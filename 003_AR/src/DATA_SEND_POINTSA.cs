@@ -1,0 +1,80 @@
+namespace AR
+{
+	/// <summary>
+	/// Uses the same element name and the same BSW-VARIABLE-ACCESS list as DATA_SEND_POINTS, kept
+	/// as a separate type.
+	/// </summary>
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, "DATA-SEND-POINTS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	public class DATA_SEND_POINTSA : AUTOSAR_00048Lib.XmlCommonBase
+	{
+		
+		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.BSW_VARIABLE_ACCESS> m_BSW_VARIABLE_ACCESS;
+		
+		public DATA_SEND_POINTSA() : base()
+		{
+			_elementName = "DATA-SEND-POINTS";
+			Init();
+		}
+		public DATA_SEND_POINTSA(string elementName) : base()
+		{
+			_elementName = elementName;
+			Init();
+		}
+		
+		
+		protected override void Init()  
+		{
+			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+			// The list starts empty with no upper bound, though the schema attribute asks for at
+			// least one item.
+			m_BSW_VARIABLE_ACCESS = new AUTOSAR_00048Lib.XmlObjectCollection<AR.BSW_VARIABLE_ACCESS>("BSW-VARIABLE-ACCESS", @"http://autosar.org/schema/r4.0", 0, -1, false);
+		}
+		
+		public override object Clone() 
+		{
+			DATA_SEND_POINTSA tmp = new DATA_SEND_POINTSA(_elementName);
+			// Items are deep-copied in order, so the clone and the original share no list entries.
+			foreach(AR.BSW_VARIABLE_ACCESS i in m_BSW_VARIABLE_ACCESS)
+			{
+				tmp.m_BSW_VARIABLE_ACCESS.Add((i as LiquidTechnologies.Runtime.XmlObjectBase).Clone() as AR.BSW_VARIABLE_ACCESS);
+			}
+			return tmp;
+		}
+		
+		
+		protected override string TargetNamespace
+	    {
+	        get 
+	        {
+	            return "http://autosar.org/schema/r4.0";
+	        }
+	    }
+		/// <summary>
+		/// BSW_VARIABLE_ACCESS Element
+		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoCollection("BSW-VARIABLE-ACCESS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(AR.BSW_VARIABLE_ACCESS), "BSW_VARIABLE_ACCESS", null, 1, -1)]
+		public AUTOSAR_00048Lib.XmlObjectCollection<AR.BSW_VARIABLE_ACCESS> BSW_VARIABLE_ACCESS
+		{
+			get
+			{
+				return m_BSW_VARIABLE_ACCESS;
+			}
+		}
+		
+		public override string Namespace
+		{
+			get
+			{
+				return @"http://autosar.org/schema/r4.0";
+			}
+		}
+		
+		
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+		{
+			return this;
+		}
+		
+		
+	}
+}

@@ -1,0 +1,237 @@
+namespace AR
+{
+using System;
+using Global = global::AR;
+using LiquidTechnologies.Runtime;
+
+/// <summary>
+/// Maps this class to the DEFINITION-REF element. Here DEST holds a parameter definition subtype.
+/// </summary>
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEFINITION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+public class DEFINITION_REFE : AUTOSAR_00048Lib.XmlCommonBase, IREF
+{
+	protected String m_S;
+	protected String m_T;
+	protected String m_BASE;
+	protected String m_BLUEPRINT_VALUE;
+	protected String m_INDEX;
+	protected Global::AR.Enumerations.ECUC_PARAMETER_DEF__SUBTYPES_ENUM m_DEST;
+	protected string _primitiveValue;
+
+	// Constructor
+	public DEFINITION_REFE()
+	{
+		_elementName = "DEFINITION-REF";
+		Init();
+	}
+	
+	// Constructor
+	public DEFINITION_REFE(string elementName)
+	{
+		_elementName = elementName;
+		Init();
+	}
+	protected override void Init()
+	{
+		// Runs from both constructors, so every instance starts with all attributes unset.
+		AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+		m_S = null;
+		m_T = null;
+		m_BASE = null;
+		m_BLUEPRINT_VALUE = null;
+		m_INDEX = null;
+		// DEST cannot be null, so it defaults to the abstract string parameter subtype.
+		m_DEST = Global::AR.Enumerations.ECUC_PARAMETER_DEF__SUBTYPES_ENUM.ECUCMinusABSTRACTMinusSTRINGMinusPARAMMinusDEF;
+		// The element text starts empty, not null.
+		_primitiveValue = "";
+	}
+	
+	// Create a new object which is a copy of this instance
+	public override object Clone()
+	{
+		// Fields are copied directly, so no setter checks run on the copy.
+		return new DEFINITION_REFE(_elementName) {
+			m_S = m_S,
+			m_T = m_T,
+			m_BASE = m_BASE,
+			m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE,
+			m_INDEX = m_INDEX,
+			m_DEST = m_DEST,
+			_primitiveValue = _primitiveValue };
+	}
+	
+	// Property that returns the expected namespace of the instance
+	protected override string TargetNamespace
+	{
+		get
+		{
+			return "http://autosar.org/schema/r4.0";
+		}
+	}
+	
+	// Property for attribute 'S' (C# type String).
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	public String S
+	{
+		get
+		{
+			return m_S;
+		}
+		set
+		{
+			// Null means the attribute is absent. It bypasses whitespace handling.
+			if (value == null)
+			{
+				m_S = null;
+				return;
+			}
+			// Preserve original whitespace for this string
+			value = WhitespaceUtils.Preserve(value);
+			m_S = value;
+		}
+	}
+	
+	// Property for attribute 'T' (C# type String).
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	public String T
+	{
+		get
+		{
+			return m_T;
+		}
+		set
+		{
+			if (value == null)
+			{
+				m_T = null;
+				return;
+			}
+			// The restriction index follows attribute order: S is 0, T is 1, BASE is 2,
+			// BLUEPRINT-VALUE is 3, INDEX is 4. The check runs before whitespace handling.
+			CheckAttributeRestriction(1, value);
+			// Preserve original whitespace for this string
+			value = WhitespaceUtils.Preserve(value);
+			m_T = value;
+		}
+	}
+	
+	// Property for attribute 'BASE' (C# type String).
+	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+	public String base_
+	{
+		get
+		{
+			return m_BASE;
+		}
+		set
+		{
+			if (value == null)
+			{
+				m_BASE = null;
+				return;
+			}
+			// The value must start with a letter and may then contain only letters, digits or
+			// underscores, up to 128 characters.
+			CheckAttributeRestriction(2, value);
+			// Preserve original whitespace for this string
+			value = WhitespaceUtils.Preserve(value);
+			m_BASE = value;
+		}
+	}
+	
+	// Property for attribute 'BLUEPRINT-VALUE' (C# type String).
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	public String BLUEPRINT_VALUE
+	{
+		get
+		{
+			return m_BLUEPRINT_VALUE;
+		}
+		set
+		{
+			if (value == null)
+			{
+				m_BLUEPRINT_VALUE = null;
+				return;
+			}
+			// Preserve original whitespace for this string
+			value = WhitespaceUtils.Preserve(value);
+			m_BLUEPRINT_VALUE = value;
+		}
+	}
+	
+	// Property for attribute 'INDEX' (C# type String).
+	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	public String INDEX
+	{
+		get
+		{
+			return m_INDEX;
+		}
+		set
+		{
+			if (value == null)
+			{
+				m_INDEX = null;
+				return;
+			}
+			// Decimal, hex ("0x1F"), binary ("0b101") or octal ("017") are accepted. "08" is
+			// rejected.
+			CheckAttributeRestriction(4, value);
+			// Preserve original whitespace for this string
+			value = WhitespaceUtils.Preserve(value);
+			m_INDEX = value;
+		}
+	}
+	
+	// Property for attribute 'DEST' (C# type Global::AR.Enumerations.ECUC_PARAMETER_DEF__SUBTYPES_ENUM).
+	[AttributeInfoEnum("DEST", "", typeof(Enumerations), "ECUC_PARAMETER_DEF__SUBTYPES_ENUMFromString", "ECUC_PARAMETER_DEF__SUBTYPES_ENUMToString", null)]
+	public Global::AR.Enumerations.ECUC_PARAMETER_DEF__SUBTYPES_ENUM DEST
+	{
+		get
+		{
+			return m_DEST;
+		}
+		set
+		{
+			// Stored without validation.
+			m_DEST = value;
+		}
+	}
+	
+	// Property for primitive restricted value (C# type String).
+	[PrimitiveValueInfo( Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	public string PrimitiveValue
+	{
+		get
+		{
+			return _primitiveValue;
+		}
+		set
+		{
+			// Preserve original whitespace for this string
+			value = WhitespaceUtils.Preserve(value);
+			// Each path segment is 1 to 128 characters and starts with a letter, for example
+			// "/Pkg/Param_1". A leading slash is optional. A null value has no guard before the
+			// call above.
+			CheckPrimitiveRestriction(value);
+			_primitiveValue = value;
+		}
+	}
+	
+	// XML namespace name of the instance
+	public override string Namespace
+	{
+		get
+		{
+			return "http://autosar.org/schema/r4.0";
+		}
+	}
+	
+	// Gets the LiquidTechnologies.Runtime.XmlObjectBase wrapped by the thin class
+	public override XmlObjectBase GetBase()
+	{
+		return this;
+	}
+}
+} // end namespace AR

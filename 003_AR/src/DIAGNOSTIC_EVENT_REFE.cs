@@ -1,0 +1,204 @@
+namespace AR
+{
+using System;
+using LiquidTechnologies.Runtime;
+
+
+//
+// XML Object: DIAGNOSTIC-EVENT-REF
+//
+[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.0", TaggedFactory=true,VerifyWhitespace=true, WhitespaceFacetPresent=false)]
+public class DIAGNOSTIC_EVENT_REFE : AUTOSAR_00048Lib.XmlCommonBase, IREF
+{
+
+protected string m_S;
+protected string m_T;
+protected string m_BASE;
+protected string m_BLUEPRINT_VALUE;
+protected string m_INDEX;
+
+protected Enumerations.DIAGNOSTIC_EVENT__SUBTYPES_ENUM m_DEST;
+protected string _primitiveValue;
+
+public DIAGNOSTIC_EVENT_REFE()
+{
+	_elementName   = "DIAGNOSTIC-EVENT-REF";
+	Init();
+}
+
+
+public DIAGNOSTIC_EVENT_REFE(string elementName)
+{
+	_elementName  = elementName;
+	Init();
+}
+
+
+protected override void Init()
+{
+	AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+	m_S = null;
+	m_T = null;
+	m_BASE = null;
+	m_BLUEPRINT_VALUE = null;
+	m_INDEX = null;
+	// DEST is an enum, so it is never null and instead defaults to this member.
+	m_DEST = Enumerations.DIAGNOSTIC_EVENT__SUBTYPES_ENUM.DIAGNOSTICMinusEVENT;
+	// The empty default was never checked against the path pattern, which needs at least one
+	// letter.
+	_primitiveValue  = "";
+}
+
+
+/// <summary>
+/// Copies every field, including DEST and the path. All are strings or an enum, so the copy shares
+/// nothing mutable.
+/// </summary>
+public override object Clone()
+{
+	return new DIAGNOSTIC_EVENT_REFE(_elementName){m_S = this.m_S, m_T = this.m_T, m_BASE = this.m_BASE, m_BLUEPRINT_VALUE = this.m_BLUEPRINT_VALUE, m_INDEX = this.m_INDEX, m_DEST = this.m_DEST, _primitiveValue = this._primitiveValue};
+}
+
+protected override string TargetNamespace
+{
+	get { return "http://autosar.org/schema/r4.0"; }
+}
+
+
+[AttributeInfoPrimitiveAttribute("S", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+public string S {
+	get {
+		return m_S;
+	}
+	set {
+		if (value == null) {
+			m_S = null;
+			return;
+		}
+		value = WhitespaceUtils.Preserve(value);
+		m_S = value;
+	}
+}
+
+
+[AttributeInfoPrimitiveAttribute("T", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+public string T {
+	get {
+		return m_T;
+	}
+	set {
+		if (value == null) {
+			m_T = null;
+			return;
+		}
+		// The raw value must be YYYY-MM-DD, optionally followed by a time hh:mm:ss with "Z" or a
+		// ±hh:mm offset.
+		CheckAttributeRestriction(1, value);
+		value = WhitespaceUtils.Preserve(value);
+		m_T = value;
+	}
+}
+
+
+/// <summary>
+/// Named base_ because base is a C# keyword. The value must start with a letter and is capped at
+/// 128 characters by the attribute metadata.
+/// </summary>
+[AttributeInfoPrimitiveAttribute("BASE", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+public string base_ {
+	get {
+		return m_BASE;
+	}
+	set {
+		if (value == null) {
+			m_BASE = null;
+			return;
+		}
+		CheckAttributeRestriction(2, value);
+		value = WhitespaceUtils.Preserve(value);
+		m_BASE = value;
+	}
+}
+
+
+[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+public string BLUEPRINT_VALUE {
+	get {
+		return m_BLUEPRINT_VALUE;
+	}
+	set {
+		if (value == null) {
+			m_BLUEPRINT_VALUE = null;
+			return;
+		}
+		value = WhitespaceUtils.Preserve(value);
+		m_BLUEPRINT_VALUE = value;
+	}
+}
+
+
+[AttributeInfoPrimitiveAttribute("INDEX", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+public string INDEX {
+	get {
+		return m_INDEX;
+	}
+	set {
+		if (value == null) {
+			m_INDEX = null;
+			return;
+		}
+		// Accepted forms are decimal without leading zeros ("12", "+12"), hex ("0x1F"), binary
+		// ("0b101") or octal with a leading zero ("017"). "08" is rejected.
+		CheckAttributeRestriction(4, value);
+		value = WhitespaceUtils.Preserve(value);
+		m_INDEX = value;
+	}
+}
+
+
+[AttributeInfoEnumAttribute("DEST", "",typeof(Enumerations), "DIAGNOSTIC_EVENT__SUBTYPES_ENUMFromString", "DIAGNOSTIC_EVENT__SUBTYPES_ENUMToString")]
+public Enumerations.DIAGNOSTIC_EVENT__SUBTYPES_ENUM DEST {
+	get {
+		return m_DEST;
+	}
+	set {
+		m_DEST = value;
+	}
+}
+
+
+
+
+/// <summary>
+/// Slash-separated path of identifiers, each a letter followed by up to 127 letters, digits or
+/// underscores, with an optional leading slash. "/Pkg/Evt" passes; "Pkg//Evt" fails.
+/// </summary>
+[PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+public string PrimitiveValue {
+	get {
+		return _primitiveValue;
+	}
+	set {
+		// There is no null shortcut here, and the check runs after whitespace handling, unlike the
+		// attribute setters.
+		value = WhitespaceUtils.Preserve(value);
+		CheckPrimitiveRestriction(value);
+		_primitiveValue = value;
+	}
+}
+
+
+
+public override string Namespace
+{
+	get 
+	{
+	return "http://autosar.org/schema/r4.0";
+	}
+}
+
+public override XmlObjectBase GetBase() {return this;}
+
+
+}
+}

@@ -1,0 +1,521 @@
+using System;
+using System.Xml.XPath;
+
+using LiquidTechnologies.Runtime;
+using AUTOSAR_00048Lib;
+
+namespace AR
+{
+    /// <summary>
+    /// Represents the DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP element of the AUTOSAR r4.0 
+    /// schema, which groups references to alias events.
+    /// </summary>
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
+    public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP : XmlCommonBase
+	{
+		#region === Constructors, Clone etc ===
+		/// <summary>
+		/// Initializes a new instance of this class for the element named DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP
+		/// </summary>
+		public DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP() : base() 		{
+			// The group shares the alias event's defaults and also starts with no event
+			// references.
+			_elementName = "DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP";
+			Init();
+		}
+
+		/// <summary>
+		/// Initializes a new instance of this class for the element named elementName
+		/// </summary>
+		/// <param name="elementName">The element name for the newly created object</param>
+		public DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP(string elementName) : base()
+		{
+			// The caller's name is kept as given, and Clone copies it, so a group stored under
+			// another tag keeps that tag in its copy.
+			_elementName = elementName;
+			Init();
+		}
+
+		/// <summary>
+		/// Sets this object instance to its default state
+		/// </summary>                
+		protected override void Init()
+		{
+			// Init also sets the reference list to null, so calling it on a live group drops every
+			// grouped event.
+			Registration.iRegistrationIndicator = 0;
+
+			m_S = null;
+			m_T = null;
+			m_UUID = null;
+			// The mandatory SHORT-NAME starts as an empty identifier, so a new group is never left
+			// without a name object.
+			m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
+			m_SHORT_NAME_FRAGMENTS = null;
+			m_LONG_NAME = null;
+			m_DESC = null;
+			m_CATEGORY = null;
+			m_ADMIN_DATA = null;
+			m_INTRODUCTION = null;
+			m_ANNOTATIONS = null;
+			m_VARIATION_POINT = null;
+			// An empty group has no reference container at all, not an empty one; callers must
+			// create it before adding references.
+			m_GROUPED_ALIAS_EVENT_REFS = null;
+		}
+
+		/// <summary>
+		/// Returns a copy of this DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP instance.
+		/// </summary>            
+		/// <returns>An equivalent copy of this object</returns>
+		/// <remarks>The returned object is a deep copy that does not share any references
+		/// with the original.</remarks>
+		public override object Clone()
+		{
+			// The clone keeps this instance's element name rather than the default tag.
+			DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP newObject = new DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP(_elementName); 			
+			// The three string attributes are shared, and strings are immutable, so the copy stays
+			// independent of later changes to the original.
+			newObject.m_S = m_S;
+			newObject.m_T = m_T;
+			newObject.m_UUID = m_UUID;
+			// Children are cleared and then cloned only when present, so the copy never shares a
+			// child with the original and an absent child stays absent.
+			newObject.m_SHORT_NAME = null;
+			if (m_SHORT_NAME != null)
+			{
+				newObject.m_SHORT_NAME = (IDENTIFIER)((IDENTIFIER)m_SHORT_NAME).Clone();
+			}
+			newObject.m_SHORT_NAME_FRAGMENTS = null;
+			if (m_SHORT_NAME_FRAGMENTS != null)
+			{
+				// Here the fragments and annotations use different container types than in the
+				// alias event, so those casts must match this class's field types.
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRP)((SHORT_NAME_FRAGMENTSRP)m_SHORT_NAME_FRAGMENTS).Clone();
+			}
+			newObject.m_LONG_NAME = null;
+			if (m_LONG_NAME != null)
+			{
+				newObject.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)((MULTILANGUAGE_LONG_NAME)m_LONG_NAME).Clone();
+			}
+			newObject.m_DESC = null;
+			if (m_DESC != null)
+			{
+				newObject.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)((MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)m_DESC).Clone();
+			}
+			newObject.m_CATEGORY = null;
+			if (m_CATEGORY != null)
+			{
+				newObject.m_CATEGORY = (CATEGORY_STRING)((CATEGORY_STRING)m_CATEGORY).Clone();
+			}
+			newObject.m_ADMIN_DATA = null;
+			if (m_ADMIN_DATA != null)
+			{
+				newObject.m_ADMIN_DATA = (ADMIN_DATA)((ADMIN_DATA)m_ADMIN_DATA).Clone();
+			}
+			newObject.m_INTRODUCTION = null;
+			if (m_INTRODUCTION != null)
+			{
+				newObject.m_INTRODUCTION = (DOCUMENTATION_BLOCK)((DOCUMENTATION_BLOCK)m_INTRODUCTION).Clone();
+			}
+			newObject.m_ANNOTATIONS = null;
+			if (m_ANNOTATIONS != null)
+			{
+				newObject.m_ANNOTATIONS = (ANNOTATIONSQV)((ANNOTATIONSQV)m_ANNOTATIONS).Clone();
+			}
+			newObject.m_VARIATION_POINT = null;
+			if (m_VARIATION_POINT != null)
+			{
+				newObject.m_VARIATION_POINT = (VARIATION_POINT)((VARIATION_POINT)m_VARIATION_POINT).Clone();
+			}
+			// The references are cloned along with the rest, so editing the copy's grouped events
+			// leaves the original group unchanged.
+			newObject.m_GROUPED_ALIAS_EVENT_REFS = null;
+			if (m_GROUPED_ALIAS_EVENT_REFS != null)
+			{
+				newObject.m_GROUPED_ALIAS_EVENT_REFS = (GROUPED_ALIAS_EVENT_REFS)((GROUPED_ALIAS_EVENT_REFS)m_GROUPED_ALIAS_EVENT_REFS).Clone();
+			}
+
+			return newObject;
+		}
+		#endregion
+
+		#region === Members, fundamental accessor and modifiers ===
+		protected string m_S;
+		protected string m_T;
+		protected string m_UUID;
+		protected IDENTIFIER m_SHORT_NAME;
+		protected SHORT_NAME_FRAGMENTSRP m_SHORT_NAME_FRAGMENTS;
+		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
+		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
+		protected CATEGORY_STRING m_CATEGORY;
+		protected ADMIN_DATA m_ADMIN_DATA;
+		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
+		protected ANNOTATIONSQV m_ANNOTATIONS;
+		protected VARIATION_POINT m_VARIATION_POINT;
+		protected GROUPED_ALIAS_EVENT_REFS m_GROUPED_ALIAS_EVENT_REFS;
+
+		/// <summary>       
+		/// S is a string
+		///<para/> 
+		/// Tags: xml.attribute=true  
+		/// </summary>
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		 public string S
+		{
+			get
+			{
+				return m_S;
+			}
+			 
+			set
+			{
+				if (value == null)
+				{
+					m_S = null;
+					return;
+				}
+
+				value = WhitespaceUtils.Preserve(value);
+				
+				m_S = value;
+			 
+			}
+		}
+
+		/// <summary>       
+		/// T is a string
+		///<para/> 
+		/// Tags: xml.attribute=true  
+		/// </summary>
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		 public string T
+		{
+			get
+			{
+				return m_T;
+			}
+			 
+			set
+			{
+				if (value == null)
+				{
+					m_T = null;
+					return;
+				}
+                // A T value is checked before it is stored, so a rejected value never replaces the
+                // current one.
+                CheckAttributeRestriction(1, value);
+				value = WhitespaceUtils.Preserve(value);
+				
+				m_T = value;
+			 
+			}
+		}
+
+		/// <summary>       
+		/// UUID is a string
+		///<para/> 
+		/// Tags: xml.attribute=true  
+		/// </summary>
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		 public string UUID
+		{
+			get
+			{
+				return m_UUID;
+			}
+			 
+			set
+			{
+				if (value == null)
+				{
+					m_UUID = null;
+					return;
+				}
+
+				value = WhitespaceUtils.Preserve(value);
+				
+				m_UUID = value;
+			 
+			}
+		}
+
+		/// <summary>       
+		/// A model element shall always have a name
+		///<para/> 
+		/// Tags: atp.Status=draft xml.name=SHORT-NAME xml.order=1    
+		/// </summary>
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+		public IDENTIFIER SHORT_NAME
+		{
+			get
+			{
+				return m_SHORT_NAME;
+			}
+			set
+			{
+				// SHORT-NAME stays mandatory after construction; a null is passed to the throw
+				// helper before any field is written.
+				Throw_IfPropertyIsNull(value,"SHORT_NAME");
+				if (value != null)
+				{
+					// The identifier takes on this slot's tag, so one moved from elsewhere is
+					// written as SHORT-NAME.
+					SetElementName(value, "SHORT-NAME");
+				}
+				m_SHORT_NAME = value;
+			}
+		}
+
+		/// <summary>       
+		/// Tags: atp.Status=draft xml.name=SHORT-NAME-FRAGMENTS xml.order=2    
+		/// </summary>
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(SHORT_NAME_FRAGMENTSRP), false)]
+		public SHORT_NAME_FRAGMENTSRP SHORT_NAME_FRAGMENTS
+		{
+			get
+			{
+				return m_SHORT_NAME_FRAGMENTS;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_SHORT_NAME_FRAGMENTS = null;
+					return;
+				}
+				SetElementName(value, "SHORT-NAME-FRAGMENTS");
+				m_SHORT_NAME_FRAGMENTS = value;
+			}
+		}
+
+		/// <summary>       
+		/// This specifies the long name of the instance, for example, for GUI 
+		/// generation, generation of documentation, glossary, etc.
+		///<para/> 
+		/// Tags: xml.name=LONG-NAME xml.order=3    
+		/// </summary>
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		public MULTILANGUAGE_LONG_NAME LONG_NAME
+		{
+			get
+			{
+				return m_LONG_NAME;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_LONG_NAME = null;
+					return;
+				}
+				SetElementName(value, "LONG-NAME");
+				m_LONG_NAME = value;
+			}
+		}
+
+		/// <summary>       
+		/// While SHORT-NAME is mandatory (as usual) the DESC is in this case not 
+		/// mandatory.
+		///<para/> 
+		/// Tags: xml.name=DESC xml.order=4    
+		/// </summary>
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+		{
+			get
+			{
+				return m_DESC;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_DESC = null;
+					return;
+				}
+				SetElementName(value, "DESC");
+				m_DESC = value;
+			}
+		}
+
+		/// <summary>       
+		/// This specifies the category of the current element.
+		///<para/> 
+		/// Tags: xml.name=CATEGORY xml.order=5    
+		/// </summary>
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+		public CATEGORY_STRING CATEGORY
+		{
+			get
+			{
+				return m_CATEGORY;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_CATEGORY = null;
+					return;
+				}
+				SetElementName(value, "CATEGORY");
+				m_CATEGORY = value;
+			}
+		}
+
+		/// <summary>       
+		/// Administrative information for managing the contents.
+		///<para/> 
+		/// Tags: xml.name=ADMIN-DATA xml.order=6    
+		/// </summary>
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+		public ADMIN_DATA ADMIN_DATA
+		{
+			get
+			{
+				return m_ADMIN_DATA;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_ADMIN_DATA = null;
+					return;
+				}
+				SetElementName(value, "ADMIN-DATA");
+				m_ADMIN_DATA = value;
+			}
+		}
+
+		/// <summary>       
+		/// Introductory documentation of the element in a textual form.
+		///<para/> 
+		/// Tags: xml.name=INTRODUCTION xml.order=7    
+		/// </summary>
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		public DOCUMENTATION_BLOCK INTRODUCTION
+		{
+			get
+			{
+				return m_INTRODUCTION;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_INTRODUCTION = null;
+					return;
+				}
+				SetElementName(value, "INTRODUCTION");
+				m_INTRODUCTION = value;
+			}
+		}
+
+		/// <summary>       
+		/// An identifiable element may be annotated with an arbitrary number of 
+		/// annotations, each of which consists of a label (type name) and a text.
+		///<para/> 
+		/// Tags: atp.Status=draft   
+		/// </summary>
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ANNOTATIONSQV), false)]
+		public ANNOTATIONSQV ANNOTATIONS
+		{
+			get
+			{
+				return m_ANNOTATIONS;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_ANNOTATIONS = null;
+					return;
+				}
+				SetElementName(value, "ANNOTATIONS");
+				m_ANNOTATIONS = value;
+			}
+		}
+
+		/// <summary>       
+		/// This element holds the VARIATION-POINT of this ARElement and returns 
+		/// null if no VariationPoint was specified.
+		///<para/> 
+		/// Tags: xml.name=VARIATION-POINT xml.order=300    
+		/// </summary>
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+		public VARIATION_POINT VARIATION_POINT
+		{
+			get
+			{
+				return m_VARIATION_POINT;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_VARIATION_POINT = null;
+					return;
+				}
+				SetElementName(value, "VARIATION-POINT");
+				m_VARIATION_POINT = value;
+			}
+		}
+
+		/// <summary>       
+		/// References to the alias events grouped by this element.
+		///<para/> 
+		/// Tags: xml.name=GROUPED-ALIAS-EVENT-REFS    
+		/// </summary>
+		[ElementInfoSeqClsOpt("GROUPED-ALIAS-EVENT-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(GROUPED_ALIAS_EVENT_REFS))]
+		public GROUPED_ALIAS_EVENT_REFS GROUPED_ALIAS_EVENT_REFS
+		{
+			get
+			{
+				return m_GROUPED_ALIAS_EVENT_REFS;
+			}
+			set
+			{
+				// Null removes the whole reference list; a non-null list gets the
+				// GROUPED-ALIAS-EVENT-REFS tag and is held by reference, so later edits to it show
+				// up here.
+				if (value == null)
+				{
+					m_GROUPED_ALIAS_EVENT_REFS = null;
+					return;
+				}
+				SetElementName(value, "GROUPED-ALIAS-EVENT-REFS");
+				m_GROUPED_ALIAS_EVENT_REFS = value;
+			}
+		}
+
+		#endregion
+
+		/// <summary>
+		/// TargetNamespace
+		/// </summary>
+		protected override string TargetNamespace {
+			get
+			{
+				return "http://autosar.org/schema/r4.0";
+			}
+		}
+
+		/// <summary>
+		/// Namespace of the XML element represented by this object
+		/// </summary>
+		public override string Namespace
+		{
+			// The namespace is the same for every instance, whatever element name was given.
+			get { return @"http://autosar.org/schema/r4.0"; }
+		}
+
+		/// <summary>
+		/// Returns the XmlObjectBase instance that represents the object that is the root of this instance
+		/// </summary>
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+	}
+}

@@ -1,0 +1,407 @@
+using System;
+using System.Xml.Serialization;
+using LiquidTechnologies.Runtime;
+using LiquidTechnologies.Runtime.Conversions;
+using AUTOSAR_00048Lib;
+namespace AR
+{
+/// <remarks>
+/// Actual element name is 'DIAGNOSTIC-READ-DTC-INFORMATION'.
+///
+/// Schema definition (XSD){
+///  <xsd:element name='DIAGNOSTIC-READ-DTC-INFORMATION' type='DIAGNOSTIC-READ-DTC-INFORMATION' substitutionGroup='IDENTIFIABLE'/>
+/// }
+///
+/// <para><b>XML name = DIAGNOSTIC-READ-DTC-INFORMATION</b></para>
+/// <para><b>.NET class name = DIAGNOSTIC_READ_DTC_INFORMATION</b></para>
+/// </remarks>
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.XmlNormal, "DIAGNOSTIC-READ-DTC-INFORMATION", "http://autosar.org/schema/r4.0",true,false,false)]
+public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
+{
+  /// <summary>
+  /// Raw text of the S attribute; null means the attribute is absent and is not written.
+  /// </summary>
+  protected string  m_S;  /* [Attribute] */
+  /// <summary>
+  /// Holds a date or date-time string; the T setter checks it against the pattern declared on that
+  /// property.
+  /// </summary>
+  protected string  m_T;  /* [Attribute] */
+  protected string  m_UUID;  /* [Attribute] */
+  /// <summary>
+  /// SHORT-NAME is the one mandatory child element, so Init gives it a fresh instance instead of
+  /// leaving it null.
+  /// </summary>
+  protected IDENTIFIER  m_SHORT_NAME;  /* [Element Sequence] */
+  protected SHORT_NAME_FRAGMENTSYE  m_SHORT_NAME_FRAGMENTS;  /* [Element Sequence] */
+  protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;  /* [Element Sequence] */
+  protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC;  /* [Element Sequence] */
+  protected CATEGORY_STRING  m_CATEGORY;  /* [Element Sequence] */
+  protected ADMIN_DATA  m_ADMIN_DATA;  /* [Element Sequence] */
+  protected DOCUMENTATION_BLOCK  m_INTRODUCTION;  /* [Element Sequence] */
+  protected ANNOTATIONSXD  m_ANNOTATIONS;  /* [Element Sequence] */
+  protected VARIATION_POINT  m_VARIATION_POINT;  /* [Element Sequence] */
+  protected ACCESS_PERMISSION_REFCX  m_ACCESS_PERMISSION_REF;  /* [Element Sequence] */
+  protected READ_DTC_INFORMATION_CLASS_REF  m_READ_DTC_INFORMATION_CLASS_REF;  /* [Element Sequence] */
+  
+
+    // Constructors
+    public DIAGNOSTIC_READ_DTC_INFORMATION() : base() { _elementName = "DIAGNOSTIC-READ-DTC-INFORMATION"; Init(); }
+    /// <summary>
+    /// Lets the same type be written under another element name, for example when it is reached
+    /// through a substitution group.
+    /// </summary>
+    public DIAGNOSTIC_READ_DTC_INFORMATION(string elementName) : base() { _elementName = elementName; Init(); }
+
+    /// <summary>
+    /// Init runs from both constructors and puts the object back into its empty state: only
+    /// SHORT-NAME exists, and every other child and attribute is absent.
+    /// </summary>
+    protected override void Init()
+    {
+      Registration.iRegistrationIndicator = 0;
+      m_S  = null;
+      m_T  = null;
+      m_UUID  = null;
+      // The child is created with its element name already set, so a freshly built object can be
+      // serialised without an explicit SHORT_NAME assignment.
+      m_SHORT_NAME  = new IDENTIFIER("SHORT-NAME");
+      m_SHORT_NAME_FRAGMENTS  = null;
+      m_LONG_NAME  = null;
+      m_DESC  = null;
+      m_CATEGORY  = null;
+      m_ADMIN_DATA  = null;
+      m_INTRODUCTION  = null;
+      m_ANNOTATIONS  = null;
+      m_VARIATION_POINT  = null;
+      m_ACCESS_PERMISSION_REF  = null;
+      m_READ_DTC_INFORMATION_CLASS_REF  = null;
+    }
+
+    // Clone the object.
+    public override object Clone() 
+    {
+      // The copy keeps this instance's element name rather than the default one, so a clone of a
+      // renamed element serialises under the same tag.
+      DIAGNOSTIC_READ_DTC_INFORMATION newInstance = new DIAGNOSTIC_READ_DTC_INFORMATION(_elementName);
+
+      // Strings are immutable, so sharing the attribute references still gives an independent
+      // copy.
+      newInstance.m_S  = m_S;
+      newInstance.m_T  = m_T;
+      newInstance.m_UUID  = m_UUID;
+      // Each child is deep-cloned, so editing the copy never changes this object; a null child
+      // stays null in the copy.
+      newInstance.m_SHORT_NAME  = null;
+      if (m_SHORT_NAME != null)
+      {
+        newInstance.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone();
+      }
+      newInstance.m_SHORT_NAME_FRAGMENTS  = null;
+      if (m_SHORT_NAME_FRAGMENTS != null)
+      {
+        newInstance.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYE) m_SHORT_NAME_FRAGMENTS.Clone();
+      }
+      newInstance.m_LONG_NAME  = null;
+      if (m_LONG_NAME != null)
+      {
+        newInstance.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
+      }
+      newInstance.m_DESC  = null;
+      if (m_DESC != null)
+      {
+        newInstance.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) m_DESC.Clone();
+      }
+      newInstance.m_CATEGORY  = null;
+      if (m_CATEGORY != null)
+      {
+        newInstance.m_CATEGORY = (CATEGORY_STRING) m_CATEGORY.Clone();
+      }
+      newInstance.m_ADMIN_DATA  = null;
+      if (m_ADMIN_DATA != null)
+      {
+        newInstance.m_ADMIN_DATA = (ADMIN_DATA) m_ADMIN_DATA.Clone();
+      }
+      newInstance.m_INTRODUCTION  = null;
+      if (m_INTRODUCTION != null)
+      {
+        newInstance.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
+      }
+      newInstance.m_ANNOTATIONS  = null;
+      if (m_ANNOTATIONS != null)
+      {
+        newInstance.m_ANNOTATIONS = (ANNOTATIONSXD) m_ANNOTATIONS.Clone();
+      }
+      newInstance.m_VARIATION_POINT  = null;
+      if (m_VARIATION_POINT != null)
+      {
+        newInstance.m_VARIATION_POINT = (VARIATION_POINT) m_VARIATION_POINT.Clone();
+      }
+      newInstance.m_ACCESS_PERMISSION_REF  = null;
+      if (m_ACCESS_PERMISSION_REF != null)
+      {
+        newInstance.m_ACCESS_PERMISSION_REF = (ACCESS_PERMISSION_REFCX) m_ACCESS_PERMISSION_REF.Clone();
+      }
+      newInstance.m_READ_DTC_INFORMATION_CLASS_REF  = null;
+      if (m_READ_DTC_INFORMATION_CLASS_REF != null)
+      {
+        newInstance.m_READ_DTC_INFORMATION_CLASS_REF = (READ_DTC_INFORMATION_CLASS_REF) m_READ_DTC_INFORMATION_CLASS_REF.Clone();
+      }
+
+      return newInstance;
+    }
+
+
+
+    #region --Attributes--
+    protected override string TargetNamespace
+    {
+      get { return "http://autosar.org/schema/r4.0"; }
+    }
+
+    [AttributeInfoPrimitive("S","",true, ConversionType.string_type, null, WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","" ,-1, -1, -1, null)]
+    public string S 
+    {
+      get{ return m_S; }
+      set
+      {
+        if (value == null)
+        {
+          m_S = null;
+          return;
+        }
+        value = WhitespaceUtils.Preserve(value);
+        m_S = value;
+      }
+    }
+    /// <summary>
+    /// The pattern accepts a date such as 2021-03-04, optionally followed by a time and a zone, for
+    /// example 2021-03-04T10:15:00Z or 2021-03-04T10:15:00+02:00.
+    /// </summary>
+    [AttributeInfoPrimitive("T","",true, ConversionType.string_type, null, WhitespaceUtils.WhitespaceRule.preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","" ,-1, -1, -1, null)]
+    public string T 
+    {
+      get{ return m_T; }
+      set
+      {
+        if (value == null)
+        {
+          m_T = null;
+          return;
+        }
+        // The value is checked before it is stored, so a string that fails the check leaves the
+        // previous value of m_T untouched.
+        CheckAttributeRestriction(1, value);
+        value = WhitespaceUtils.Preserve(value);
+        m_T = value;
+      }
+    }
+    [AttributeInfoPrimitive("UUID","",true, ConversionType.string_type, null, WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","" ,-1, -1, -1, null)]
+    public string UUID 
+    {
+      get{ return m_UUID; }
+      set
+      {
+        if (value == null)
+        {
+          m_UUID = null;
+          return;
+        }
+        value = WhitespaceUtils.Preserve(value);
+        m_UUID = value;
+      }
+    }
+    #endregion
+
+
+    #region --Elements--
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(IDENTIFIER), false)]
+    public IDENTIFIER SHORT_NAME
+    {
+       get { return m_SHORT_NAME; }
+       set
+       {
+         // SHORT-NAME is mandatory, so null is refused here instead of clearing the field; the
+         // null test below it therefore always passes.
+         Throw_IfPropertyIsNull(value, "SHORT_NAME");
+         if (value != null)
+         {
+           SetElementName(value, "SHORT-NAME");
+         }
+         m_SHORT_NAME = value;
+       }
+    }
+
+    /// <summary>
+    /// This property has no element-info attribute, unlike the optional children around it.
+    /// </summary>
+    public  SHORT_NAME_FRAGMENTSYE SHORT_NAME_FRAGMENTS
+    {
+       get { return m_SHORT_NAME_FRAGMENTS; }
+       set
+       {
+         if (value == null)
+         {
+            m_SHORT_NAME_FRAGMENTS = null;
+            return;
+         }
+         // The child is renamed to the tag this slot expects, so an object moved over from another
+         // property serialises under the correct name.
+         SetElementName(value, "SHORT-NAME-FRAGMENTS");
+         m_SHORT_NAME_FRAGMENTS = value;
+       }
+    }
+
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(MULTILANGUAGE_LONG_NAME))]
+    public MULTILANGUAGE_LONG_NAME LONG_NAME
+    {
+       get { return m_LONG_NAME; }
+       set
+       {
+         // Assigning null removes the optional element from the output.
+         if (value == null)
+         {
+            m_LONG_NAME = null;
+            return;
+         }
+         SetElementName(value, "LONG-NAME");
+         m_LONG_NAME = value;
+       }
+    }
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+    {
+       get { return m_DESC; }
+       set
+       {
+         if (value == null)
+         {
+            m_DESC = null;
+            return;
+         }
+         SetElementName(value, "DESC");
+         m_DESC = value;
+       }
+    }
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(CATEGORY_STRING))]
+    public CATEGORY_STRING CATEGORY
+    {
+       get { return m_CATEGORY; }
+       set
+       {
+         if (value == null)
+         {
+            m_CATEGORY = null;
+            return;
+         }
+         SetElementName(value, "CATEGORY");
+         m_CATEGORY = value;
+       }
+    }
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(ADMIN_DATA))]
+    public ADMIN_DATA ADMIN_DATA
+    {
+       get { return m_ADMIN_DATA; }
+       set
+       {
+         if (value == null)
+         {
+            m_ADMIN_DATA = null;
+            return;
+         }
+         SetElementName(value, "ADMIN-DATA");
+         m_ADMIN_DATA = value;
+       }
+    }
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(DOCUMENTATION_BLOCK))]
+    public DOCUMENTATION_BLOCK INTRODUCTION
+    {
+       get { return m_INTRODUCTION; }
+       set
+       {
+         if (value == null)
+         {
+            m_INTRODUCTION = null;
+            return;
+         }
+         SetElementName(value, "INTRODUCTION");
+         m_INTRODUCTION = value;
+       }
+    }
+
+    public ANNOTATIONSXD ANNOTATIONS
+    {
+       get { return m_ANNOTATIONS; }
+       set
+       {
+         if (value == null)
+         {
+            m_ANNOTATIONS = null;
+            return;
+         }
+         SetElementName(value, "ANNOTATIONS");
+         m_ANNOTATIONS = value;
+       }
+    }
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(VARIATION_POINT))]
+    public VARIATION_POINT VARIATION_POINT
+    {
+       get { return m_VARIATION_POINT; }
+       set
+       {
+         if (value == null)
+         {
+            m_VARIATION_POINT = null;
+            return;
+         }
+         SetElementName(value, "VARIATION-POINT");
+         m_VARIATION_POINT = value;
+       }
+    }
+
+    /// <summary>
+    /// The setter takes the object itself, not a copy, so later changes made through the caller's
+    /// reference show up here.
+    /// </summary>
+    public  ACCESS_PERMISSION_REFCX ACCESS_PERMISSION_REF
+    {
+       get { return m_ACCESS_PERMISSION_REF; }
+       set
+       {
+         if (value == null)
+         {
+            m_ACCESS_PERMISSION_REF = null;
+            return;
+         }
+         SetElementName(value, "ACCESS-PERMISSION-REF");
+         m_ACCESS_PERMISSION_REF = value;
+       }
+    }
+
+    /// <summary>
+    /// The reference to the class object that holds the access rules; null leaves it out of the
+    /// output.
+    /// </summary>
+    public  READ_DTC_INFORMATION_CLASS_REF READ_DTC_INFORMATION_CLASS_REF
+    {
+       get { return m_READ_DTC_INFORMATION_CLASS_REF; }
+       set
+       {
+         if (value == null)
+         {
+            m_READ_DTC_INFORMATION_CLASS_REF = null;
+            return;
+         }
+         SetElementName(value, "READ-DTC-INFORMATION-CLASS-REF");
+         m_READ_DTC_INFORMATION_CLASS_REF = value;
+       }
+    }
+
+    #endregion
+
+    #region --Children of Element--
+    public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+    public override XmlObjectBase GetBase() { return this; }
+    #endregion
+}
+}

@@ -1,0 +1,497 @@
+using System;
+using LiquidTechnologies.Runtime;
+using AUTOSAR_00048Lib;
+
+namespace AR
+{
+
+
+
+   /// <summary>XML binding for the DIAGNOSTIC-TRANSFER-EXIT element, optionally referencing a transfer exit class and an access permission.</summary>
+   [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ElementGroup , XmlObjectBase.XmlElementType.ElementWithNormalContent , "DIAGNOSTIC-TRANSFER-EXIT", "http://autosar.org/schema/r4.0", true, false, false )]
+   public class DIAGNOSTIC_TRANSFER_EXIT : XmlCommonBase
+   {
+      /// <summary>
+      /// Attribute S is kept as a raw string; null means the attribute is absent and is not
+      /// written.
+      /// </summary>
+      protected string m_S;
+//[xsd] Attribute=>On Element=>DIAGNOSTIC-TRANSFER-EXIT, Attribute=>S
+//[xsd] Type=>s:string Base=>s:string WsCollapse=>False
+
+      protected string m_T;
+//[xsd] Attribute=>On Element=>DIAGNOSTIC-TRANSFER-EXIT, Attribute=>T
+//[xsd] Type=>s:ISO-8601 Base=>s:string WsCollapse=>False
+
+      protected string m_UUID;
+//[xsd] Attribute=>On Element=>DIAGNOSTIC-TRANSFER-EXIT, Attribute=>UUID
+//[xsd] Type=>s:string Base=>s:string WsCollapse=>False
+      protected IDENTIFIER m_SHORT_NAME;
+//[xsd] Element Name=>SHORT-NAME
+//[xsd] Nested Name=>SHORT-NAME
+//[xsd] Cardinality=>1
+//[xsd] (Finals)    MAN:IDENTIFIER(1)
+
+      protected SHORT_NAME_FRAGMENTSOH m_SHORT_NAME_FRAGMENTS;
+//[xsd] Element Name=>SHORT-NAME-FRAGMENTS
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:SHORT-NAME-FRAGMENTSOH
+
+      protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
+//[xsd] Element Name=>LONG-NAME
+//[xsd] Nested Name=>LONG-NAME
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:MULTILANGUAGE-LONG-NAME(1)
+
+      protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
+//[xsd] Element Name=>DESC
+//[xsd] Nested Name=>DESC
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:MULTI-LANGUAGE-OVERVIEW-PARAGRAPH(1)
+
+      protected CATEGORY_STRING m_CATEGORY;
+//[xsd] Element Name=>CATEGORY
+//[xsd] Nested Name=>CATEGORY
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:CATEGORY-STRING(1)
+
+      protected ADMIN_DATA m_ADMIN_DATA;
+//[xsd] Element Name=>ADMIN-DATA
+//[xsd] Nested Name=>ADMIN-DATA
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:ADMIN-DATA(1)
+
+      protected DOCUMENTATION_BLOCK m_INTRODUCTION;
+//[xsd] Element Name=>INTRODUCTION
+//[xsd] Nested Name=>INTRODUCTION
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:DOCUMENTATION-BLOCK(1)
+
+      protected ANNOTATIONSOT m_ANNOTATIONS;
+//[xsd] Element Name=>ANNOTATIONS
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:ANNOTATIONSOT
+
+      protected VARIATION_POINT m_VARIATION_POINT;
+//[xsd] Element Name=>VARIATION-POINT
+//[xsd] Nested Name=>VARIATION-POINT
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:VARIATION-POINT(1)
+
+      protected ACCESS_PERMISSION_REFW m_ACCESS_PERMISSION_REF;
+//[xsd] Element Name=>ACCESS-PERMISSION-REF
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:ACCESS-PERMISSION-REFW
+
+      protected TRANSFER_EXIT_CLASS_REF m_TRANSFER_EXIT_CLASS_REF;
+//[xsd] Element Name=>TRANSFER-EXIT-CLASS-REF
+//[xsd] Cardinality=>0..1
+      // constructor
+      public DIAGNOSTIC_TRANSFER_EXIT()
+      {
+         // The default element name matches the schema element in the class attribute; the other
+         // constructor lets the same type be bound under a different tag name.
+         _elementName = "DIAGNOSTIC-TRANSFER-EXIT";
+         Init();
+      }
+
+      /// <summary>
+      /// The supplied name becomes the XML tag for this instance and is carried over to clones.
+      /// </summary>
+      public DIAGNOSTIC_TRANSFER_EXIT(string elementName)
+      {
+         _elementName = elementName;
+         Init();
+      }
+      // override of base's XmlObjectBase.Init()
+      protected override void Init()
+      {
+         // Init runs from both constructors, so every field is reset here to the state of an empty
+         // element.
+         Registration.iRegistrationIndicator = 0;
+         {
+            m_S=null;
+            m_T=null;
+            m_UUID=null;
+            // SHORT-NAME has cardinality 1, so it starts as an empty IDENTIFIER rather than null;
+            // every other child is optional and starts null.
+            m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
+            m_SHORT_NAME_FRAGMENTS = null;
+            m_LONG_NAME = null;
+            m_DESC = null;
+            m_CATEGORY = null;
+            m_ADMIN_DATA = null;
+            m_INTRODUCTION = null;
+            m_ANNOTATIONS = null;
+            m_VARIATION_POINT = null;
+            m_ACCESS_PERMISSION_REF = null;
+            m_TRANSFER_EXIT_CLASS_REF = null;
+         }
+      }
+      // override of base's XmlObjectBase.Clone()
+      public override object Clone()
+      {
+         // The clone keeps this instance's element name, so a copy bound under another tag
+         // serializes under that same tag.
+         DIAGNOSTIC_TRANSFER_EXIT _clone = new DIAGNOSTIC_TRANSFER_EXIT( _elementName );
+{
+            // The attribute strings are shared rather than copied, which is harmless because
+            // strings are immutable.
+            _clone.m_S = m_S;
+            _clone.m_T = m_T;
+            _clone.m_UUID = m_UUID;
+            // Each child is reset to null and then deep-cloned only when present, so the copy
+            // never shares a mutable child with the source.
+            _clone.m_SHORT_NAME=null;
+            if (m_SHORT_NAME!=null)
+            {
+              _clone.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
+            }
+            _clone.m_SHORT_NAME_FRAGMENTS=null;
+            if (m_SHORT_NAME_FRAGMENTS!=null)
+            {
+              _clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSOH)m_SHORT_NAME_FRAGMENTS.Clone();
+            }
+            _clone.m_LONG_NAME=null;
+            if (m_LONG_NAME!=null)
+            {
+              _clone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
+            }
+            _clone.m_DESC=null;
+            if (m_DESC!=null)
+            {
+              _clone.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)m_DESC.Clone();
+            }
+            _clone.m_CATEGORY=null;
+            if (m_CATEGORY!=null)
+            {
+              _clone.m_CATEGORY = (CATEGORY_STRING)m_CATEGORY.Clone();
+            }
+            _clone.m_ADMIN_DATA=null;
+            if (m_ADMIN_DATA!=null)
+            {
+              _clone.m_ADMIN_DATA = (ADMIN_DATA)m_ADMIN_DATA.Clone();
+            }
+            _clone.m_INTRODUCTION=null;
+            if (m_INTRODUCTION!=null)
+            {
+              _clone.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
+            }
+            _clone.m_ANNOTATIONS=null;
+            if (m_ANNOTATIONS!=null)
+            {
+              _clone.m_ANNOTATIONS = (ANNOTATIONSOT)m_ANNOTATIONS.Clone();
+            }
+            _clone.m_VARIATION_POINT=null;
+            if (m_VARIATION_POINT!=null)
+            {
+              _clone.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone();
+            }
+            _clone.m_ACCESS_PERMISSION_REF=null;
+            if (m_ACCESS_PERMISSION_REF!=null)
+            {
+              _clone.m_ACCESS_PERMISSION_REF = (ACCESS_PERMISSION_REFW)m_ACCESS_PERMISSION_REF.Clone();
+            }
+            _clone.m_TRANSFER_EXIT_CLASS_REF=null;
+            if (m_TRANSFER_EXIT_CLASS_REF!=null)
+            {
+              _clone.m_TRANSFER_EXIT_CLASS_REF = (TRANSFER_EXIT_CLASS_REF)m_TRANSFER_EXIT_CLASS_REF.Clone();
+            }
+         }
+         return _clone;
+      }
+      /// <summary>
+      /// This namespace must stay equal to the one in the class and element attributes, or the
+      /// element will not match the schema when read or written.
+      /// </summary>
+      protected override string TargetNamespace { get {return "http://autosar.org/schema/r4.0";}}
+      #region Attribute Properites
+//[xsd] Attribute=>On Element=>DIAGNOSTIC-TRANSFER-EXIT, Attribute=>S
+//[xsd] Type=>s:string Base=>s:string WsCollapse=>False
+      [AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString 
+      , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+      , "", -1, -1, "", ""
+      , "", "", -1, -1
+      , -1, null )]
+      public string S
+      {
+         get {return m_S;}
+         set 
+         {
+            if (value == null)
+            {
+               m_S = null;
+               return;
+            }
+            // Preserve leaves whitespace untouched, so leading, trailing and internal spaces in S
+            // round-trip exactly.
+            value = WhitespaceUtils.Preserve(value);
+            m_S = value;
+         }
+      }
+//[xsd] Type=>s:ISO-8601 Base=>s:string WsCollapse=>False
+      [AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString 
+      , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+      , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
+      , -1, -1, "", ""
+      , "", "", -1, -1
+      , -1, null )]
+      public string T
+      {
+         get {return m_T;}
+         set 
+         {
+            if (value == null)
+            {
+               m_T = null;
+               return;
+            }
+            // The value is checked against the date pattern in this property's attribute before it
+            // is stored. For example "2010-05-01" or "2010-05-01T12:00:00Z" passes, while
+            // "2010-5-1" does not. Null skips the check and removes the attribute.
+            CheckAttributeRestriction(1, value);
+            value = WhitespaceUtils.Preserve(value);
+            m_T = value;
+         }
+      }
+//[xsd] Attribute=>On Element=>DIAGNOSTIC-TRANSFER-EXIT, Attribute=>UUID
+//[xsd] Type=>s:string Base=>s:string WsCollapse=>False
+      [AttributeInfoPrimitive( "UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString 
+      , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+      , "", -1, -1, "", ""
+      , "", "", -1, -1
+      , -1, null )]
+      public string UUID
+      {
+         get {return m_UUID;}
+         set 
+         {
+            if (value == null)
+            {
+               m_UUID = null;
+               return;
+            }
+            value = WhitespaceUtils.Preserve(value);
+            m_UUID = value;
+         }
+      }
+      #endregion
+
+      #region Element Properites
+      /// <summary>
+      /// SHORT-NAME is the one mandatory child; the null check makes the setter throw, so the field
+      /// cannot be cleared through this property.
+      /// </summary>
+      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(IDENTIFIER), false)]
+      public IDENTIFIER SHORT_NAME
+      {
+         get {return m_SHORT_NAME;}
+         set
+         {
+            Throw_IfPropertyIsNull(value, "SHORT_NAME");
+            if (value!=null)
+            {
+               // The element name is reset on the assigned object, so an IDENTIFIER taken from
+               // anywhere is written out as SHORT-NAME.
+               SetElementName(value, "SHORT-NAME");
+            }
+            m_SHORT_NAME = value;
+         }
+      }
+//[xsd] Element Name=>SHORT-NAME-FRAGMENTS
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:SHORT-NAME-FRAGMENTSOH
+      public SHORT_NAME_FRAGMENTSOH SHORT_NAME_FRAGMENTS
+      {
+         get {return m_SHORT_NAME_FRAGMENTS;}
+         set
+         {
+            // Assigning null removes the optional child, so nothing is written for it.
+            if (value == null)
+            {
+               m_SHORT_NAME_FRAGMENTS = null;
+               return;
+            }
+            // The element name is forced to SHORT-NAME-FRAGMENTS, whatever name the object carried
+            // before.
+            SetElementName(value, "SHORT-NAME-FRAGMENTS");
+            m_SHORT_NAME_FRAGMENTS = value;
+         }
+      }
+      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(MULTILANGUAGE_LONG_NAME))]
+      public MULTILANGUAGE_LONG_NAME LONG_NAME
+      {
+         get {return m_LONG_NAME;}
+         set
+         {
+            if (value == null)
+            {
+               m_LONG_NAME = null;
+               return;
+            }
+            // The tag is reset on the object itself, so sharing one instance between two parents
+            // would let the later assignment rename it for both.
+            SetElementName(value, "LONG-NAME");
+            m_LONG_NAME = value;
+         }
+      }
+//[xsd] Element Name=>DESC
+//[xsd] Nested Name=>DESC
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:MULTI-LANGUAGE-OVERVIEW-PARAGRAPH(1)
+      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+      {
+         get {return m_DESC;}
+         set
+         {
+            if (value == null)
+            {
+               m_DESC = null;
+               return;
+            }
+            SetElementName(value, "DESC");
+            m_DESC = value;
+         }
+      }
+//[xsd] Element Name=>CATEGORY
+//[xsd] Nested Name=>CATEGORY
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:CATEGORY-STRING(1)
+      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(CATEGORY_STRING))]
+      public CATEGORY_STRING CATEGORY
+      {
+         get {return m_CATEGORY;}
+         set
+         {
+            if (value == null)
+            {
+               m_CATEGORY = null;
+               return;
+            }
+            SetElementName(value, "CATEGORY");
+            m_CATEGORY = value;
+         }
+      }
+//[xsd] Element Name=>ADMIN-DATA
+//[xsd] Nested Name=>ADMIN-DATA
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:ADMIN-DATA(1)
+      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(ADMIN_DATA))]
+      public ADMIN_DATA ADMIN_DATA
+      {
+         get {return m_ADMIN_DATA;}
+         set
+         {
+            if (value == null)
+            {
+               m_ADMIN_DATA = null;
+               return;
+            }
+            SetElementName(value, "ADMIN-DATA");
+            m_ADMIN_DATA = value;
+         }
+      }
+//[xsd] Element Name=>INTRODUCTION
+//[xsd] Nested Name=>INTRODUCTION
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:DOCUMENTATION-BLOCK(1)
+      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(DOCUMENTATION_BLOCK))]
+      public DOCUMENTATION_BLOCK INTRODUCTION
+      {
+         get {return m_INTRODUCTION;}
+         set
+         {
+            if (value == null)
+            {
+               m_INTRODUCTION = null;
+               return;
+            }
+            SetElementName(value, "INTRODUCTION");
+            m_INTRODUCTION = value;
+         }
+      }
+//[xsd] Element Name=>ANNOTATIONS
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:ANNOTATIONSOT
+      public ANNOTATIONSOT ANNOTATIONS
+      {
+         get {return m_ANNOTATIONS;}
+         set
+         {
+            if (value == null)
+            {
+               m_ANNOTATIONS = null;
+               return;
+            }
+            // ANNOTATIONS, SHORT-NAME-FRAGMENTS, ACCESS-PERMISSION-REF and TRANSFER-EXIT-CLASS-REF
+            // have no element-info attribute here, unlike the other children.
+            SetElementName(value, "ANNOTATIONS");
+            m_ANNOTATIONS = value;
+         }
+      }
+//[xsd] Element Name=>VARIATION-POINT
+//[xsd] Nested Name=>VARIATION-POINT
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:VARIATION-POINT(1)
+      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(VARIATION_POINT))]
+      public VARIATION_POINT VARIATION_POINT
+      {
+         get {return m_VARIATION_POINT;}
+         set
+         {
+            if (value == null)
+            {
+               m_VARIATION_POINT = null;
+               return;
+            }
+            SetElementName(value, "VARIATION-POINT");
+            m_VARIATION_POINT = value;
+         }
+      }
+//[xsd] Element Name=>ACCESS-PERMISSION-REF
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:ACCESS-PERMISSION-REFW
+      public ACCESS_PERMISSION_REFW ACCESS_PERMISSION_REF
+      {
+         get {return m_ACCESS_PERMISSION_REF;}
+         set
+         {
+            if (value == null)
+            {
+               m_ACCESS_PERMISSION_REF = null;
+               return;
+            }
+            SetElementName(value, "ACCESS-PERMISSION-REF");
+            m_ACCESS_PERMISSION_REF = value;
+         }
+      }
+//[xsd] Element Name=>TRANSFER-EXIT-CLASS-REF
+//[xsd] Cardinality=>0..1
+//[xsd] (Finals)    OPT:TRANSFER-EXIT-CLASS-REF(1)
+      public TRANSFER_EXIT_CLASS_REF TRANSFER_EXIT_CLASS_REF
+      {
+         get {return m_TRANSFER_EXIT_CLASS_REF;}
+         set
+         {
+            if (value == null)
+            {
+               m_TRANSFER_EXIT_CLASS_REF = null;
+               return;
+            }
+            // The class reference is optional; when it is set, it is always written under the
+            // TRANSFER-EXIT-CLASS-REF tag.
+            SetElementName(value, "TRANSFER-EXIT-CLASS-REF");
+            m_TRANSFER_EXIT_CLASS_REF = value;
+         }
+      }
+      #endregion
+      /// <summary>
+      /// This namespace must agree with TargetNamespace and the schema namespace used in the
+      /// attributes.
+      /// </summary>
+      public override string Namespace{ 
+      get { return "http://autosar.org/schema/r4.0"; }  }
+      public override XmlObjectBase GetBase(){ return this; }
+}
+}

@@ -1,0 +1,129 @@
+using System;
+using System.Xml.Schema;
+using LiquidTechnologies.Runtime;
+
+namespace AR
+{
+    /// <summary>
+    /// Simple wrapper class for the XML element "DIAG-PDU-TYPE" (Type "DIAG-PDU-TYPE")
+    /// </summary>
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "DIAG-PDU-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+    public class DIAG_PDU_TYPE : AUTOSAR_00048Lib.XmlCommonBase
+    {
+        #region Members
+        /// <summary>Instance member variable for attribute</summary> 
+        protected string m_S;
+        /// <summary>Instance member variable for attribute</summary> 
+        protected string m_T;
+        /// <summary>Instance member variable for the primitive value</summary> 
+        protected string _primitiveValue;
+        #endregion
+        #region Constructor
+        /// <summary>Default constructor for class to create object tree</summary>
+        public DIAG_PDU_TYPE()
+        {
+            // The fixed schema name is set before Init so the element is ready to write.
+            _elementName = "DIAG-PDU-TYPE";
+            Init();
+        }
+        /// <summary>Default constructor for class that allows custom element name to be set</summary>
+        public DIAG_PDU_TYPE(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+        #endregion
+        #region Init
+
+        protected override void Init()
+        {
+            // Shared static flag reset by every Init of these types.
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+
+            m_S = null;
+            m_T = null;
+            // Text content defaults to an empty string, not null.
+            _primitiveValue = "";
+        }
+        #endregion
+        #region Clone
+
+        public override object Clone()
+        {
+            // The copy keeps this object's element name; all fields are immutable strings and are
+            // shared.
+            DIAG_PDU_TYPE newObject = new DIAG_PDU_TYPE(_elementName);
+
+            newObject.m_S = m_S;
+            newObject.m_T = m_T;
+
+            newObject._primitiveValue = _primitiveValue;
+
+            return newObject;
+        }
+        #endregion
+
+        /// <summary>
+        /// Returns the target namespace of the current element
+        /// </summary>
+        protected override string TargetNamespace
+        {
+            get {return "http://autosar.org/schema/r4.0";}
+        }
+        #region Attribute Properties
+        /// <summary>Get/Set S</summary> 
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string S
+        {
+            get { return m_S; }
+            set {
+                if (value == null)
+                {
+                    m_S = null;
+                    return;
+                }
+                value = WhitespaceUtils.Preserve(value);
+                this.m_S = value;
+            }
+        }
+        /// <summary>Get/Set T</summary> 
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string T
+        {
+            get { return m_T; }
+            set {
+                if (value == null)
+                {
+                    m_T = null;
+                    return;
+                }
+                // T must match the date pattern, such as "2020-01-31" or
+                // "2020-01-31T10:00:00+02:00", before it is stored.
+                this.CheckAttributeRestriction(1, value);
+                value = WhitespaceUtils.Preserve(value);
+                this.m_T = value;
+            }
+        }
+        #endregion
+
+        #region Primitive Content
+        /// <summary>Get/Set the primitive value</summary>
+        [PrimitiveValueInfo(Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"", "", "", "", -1, -1, -1)]
+        public string PrimitiveValue
+        {
+            get { return _primitiveValue; }
+            set { 
+                // Text content has no pattern here, so any string is accepted after whitespace
+                // handling.
+                value = WhitespaceUtils.Preserve(value);
+                this._primitiveValue = value; 
+            }
+        }
+        #endregion
+
+        #region Base
+        public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+        public override XmlObjectBase GetBase() { return this; }
+        #endregion
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using LiquidTechnologies.Runtime;
+using AUTOSAR_00048Lib;
+
+namespace AR
+{
+  // The address of a DNS server(s) to be used for resolving of dns names.
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.elementgroup_sequence, XmlObjectBase.XmlElementType.element_class, "DNS-SERVER-ADDRESSES", "http://autosar.org/schema/r4.0", true, false, false)]
+  public class DNS_SERVER_ADDRESSES : XmlCommonBase    {
+    protected XmlObjectCollection<IP4_ADDRESS_STRING> m_DNS_SERVER_ADDRESS;
+    /// <summary>
+    /// Addresses are stored as primitive IPv4 string elements; the list accepts zero or more of
+    /// them, with no upper bound.
+    /// </summary>
+    [ElementInfoRepOrdPrimMdMdWAttribute("DNS-SERVER-ADDRESS", "http://autosar.org/schema/r4.0", isNillable: false, xmlElementType : XmlObjectBase.XmlElementType.element_primitive, typeof(IP4_ADDRESS_STRING), null, "", 0, -1, -1, -1, null)]
+    public XmlObjectCollection<IP4_ADDRESS_STRING> DNS_SERVER_ADDRESS {
+      get {
+        return this.m_DNS_SERVER_ADDRESS;
+      }
+    }
+
+    public DNS_SERVER_ADDRESSES() {
+      this._elementName = "DNS-SERVER-ADDRESSES";
+      this.Init();
+    }
+
+    public DNS_SERVER_ADDRESSES(string elementName) {
+      this._elementName = elementName;
+      this.Init();
+    }
+
+    protected override void Init() {
+      Registration.iRegistrationIndicator = 0;
+      // Init replaces the list, so calling it again drops any addresses already added.
+      this.m_DNS_SERVER_ADDRESS = new XmlObjectCollection<IP4_ADDRESS_STRING>("DNS-SERVER-ADDRESS", "http://autosar.org/schema/r4.0", 0,-1, false );
+    }
+
+    public override object Clone() {
+      DNS_SERVER_ADDRESSES temp1 = new DNS_SERVER_ADDRESSES(this._elementName);
+      // Each address is cloned, so the new list shares no items with the source list.
+      foreach(IP4_ADDRESS_STRING item in  m_DNS_SERVER_ADDRESS) {
+        temp1.m_DNS_SERVER_ADDRESS.Add((IP4_ADDRESS_STRING)item.Clone());
+      }
+      return temp1;
+    }
+
+    protected override string TargetNamespace {
+      get {
+        return "http://autosar.org/schema/r4.0";
+      }
+    }
+
+    public override String Namespace {
+      get {
+        return "http://autosar.org/schema/r4.0";
+      }
+    }
+
+    public override XmlObjectBase GetBase() {
+      return this;
+    }
+  }
+}

@@ -1,0 +1,64 @@
+using System;
+using LiquidTechnologies.Runtime;
+using AUTOSAR_00048Lib;
+
+namespace AR
+{
+  // The address of a DNS server(s) to be used for resolving of dns names (ipv6)
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.elementgroup_sequence, XmlObjectBase.XmlElementType.element_class, "DNS-SERVER-ADDRESSES", "http://autosar.org/schema/r4.0", true, false, false)]
+  public class DNS_SERVER_ADDRESSESB : XmlCommonBase    {
+    protected XmlObjectCollection<IP6_ADDRESS_STRING> m_DNS_SERVER_ADDRESS;
+    /// <summary>
+    /// This list holds IPv6 address strings, although it uses the same element names as the IPv4
+    /// variants.
+    /// </summary>
+    [ElementInfoRepOrdPrimMdMdWAttribute("DNS-SERVER-ADDRESS", "http://autosar.org/schema/r4.0", isNillable: false, xmlElementType : XmlObjectBase.XmlElementType.element_primitive, typeof(IP6_ADDRESS_STRING), null, "", 0, -1, -1, -1, null)]
+    public XmlObjectCollection<IP6_ADDRESS_STRING> DNS_SERVER_ADDRESS {
+      get {
+        return this.m_DNS_SERVER_ADDRESS;
+      }
+    }
+
+    public DNS_SERVER_ADDRESSESB() {
+      this._elementName = "DNS-SERVER-ADDRESSES";
+      this.Init();
+    }
+
+    public DNS_SERVER_ADDRESSESB(string elementName) {
+      this._elementName = elementName;
+      this.Init();
+    }
+
+    protected override void Init() {
+      Registration.iRegistrationIndicator = 0;
+      // The list starts empty and cannot be replaced from outside, because the property has no
+      // setter.
+      this.m_DNS_SERVER_ADDRESS = new XmlObjectCollection<IP6_ADDRESS_STRING>("DNS-SERVER-ADDRESS", "http://autosar.org/schema/r4.0", 0,-1, false );
+    }
+
+    public override object Clone() {
+      DNS_SERVER_ADDRESSESB temp1 = new DNS_SERVER_ADDRESSESB(this._elementName);
+      // Each IPv6 address is cloned individually, so the copy shares no items with the source.
+      foreach(IP6_ADDRESS_STRING item in  m_DNS_SERVER_ADDRESS) {
+        temp1.m_DNS_SERVER_ADDRESS.Add((IP6_ADDRESS_STRING)item.Clone());
+      }
+      return temp1;
+    }
+
+    protected override string TargetNamespace {
+      get {
+        return "http://autosar.org/schema/r4.0";
+      }
+    }
+
+    public override String Namespace {
+      get {
+        return "http://autosar.org/schema/r4.0";
+      }
+    }
+
+    public override XmlObjectBase GetBase() {
+      return this;
+    }
+  }
+}

@@ -1,0 +1,128 @@
+using System.Runtime.CompilerServices;
+
+namespace AR
+{
+    /// <summary>
+    /// An EVENT-SOURCE-REF element whose DEST enum names a basic-software internal triggering point
+    /// subtype.
+    /// </summary>
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, @"EVENT-SOURCE-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
+    public class EVENT_SOURCE_REFE : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF
+    {
+        protected string m_S;
+
+        protected string m_T;
+
+        protected string m_BASE;
+
+        protected string m_BLUEPRINT_VALUE;
+
+        protected string m_INDEX;
+
+        protected Enumerations.BSW_INTERNAL_TRIGGERING_POINT__SUBTYPES_ENUM m_DEST;
+
+        protected string _primitiveValue;
+
+        public EVENT_SOURCE_REFE()
+        {
+            _elementName = @"EVENT-SOURCE-REF";
+            // Shared Init keeps both constructors' defaults the same.
+            Init();
+        }
+
+        public EVENT_SOURCE_REFE(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+
+        protected override void Init()
+        {
+            // Every construction writes this static flag.
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            this.m_S = null;
+            this.m_T = null;
+            this.m_BASE = null;
+            this.m_BLUEPRINT_VALUE = null;
+            this.m_INDEX = null;
+            // The target type defaults to BSWMinusINTERNALMinusTRIGGERINGMinusPOINT because an
+            // enum cannot be left null.
+            this.m_DEST = Enumerations.BSW_INTERNAL_TRIGGERING_POINT__SUBTYPES_ENUM.BSWMinusINTERNALMinusTRIGGERINGMinusPOINT;
+            // An empty path is the starting value and does not go through
+            // CheckPrimitiveRestriction.
+            _primitiveValue = "";
+        }
+
+        /// <summary>
+        /// Copies the element name and all fields; none of them is a mutable reference, so the copy
+        /// is independent.
+        /// </summary>
+        public override object Clone()
+        {
+            EVENT_SOURCE_REFE ret;
+            ret = new EVENT_SOURCE_REFE(_elementName);
+            ret.m_S = this.m_S;
+            ret.m_T = this.m_T;
+            ret.m_BASE = this.m_BASE;
+            ret.m_BLUEPRINT_VALUE = this.m_BLUEPRINT_VALUE;
+            ret.m_INDEX = this.m_INDEX;
+            ret.m_DEST = this.m_DEST;
+            ret._primitiveValue = this._primitiveValue;
+            return ret;
+        }
+
+        protected override string TargetNamespace { get { return @"http://autosar.org/schema/r4.0"; } }
+
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+        public string S { get { return m_S; } set { if (value == null) { m_S = value; return; } value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_S = value; } }
+
+        /// <summary>
+        /// Null removes the attribute unchecked; otherwise the value must be a date such as
+        /// "2019-12-31" with an optional time and offset.
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+        public string T { get { return m_T; } set { if (value == null) { m_T = value; return; } this.CheckAttributeRestriction(1, value); value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_T = value; } }
+
+        /// <summary>
+        /// Letters, digits and underscores, starting with a letter, e.g. "ArPkg_1"; at most 128
+        /// characters.
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BASE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+        public string base_ { get { return m_BASE; } set { if (value == null) { m_BASE = value; return; } this.CheckAttributeRestriction(2, value); value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_BASE = value; } }
+
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+        public string BLUEPRINT_VALUE { get { return m_BLUEPRINT_VALUE; } set { if (value == null) { m_BLUEPRINT_VALUE = value; return; } value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_BLUEPRINT_VALUE = value; } }
+
+        /// <summary>
+        /// Valid examples are "0", "42", "0xFF", "0b11" and "0755"; "+0" does not match any branch.
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"INDEX", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+        public string INDEX { get { return m_INDEX; } set { if (value == null) { m_INDEX = value; return; } this.CheckAttributeRestriction(4, value); value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_INDEX = value; } }
+
+        [LiquidTechnologies.Runtime.AttributeInfoEnumAttribute(@"DEST", "", typeof(Enumerations), @"BSW_INTERNAL_TRIGGERING_POINT__SUBTYPES_ENUMFromString", @"BSW_INTERNAL_TRIGGERING_POINT__SUBTYPES_ENUMToString", null)]
+        public Enumerations.BSW_INTERNAL_TRIGGERING_POINT__SUBTYPES_ENUM DEST { 
+            get { return m_DEST; }
+            set { m_DEST = value; }
+        }
+
+        /// <summary>
+        /// The path is checked after whitespace handling, e.g. "/Swc/Bsw_Tp1" passes and "1abc"
+        /// fails.
+        /// </summary>
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute((LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L)]
+        public string PrimitiveValue { get { return _primitiveValue; } set { value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); this.CheckPrimitiveRestriction(value); _primitiveValue = value; } }
+
+        public override string Namespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+
+        public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+}

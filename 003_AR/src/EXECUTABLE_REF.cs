@@ -1,0 +1,292 @@
+namespace AR
+{
+	/// <summary>
+	/// Reference to an AUTOSAR Service or Basic Software module executable
+	/// [RTE2219],[RTE2225].The reference contains the information necessary for
+	/// implementation Support.For instance each tool vendor has to add an
+	/// attribute to this reference which identifies a callable AUTOSAR Service;
+	/// e.g.for vendor A you have the EXECUTABLE-REF.InitMemA and for vendor B
+	/// EXECUTABLE-REF.InitMemB.It is the task of the rule-based configuration of
+	/// the tool-vendor to check which attribute is used related to the set
+	/// EXECUTABLE-REF.InitMem*.The name “InitMem” actually refers to the name of
+	/// the service to be called but this information is already there in the
+	/// ECU-RESOURCE plus in the extension where the ECU-RESOURCE is referenced
+	/// as well.Therefore this information can serve as a double check.The
+	/// concept described above will be implemented with future schema releases.
+	/// </summary>
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EXECUTABLE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	public class EXECUTABLE_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
+	{
+		
+		/// <summary>Holds the value of attribute EXECUTABLE_REF::S</summary>
+		protected string m_S;
+		
+		/// <summary>Holds the value of attribute EXECUTABLE_REF::T</summary>
+		protected string m_T;
+		
+		/// <summary>Holds the value of attribute EXECUTABLE_REF::BASE</summary>
+		protected string m_BASE;
+		
+		/// <summary>Holds the value of attribute EXECUTABLE_REF::BLUEPRINT-VALUE</summary>
+		protected string m_BLUEPRINT_VALUE;
+		
+		/// <summary>Holds the value of attribute EXECUTABLE_REF::INDEX</summary>
+		protected string m_INDEX;
+		
+		/// <summary>Holds the value of attribute EXECUTABLE_REF::DEST</summary>
+		protected Enumerations.EXECUTABLE__SUBTYPES_ENUM m_DEST;
+		
+		/// <summary>Holds the content for element EXECUTABLE_REF</summary>
+		protected string _primitiveValue;
+		
+		/// <summary>Default constructor for XmlObject 'EXECUTABLE_REF'</summary>
+		public EXECUTABLE_REF()
+		{
+			_elementName = "EXECUTABLE-REF";
+			Init();
+		}
+		
+		/// <summary>Creates a new XmlObject  with the given name</summary>
+		public EXECUTABLE_REF(string elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+		
+		/// <summary>Initializes all the attribute and element members to their default values</summary>
+		protected override void Init()
+		{		
+			// Init runs from both constructors, so every field here is reset to its default and
+			// the registration indicator is cleared again on each new instance.
+			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+			m_S = null;
+			m_T = null;
+			m_BASE = null;
+			m_BLUEPRINT_VALUE = null;
+			m_INDEX = null;
+			// Unlike the entity references, DEST here uses the executable subtype enum and
+			// defaults to EXECUTABLE, since the field cannot be null.
+			m_DEST = AR.Enumerations.EXECUTABLE__SUBTYPES_ENUM.EXECUTABLE;
+			// The element text starts as an empty string and is not checked against the path
+			// pattern until it is assigned.
+			_primitiveValue = "";
+		}
+		
+		/// <summary>Clone this object and all it's children</summary>
+		public override object Clone()
+		{
+			EXECUTABLE_REF xmlObjTemp;
+			// The copy keeps this element name because it is built through the named constructor,
+			// and every field copied is a string or an enum.
+			xmlObjTemp = new EXECUTABLE_REF(_elementName);
+			
+			xmlObjTemp.m_S = m_S;
+			xmlObjTemp.m_T = m_T;
+			xmlObjTemp.m_BASE = m_BASE;
+			xmlObjTemp.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE;
+			xmlObjTemp.m_INDEX = m_INDEX;
+			xmlObjTemp.m_DEST = m_DEST;
+			xmlObjTemp._primitiveValue = _primitiveValue;
+			
+			return xmlObjTemp;
+			
+		}
+		
+		/// <summary>Returns the namespace for this object's schema</summary>
+		protected override string TargetNamespace
+		{
+			get
+			{ 
+				return "http://autosar.org/schema/r4.0";
+			}
+		}
+				
+		/// <summary>Gets and sets the optional S attribute</summary>
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string S
+		{
+			get
+			{
+				// return the attribute value
+				return m_S;
+			}
+			set
+			{
+				if (value == null)
+					m_S = null;
+				else
+				{
+					value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+	
+					m_S = value;
+				}
+			}
+		}
+		
+		/// <summary>Gets and sets the optional T attribute</summary>
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string T
+		{
+			get
+			{
+				// return the attribute value
+				return m_T;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_T = null;
+				}
+				else
+				{
+				
+					// Restriction 1 is checked against the raw value, before whitespace handling:
+					// a date, optionally followed by a time with Z or an offset, such as
+					// 2010-05-31T08:00:00+01:00.
+					CheckAttributeRestriction((int)1,value);
+		
+					value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+	
+					m_T = value;
+				}
+			}
+		}
+		
+		/// <summary>Gets and sets the required BASE attribute</summary>
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		public string base_
+		{
+			get
+			{
+				// return the attribute value
+				return m_BASE;
+			}
+			set
+			{
+				// The attribute is declared required, but null is still accepted here and skips
+				// the pattern check.
+				if (value == null)
+				{
+					m_BASE = null;
+				}
+				else
+				{
+				
+					// Restriction 2 expects an identifier starting with a letter, with a maximum
+					// length of 128.
+					CheckAttributeRestriction((int)2,value);
+		
+					value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+	
+					m_BASE = value;
+				}
+			}
+		}
+		
+		/// <summary>Gets and sets the optional BLUEPRINT-VALUE attribute</summary>
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string BLUEPRINT_VALUE
+		{
+			get
+			{
+				// return the attribute value
+				return m_BLUEPRINT_VALUE;
+			}
+			set
+			{
+				if (value == null)
+					m_BLUEPRINT_VALUE = null;
+				else
+				{
+					value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+	
+					m_BLUEPRINT_VALUE = value;
+				}
+			}
+		}
+		
+		/// <summary>Gets and sets the optional INDEX attribute</summary>
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string INDEX
+		{
+			get
+			{
+				// return the attribute value
+				return m_INDEX;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_INDEX = null;
+				}
+				else
+				{
+				
+					// Restriction 4 accepts decimal, hex, binary or octal integer text, e.g. 0,
+					// +7, 0xFF, 0b11 or 07.
+					CheckAttributeRestriction((int)4,value);
+		
+					value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+	
+					m_INDEX = value;
+				}
+			}
+		}
+		
+		/// <summary>Gets and sets the optional DEST attribute</summary>
+		[LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(AR.Enumerations), "EXECUTABLE__SUBTYPES_ENUMFromString", "EXECUTABLE__SUBTYPES_ENUMToString", null)]
+		public AR.Enumerations.EXECUTABLE__SUBTYPES_ENUM DEST
+		{
+			get
+			{
+				// return the attribute value
+				return m_DEST;
+			}
+			set
+			{
+				// No check is needed here because any enum value is stored as given.
+				m_DEST = value;
+			}
+		}
+		
+		/// <summary>Contains the value of the XmlText branch of the CompositorChoiceClass</summary>
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		public string PrimitiveValue
+        {
+            set
+            {
+				// This setter has no null branch, so null goes straight to the whitespace call and
+				// then to the path check.
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+
+
+				// The text must be slash-separated identifier segments of up to 128 characters,
+				// e.g. /Services/InitMem.
+				CheckPrimitiveRestriction(value);
+
+				_primitiveValue = value;
+            }
+            get
+            {
+                return _primitiveValue;
+            }
+		}
+		
+		/// <summary>Contains the namespace of the default schema for the XmlObject</summary>
+		public override string Namespace
+		{
+			get
+			{
+				return "http://autosar.org/schema/r4.0";
+			}
+		}
+		
+		/// <summary>Get the Base (this) to allow use of base only methods</summary>
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+		{
+			return this;
+		}
+	}
+}

@@ -1,0 +1,193 @@
+#pragma warning disable 0108, 0162, 0219, 0414, 1591
+
+namespace AR {
+    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), "EXTERNAL-REPLACEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    public class EXTERNAL_REPLACEMENT_REF : global::AUTOSAR_00048Lib.XmlCommonBase, IREF, global::LiquidTechnologies.Runtime.XmlObjectInterface, global::System.ICloneable {
+        
+        protected string m_S;
+
+        protected string m_T;
+
+        protected string m_BASE;
+
+        protected string m_BLUEPRINT_VALUE;
+
+        protected string m_INDEX;
+
+        protected global::AR.Enumerations.AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
+
+        protected string _primitiveValue = "";
+
+        public EXTERNAL_REPLACEMENT_REF() {
+            _elementName = "EXTERNAL-REPLACEMENT-REF";
+            Init();
+        }
+
+        public EXTERNAL_REPLACEMENT_REF(string elementName) {
+            _elementName = elementName;
+            Init();
+        }
+
+        /// <summary>
+        /// Clears the attributes and the text, and sets DEST to the first subtype listed. Runs from
+        /// both constructors so a fresh object carries no stale values.
+        /// </summary>
+        protected override void Init() {
+            global::AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            m_S = null;
+            m_T = null;
+            m_BASE = null;
+            m_BLUEPRINT_VALUE = null;
+            m_INDEX = null;
+            m_DEST = global::AR.Enumerations.AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM.ARGUMENTMinusDATAMinusPROTOTYPE;
+            _primitiveValue = "";
+        }
+
+        /// <summary>
+        /// A field-by-field copy is enough here because strings and enums cannot be changed through
+        /// the copy.
+        /// </summary>
+        public override object Clone() {
+            return new EXTERNAL_REPLACEMENT_REF(_elementName) {
+              m_S = m_S,
+              m_T = m_T,
+              m_BASE = m_BASE,
+              m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE,
+              m_INDEX = m_INDEX,
+              m_DEST = m_DEST,
+              _primitiveValue = _primitiveValue};
+        }
+        
+protected override string TargetNamespace {
+  get { return "http://autosar.org/schema/r4.0"; }
+}
+
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveNoChildren, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+public string S {
+  get { return this.m_S; }
+  set {
+    if (value == null) {
+        this.m_S = null;
+        return;
+    }
+    
+    value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+        
+this.m_S = value;
+  }
+}        
+        /// <summary>
+        /// Date with an optional time and zone, e.g. "2019-12-01T23:59:59-05:00".
+        /// </summary>
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveNoChildren, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+public string T {
+  get { return this.m_T; }
+  set {
+    if (value == null) {
+        this.m_T = null;
+        return;
+    }
+
+		// Check for validation restrictions if we are performing validation
+		this.CheckAttributeRestriction(1, value);
+		
+    value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+        
+this.m_T = value;
+  }
+}        
+        /// <summary>
+        /// Must start with a letter and may hold letters, digits and underscores, up to 128
+        /// characters.
+        /// </summary>
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveNoChildren, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+public string base_ {
+  get { return this.m_BASE; }
+  set {
+    if (value == null) {
+        this.m_BASE = null;
+        return;
+    }
+
+		// Check for validation restrictions if we are performing validation
+		this.CheckAttributeRestriction(2, value);
+		
+    value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+        
+this.m_BASE = value;
+  }
+}        
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveNoChildren, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+public string BLUEPRINT_VALUE {
+  get { return this.m_BLUEPRINT_VALUE; }
+  set {
+    if (value == null) {
+        this.m_BLUEPRINT_VALUE = null;
+        return;
+    }
+    
+    value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+        
+this.m_BLUEPRINT_VALUE = value;
+  }
+}        
+        /// <summary>
+        /// Integer text, e.g. "12", "+7", "0b11" or "0x1A".
+        /// </summary>
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveNoChildren, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+public string INDEX {
+  get { return this.m_INDEX; }
+  set {
+    if (value == null) {
+        this.m_INDEX = null;
+        return;
+    }
+
+		// Check for validation restrictions if we are performing validation
+		this.CheckAttributeRestriction(4, value);
+		
+    value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+        
+this.m_INDEX = value;
+  }
+}        
+        /// <summary>
+        /// DEST always holds a value; leaving it untouched writes the default set in Init.
+        /// </summary>
+        [global::LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST", "", typeof(global::AR.Enumerations), "AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUMFromString", "AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUMToString", null)]
+public global::AR.Enumerations.AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM DEST {
+  get { return this.m_DEST; }
+  set { 
+    
+this.m_DEST = value;
+  }
+}        
+        /// <summary>
+        /// Path of short names separated by slashes, e.g. "/Types/Speed"; each segment has at most
+        /// 128 characters.
+        /// </summary>
+        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveNoChildren, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+public string PrimitiveValue {
+  get { return this._primitiveValue; }
+  // Whitespace handling comes before the check so the stored text matches what was validated. Null
+  // is not treated separately.
+  set {
+    
+    value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+        
+    
+    // Check for validation restrictions if we are performing validation
+    this.CheckPrimitiveRestriction(value);
+		
+this._primitiveValue = value;
+		
+  }
+}        
+        public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+        public override global::LiquidTechnologies.Runtime.XmlObjectBase GetBase() {
+            return this;
+        }
+    }
+}
+#pragma warning restore 0108, 0162, 0219, 0414, 1591

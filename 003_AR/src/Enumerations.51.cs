@@ -1,0 +1,408 @@
+using System;
+using System.Xml.Schema;
+using LiquidTechnologies.Runtime;
+namespace AR
+{
+	 #region Enums
+     
+	
+    public partial class Enumerations
+    {
+        #region DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUM
+
+        public static Enumerations.DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUM DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUMFromString(string enumValue)
+		{
+			switch(WhitespaceUtils.Collapse(enumValue))
+			{
+				case "DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER-CLASS":
+					return DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUM.DIAGNOSTICMinusWRITEMinusDATAMinusBYMinusIDENTIFIERMinusCLASS;
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for AR.Enumerations.DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUM [" + enumValue + "]");
+			}
+		}
+	
+	
+		public static System.Collections.Specialized.StringCollection DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUMNames()
+        {
+            System.Collections.Specialized.StringCollection coll = new System.Collections.Specialized.StringCollection();
+            foreach(Enumerations.DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUM value in Enum.GetValues(typeof(Enumerations.DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUM)))
+            {
+                coll.Add(Enumerations.DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS__SUBTYPES_ENUMToString(value));
+            }
+            return coll;
+        }
+        
+        
+        #endregion
+        
+        
+        #region RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM
+
+        public static string RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUMToString(Enumerations.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM enumValue)
+		{
+			switch(enumValue)
+			{
+				case Enumerations.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM.RAWMinusDATAMinusSTREAMMinusGRANTMinusDESIGN:
+					return "RAW-DATA-STREAM-GRANT-DESIGN";
+				 
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for AR.Enumerations.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM [" + enumValue.ToString() + "]");
+			}
+		}
+	 	
+	 	public static Enumerations.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUMFromString(string enumValue)
+		{
+			switch(WhitespaceUtils.Collapse(enumValue))
+			{
+				case "RAW-DATA-STREAM-GRANT-DESIGN":
+					return Enumerations.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM.RAWMinusDATAMinusSTREAMMinusGRANTMinusDESIGN;
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for AR.Enumerations.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM [" + enumValue + "]");
+			}
+		}
+	
+	
+		public static System.Collections.Specialized.StringCollection RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUMNames()
+        {
+            System.Collections.Specialized.StringCollection coll = new System.Collections.Specialized.StringCollection();
+            foreach(Enumerations.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM value in Enum.GetValues(typeof(Enumerations.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUM)))
+            {
+                coll.Add(Enumerations.RAW_DATA_STREAM_GRANT_DESIGN__SUBTYPES_ENUMToString(value));
+            }
+            return coll;
+        }
+        
+        
+        #endregion
+        
+        
+        #region SERVICE_NEEDS__SUBTYPES_ENUM
+
+        public static string SERVICE_NEEDS__SUBTYPES_ENUMToString(Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM enumValue)
+		{
+			switch(enumValue)
+			{
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.BSWMinusMGRMinusNEEDS:
+					return "BSW-MGR-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.COMMinusMGRMinusUSERMinusNEEDS:
+					return "COM-MGR-USER-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.CRYPTOMinusSERVICEMinusJOBMinusNEEDS:
+					return "CRYPTO-SERVICE-JOB-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.CRYPTOMinusSERVICEMinusNEEDS:
+					return "CRYPTO-SERVICE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusCAPABILITYMinusELEMENT:
+					return "DIAGNOSTIC-CAPABILITY-ELEMENT";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusCLEARMinusCONDITIONMinusNEEDS:
+					return "DIAGNOSTIC-CLEAR-CONDITION-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusCOMMUNICATIONMinusMANAGERMinusNEEDS:
+					return "DIAGNOSTIC-COMMUNICATION-MANAGER-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusCOMPONENTMinusNEEDS:
+					return "DIAGNOSTIC-COMPONENT-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusCONTROLMinusNEEDS:
+					return "DIAGNOSTIC-CONTROL-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusENABLEMinusCONDITIONMinusNEEDS:
+					return "DIAGNOSTIC-ENABLE-CONDITION-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusEVENTMinusINFOMinusNEEDS:
+					return "DIAGNOSTIC-EVENT-INFO-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusEVENTMinusMANAGERMinusNEEDS:
+					return "DIAGNOSTIC-EVENT-MANAGER-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusEVENTMinusNEEDS:
+					return "DIAGNOSTIC-EVENT-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusGENERICMinusUDSMinusNEEDS:
+					return "DIAGNOSTIC-GENERIC-UDS-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusINDICATORMinusNEEDS:
+					return "DIAGNOSTIC-INDICATOR-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusIOMinusCONTROLMinusNEEDS:
+					return "DIAGNOSTIC-IO-CONTROL-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusOPERATIONMinusCYCLEMinusNEEDS:
+					return "DIAGNOSTIC-OPERATION-CYCLE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusREQUESTMinusFILEMinusTRANSFERMinusNEEDS:
+					return "DIAGNOSTIC-REQUEST-FILE-TRANSFER-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusRESPONSEMinusONMinusEVENTMinusNEEDS:
+					return "DIAGNOSTIC-RESPONSE-ON-EVENT-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusROUTINEMinusNEEDS:
+					return "DIAGNOSTIC-ROUTINE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusSTORAGEMinusCONDITIONMinusNEEDS:
+					return "DIAGNOSTIC-STORAGE-CONDITION-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusUPLOADMinusDOWNLOADMinusNEEDS:
+					return "DIAGNOSTIC-UPLOAD-DOWNLOAD-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusVALUEMinusNEEDS:
+					return "DIAGNOSTIC-VALUE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICSMinusCOMMUNICATIONMinusSECURITYMinusNEEDS:
+					return "DIAGNOSTICS-COMMUNICATION-SECURITY-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DLTMinusUSERMinusNEEDS:
+					return "DLT-USER-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusACTIVATIONMinusLINEMinusNEEDS:
+					return "DO-IP-ACTIVATION-LINE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusGIDMinusNEEDS:
+					return "DO-IP-GID-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusGIDMinusSYNCHRONIZATIONMinusNEEDS:
+					return "DO-IP-GID-SYNCHRONIZATION-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusPOWERMinusMODEMinusSTATUSMinusNEEDS:
+					return "DO-IP-POWER-MODE-STATUS-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusROUTINGMinusACTIVATIONMinusAUTHENTICATIONMinusNEEDS:
+					return "DO-IP-ROUTING-ACTIVATION-AUTHENTICATION-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusROUTINGMinusACTIVATIONMinusCONFIRMATIONMinusNEEDS:
+					return "DO-IP-ROUTING-ACTIVATION-CONFIRMATION-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusSERVICEMinusNEEDS:
+					return "DO-IP-SERVICE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DTCMinusSTATUSMinusCHANGEMinusNOTIFICATIONMinusNEEDS:
+					return "DTC-STATUS-CHANGE-NOTIFICATION-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.ECUMinusSTATEMinusMGRMinusUSERMinusNEEDS:
+					return "ECU-STATE-MGR-USER-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.ERRORMinusTRACERMinusNEEDS:
+					return "ERROR-TRACER-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.FUNCTIONMinusINHIBITIONMinusAVAILABILITYMinusNEEDS:
+					return "FUNCTION-INHIBITION-AVAILABILITY-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.FUNCTIONMinusINHIBITIONMinusNEEDS:
+					return "FUNCTION-INHIBITION-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.FURTHERMinusACTIONMinusBYTEMinusNEEDS:
+					return "FURTHER-ACTION-BYTE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.GLOBALMinusSUPERVISIONMinusNEEDS:
+					return "GLOBAL-SUPERVISION-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.HARDWAREMinusTESTMinusNEEDS:
+					return "HARDWARE-TEST-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.INDICATORMinusSTATUSMinusNEEDS:
+					return "INDICATOR-STATUS-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.JMinus1939MinusRMMinusINCOMINGMinusREQUESTMinusSERVICEMinusNEEDS:
+					return "J-1939-RM-INCOMING-REQUEST-SERVICE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.JMinus1939MinusRMMinusOUTGOINGMinusREQUESTMinusSERVICEMinusNEEDS:
+					return "J-1939-RM-OUTGOING-REQUEST-SERVICE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.NVMinusBLOCKMinusNEEDS:
+					return "NV-BLOCK-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.OBDMinusCONTROLMinusSERVICEMinusNEEDS:
+					return "OBD-CONTROL-SERVICE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.OBDMinusINFOMinusSERVICEMinusNEEDS:
+					return "OBD-INFO-SERVICE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.OBDMinusMONITORMinusSERVICEMinusNEEDS:
+					return "OBD-MONITOR-SERVICE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.OBDMinusPIDMinusSERVICEMinusNEEDS:
+					return "OBD-PID-SERVICE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.OBDMinusRATIOMinusDENOMINATORMinusNEEDS:
+					return "OBD-RATIO-DENOMINATOR-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.OBDMinusRATIOMinusSERVICEMinusNEEDS:
+					return "OBD-RATIO-SERVICE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.SECUREMinusONMinusBOARDMinusCOMMUNICATIONMinusNEEDS:
+					return "SECURE-ON-BOARD-COMMUNICATION-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.SERVICEMinusNEEDS:
+					return "SERVICE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.SUPERVISEDMinusENTITYMinusCHECKPOINTMinusNEEDS:
+					return "SUPERVISED-ENTITY-CHECKPOINT-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.SUPERVISEDMinusENTITYMinusNEEDS:
+					return "SUPERVISED-ENTITY-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.SYNCMinusTIMEMinusBASEMinusMGRMinusUSERMinusNEEDS:
+					return "SYNC-TIME-BASE-MGR-USER-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.VMinus2MinusXMinusFACMinusUSERMinusNEEDS:
+					return "V-2-X-FAC-USER-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.VMinus2MinusXMinusMMinusUSERMinusNEEDS:
+					return "V-2-X-M-USER-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.VENDORMinusSPECIFICMinusSERVICEMinusNEEDS:
+					return "VENDOR-SPECIFIC-SERVICE-NEEDS";
+				 
+				case Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.WARNINGMinusINDICATORMinusREQUESTEDMinusBITMinusNEEDS:
+					return "WARNING-INDICATOR-REQUESTED-BIT-NEEDS";
+				 
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for AR.Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM [" + enumValue.ToString() + "]");
+			}
+		}
+	 	
+	 	public static Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM SERVICE_NEEDS__SUBTYPES_ENUMFromString(string enumValue)
+		{
+			switch(WhitespaceUtils.Collapse(enumValue))
+			{
+				case "BSW-MGR-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.BSWMinusMGRMinusNEEDS;
+				case "COM-MGR-USER-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.COMMinusMGRMinusUSERMinusNEEDS;
+				case "CRYPTO-SERVICE-JOB-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.CRYPTOMinusSERVICEMinusJOBMinusNEEDS;
+				case "CRYPTO-SERVICE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.CRYPTOMinusSERVICEMinusNEEDS;
+				case "DIAGNOSTIC-CAPABILITY-ELEMENT":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusCAPABILITYMinusELEMENT;
+				case "DIAGNOSTIC-CLEAR-CONDITION-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusCLEARMinusCONDITIONMinusNEEDS;
+				case "DIAGNOSTIC-COMMUNICATION-MANAGER-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusCOMMUNICATIONMinusMANAGERMinusNEEDS;
+				case "DIAGNOSTIC-COMPONENT-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusCOMPONENTMinusNEEDS;
+				case "DIAGNOSTIC-CONTROL-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusCONTROLMinusNEEDS;
+				case "DIAGNOSTIC-ENABLE-CONDITION-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusENABLEMinusCONDITIONMinusNEEDS;
+				case "DIAGNOSTIC-EVENT-INFO-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusEVENTMinusINFOMinusNEEDS;
+				case "DIAGNOSTIC-EVENT-MANAGER-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusEVENTMinusMANAGERMinusNEEDS;
+				case "DIAGNOSTIC-EVENT-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusEVENTMinusNEEDS;
+				case "DIAGNOSTIC-GENERIC-UDS-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusGENERICMinusUDSMinusNEEDS;
+				case "DIAGNOSTIC-INDICATOR-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusINDICATORMinusNEEDS;
+				case "DIAGNOSTIC-IO-CONTROL-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusIOMinusCONTROLMinusNEEDS;
+				case "DIAGNOSTIC-OPERATION-CYCLE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusOPERATIONMinusCYCLEMinusNEEDS;
+				case "DIAGNOSTIC-REQUEST-FILE-TRANSFER-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusREQUESTMinusFILEMinusTRANSFERMinusNEEDS;
+				case "DIAGNOSTIC-RESPONSE-ON-EVENT-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusRESPONSEMinusONMinusEVENTMinusNEEDS;
+				case "DIAGNOSTIC-ROUTINE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusROUTINEMinusNEEDS;
+				case "DIAGNOSTIC-STORAGE-CONDITION-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusSTORAGEMinusCONDITIONMinusNEEDS;
+				case "DIAGNOSTIC-UPLOAD-DOWNLOAD-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusUPLOADMinusDOWNLOADMinusNEEDS;
+				case "DIAGNOSTIC-VALUE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICMinusVALUEMinusNEEDS;
+				case "DIAGNOSTICS-COMMUNICATION-SECURITY-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DIAGNOSTICSMinusCOMMUNICATIONMinusSECURITYMinusNEEDS;
+				case "DLT-USER-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DLTMinusUSERMinusNEEDS;
+				case "DO-IP-ACTIVATION-LINE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusACTIVATIONMinusLINEMinusNEEDS;
+				case "DO-IP-GID-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusGIDMinusNEEDS;
+				case "DO-IP-GID-SYNCHRONIZATION-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusGIDMinusSYNCHRONIZATIONMinusNEEDS;
+				case "DO-IP-POWER-MODE-STATUS-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusPOWERMinusMODEMinusSTATUSMinusNEEDS;
+				case "DO-IP-ROUTING-ACTIVATION-AUTHENTICATION-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusROUTINGMinusACTIVATIONMinusAUTHENTICATIONMinusNEEDS;
+				case "DO-IP-ROUTING-ACTIVATION-CONFIRMATION-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusROUTINGMinusACTIVATIONMinusCONFIRMATIONMinusNEEDS;
+				case "DO-IP-SERVICE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DOMinusIPMinusSERVICEMinusNEEDS;
+				case "DTC-STATUS-CHANGE-NOTIFICATION-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.DTCMinusSTATUSMinusCHANGEMinusNOTIFICATIONMinusNEEDS;
+				case "ECU-STATE-MGR-USER-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.ECUMinusSTATEMinusMGRMinusUSERMinusNEEDS;
+				case "ERROR-TRACER-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.ERRORMinusTRACERMinusNEEDS;
+				case "FUNCTION-INHIBITION-AVAILABILITY-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.FUNCTIONMinusINHIBITIONMinusAVAILABILITYMinusNEEDS;
+				case "FUNCTION-INHIBITION-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.FUNCTIONMinusINHIBITIONMinusNEEDS;
+				case "FURTHER-ACTION-BYTE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.FURTHERMinusACTIONMinusBYTEMinusNEEDS;
+				case "GLOBAL-SUPERVISION-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.GLOBALMinusSUPERVISIONMinusNEEDS;
+				case "HARDWARE-TEST-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.HARDWAREMinusTESTMinusNEEDS;
+				case "INDICATOR-STATUS-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.INDICATORMinusSTATUSMinusNEEDS;
+				case "J-1939-RM-INCOMING-REQUEST-SERVICE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.JMinus1939MinusRMMinusINCOMINGMinusREQUESTMinusSERVICEMinusNEEDS;
+				case "J-1939-RM-OUTGOING-REQUEST-SERVICE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.JMinus1939MinusRMMinusOUTGOINGMinusREQUESTMinusSERVICEMinusNEEDS;
+				case "NV-BLOCK-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.NVMinusBLOCKMinusNEEDS;
+				case "OBD-CONTROL-SERVICE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.OBDMinusCONTROLMinusSERVICEMinusNEEDS;
+				case "OBD-INFO-SERVICE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.OBDMinusINFOMinusSERVICEMinusNEEDS;
+				case "OBD-MONITOR-SERVICE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.OBDMinusMONITORMinusSERVICEMinusNEEDS;
+				case "OBD-PID-SERVICE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.OBDMinusPIDMinusSERVICEMinusNEEDS;
+				case "OBD-RATIO-DENOMINATOR-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.OBDMinusRATIOMinusDENOMINATORMinusNEEDS;
+				case "OBD-RATIO-SERVICE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.OBDMinusRATIOMinusSERVICEMinusNEEDS;
+				case "SECURE-ON-BOARD-COMMUNICATION-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.SECUREMinusONMinusBOARDMinusCOMMUNICATIONMinusNEEDS;
+				case "SERVICE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.SERVICEMinusNEEDS;
+				case "SUPERVISED-ENTITY-CHECKPOINT-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.SUPERVISEDMinusENTITYMinusCHECKPOINTMinusNEEDS;
+				case "SUPERVISED-ENTITY-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.SUPERVISEDMinusENTITYMinusNEEDS;
+				case "SYNC-TIME-BASE-MGR-USER-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.SYNCMinusTIMEMinusBASEMinusMGRMinusUSERMinusNEEDS;
+				case "V-2-X-FAC-USER-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.VMinus2MinusXMinusFACMinusUSERMinusNEEDS;
+				case "V-2-X-M-USER-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.VMinus2MinusXMinusMMinusUSERMinusNEEDS;
+				case "VENDOR-SPECIFIC-SERVICE-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.VENDORMinusSPECIFICMinusSERVICEMinusNEEDS;
+				case "WARNING-INDICATOR-REQUESTED-BIT-NEEDS":
+					return Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM.WARNINGMinusINDICATORMinusREQUESTEDMinusBITMinusNEEDS;
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for AR.Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM [" + enumValue + "]");
+			}
+		}
+	
+	
+		public static System.Collections.Specialized.StringCollection SERVICE_NEEDS__SUBTYPES_ENUMNames()
+        {
+            System.Collections.Specialized.StringCollection coll = new System.Collections.Specialized.StringCollection();
+            foreach(Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM value in Enum.GetValues(typeof(Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM)))
+            {
+                coll.Add(Enumerations.SERVICE_NEEDS__SUBTYPES_ENUMToString(value));
+            }
+            return coll;
+        }
+        #endregion
+        #endregion
+        
+    }
+}

@@ -1,0 +1,368 @@
+using LiquidTechnologies.Runtime;
+
+using System;
+using System.Collections.Specialized;
+
+using AR;
+
+namespace AR
+{
+	public partial class Enumerations  
+	{
+		public static string PORT_INTERFACE__SUBTYPES_ENUMToString(Enumerations.PORT_INTERFACE__SUBTYPES_ENUM enumValue)
+		{
+			switch (enumValue) 
+			{
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.CLIENTMinusSERVERMinusINTERFACE:
+				 	return "CLIENT-SERVER-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.COMPOSITEMinusINTERFACE:
+				 	return "COMPOSITE-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DATAMinusINTERFACE:
+				 	return "DATA-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusABSTRACTMinusDATAMinusIDENTIFIERMinusINTERFACE:
+				 	return "DIAGNOSTIC-ABSTRACT-DATA-IDENTIFIER-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusABSTRACTMinusROUTINEMinusINTERFACE:
+				 	return "DIAGNOSTIC-ABSTRACT-ROUTINE-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusCONDITIONMinusINTERFACE:
+				 	return "DIAGNOSTIC-CONDITION-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDTCMinusINFORMATIONMinusINTERFACE:
+				 	return "DIAGNOSTIC-DTC-INFORMATION-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDATAMinusELEMENTMinusINTERFACE:
+				 	return "DIAGNOSTIC-DATA-ELEMENT-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDATAMinusIDENTIFIERMinusGENERICMinusINTERFACE:
+				 	return "DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDATAMinusIDENTIFIERMinusINTERFACE:
+				 	return "DIAGNOSTIC-DATA-IDENTIFIER-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDOMinusIPMinusACTIVATIONMinusLINEMinusINTERFACE:
+				 	return "DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDOMinusIPMinusGROUPMinusIDENTIFICATIONMinusINTERFACE:
+				 	return "DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDOMinusIPMinusPOWERMinusMODEMinusINTERFACE:
+				 	return "DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDOMinusIPMinusTRIGGERMinusVEHICLEMinusANNOUNCEMENTMinusINTERFACE:
+				 	return "DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDOWNLOADMinusINTERFACE:
+				 	return "DIAGNOSTIC-DOWNLOAD-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusEVENTMinusINTERFACE:
+				 	return "DIAGNOSTIC-EVENT-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusGENERICMinusUDSMinusINTERFACE:
+				 	return "DIAGNOSTIC-GENERIC-UDS-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusINDICATORMinusINTERFACE:
+				 	return "DIAGNOSTIC-INDICATOR-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusMONITORMinusINTERFACE:
+				 	return "DIAGNOSTIC-MONITOR-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusOPERATIONMinusCYCLEMinusINTERFACE:
+				 	return "DIAGNOSTIC-OPERATION-CYCLE-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusPORTMinusINTERFACE:
+				 	return "DIAGNOSTIC-PORT-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusROUTINEMinusGENERICMinusINTERFACE:
+				 	return "DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusROUTINEMinusINTERFACE:
+				 	return "DIAGNOSTIC-ROUTINE-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusSECURITYMinusLEVELMinusINTERFACE:
+				 	return "DIAGNOSTIC-SECURITY-LEVEL-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusSERVICEMinusVALIDATIONMinusINTERFACE:
+				 	return "DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusUPLOADMinusINTERFACE:
+				 	return "DIAGNOSTIC-UPLOAD-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.MODEMinusSWITCHMinusINTERFACE:
+				 	return "MODE-SWITCH-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.NVMinusDATAMinusINTERFACE:
+				 	return "NV-DATA-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PARAMETERMinusINTERFACE:
+				 	return "PARAMETER-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PERSISTENCYMinusFILEMinusPROXYMinusINTERFACE:
+				 	return "PERSISTENCY-FILE-PROXY-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PERSISTENCYMinusINTERFACE:
+				 	return "PERSISTENCY-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PERSISTENCYMinusKEYMinusVALUEMinusDATABASEMinusINTERFACE:
+				 	return "PERSISTENCY-KEY-VALUE-DATABASE-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PHMMinusHEALTHMinusCHANNELMinusINTERFACE:
+				 	return "PHM-HEALTH-CHANNEL-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PHMMinusRECOVERYMinusACTIONMinusINTERFACE:
+				 	return "PHM-RECOVERY-ACTION-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PHMMinusSUPERVISEDMinusENTITYMinusINTERFACE:
+				 	return "PHM-SUPERVISED-ENTITY-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PLATFORMMinusHEALTHMinusMANAGEMENTMinusINTERFACE:
+				 	return "PLATFORM-HEALTH-MANAGEMENT-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PORTMinusINTERFACE:
+				 	return "PORT-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.RAWMinusDATAMinusSTREAMMinusINTERFACE:
+				 	return "RAW-DATA-STREAM-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.RESTMinusSERVICEMinusINTERFACE:
+				 	return "REST-SERVICE-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.SENDERMinusRECEIVERMinusINTERFACE:
+				 	return "SENDER-RECEIVER-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.SERVICEMinusINTERFACE:
+				 	return "SERVICE-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.TIMEMinusSYNCHRONIZATIONMinusINTERFACE:
+				 	return "TIME-SYNCHRONIZATION-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.TIMEMinusSYNCHRONIZATIONMinusMASTERMinusINTERFACE:
+				 	return "TIME-SYNCHRONIZATION-MASTER-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.TIMEMinusSYNCHRONIZATIONMinusPUREMinusLOCALMinusINTERFACE:
+				 	return "TIME-SYNCHRONIZATION-PURE-LOCAL-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.TIMEMinusSYNCHRONIZATIONMinusSLAVEMinusINTERFACE:
+				 	return "TIME-SYNCHRONIZATION-SLAVE-INTERFACE";
+				 case Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.TRIGGERMinusINTERFACE:
+				 	return "TRIGGER-INTERFACE";
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for " + "AR.Enumerations" + ".PORT_INTERFACE__SUBTYPES_ENUM" + " [" + enumValue.ToString()+"]");
+			}		
+		}
+		
+		public static Enumerations.PORT_INTERFACE__SUBTYPES_ENUM PORT_INTERFACE__SUBTYPES_ENUMFromString(string enumValue)
+		{
+            switch (WhitespaceUtils.Collapse(enumValue))
+			{
+				 case "CLIENT-SERVER-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.CLIENTMinusSERVERMinusINTERFACE;
+				 case "COMPOSITE-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.COMPOSITEMinusINTERFACE;
+				 case "DATA-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DATAMinusINTERFACE;
+				 case "DIAGNOSTIC-ABSTRACT-DATA-IDENTIFIER-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusABSTRACTMinusDATAMinusIDENTIFIERMinusINTERFACE;
+				 case "DIAGNOSTIC-ABSTRACT-ROUTINE-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusABSTRACTMinusROUTINEMinusINTERFACE;
+				 case "DIAGNOSTIC-CONDITION-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusCONDITIONMinusINTERFACE;
+				 case "DIAGNOSTIC-DTC-INFORMATION-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDTCMinusINFORMATIONMinusINTERFACE;
+				 case "DIAGNOSTIC-DATA-ELEMENT-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDATAMinusELEMENTMinusINTERFACE;
+				 case "DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDATAMinusIDENTIFIERMinusGENERICMinusINTERFACE;
+				 case "DIAGNOSTIC-DATA-IDENTIFIER-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDATAMinusIDENTIFIERMinusINTERFACE;
+				 case "DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDOMinusIPMinusACTIVATIONMinusLINEMinusINTERFACE;
+				 case "DIAGNOSTIC-DO-IP-GROUP-IDENTIFICATION-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDOMinusIPMinusGROUPMinusIDENTIFICATIONMinusINTERFACE;
+				 case "DIAGNOSTIC-DO-IP-POWER-MODE-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDOMinusIPMinusPOWERMinusMODEMinusINTERFACE;
+				 case "DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDOMinusIPMinusTRIGGERMinusVEHICLEMinusANNOUNCEMENTMinusINTERFACE;
+				 case "DIAGNOSTIC-DOWNLOAD-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusDOWNLOADMinusINTERFACE;
+				 case "DIAGNOSTIC-EVENT-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusEVENTMinusINTERFACE;
+				 case "DIAGNOSTIC-GENERIC-UDS-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusGENERICMinusUDSMinusINTERFACE;
+				 case "DIAGNOSTIC-INDICATOR-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusINDICATORMinusINTERFACE;
+				 case "DIAGNOSTIC-MONITOR-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusMONITORMinusINTERFACE;
+				 case "DIAGNOSTIC-OPERATION-CYCLE-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusOPERATIONMinusCYCLEMinusINTERFACE;
+				 case "DIAGNOSTIC-PORT-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusPORTMinusINTERFACE;
+				 case "DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusROUTINEMinusGENERICMinusINTERFACE;
+				 case "DIAGNOSTIC-ROUTINE-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusROUTINEMinusINTERFACE;
+				 case "DIAGNOSTIC-SECURITY-LEVEL-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusSECURITYMinusLEVELMinusINTERFACE;
+				 case "DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusSERVICEMinusVALIDATIONMinusINTERFACE;
+				 case "DIAGNOSTIC-UPLOAD-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.DIAGNOSTICMinusUPLOADMinusINTERFACE;
+				 case "MODE-SWITCH-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.MODEMinusSWITCHMinusINTERFACE;
+				 case "NV-DATA-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.NVMinusDATAMinusINTERFACE;
+				 case "PARAMETER-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PARAMETERMinusINTERFACE;
+				 case "PERSISTENCY-FILE-PROXY-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PERSISTENCYMinusFILEMinusPROXYMinusINTERFACE;
+				 case "PERSISTENCY-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PERSISTENCYMinusINTERFACE;
+				 case "PERSISTENCY-KEY-VALUE-DATABASE-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PERSISTENCYMinusKEYMinusVALUEMinusDATABASEMinusINTERFACE;
+				 case "PHM-HEALTH-CHANNEL-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PHMMinusHEALTHMinusCHANNELMinusINTERFACE;
+				 case "PHM-RECOVERY-ACTION-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PHMMinusRECOVERYMinusACTIONMinusINTERFACE;
+				 case "PHM-SUPERVISED-ENTITY-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PHMMinusSUPERVISEDMinusENTITYMinusINTERFACE;
+				 case "PLATFORM-HEALTH-MANAGEMENT-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PLATFORMMinusHEALTHMinusMANAGEMENTMinusINTERFACE;
+				 case "PORT-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.PORTMinusINTERFACE;
+				 case "RAW-DATA-STREAM-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.RAWMinusDATAMinusSTREAMMinusINTERFACE;
+				 case "REST-SERVICE-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.RESTMinusSERVICEMinusINTERFACE;
+				 case "SENDER-RECEIVER-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.SENDERMinusRECEIVERMinusINTERFACE;
+				 case "SERVICE-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.SERVICEMinusINTERFACE;
+				 case "TIME-SYNCHRONIZATION-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.TIMEMinusSYNCHRONIZATIONMinusINTERFACE;
+				 case "TIME-SYNCHRONIZATION-MASTER-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.TIMEMinusSYNCHRONIZATIONMinusMASTERMinusINTERFACE;
+				 case "TIME-SYNCHRONIZATION-PURE-LOCAL-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.TIMEMinusSYNCHRONIZATIONMinusPUREMinusLOCALMinusINTERFACE;
+				 case "TIME-SYNCHRONIZATION-SLAVE-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.TIMEMinusSYNCHRONIZATIONMinusSLAVEMinusINTERFACE;
+				 case "TRIGGER-INTERFACE":
+				 	return Enumerations.PORT_INTERFACE__SUBTYPES_ENUM.TRIGGERMinusINTERFACE;
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for " + "AR.Enumerations" + ".PORT_INTERFACE__SUBTYPES_ENUM" + " [" + enumValue +"]");
+			}		
+		}
+		
+		public  static StringCollection PORT_INTERFACE__SUBTYPES_ENUMNames()
+		{
+			StringCollection names = new StringCollection();
+			foreach (Enumerations.PORT_INTERFACE__SUBTYPES_ENUM nameValue in Enum.GetValues(typeof(Enumerations.PORT_INTERFACE__SUBTYPES_ENUM)) )
+			{
+				names.Add(PORT_INTERFACE__SUBTYPES_ENUMToString(nameValue));
+			}
+			return names;	
+		}
+
+		public static string TD_EVENT_I_SIGNAL_TYPE_ENUMAToString(Enumerations.TD_EVENT_I_SIGNAL_TYPE_ENUMA enumValue)
+		{
+			switch (enumValue) 
+			{
+				 case Enumerations.TD_EVENT_I_SIGNAL_TYPE_ENUMA.IMinusSIGNALMinusAVAILABLEMinusFORMinusRTE:
+				 	return "I-SIGNAL-AVAILABLE-FOR-RTE";
+				 case Enumerations.TD_EVENT_I_SIGNAL_TYPE_ENUMA.IMinusSIGNALMinusSENTMinusTOMinusCOM:
+				 	return "I-SIGNAL-SENT-TO-COM";
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for " + "AR.Enumerations" + ".TD_EVENT_I_SIGNAL_TYPE_ENUMA" + " [" + enumValue.ToString()+"]");
+			}		
+		}
+		
+		public static Enumerations.TD_EVENT_I_SIGNAL_TYPE_ENUMA TD_EVENT_I_SIGNAL_TYPE_ENUMAFromString(string enumValue)
+		{
+            switch (WhitespaceUtils.Collapse(enumValue))
+			{
+				 case "I-SIGNAL-AVAILABLE-FOR-RTE":
+				 	return Enumerations.TD_EVENT_I_SIGNAL_TYPE_ENUMA.IMinusSIGNALMinusAVAILABLEMinusFORMinusRTE;
+				 case "I-SIGNAL-SENT-TO-COM":
+				 	return Enumerations.TD_EVENT_I_SIGNAL_TYPE_ENUMA.IMinusSIGNALMinusSENTMinusTOMinusCOM;
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for " + "AR.Enumerations" + ".TD_EVENT_I_SIGNAL_TYPE_ENUMA" + " [" + enumValue +"]");
+			}		
+		}
+		
+		public  static StringCollection TD_EVENT_I_SIGNAL_TYPE_ENUMANames()
+		{
+			StringCollection names = new StringCollection();
+			foreach (Enumerations.TD_EVENT_I_SIGNAL_TYPE_ENUMA nameValue in Enum.GetValues(typeof(Enumerations.TD_EVENT_I_SIGNAL_TYPE_ENUMA)) )
+			{
+				names.Add(TD_EVENT_I_SIGNAL_TYPE_ENUMAToString(nameValue));
+			}
+			return names;	
+		}
+
+		public static string DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMAToString(Enumerations.DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMA enumValue)
+		{
+			switch (enumValue) 
+			{
+				 case Enumerations.DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMA.CALCULATED:
+				 	return "CALCULATED";
+				 case Enumerations.DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMA.CONFIGURED:
+				 	return "CONFIGURED";
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for " + "AR.Enumerations" + ".DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMA" + " [" + enumValue.ToString()+"]");
+			}		
+		}
+		
+		public static Enumerations.DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMA DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMAFromString(string enumValue)
+		{
+            switch (WhitespaceUtils.Collapse(enumValue))
+			{
+				 case "CALCULATED":
+				 	return Enumerations.DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMA.CALCULATED;
+				 case "CONFIGURED":
+				 	return Enumerations.DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMA.CONFIGURED;
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for " + "AR.Enumerations" + ".DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMA" + " [" + enumValue +"]");
+			}		
+		}
+		
+		public  static StringCollection DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMANames()
+		{
+			StringCollection names = new StringCollection();
+			foreach (Enumerations.DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMA nameValue in Enum.GetValues(typeof(Enumerations.DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMA)) )
+			{
+				names.Add(DIAGNOSTIC_TYPE_OF_FREEZE_FRAME_RECORD_NUMERATION_ENUMAToString(nameValue));
+			}
+			return names;	
+		}
+
+		public static string FM_FEATURE_MODEL__SUBTYPES_ENUMToString(Enumerations.FM_FEATURE_MODEL__SUBTYPES_ENUM enumValue)
+		{
+			switch (enumValue) 
+			{
+				 case Enumerations.FM_FEATURE_MODEL__SUBTYPES_ENUM.FMMinusFEATUREMinusMODEL:
+				 	return "FM-FEATURE-MODEL";
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for " + "AR.Enumerations" + ".FM_FEATURE_MODEL__SUBTYPES_ENUM" + " [" + enumValue.ToString()+"]");
+			}		
+		}
+		
+		public static Enumerations.FM_FEATURE_MODEL__SUBTYPES_ENUM FM_FEATURE_MODEL__SUBTYPES_ENUMFromString(string enumValue)
+		{
+            switch (WhitespaceUtils.Collapse(enumValue))
+			{
+				 case "FM-FEATURE-MODEL":
+				 	return Enumerations.FM_FEATURE_MODEL__SUBTYPES_ENUM.FMMinusFEATUREMinusMODEL;
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for " + "AR.Enumerations" + ".FM_FEATURE_MODEL__SUBTYPES_ENUM" + " [" + enumValue +"]");
+			}		
+		}
+		
+		public  static StringCollection FM_FEATURE_MODEL__SUBTYPES_ENUMNames()
+		{
+			StringCollection names = new StringCollection();
+			foreach (Enumerations.FM_FEATURE_MODEL__SUBTYPES_ENUM nameValue in Enum.GetValues(typeof(Enumerations.FM_FEATURE_MODEL__SUBTYPES_ENUM)) )
+			{
+				names.Add(FM_FEATURE_MODEL__SUBTYPES_ENUMToString(nameValue));
+			}
+			return names;	
+		}
+
+		public static string TD_EVENT_SWC__SUBTYPES_ENUMToString(Enumerations.TD_EVENT_SWC__SUBTYPES_ENUM enumValue)
+		{
+			switch (enumValue) 
+			{
+				 case Enumerations.TD_EVENT_SWC__SUBTYPES_ENUM.TDMinusEVENTMinusSWC:
+				 	return "TD-EVENT-SWC";
+				 case Enumerations.TD_EVENT_SWC__SUBTYPES_ENUM.TDMinusEVENTMinusSWCMinusINTERNALMinusBEHAVIOR:
+				 	return "TD-EVENT-SWC-INTERNAL-BEHAVIOR";
+				 case Enumerations.TD_EVENT_SWC__SUBTYPES_ENUM.TDMinusEVENTMinusSWCMinusINTERNALMinusBEHAVIORMinusREFERENCE:
+				 	return "TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE";
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for " + "AR.Enumerations" + ".TD_EVENT_SWC__SUBTYPES_ENUM" + " [" + enumValue.ToString()+"]");
+			}		
+		}
+		
+		public static Enumerations.TD_EVENT_SWC__SUBTYPES_ENUM TD_EVENT_SWC__SUBTYPES_ENUMFromString(string enumValue)
+		{
+            switch (WhitespaceUtils.Collapse(enumValue))
+			{
+				 case "TD-EVENT-SWC":
+				 	return Enumerations.TD_EVENT_SWC__SUBTYPES_ENUM.TDMinusEVENTMinusSWC;
+				 case "TD-EVENT-SWC-INTERNAL-BEHAVIOR":
+				 	return Enumerations.TD_EVENT_SWC__SUBTYPES_ENUM.TDMinusEVENTMinusSWCMinusINTERNALMinusBEHAVIOR;
+				 case "TD-EVENT-SWC-INTERNAL-BEHAVIOR-REFERENCE":
+				 	return Enumerations.TD_EVENT_SWC__SUBTYPES_ENUM.TDMinusEVENTMinusSWCMinusINTERNALMinusBEHAVIORMinusREFERENCE;
+				default:
+					throw new LtInvalidValueException("Unknown enumeration value for " + "AR.Enumerations" + ".TD_EVENT_SWC__SUBTYPES_ENUM" + " [" + enumValue +"]");
+			}		
+		}
+		
+		public  static StringCollection TD_EVENT_SWC__SUBTYPES_ENUMNames()
+		{
+			StringCollection names = new StringCollection();
+			foreach (Enumerations.TD_EVENT_SWC__SUBTYPES_ENUM nameValue in Enum.GetValues(typeof(Enumerations.TD_EVENT_SWC__SUBTYPES_ENUM)) )
+			{
+				names.Add(TD_EVENT_SWC__SUBTYPES_ENUMToString(nameValue));
+			}
+			return names;	
+		}
+	}
+}

@@ -1,0 +1,229 @@
+using System;
+
+using LiquidTechnologies.Runtime;
+using LiquidTechnologies.Runtime.Utils;
+using AUTOSAR_00048Lib;
+using Conversions = LiquidTechnologies.Runtime.Conversions;
+
+namespace AR
+{
+/// \details This is the Schema Element FEATURE-REF
+    [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Mixed, "FEATURE-REF", "http://autosar.org/schema/r4.0", true, true, false )]
+    public class FEATURE_REFA : XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
+    {
+        
+        /// <summary>
+        /// This type writes the same FEATURE-REF tag as FEATURE_REF and has the same attributes and
+        /// DEST type. It is still a separate type, so instances of one cannot be cast to the other.
+        /// </summary>
+        public FEATURE_REFA()
+        {
+            _elementName = "FEATURE-REF";
+            Init();
+        }
+
+        public FEATURE_REFA(string elementName)
+        {
+            _elementName = elementName;      
+            Init();
+        }
+
+        /// <summary>
+        /// Every attribute starts unset. DEST always holds an enum member.
+        /// </summary>
+        protected override void Init()
+        {
+            Registration.iRegistrationIndicator = 0;
+
+            m_S = null;
+            m_T = null;
+            m_BASE = null;
+            m_BLUEPRINT_VALUE = null;
+            m_INDEX = null;
+            // This is the value DEST keeps unless a caller assigns another one.
+            m_DEST = Enumerations.FM_FEATURE__SUBTYPES_ENUM.FMMinusFEATURE;
+
+            // The text content starts as "" rather than null.
+            _primitiveValue = "";
+
+
+        }
+
+        /// <summary>
+        ///     Creates a copy of this instance.
+        /// </summary>
+        public override object Clone()
+        {
+            // The copy keeps the element name, and Init's defaults are overwritten below.
+            FEATURE_REFA copy = new FEATURE_REFA(_elementName);
+
+            copy.m_S = m_S;
+            copy.m_T = m_T;
+            copy.m_BASE = m_BASE;
+            copy.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE;
+            copy.m_INDEX = m_INDEX;
+            copy.m_DEST = m_DEST;
+
+
+            copy._primitiveValue = _primitiveValue;
+            return copy;
+        }
+        protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+        /// <summary>
+        ///     Property S
+        /// </summary>
+        [AttributeInfoPrimitive( "S", "", true, Conversions.ConversionType.DIRECT, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+        public System.String S
+        {
+            get { return m_S; }
+            set
+            {
+                if (value == null)
+                {
+                   m_S = null;
+                   return;
+                }
+             
+                value = WhitespaceUtils.Preserve(value);
+                   m_S = value;
+              }
+        }
+
+        /// <summary>
+        ///     Property T
+        /// </summary>
+        [AttributeInfoPrimitive( "T", "", true, Conversions.ConversionType.DIRECT, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+        public System.String T
+        {
+            get { return m_T; }
+            set
+            {
+                if (value == null)
+                {
+                   m_T = null;
+                   return;
+                }
+             
+                // T is checked on the raw value, before whitespace handling. It must be a date,
+                // optionally followed by a time with Z or a ±hh:mm offset.
+                CheckAttributeRestriction(1, value);                
+                value = WhitespaceUtils.Preserve(value);
+                   m_T = value;
+              }
+        }
+
+        /// <summary>
+        ///     Property BASE
+        /// </summary>
+        [AttributeInfoPrimitive( "BASE", "", true, Conversions.ConversionType.DIRECT, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
+        public System.String base_
+        {
+            get { return m_BASE; }
+            set
+            {
+                if (value == null)
+                {
+                   m_BASE = null;
+                   return;
+                }
+             
+                // The index 2 is BASE's position among the attributes. BASE must start with a
+                // letter and is limited to 128 characters.
+                CheckAttributeRestriction(2, value);                
+                value = WhitespaceUtils.Preserve(value);
+                   m_BASE = value;
+              }
+        }
+
+        /// <summary>
+        ///     Property BLUEPRINT_VALUE
+        /// </summary>
+        [AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true, Conversions.ConversionType.DIRECT, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+        public System.String BLUEPRINT_VALUE
+        {
+            get { return m_BLUEPRINT_VALUE; }
+            set
+            {
+                if (value == null)
+                {
+                   m_BLUEPRINT_VALUE = null;
+                   return;
+                }
+             
+                value = WhitespaceUtils.Preserve(value);
+                   m_BLUEPRINT_VALUE = value;
+              }
+        }
+
+        /// <summary>
+        ///     Property INDEX
+        /// </summary>
+        [AttributeInfoPrimitive( "INDEX", "", true, Conversions.ConversionType.DIRECT, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
+        public System.String INDEX
+        {
+            get { return m_INDEX; }
+            set
+            {
+                if (value == null)
+                {
+                   m_INDEX = null;
+                   return;
+                }
+             
+                // INDEX may be decimal, hex ("0x1F"), binary ("0b101") or octal ("017"). "08" and
+                // "-1" fail.
+                CheckAttributeRestriction(4, value);                
+                value = WhitespaceUtils.Preserve(value);
+                   m_INDEX = value;
+              }
+        }
+
+        /// <summary>
+        ///     Enumeration Property DEST
+        /// </summary>
+        [AttributeInfoEnum( "DEST", "", typeof( Enumerations ), "FM_FEATURE__SUBTYPES_ENUMFromString", "FM_FEATURE__SUBTYPES_ENUMToString", null )]
+        public AR.Enumerations.FM_FEATURE__SUBTYPES_ENUM DEST
+        {
+            get { return m_DEST; }
+            // Any enum member is accepted without a check.
+            set { m_DEST = value; }
+        }
+
+        /// <summary>
+        ///     Access to this elements primitive value. Schema element is defined as mixed content
+        /// </summary>
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo( Conversions.ConversionType.DIRECT, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
+        public System.String PrimitiveValue
+        {
+            get { return _primitiveValue; }
+            set 
+            { 
+                // This setter has no null branch. Whitespace is handled before the path pattern is
+                // applied.
+                value = WhitespaceUtils.Preserve(value);
+                // A valid value is a "/"-joined path such as "/Pkg/Elem", where each segment
+                // starts with a letter and is at most 128 characters long.
+                CheckPrimitiveRestriction(value);
+                  _primitiveValue = value; 
+            }
+        }
+
+        public override string Namespace
+        {
+            get { return "http://autosar.org/schema/r4.0"; }
+        }
+
+         public override XmlObjectBase GetBase() { return this; }
+
+            protected String m_S;
+            protected String m_T;
+            protected String m_BASE;
+            protected String m_BLUEPRINT_VALUE;
+            protected String m_INDEX;
+            protected AR.Enumerations.FM_FEATURE__SUBTYPES_ENUM m_DEST;
+
+            protected string   _primitiveValue;
+
+    }
+}

@@ -1,0 +1,232 @@
+using global::LiquidTechnologies.Runtime;
+using global::LiquidTechnologies.Runtime.Conversions;
+
+namespace AR
+	{
+	/// <summary>
+	/// Maps a FIELD-NOTIFIER-REF element: a path held as text content, plus optional attributes and
+	/// a DEST target type.
+	/// </summary>
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotFlattened, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FIELD-NOTIFIER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	public class FIELD_NOTIFIER_REF : global::AUTOSAR_00048Lib.XmlCommonBase, IREF
+		{
+		protected string m_S;
+
+		protected string m_T;
+
+		protected string m_BASE;
+
+		protected string m_BLUEPRINT_VALUE;
+
+		protected string m_INDEX;
+
+		protected Enumerations.SERVICE_FIELD_DEPLOYMENT__SUBTYPES_ENUM m_DEST;
+
+		protected string _primitiveValue;
+
+		public FIELD_NOTIFIER_REF() 
+			{
+			_elementName = "FIELD-NOTIFIER-REF";
+			Init();
+			}
+		public FIELD_NOTIFIER_REF(string elementName)
+			{
+			_elementName = elementName;
+			Init();
+			}
+		/// <summary>
+		/// Every optional attribute starts as null, meaning it is absent. DEST starts at the DDS
+		/// field deployment value. The path starts as an empty string.
+		/// </summary>
+		protected override void Init()
+			{
+			global::AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+			m_S = null;
+			m_T = null;
+			m_BASE = null;
+			m_BLUEPRINT_VALUE = null;
+			m_INDEX = null;
+			m_DEST= Enumerations.SERVICE_FIELD_DEPLOYMENT__SUBTYPES_ENUM.DDSMinusFIELDMinusDEPLOYMENT;
+			_primitiveValue = "";
+			}
+		/// <summary>
+		/// All fields are strings or an enum, so copying them field by field gives a copy that is
+		/// fully independent.
+		/// </summary>
+		public override object Clone()
+			{
+			FIELD_NOTIFIER_REF newObj = new FIELD_NOTIFIER_REF(_elementName);
+
+			newObj.m_S = m_S;
+			newObj.m_T = m_T;
+			newObj.m_BASE = m_BASE;
+			newObj.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE;
+			newObj.m_INDEX = m_INDEX;
+			newObj.m_DEST  = m_DEST;
+			newObj._primitiveValue = _primitiveValue;
+			return newObj;
+			}
+		protected override string TargetNamespace
+			{
+			get {return "http://autosar.org/schema/r4.0";
+				}
+			}
+
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string S
+			{
+				set 
+					{
+					// Assigning null removes the attribute and skips the whitespace step.
+					if (value == null)
+						{
+						m_S = null;
+						return;
+						}
+					value = WhitespaceUtils.Preserve(value);
+					m_S = value;
+					}
+			
+				get
+				{
+					return m_S;
+				}
+			}
+
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string T
+			{
+				set 
+					{
+					if (value == null)
+						{
+						m_T = null;
+						return;
+						}
+					// The check runs before whitespace handling. The value must be a date such as
+					// 2020-01-31, optionally with a time and zone, as in 2020-01-31T12:00:00Z.
+					CheckAttributeRestriction(1, value);
+					value = WhitespaceUtils.Preserve(value);
+					m_T = value;
+					}
+			
+				get
+				{
+					return m_T;
+				}
+			}
+
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		public string base_
+			{
+				set 
+					{
+					if (value == null)
+						{
+						m_BASE = null;
+						return;
+						}
+					// The value must be a letter followed by letters, digits or underscores, at
+					// most 128 characters long, as in Pkg_1.
+					CheckAttributeRestriction(2, value);
+					value = WhitespaceUtils.Preserve(value);
+					m_BASE = value;
+					}
+			
+				get
+				{
+					return m_BASE;
+				}
+			}
+
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string BLUEPRINT_VALUE
+			{
+				set 
+					{
+					if (value == null)
+						{
+						m_BLUEPRINT_VALUE = null;
+						return;
+						}
+					value = WhitespaceUtils.Preserve(value);
+					m_BLUEPRINT_VALUE = value;
+					}
+			
+				get
+				{
+					return m_BLUEPRINT_VALUE;
+				}
+			}
+
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string INDEX
+			{
+				set 
+					{
+					if (value == null)
+						{
+						m_INDEX = null;
+						return;
+						}
+					// Accepts 0, decimal (+12), hex (0x1F), binary (0b101) or octal (017). A
+					// leading zero without x or b must be followed by octal digits.
+					CheckAttributeRestriction(4, value);
+					value = WhitespaceUtils.Preserve(value);
+					m_INDEX = value;
+					}
+			
+				get
+				{
+					return m_INDEX;
+				}
+			}
+
+		[global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(Enumerations), "SERVICE_FIELD_DEPLOYMENT__SUBTYPES_ENUMFromString", "SERVICE_FIELD_DEPLOYMENT__SUBTYPES_ENUMToString", null)]
+		public Enumerations.SERVICE_FIELD_DEPLOYMENT__SUBTYPES_ENUM DEST
+			{
+				set 
+					{
+					// An enum has no null, so DEST always has a value and no check is applied.
+					m_DEST= value;
+					}
+			
+				get
+				{
+					return m_DEST;
+				}
+			}
+
+		[global::LiquidTechnologies.Runtime.PrimitiveValueInfo(global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		public string PrimitiveValue
+			{
+				set 
+					{
+					// Unlike the attributes, null is not handled separately. Here whitespace
+					// handling runs before the pattern check.
+					value = WhitespaceUtils.Preserve(value);
+					// The path is made of segments separated by slashes, with an optional leading
+					// slash, as in /Pkg/Field1. Each segment starts with a letter and is 1 to 128
+					// characters long.
+					CheckPrimitiveRestriction(value);
+					_primitiveValue = value;
+					}
+			
+				get
+				{
+					return _primitiveValue;
+				}
+			}
+		public override string Namespace
+			{
+			get
+				{
+				return "http://autosar.org/schema/r4.0";
+				}
+			}
+			public override global::LiquidTechnologies.Runtime.XmlObjectBase GetBase() 
+				{
+					return this;
+				}
+		}
+}

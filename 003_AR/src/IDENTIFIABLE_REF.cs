@@ -1,0 +1,250 @@
+using LiquidTechnologies.Runtime;
+
+namespace AR
+{
+    /// <summary>
+    /// Reference to an identifiable element. The path text is the element value, and DEST gives the
+    /// kind of the target.
+    /// </summary>
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtSeqCls, XmlObjectBase.XmlElementType.xreDef, "IDENTIFIABLE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    public class IDENTIFIABLE_REF:AUTOSAR_00048Lib.XmlCommonBase, IREF
+    {
+        
+        /* CodeTypeGen_VariableNoMethods Called for: IDENTIFIABLE_REF */
+        
+        protected string m_S;
+        
+        protected string m_T;
+        
+        protected string m_BASE;
+        
+        protected string m_BLUEPRINT_VALUE;
+        
+        protected string m_INDEX;
+        
+        /// <summary>
+        /// DEST is a value-type enum, so it can never be null. Init gives it a default.
+        /// </summary>
+        protected Enumerations.IDENTIFIABLE__SUBTYPES_ENUM m_DEST;
+        
+        protected string _primitiveValue;
+        
+        public IDENTIFIABLE_REF()
+        {
+            this._elementName = "IDENTIFIABLE-REF";
+            this.Init();
+        }
+        
+        public IDENTIFIABLE_REF(string elementName)
+        {
+            this._elementName = elementName;
+            this.Init();
+        }
+        
+        protected override void Init()
+        {
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            /* CodeSequenceCls_Init Called for: IDENTIFIABLE_REF */
+            m_S = null;
+            m_T = null;
+            m_BASE = null;
+            m_BLUEPRINT_VALUE = null;
+            m_INDEX = null;
+            // The default target kind applies when DEST is never set.
+            m_DEST = Enumerations.IDENTIFIABLE__SUBTYPES_ENUM.ARMinusELEMENT;
+            // The value starts as an empty string rather than null. The empty start value is not
+            // checked against the path pattern.
+            _primitiveValue = "";
+        }
+        
+        
+        /// <summary>
+        /// A shallow member-wise copy is enough because every field is a string or an enum.
+        /// </summary>
+        public override object Clone()
+        {
+            return new IDENTIFIABLE_REF(this._elementName)
+            {
+                m_S = this.m_S
+                , m_T = this.m_T
+                , m_BASE = this.m_BASE
+                , m_BLUEPRINT_VALUE = this.m_BLUEPRINT_VALUE
+                , m_INDEX = this.m_INDEX
+                , m_DEST = this.m_DEST
+                ,_primitiveValue = this._primitiveValue
+            };
+        }
+
+        protected override string TargetNamespace
+        {
+          get
+          {
+            return "http://autosar.org/schema/r4.0";
+          }
+        }
+        
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        public string S
+        {
+            get
+            {
+                return m_S;
+            }
+            
+            set
+            {
+                if(value == null)
+                {
+                    m_S = null;
+                    return;
+                }
+
+                value = WhitespaceUtils.Preserve(value);
+                m_S = value;
+            }
+        }
+        
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        public string T
+        {
+            get
+            {
+                return m_T;
+            }
+            
+            set
+            {
+                if(value == null)
+                {
+                    m_T = null;
+                    return;
+                }
+
+                // The number passed to the restriction check selects the attribute's rule, here
+                // the T date pattern.
+                CheckAttributeRestriction(1, value);
+                value = WhitespaceUtils.Preserve(value);
+                m_T = value;
+            }
+        }
+        
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "[a-zA-Z][a-zA-Z0-9_]*", -1,128, "", "", "", "", -1,-1,-1, null)]
+        public string base_
+        {
+            get
+            {
+                return m_BASE;
+            }
+            
+            set
+            {
+                if(value == null)
+                {
+                    m_BASE = null;
+                    return;
+                }
+
+                // BASE must start with a letter, followed only by letters, digits or underscores,
+                // at most 128 characters, for example "Pkg_1".
+                CheckAttributeRestriction(2, value);
+                value = WhitespaceUtils.Preserve(value);
+                m_BASE = value;
+            }
+        }
+        
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        public string BLUEPRINT_VALUE
+        {
+            get
+            {
+                return m_BLUEPRINT_VALUE;
+            }
+            
+            set
+            {
+                if(value == null)
+                {
+                    m_BLUEPRINT_VALUE = null;
+                    return;
+                }
+
+                value = WhitespaceUtils.Preserve(value);
+                m_BLUEPRINT_VALUE = value;
+            }
+        }
+        
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        public string INDEX
+        {
+            get
+            {
+                return m_INDEX;
+            }
+            
+            set
+            {
+                if(value == null)
+                {
+                    m_INDEX = null;
+                    return;
+                }
+
+                // INDEX accepts decimal, hex, binary or octal text, for example "0", "+12",
+                // "0x1F", "0b101" or "017". A leading zero followed by digits is read as octal, so
+                // "09" fails the check.
+                CheckAttributeRestriction(4, value);
+                value = WhitespaceUtils.Preserve(value);
+                m_INDEX = value;
+            }
+        }
+        
+        [AttributeInfoEnum("DEST", "", typeof(Enumerations), "IDENTIFIABLE__SUBTYPES_ENUMFromString", "IDENTIFIABLE__SUBTYPES_ENUMToString", null)]
+        public Enumerations.IDENTIFIABLE__SUBTYPES_ENUM DEST
+        {
+            get
+            {
+                return m_DEST;
+            }
+            // Has no null handling and no check, because the enum type already limits the values.
+            set
+            {
+                m_DEST = value;
+             }
+        }
+        
+        [PrimitiveValueInfo(Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,-1, "", "", "", "", -1,-1,-1)]
+        public string PrimitiveValue
+        {
+            get
+            {
+                return _primitiveValue;
+            }
+            // There is no null branch here. Null is passed straight to the whitespace step and the
+            // check.
+            set
+            {
+                // The whitespace step runs before the check, unlike the attribute setters, which
+                // check first.
+                value = WhitespaceUtils.Preserve(value);   
+                // Path pattern: an optional leading slash, then segments of 1 to 128 characters
+                // joined by slashes, for example "/Pkg/Sub/Elem" or "Elem".
+                CheckPrimitiveRestriction(value);
+                _primitiveValue = value;
+            }
+        }
+
+        public override string Namespace
+        {
+          get
+          {
+            return "http://autosar.org/schema/r4.0";
+          }
+        }
+
+        public override XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+
+}

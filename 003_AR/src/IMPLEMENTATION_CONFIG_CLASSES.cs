@@ -1,0 +1,83 @@
+namespace AR
+{
+	//====================================
+	// General classes
+	//====================================
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "IMPLEMENTATION-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", true, false, false)]
+	public class IMPLEMENTATION_CONFIG_CLASSES : AUTOSAR_00048Lib.XmlCommonBase
+	{
+
+		#region private members
+		protected AUTOSAR_00048Lib.XmlObjectCollection<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS;
+		#endregion
+
+		#region ctor
+		public IMPLEMENTATION_CONFIG_CLASSES()
+		{
+			_elementName = "IMPLEMENTATION-CONFIG-CLASSES";
+			this.Init();
+		}
+		public IMPLEMENTATION_CONFIG_CLASSES(string elementName)
+		{
+			_elementName = elementName;
+			this.Init();
+		}
+		#endregion
+
+		#region Init method
+		/// <summary>
+		/// The list accepts zero or more items (-1 means no upper limit), so an empty list is a
+		/// valid state.
+		/// </summary>
+		protected override void Init()
+		{
+			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+			m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS = new AUTOSAR_00048Lib.XmlObjectCollection<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS>("ECUC-IMPLEMENTATION-CONFIGURATION-CLASS", "http://autosar.org/schema/r4.0", 0, -1, false);
+		}
+		#endregion
+
+		#region Clone
+		/// <summary>
+		/// Each item is cloned individually, so the copy's list shares no item objects with the
+		/// original.
+		/// </summary>
+		public override object Clone()
+		{
+
+		IMPLEMENTATION_CONFIG_CLASSES local = new IMPLEMENTATION_CONFIG_CLASSES(_elementName);
+			foreach(ECUC_IMPLEMENTATION_CONFIGURATION_CLASS tempItem in m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS)
+			{
+				local.m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS.Add((ECUC_IMPLEMENTATION_CONFIGURATION_CLASS)tempItem.Clone());
+			}
+			return local;	
+		}
+		#endregion
+
+		#region class properties
+		protected override string TargetNamespace
+		{
+			get { return "http://autosar.org/schema/r4.0"; }
+		}
+ 
+		/// <summary>
+		/// The property is read-only, so callers change the contents but never replace the list
+		/// created in Init.
+		/// </summary>
+		public AUTOSAR_00048Lib.XmlObjectCollection<ECUC_IMPLEMENTATION_CONFIGURATION_CLASS> ECUC_IMPLEMENTATION_CONFIGURATION_CLASS
+		{
+			get { return m_ECUC_IMPLEMENTATION_CONFIGURATION_CLASS; }
+		}
+		public override string Namespace
+		{
+			get { return "http://autosar.org/schema/r4.0"; }
+		}
+		#endregion
+
+		#region GetBase
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+			{
+			return this;
+		}
+		#endregion
+	}
+}

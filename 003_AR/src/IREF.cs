@@ -1,0 +1,16 @@
+using LiquidTechnologies.Runtime;
+using LiquidTechnologies.Runtime.Conversions;
+
+using AUTOSAR_00048Lib;
+
+using AR;
+
+namespace AR
+{
+    /// <summary>
+    /// Marker interface shared by the reference element classes; it adds no members of its own.
+    /// </summary>
+    public interface IREF : XmlObjectInterface
+    {
+    } // End of class 'IREF'
+}

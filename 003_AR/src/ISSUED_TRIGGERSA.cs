@@ -1,0 +1,88 @@
+using LiquidTechnologies.Runtime;
+using AUTOSAR_00048Lib;
+
+
+namespace AR
+{ 
+/// <summary>
+/// Same content as ISSUED_TRIGGERS, a list of TRIGGER-REF-CONDITIONAL under the ISSUED-TRIGGERS
+/// tag.
+/// </summary>
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqCls, XmlObjectBase.XmlElementType.Regular, "ISSUED-TRIGGERS", "http://autosar.org/schema/r4.0", true, false, false)]	
+public class ISSUED_TRIGGERSA : XmlCommonBase
+{
+	protected XmlObjectCollection<TRIGGER_REF_CONDITIONAL> m_TRIGGER_REF_CONDITIONAL;
+	
+	/// <summary>
+	/// ISSUED_TRIGGERSA class default constructor
+	/// </summary>
+	public ISSUED_TRIGGERSA()
+	{
+		_elementName = "ISSUED-TRIGGERS";
+		Init();
+	}
+	
+	/// <summary>
+	/// Alternative ISSUED_TRIGGERSA class constructor
+	/// </summary>
+	public ISSUED_TRIGGERSA(string elementName)
+	{
+		_elementName = elementName;
+		Init();
+	}
+	
+	/// <summary>
+	/// Initialise this ISSUED_TRIGGERSA
+	/// </summary>
+	protected override void Init()
+	{
+		Registration.iRegistrationIndicator = 0;
+		// Created empty with no upper bound (-1), so the getter never returns null.
+		m_TRIGGER_REF_CONDITIONAL = new XmlObjectCollection<TRIGGER_REF_CONDITIONAL>("TRIGGER-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", 0, -1, false);
+	}
+	
+	/// <summary>
+	/// Returns a copy of this ISSUED_TRIGGERSA
+	/// </summary>
+	public override object Clone()
+	{
+		ISSUED_TRIGGERSA obj1 = new ISSUED_TRIGGERSA(_elementName);
+		
+		// Each entry is cloned so the copy shares no items with this list.
+		foreach(TRIGGER_REF_CONDITIONAL child in m_TRIGGER_REF_CONDITIONAL)
+		{
+			obj1.m_TRIGGER_REF_CONDITIONAL.Add((TRIGGER_REF_CONDITIONAL)child.Clone());
+		}
+		return obj1;
+	}
+
+	protected override string TargetNamespace
+	{
+		get	{	return "http://autosar.org/schema/r4.0";	}
+	}
+	/// <summary>
+	/// Child TRIGGER_REF_CONDITIONAL element collection property
+	/// </summary>
+	[ElementInfoSeqClsRepOpt("TRIGGER-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(TRIGGER_REF_CONDITIONAL))]
+	public XmlObjectCollection<TRIGGER_REF_CONDITIONAL> TRIGGER_REF_CONDITIONAL
+	{
+		get
+		{
+			return m_TRIGGER_REF_CONDITIONAL;
+		}
+	}
+	
+
+	public override string Namespace
+	{
+		get { return "http://autosar.org/schema/r4.0"; }
+	}
+	
+	public override XmlObjectBase GetBase()
+	{
+		return this;
+	}
+}
+
+
+}

@@ -1,0 +1,241 @@
+namespace AR
+{
+    using AUTOSAR_00048Lib;
+    using LiquidTechnologies.Runtime;
+    using LiquidTechnologies.Runtime.Conversions;
+    using WhitespaceRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule;
+    using System;
+
+    /// <summary>
+    /// Reference element I-PDU-REF with its destination typed as a signal I-PDU subtype. The
+    /// attribute and path rules are the same as in the port reference.
+    /// </summary>
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "I-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    public class I_PDU_REF : XmlCommonBase, IREF, XmlObjectInterface, ICloneable
+    {
+        protected string m_S;
+        protected string m_T;
+        protected string m_BASE;
+        protected string m_BLUEPRINT_VALUE;
+        protected string m_INDEX;
+        protected Enumerations.I_SIGNAL_I_PDU__SUBTYPES_ENUM m_DEST;
+        protected string _primitiveValue;
+
+        /// <summary>
+        /// The copy holds only strings and an enum value, so the clone is independent of the
+        /// source.
+        /// </summary>
+        public override object Clone()
+        {
+            return new I_PDU_REF(this._elementName) { m_S = this.m_S, m_T = this.m_T, m_BASE = this.m_BASE, m_BLUEPRINT_VALUE = this.m_BLUEPRINT_VALUE, m_INDEX = this.m_INDEX, m_DEST = this.m_DEST, _primitiveValue = this._primitiveValue };
+        }
+
+        public override XmlObjectBase GetBase()
+        {
+            return this;
+        }
+
+        public I_PDU_REF()
+        {
+            this._elementName = "I-PDU-REF";
+            this.Init();
+        }
+
+        public I_PDU_REF(string elementName)
+        {
+            this._elementName = elementName;
+            this.Init();
+        }
+
+        /// <summary>
+        /// Optional attributes start null, meaning absent, and the path text starts empty.
+        /// </summary>
+        protected override void Init()
+        {
+            Registration.iRegistrationIndicator = 0;
+            this.m_S = null;
+            this.m_T = null;
+            this.m_BASE = null;
+            this.m_BLUEPRINT_VALUE = null;
+            this.m_INDEX = null;
+            this.m_DEST = Enumerations.I_SIGNAL_I_PDU__SUBTYPES_ENUM.IMinusSIGNALMinusIMinusPDU;
+            this._primitiveValue = "";
+        }
+
+        /// <summary>
+        /// INDEX accepts 0, a decimal, 0x hex, 0b binary or a leading-zero octal, for example
+        /// "0x1F".
+        /// </summary>
+        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceRule.PreserveWhitespace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        public string INDEX
+        {
+            get
+            {
+                return this.m_INDEX;
+            }
+            set
+            {
+                // Null clears the attribute without any pattern check.
+                if (value == null)
+                {
+                    this.m_INDEX = null;
+                }
+                else
+                {
+                    // A value that fails the check throws before assignment, so the old index is
+                    // kept.
+                    this.CheckAttributeRestriction(4, value);
+                    value = WhitespaceUtils.Preserve(value);
+                    this.m_INDEX = value;
+                }
+            }
+        }
+
+        [AttributeInfoEnum("DEST", "", typeof(Enumerations), "I_SIGNAL_I_PDU__SUBTYPES_ENUMFromString", "I_SIGNAL_I_PDU__SUBTYPES_ENUMToString", null)]
+        public Enumerations.I_SIGNAL_I_PDU__SUBTYPES_ENUM DEST
+        {
+            get
+            {
+                return this.m_DEST;
+            }
+            set
+            {
+                this.m_DEST = value;
+            }
+        }
+
+        /// <summary>
+        /// The path must be slash-joined identifiers of at most 128 characters each, for example
+        /// "/Pkg/Pdu1".
+        /// </summary>
+        [PrimitiveValueInfo(ConversionType.String, null, WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        public string PrimitiveValue
+        {
+            get
+            {
+                return this._primitiveValue;
+            }
+            set
+            {
+                // No null branch here: the path value is always run through whitespace handling
+                // and checked.
+                value = WhitespaceUtils.Preserve(value);
+                this.CheckPrimitiveRestriction(value);
+                this._primitiveValue = value;
+            }
+        }
+
+        /// <summary>
+        /// S has no pattern, so any non-null text is accepted.
+        /// </summary>
+        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        public string S
+        {
+            get
+            {
+                return this.m_S;
+            }
+            set
+            {
+                if (value == null)
+                {
+                    this.m_S = null;
+                }
+                else
+                {
+                    value = WhitespaceUtils.Preserve(value);
+                    this.m_S = value;
+                }
+            }
+        }
+
+        protected override string TargetNamespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+
+        public override string Namespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+
+        /// <summary>
+        /// BASE must be an identifier that starts with a letter, with a maximum length of 128.
+        /// </summary>
+        [AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceRule.PreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+        public string base_
+        {
+            get
+            {
+                return this.m_BASE;
+            }
+            set
+            {
+                if (value == null)
+                {
+                    this.m_BASE = null;
+                }
+                else
+                {
+                    this.CheckAttributeRestriction(2, value);
+                    value = WhitespaceUtils.Preserve(value);
+                    this.m_BASE = value;
+                }
+            }
+        }
+
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        public string BLUEPRINT_VALUE
+        {
+            get
+            {
+                return this.m_BLUEPRINT_VALUE;
+            }
+            set
+            {
+                if (value == null)
+                {
+                    this.m_BLUEPRINT_VALUE = null;
+                }
+                else
+                {
+                    value = WhitespaceUtils.Preserve(value);
+                    this.m_BLUEPRINT_VALUE = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// T accepts a date with an optional time and a Z or hour offset, for example
+        /// "2020-01-31T12:00:00Z".
+        /// </summary>
+        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        public string T
+        {
+            get
+            {
+                return this.m_T;
+            }
+            set
+            {
+                if (value == null)
+                {
+                    this.m_T = null;
+                }
+                else
+                {
+                    // A check failure leaves the stored timestamp unchanged.
+                    this.CheckAttributeRestriction(1, value);
+                    value = WhitespaceUtils.Preserve(value);
+                    this.m_T = value;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,183 @@
+using System;
+using System.Xml.Schema;
+
+namespace AR {
+	// Begin Type Definition
+	[LiquidTechnologies.Runtime.XmlObjectInfo((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0,
+		"MAPPED-FLAT-SWC-SERVICE-DEPENDENCY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	public class MAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REFA : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable {
+		protected string m_S;
+		protected string m_T;
+		protected string m_BASE;
+		protected string m_BLUEPRINT_VALUE;
+		protected string m_INDEX;
+		protected AR.Enumerations.SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM m_DEST;
+		protected string _primitiveValue;
+		/// <summary>
+		/// This type uses the same element name as MAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REF, and Init
+		/// clears every field.
+		/// </summary>
+		public MAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REFA() {
+			_elementName = "MAPPED-FLAT-SWC-SERVICE-DEPENDENCY-REF";
+			Init();
+		}
+		/// <summary>
+		/// Pass a name here to write this reference under another element. Clone relies on this
+		/// constructor to keep the name.
+		/// </summary>
+		public MAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REFA(string elementName) {
+			_elementName = elementName;
+			Init();
+		}
+		protected override void Init() {
+			(AUTOSAR_00048Lib.Registration.iRegistrationIndicator) = (0);
+			m_S = null;
+			m_T = null;
+			m_BASE = null;
+			m_BLUEPRINT_VALUE = null;
+			m_INDEX = null;
+			// DEST cannot be null, so it starts at the base service dependency subtype.
+			m_DEST= AR.Enumerations.SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM.SWCMinusSERVICEMinusDEPENDENCY;
+			// The path value is an empty string until it is set.
+			_primitiveValue = "";
+		}
+		public override object Clone() {
+			// The copy keeps this instance's element name. The string fields are shared, which is
+			// harmless because strings are immutable.
+			MAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REFA res = new MAPPED_FLAT_SWC_SERVICE_DEPENDENCY_REFA(_elementName);
+			res.m_S = m_S;
+			res.m_T = m_T;
+			res.m_BASE = m_BASE;
+			res.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE;
+			res.m_INDEX = m_INDEX;
+			res.m_DEST = m_DEST;
+			res._primitiveValue = _primitiveValue;
+			return (object) res;
+		}
+		protected override string TargetNamespace {
+			get {
+				return "http://autosar.org/schema/r4.0";
+			}
+		}
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, "", -1L, -1L, "",
+			"", "", "", -1L, -1L, -1L, (string)null)]
+		public string S {
+			get {
+				return m_S;
+			}
+			set {
+				// Null resets S and skips every check. Otherwise the value is only
+				// whitespace-preserved.
+				if ((value) == null) {
+					(m_S) = null;
+					return;
+				}
+				(value) = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				(m_S) = value;
+			}
+		}
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L,
+			"", "", "", "", -1L, -1L, -1L, (string)null)]
+		public string T {
+			get {
+				return m_T;
+			}
+			set {
+				if ((value) == null) {
+					(m_T) = null;
+					return;
+				}
+				// The check comes before whitespace handling. T is a date, optionally followed by
+				// a time with Z or a +hh:mm/-hh:mm offset.
+				base.CheckAttributeRestriction((int)1, (object)(value));
+				(value) = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				(m_T) = value;
+			}
+		}
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1,
+			"[a-zA-Z][a-zA-Z0-9_]*", -1L, (long)128, "", "", "", "", -1L, -1L, -1L, (string)null)]
+		public string base_ {
+			get {
+				return m_BASE;
+			}
+			set {
+				if ((value) == null) {
+					(m_BASE) = null;
+					return;
+				}
+				// BASE is a letter followed by letters, digits or underscores, up to 128
+				// characters in total.
+				base.CheckAttributeRestriction((int)2, (object)(value));
+				(value) = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				(m_BASE) = value;
+			}
+		}
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, "", -1L, -1L,
+			"", "", "", "", -1L, -1L, -1L, (string)null)]
+		public string BLUEPRINT_VALUE {
+			get {
+				return m_BLUEPRINT_VALUE;
+			}
+			set {
+				if ((value) == null) {
+					(m_BLUEPRINT_VALUE) = null;
+					return;
+				}
+				(value) = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				(m_BLUEPRINT_VALUE) = value;
+			}
+		}
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1,
+			"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
+		public string INDEX {
+			get {
+				return m_INDEX;
+			}
+			set {
+				if ((value) == null) {
+					(m_INDEX) = null;
+					return;
+				}
+				// INDEX allows "0", unsigned or plus-signed decimals, 0x hex, 0b binary and
+				// leading-zero octal. "-1" and "09" fail.
+				base.CheckAttributeRestriction((int)4, (object)(value));
+				(value) = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				(m_INDEX) = value;
+			}
+		}
+		[LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(AR.Enumerations), "SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUMFromString",
+			"SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUMToString", null)]
+		public AR.Enumerations.SWC_SERVICE_DEPENDENCY__SUBTYPES_ENUM DEST {
+			get {
+				return m_DEST;
+			}
+			set {
+				(m_DEST) = value;
+			}
+		}
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute((LiquidTechnologies.Runtime.Conversions.ConversionType)23, (string)null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1,
+			"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		public string PrimitiveValue {
+			get {
+				return _primitiveValue;
+			}
+			set {
+				(value) = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				// Whitespace is preserved first, then the path is checked. Segments are separated
+				// by slashes, each a letter plus at most 127 word characters, for example
+				// "/Root/Item".
+				base.CheckPrimitiveRestriction((object)(value));
+				(_primitiveValue) = value;
+			}
+		}
+		public override string Namespace {
+			get {
+				return "http://autosar.org/schema/r4.0";
+			}
+		}
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {
+			return this;
+		}
+	}
+	// End Type Definition
+}

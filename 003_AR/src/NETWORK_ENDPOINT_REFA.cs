@@ -1,0 +1,185 @@
+namespace AR
+{
+    /// <summary>
+    ///  Contained by NETWORK_ENDPOINT_REFS
+    /// </summary>
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Block, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NETWORK-ENDPOINT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    public class NETWORK_ENDPOINT_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF
+    {
+        // XML ATTRIBUTES
+        //===============
+        protected System.String m_S;
+        protected System.String m_T;
+        protected System.String m_BASE;
+        protected System.String m_BLUEPRINT_VALUE;
+        protected System.String m_INDEX;
+        protected AR.Enumerations.NETWORK_ENDPOINT__SUBTYPES_ENUM m_DEST;
+        // XML ELEMENTS
+        //=============
+        public NETWORK_ENDPOINT_REFA() : base()
+        {
+            _elementName = "NETWORK-ENDPOINT-REF";
+            Init();
+        }
+        public NETWORK_ENDPOINT_REFA(System.String elementName)
+            : base()
+        {
+            _elementName = elementName;
+            Init();
+        }
+        protected override void Init()
+        {
+            // Both constructors run this Init, so DEST defaults to NETWORKMinusENDPOINT and the
+            // text starts as an empty string rather than null.
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            // INIT ATTRIBUTES
+            //================
+            m_S = null;
+            m_T = null;
+            m_BASE = null;
+            m_BLUEPRINT_VALUE = null;
+            m_INDEX = null;
+            m_DEST = AR.Enumerations.NETWORK_ENDPOINT__SUBTYPES_ENUM.NETWORKMinusENDPOINT;
+            _primitiveValue = "";
+        }
+        public override object Clone()
+        {
+            // The copy is built with the current element name, and every attribute and the text
+            // are carried over one by one.
+            NETWORK_ENDPOINT_REFA clone = new NETWORK_ENDPOINT_REFA(_elementName);
+            // CLONE ATTRIBUTES
+            //=================
+            clone.m_S = m_S;
+            clone.m_T = m_T;
+            clone.m_BASE = m_BASE;
+            clone.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE;
+            clone.m_INDEX = m_INDEX;
+            clone.m_DEST = m_DEST;
+            clone._primitiveValue = _primitiveValue;
+            return clone;
+        }
+        protected override System.String TargetNamespace
+        {
+            get { return "http://autosar.org/schema/r4.0"; }
+        }
+        // XML ATTRIBUTE PROPERTIES
+        //=========================
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public System.String S
+        {
+            get { return m_S; }
+            set
+            {
+                if (value == null)
+                {
+                    m_S = null;
+                    return;
+                }
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                m_S = value;
+            }
+        }
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public System.String T
+        {
+            get { return m_T; }
+            set
+            {
+                if (value == null)
+                {
+                    m_T = null;
+                    return;
+                }
+                // The restriction index must match the declared order of the attributes, and T is
+                // index 1. The check runs before whitespace is preserved.
+                CheckAttributeRestriction(1, value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                m_T = value;
+            }
+        }
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        public System.String base_
+        {
+            get { return m_BASE; }
+            set
+            {
+                if (value == null)
+                {
+                    m_BASE = null;
+                    return;
+                }
+                // BASE must be a letter followed by letters, digits or underscores, with at most
+                // 128 characters in total.
+                CheckAttributeRestriction(2, value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                m_BASE = value;
+            }
+        }
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public System.String BLUEPRINT_VALUE
+        {
+            get { return m_BLUEPRINT_VALUE; }
+            set
+            {
+                if (value == null)
+                {
+                    m_BLUEPRINT_VALUE = null;
+                    return;
+                }
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                m_BLUEPRINT_VALUE = value;
+            }
+        }
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public System.String INDEX
+        {
+            get { return m_INDEX; }
+            set
+            {
+                if (value == null)
+                {
+                    m_INDEX = null;
+                    return;
+                }
+                // INDEX allows 0, 42, +42, 0x2A, 0b101010 or 052, but not a value such as 042x.
+                CheckAttributeRestriction(4, value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                m_INDEX = value;
+            }
+        }
+        [LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(Enumerations), "NETWORK_ENDPOINT__SUBTYPES_ENUMFromString", "NETWORK_ENDPOINT__SUBTYPES_ENUMToString", null)]
+        public AR.Enumerations.NETWORK_ENDPOINT__SUBTYPES_ENUM DEST
+        {
+            get { return m_DEST; }
+            set { m_DEST = value; }
+        }
+        protected System.String _primitiveValue;
+        /// <summary>
+        /// This property simulates the xml content of an element like '&lt;NETWORK-ENDPOINT-REF&gt;/Pkg/Endpoint&lt;/NETWORK-ENDPOINT-REF&gt;'
+        /// </summary>
+        /// <example>NETWORK_ENDPOINT_REFA.PrimitiveValue = "/Pkg/Endpoint"</example>
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.StringToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        public System.String PrimitiveValue
+        {
+            get { return _primitiveValue; }
+            set
+            {
+                // There is no null guard here, in contrast to the attribute setters. The value is
+                // preserved first and then checked against the path pattern.
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                // Each slash-separated segment must start with a letter and be at most 128
+                // characters. An empty string does not match this pattern.
+                CheckPrimitiveRestriction(value);
+                _primitiveValue = value;
+            }
+        }
+        public override System.String Namespace
+        {
+            get { return "http://autosar.org/schema/r4.0"; }
+        }
+        public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using LiquidTechnologies.Runtime;
+using LiquidTechnologies.Runtime.Conversions;
+using LiquidTechnologies.Runtime.Unions.Merging;
+using AUTOSAR_00048Lib;
+
+namespace AR
+{
+	/// <summary>
+	/// A Business implementation of a OFS_DATA_ID_LISTS class that extends the XmlCommonBase.
+	/// </summary>
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OFS-DATA-ID-LISTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	public class OFS_DATA_ID_LISTS : XmlCommonBase
+	{
+		/// <summary>
+		/// The list holds 0 to 16 entries, and each entry is written as an OFS-DATA-ID-LIST
+		/// element.
+		/// </summary>
+		protected XmlObjectCollection<POSITIVE_INTEGER> m_OFS_DATA_ID_LIST;
+
+		/// <summary>
+		/// Constructor.
+		/// </summary>
+		public OFS_DATA_ID_LISTS() : base()
+		{
+			_elementName = "OFS-DATA-ID-LISTS";
+			this.Init();
+			
+		}
+
+		/// <summary>
+		/// Supporting constructor.
+		/// </summary>
+		public OFS_DATA_ID_LISTS(String elementName) : base()
+		{
+			_elementName = elementName;
+			this.Init();
+		}
+
+		protected override void Init()
+		{
+			Registration.iRegistrationIndicator = 0;
+
+
+			// The collection is created once here and is never null. The property exposes only a
+			// getter, so callers change its contents in place.
+			m_OFS_DATA_ID_LIST = new XmlObjectCollection<POSITIVE_INTEGER>("OFS-DATA-ID-LIST", "http://autosar.org/schema/r4.0", 0, 16, false);
+
+ 		}
+
+		///<summary>
+		/// Deep copies this instance.
+		/// </summary>
+		public override Object Clone () 
+		{			
+			OFS_DATA_ID_LISTS copy = new OFS_DATA_ID_LISTS(_elementName);
+
+			// Each entry is cloned into the copy's own collection, so the new list keeps the same
+			// order and the same count.
+			foreach (POSITIVE_INTEGER obj in m_OFS_DATA_ID_LIST)
+			{
+				copy.m_OFS_DATA_ID_LIST.Add((POSITIVE_INTEGER)obj.Clone());
+			}
+			return copy; 
+		}
+
+		protected override string TargetNamespace
+		{
+            get { return "http://autosar.org/schema/r4.0" ; }
+		}
+
+		[ElementInfoCollection("OFS-DATA-ID-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER), 0, 16, false, false)]
+		public XmlObjectCollection<POSITIVE_INTEGER> OFS_DATA_ID_LIST
+		{
+			get { return m_OFS_DATA_ID_LIST; }
+		}
+
+		public override string Namespace
+		{
+			get {return "http://autosar.org/schema/r4.0";}
+		}
+
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+
+	}
+}

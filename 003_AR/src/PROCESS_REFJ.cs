@@ -1,0 +1,219 @@
+using LiquidTechnologies.Runtime;
+using System.Xml.Schema;
+
+namespace AR
+{
+/// <summary>
+/// Binds a PROCESS-REF element whose DEST is drawn from the PROCESS-DESIGN subtypes. Its shape
+/// matches the PROCESS-DESIGN variant above.
+/// </summary>
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"PROCESS-REF","http://autosar.org/schema/r4.0",true,true,false)]
+public class PROCESS_REFJ : AUTOSAR_00048Lib.XmlCommonBase, IREF
+{
+	public PROCESS_REFJ() 
+	{
+		this._elementName = "PROCESS-REF";
+		Init();
+	}
+	public PROCESS_REFJ(string elementName) 
+	{
+		this._elementName = elementName;
+		Init();
+	}
+	/// <summary>
+	/// Resets the optional attributes to null and sets the path to an empty string. DEST falls back
+	/// to PROCESS-DESIGN.
+	/// </summary>
+	protected override void Init()
+	{
+		AUTOSAR_00048Lib.Registration.iRegistrationIndicator=0;
+		m_S = null;
+		m_T = null;
+		m_BASE = null;
+		m_BLUEPRINT_VALUE = null;
+		m_INDEX = null;
+		m_DEST = Enumerations.PROCESS_DESIGN__SUBTYPES_ENUM.PROCESSMinusDESIGN;
+		_primitiveValue = "";
+	}
+
+	/// <summary>
+	/// Copies every field into a new instance with the same element name. The strings are
+	/// immutable, so the clone stays independent of this object.
+	/// </summary>
+	public override object Clone()
+	{
+		PROCESS_REFJ ret=new PROCESS_REFJ(this._elementName);
+
+		ret.m_S=m_S;
+		ret.m_T=m_T;
+		ret.m_BASE=m_BASE;
+		ret.m_BLUEPRINT_VALUE=m_BLUEPRINT_VALUE;
+		ret.m_INDEX=m_INDEX;
+		ret.m_DEST=m_DEST;
+		ret._primitiveValue=_primitiveValue;
+
+		return ret;
+	}
+
+
+	protected override string TargetNamespace
+	{
+		get {
+			return "http://autosar.org/schema/r4.0";
+		}
+	}
+
+
+
+
+	protected string m_S;
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+	public string S
+	{
+		get {
+			return m_S;
+		}
+		set {
+			if (value == null)
+			{
+				m_S = null;
+				return;
+			}
+			value = WhitespaceUtils.Preserve(value);
+			m_S = value;
+		}
+	}
+
+
+	protected string m_T;
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+	public string T
+	{
+		get {
+			return m_T;
+		}
+		set {
+			if (value == null)
+			{
+				m_T = null;
+				return;
+			}
+			// The check runs before the value is stored, so an invalid value never overwrites the
+			// current one. Examples: "1999-12-31" and "1999-12-31T23:59:59-05:00" both match.
+			CheckAttributeRestriction(1,value);
+			value = WhitespaceUtils.Preserve(value);
+			m_T = value;
+		}
+	}
+
+
+	protected string m_BASE;
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+	public string base_
+	{
+		get {
+			return m_BASE;
+		}
+		set {
+			if (value == null)
+			{
+				m_BASE = null;
+				return;
+			}
+			// A letter first, then letters, digits or underscores, with a total length of no more
+			// than 128.
+			CheckAttributeRestriction(2,value);
+			value = WhitespaceUtils.Preserve(value);
+			m_BASE = value;
+		}
+	}
+
+
+	protected string m_BLUEPRINT_VALUE;
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+	public string BLUEPRINT_VALUE
+	{
+		get {
+			return m_BLUEPRINT_VALUE;
+		}
+		set {
+			if (value == null)
+			{
+				m_BLUEPRINT_VALUE = null;
+				return;
+			}
+			value = WhitespaceUtils.Preserve(value);
+			m_BLUEPRINT_VALUE = value;
+		}
+	}
+
+
+	protected string m_INDEX;
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+	public string INDEX
+	{
+		get {
+			return m_INDEX;
+		}
+		set {
+			if (value == null)
+			{
+				m_INDEX = null;
+				return;
+			}
+			// Example forms: "0", "42", "+42", "0x2A", "0b101010", "052". Neither a sign nor a hex
+			// prefix is allowed in combination with a leading zero.
+			CheckAttributeRestriction(4,value);
+			value = WhitespaceUtils.Preserve(value);
+			m_INDEX = value;
+		}
+	}
+
+
+	protected Enumerations.PROCESS_DESIGN__SUBTYPES_ENUM m_DEST;
+	[LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST","",typeof(Enumerations),"PROCESS_DESIGN__SUBTYPES_ENUMFromString","PROCESS_DESIGN__SUBTYPES_ENUMToString",null)]
+	public Enumerations.PROCESS_DESIGN__SUBTYPES_ENUM DEST
+	{ 
+		get {
+			return m_DEST; 
+		}
+		set {
+			m_DEST = value; 
+		}
+	}
+
+
+	protected string _primitiveValue;
+	/// <summary>
+	/// Each segment is at most 128 characters, starting with a letter. The leading slash is
+	/// optional, and an empty string does not match.
+	/// </summary>
+	[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+	public string PrimitiveValue
+	{
+		get{
+			return _primitiveValue;
+		}
+		// Whitespace handling comes first, then the check. A null value is not guarded here,
+		// unlike in the attribute setters.
+		set{
+			value = WhitespaceUtils.Preserve(value);
+			CheckPrimitiveRestriction(value);
+			_primitiveValue=value;
+		}
+	}
+
+
+	public override string Namespace 
+	{
+		get {
+			return "http://autosar.org/schema/r4.0";
+		}
+	}
+
+	public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() 
+	{
+		return this;
+	}
+}
+}

@@ -1,0 +1,73 @@
+using LiquidTechnologies.Runtime;
+namespace AR
+{
+#region RECEIVER_REFSA
+  /// <summary>
+  /// Wrapper for a RECEIVER-REFS element holding any number of RECEIVER_REFA children in the r4.0
+  /// namespace.
+  /// </summary>
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "RECEIVER-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  public class RECEIVER_REFSA : AUTOSAR_00048Lib.XmlCommonBase
+  {
+    protected AUTOSAR_00048Lib.XmlObjectCollection<AR.RECEIVER_REFA> m_RECEIVER_REF = null;      
+
+    public RECEIVER_REFSA() : base()
+    {
+      _elementName = "RECEIVER-REFS";
+      Init();
+    }
+
+    public RECEIVER_REFSA(string elementName) : base()
+    {
+      _elementName = elementName;
+      Init();
+    }
+
+    protected override void Init()
+    {
+      AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0; 
+      // The collection allows zero to unbounded items (max -1), so an empty list is valid.
+      m_RECEIVER_REF = new AUTOSAR_00048Lib.XmlObjectCollection<AR.RECEIVER_REFA>("RECEIVER-REF", "http://autosar.org/schema/r4.0", 0, -1, false);
+    }
+
+    /// <summary>
+    /// Deep copy: each child is cloned, so the copy and the source share no child objects.
+    /// </summary>
+    public override object Clone()
+    {
+      AR.RECEIVER_REFSA thisClone = new AR.RECEIVER_REFSA(_elementName);
+      foreach(AR.RECEIVER_REFA t in m_RECEIVER_REF)
+      {
+        thisClone.m_RECEIVER_REF.Add((AR.RECEIVER_REFA)t.Clone());
+      }
+      return thisClone;
+    }
+
+    protected override string TargetNamespace
+    {
+      get
+      {
+        return "http://autosar.org/schema/r4.0";
+      }
+    }
+
+    public AUTOSAR_00048Lib.XmlObjectCollection<AR.RECEIVER_REFA> RECEIVER_REF
+    {
+      get{ return m_RECEIVER_REF; }
+    }
+
+    public override string Namespace
+    {
+      get
+      {
+          return "http://autosar.org/schema/r4.0";
+      }
+    }
+
+    public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+    {
+      return this;
+    }
+  }
+#endregion
+}

@@ -1,0 +1,75 @@
+using LiquidTechnologies;
+using LiquidTechnologies.Runtime;
+using AUTOSAR_00048Lib;
+
+namespace AR
+{
+    /// <summary>
+    /// Holds the RUNNABLE-ENTITY-GROUP children of the REG-REQUIRES-STABILITYS element. It has no
+    /// attributes and no text of its own.
+    /// </summary>
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.UNSET, XmlObjectBase.XmlElementType.UNSET, "REG-REQUIRES-STABILITYS", "http://autosar.org/schema/r4.0", true, false, false)]
+    public class REG_REQUIRES_STABILITYS : XmlCommonBase
+    {
+        // RUNNABLE-ENTITY-GROUPs ( element ) - 0 to unbounded of type AR.RUNNABLE_ENTITY_GROUP 
+        protected XmlObjectCollection<RUNNABLE_ENTITY_GROUP>  m_RUNNABLE_ENTITY_GROUP;
+
+        public REG_REQUIRES_STABILITYS()
+        {
+            _elementName = "REG-REQUIRES-STABILITYS";
+            Init();
+        }
+
+        public REG_REQUIRES_STABILITYS(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+
+        protected override void Init()
+        {
+            Registration.iRegistrationIndicator = 0;
+
+            // A minimum of 0 and a maximum of -1 allow any number of groups, including none.
+            m_RUNNABLE_ENTITY_GROUP = new XmlObjectCollection<RUNNABLE_ENTITY_GROUP> ("RUNNABLE-ENTITY-GROUP", "http://autosar.org/schema/r4.0", 0, -1, false);
+        }
+
+        /// <summary>
+        /// This is a deep copy. Each group is cloned, so the copy and the original never share
+        /// group objects.
+        /// </summary>
+        public override object Clone()
+        {
+            REG_REQUIRES_STABILITYS obj = new REG_REQUIRES_STABILITYS(_elementName);
+
+            foreach (RUNNABLE_ENTITY_GROUP subObj in m_RUNNABLE_ENTITY_GROUP)
+                obj.m_RUNNABLE_ENTITY_GROUP.Add((RUNNABLE_ENTITY_GROUP)subObj.Clone());
+
+            return obj;
+        }
+
+        protected override string TargetNamespace
+        {
+            get { return "http://autosar.org/schema/r4.0"; }
+        }
+
+        /// <summary>
+        /// There is only a getter, so the collection can be edited but not replaced.
+        /// </summary>
+        public XmlObjectCollection<RUNNABLE_ENTITY_GROUP> RUNNABLE_ENTITY_GROUP
+        {
+            get { return m_RUNNABLE_ENTITY_GROUP; }
+        }
+
+        public override string Namespace
+        {
+            get { return "http://autosar.org/schema/r4.0"; }
+        }
+
+
+        public override XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+}

@@ -1,0 +1,230 @@
+using System.ComponentModel.Design.Serialization;
+
+using LiquidTechnologies;
+using LiquidTechnologies.Runtime;
+using AUTOSAR_00048Lib;
+
+namespace AR
+{
+    /// <summary>
+    /// This class mirrors RELATED_TRACE_ITEM_REF and binds to the same element name and namespace,
+    /// so both classes read and write the same XML shape.
+    /// </summary>
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.UNSET, XmlObjectBase.XmlElementType.UNSET, "RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    public class RELATED_TRACE_ITEM_REFA : XmlCommonBase, IREF
+    {
+        // The S attribute  .
+        protected string m_S;
+        
+        // The T attribute  of type ([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?.
+        protected string m_T;
+        
+        // The BASE attribute  of type [a-zA-Z][a-zA-Z0-9_]{0,127}.
+        protected string m_BASE;
+        
+        // The BLUEPRINT-VALUE attribute 
+        protected string m_BLUEPRINT_VALUE;
+        
+        // The INDEX attribute  of type ((0)|([\+]?[1-9][0-9]*)|(0[xX][0-9a-fA-F]+)|(0[bB][0-1]+)|(0[0-7]+)).
+        protected string m_INDEX;
+        
+        // The DEST attribute .
+        protected Enumerations.TRACEABLE__SUBTYPES_ENUM m_DEST;
+
+        public RELATED_TRACE_ITEM_REFA()
+        {
+            // The default name deliberately omits the trailing A, so the class writes the
+            // RELATED-TRACE-ITEM-REF element.
+            _elementName = "RELATED-TRACE-ITEM-REF";
+            Init();
+        }
+
+        public RELATED_TRACE_ITEM_REFA(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+
+        protected override void Init()
+        {
+            Registration.iRegistrationIndicator = 0;
+
+            m_S = null;
+            m_T = null;
+            m_BASE = null;
+            m_BLUEPRINT_VALUE = null;
+            m_INDEX = null;
+            // DEST is an enum, so a new reference always has this destination until it is
+            // assigned.
+            m_DEST = Enumerations.TRACEABLE__SUBTYPES_ENUM.AGEMinusCONSTRAINT;
+
+            _primitiveValue = "";
+        }
+
+        /// <summary>
+        /// Keeps the current element name in the copy and copies strings and the enum only, so the
+        /// original and the copy stay independent.
+        /// </summary>
+        public override object Clone()
+        {
+            RELATED_TRACE_ITEM_REFA i = new RELATED_TRACE_ITEM_REFA(_elementName);
+
+            i.m_S = m_S;
+            i.m_T = m_T;
+            i.m_BASE = m_BASE;
+            i.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE;
+            i.m_INDEX = m_INDEX;
+            i.m_DEST = m_DEST;
+
+            i._primitiveValue = _primitiveValue;
+
+            return i;
+        }
+
+        protected override string TargetNamespace
+        {
+            get { return "http://autosar.org/schema/r4.0"; }
+        }
+
+        [AttributeInfoPrimitive("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string S
+        {
+            set
+            { 
+                if (value == null)
+                    m_S = null;
+                else
+                {
+                    // This is a preserve rule
+                    value = WhitespaceUtils.Preserve(value);
+                    m_S = value;
+                }
+            }
+            get { return m_S; }
+        }
+
+        [AttributeInfoPrimitive("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string T
+        {
+            set
+            { 
+                if (value == null)
+                    m_T = null;
+                else
+                {
+                    // Attribute indexes 1, 2 and 4 select the patterns for T, base_ and INDEX.
+                    // Each value is checked before preserve handling.
+                    CheckAttributeRestriction(1, value);
+                    // This is a preserve rule
+                    value = WhitespaceUtils.Preserve(value);
+                    m_T = value;
+                }
+            }
+            get { return m_T; }
+        }
+
+        /// <summary>
+        /// The pattern allows any length and the 128 in the attribute caps it. "Ab" passes and "9a"
+        /// fails.
+        /// </summary>
+        [AttributeInfoPrimitive("BASE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        public string base_
+        {
+            set
+            { 
+                if (value == null)
+                    m_BASE = null;
+                else
+                {
+                    CheckAttributeRestriction(2, value);
+                    // This is a preserve rule
+                    value = WhitespaceUtils.Preserve(value);
+                    m_BASE = value;
+                }
+            }
+            get { return m_BASE; }
+        }
+
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string BLUEPRINT_VALUE
+        {
+            set
+            { 
+                if (value == null)
+                    m_BLUEPRINT_VALUE = null;
+                else
+                {
+                    // This is a preserve rule
+                    value = WhitespaceUtils.Preserve(value);
+                    m_BLUEPRINT_VALUE = value;
+                }
+            }
+            get { return m_BLUEPRINT_VALUE; }
+        }
+
+        /// <summary>
+        /// "0", "+12", "0xFF", "0b10" and "017" pass. "-1" and "09" fail.
+        /// </summary>
+        [AttributeInfoPrimitive("INDEX", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string INDEX
+        {
+            set
+            { 
+                if (value == null)
+                    m_INDEX = null;
+                else
+                {
+                    CheckAttributeRestriction(4, value);
+                    // This is a preserve rule
+                    value = WhitespaceUtils.Preserve(value);
+                    m_INDEX = value;
+                }
+            }
+            get { return m_INDEX; }
+        }
+
+        [AttributeInfoEnum("DEST", "", typeof(Enumerations), "TRACEABLE__SUBTYPES_ENUMFromString", "TRACEABLE__SUBTYPES_ENUMToString", null)]
+        public Enumerations.TRACEABLE__SUBTYPES_ENUM DEST
+        {
+            set
+            { 
+                m_DEST = value;
+            }
+            get { return m_DEST; }
+        }
+
+        protected string _primitiveValue;
+        
+        /// <summary>
+        /// Path segments are separated by "/". Each segment starts with a letter and holds up to
+        /// 128 characters. An optional leading "/" marks an absolute path, and empty segments fail.
+        /// </summary>
+        [PrimitiveValueInfo((LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        public string PrimitiveValue
+        {
+            get { return _primitiveValue; }
+            set
+            {
+                // This is a preserve rule
+                value = WhitespaceUtils.Preserve(value);
+                // The check runs after preserve handling and has no null branch, unlike the
+                // attribute setters.
+                CheckPrimitiveRestriction(value);
+                _primitiveValue = value;
+            }
+        }
+
+
+        public override string Namespace
+        {
+            get { return "http://autosar.org/schema/r4.0"; }
+        }
+
+
+        public override XmlObjectBase GetBase()
+        {
+            return this;
+        }
+
+      }
+}

@@ -1,0 +1,224 @@
+namespace AR {
+    #pragma warning disable 108
+    using LiquidTechnologies.Runtime;
+
+    
+    // AR:ROOT-DATA-PROTOTYPE-REF
+    
+    public class ROOT_DATA_PROTOTYPE_REFC : AUTOSAR_00048Lib.XmlCommonBase, IREF {
+        
+        protected string m_S;
+        
+        protected string m_T;
+        
+        protected string m_BASE;
+        
+        protected string m_BLUEPRINT_VALUE;
+        
+        protected string m_INDEX;
+        
+        protected Enumerations.AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
+        
+        protected string _primitiveValue;
+        
+        /// <summary>
+        /// Default element name; the second constructor lets the same type be written under another
+        /// element name.
+        /// </summary>
+        public ROOT_DATA_PROTOTYPE_REFC() {
+            this._elementName = "ROOT-DATA-PROTOTYPE-REF";
+            this.Init();
+        }
+        
+        public ROOT_DATA_PROTOTYPE_REFC(string elementName) {
+            this._elementName = elementName;
+            this.Init();
+        }
+        
+        /// <summary>
+        /// Resets every attribute to "absent" (null) so that only values the caller or the reader
+        /// sets are written out.
+        /// </summary>
+        protected override void Init() {
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            m_S = null;
+            m_T = null;
+            m_BASE = null;
+            m_BLUEPRINT_VALUE = null;
+            m_INDEX = null;
+            // DEST is a value-type enum and cannot be null, so it always holds a kind;
+            // ARGUMENT-DATA-PROTOTYPE is what a fresh object reports.
+            m_DEST = Enumerations.AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM.ARGUMENTMinusDATAMinusPROTOTYPE;
+            _primitiveValue = "";
+        }
+        
+        /// <summary>
+        /// Copies every field into a new object with the same element name. Any field added to this
+        /// class must also be copied here, or clones will silently drop it.
+        /// </summary>
+        public override object Clone() {
+            ROOT_DATA_PROTOTYPE_REFC result = new ROOT_DATA_PROTOTYPE_REFC(this._elementName);
+            result.m_S = this.m_S;
+            result.m_T = this.m_T;
+            result.m_BASE = this.m_BASE;
+            result.m_BLUEPRINT_VALUE = this.m_BLUEPRINT_VALUE;
+            result.m_INDEX = this.m_INDEX;
+            result.m_DEST = this.m_DEST;
+            result._primitiveValue = this._primitiveValue;
+            return result;
+        }
+        
+        /// <summary>
+        /// Must stay equal to Namespace below, so elements read and written match the r4.0 schema
+        /// namespace.
+        /// </summary>
+        protected override string TargetNamespace {
+            get {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        
+        #region Attribute Properties
+        
+        [AttributeInfoPrimitiveAttribute("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)(23), ((string)(null)), ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        public string S {
+            get {
+                return this.m_S;
+            }
+            set {
+                if ((value == null)) {
+                    m_S = null;
+                    return;
+                }
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                m_S = value;
+            }
+        }
+        
+        /// <summary>
+        /// T accepts a date, optionally followed by a time with Z or an offset, e.g. "2010-05-01"
+        /// or "2010-05-01T12:00:00+02:00".
+        /// </summary>
+        [AttributeInfoPrimitiveAttribute("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)(23), ((string)(null)), ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2" +
+            "})))?", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        public string T {
+            get {
+                return this.m_T;
+            }
+            set {
+                // Null clears the attribute and skips the pattern check.
+                if ((value == null)) {
+                    m_T = null;
+                    return;
+                }
+                // The value is checked before it is stored, so a rejected value leaves the
+                // previous one in place.
+                this.CheckAttributeRestriction(1, value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                m_T = value;
+            }
+        }
+        
+        /// <summary>
+        /// BASE must start with a letter, then letters, digits or underscores, at most 128
+        /// characters.
+        /// </summary>
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)(23), ((string)(null)), ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        public string base_ {
+            get {
+                return this.m_BASE;
+            }
+            set {
+                if ((value == null)) {
+                    m_BASE = null;
+                    return;
+                }
+                this.CheckAttributeRestriction(2, value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                m_BASE = value;
+            }
+        }
+        
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)(23), ((string)(null)), ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        public string BLUEPRINT_VALUE {
+            get {
+                return this.m_BLUEPRINT_VALUE;
+            }
+            set {
+                if ((value == null)) {
+                    m_BLUEPRINT_VALUE = null;
+                    return;
+                }
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                m_BLUEPRINT_VALUE = value;
+            }
+        }
+        
+        /// <summary>
+        /// INDEX accepts decimal, hex, binary or leading-zero octal text, e.g. "12", "+12", "0x1F",
+        /// "0b101", "017".
+        /// </summary>
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)(23), ((string)(null)), ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        public string INDEX {
+            get {
+                return this.m_INDEX;
+            }
+            set {
+                if ((value == null)) {
+                    m_INDEX = null;
+                    return;
+                }
+                this.CheckAttributeRestriction(4, value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                m_INDEX = value;
+            }
+        }
+        
+        [AttributeInfoEnumAttribute("DEST", "", typeof(AR.Enumerations), "AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUMFromString", "AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUMToString", ((string)(null)))]
+        public Enumerations.AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM DEST {
+            get {
+                return this.m_DEST;
+            }
+            set {
+                m_DEST = value;
+            }
+        }
+        
+        #endregion Attribute Properties
+        
+        #region PrimitiveValue Property
+        /// <summary>
+        /// A path of identifiers separated by "/", with an optional leading "/", each segment 1 to
+        /// 128 characters, e.g. "/Pkg/Element".
+        /// </summary>
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute((LiquidTechnologies.Runtime.Conversions.ConversionType)(23), ((string)(null)), ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(1)), "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        public string PrimitiveValue {
+            get {
+                return this._primitiveValue;
+            }
+            set {
+                // There is no null shortcut here, unlike the attribute setters; the value is
+                // always passed to the check.
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                // The check runs after Preserve, so the stored text is exactly what was validated.
+                this.CheckPrimitiveRestriction(value);
+                this._primitiveValue = value;
+            }
+        }
+        #endregion PrimitiveValue Property
+
+        #region _XmlObjectInterface Members
+
+        public override string Namespace {
+            get {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+
+        public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {
+            return this;
+        }
+        #endregion _XmlObjectInterface Members
+    }
+}
+#pragma warning restore 108

@@ -1,0 +1,69 @@
+namespace AR
+{
+	/// <summary>
+	/// Holds RUNS_INSIDE_EXCLUSIVE_AREA_REFB items under the shared element name; the count is from
+	/// 0 to unbounded.
+	/// </summary>
+	public class RUNS_INSIDE_EXCLUSIVE_AREA_REFSB: AUTOSAR_00048Lib.XmlCommonBase
+    {
+		protected AUTOSAR_00048Lib.XmlObjectCollection<RUNS_INSIDE_EXCLUSIVE_AREA_REFB> m_RUNS_INSIDE_EXCLUSIVE_AREA_REF;
+
+		public RUNS_INSIDE_EXCLUSIVE_AREA_REFSB()
+		{
+			_elementName = "RUNS-INSIDE-EXCLUSIVE-AREA-REFS";
+			Init();
+		}
+
+		public RUNS_INSIDE_EXCLUSIVE_AREA_REFSB(
+				string elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		// Sets all of the object's (and its children's) fields to their initial value
+		protected override void Init()
+		{
+			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+
+			// Init builds a new empty collection, so any earlier children are dropped.
+			m_RUNS_INSIDE_EXCLUSIVE_AREA_REF = new AUTOSAR_00048Lib.XmlObjectCollection<RUNS_INSIDE_EXCLUSIVE_AREA_REFB>("RUNS-INSIDE-EXCLUSIVE-AREA-REF", "http://autosar.org/schema/r4.0", (long) 0, (long) -1, false);
+		}
+
+
+		// Creates a copy of the object graph
+		public override object Clone()
+		{
+			RUNS_INSIDE_EXCLUSIVE_AREA_REFSB obj = new RUNS_INSIDE_EXCLUSIVE_AREA_REFSB(_elementName);
+
+			// Each child is cloned, so the copy and the source share no child objects.
+			foreach (RUNS_INSIDE_EXCLUSIVE_AREA_REFB elem in m_RUNS_INSIDE_EXCLUSIVE_AREA_REF)
+				obj.m_RUNS_INSIDE_EXCLUSIVE_AREA_REF.Add((RUNS_INSIDE_EXCLUSIVE_AREA_REFB) elem.Clone());
+
+			return obj;
+		}
+
+		protected override string TargetNamespace
+		{
+			get  { return "http://autosar.org/schema/r4.0"; }
+		}
+
+
+		// Accessors for XML attributes and elements
+
+		public AUTOSAR_00048Lib.XmlObjectCollection<RUNS_INSIDE_EXCLUSIVE_AREA_REFB> RUNS_INSIDE_EXCLUSIVE_AREA_REF { get { return m_RUNS_INSIDE_EXCLUSIVE_AREA_REF; } }
+
+
+		public override string Namespace
+		{
+			get { return "http://autosar.org/schema/r4.0"; }
+		}
+
+
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+		{
+			return this;
+		}
+
+	}
+}

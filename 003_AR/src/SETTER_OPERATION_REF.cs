@@ -1,0 +1,244 @@
+using System;
+using LiquidTechnologies.Runtime;
+namespace AR
+{
+    /// <summary>
+    /// Reference to a client-server operation. Its attributes and path rules are the same as the
+    /// other setter references; only the DEST subtype set differs.
+    /// </summary>
+    public class SETTER_OPERATION_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
+    {
+        protected string m_S;
+        protected string m_T;
+        protected string m_BASE;
+        protected string m_BLUEPRINT_VALUE;
+        protected string m_INDEX;
+        protected Enumerations.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM m_DEST;
+        protected String _primitiveValue;
+#region Constructors and Init
+        /// <summary>
+        /// Initializes a new instance of the SETTER_OPERATION_REF class.
+        /// </summary>        
+        public SETTER_OPERATION_REF() : base()
+        {
+            // This default element name is what Clone reproduces unless a substitution name was
+            // given.
+            _elementName = "SETTER-OPERATION-REF";
+            Init();
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the SETTER_OPERATION_REF class.
+        /// </summary>
+        /// <param name="elementName">The element name of the element that contains the data, This may be different from the element name in the schema the schema defined the element in when the object is an element substitution.</param>
+        public SETTER_OPERATION_REF(string elementName) : base()
+        {
+            _elementName = elementName;
+            Init();
+        }
+
+        /// <summary>
+        /// Initializes the instance to the default state.
+        /// </summary>        
+        protected override void Init()
+        {
+            // The shared registration indicator is reset on every construction, not per instance.
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            m_S = null;
+            m_T = null;
+            m_BASE = null;
+            m_BLUEPRINT_VALUE = null;
+            m_INDEX = null;
+            // DEST cannot be null, so a fresh reference claims the first operation subtype even
+            // before any data is read.
+            m_DEST = Enumerations.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM.CLIENTMinusSERVERMinusOPERATION;
+            // The empty path is a starting value only; it is not validated until it is assigned.
+            _primitiveValue = "";
+        }
+#endregion
+
+#region Clone
+        /// <summary>
+        /// Creates a deep copy of the SETTER_OPERATION_REF.
+        /// </summary>
+        /// <returns>A deep copy of the SETTER_OPERATION_REF.</returns>
+        public override Object Clone()
+        {
+            // Strings are immutable and DEST is a value type, so plain field copies make the clone
+            // independent. The element name is carried over to keep a substitution.
+            var result = new SETTER_OPERATION_REF(_elementName);
+            result.m_S = m_S;
+            result.m_T = m_T;
+            result.m_BASE = m_BASE;
+            result.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE;
+            result.m_INDEX = m_INDEX;
+            result.m_DEST = m_DEST;
+            result._primitiveValue = this._primitiveValue;
+            return result;
+        }
+#endregion
+        protected override String TargetNamespace
+        {
+            get { return "http://autosar.org/schema/r4.0"; }
+        }
+#region "Fields & Properties"
+
+    #region S
+        /// <summary>
+        /// Gets or sets the value of the S attribute.
+        /// </summary>
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string S
+        {
+            get
+            {
+                return m_S;
+            }
+            set
+            {
+                // A null value clears the attribute and skips any processing.
+                if (value == null) { m_S = null; return; }
+                value = WhitespaceUtils.Preserve(value);
+                m_S = value;
+            }
+        }
+    #endregion
+    #region T
+        /// <summary>
+        /// Gets or sets the value of the T attribute.
+        /// </summary>
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string T
+        {
+            get
+            {
+                return m_T;
+            }
+            set
+            {
+                if (value == null) { m_T = null; return; }
+                // The value is validated before it is stored, so a failing date leaves the
+                // previous value untouched. For example, "2021-06-01T08:30:00+02:00" passes.
+                CheckAttributeRestriction(1, value);
+                value = WhitespaceUtils.Preserve(value);
+                m_T = value;
+            }
+        }
+    #endregion
+
+    #region BASE
+        /// <summary>
+        /// Gets or sets the value of the BASE attribute.
+        /// </summary>
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        public string base_
+        {
+            get
+            {
+                return m_BASE;
+            }
+            set
+            {
+                if (value == null) { m_BASE = null; return; }
+                // BASE is an identifier of at most 128 characters that starts with a letter, for
+                // example "Interfaces".
+                CheckAttributeRestriction(2, value);
+                value = WhitespaceUtils.Preserve(value);
+                m_BASE = value;
+            }
+        }
+    #endregion
+    #region BLUEPRINT_VALUE
+        /// <summary>
+        /// Gets or sets the value of the BLUEPRINT_VALUE attribute.
+        /// </summary>
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string BLUEPRINT_VALUE
+        {
+            get
+            {
+                return m_BLUEPRINT_VALUE;
+            }
+            set
+            {
+                if (value == null) { m_BLUEPRINT_VALUE = null; return; }
+                value = WhitespaceUtils.Preserve(value);
+                m_BLUEPRINT_VALUE = value;
+            }
+        }
+    #endregion
+    #region INDEX
+        /// <summary>
+        /// Gets or sets the value of the INDEX attribute.
+        /// </summary>
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string INDEX
+        {
+            get
+            {
+                return m_INDEX;
+            }
+            set
+            {
+                if (value == null) { m_INDEX = null; return; }
+                // INDEX accepts these forms: "0", a decimal number with no leading zero, 0x hex,
+                // 0b binary, or a leading-zero octal number. For example, "09" is rejected.
+                CheckAttributeRestriction(4, value);
+                value = WhitespaceUtils.Preserve(value);
+                m_INDEX = value;
+            }
+        }
+    #endregion
+    #region DEST
+        /// <summary>
+        /// Gets or sets the value of the DEST attribute.
+        /// </summary>
+        [AttributeInfoEnum("DEST", "", typeof(Enumerations), "CLIENT_SERVER_OPERATION__SUBTYPES_ENUMFromString", "CLIENT_SERVER_OPERATION__SUBTYPES_ENUMToString", null)]
+        public Enumerations.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM DEST
+        {
+            get
+            {
+                return m_DEST;
+            }
+            set
+            {
+                m_DEST = value;
+            }
+        }
+    #endregion
+
+#endregion
+
+#region Primitive
+        /// <summary>
+        ///  Gets or sets the simple content for the SETTER_OPERATION_REF.  
+        /// </summary>
+        [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        public String PrimitiveValue
+        {
+            get
+            {
+                return _primitiveValue;
+            }
+            set
+            {
+                // Null is not treated as clearing here, unlike the attribute setters.
+                value = WhitespaceUtils.Preserve(value);
+                // The path must be letter-led segments of 1 to 128 characters joined by "/", for
+                // example "Svc/Op".
+                base.CheckPrimitiveRestriction(value);
+                _primitiveValue = value;
+            }
+        }
+#endregion
+
+        public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
+
+
+        public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+        {
+          return this;
+        }
+
+    }
+}

@@ -1,0 +1,214 @@
+using System;
+using LiquidTechnologies.Runtime;
+using LiquidTechnologies.Runtime.Conversions;
+using LiquidTechnologies.Runtime.Schema;
+namespace AR
+{
+  /// <summary>
+  /// Frame reference with the same layout as SOURCE_EVENT_REFA. DEST uses the frame-triggering
+  /// subtype enum.
+  /// </summary>
+  public class SOURCE_FRAME_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF, LiquidTechnologies.Runtime.XmlObjectInterface 
+  {
+    protected string m_S;
+    protected string m_T;
+    protected string m_BASE;
+    protected string m_BLUEPRINT_VALUE;
+    protected string m_INDEX;
+    protected Enumerations.FRAME_TRIGGERING__SUBTYPES_ENUM m_DEST;
+    protected string _primitiveValue;
+
+    public SOURCE_FRAME_REF()
+    {
+      _elementName = "SOURCE-FRAME-REF";
+      this.Init();
+    }
+
+    public SOURCE_FRAME_REF(string elementName)
+    {
+      _elementName = elementName;
+      this.Init();
+    }
+
+    protected override void Init()
+    {
+      AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+      m_S = (string) null;
+      m_T = (string) null;
+      m_BASE = (string) null;
+      m_BLUEPRINT_VALUE = (string) null;
+      m_INDEX = (string) null;
+      // A new object carries this DEST until something assigns another.
+      m_DEST = AR.Enumerations.FRAME_TRIGGERING__SUBTYPES_ENUM.CANMinusFRAMEMinusTRIGGERING;
+      _primitiveValue = "";
+    }
+
+    /// <summary>
+    /// The copy keeps this element's name and shares no mutable state with it.
+    /// </summary>
+    public override Object Clone()
+    {
+      SOURCE_FRAME_REF b = new SOURCE_FRAME_REF(this._elementName);
+      b.m_S = m_S;
+      b.m_T = m_T;
+      b.m_BASE = m_BASE;
+      b.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE;
+      b.m_INDEX = m_INDEX;
+      b.m_DEST = m_DEST;
+      b._primitiveValue = _primitiveValue;
+      return b;
+    }
+  
+    protected override string TargetNamespace
+    { 
+      get 
+      {
+        return "http://autosar.org/schema/r4.0";
+      }
+    }
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, /*pattern*/ "", /* min length */ -1L, /* max length */ -1L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
+    public string S
+    {    
+     get
+      {
+        return m_S; 
+      } 
+      set 
+      { 
+        if (value == null)
+        {
+          m_S = value; 
+          return;
+        }
+        value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+        m_S = value; 
+      } 
+    }
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, /*pattern*/ "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", /* min length */ -1L, /* max length */ -1L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
+    public string T
+    {    
+     get
+      {
+        return m_T; 
+      } 
+      // Null clears the attribute. Otherwise the value must match the date or date-time pattern,
+      // such as 2010-05-31 or 2010-05-31T08:30:00-05:00.
+      set 
+      { 
+        if (value == null)
+        {
+          m_T = value; 
+          return;
+        }
+      CheckAttributeRestriction(1, value);
+        value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+        m_T = value; 
+      } 
+    }
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, /*pattern*/ "[a-zA-Z][a-zA-Z0-9_]*", /* min length */ -1L, /* max length */ 128L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
+    public string base_
+    {    
+     get
+      {
+        return m_BASE; 
+      } 
+      // BASE must begin with a letter and contain only letters, digits or underscores, with at
+      // most 128 characters.
+      set 
+      { 
+        if (value == null)
+        {
+          m_BASE = value; 
+          return;
+        }
+      CheckAttributeRestriction(2, value);
+        value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+        m_BASE = value; 
+      } 
+    }
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, /*pattern*/ "", /* min length */ -1L, /* max length */ -1L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
+    public string BLUEPRINT_VALUE
+    {    
+     get
+      {
+        return m_BLUEPRINT_VALUE; 
+      } 
+      set 
+      { 
+        if (value == null)
+        {
+          m_BLUEPRINT_VALUE = value; 
+          return;
+        }
+        value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+        m_BLUEPRINT_VALUE = value; 
+      } 
+    }
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, /*pattern*/ "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", /* min length */ -1L, /* max length */ -1L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
+    public string INDEX
+    {    
+     get
+      {
+        return m_INDEX; 
+      } 
+      // INDEX may be decimal such as +7, hex such as 0xFF, binary such as 0b11, or octal such as
+      // 07. The bare value "+0" fails.
+      set 
+      { 
+        if (value == null)
+        {
+          m_INDEX = value; 
+          return;
+        }
+      CheckAttributeRestriction(4, value);
+        value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+        m_INDEX = value; 
+      } 
+    }
+    [LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(AR.Enumerations), "FRAME_TRIGGERING__SUBTYPES_ENUMFromString", "FRAME_TRIGGERING__SUBTYPES_ENUMToString", null)]
+    public AR.Enumerations.FRAME_TRIGGERING__SUBTYPES_ENUM DEST
+    {    
+     get
+      {
+        return m_DEST; 
+      } 
+      set 
+      { 
+        m_DEST = value; 
+      } 
+    }
+    /// <summary>
+    /// Reference path such as "/Pkg/Frame1". Each segment starts with a letter and is at most 128
+    /// characters long.
+    /// </summary>
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(/* type */ LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, /*whitespace rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, /*pattern*/ "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", /*min length*/ -1L, /*max length*/ -1L, "", "", "", "", -1L, -1L, /*fixed decimal points*/ -1L)]
+    public string PrimitiveValue
+    {
+      get
+      {
+        return _primitiveValue;
+      }
+      // Null goes through to the whitespace step and the pattern check; it is not stored as
+      // absent.
+      set
+      {
+        value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+      CheckPrimitiveRestriction(value); 
+        _primitiveValue = value;
+      }
+    }
+
+    public override string Namespace
+    { 
+      get 
+      {
+        return "http://autosar.org/schema/r4.0";
+      }
+    }
+
+    public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+    {
+      return this;
+    }
+  }
+}

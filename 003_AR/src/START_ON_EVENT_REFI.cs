@@ -1,0 +1,258 @@
+namespace AR
+{
+    using System;
+    using LiquidTechnologies.Runtime;
+    
+    
+    /// <summary>
+    /// Same shape as START_ON_EVENT_REFH. It binds a START-ON-EVENT-REF element whose text is a
+    /// path to a runnable entity, with optional attributes.
+    /// </summary>
+    public class START_ON_EVENT_REFI : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
+    {
+        
+        protected string m_S;
+        
+        protected string m_T;
+        
+        protected string m_BASE;
+        
+        protected string m_BLUEPRINT_VALUE;
+        
+        protected string m_INDEX;
+        
+        protected AR.Enumerations.RUNNABLE_ENTITY__SUBTYPES_ENUM m_DEST;
+        
+        protected string _primitiveValue;
+        
+        public START_ON_EVENT_REFI()
+        {
+            this._elementName = "START-ON-EVENT-REF";
+            // Init runs after the element name is set, so every instance starts with all optional
+            // attributes null and DEST at its default.
+            this.Init();
+        }
+        
+        public START_ON_EVENT_REFI(string elementName)
+        {
+            this._elementName = elementName;
+            this.Init();
+        }
+        
+        protected override void Init()
+        {
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            this.m_S = null;
+            this.m_T = null;
+            this.m_BASE = null;
+            this.m_BLUEPRINT_VALUE = null;
+            this.m_INDEX = null;
+            // DEST is an enum and is never null. Without an explicit value, a new object points at
+            // RUNNABLE-ENTITY.
+            this.m_DEST = AR.Enumerations.RUNNABLE_ENTITY__SUBTYPES_ENUM.RUNNABLEMinusENTITY;
+            // The element text defaults to empty, not null. Init does not check it against the
+            // path pattern.
+            this._primitiveValue = "";
+        }
+
+        public override object Clone()
+        {
+            // The name constructor runs Init before the fields are copied over. Strings are
+            // immutable, so the clone can share them.
+            START_ON_EVENT_REFI clonedObject = new START_ON_EVENT_REFI(this._elementName);
+            clonedObject.m_S = this.m_S;
+            clonedObject.m_T = this.m_T;
+            clonedObject.m_BASE = this.m_BASE;
+            clonedObject.m_BLUEPRINT_VALUE = this.m_BLUEPRINT_VALUE;
+            clonedObject.m_INDEX = this.m_INDEX;
+            clonedObject.m_DEST = this.m_DEST;
+            clonedObject._primitiveValue = this._primitiveValue;
+            return clonedObject;
+        }
+
+        protected override string TargetNamespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        
+        /// <summary>
+        /// S carries no pattern or length facet, so no restriction check is made.
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string S
+        {
+            get
+            {
+                return this.m_S;
+            }
+            set
+            {
+                if ((value == null))
+                {
+                    this.m_S = null;
+                }
+                else
+                {
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                    this.m_S = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// T must be a date NNNN-NN-NN, optionally followed by "T", NN:NN:NN and either "Z" or a
+        /// signed offset such as "-05:00".
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string T
+        {
+            get
+            {
+                return this.m_T;
+            }
+            set
+            {
+                if ((value == null))
+                {
+                    this.m_T = null;
+                }
+                else
+                {
+                    // The first argument is the attribute's position in declaration order (S=0,
+                    // T=1, BASE=2, BLUEPRINT-VALUE=3, INDEX=4). Null bypasses the check and clears
+                    // the attribute.
+                    base.CheckAttributeRestriction(1, value);
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                    this.m_T = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// BASE is a letter followed by letters, digits or underscores, up to 128 characters.
+        /// "Pkg_1" is accepted and "_Pkg" is rejected.
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        public string base_
+        {
+            get
+            {
+                return this.m_BASE;
+            }
+            set
+            {
+                if ((value == null))
+                {
+                    this.m_BASE = null;
+                }
+                else
+                {
+                    base.CheckAttributeRestriction(2, value);
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                    this.m_BASE = value;
+                }
+            }
+        }
+        
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string BLUEPRINT_VALUE
+        {
+            get
+            {
+                return this.m_BLUEPRINT_VALUE;
+            }
+            set
+            {
+                if ((value == null))
+                {
+                    this.m_BLUEPRINT_VALUE = null;
+                }
+                else
+                {
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                    this.m_BLUEPRINT_VALUE = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// INDEX accepts "0", a decimal such as "+12" without a leading zero, hexadecimal "0x1F",
+        /// binary "0b101" or octal "017". Negative numbers never match.
+        /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string INDEX
+        {
+            get
+            {
+                return this.m_INDEX;
+            }
+            set
+            {
+                if ((value == null))
+                {
+                    this.m_INDEX = null;
+                }
+                else
+                {
+                    base.CheckAttributeRestriction(4, value);
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                    this.m_INDEX = value;
+                }
+            }
+        }
+        
+        [LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST", "", typeof(AR.Enumerations), "RUNNABLE_ENTITY__SUBTYPES_ENUMFromString", "RUNNABLE_ENTITY__SUBTYPES_ENUMToString", null)]
+        public AR.Enumerations.RUNNABLE_ENTITY__SUBTYPES_ENUM DEST
+        {
+            get
+            {
+                return this.m_DEST;
+            }
+            set
+            {
+                this.m_DEST = value;
+            }
+        }
+        
+        /// <summary>
+        /// The path is a series of "/"-separated segments with an optional leading "/". Each
+        /// segment is a letter plus up to 127 letters, digits or underscores, as in
+        /// "/Pkg/Swc/Run1".
+        /// </summary>
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        public string PrimitiveValue
+        {
+            get
+            {
+                return this._primitiveValue;
+            }
+            // There is no null branch here, unlike the attribute setters. The value is always
+            // passed through the whitespace rule and then checked.
+            set
+            {
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                base.CheckPrimitiveRestriction(value);
+                this._primitiveValue = value;
+            }
+        }
+        
+        public override string Namespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        
+        /// <summary>
+        /// Returns the object itself as its own base.
+        /// </summary>
+        public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+}

@@ -1,0 +1,284 @@
+namespace AR
+{
+/// <summary>
+/// Reference element whose text is a slash-separated path and whose DEST attribute names the kind
+/// of timing event it points to; S and T are carried as plain strings.
+/// </summary>
+public class STIMULUS_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF
+{
+	protected string m_S;	// @S
+	protected string m_T;	// @T
+	protected string m_BASE;	// @base
+	protected string m_BLUEPRINT_VALUE;	// @blueprintValue
+	protected string m_INDEX;	// @index
+	protected Enumerations.TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM m_DEST;
+
+	protected string _primitiveValue;
+
+	public STIMULUS_REF()
+	{
+		_elementName = "STIMULUS-REF";
+		Init();
+	}
+
+	public STIMULUS_REF(string elementName)
+	{
+		_elementName = elementName;
+		// Init runs after the element name is set, so a caller-supplied name survives and only the
+		// attribute fields are reset.
+		Init();
+	}
+
+	/// <summary>
+    /// initialise member variables to their __useDefault or default values
+    /// </summary>
+    protected override void Init()
+	{
+		AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+		m_S = null;
+		m_T = null;
+		m_BASE = null;
+		m_BLUEPRINT_VALUE = null;
+		m_INDEX = null;
+		// DEST is a value type and cannot be null, so an element read without a DEST attribute
+		// still reports TD-EVENT-BSW here.
+		m_DEST = Enumerations.TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM.TDMinusEVENTMinusBSW;
+		
+		// The text starts empty rather than null, which bypasses the path pattern; the pattern
+		// only applies once PrimitiveValue is assigned.
+		_primitiveValue = "";
+	}
+
+	public override object Clone()
+	{
+		// Building the copy through the named constructor keeps the element name; all fields
+		// copied below are strings or an enum, so the copy shares no mutable state.
+		STIMULUS_REF thisClone = new STIMULUS_REF(_elementName);
+		
+		thisClone.m_S = m_S;
+		thisClone.m_T = m_T;
+		thisClone.m_BASE = m_BASE;
+		thisClone.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE;
+		thisClone.m_INDEX = m_INDEX;
+		thisClone.m_DEST = m_DEST; // Copying enum type value.
+		thisClone._primitiveValue = _primitiveValue;
+
+		return thisClone;
+	}
+	
+
+	/// <summary>
+    /// Gets the Target Namespace
+    /// </summary>
+    protected override string TargetNamespace
+	{
+		get 
+		{
+			return "http://autosar.org/schema/r4.0";
+		}
+	}
+
+	#region XMLAttributes
+
+	///<summary>
+	/// Gets or sets the value of the @S, @__S attribute:
+	/// Mapped to this.Attributes list
+	/// from http://autosar.org/schema/r4.0:scope
+	/// min 1 max 1 use required, type 4, default ""
+	///</summary>
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	public string S
+	{
+		get
+		{ 
+			return m_S; 
+		}
+		set
+		{
+            // A null clears the optional attribute without validation, so the attribute can be
+            // dropped even though the pattern would reject an empty string.
+            if (value == null)
+            {
+                m_S = null;
+                return;
+            }
+			value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+			m_S = value;
+		}
+	}
+
+	///<summary>
+	/// Gets or sets the value of the @T, @__T attribute:
+	/// Mapped to this.Attributes list
+	/// from http://autosar.org/schema/r4.0:timestamp
+	/// min 1 max 1 use required, type 7, default
+	///</summary>
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wrPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	public string T
+	{
+		get
+		{ 
+			return m_T; 
+		}
+		set
+		{
+            if (value == null)
+            {
+                m_T = null;
+                return;
+            }
+			// Restriction slot 1 matches the timestamp pattern, a date with an optional time and
+			// zone, for example 2010-05-01 or 2010-05-01T12:00:00Z; the check runs before
+			// whitespace handling, so it sees the raw value.
+			CheckAttributeRestriction(1, value);
+			value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+			m_T = value;
+		}
+	}
+
+	///<summary>
+	/// Gets or sets the value of the @base, @__base_ attribute:
+	/// Mapped to this.Attributes list
+	/// from http://autosar.org/schema/r4.0:destBaseIdRef
+	/// min 0 max 1 use optional, type 4, default
+	///</summary>
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wrPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+	public string base_
+	{
+		get
+		{ 
+			return m_BASE; 
+		}
+		set
+		{
+            if (value == null)
+            {
+                m_BASE = null;
+                return;
+            }
+			// Restriction slot 2 requires a letter followed by letters, digits or underscores,
+			// with the attribute declaring at most 128 characters.
+			CheckAttributeRestriction(2, value);
+			value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+			m_BASE = value;
+		}
+	}
+
+	///<summary>
+	/// Gets or sets the value of the @blueprintValue, @__BLUEPRINT_VALUE attribute:
+	/// Mapped to this.Attributes list
+	/// from http://autosar.org/schema/r4.0:destBlueprintValueIdString
+	/// min 0 max 1 use optional, type 4, default
+	///</summary>
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	public string BLUEPRINT_VALUE
+	{
+		get
+		{ 
+			return m_BLUEPRINT_VALUE; 
+		}
+		set
+		{
+            if (value == null)
+            {
+                m_BLUEPRINT_VALUE = null;
+                return;
+            }
+			value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+			m_BLUEPRINT_VALUE = value;
+		}
+	}
+
+	///<summary>
+	/// Gets or sets the value of the @index, @__INDEX attribute:
+	/// Mapped to this.Attributes list
+	/// from http://autosar.org/schema/r4.0:indexOrder
+	/// min 0 max 1 use optional, type 4, default
+	///</summary>
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wrPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	public string INDEX
+	{
+		get
+		{ 
+			return m_INDEX; 
+		}
+		set
+		{
+            if (value == null)
+            {
+                m_INDEX = null;
+                return;
+            }
+			// Restriction slot 4 accepts 0, decimal with an optional plus, hex with 0x, binary
+			// with 0b or octal with a leading 0; for example 12, +12, 0xC, 0b1100 and 014 all
+			// match.
+			CheckAttributeRestriction(4, value);
+			value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+			m_INDEX = value;
+		}
+	}
+
+	/// <summary>
+	/// Gets or Sets the @DEST
+	/// Mapped to this.Attributes
+	/// NAMESPACE: http://autosar.org/schema/r4.0
+	/// NAME: gDestOnInstanceRef
+	/// TYPE: INSTANCE-REF
+	/// USE: optional
+	/// DEFAULT: TD-EVENT-BSW
+	///</summary>
+    [LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST", "", typeof(AR.Enumerations), "TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUMFromString", "TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUMToString", null)]
+	public Enumerations.TIMING_DESCRIPTION_EVENT__SUBTYPES_ENUM DEST
+	{
+		get
+		{
+			return m_DEST;
+		}
+		set
+		{
+			m_DEST = value;
+		}
+	}
+	#endregion
+
+	/// <summary>
+	///  Gets or Sets the PrimitiveValue
+	///</summary>
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wrPreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	public string PrimitiveValue
+	{
+		get
+		{
+			return _primitiveValue;
+		}
+		set
+		{
+			// Unlike the attribute setters there is no null branch, so null is passed straight to
+			// Preserve and the restriction check. Whitespace handling comes first here, so the
+			// pattern is matched against the preserved text.
+			value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+			// The path pattern allows an optional leading slash and segments of 1 to 128
+			// characters, each starting with a letter, for example /Pkg/Event_1.
+			CheckPrimitiveRestriction(value);
+			_primitiveValue = value;
+		}
+	}
+
+	/// <summary>
+	/// Override to return the correct element namespace
+	///</summary>
+    public override string Namespace
+    {
+        get { return "http://autosar.org/schema/r4.0"; }
+    }
+
+    /// <summary>
+    /// Returns the base xmlobject
+    ///</summary>
+	public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+	{
+		return this;
+	}
+
+}
+}

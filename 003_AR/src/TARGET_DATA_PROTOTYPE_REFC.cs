@@ -1,0 +1,350 @@
+using System;
+using System.CodeDom;
+using System.Xml.Serialization;
+
+using LiquidTechnologies.Runtime;
+
+namespace AR
+  {
+  /// <summary>
+  /// Same shape as the other reference classes, but DEST uses the data prototype subtypes
+  /// enumeration.
+  /// </summary>
+  public class TARGET_DATA_PROTOTYPE_REFC
+        : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF
+    {
+
+    protected String m_S;
+
+    //local type: DateTimeStampString
+    protected String m_T;
+
+    protected String m_BASE;
+
+    protected String m_BLUEPRINT_VALUE;
+
+    protected String m_INDEX;
+
+    //local type: DATA_PROTOTYPE__SUBTYPES_ENUM
+    protected Enumerations.DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
+
+
+
+    //pseudo element TARGET_DATA_PROTOTYPE_REFC
+    //attribute value
+    protected String _primitiveValue;
+
+    
+    #region - existing partial -
+      #region - construct -
+
+        public TARGET_DATA_PROTOTYPE_REFC ()
+          {
+          _elementName = "TARGET-DATA-PROTOTYPE-REF";
+          Init ();
+          }
+
+        public TARGET_DATA_PROTOTYPE_REFC (String elementName)
+          {
+          _elementName = elementName;
+          Init ();
+          }
+
+      #endregion
+
+ 
+      #region - Init -
+
+        /// <summary>
+        /// Resets every field so that optional attributes are absent (null), DEST is at its default
+        /// and the path is empty.
+        /// </summary>
+        protected override void Init ()
+        {
+        AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+        m_S = null;
+        m_T = null;
+        m_BASE = null;
+        m_BLUEPRINT_VALUE = null;
+        m_INDEX = null;
+        // DEST cannot be null; it always holds an enumeration member, starting at this one.
+        m_DEST = Enumerations.DATA_PROTOTYPE__SUBTYPES_ENUM.APPLICATIONMinusARRAYMinusELEMENT;
+            // Empty initial path; it is assigned directly, so the pattern check in the setter does
+            // not run on it.
+            _primitiveValue = "";
+        }
+
+      #endregion
+    #endregion
+    #region - existing partial ICloneable Implementation -
+      /// <summary>
+      /// Field-by-field copy under the same element name; the string fields are immutable, so
+      /// sharing them is harmless.
+      /// </summary>
+      public override object Clone ()
+        {
+        return new TARGET_DATA_PROTOTYPE_REFC (_elementName)
+              {
+              m_S = m_S,
+              m_T = m_T,
+              m_BASE = m_BASE,
+              m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE,
+              m_INDEX = m_INDEX,
+              m_DEST = m_DEST,
+                  _primitiveValue = _primitiveValue,
+              };
+        }
+
+    #endregion
+
+    #region - existing partial Namespace -
+
+      protected override String TargetNamespace
+        {
+        get
+          {
+          return "http://autosar.org/schema/r4.0";
+          }
+        }
+    #endregion
+
+    #region - existing partial I/O -
+
+      #region  - serialised uninherited attributes -
+
+          #region  attribute S
+
+
+          [AttributeInfoPrimitiveAttribute ("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+          public string S
+            {
+            get
+              {
+              return m_S;
+              }
+
+
+            set
+              {
+              if (value == null)
+                {
+                m_S = null;
+                }
+              else
+                {
+                value = WhitespaceUtils.Preserve (value);
+                m_S = value;
+                }
+              }
+
+            }
+
+          #endregion
+
+
+          #region  attribute T
+
+
+          /// <summary>
+          /// Date like 2020-01-31 with an optional time and a Z or offset suffix.
+          /// </summary>
+          [AttributeInfoPrimitiveAttribute ("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+          public string T
+            {
+            get
+              {
+              return m_T;
+              }
+
+
+            set
+              {
+              if (value == null)
+                {
+                m_T = null;
+                }
+              else
+                {
+                // Checked before whitespace handling; an invalid value leaves the previous value
+                // in place.
+                CheckAttributeRestriction (1, value);
+                value = WhitespaceUtils.Preserve (value);
+                m_T = value;
+                }
+              }
+
+            }
+
+          #endregion
+
+
+          #region  attribute BASE
+
+
+          /// <summary>
+          /// Letter first, then letters, digits or underscores, at most 128 characters.
+          /// </summary>
+          [AttributeInfoPrimitiveAttribute ("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+          public string base_
+            {
+            get
+              {
+              return m_BASE;
+              }
+
+
+            set
+              {
+              if (value == null)
+                {
+                m_BASE = null;
+                }
+              else
+                {
+                CheckAttributeRestriction (2, value);
+                value = WhitespaceUtils.Preserve (value);
+                m_BASE = value;
+                }
+              }
+
+            }
+
+          #endregion
+
+
+          #region  attribute BLUEPRINT_VALUE
+
+
+          [AttributeInfoPrimitiveAttribute ("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+          public string BLUEPRINT_VALUE
+            {
+            get
+              {
+              return m_BLUEPRINT_VALUE;
+              }
+
+
+            set
+              {
+              if (value == null)
+                {
+                m_BLUEPRINT_VALUE = null;
+                }
+              else
+                {
+                value = WhitespaceUtils.Preserve (value);
+                m_BLUEPRINT_VALUE = value;
+                }
+              }
+
+            }
+
+          #endregion
+
+
+          #region  attribute INDEX
+
+
+          /// <summary>
+          /// Accepts 0, 42, +42, 0x2A, 0b101010 or 052.
+          /// </summary>
+          [AttributeInfoPrimitiveAttribute ("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+          public string INDEX
+            {
+            get
+              {
+              return m_INDEX;
+              }
+
+
+            set
+              {
+              if (value == null)
+                {
+                m_INDEX = null;
+                }
+              else
+                {
+                CheckAttributeRestriction (4, value);
+                value = WhitespaceUtils.Preserve (value);
+                m_INDEX = value;
+                }
+              }
+
+            }
+
+          #endregion
+
+
+          #region  attribute DEST
+
+
+          [AttributeInfoEnumAttribute ("DEST", "", typeof (Enumerations), "DATA_PROTOTYPE__SUBTYPES_ENUMFromString", "DATA_PROTOTYPE__SUBTYPES_ENUMToString", null)]
+          public Enumerations.DATA_PROTOTYPE__SUBTYPES_ENUM DEST
+            {
+            get
+              {
+              return m_DEST;
+              }
+            set
+              {
+              m_DEST = value;
+              }
+            }
+          #endregion
+
+
+      #endregion
+      #region  -  inherited attributes -
+
+      #endregion
+      #region - Pseudo Element TARGET_DATA_PROTOTYPE_REFC -
+
+        /// <summary>
+        /// One or more identifier segments of up to 128 characters each, joined by slashes, with an
+        /// optional leading slash.
+        /// </summary>
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        public String PrimitiveValue
+          {
+          get
+            {
+            return _primitiveValue; 
+            }
+
+          set
+            {
+            value = WhitespaceUtils.Preserve (value);
+            // Null is not filtered out here, so it reaches both whitespace handling and the
+            // pattern check.
+            CheckPrimitiveRestriction (value);
+            _primitiveValue = value; 
+            }
+          }
+      #endregion
+    #region - Namespace -
+
+      public override String Namespace
+        {
+        get
+          {
+          return "http://autosar.org/schema/r4.0";
+          }
+        }
+      #endregion
+
+      #region - Base -
+
+      /// <summary>
+      /// This object serves as its own base.
+      /// </summary>
+      public override XmlObjectBase GetBase()
+         {
+          return this;
+         }
+      #endregion
+
+      #endregion
+}
+
+  }

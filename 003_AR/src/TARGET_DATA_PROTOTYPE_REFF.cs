@@ -1,0 +1,207 @@
+namespace AR {
+    using LiquidTechnologies.Runtime;
+    
+    
+    /// <summary>
+    /// Reference to a data prototype whose path text is the element content and whose target kind
+    /// is held in DEST; the default element name is TARGET-DATA-PROTOTYPE-REF.
+    /// </summary>
+    public class TARGET_DATA_PROTOTYPE_REFF : AUTOSAR_00048Lib.XmlCommonBase, IREF {
+        protected string m_S;
+        
+        protected string m_T;
+        
+        protected string m_BASE;
+        
+        protected string m_BLUEPRINT_VALUE;
+        
+        protected string m_INDEX;
+        
+        protected Enumerations.VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
+        
+        protected string _primitiveValue;
+        
+        public TARGET_DATA_PROTOTYPE_REFF() {
+            this._elementName = "TARGET-DATA-PROTOTYPE-REF";
+            this.Init();
+        }
+        
+        /// <summary>
+        /// Lets the same reference type be written under another element name; Clone relies on this
+        /// to keep the name.
+        /// </summary>
+        public TARGET_DATA_PROTOTYPE_REFF(string elementName) {
+            this._elementName = elementName;
+            this.Init();
+        }
+        
+        protected override void Init() {
+            // Init runs from every constructor, so this static indicator is reset to zero each
+            // time an instance is made.
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            this.m_S = null;
+            this.m_T = null;
+            this.m_BASE = null;
+            this.m_BLUEPRINT_VALUE = null;
+            this.m_INDEX = null;
+            // DEST is a non-nullable enum, so a new reference always carries a target kind, here
+            // VARIABLE-DATA-PROTOTYPE, even before one is read.
+            this.m_DEST = Enumerations.VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM.VARIABLEMinusDATAMinusPROTOTYPE;
+            // The path starts as an empty string, not null, and is assigned here without going
+            // through the PrimitiveValue pattern check.
+            this._primitiveValue = "";
+        }
+        
+        /// <summary>
+        /// Strings are immutable, so copying the fields gives an independent reference with the
+        /// same element name.
+        /// </summary>
+        public override object Clone() {
+            return new TARGET_DATA_PROTOTYPE_REFF(this._elementName) {
+                    m_S = this.m_S, 
+                    m_T = this.m_T, 
+                    m_BASE = this.m_BASE, 
+                    m_BLUEPRINT_VALUE = this.m_BLUEPRINT_VALUE, 
+                    m_INDEX = this.m_INDEX, 
+                    m_DEST = this.m_DEST, 
+                    _primitiveValue = this._primitiveValue};
+        }
+
+        protected override string TargetNamespace {
+            get {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string S {
+            get {
+                return this.m_S;
+            }
+            set {
+                if ((value == null)) {
+                    this.m_S = null;
+                    return;
+                }
+                value = WhitespaceUtils.Preserve(value);
+                this.m_S = value;
+            }
+        }
+        
+        /// <summary>
+        /// T takes a date with an optional time and zone, e.g. 2020-01-31 or
+        /// 2020-01-31T08:00:00+01:00.
+        /// </summary>
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{" +
+            "2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string T {
+            get {
+                return this.m_T;
+            }
+            set {
+                if ((value == null)) {
+                    this.m_T = null;
+                    return;
+                }
+                // The pattern check runs on the raw value before whitespace handling; null skips
+                // it and clears the attribute.
+                this.CheckAttributeRestriction(1, value);
+                value = WhitespaceUtils.Preserve(value);
+                this.m_T = value;
+            }
+        }
+        
+        /// <summary>
+        /// BASE must start with a letter and is limited to 128 characters.
+        /// </summary>
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        public string base_ {
+            get {
+                return this.m_BASE;
+            }
+            set {
+                if ((value == null)) {
+                    this.m_BASE = null;
+                    return;
+                }
+                this.CheckAttributeRestriction(2, value);
+                value = WhitespaceUtils.Preserve(value);
+                this.m_BASE = value;
+            }
+        }
+        
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string BLUEPRINT_VALUE {
+            get {
+                return this.m_BLUEPRINT_VALUE;
+            }
+            set {
+                if ((value == null)) {
+                    this.m_BLUEPRINT_VALUE = null;
+                    return;
+                }
+                value = WhitespaceUtils.Preserve(value);
+                this.m_BLUEPRINT_VALUE = value;
+            }
+        }
+        
+        /// <summary>
+        /// INDEX accepts decimal, hex, binary or octal text, e.g. 12, +12, 0x1F, 0b101 or 017, and
+        /// is kept as a string, not converted.
+        /// </summary>
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        public string INDEX {
+            get {
+                return this.m_INDEX;
+            }
+            set {
+                if ((value == null)) {
+                    this.m_INDEX = null;
+                    return;
+                }
+                this.CheckAttributeRestriction(4, value);
+                value = WhitespaceUtils.Preserve(value);
+                this.m_INDEX = value;
+            }
+        }
+        
+        [AttributeInfoEnumAttribute("DEST", "", typeof(Enumerations), "VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUMFromString", "VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUMToString", null)]
+        public Enumerations.VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM DEST {
+            get {
+                return this.m_DEST;
+            }
+            set {
+                this.m_DEST = value;
+            }
+        }
+        
+        /// <summary>
+        /// Path segments start with a letter and run up to 128 characters, with an optional leading
+        /// slash, e.g. /Pkg/Comp/Data.
+        /// </summary>
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127" +
+            "})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        public string PrimitiveValue {
+            get {
+                return this._primitiveValue;
+            }
+            set {
+                // Unlike the attributes, null is not special-cased here and is passed on to the
+                // whitespace step and the check.
+                value = WhitespaceUtils.Preserve(value);
+                this.CheckPrimitiveRestriction(value);
+                this._primitiveValue = value;
+            }
+        }
+
+        public override string Namespace {
+            get {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+
+        public override XmlObjectBase GetBase() {
+            return this;
+        }
+    }
+}

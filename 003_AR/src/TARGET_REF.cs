@@ -1,0 +1,111 @@
+namespace AR
+{
+    using System;
+    using System.Xml.Serialization;
+    using LiquidTechnologies.Runtime;
+
+    /// <summary>
+    /// Reference element pointing by path to a port group; DEST defaults to the port-group subtype.
+    /// </summary>
+    public class TARGET_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, ICloneable
+    {
+        protected string m_S; //Attribute
+        protected string m_T; //Attribute
+        protected string m_BASE; //Attribute
+        protected string m_BLUEPRINT_VALUE; //Attribute
+        protected string m_INDEX; //Attribute
+        protected Enumerations.PORT_GROUP__SUBTYPES_ENUM m_DEST; //Attribute
+        protected string _primitiveValue;
+        public TARGET_REF()
+        {
+            _elementName = "TARGET-REF";
+            Init();
+        }
+
+        /// <summary>
+        /// Lets the same type serialize under another element name; Clone passes the name on so a
+        /// copy keeps it.
+        /// </summary>
+        public TARGET_REF(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+ 
+        /// <summary>
+        /// Resets all attributes to null, meaning absent, and the path to the empty string; DEST
+        /// gets the only default the enum offers here.
+        /// </summary>
+        override protected void Init()
+        {
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            m_S = null;
+            m_T = null;
+            m_BASE = null;
+            m_BLUEPRINT_VALUE = null;
+            m_INDEX = null;
+            m_DEST = Enumerations.PORT_GROUP__SUBTYPES_ENUM.PORTMinusGROUP;
+            _primitiveValue = "";
+        }
+        
+        /// <summary>
+        /// Copies all seven fields into a new instance; strings are immutable, so sharing them
+        /// between the original and the copy is harmless.
+        /// </summary>
+        public override object Clone()
+        {
+            return new TARGET_REF(_elementName) { m_S = m_S , m_T = m_T , m_BASE = m_BASE , m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE , m_INDEX = m_INDEX , m_DEST = m_DEST , _primitiveValue = _primitiveValue } ;
+        }
+
+        protected override string TargetNamespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+
+    [ AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
+        public string S{get{return m_S;}set{if(value==null){m_S=null;return;} value= WhitespaceUtils.Preserve(value);m_S=value;}}
+    /// <summary>
+    /// The restriction is checked before Preserve: a yyyy-mm-dd date, optionally followed by a time
+    /// with Z or a signed offset.
+    /// </summary>
+    [ AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
+        public string T{get{return m_T;}set{if(value==null){m_T=null;return;} CheckAttributeRestriction(1 , value) ;value= WhitespaceUtils.Preserve(value);m_T=value;}}
+    /// <summary>
+    /// BASE must be a letter-led identifier of at most 128 characters.
+    /// </summary>
+    [ AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L,null)]
+        public new string base_{get{return m_BASE;}set{if(value==null){m_BASE=null;return;} CheckAttributeRestriction(2 , value) ;value= WhitespaceUtils.Preserve(value);m_BASE=value;}}
+    [ AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
+        public string BLUEPRINT_VALUE{get{return m_BLUEPRINT_VALUE;}set{if(value==null){m_BLUEPRINT_VALUE=null;return;} value= WhitespaceUtils.Preserve(value);m_BLUEPRINT_VALUE=value;}}
+    /// <summary>
+    /// INDEX matches "0", an optionally signed decimal with no leading zero, or a 0x, 0b or
+    /// leading-0 octal literal.
+    /// </summary>
+    [ AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
+        public string INDEX{get{return m_INDEX;}set{if(value==null){m_INDEX=null;return;} CheckAttributeRestriction(4 , value) ;value= WhitespaceUtils.Preserve(value);m_INDEX=value;}}
+    [ AttributeInfoEnum("DEST", "", typeof(Enumerations) , "PORT_GROUP__SUBTYPES_ENUMFromString" , "PORT_GROUP__SUBTYPES_ENUMToString",null)]
+        public Enumerations.PORT_GROUP__SUBTYPES_ENUM DEST{get{return m_DEST;}set{m_DEST=value;}}
+    /// <summary>
+    /// The path is checked after Preserve, with no null guard. "/Grp/G1" passes, while a segment
+    /// that starts with a digit, or one longer than 128 characters, fails.
+    /// </summary>
+    [ PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        public string PrimitiveValue { get { return _primitiveValue; } set { value = value = WhitespaceUtils.Preserve(value) ;CheckPrimitiveRestriction(value);_primitiveValue = value; } }
+
+        public override string Namespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+
+        public override XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+}

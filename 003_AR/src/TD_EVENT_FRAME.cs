@@ -1,0 +1,540 @@
+using System.Xml.Serialization;
+using LiquidTechnologies.Runtime;
+
+using AUTOSAR_00048Lib;
+namespace AR
+{
+	/// <summary>
+	/// Binds one TD-EVENT-FRAME element. It has the same identifiable fields as TD_EVENT_COMPLEX,
+	/// plus ECU instance, frame and physical channel references and an event type. SHORT-NAME is
+	/// the only mandatory child.
+	/// </summary>
+	public class TD_EVENT_FRAME :	XmlCommonBase
+	{
+		protected string m_S;
+		protected string m_T;
+		protected string m_UUID;
+		protected IDENTIFIER m_SHORT_NAME;
+		protected SHORT_NAME_FRAGMENTSYZ m_SHORT_NAME_FRAGMENTS;
+		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
+		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
+		protected CATEGORY_STRING m_CATEGORY;
+		protected ADMIN_DATA m_ADMIN_DATA;
+		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
+		protected ANNOTATIONSXY m_ANNOTATIONS;
+		protected VARIATION_POINT m_VARIATION_POINT;
+		protected TD_EVENT_OCCURRENCE_EXPRESSION m_OCCURRENCE_EXPRESSION;
+		protected ECU_INSTANCE_REFK m_ECU_INSTANCE_REF;
+		protected FRAME_REFF m_FRAME_REF;
+		protected PHYSICAL_CHANNEL_REFC m_PHYSICAL_CHANNEL_REF;
+		protected TD_EVENT_FRAME_TYPE_ENUM m_TD_EVENT_TYPE;
+		// Members
+		
+		public TD_EVENT_FRAME():base()
+		{
+			_elementName = "TD-EVENT-FRAME";
+			Init();
+		}
+		
+		public TD_EVENT_FRAME(string elementName):base()
+		{
+			_elementName = elementName;
+			Init();
+		}
+		
+		/// <summary>
+		/// Resets every field to its empty state. SHORT-NAME gets an empty IDENTIFIER because it is
+		/// mandatory, and the four frame-specific fields start null like the other optional
+		/// children.
+		/// </summary>
+		protected override void Init()
+		{
+			// Sets the runtime's registration indicator on every construction, not just once per
+			// type.
+			Registration.iRegistrationIndicator = 0;
+			m_S = null;
+			m_T = null;
+			m_UUID = null;
+			m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
+			m_SHORT_NAME_FRAGMENTS = null;
+			m_LONG_NAME = null;
+			m_DESC = null;
+			m_CATEGORY = null;
+			m_ADMIN_DATA = null;
+			m_INTRODUCTION = null;
+			m_ANNOTATIONS = null;
+			m_VARIATION_POINT = null;
+			m_OCCURRENCE_EXPRESSION = null;
+			m_ECU_INSTANCE_REF = null;
+			m_FRAME_REF = null;
+			m_PHYSICAL_CHANNEL_REF = null;
+			m_TD_EVENT_TYPE = null;
+		}
+		
+		/// <summary>
+		/// Makes a deep copy. String attributes are shared, and every child, including the
+		/// reference and event-type objects, is cloned so that editing the copy does not affect the
+		/// source. The copy keeps this instance's element name.
+		/// </summary>
+		public override object Clone()
+		{
+			TD_EVENT_FRAME clonedObject = new TD_EVENT_FRAME(_elementName);
+			clonedObject.m_S = m_S;
+			clonedObject.m_T = m_T;
+			clonedObject.m_UUID = m_UUID;
+			// The clone's constructor already created a fresh SHORT-NAME. This drops it so a null
+			// here stays null in the copy.
+			clonedObject.m_SHORT_NAME = null;
+			if (m_SHORT_NAME != null)
+			{
+				clonedObject.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone();;
+			}
+			clonedObject.m_SHORT_NAME_FRAGMENTS = null;
+			if (m_SHORT_NAME_FRAGMENTS != null)
+			{
+				clonedObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYZ) m_SHORT_NAME_FRAGMENTS.Clone();;
+			}
+			clonedObject.m_LONG_NAME = null;
+			if (m_LONG_NAME != null)
+			{
+				clonedObject.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();;
+			}
+			clonedObject.m_DESC = null;
+			if (m_DESC != null)
+			{
+				clonedObject.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) m_DESC.Clone();;
+			}
+			clonedObject.m_CATEGORY = null;
+			if (m_CATEGORY != null)
+			{
+				clonedObject.m_CATEGORY = (CATEGORY_STRING) m_CATEGORY.Clone();;
+			}
+			clonedObject.m_ADMIN_DATA = null;
+			if (m_ADMIN_DATA != null)
+			{
+				clonedObject.m_ADMIN_DATA = (ADMIN_DATA) m_ADMIN_DATA.Clone();;
+			}
+			clonedObject.m_INTRODUCTION = null;
+			if (m_INTRODUCTION != null)
+			{
+				clonedObject.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();;
+			}
+			clonedObject.m_ANNOTATIONS = null;
+			if (m_ANNOTATIONS != null)
+			{
+				clonedObject.m_ANNOTATIONS = (ANNOTATIONSXY) m_ANNOTATIONS.Clone();;
+			}
+			clonedObject.m_VARIATION_POINT = null;
+			if (m_VARIATION_POINT != null)
+			{
+				clonedObject.m_VARIATION_POINT = (VARIATION_POINT) m_VARIATION_POINT.Clone();;
+			}
+			clonedObject.m_OCCURRENCE_EXPRESSION = null;
+			if (m_OCCURRENCE_EXPRESSION != null)
+			{
+				clonedObject.m_OCCURRENCE_EXPRESSION = (TD_EVENT_OCCURRENCE_EXPRESSION) m_OCCURRENCE_EXPRESSION.Clone();;
+			}
+			// The frame-specific references are cloned rather than shared, so retargeting one in
+			// the copy leaves the source unchanged.
+			clonedObject.m_ECU_INSTANCE_REF = null;
+			if (m_ECU_INSTANCE_REF != null)
+			{
+				clonedObject.m_ECU_INSTANCE_REF = (ECU_INSTANCE_REFK) m_ECU_INSTANCE_REF.Clone();;
+			}
+			clonedObject.m_FRAME_REF = null;
+			if (m_FRAME_REF != null)
+			{
+				clonedObject.m_FRAME_REF = (FRAME_REFF) m_FRAME_REF.Clone();;
+			}
+			clonedObject.m_PHYSICAL_CHANNEL_REF = null;
+			if (m_PHYSICAL_CHANNEL_REF != null)
+			{
+				clonedObject.m_PHYSICAL_CHANNEL_REF = (PHYSICAL_CHANNEL_REFC) m_PHYSICAL_CHANNEL_REF.Clone();;
+			}
+			// The event type is an object with its own Clone, not a value type, so it has to be
+			// copied in the same way as the other children.
+			clonedObject.m_TD_EVENT_TYPE = null;
+			if (m_TD_EVENT_TYPE != null)
+			{
+				clonedObject.m_TD_EVENT_TYPE = (TD_EVENT_FRAME_TYPE_ENUM) m_TD_EVENT_TYPE.Clone();;
+			}
+			return clonedObject; 
+		}
+		
+		protected override string TargetNamespace
+		{
+			get { return "http://autosar.org/schema/r4.0";}
+		}
+		
+		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1  ,-1,"","","","",-1,-1,-1,null)]
+		public string S
+		{
+			get
+			{
+				return m_S;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_S = null;
+					return;
+				}
+				value = WhitespaceUtils.Preserve(value);
+				m_S = value;
+			}
+		}
+		
+		/// <summary>
+		/// Optional attribute that must match a date, with an optional time and zone. For example
+		/// "2020-01-31T12:00:00Z" fits the pattern, but a time without its date part does not.
+		/// </summary>
+		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1  ,-1,"","","","",-1,-1,-1,null)]
+		public string T
+		{
+			get
+			{
+				return m_T;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_T = null;
+					return;
+				}
+				// Restriction 1 is the pattern above. It is checked before storing, so a rejected
+				// value leaves the old one in place. Null skips the check and clears the
+				// attribute.
+				CheckAttributeRestriction(1, value);
+				value = WhitespaceUtils.Preserve(value);
+				m_T = value;
+			}
+		}
+		
+		[AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1  ,-1,"","","","",-1,-1,-1,null)]
+		public string UUID
+		{
+			get
+			{
+				return m_UUID;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_UUID = null;
+					return;
+				}
+				value = WhitespaceUtils.Preserve(value);
+				m_UUID = value;
+			}
+		}
+		
+		/// <summary>
+		/// Mandatory child element. Null is rejected, so this element can never be written without
+		/// it.
+		/// </summary>
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+		public IDENTIFIER SHORT_NAME
+		{
+			get
+			{
+				return m_SHORT_NAME;
+			}
+			set
+			{
+				// Throws on null before any state changes, which makes the following null test
+				// always true.
+				Throw_IfPropertyIsNull(value, "SHORT_NAME");
+				if (value != null)
+					SetElementName(value, "SHORT-NAME");
+				m_SHORT_NAME = value;
+			}
+		}
+		
+		/// <summary>
+		/// Has no element-info attribute. Assigning null clears the child, and any other value is
+		/// renamed to SHORT-NAME-FRAGMENTS.
+		/// </summary>
+		public SHORT_NAME_FRAGMENTSYZ SHORT_NAME_FRAGMENTS
+		{
+			get
+			{
+				return m_SHORT_NAME_FRAGMENTS;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_SHORT_NAME_FRAGMENTS = null;
+					return;
+				}
+				SetElementName(value, "SHORT-NAME-FRAGMENTS");
+				m_SHORT_NAME_FRAGMENTS = value;
+			}
+		}
+		
+		/// <summary>
+		/// Optional children follow one rule: null removes the element, and anything else is
+		/// renamed to this tag before it is stored.
+		/// </summary>
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+		public MULTILANGUAGE_LONG_NAME LONG_NAME
+		{
+			get
+			{
+				return m_LONG_NAME;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_LONG_NAME = null;
+					return;
+				}
+				SetElementName(value, "LONG-NAME");
+				m_LONG_NAME = value;
+			}
+		}
+		
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+		{
+			get
+			{
+				return m_DESC;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_DESC = null;
+					return;
+				}
+				SetElementName(value, "DESC");
+				m_DESC = value;
+			}
+		}
+		
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+		public CATEGORY_STRING CATEGORY
+		{
+			get
+			{
+				return m_CATEGORY;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_CATEGORY = null;
+					return;
+				}
+				SetElementName(value, "CATEGORY");
+				m_CATEGORY = value;
+			}
+		}
+		
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+		public ADMIN_DATA ADMIN_DATA
+		{
+			get
+			{
+				return m_ADMIN_DATA;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_ADMIN_DATA = null;
+					return;
+				}
+				SetElementName(value, "ADMIN-DATA");
+				m_ADMIN_DATA = value;
+			}
+		}
+		
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+		public DOCUMENTATION_BLOCK INTRODUCTION
+		{
+			get
+			{
+				return m_INTRODUCTION;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_INTRODUCTION = null;
+					return;
+				}
+				SetElementName(value, "INTRODUCTION");
+				m_INTRODUCTION = value;
+			}
+		}
+		
+		public ANNOTATIONSXY ANNOTATIONS
+		{
+			get
+			{
+				return m_ANNOTATIONS;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_ANNOTATIONS = null;
+					return;
+				}
+				SetElementName(value, "ANNOTATIONS");
+				m_ANNOTATIONS = value;
+			}
+		}
+		
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+		public VARIATION_POINT VARIATION_POINT
+		{
+			get
+			{
+				return m_VARIATION_POINT;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_VARIATION_POINT = null;
+					return;
+				}
+				SetElementName(value, "VARIATION-POINT");
+				m_VARIATION_POINT = value;
+			}
+		}
+		
+		public TD_EVENT_OCCURRENCE_EXPRESSION OCCURRENCE_EXPRESSION
+		{
+			get
+			{
+				return m_OCCURRENCE_EXPRESSION;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_OCCURRENCE_EXPRESSION = null;
+					return;
+				}
+				SetElementName(value, "OCCURRENCE-EXPRESSION");
+				m_OCCURRENCE_EXPRESSION = value;
+			}
+		}
+		
+		/// <summary>
+		/// Has no element-info attribute, like the other reference setters below. Null clears the
+		/// reference, and any other value is renamed to ECU-INSTANCE-REF.
+		/// </summary>
+		public ECU_INSTANCE_REFK ECU_INSTANCE_REF
+		{
+			get
+			{
+				return m_ECU_INSTANCE_REF;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_ECU_INSTANCE_REF = null;
+					return;
+				}
+				SetElementName(value, "ECU-INSTANCE-REF");
+				m_ECU_INSTANCE_REF = value;
+			}
+		}
+		
+		/// <summary>
+		/// Null clears the reference. Any other value is renamed to FRAME-REF, so a reference
+		/// object built for another tag is written here under this name.
+		/// </summary>
+		public FRAME_REFF FRAME_REF
+		{
+			get
+			{
+				return m_FRAME_REF;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_FRAME_REF = null;
+					return;
+				}
+				SetElementName(value, "FRAME-REF");
+				m_FRAME_REF = value;
+			}
+		}
+		
+		/// <summary>
+		/// Null clears the reference. Any other value is renamed to PHYSICAL-CHANNEL-REF before it
+		/// is stored.
+		/// </summary>
+		public PHYSICAL_CHANNEL_REFC PHYSICAL_CHANNEL_REF
+		{
+			get
+			{
+				return m_PHYSICAL_CHANNEL_REF;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_PHYSICAL_CHANNEL_REF = null;
+					return;
+				}
+				SetElementName(value, "PHYSICAL-CHANNEL-REF");
+				m_PHYSICAL_CHANNEL_REF = value;
+			}
+		}
+		
+		/// <summary>
+		/// The property is named TD_EVENT_TYPE and the assigned object is renamed to TD-EVENT-TYPE.
+		/// Null removes the element.
+		/// </summary>
+		public TD_EVENT_FRAME_TYPE_ENUM TD_EVENT_TYPE
+		{
+			get
+			{
+				return m_TD_EVENT_TYPE;
+			}
+			set
+			{
+				if (value == null)
+				{
+					m_TD_EVENT_TYPE = null;
+					return;
+				}
+				SetElementName(value, "TD-EVENT-TYPE");
+				m_TD_EVENT_TYPE = value;
+			}
+		}
+		
+		/// <summary>
+		/// Must stay equal to TargetNamespace, since both return the same schema URI.
+		/// </summary>
+		public override string Namespace
+		{
+			get
+			{
+				return @"http://autosar.org/schema/r4.0";
+			}
+		}
+
+		/// <summary>
+		/// Returns a pointer to the current type. This can be used to access functionality in the underlying LtXml framework
+		/// </summary>
+		/// <returns>A pointer to the current type</returns>
+		public override XmlObjectBase GetBase()
+		{
+			return this;
+		}
+	}
+}

@@ -1,0 +1,125 @@
+using System;
+using LiquidTechnologies.Runtime;
+
+namespace AR
+{
+#if !EXCLUDE_CODEDOM
+    #pragma warning disable 1591
+	 
+    public class TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice : AUTOSAR_00048Lib.XmlCommonBase 
+    {
+        protected MSR_QUERY_P_1 m_MSR_QUERY_P_1;
+        protected AUTOSAR_00048Lib.XmlObjectCollection<TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice> m_TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice;
+        protected string _validElement;
+
+        #region Constructors
+        public TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice()
+        { 
+        _elementName = "TOPIC-CONTENT-OR-MSR-QUERY_Group_Choice_Choice";
+        Init(); 
+        } 
+ 
+
+        public TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+        #endregion
+ 
+        protected override void Init()
+        {
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+         m_MSR_QUERY_P_1 = null;
+         m_TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice = new AUTOSAR_00048Lib.XmlObjectCollection<TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice>("TOPIC-CONTENT-OR-MSR-QUERY_Group_Choice_Choice_Choice","",0,-1,true);
+            m_TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice.OnCollectionChange += new XmlCollectionBase.OnCollectionChangeEvent(TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice_OnChange );
+            _validElement = "";
+        }
+       
+        protected void ClearChoice(string selectedElement)
+        {
+         m_MSR_QUERY_P_1 = null;
+            if (m_TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice != null && "TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice" != selectedElement)
+            {
+                m_TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice.Clear();
+            }
+            _validElement = selectedElement;
+        }
+        public override System.Object Clone()
+        {
+     TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice Obj = new TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice(_elementName);
+
+        Obj.m_MSR_QUERY_P_1 = null;
+        if (m_MSR_QUERY_P_1 != null) Obj.m_MSR_QUERY_P_1 =(MSR_QUERY_P_1)m_MSR_QUERY_P_1.Clone();
+
+
+           foreach(TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice Item in this.m_TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice)
+           {
+            Obj.m_TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice.Add((TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice)Item.Clone());
+            }
+            Obj._validElement = _validElement;
+
+            return Obj; 
+        } 
+
+
+        protected override string TargetNamespace
+        {
+            get
+            {
+                return "http://autosar.org/schema/r4.0"; 
+            }
+        } 
+
+        public MSR_QUERY_P_1 MSR_QUERY_P_1
+        {
+            get
+            {
+                return m_MSR_QUERY_P_1;
+            }
+            set
+            {
+                ClearChoice(value==null?"": "MSR_QUERY_P_1");
+                if (value==null)
+                {
+                    m_MSR_QUERY_P_1 = null;
+                    return;
+                }
+                SetElementName(value, "MSR-QUERY-P-1");
+                m_MSR_QUERY_P_1 = value;
+            }
+        }
+
+        public AUTOSAR_00048Lib.XmlObjectCollection<TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice> TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice
+        {
+            get { return m_TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice; }
+        }
+        private void TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice_OnChange(object o, EventArgs args)
+        {
+           if (_validElement != "TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice")
+            {
+                ClearChoice( m_TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice.Count==0?"": "TOPIC_CONTENT_OR_MSR_QUERY_Group_Choice_Choice_Choice");
+            }
+        }
+
+ /// <summary>
+ /// Indicates which choice has been selected 
+ /// </summary>
+     public string ChoiceSelectedElement
+    {
+     get { return _validElement; }
+    }
+
+        public override string Namespace
+        {
+            get { return "http://autosar.org/schema/r4.0";}
+        }
+          
+        public override XmlObjectBase GetBase()
+        {
+            return this;
+        }
+    }
+    #pragma warning restore 1591
+#endif
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Runtime.CompilerServices;
+
+using LiquidTechnologies.Runtime;
+namespace AR
+{
+	// TP_CONNECTIONSA LEFT
+	// SEROBJ_CLASSLEFT
+	public class TP_CONNECTIONSA : AUTOSAR_00048Lib.XmlCommonBase//+5+
+	{
+		/// <summary>
+		/// Same element name as TP_CONNECTIONS, but this list holds CAN-TP-CONNECTION children,
+		/// zero or more.
+		/// </summary>
+		protected AUTOSAR_00048Lib.XmlObjectCollection<CAN_TP_CONNECTION> m_CAN_TP_CONNECTION;
+		public TP_CONNECTIONSA() : base()
+		{
+			_elementName = "TP-CONNECTIONS";
+			Init();
+		}
+
+		/// <summary>
+		/// Lets a parent reuse this type under another element name; Clone passes the same name on.
+		/// </summary>
+		public TP_CONNECTIONSA(String elementName) : base()
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		protected override void Init()
+    {
+      AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+			m_CAN_TP_CONNECTION = new AUTOSAR_00048Lib.XmlObjectCollection<CAN_TP_CONNECTION>("CAN-TP-CONNECTION", "http://autosar.org/schema/r4.0", 0, -1, false);
+		}
+		/// <summary>
+		/// Deep copy: each CAN connection is cloned, so the copy and the source share no children.
+		/// </summary>
+		public override Object Clone()
+		{
+			TP_CONNECTIONSA newObj = new TP_CONNECTIONSA(_elementName);
+			foreach(CAN_TP_CONNECTION obj in m_CAN_TP_CONNECTION)
+			{
+				newObj.m_CAN_TP_CONNECTION.Add((CAN_TP_CONNECTION)obj.Clone());
+			}
+			return newObj;
+		}
+
+		protected override string TargetNamespace
+		{
+			// SEMGET--8
+			get
+			{
+				return "http://autosar.org/schema/r4.0";
+			}
+		}
+	#region Elements
+		// SEQ CLASS REFTYPE
+		public AUTOSAR_00048Lib.XmlObjectCollection<CAN_TP_CONNECTION> CAN_TP_CONNECTION
+		{
+			get
+			{
+				return m_CAN_TP_CONNECTION;
+			}
+		}
+	#endregion Elements
+
+		public override String Namespace
+		{
+			get
+			{
+				return "http://autosar.org/schema/r4.0";
+			}
+
+		}
+		#region Base ObjectInterface
+		public override XmlObjectBase GetBase()
+		{			return this;
+		}
+
+		#endregion
+	}
+}

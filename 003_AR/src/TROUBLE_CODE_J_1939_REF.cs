@@ -1,0 +1,180 @@
+using System;
+using LiquidTechnologies.Runtime;
+namespace AR {
+    /// <summary>
+    /// Reference from a diagnostic element to a J1939 trouble code. The path is PrimitiveValue; the
+    /// rest are optional attributes.
+    /// </summary>
+    public class TROUBLE_CODE_J_1939_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF {
+        protected System.String m_S;
+        protected System.String m_T;
+        protected System.String m_BASE;
+        protected System.String m_BLUEPRINT_VALUE;
+        protected System.String m_INDEX;
+        protected Enumerations.DIAGNOSTIC_TROUBLE_CODE_J_1939__SUBTYPES_ENUM m_DEST;
+        protected System.String _primitiveValue;
+        public TROUBLE_CODE_J_1939_REF() {
+            _elementName = "TROUBLE-CODE-J-1939-REF";
+            Init();
+        }
+        public TROUBLE_CODE_J_1939_REF(System.String elementName) {
+            _elementName = elementName;
+            Init();
+        }
+        /// <summary>
+        /// Fields are set directly, so no check runs. The "" default would fail the PrimitiveValue
+        /// setter, whose pattern needs a letter.
+        /// </summary>
+        protected override void Init() {
+            AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            m_S = null;
+            m_T = null;
+            m_BASE = null;
+            m_BLUEPRINT_VALUE = null;
+            m_INDEX = null;
+            m_DEST = Enumerations.DIAGNOSTIC_TROUBLE_CODE_J_1939__SUBTYPES_ENUM.DIAGNOSTICMinusTROUBLEMinusCODEMinusJMinus1939;
+            _primitiveValue = "";
+        }
+        public override System.Object Clone() {
+            // Init runs first, then every listed field is overwritten. A field left out here keeps
+            // its Init default in the clone.
+            return new TROUBLE_CODE_J_1939_REF(_elementName) {m_S = m_S, m_T = m_T, m_BASE = m_BASE, m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE, m_INDEX = m_INDEX, m_DEST = m_DEST, _primitiveValue = _primitiveValue};
+        }
+        protected override System.String TargetNamespace {
+            get {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        public System.String S {
+            get {
+                return m_S;
+            }
+            set {
+                if (value == null) {
+                    m_S = null;
+                    return;
+                }
+                value = WhitespaceUtils.Preserve(value);
+                m_S = value;
+            }
+        }
+
+        /// <summary>
+        /// A 4-2-2 digit date, optionally followed by T, a 2:2:2 time, and then Z or a signed hh:mm
+        /// offset.
+        /// </summary>
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        public System.String T {
+            get {
+                return m_T;
+            }
+            set {
+                if (value == null) {
+                    m_T = null;
+                    return;
+                }
+                // The check sees the raw value before Preserve. Null skips it and clears the
+                // attribute.
+                CheckAttributeRestriction(1, value);
+                value = WhitespaceUtils.Preserve(value);
+                m_T = value;
+            }
+        }
+
+        /// <summary>
+        /// One identifier: a letter, then letters, digits or underscores. "Dtc_1" passes; "1Dtc"
+        /// fails.
+        /// </summary>
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+        public System.String base_ {
+            get {
+                return m_BASE;
+            }
+            set {
+                if (value == null) {
+                    m_BASE = null;
+                    return;
+                }
+                // The numbers 1, 2 and 4 match the places of T, BASE and INDEX in the declared
+                // order, counting from 0 at S.
+                CheckAttributeRestriction(2, value);
+                value = WhitespaceUtils.Preserve(value);
+                m_BASE = value;
+            }
+        }
+
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        public System.String BLUEPRINT_VALUE {
+            get {
+                return m_BLUEPRINT_VALUE;
+            }
+            set {
+                if (value == null) {
+                    m_BLUEPRINT_VALUE = null;
+                    return;
+                }
+                value = WhitespaceUtils.Preserve(value);
+                m_BLUEPRINT_VALUE = value;
+            }
+        }
+
+        /// <summary>
+        /// Kept as text, not parsed. "0", "+12", "0x1F", "0b101" and "017" pass; "-1" and "08"
+        /// fail.
+        /// </summary>
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        public System.String INDEX {
+            get {
+                return m_INDEX;
+            }
+            set {
+                if (value == null) {
+                    m_INDEX = null;
+                    return;
+                }
+                CheckAttributeRestriction(4, value);
+                value = WhitespaceUtils.Preserve(value);
+                m_INDEX = value;
+            }
+        }
+
+        [AttributeInfoEnum("DEST", "", typeof(Enumerations), "DIAGNOSTIC_TROUBLE_CODE_J_1939__SUBTYPES_ENUMFromString", "DIAGNOSTIC_TROUBLE_CODE_J_1939__SUBTYPES_ENUMToString", null)]
+        public Enumerations.DIAGNOSTIC_TROUBLE_CODE_J_1939__SUBTYPES_ENUM DEST {
+            get {
+                return m_DEST;
+            }
+            set {
+                m_DEST = value;
+            }
+        }
+
+        /// <summary>
+        /// Letter-led segments of at most 128 characters, joined by single slashes, with an
+        /// optional leading slash. "/Pkg/Dtc_1" passes; "Pkg//Dtc" fails.
+        /// </summary>
+        [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        public System.String PrimitiveValue {
+            get {
+                return _primitiveValue;
+            }
+            set {
+                // The value is preserved before the check, so the check sees exactly what is
+                // stored.
+                value = WhitespaceUtils.Preserve(value);
+                CheckPrimitiveRestriction(value);
+                _primitiveValue = value;
+            }
+        }
+
+        public override System.String Namespace {
+            get {
+                return "http://autosar.org/schema/r4.0";
+            }
+        }
+        public override XmlObjectBase GetBase() {
+            return this;
+        }
+    }
+}

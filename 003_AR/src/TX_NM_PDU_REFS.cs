@@ -1,0 +1,82 @@
+using System.CodeDom;
+using System.Xml.Schema;
+using LiquidTechnologies.Runtime;
+using LiquidTechnologies.Runtime.Conversions;
+
+
+
+namespace AR
+{
+	/// <summary>
+	/// List wrapper holding any number of TX-NM-PDU-REF children.
+	/// </summary>
+	public class TX_NM_PDU_REFS :  AUTOSAR_00048Lib.XmlCommonBase
+	{
+		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.TX_NM_PDU_REF> m_TX_NM_PDU_REF;
+
+		// Constructors and Initialisation
+
+		public TX_NM_PDU_REFS()
+		{
+			_elementName = "TX-NM-PDU-REFS";
+			Init();
+		}
+
+		public TX_NM_PDU_REFS(string elementName)
+		{
+			_elementName = elementName;
+			Init();
+		}
+
+		protected override void Init()
+		{
+			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+			// Bounds 0 and -1 allow an empty list and no upper limit.
+			this.m_TX_NM_PDU_REF = new AUTOSAR_00048Lib.XmlObjectCollection<AR.TX_NM_PDU_REF>("TX-NM-PDU-REF", "http://autosar.org/schema/r4.0", 0, -1, false);
+
+		}
+
+		/// <summary>
+		/// Each child is cloned, so the copy shares no references with this list.
+		/// </summary>
+		public override object Clone()
+		{
+			TX_NM_PDU_REFS ret = new TX_NM_PDU_REFS(_elementName);
+			foreach( AR.TX_NM_PDU_REF obj in this.m_TX_NM_PDU_REF )
+				ret.m_TX_NM_PDU_REF.Add((AR.TX_NM_PDU_REF)(obj.Clone()));
+			return ret;
+		}
+
+		// Class Properties
+
+
+		protected override string TargetNamespace
+		{
+			get { return "http://autosar.org/schema/r4.0"; }
+		}
+
+		/// <summary>
+		/// Read-only property: callers change the list's contents but cannot replace the list.
+		/// </summary>
+		public AUTOSAR_00048Lib.XmlObjectCollection<AR.TX_NM_PDU_REF> TX_NM_PDU_REF
+		{
+			get { return m_TX_NM_PDU_REF; }
+		}
+
+
+		public override string Namespace
+		{
+			get { return "http://autosar.org/schema/r4.0"; }
+		}
+
+
+		#region XmlObjectBase Members
+
+		public override XmlObjectBase GetBase()
+		{
+			return (this);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,454 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using LiquidTechnologies.Runtime;
+
+
+
+
+
+namespace AR {
+	/// <summary>
+	/// ELEMENT: UNIT
+	/// </summary>
+	public class UNIT : global::AUTOSAR_00048Lib.XmlCommonBase {
+
+
+		protected string m_S;
+		protected string m_T;
+		protected string m_UUID;
+
+		protected IDENTIFIER m_SHORT_NAME;
+		protected SHORT_NAME_FRAGMENTSBeB m_SHORT_NAME_FRAGMENTS;
+		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
+		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
+		protected CATEGORY_STRING m_CATEGORY;
+		protected ADMIN_DATA m_ADMIN_DATA;
+		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
+		protected ANNOTATIONSBdY m_ANNOTATIONS;
+		protected VARIATION_POINT m_VARIATION_POINT;
+		protected SINGLE_LANGUAGE_UNIT_NAMES m_DISPLAY_NAME;
+		protected float_ m_FACTOR_SI_TO_UNIT;
+		protected float_ m_OFFSET_SI_TO_UNIT;
+		protected PHYSICAL_DIMENSION_REF m_PHYSICAL_DIMENSION_REF;
+
+
+
+
+		/// <summary>
+		/// Constructor (1)
+		/// </summary>
+		public UNIT() {
+			_elementName = "UNIT";
+			
+			Init();
+		}
+
+		/// <summary>
+		/// Constructor (2) - element name specified
+		/// </summary>
+		public UNIT(string elementName) {
+			_elementName = elementName;
+			
+			Init();
+		}
+
+
+		/// <summary>
+		/// Initialisation
+		/// </summary>
+		protected override void Init() {
+			global::AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0; // On construction reset the registration indicator
+
+			m_S = null;
+		
+			m_T = null;
+		
+			m_UUID = null;
+		
+			// SHORT-NAME is the one mandatory child, so it is created here and never starts null,
+			// unlike every optional child below.
+			m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
+		
+
+			m_SHORT_NAME_FRAGMENTS = null;
+
+			m_LONG_NAME = null;
+
+			m_DESC = null;
+
+			m_CATEGORY = null;
+
+			m_ADMIN_DATA = null;
+
+			m_INTRODUCTION = null;
+
+			m_ANNOTATIONS = null;
+
+			m_VARIATION_POINT = null;
+
+			m_DISPLAY_NAME = null;
+
+			m_FACTOR_SI_TO_UNIT = null;
+
+			m_OFFSET_SI_TO_UNIT = null;
+
+			m_PHYSICAL_DIMENSION_REF = null;
+		}
+
+		/// <summary>
+		/// Clone method
+		/// </summary>
+		public override object Clone() {
+			// Copies this unit with its element name, attributes and every present child; the copy
+			// shares no child object with the source.
+			UNIT newObj = new UNIT(this._elementName);
+
+			// Strings are immutable, so sharing the attribute values between source and copy is
+			// enough.
+			newObj.m_S = this.m_S;
+			newObj.m_T = this.m_T;
+			newObj.m_UUID = this.m_UUID;
+
+			// Each child is reset and then cloned only when present, so a null child stays null
+			// and a present one is copied rather than shared.
+			newObj.m_SHORT_NAME = null;
+			if (this.m_SHORT_NAME != null) {
+				newObj.m_SHORT_NAME = (IDENTIFIER) this.m_SHORT_NAME.Clone();
+			}
+
+
+			newObj.m_SHORT_NAME_FRAGMENTS = null;
+			if (this.m_SHORT_NAME_FRAGMENTS != null) {
+				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBeB) this.m_SHORT_NAME_FRAGMENTS.Clone();
+			}
+
+			newObj.m_LONG_NAME = null;
+			if (this.m_LONG_NAME != null) {
+				newObj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) this.m_LONG_NAME.Clone();
+			}
+
+			newObj.m_DESC = null;
+			if (this.m_DESC != null) {
+				newObj.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) this.m_DESC.Clone();
+			}
+
+			newObj.m_CATEGORY = null;
+			if (this.m_CATEGORY != null) {
+				newObj.m_CATEGORY = (CATEGORY_STRING) this.m_CATEGORY.Clone();
+			}
+
+			newObj.m_ADMIN_DATA = null;
+			if (this.m_ADMIN_DATA != null) {
+				newObj.m_ADMIN_DATA = (ADMIN_DATA) this.m_ADMIN_DATA.Clone();
+			}
+
+			newObj.m_INTRODUCTION = null;
+			if (this.m_INTRODUCTION != null) {
+				newObj.m_INTRODUCTION = (DOCUMENTATION_BLOCK) this.m_INTRODUCTION.Clone();
+			}
+
+			newObj.m_ANNOTATIONS = null;
+			if (this.m_ANNOTATIONS != null) {
+				newObj.m_ANNOTATIONS = (ANNOTATIONSBdY) this.m_ANNOTATIONS.Clone();
+			}
+
+			newObj.m_VARIATION_POINT = null;
+			if (this.m_VARIATION_POINT != null) {
+				newObj.m_VARIATION_POINT = (VARIATION_POINT) this.m_VARIATION_POINT.Clone();
+			}
+
+			newObj.m_DISPLAY_NAME = null;
+			if (this.m_DISPLAY_NAME != null) {
+				newObj.m_DISPLAY_NAME = (SINGLE_LANGUAGE_UNIT_NAMES) this.m_DISPLAY_NAME.Clone();
+			}
+
+			newObj.m_FACTOR_SI_TO_UNIT = null;
+			if (this.m_FACTOR_SI_TO_UNIT != null) {
+				newObj.m_FACTOR_SI_TO_UNIT = (float_) this.m_FACTOR_SI_TO_UNIT.Clone();
+			}
+
+			newObj.m_OFFSET_SI_TO_UNIT = null;
+			if (this.m_OFFSET_SI_TO_UNIT != null) {
+				newObj.m_OFFSET_SI_TO_UNIT = (float_) this.m_OFFSET_SI_TO_UNIT.Clone();
+			}
+
+			newObj.m_PHYSICAL_DIMENSION_REF = null;
+			if (this.m_PHYSICAL_DIMENSION_REF != null) {
+				newObj.m_PHYSICAL_DIMENSION_REF = (PHYSICAL_DIMENSION_REF) this.m_PHYSICAL_DIMENSION_REF.Clone();
+			}
+
+			return newObj;
+		}
+
+		#region -------------- PROPERTIES -------------
+
+		/// <summary>
+		/// Gets the target namespace of the schema definition
+		/// </summary>
+		protected override string TargetNamespace {
+			get { return("http://autosar.org/schema/r4.0"); }
+		}
+	
+		/// <summary>
+		/// Whitespace is preserved as given, so leading or trailing spaces survive into the stored
+		/// value.
+		/// </summary>
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string S {
+			get { return(m_S); }
+			set {
+				// Null clears the attribute without any check, so it is the way to remove it.
+				if (value == null) {
+					m_S = null;
+					return;
+				}
+				value = WhitespaceUtils.Preserve(value);
+			
+
+			
+			
+					m_S = value;
+				}
+		}
+	
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string T {
+			get { return(m_T); }
+			set {
+				if (value == null) {
+					m_T = null;
+					return;
+				}
+				   // The value is checked against the pattern in the attribute above before
+				   // whitespace handling, so a value that fails is never stored. The pattern takes
+				   // a four-digit year, month and day, optionally followed by 'T', hours, minutes,
+				   // seconds and either 'Z' or a signed hh:mm offset.
+				   this.CheckAttributeRestriction(1, value);
+				value = WhitespaceUtils.Preserve(value);
+			
+
+			
+			
+					m_T = value;
+				}
+		}
+	
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		public string UUID {
+			get { return(m_UUID); }
+			set {
+				if (value == null) {
+					m_UUID = null;
+					return;
+				}
+				value = WhitespaceUtils.Preserve(value);
+			
+
+			
+			
+					m_UUID = value;
+				}
+		}
+	
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof (IDENTIFIER), false)]
+		public IDENTIFIER SHORT_NAME {
+			get { return(m_SHORT_NAME); }
+			set {
+				// Null is refused here, which keeps the mandatory SHORT-NAME present; the null
+				// test on the next line is then always true.
+				this.Throw_IfPropertyIsNull (value, "SHORT_NAME");
+				// The assigned object is renamed to SHORT-NAME in place and kept by reference, so
+				// the caller's object itself changes.
+				if (value != null) { this.SetElementName(value, "SHORT-NAME"); }
+				m_SHORT_NAME = value;
+			}
+		}
+	
+		public SHORT_NAME_FRAGMENTSBeB SHORT_NAME_FRAGMENTS {
+			get { return(m_SHORT_NAME_FRAGMENTS); }
+			set {
+				// Assigning null clears the optional child; only a non-null object is renamed and
+				// stored.
+				if (value == null) {
+					m_SHORT_NAME_FRAGMENTS = null;
+					return;
+				}
+				// The object is renamed to this slot's tag whatever name it had, so assigning one
+				// object to two slots leaves it with the last tag set.
+				this.SetElementName(value, "SHORT-NAME-FRAGMENTS");
+				m_SHORT_NAME_FRAGMENTS = value;
+			}
+		}
+	
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof (MULTILANGUAGE_LONG_NAME))]
+		public MULTILANGUAGE_LONG_NAME LONG_NAME {
+			get { return(m_LONG_NAME); }
+			set {
+				if (value == null) {
+					m_LONG_NAME = null;
+					return;
+				}
+				this.SetElementName(value, "LONG-NAME");
+				m_LONG_NAME = value;
+			}
+		}
+	
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
+			get { return(m_DESC); }
+			set {
+				if (value == null) {
+					m_DESC = null;
+					return;
+				}
+				this.SetElementName(value, "DESC");
+				m_DESC = value;
+			}
+		}
+	
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof (CATEGORY_STRING))]
+		public CATEGORY_STRING CATEGORY {
+			get { return(m_CATEGORY); }
+			set {
+				if (value == null) {
+					m_CATEGORY = null;
+					return;
+				}
+				this.SetElementName(value, "CATEGORY");
+				m_CATEGORY = value;
+			}
+		}
+	
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof (ADMIN_DATA))]
+		public ADMIN_DATA ADMIN_DATA {
+			get { return(m_ADMIN_DATA); }
+			set {
+				if (value == null) {
+					m_ADMIN_DATA = null;
+					return;
+				}
+				this.SetElementName(value, "ADMIN-DATA");
+				m_ADMIN_DATA = value;
+			}
+		}
+	
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof (DOCUMENTATION_BLOCK))]
+		public DOCUMENTATION_BLOCK INTRODUCTION {
+			get { return(m_INTRODUCTION); }
+			set {
+				if (value == null) {
+					m_INTRODUCTION = null;
+					return;
+				}
+				this.SetElementName(value, "INTRODUCTION");
+				m_INTRODUCTION = value;
+			}
+		}
+	
+		public ANNOTATIONSBdY ANNOTATIONS {
+			get { return(m_ANNOTATIONS); }
+			set {
+				if (value == null) {
+					m_ANNOTATIONS = null;
+					return;
+				}
+				this.SetElementName(value, "ANNOTATIONS");
+				m_ANNOTATIONS = value;
+			}
+		}
+	
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof (VARIATION_POINT))]
+		public VARIATION_POINT VARIATION_POINT {
+			get { return(m_VARIATION_POINT); }
+			set {
+				if (value == null) {
+					m_VARIATION_POINT = null;
+					return;
+				}
+				this.SetElementName(value, "VARIATION-POINT");
+				m_VARIATION_POINT = value;
+			}
+		}
+	
+		public SINGLE_LANGUAGE_UNIT_NAMES DISPLAY_NAME {
+			get { return(m_DISPLAY_NAME); }
+			set {
+				if (value == null) {
+					m_DISPLAY_NAME = null;
+					return;
+				}
+				this.SetElementName(value, "DISPLAY-NAME");
+				m_DISPLAY_NAME = value;
+			}
+		}
+	
+		/// <summary>
+		/// The SI-to-unit factor; null leaves it out, and the stored object is the caller's,
+		/// renamed to FACTOR-SI-TO-UNIT.
+		/// </summary>
+		public float_ FACTOR_SI_TO_UNIT {
+			get { return(m_FACTOR_SI_TO_UNIT); }
+			set {
+				if (value == null) {
+					m_FACTOR_SI_TO_UNIT = null;
+					return;
+				}
+				this.SetElementName(value, "FACTOR-SI-TO-UNIT");
+				m_FACTOR_SI_TO_UNIT = value;
+			}
+		}
+	
+		/// <summary>
+		/// The SI-to-unit offset; null leaves it out, and the stored object is the caller's,
+		/// renamed to OFFSET-SI-TO-UNIT.
+		/// </summary>
+		public float_ OFFSET_SI_TO_UNIT {
+			get { return(m_OFFSET_SI_TO_UNIT); }
+			set {
+				if (value == null) {
+					m_OFFSET_SI_TO_UNIT = null;
+					return;
+				}
+				this.SetElementName(value, "OFFSET-SI-TO-UNIT");
+				m_OFFSET_SI_TO_UNIT = value;
+			}
+		}
+	
+		public PHYSICAL_DIMENSION_REF PHYSICAL_DIMENSION_REF {
+			get { return(m_PHYSICAL_DIMENSION_REF); }
+			set {
+				if (value == null) {
+					m_PHYSICAL_DIMENSION_REF = null;
+					return;
+				}
+				this.SetElementName(value, "PHYSICAL-DIMENSION-REF");
+				m_PHYSICAL_DIMENSION_REF = value;
+			}
+		}
+	
+		#endregion
+
+
+		#region -------------- INTERFACE -------------
+
+		/// <summary>
+		/// Returns the namespace of the associated schema file
+		/// </summary>
+		public override string Namespace {
+			get { 
+				return ("http://autosar.org/schema/r4.0"); 
+			}
+		}
+
+		/// <summary>
+		/// Returns an XmlObjectBase object that represents this branch of the hierarchy
+		/// </summary>
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {
+			return ((LiquidTechnologies.Runtime.XmlObjectBase) this);
+		}
+		#endregion
+
+
+	}
+} // end namespace AR

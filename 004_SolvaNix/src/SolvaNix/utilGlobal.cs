@@ -1,0 +1,10 @@
+namespace SolvaNix
+{
+    public class utilGlobal
+    {
+        /// <summary>
+        /// Empty string means no description file to open at startup.
+        /// </summary>
+        public static string StartupFibexFilePath = "";
+    }
+}

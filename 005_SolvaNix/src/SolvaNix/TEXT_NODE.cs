@@ -1,0 +1,23 @@
+using LiquidTechnologies.Runtime;
+
+namespace SolvaNix
+{
+    /// <summary>
+    /// One text range: the text applies to values from value_lower to value_upper, and the field
+    /// names become the JSON keys.
+    /// </summary>
+    public class TEXT_NODE
+    {
+        public double value_lower;
+        public double value_upper;
+        public string textvalue;
+
+        public TEXT_NODE(double AValue_Lower, double AValue_Upper, string ATextValue)
+        {
+
+            value_lower = AValue_Lower;
+            value_upper = AValue_Upper;
+            textvalue = ATextValue;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace SOLBEVEX.Arxml.AP
+{
+    public partial class TransformationPropsToServiceInterfaceElementMappingSet : ArObject
+    {
+        private Dictionary<string, TransformationPropsToServiceInterfaceElementMapping> _mappings;
+
+        public Dictionary<string, TransformationPropsToServiceInterfaceElementMapping> Mappings
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => _mappings;
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set => _mappings = value;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace SOLBEVEX.Arxml
+{
+    /// <summary>
+    /// Declares which element tags an SOME/IP topology needs; the same list serves as both the
+    /// interested and the required tags.
+    /// </summary>
+    public class ArCpSomeIpTopology : ArObjectTopology
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override IEnumerable<string> GetIntertestedTags()
+        {
+            // Interested and required tags are identical, so every tag collected is also one that
+            // Load insists on finding.
+            return GetRequiredTags();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override IEnumerable<string> GetRequiredTags()
+        {
+            // Load returns false unless every tag here yields at least one object, so adding a tag
+            // here makes files lacking it fail to load.
+            return new List<string>()
+            {
+                                                            "VLAN",
+                                                                "ETHERNET_PHYSICAL_CHANNEL"         ,
+                                                                    "NETWORK_ENDPOINT"              ,
+                    "PROVIDED_SERVICE_INSTANCES"            ,
+                                                                    "CLIENT_SERVICE_INSTANCES"      ,
+                                                                    "CONSUMED_SERVICE_INSTANCES"    ,
+                                                                    "SD_CLIENT_SERVICE_INSTANCES"   ,
+                                                                    "SD_CLIENT_EVENT_GROUP_TIMINGS" ,
+                                                            "APPLICATION-ENDPOINT"                  ,
+                        "UDP-SERVER"                                ,
+                        "TCP-SERVER"                                ,
+                        "UDP-CLIENT"                                ,
+                        "TCP-CLIENT"
+            };
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ArCpSomeIpTopology()
+        {
+
+        }
+    }
+}

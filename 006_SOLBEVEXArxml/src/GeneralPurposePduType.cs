@@ -1,0 +1,43 @@
+using AUTOSAR_00048Lib;
+using AR = AUTOSAR_00048Lib.AUTOSAR_00048;
+
+namespace SOLBEVEX.Arxml
+{
+    /// <summary>
+    /// Maps a GENERAL-PURPOSE-PDU element to its short name, category and length.
+    /// </summary>
+    public class GeneralPurposePduType : ArObject
+    {
+        public string Category { get; set; }
+        public int Length { get; set; }
+
+        public GeneralPurposePduType(string path, string tag = "GENERAL-PURPOSE-PDU") : base(path, tag)
+        {
+            ;
+        }
+
+        protected override bool From(XmlCommonBase obj)
+        {
+            // A direct cast, so a node of any other type throws InvalidCastException.
+            AR.GENERAL_PURPOSE_PDU pdu = (AR.GENERAL_PURPOSE_PDU)obj;
+            return this.FromTyped(pdu);
+        }
+
+        /// <summary>
+        /// Short name and category stay null when their elements are absent.
+        /// </summary>
+        protected bool FromTyped(AR.GENERAL_PURPOSE_PDU pdu)
+        {
+            // SHORT-NAME
+            this.ShortName = (string)pdu?.SHORT_NAME?.PrimitiveValue;
+
+            // CATEGORY
+            this.Category = (string)pdu?.CATEGORY?.PrimitiveValue;
+
+            // LENGTH
+            this.Length = ArConvert.ConvertStringToInt((string)pdu.LENGTH.PrimitiveValue, 0);
+
+            return true;
+        }
+    }
+}

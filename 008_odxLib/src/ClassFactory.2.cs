@@ -1,0 +1,8 @@
+using LiquidTechnologies.Runtime.Net;
+
+namespace odxLib
+{
+    public static partial class ClassFactory
+    {
+    }
+}
