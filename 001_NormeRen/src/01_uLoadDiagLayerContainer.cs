@@ -23,7 +23,6 @@ namespace NormeRen
 
         public TSecurityInto()
         {
-            this.FType = ESESSION_SUB_ELEM_TYPE.sestEXT_API_STANDARD;
             this.FName = "";
         }
     }
@@ -126,7 +125,6 @@ namespace NormeRen
             this.FID = "";
             this.FShortName = "";
             this.FLongName = "";
-            this.FIdentValue_Type = EIDENT_VALUE_TYPE.ittBITEXCODING;
             this.FIdentValue_Name = "";
         }
     }
@@ -174,7 +172,6 @@ namespace NormeRen
 
         public TEncrypeCompressMethod()
         {
-            this.FType = EENCRYPT_COMPRESS_METHOD_TYPE.ecotbNONE;
             this.FText = "";
         }
     }
@@ -207,9 +204,6 @@ namespace NormeRen
             this.FXSIType = "";
             this.FShortName = "";
             this.FLongName = "";
-            // The data format defaults to the value named after 14229 until the file states
-            // otherwise.
-            this.FDataFormat_Selction = EDATAFORMAT_SELECTION.fds14229;
             this.FEncryptCopmpressMethod = new TEncrypeCompressMethod();
             this.FData = "";
             this.FExternFileName = "";
@@ -299,7 +293,6 @@ namespace NormeRen
 
         public TSessionDesc()
         {
-            this.FDirection = EDIRECTION.edInput;
             this.FShortName = "";
             this.FLongName = "";
             this.FSessionSNRef = "";
@@ -336,7 +329,7 @@ namespace NormeRen
             this.FDocRef = "";
             // Each reference defaults to the diagnostic-layer document type, with empty document
             // and identifier references.
-            this.FDocType = EDocTypes.dtDIAG_LAYER;
+            this.FDocType = EDocTypes.LAYER;
             this.FIdRef = "";
         }
     }

@@ -1,5 +1,3 @@
-using CaesarFIBEX;
-using odxLib201;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using CaesarFIBEX;
-using odxLib201;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

@@ -1,4 +1,3 @@
-using odxLib201;
 
 namespace NormeRen
 {    

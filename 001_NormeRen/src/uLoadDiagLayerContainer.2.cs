@@ -1,4 +1,3 @@
-using Ecu_Swdl;
 using LiquidTechnologies.Runtime;
 using Newtonsoft.Json;
 using odxLib;
@@ -79,7 +78,7 @@ namespace NormeRen
                     v3.FByteSize = v4.GetValueOrDefault(1);
 
                     if (v2.LONG_NAME != null)
-                        v3.FLongName = v2.LONG_NAME;
+                        v3.FLongName = v2.LONG_NAME.PrimitiveValue;
 
 
                     // Clearing is a guard for the reused instance; after the first pass v3 is
@@ -90,9 +89,9 @@ namespace NormeRen
                     // throws here.
                     for (v5 = 0; v5 < v2.params_.PARAM.Count; v5++)
                     {
-                        // LoadParam fills the passed instance, so a new TDiagPara is made after
+                        // LoadParams fills the passed instance, so a new TDiagPara is made after
                         // each add for the same aliasing reason as the outer loop.
-                        uLoadDiagComm.LoadParam(v6, v2.params_.PARAM[v5]);
+                        LoadParams(v6, v2.params_.PARAM[v5]);
                         v3.FParams.Add(v6);
 
                         v6 = new TDiagPara();
@@ -127,10 +126,10 @@ namespace NormeRen
 
                     v9.DopSNRef = "";
                     // BASIC_STRUCTURE_REF is dereferenced directly; a field without one throws.
-                    v9.FBasicStructRef.FIdRef = v8.BASIC_STRUCTURE_REF.ID_REF;
+                    v9.FBasicStructRef.FIdRef = v8.FIELDData.FIELD_Type_Choice_Choice.BASIC_STRUCTURE_REF.ID_REF;
 
                     if (v8.LONG_NAME != null)
-                        v9.FLongName = v8.LONG_NAME;
+                        v9.FLongName = v8.LONG_NAME.PrimitiveValue;
 
 
                     ADstDiagDictionarySpc.FEndOfPDUFields.FEndOfPDUFieldList.Add(v9);
@@ -149,7 +148,7 @@ namespace NormeRen
                     v12.FID = v11.ID;
                     v12.FLongName = "";
                     v12.FShortName = v11.SHORT_NAME;
-                    v12.FSwitchKey.FDopRef.FIdRef = v11.SWITCH_KEY.DOP_REF.ID_REF;
+                    v12.FSwitchKey.FDopRef.FIdRef = v11.SWITCH_KEY.DATA_OBJECT_PROP_REF.ID_REF;
 
                     // Unlike the bit position, the byte position uses Value, so a switch key
                     // without BYTE_POSITION throws InvalidOperationException instead of defaulting
@@ -161,7 +160,7 @@ namespace NormeRen
                     v12.FSwitchKey.FBitPosition = v4.GetValueOrDefault();
 
                     if (v11.LONG_NAME != null)
-                        v12.FLongName = v11.LONG_NAME;
+                        v12.FLongName = v11.LONG_NAME.PrimitiveValue;
 
 
                     // Without a DEFAULT_CASE, FDefaultCase keeps whatever the new TMux started
@@ -170,11 +169,11 @@ namespace NormeRen
                     {
                         v12.FDefaultCase.FLongName = "";
                         v12.FDefaultCase.FShortName = v11.DEFAULT_CASE.SHORT_NAME;
-                        v12.FDefaultCase.FStrctureRef.FIdRef = v11.DEFAULT_CASE.STRUCTURE_REF.ID_REF;
+                        v12.FDefaultCase.FStrctureRef.FIdRef = v11.DEFAULT_CASE.DEFAULT_CASE_ChoiceA.STRUCTURE_REF.ID_REF;
                         v12.FDefaultCase.FDopSNRef = "";
 
                         if (v11.DEFAULT_CASE.LONG_NAME != null)
-                            v12.FDefaultCase.FLongName = v11.DEFAULT_CASE.LONG_NAME;
+                            v12.FDefaultCase.FLongName = v11.DEFAULT_CASE.LONG_NAME.PrimitiveValue;
                     }
 
                     // A mux with no CASES element yields an empty case list; v14 stays 0 so the
@@ -191,11 +190,11 @@ namespace NormeRen
                         v15 = new TCase();
                         v15.FLongName = "";
                         v15.FShortName = v11.CASES.case_[v13].SHORT_NAME;
-                        v15.FStrctureRef.FIdRef = v11.CASES.case_[v13].STRUCTURE_REF.ID_REF;
+                        v15.FStrctureRef.FIdRef = v11.CASES.case_[v13].CASE_ChoiceA.STRUCTURE_REF.ID_REF;
                         v15.FDopSNRef = "";
 
                         if (v11.CASES.case_[v13].LONG_NAME != null)
-                            v15.FLongName = v11.CASES.case_[v13].LONG_NAME;
+                            v15.FLongName = v11.CASES.case_[v13].LONG_NAME.PrimitiveValue;
 
                         // Limits are stored as text via ToString, whatever type the source limit
                         // has.
@@ -222,18 +221,18 @@ namespace NormeRen
                     v18.FID = v17.ID;
                     v18.FOffSet = v17.OFFSET;
                     v18.FShortName = v17.SHORT_NAME;
-                    v18.FBasicStructRef.FIdRef = v17.BASIC_STRUCTURE_REF.ID_REF;
+                    v18.FBasicStructRef.FIdRef = v17.FIELDData.FIELD_Type_Choice_Choice.BASIC_STRUCTURE_REF.ID_REF;
 
-                    // DETERMINE_NUMBER_OF_ITEMS and its DOP_REF are required; either missing
+                    // DETERMINE_NUMBER_OF_ITEMS and its DATA_OBJECT_PROP_REF are required; either missing
                     // throws.
                     v18.FDetermineNumberOfItems.FBytePosition = v17.DETERMINE_NUMBER_OF_ITEMS.BYTE_POSITION;
-                    v18.FDetermineNumberOfItems.FDopRef.FIdRef = v17.DETERMINE_NUMBER_OF_ITEMS.DOP_REF.ID_REF;
+                    v18.FDetermineNumberOfItems.FDopRef.FIdRef = v17.DETERMINE_NUMBER_OF_ITEMS.DATA_OBJECT_PROP_REF.ID_REF;
 
                     v18.FLongName = "";
                     v18.FDopSNRef = "";
 
                     if (v17.LONG_NAME != null)
-                        v18.FLongName = v17.LONG_NAME;
+                        v18.FLongName = v17.LONG_NAME.PrimitiveValue;
 
                     ADstDiagDictionarySpc.FDynamicLengthFields.FDynamicLengthFieldList.Add(v18);
 
@@ -253,7 +252,7 @@ namespace NormeRen
                     v21.FKeyDOPRef.FIdRef = v20.KEY_DOP_REF.ID_REF;
 
                     if (v20.LONG_NAME != null)
-                        v21.FLongName = v20.LONG_NAME;
+                        v21.FLongName = v20.LONG_NAME.PrimitiveValue;
 
 
                     // Clear is a guard for the reused instance; inline rows and row references go
@@ -284,10 +283,10 @@ namespace NormeRen
 
 
                                 if (v23.TABLE_ROW.LONG_NAME != null)
-                                    v24.FLongName = v23.TABLE_ROW.LONG_NAME;
+                                    v24.FLongName = v23.TABLE_ROW.LONG_NAME.PrimitiveValue;
 
 
-                                v24.FStructureRef.FIdRef = v23.TABLE_ROW.STRUCTURE_REF.ID_REF;
+                                v24.FStructureRef.FIdRef = v23.TABLE_ROW.TABLE_ROW_ChoiceA.TABLE_ROW_ChoiceA_ChoiceA.STRUCTURE_REF.ID_REF;
 
                                 v24.FKey = v23.TABLE_ROW.KEY;
 
@@ -324,54 +323,33 @@ namespace NormeRen
                     v28.FID = v27.ID;
                     v28.FLongName = "";
                     v28.FShortName = v27.SHORT_NAME;
-                    v28.FParamSNRef = v27.PARAM_SNREF.ID_REF;
+                    v28.FParamSNRef = v27.ENV_DATA_DESC_Type_Seq_Choice.PARAM_SNREF.SHORT_NAME;
 
                     if (v27.LONG_NAME != null)
-                        v28.FLongName = v27.LONG_NAME;
+                        v28.FLongName = v27.LONG_NAME.PrimitiveValue;
 
 
                     v28.FEnvDatas.Clear();
                     v28.FEnvDataRefs.Clear();
 
-                    // ENV_DATAS is dereferenced without a null check, so a description with no
-                    // ENV_DATAS element throws.
-                    v29 = v27.ENV_DATAS.ENV_DATAS_Choice.Count;
+                    // ENV_DATA_REFS is dereferenced without a null check, so a description with no
+                    // ENV_DATA_REFS element throws.
+                    v29 = v27.ENV_DATA_REFS.ENV_DATA_REF.Count;
 
                     // Reassigns the same value set just above; neither assignment changes the
                     // result.
-                    v28.FParamSNRef = v27.PARAM_SNREF.ID_REF;
+                    v28.FParamSNRef = v27.ENV_DATA_DESC_Type_Seq_Choice.PARAM_SNREF.SHORT_NAME;
 
                     if (v29 > 0)
                     {
-                        for (v29 = 0; v29 < v27.ENV_DATAS.ENV_DATAS_Choice.Count; v29++)
+                        // The description holds references to its environment data only.
+                        for (v29 = 0; v29 < v27.ENV_DATA_REFS.ENV_DATA_REF.Count; v29++)
                         {
-                            v33 = v27.ENV_DATAS.ENV_DATAS_Choice[v29].ENV_DATA;
+                            v30.FIdRef = v27.ENV_DATA_REFS.ENV_DATA_REF[v29].ID_REF;
 
-                            // A choice without inline ENV_DATA is treated as a reference, so
-                            // ENV_DATA_REF must then be present or this throws.
-                            if (v33 != null)
-                            {
-                                v34.FID = v33.ID;
-                                v34.FLongName = "";
-                                v34.FShortName = v33.SHORT_NAME;
+                            v28.FEnvDataRefs.Add(v30);
 
-                                v34.FParamSNRef = v33.PARAM_SNREF.ID_REF;
-
-                                if (v33.LONG_NAME != null)
-                                    v34.FLongName = v33.LONG_NAME;
-
-                                v28.FEnvDatas.Add(v34);
-
-                                v34 = new TEnvData();
-                            }
-                            else
-                            {
-                                v30.FIdRef = v27.ENV_DATAS.ENV_DATAS_Choice[v29].ENV_DATA_REF.ID_REF;
-
-                                v28.FEnvDataRefs.Add(v30);
-
-                                v30 = new TDocRefDef();
-                            }
+                            v30 = new TDocRefDef();
                         }
                     }
 
@@ -381,23 +359,20 @@ namespace NormeRen
                 }
             }
 
-            // Top-level environment data keeps only inline entries; choices holding just a
-            // reference are skipped, unlike inside a description.
             if (ASrcDiagDictionarySpec.ENV_DATAS != null)
             {
-                for (v32 = 0; v32 < ASrcDiagDictionarySpec.ENV_DATAS.ENV_DATAS_Choice.Count; v32++)
+                for (v32 = 0; v32 < ASrcDiagDictionarySpec.ENV_DATAS.ENV_DATA.Count; v32++)
                 {
-                    v33 = ASrcDiagDictionarySpec.ENV_DATAS.ENV_DATAS_Choice[v32].ENV_DATA;
+                    v33 = ASrcDiagDictionarySpec.ENV_DATAS.ENV_DATA[v32];
 
                     if (v33 != null)
                     {
                         v31.FID = v33.ID;
                         v31.FLongName = "";
                         v31.FShortName = v33.SHORT_NAME;
-                        v31.FParamSNRef = v33.PARAM_SNREF.ID_REF;
 
                         if (v33.LONG_NAME != null)
-                            v31.FLongName = v33.LONG_NAME;
+                            v31.FLongName = v33.LONG_NAME.PrimitiveValue;
 
                         ADstDiagDictionarySpc.FEnvDatas.FEnvDataList.Add(v31);
 
@@ -408,11 +383,11 @@ namespace NormeRen
 
             // Trouble-code properties, units and data-object properties are passed on even when
             // null; any null handling is left to those loaders.
-            LoadDtcDops(ADstDiagDictionarySpc.FDTC_DOPs, ASrcDiagDictionarySpec.DTC_DOPS);
+            LoadDTCDops(ADstDiagDictionarySpc.FDTC_DOPs, ASrcDiagDictionarySpec.DTC_DOPS);
 
             LoadUnitSpec(ADstDiagDictionarySpc.FUnitSpecs, ASrcDiagDictionarySpec.UNIT_SPEC);
 
-            LoadDataObjectProps(ADstDiagDictionarySpc.FDataObjectProps, ASrcDiagDictionarySpec.DATA_OBJECT_PROP);
+            LoadDataObjectProps(ADstDiagDictionarySpc.FDataObjectProps, ASrcDiagDictionarySpec.DATA_OBJECT_PROPS);
             // FInherited is set last, to the long name passed in by the caller rather than
             // anything read from the source spec.
             ADstDiagDictionarySpc.FInherited = ALongName;

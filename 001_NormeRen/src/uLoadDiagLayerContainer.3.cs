@@ -1,8 +1,7 @@
 using System.Runtime.CompilerServices;
 
 using odxLib;
-using odxLib.Enumerations;
-using PARAM = odxLib.PARAM;
+using static odxLib.Enumerations;
 
 namespace NormeRen
 {
@@ -13,11 +12,11 @@ namespace NormeRen
         {
             int i;
             TDiagPara dp;
-            tedt.FID = edt.getid();
+            tedt.FID = edt.ID;
             tedt.FShortName = edt.SHORT_NAME;
             // A missing LONG_NAME becomes an empty string, so FLongName is never left null.
             if (edt.LONG_NAME != null)
-                tedt.FLongName = edt.LONG_NAME.getvalue();
+                tedt.FLongName = edt.LONG_NAME.PrimitiveValue;
         else
                 tedt.FLongName = "";
 
@@ -25,8 +24,8 @@ namespace NormeRen
             {
                 dp = new TDiagPara();
                 // Goes through params_ rather than edt.PARAM, as the existing note says; each item
-                // is cast to PARAM before loading into a fresh TDiagPara.
-                UDiagPara.LoadDiagPara(dp, (PARAM)edt.params_.PARAM[i]); // don't use edt.PARAM[i]
+                // is loaded into a fresh TDiagPara.
+                LoadParams(dp, edt.params_.PARAM[i]); // don't use edt.PARAM[i]
                 tedt.FParams.Add(dp);
             }
         }
@@ -42,11 +41,11 @@ namespace NormeRen
             for (i = 0; i < ABaseVariants.BASE_VARIANT.Count; i++)
             {
                 BaseVariant = ABaseVariants.BASE_VARIANT[i];
-                // Every base variant is added with the fixed type "ABSTRACT" and a null last
-                // argument; a missing LONG_NAME becomes "".
-                ADstBaseVariantsObj.FBaseVariantList.Add(new TDiagServicePackage(BaseVariant.getShortName_(),
-                BaseVariant.ID_, BaseVariant.LONG_NAME != null ? BaseVariant.LONG_NAME.getvalue() : "",
-                "ABSTRACT", BaseVariant.name, BaseVariant.ENABLEDDEBUG, BaseVariant.ENABLEDRELEASE, BaseVariant.ENABLEDTESTER, BaseVariant.ISTARGET, BaseVariant.PACKAGE, BaseVariant.SHOWINSYMBOLLIST, BaseVariant.SYSTEMVARIABLE, BaseVariant.expression, BaseVariant.useIndexPool, BaseVariant.greenZonePercentage, BaseVariant.character, null));
+                // Every base variant is added with a null last argument (no comparam spec
+                // reference); a missing LONG_NAME becomes "".
+                ADstBaseVariantsObj.FBaseVariantList.Add(loadProtocolOrBasevariantOrECUSharedData(BaseVariant.ID, BaseVariant.SHORT_NAME,
+                BaseVariant.LONG_NAME != null ? BaseVariant.LONG_NAME.PrimitiveValue : "",
+                BaseVariant.DESC, BaseVariant.ADMIN_DATA, BaseVariant.FUNCT_CLASSS, BaseVariant.COMPANY_DATAS, BaseVariant.DIAG_DATA_DICTIONARY_SPEC, BaseVariant.DIAG_COMMS, BaseVariant.REQUESTS, BaseVariant.POS_RESPONSES, BaseVariant.NEG_RESPONSES, BaseVariant.GLOBAL_NEG_RESPONSES, BaseVariant.COMPARAM_REFS, BaseVariant.IMPORT_REFS, BaseVariant.PARENT_REFS, null));
             }
         }
 
@@ -61,7 +60,7 @@ namespace NormeRen
                 ADocRef.FDocType = EDocTypes.Undef;
                 return;
             }
-            ADocRef.FIdRef = ASrcRef.IDREF;
+            ADocRef.FIdRef = ASrcRef.ID_REF;
             if (ASrcRef.DOCREF == null)
                 ADocRef.FDocRef = "";
             else

@@ -24,12 +24,12 @@ namespace NormeRen
                 return;
             if (ASrcConstr.UPPER_LIMIT == null)
                 return;
-            if (ASrcConstr.LOWER_LIMIT.Text.Trim() != "")
-                ADstConstr.FLowerLimit = Convert.ToDouble(ASrcConstr.LOWER_LIMIT.Text);
+            if (ASrcConstr.LOWER_LIMIT.PrimitiveValue.Trim() != "")
+                ADstConstr.FLowerLimit = Convert.ToDouble(ASrcConstr.LOWER_LIMIT.PrimitiveValue);
             else
                 ADstConstr.FLowerLimit = 0;
-            if (ASrcConstr.UPPER_LIMIT.Text.Trim() != "")
-                ADstConstr.FUpperLimit = Convert.ToDouble(ASrcConstr.UPPER_LIMIT.Text);
+            if (ASrcConstr.UPPER_LIMIT.PrimitiveValue.Trim() != "")
+                ADstConstr.FUpperLimit = Convert.ToDouble(ASrcConstr.UPPER_LIMIT.PrimitiveValue);
             else
                 ADstConstr.FUpperLimit = 0;
         }
@@ -47,7 +47,7 @@ namespace NormeRen
             TCompuScale vCompuScaleTar;
             COMPU_SCALE vTarCompScale;
 
-            ADstCompMethod.FCategory = ASrcCompMethod.CATEGORY;
+            ADstCompMethod.FCategory = (TCompType)ASrcCompMethod.CATEGORY;
             vCompType = ADstCompMethod.FCategory;
             switch (vCompType)
             {
@@ -58,13 +58,13 @@ namespace NormeRen
                     vCompuScale.FDenominator = 1;
                     vCompuScale.FOffset = 0.0;
                     vCompuScale.FFactor = 1;
-                    if (ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_SCALES.COMPU_SCALE != null)
+                    if (ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_INTERNAL_TO_PHYS_Choice.COMPU_SCALES.COMPU_SCALE != null)
                     {
-                        // Only the first scale is used, and its Item must hold rational
-                        // coefficients or the cast throws. The first numerator value is taken as
+                        // Only the first scale is used, and its choice must hold rational
+                        // coefficients or the next line throws. The first numerator value is taken as
                         // the offset and the optional second as the factor, e.g. V = {10, 0.5}
                         // with no denominator gives offset 10, factor 0.5, denominator 1.
-                        vRatCoeffs = (COMPU_RATIONAL_COEFFS)ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_SCALES.COMPU_SCALE[0].Item;
+                        vRatCoeffs = ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_INTERNAL_TO_PHYS_Choice.COMPU_SCALES.COMPU_SCALE[0].COMPU_SCALE_Choice.COMPU_RATIONAL_COEFFS;
                         vCompuScale.FOffset = Convert.ToDouble(vRatCoeffs.COMPU_NUMERATOR.V[0]);
                         if (vRatCoeffs.COMPU_NUMERATOR.V.Count() > 1)
                         {
@@ -87,35 +87,35 @@ namespace NormeRen
                     break;
                 case TCompType.SCALE_LINEAR:
                     // One TCompuScale is added per source scale, in source order.
-                    for (vCount = 0; vCount < ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_SCALES.COMPU_SCALE.Count(); vCount++)
+                    for (vCount = 0; vCount < ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_INTERNAL_TO_PHYS_Choice.COMPU_SCALES.COMPU_SCALE.Count(); vCount++)
                     {
                         vCompLine = new TCompuScale();
 
-                        vResCompScale = ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_SCALES.COMPU_SCALE[vCount];
+                        vResCompScale = ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_INTERNAL_TO_PHYS_Choice.COMPU_SCALES.COMPU_SCALE[vCount];
 
                         // For byte-field and string base types the limits are read as hexadecimal
                         // text, so "1F" becomes 31; non-hex text throws and stops the whole load.
                         if ((ABaseDataType == EBaseDataType.A_BYTEFILED) || (ABaseDataType == EBaseDataType.A_ASCIISTRING)
                             || (ABaseDataType == EBaseDataType.A_UNICODE2STRING) || (ABaseDataType == EBaseDataType.A_UTF8STRING))
                         {
-                            vCompLine.FLowerLimit = Convert.ToInt64(vResCompScale.LOWER_LIMIT.Text, 16);
+                            vCompLine.FLowerLimit = Convert.ToInt64(vResCompScale.LOWER_LIMIT.PrimitiveValue, 16);
                             // A scale without an upper limit keeps the TCompuScale default for
                             // FUpperLimit.
                             if (vResCompScale.UPPER_LIMIT != null)
                             {
-                                vCompLine.FUpperLimit = Convert.ToInt64(vResCompScale.UPPER_LIMIT.Text, 16);
+                                vCompLine.FUpperLimit = Convert.ToInt64(vResCompScale.UPPER_LIMIT.PrimitiveValue, 16);
                             }
                         }
                         else
                         {
-                            vCompLine.FLowerLimit = Convert.ToDouble(vResCompScale.LOWER_LIMIT.Text);
+                            vCompLine.FLowerLimit = Convert.ToDouble(vResCompScale.LOWER_LIMIT.PrimitiveValue);
                             if (vResCompScale.UPPER_LIMIT != null)
                             {
-                                vCompLine.FUpperLimit = Convert.ToDouble(vResCompScale.UPPER_LIMIT.Text);
+                                vCompLine.FUpperLimit = Convert.ToDouble(vResCompScale.UPPER_LIMIT.PrimitiveValue);
                             }
                         }
 
-                        vRatLine = (COMPU_RATIONAL_COEFFS)vResCompScale.Item;
+                        vRatLine = vResCompScale.COMPU_SCALE_Choice.COMPU_RATIONAL_COEFFS;
                         // In this branch the first numerator value is stored as the factor and the
                         // second as the offset, so each scale needs at least two numerator values
                         // or indexing throws.
@@ -134,21 +134,21 @@ namespace NormeRen
                     }
                     break;
                 case TCompType.TEXT_TABLE:
-                    for (vLineCount = 0; vLineCount < ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_SCALES.COMPU_SCALE.Count(); vLineCount++)
+                    for (vLineCount = 0; vLineCount < ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_INTERNAL_TO_PHYS_Choice.COMPU_SCALES.COMPU_SCALE.Count(); vLineCount++)
                     {
                         vCompuScaleTar = new TCompuScale();
 
-                        vTarCompScale = ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_SCALES.COMPU_SCALE[vLineCount];
+                        vTarCompScale = ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_INTERNAL_TO_PHYS_Choice.COMPU_SCALES.COMPU_SCALE[vLineCount];
 
                         // Same hex rule as the SCALE_LINEAR branch: for byte-field and string base
                         // types, "0A" is read as 10.
                         if ((ABaseDataType == EBaseDataType.A_BYTEFILED) || (ABaseDataType == EBaseDataType.A_ASCIISTRING)
                             || (ABaseDataType == EBaseDataType.A_UNICODE2STRING) || (ABaseDataType == EBaseDataType.A_UTF8STRING))
                         {
-                            vCompuScaleTar.FLowerLimit = Convert.ToInt64(vTarCompScale.LOWER_LIMIT.Text, 16);
+                            vCompuScaleTar.FLowerLimit = Convert.ToInt64(vTarCompScale.LOWER_LIMIT.PrimitiveValue, 16);
                             if (vTarCompScale.UPPER_LIMIT != null)
                             {
-                                vCompuScaleTar.FUpperLimit = Convert.ToInt64(vTarCompScale.UPPER_LIMIT.Text, 16);
+                                vCompuScaleTar.FUpperLimit = Convert.ToInt64(vTarCompScale.UPPER_LIMIT.PrimitiveValue, 16);
                             }
                         }
                         else
@@ -157,7 +157,7 @@ namespace NormeRen
                             // falls back to 0 instead of aborting the load.
                             try
                             {
-                                vCompuScaleTar.FLowerLimit = Convert.ToDouble(vTarCompScale.LOWER_LIMIT.Text);
+                                vCompuScaleTar.FLowerLimit = Convert.ToDouble(vTarCompScale.LOWER_LIMIT.PrimitiveValue);
                             }
                             catch
                             {
@@ -167,7 +167,7 @@ namespace NormeRen
                             {
                                 try
                                 {
-                                    vCompuScaleTar.FUpperLimit = Convert.ToDouble(vTarCompScale.UPPER_LIMIT.Text);
+                                    vCompuScaleTar.FUpperLimit = Convert.ToDouble(vTarCompScale.UPPER_LIMIT.PrimitiveValue);
                                 }
                                 catch
                                 {
@@ -178,7 +178,7 @@ namespace NormeRen
 
                         // Every text-table scale must carry a COMPU_CONST; the cast to string
                         // keeps its VT text as the displayed value for this range.
-                        vCompuScaleTar.FCompuConst = (string)vTarCompScale.COMPU_CONST.VT;
+                        vCompuScaleTar.FCompuConst = vTarCompScale.COMPU_SCALE_Choice.COMPU_CONST.VT.PrimitiveValue;
                         ADstCompMethod.FCompuInternlToPhys.Add(vCompuScaleTar);
                     }
                     break;

@@ -100,7 +100,7 @@ namespace NormeRen {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetFieldBasicStructureRef(object o) {
-			return ((odxLib.FIELD_Type)o).BASIC_STRUCTURE_REF;
+			return ((odxLib.FIELD_Type)o).FIELD_Type_Choice_Choice.BASIC_STRUCTURE_REF;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -159,7 +159,7 @@ namespace NormeRen {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetDefaultCaseStructureRef(object o) {
-			return ((odxLib.DEFAULT_CASE)o).STRUCTURE_REF;
+			return ((odxLib.DEFAULT_CASE)o).DEFAULT_CASE_ChoiceA.STRUCTURE_REF;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -179,7 +179,7 @@ namespace NormeRen {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetCaseStructureRef(object o) {
-			return ((odxLib.case_)o).STRUCTURE_REF;
+			return ((odxLib.case_)o).CASE_ChoiceA.STRUCTURE_REF;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -310,7 +310,7 @@ namespace NormeRen {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetTableRowStructureRef(object o) {
-			return ((odxLib.TABLE_ROW)o).STRUCTURE_REF;
+			return ((odxLib.TABLE_ROW)o).TABLE_ROW_ChoiceA.TABLE_ROW_ChoiceA_ChoiceA.STRUCTURE_REF;
 		}
 
 		/// <summary>
@@ -353,7 +353,7 @@ namespace NormeRen {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetEnvDataDescParamSnref(object o) {
-			return ((odxLib.ENV_DATA_DESC)o).PARAM_SNREF;
+			return ((odxLib.ENV_DATA_DESC)o).ENV_DATA_DESC_Type_Seq_Choice.PARAM_SNREF;
 		}
 
 		/// <summary>
@@ -367,7 +367,7 @@ namespace NormeRen {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetEnvDataDescEnvDatas(object o) {
-			return ((odxLib.ENV_DATA_DESC)o).ENV_DATAS;
+			return ((odxLib.ENV_DATA_DESC)o).ENV_DATA_REFS;
 		}
 
 		/// <summary>
@@ -376,7 +376,7 @@ namespace NormeRen {
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetEnvDatasChoiceEnvData(object o) {
-			return ((odxLib.ENV_DATAS_Choice)o).ENV_DATA;
+			return ((odxLib.ENV_DATAS)o).ENV_DATA;
 		}
 
 		/// <summary>
@@ -390,7 +390,7 @@ namespace NormeRen {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetEnvDatasChoiceEnvDataRef(object o) {
-			return ((odxLib.ENV_DATAS_Choice)o).ENV_DATA_REF;
+			return ((odxLib.ENV_DATA_REFS)o).ENV_DATA_REF;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -601,11 +601,6 @@ namespace NormeRen {
 			return ((odxLib.VALUE)o).LONG_NAME;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetValueSemantic(object o) {
-			return ((odxLib.VALUE)o).SEMANTIC;
-		}
-
 		/// <summary>
 		/// The choice object holds either DOP_REF or DOP_SNREF. Reading one gives nothing about the
 		/// other, so both accessors below are needed.
@@ -623,40 +618,6 @@ namespace NormeRen {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetValueDopSnref(object o) {
 			return ((odxLib.VALUE_Type_Seq_Choice)o).DOP_SNREF;
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetReservedShortName(object o) {
-			return ((odxLib.RESERVED)o).SHORT_NAME;
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetReservedLongName(object o) {
-			return ((odxLib.RESERVED)o).LONG_NAME;
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetReservedSemantic(object o) {
-			return ((odxLib.RESERVED)o).SEMANTIC;
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetReservedDiagCodedType(object o) {
-			return ((odxLib.RESERVED)o).DIAG_CODED_TYPE;
-		}
-
-		/// <summary>
-		/// BIT_LENGTH is unsigned, so a zero length passes through unchanged and callers must
-		/// handle it themselves.
-		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static uint GetReservedBitLength(object o) {
-			return ((odxLib.RESERVED)o).BIT_LENGTH;
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object GetPhysConstShortName(object o) {
-			return ((odxLib.PHYS_CONST)o).SHORT_NAME;
 		}
 	}
 }

@@ -20,7 +20,7 @@ namespace NormeRen
       for (lIndex2 = 0; lIndex2 < ADATA_OBJECT_PROPS.DATA_OBJECT_PROP.Count; lIndex2++) {
         lDataObjectProp = ADATA_OBJECT_PROPS.DATA_OBJECT_PROP[lIndex2];
 
-        if (DataObjectPropExists(ADataObjectProps, lDataObjectProp.ID)) {
+        if (CheckExisting(ADataObjectProps, lDataObjectProp.ID)) {
           continue;
         }
 
@@ -30,16 +30,16 @@ namespace NormeRen
         lDataObjectProp2.FShortName = lDataObjectProp.SHORT_NAME;
 
         if (lDataObjectProp.LONG_NAME != null) {
-          lDataObjectProp2.FLongName = lDataObjectProp.LONG_NAME.Value;
+          lDataObjectProp2.FLongName = lDataObjectProp.LONG_NAME.PrimitiveValue;
         } else {
           lDataObjectProp2.FLongName = "";
         }
 
         LoadDiagCodedType(lDataObjectProp2.FDiagCodedType, lDataObjectProp.DIAG_CODED_TYPE);
-        LoadCompMethod(lDataObjectProp2.FCompMethod, lDataObjectProp.COMPU_METHOD, lDataObjectProp2.FDiagCodedType.FBaseDataType);
-        LoadInternalConstr(lDataObjectProp2.FInternalConstr, lDataObjectProp.INTERNAL_CONSTR);
+        LoadCompuMethod(lDataObjectProp2.FCompMethod, lDataObjectProp.COMPU_METHOD, lDataObjectProp2.FDiagCodedType.FBaseDataType);
+        LoadConstraint(lDataObjectProp2.FInternalConstr, lDataObjectProp.INTERNAL_CONSTR);
 
-        lDataObjectProp2.FPhysicalType.FBaseDataType = lDataObjectProp.PHYSICAL_TYPE.BASE_DATA_TYPE;
+        lDataObjectProp2.FPhysicalType.FBaseDataType = (EPHYSICAL_DATA_TYPE)lDataObjectProp.PHYSICAL_TYPE.BASE_DATA_TYPE;
 
         lDisplayRadix = lDataObjectProp.PHYSICAL_TYPE.DISPLAY_RADIX;
         if (lDisplayRadix.HasValue) {
@@ -88,7 +88,7 @@ namespace NormeRen
         l1.FID = l1UnitSpec.ID;
 
         if (l1UnitSpec.LONG_NAME != null) {
-          l1.FLongName = l1UnitSpec.LONG_NAME.Value;
+          l1.FLongName = l1UnitSpec.LONG_NAME.PrimitiveValue;
         } else {
           l1.FLongName = "";
         }

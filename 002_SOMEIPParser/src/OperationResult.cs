@@ -146,6 +146,9 @@ namespace SOMEIPParser
 			}
 		}
 
+		// Stands in for an obfuscator hook the first commit doesn't hold; does nothing.
+		private static void LoU7j7IVDOkT71ocDY(object o) { }
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void InitializeRuntime()
 		{

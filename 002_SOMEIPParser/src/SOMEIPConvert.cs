@@ -1,7 +1,6 @@
 using IniParser;
 using IniParser.Model;
-using kj1OnUV3VaI6N6sCDK;
-using Qggb8FyHpN5uSZEo1O.fIwZoZ2Cm7vvnPgvrm;
+using SOMEIPParser.CppGenerate;
 using SOMEIPParser.CppBuild;
 using SOMEIPParser.CppGenerate.Simulation;
 using System;
@@ -49,10 +48,10 @@ namespace SOMEIPParser
             CppInstruction instruction;
             // ReadInstruction needs the settings file from the step above, so these two steps
             // cannot be reordered.
-            if (!ReadInstruction(archive, out instruction).K9mmBIJw0())
+            if (!ReadInstruction(archive, out instruction).IsSuccess())
             {
                 Console.WriteLine("Output instruction error!");
-                return impl.Finish(-7).BPdF13mrF();
+                return impl.Finish(-7).Code;
             }
 
             // Any existing SomeIP folder under the output root is deleted with all its contents on
@@ -64,7 +63,7 @@ namespace SOMEIPParser
             WriteInstruction(archive, instruction);
             CopyOutputFiles(dirs["Environment"], instruction);
             Console.WriteLine("");
-            return impl.Finish(0).BPdF13mrF();
+            return impl.Finish(0).Code;
         }
 
         /// <summary>
@@ -136,7 +135,7 @@ namespace SOMEIPParser
             }
 
             TsSomeipJson tsSomeip = ((ArSomeIp)arParse).ToTsSomeip();
-            new WxN1hgDqSlVOTchb5a(dirs).OcFiPHlHo(instruction, tsSomeip);
+            new SimulationGenerator(dirs).Generate(instruction, tsSomeip);
 
             var csvPath = Path.Combine(dirs["Inputs"], "SOMEIPRepository.csv");
             instruction.OutputConfig.ConfigFiles.Add(csvPath);
@@ -202,7 +201,7 @@ namespace SOMEIPParser
         /// Any exception from filling the instruction is turned into code -100 with the exception
         /// message.
         /// </summary>
-        static FCkMp6wAxajRF1wrWH ReadInstruction(object archive, out CppInstruction instruction)
+        static OperationResult ReadInstruction(object archive, out CppInstruction instruction)
         {
             IniData data = new FileIniDataParser().ReadFile((string)archive);
             instruction = new CppInstruction();
@@ -213,12 +212,12 @@ namespace SOMEIPParser
             }
             catch (Exception exception)
             {
-                return new FCkMp6wAxajRF1wrWH(-100, exception.Message);
+                return new OperationResult(-100, exception.Message);
             }
-            return new FCkMp6wAxajRF1wrWH();
+            return new OperationResult();
         }
 
-        static FCkMp6wAxajRF1wrWH CopyOutputFiles(object targetDir, in CppInstruction instruction)
+        static OperationResult CopyOutputFiles(object targetDir, in CppInstruction instruction)
         {
             if (!Directory.Exists((string)targetDir))
             {
@@ -233,10 +232,10 @@ namespace SOMEIPParser
                 string to = Path.Combine((string)targetDir, Path.GetFileName(file));
                 File.Copy(file, to, true);
             }
-            return new FCkMp6wAxajRF1wrWH();
+            return new OperationResult();
         }
 
-        static FCkMp6wAxajRF1wrWH WriteInstruction(object archive, in CppInstruction instruction)
+        static OperationResult WriteInstruction(object archive, in CppInstruction instruction)
         {
             var parser = new FileIniDataParser();
             IniData data = parser.ReadFile((string)archive);
@@ -252,41 +251,41 @@ namespace SOMEIPParser
             }
             catch (Exception exception)
             {
-                return new FCkMp6wAxajRF1wrWH(-100, exception.Message);
+                return new OperationResult(-100, exception.Message);
             }
-            return new FCkMp6wAxajRF1wrWH();
+            return new OperationResult();
         }
 
         /// <summary>
         /// The message is taken from the code, and the code is written back to the SomeIP section
         /// alongside it.
         /// </summary>
-        public static FCkMp6wAxajRF1wrWH WriteResult(int code, object iniPath)
+        public static OperationResult WriteResult(int code, object iniPath)
         {
             if (code != 0)
             {
-                Console.WriteLine("Error Code: {0}", FCkMp6wAxajRF1wrWH.Nayaw4k8I(code));
+                Console.WriteLine("Error Code: {0}", OperationResult.GetMessage(code));
             }
 
-            var result = new FCkMp6wAxajRF1wrWH(code, FCkMp6wAxajRF1wrWH.Nayaw4k8I(code));
+            var result = new OperationResult(code, OperationResult.GetMessage(code));
             FileIniDataParser parser = new FileIniDataParser();
             // This needs the settings file to exist, which Main ensures before any result is
             // written.
             IniData data = parser.ReadFile((string)iniPath);
             data["SomeIP"]["ExecuteResult"] = result.Message;
-            data["SomeIP"]["ErrorCode"] = result.BPdF13mrF().ToString();
+            data["SomeIP"]["ErrorCode"] = result.Code.ToString();
             parser.WriteFile((string)iniPath, data, (Encoding)null);
             return result;
         }
 
-        public FCkMp6wAxajRF1wrWH Finish(int code)
+        public OperationResult Finish(int code)
         {
             return WriteResult(code, iniPath);
         }
 
-        public FCkMp6wAxajRF1wrWH FinishWithResult(FCkMp6wAxajRF1wrWH result)
+        public OperationResult FinishWithResult(OperationResult result)
         {
-            return WriteResult(result.BPdF13mrF(), iniPath);
+            return WriteResult(result.Code, iniPath);
         }
     }
 }

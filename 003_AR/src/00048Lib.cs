@@ -5,7 +5,7 @@ namespace AR {
 /// Holds document administration data: optional language, used languages, revision list and special
 /// data groups, plus S and T attributes.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "ADMIN-DATA", "http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ADMIN-DATA", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ADMIN_DATA : AUTOSAR_00048Lib.XmlCommonBase
 {
 	
@@ -87,7 +87,7 @@ public class ADMIN_DATA : AUTOSAR_00048Lib.XmlCommonBase
 		get { return "http://autosar.org/schema/r4.0"; }
 	}
 
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -108,7 +108,7 @@ public class ADMIN_DATA : AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -131,7 +131,7 @@ public class ADMIN_DATA : AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LANGUAGE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(L_ENUM))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LANGUAGE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(L_ENUM))]
 	public L_ENUM LANGUAGE
 	{	
 		get
@@ -154,7 +154,7 @@ public class ADMIN_DATA : AUTOSAR_00048Lib.XmlCommonBase
 		}	
 	}
 
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("USED-LANGUAGES", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_PLAIN_TEXT))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("USED-LANGUAGES", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_PLAIN_TEXT))]
 	public MULTI_LANGUAGE_PLAIN_TEXT USED_LANGUAGES
 	{	
 		get
@@ -174,7 +174,7 @@ public class ADMIN_DATA : AUTOSAR_00048Lib.XmlCommonBase
 		}	
 	}
 
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DOC-REVISIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(DOC_REVISIONS))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DOC-REVISIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOC_REVISIONS))]
 	public DOC_REVISIONS DOC_REVISIONS
 	{	
 		get
@@ -194,7 +194,7 @@ public class ADMIN_DATA : AUTOSAR_00048Lib.XmlCommonBase
 		}	
 	}
 
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SDGS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(SDGSB))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SDGS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SDGSB))]
 	public SDGSB SDGS
 	{	
 		get
@@ -231,7 +231,7 @@ public class ADMIN_DATA : AUTOSAR_00048Lib.XmlCommonBase
 /// One reference to a configuration definition: the path is the element text and DEST names the
 /// target subtype.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "AFFECTED-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "AFFECTED-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class AFFECTED_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 {
 	
@@ -299,7 +299,7 @@ public class AFFECTED_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnolo
 		get { return "http://autosar.org/schema/r4.0"; }
 	}
 
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -318,7 +318,7 @@ public class AFFECTED_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnolo
 		}
 	}
 
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -340,7 +340,7 @@ public class AFFECTED_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnolo
 		}
 	}
 
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public string base_
 	{
 		get
@@ -362,7 +362,7 @@ public class AFFECTED_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnolo
 		}
 	}
 
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 		get
@@ -381,7 +381,7 @@ public class AFFECTED_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnolo
 		}
 	}
 
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX
 	{
 		get
@@ -416,7 +416,7 @@ public class AFFECTED_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnolo
 		}
 	}
 
-	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.STString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get
@@ -452,7 +452,7 @@ public class AFFECTED_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnolo
 /// <summary>
 /// Wrapper element that holds an ordered list of AFFECTED-REF entries.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "AFFECTED-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "AFFECTED-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class AFFECTED_REFS : AUTOSAR_00048Lib.XmlCommonBase
 {
 	
@@ -507,7 +507,7 @@ public class AFFECTED_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	/// There is no setter; callers add, remove or clear items on the returned collection, which
 	/// Init always creates.
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("AFFECTED-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None)]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("AFFECTED-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 	public AUTOSAR_00048Lib.XmlObjectCollection<AFFECTED_REF> AFFECTED_REF
 	{	
 		get

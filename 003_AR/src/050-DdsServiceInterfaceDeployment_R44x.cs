@@ -8,7 +8,7 @@ namespace AR
 /// Choice group for a method deployment: at most one of the DDS, SOME/IP or user-defined members is
 /// set at a time, and ChoiceSelectedElement names which one, or is empty when none is.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ChoiceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.LocalName, "DDS-SERVICE-INTERFACE-DEPLOYMENT_SeqD_METHOD-DEPLOYMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "DDS-SERVICE-INTERFACE-DEPLOYMENT_SeqD_METHOD-DEPLOYMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 
 public class DDS_SERVICE_INTERFACE_DEPLOYMENT_SeqD_METHOD_DEPLOYMENTS_Group : AUTOSAR_00048Lib.XmlCommonBase {
 
@@ -166,7 +166,7 @@ public class DDS_SERVICE_INTERFACE_DEPLOYMENT_SeqD_METHOD_DEPLOYMENTS_Group : AU
 /// The DDS-SERVICE-VERSION element: optional S and T attributes, plus major and minor version
 /// numbers held as POSITIVE_INTEGER child elements.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NoGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedName, "DDS-SERVICE-VERSION", "http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DDS-SERVICE-VERSION", "http://autosar.org/schema/r4.0", true, false, false)]
 
 public class DDS_SERVICE_VERSION : AUTOSAR_00048Lib.XmlCommonBase {
 
@@ -221,7 +221,7 @@ public class DDS_SERVICE_VERSION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S{
         get {
             return m_S;
@@ -237,7 +237,7 @@ public class DDS_SERVICE_VERSION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T{
         get {
             return m_T;
@@ -300,7 +300,7 @@ public class DDS_SERVICE_VERSION : AUTOSAR_00048Lib.XmlCommonBase {
 /// The DEADLINE-SUPERVISION element: the common identifiable fields, the checkpoint transition it
 /// supervises, and the minimum and maximum deadlines.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NoGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedName, "DEADLINE-SUPERVISION", "http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DEADLINE-SUPERVISION", "http://autosar.org/schema/r4.0", true, false, false)]
 
 public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
 
@@ -316,7 +316,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
     /// </summary>
     protected IDENTIFIER m_SHORT_NAME;
     
-    protected SHORT_NAME_FRAGMENTSBcO m_SHORT_NAME_FRAGMENTS = null;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
     
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
     
@@ -328,7 +328,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
     
     protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
     
-    protected ANNOTATIONSBaM m_ANNOTATIONS = null;
+    protected ANNOTATIONS m_ANNOTATIONS = null;
     
     protected CHECKPOINT_TRANSITION_REF m_CHECKPOINT_TRANSITION_REF = null;
     
@@ -381,7 +381,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
         tmp.m_SHORT_NAME_FRAGMENTS = null;
         if (m_SHORT_NAME_FRAGMENTS != null) {
-            tmp.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBcO)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+            tmp.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
         }
         tmp.m_LONG_NAME = null;
         if (m_LONG_NAME != null) {
@@ -405,7 +405,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
         tmp.m_ANNOTATIONS = null;
         if (m_ANNOTATIONS != null) {
-            tmp.m_ANNOTATIONS = (AR.ANNOTATIONSBaM)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
+            tmp.m_ANNOTATIONS = (AR.ANNOTATIONS)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
         }
         tmp.m_CHECKPOINT_TRANSITION_REF = null;
         if (m_CHECKPOINT_TRANSITION_REF != null) {
@@ -428,7 +428,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S{
         get {
             return m_S;
@@ -443,7 +443,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T{
         get {
             return m_T;
@@ -460,7 +460,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID{
         get {
             return m_UUID;
@@ -475,7 +475,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedName, typeof(AR.IDENTIFIER), false)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME{
         get {
             return m_SHORT_NAME;
@@ -491,7 +491,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    public SHORT_NAME_FRAGMENTSBcO SHORT_NAME_FRAGMENTS{
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS{
         get {
             return m_SHORT_NAME_FRAGMENTS;
         }
@@ -505,7 +505,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedName, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME{
         get {
             return m_LONG_NAME;
@@ -520,7 +520,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedName, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC{
         get {
             return m_DESC;
@@ -535,7 +535,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedName, typeof(AR.CATEGORY_STRING))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY{
         get {
             return m_CATEGORY;
@@ -550,7 +550,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedName, typeof(AR.ADMIN_DATA))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA{
         get {
             return m_ADMIN_DATA;
@@ -565,7 +565,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedName, typeof(AR.DOCUMENTATION_BLOCK))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION{
         get {
             return m_INTRODUCTION;
@@ -580,7 +580,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
         }
     }
 
-    public ANNOTATIONSBaM ANNOTATIONS{
+    public ANNOTATIONS ANNOTATIONS{
         get {
             return m_ANNOTATIONS;
         }
@@ -651,7 +651,7 @@ public class DEADLINE_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase {
 /// Container for any number of DEADLINE-SUPERVISION entries: the collection is created with a
 /// minimum of 0 and no upper bound (-1).
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NoGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedName, "DEADLINE-SUPERVISIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DEADLINE-SUPERVISIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 
 public class DEADLINE_SUPERVISIONS : AUTOSAR_00048Lib.XmlCommonBase {
 

@@ -1,6 +1,6 @@
 namespace AR
 {
-   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotAGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotAMixedElement, "PR-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PR-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", true, false, false)]
    public class PR_PORT_PROTOTYPE : AUTOSAR_00048Lib.XmlCommonBase
    {
       public PR_PORT_PROTOTYPE() {_elementName="PR-PORT-PROTOTYPE";Init();}
@@ -57,7 +57,7 @@ namespace AR
          t.m_INTRODUCTION = null;
          if (m_INTRODUCTION != null) t.m_INTRODUCTION = (AR.DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
          t.m_ANNOTATIONS = null;
-         if (m_ANNOTATIONS != null) t.m_ANNOTATIONS = (AR.ANNOTATIONSHU)m_ANNOTATIONS.Clone();
+         if (m_ANNOTATIONS != null) t.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
          t.m_CLIENT_SERVER_ANNOTATIONS = null;
          if (m_CLIENT_SERVER_ANNOTATIONS != null) t.m_CLIENT_SERVER_ANNOTATIONS = (AR.CLIENT_SERVER_ANNOTATIONSA)m_CLIENT_SERVER_ANNOTATIONS.Clone();
          t.m_DELEGATED_PORT_ANNOTATION = null;
@@ -128,7 +128,7 @@ namespace AR
          }
       }
       protected AR.IDENTIFIER m_SHORT_NAME;
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotAMixedElement, typeof(AR.IDENTIFIER), false)]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
       public AR.IDENTIFIER SHORT_NAME
       {
          get { return m_SHORT_NAME;}
@@ -152,7 +152,7 @@ namespace AR
          }
       }
       protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotAMixedElement, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
       public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
       {
          get { return m_LONG_NAME;}
@@ -163,7 +163,7 @@ namespace AR
          }
       }
       protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotAMixedElement, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
          get { return m_DESC;}
@@ -174,7 +174,7 @@ namespace AR
          }
       }
       protected AR.CATEGORY_STRING m_CATEGORY;
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotAMixedElement, typeof(AR.CATEGORY_STRING))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
       public AR.CATEGORY_STRING CATEGORY
       {
          get { return m_CATEGORY;}
@@ -185,7 +185,7 @@ namespace AR
          }
       }
       protected AR.ADMIN_DATA m_ADMIN_DATA;
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotAMixedElement, typeof(AR.ADMIN_DATA))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
       public AR.ADMIN_DATA ADMIN_DATA
       {
          get { return m_ADMIN_DATA;}
@@ -196,7 +196,7 @@ namespace AR
          }
       }
       protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotAMixedElement, typeof(AR.DOCUMENTATION_BLOCK))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
       public AR.DOCUMENTATION_BLOCK INTRODUCTION
       {
          get { return m_INTRODUCTION;}
@@ -206,8 +206,8 @@ namespace AR
             SetElementName(value, "INTRODUCTION");m_INTRODUCTION = value;
          }
       }
-      protected AR.ANNOTATIONSHU m_ANNOTATIONS;
-      public AR.ANNOTATIONSHU ANNOTATIONS
+      protected AR.ANNOTATIONS m_ANNOTATIONS;
+      public AR.ANNOTATIONS ANNOTATIONS
       {
          get { return m_ANNOTATIONS;}
          set 
@@ -327,7 +327,7 @@ namespace AR
          }
       }
       protected AR.VARIATION_POINT m_VARIATION_POINT;
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotAMixedElement, typeof(AR.VARIATION_POINT))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
       public AR.VARIATION_POINT VARIATION_POINT
       {
          get { return m_VARIATION_POINT;}

@@ -1,7 +1,7 @@
 namespace AR
 {
   using AUTOSAR_00048Lib;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   using LiquidTechnologies.Runtime;
 
   /// <summary>
@@ -64,7 +64,7 @@ namespace AR
     {
       get { return "http://autosar.org/schema/r4.0"; }
     }
-    [AttributeInfoPrimitive("S", "", true, ConversionType.ConvertNone, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -83,7 +83,7 @@ namespace AR
         this.m_S = value;
       }
     }
-    [AttributeInfoPrimitive("T", "", true, ConversionType.ConvertNone, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -103,7 +103,7 @@ namespace AR
         this.m_T = value;
       }
     }
-    [PrimitiveValueInfo(ConversionType.ConvertNone, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get
@@ -184,7 +184,7 @@ namespace AR
     {
       get { return "http://autosar.org/schema/r4.0"; }
     }
-    [AttributeInfoPrimitive("S", "", true, ConversionType.ConvertNone, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -201,7 +201,7 @@ namespace AR
         this.m_S = value;
       }
     }
-    [AttributeInfoPrimitive("T", "", true, ConversionType.ConvertNone, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -220,7 +220,7 @@ namespace AR
         this.m_T = value;
       }
     }
-    [PrimitiveValueInfo(ConversionType.ConvertNone, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get

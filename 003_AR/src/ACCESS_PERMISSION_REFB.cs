@@ -1,6 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net11;
 
 namespace AR
 {

@@ -8,7 +8,7 @@ namespace AR
     /// Every variant in this family maps to the same ACCESS-PERMISSION-REF element in the r4.0
     /// namespace, so the class suffix never reaches the XML.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Directcontents, XmlObjectBase.XmlElementType.Normal, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACCESS_PERMISSION_REFBB : XmlCommonBase, IREF
     {
         protected string m_S;
@@ -82,7 +82,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XML_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "")]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
         public string S
         {
             get
@@ -104,7 +104,7 @@ namespace AR
         }
 
 
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XML_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T
         {
             get
@@ -128,7 +128,7 @@ namespace AR
         }
 
 
-        [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XML_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
+        [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
         public string base_
         {
             get
@@ -151,7 +151,7 @@ namespace AR
         }
 
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XML_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "")]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
         public string BLUEPRINT_VALUE
         {
             get
@@ -172,7 +172,7 @@ namespace AR
         }
 
 
-        [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XML_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+        [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
         public string INDEX
         {
             get
@@ -209,7 +209,7 @@ namespace AR
         }
 
 
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XML_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

@@ -1,3 +1,4 @@
+using AUTOSAR_00048Lib;
 using System;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
@@ -10,7 +11,7 @@ namespace AR
 	/// <summary>
 	/// Represents a XML element of type ACCESS-PERMISSION-REFBG
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ACCESS-PERMISSION-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
 	public class ACCESS_PERMISSION_REFBG : AUTOSAR_00048Lib.XmlCommonBase,IREF,XmlObjectInterface, ICloneable
 	{
 		protected String m_S;
@@ -88,7 +89,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
 			get
@@ -109,7 +110,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
 		{
 			get
@@ -133,7 +134,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public String base_
 		{
 			get
@@ -157,7 +158,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String BLUEPRINT_VALUE
 		{
 			get
@@ -177,7 +178,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String INDEX
 		{
 			get
@@ -225,7 +226,7 @@ namespace AR
 		 /// <summary>
 		 /// Gets or sets the primitive value
 		 /// </summary>
-         [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+         [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public String PrimitiveValue
 		{
 			get { return _primitiveValue; }

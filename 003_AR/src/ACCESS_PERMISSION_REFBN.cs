@@ -10,7 +10,7 @@ namespace AR
 	/// Binds this class to the ACCESS-PERMISSION-REF element in the r4.0 schema namespace; the
 	/// runtime reads this attribute to map XML to the class.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.NotSpecified, XmlObjectBase.XmlElementType.NotSpecified, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ACCESS_PERMISSION_REFBN // ACCESS_PERMISSION_REFBN
 		: XmlCommonBase
 		, IREF
@@ -86,7 +86,7 @@ namespace AR
 		   get { return "http://autosar.org/schema/r4.0"; }			
 		}
 		
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -112,7 +112,7 @@ namespace AR
 		/// Accepts a date with an optional time and zone, e.g. "2020-01-31" or
 		/// "2020-01-31T12:00:00Z".
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -141,7 +141,7 @@ namespace AR
 		/// <summary>
 		/// BASE must start with a letter and is limited to 128 characters, e.g. "MyPkg_1".
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -165,7 +165,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -191,7 +191,7 @@ namespace AR
 		/// INDEX accepts decimal, 0x hex, 0b binary or leading-zero octal text, e.g. "12", "0x1F",
 		/// "0b101" or "017"; "-1" is rejected.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -236,7 +236,7 @@ namespace AR
 		/// The path has slash-separated segments, each starting with a letter and up to 128
 		/// characters long, with an optional leading slash, e.g. "/Pkg/Perm1".
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -10,7 +10,7 @@ namespace AR
 	/// Binds this class to the ACCESS-PERMISSION-REF element in the r4.0 namespace. Its layout and
 	/// rules match the other classes for this element.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.NotSpecified, XmlObjectBase.XmlElementType.NotSpecified, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ACCESS_PERMISSION_REFC // ACCESS_PERMISSION_REFC
 		: XmlCommonBase
 		, IREF
@@ -77,7 +77,7 @@ namespace AR
 		   get { return "http://autosar.org/schema/r4.0"; }			
 		}
 		
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -103,7 +103,7 @@ namespace AR
 		/// Expects a date, optionally followed by a time and a Z or ±hh:mm offset, e.g.
 		/// "2020-01-31T12:00:00+01:00".
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -131,7 +131,7 @@ namespace AR
 		/// Must start with a letter, is at most 128 characters long, and may contain only letters,
 		/// digits and underscores.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -155,7 +155,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -181,7 +181,7 @@ namespace AR
 		/// Allows decimal with an optional plus sign, hex, binary or octal, e.g. "+7", "0XFF",
 		/// "0B1" or "07".
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -226,7 +226,7 @@ namespace AR
 		/// A slash-separated path in which each segment starts with a letter and is at most 128
 		/// characters long, e.g. "Pkg/Sub/Perm".
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -10,7 +10,7 @@ namespace AR
 	/// Maps to the ACCESS-PERMISSION-REF element in the r4.0 namespace and has the same field set
 	/// and rules as the other classes for this element.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.NotSpecified, XmlObjectBase.XmlElementType.NotSpecified, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ACCESS_PERMISSION_REFCA // ACCESS_PERMISSION_REFCA
 		: XmlCommonBase
 		, IREF
@@ -77,7 +77,7 @@ namespace AR
 		   get { return "http://autosar.org/schema/r4.0"; }			
 		}
 		
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -103,7 +103,7 @@ namespace AR
 		/// A date such as "1999-12-31", with an optional time part and a required Z or offset
 		/// whenever the time is present.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -130,7 +130,7 @@ namespace AR
 		/// <summary>
 		/// An identifier of up to 128 characters that starts with a letter, e.g. "Base_A".
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -154,7 +154,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -180,7 +180,7 @@ namespace AR
 		/// Integer text in decimal, hex, binary or octal form; a sign is allowed only as a plus on
 		/// the decimal form.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -225,7 +225,7 @@ namespace AR
 		/// The reference path, e.g. "/A/B", where each segment starts with a letter and is at most
 		/// 128 characters long.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

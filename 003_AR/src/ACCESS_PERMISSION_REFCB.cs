@@ -10,7 +10,7 @@ namespace AR
 	/// Maps to ACCESS-PERMISSION-REF in the r4.0 namespace, with the same attributes and patterns
 	/// as the other classes for this element.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.NotSpecified, XmlObjectBase.XmlElementType.NotSpecified, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ACCESS_PERMISSION_REFCB // ACCESS_PERMISSION_REFCB
 		: XmlCommonBase
 		, IREF
@@ -77,7 +77,7 @@ namespace AR
 		   get { return "http://autosar.org/schema/r4.0"; }			
 		}
 		
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -102,7 +102,7 @@ namespace AR
 		/// <summary>
 		/// A date with an optional time that must include a zone, e.g. "2021-06-01T08:30:00Z".
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -130,7 +130,7 @@ namespace AR
 		/// At most 128 characters, starting with a letter and followed by letters, digits or
 		/// underscores.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -154,7 +154,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -180,7 +180,7 @@ namespace AR
 		/// The accepted forms are "0", "+5", "0x1a", "0b11" and "0755"; a negative value fails the
 		/// check.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -225,7 +225,7 @@ namespace AR
 		/// The path is one or more slash-separated segments of 1 to 128 characters each, with a
 		/// leading slash allowed, e.g. "/Root/Perm".
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

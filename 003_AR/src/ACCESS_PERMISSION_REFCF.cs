@@ -1,12 +1,12 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 using System;
 
 namespace AR
 {
 	#pragma warning disable 1591 // Ignore the warning about missing comments (so we don't need to put them in)
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Scalar, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACCESS_PERMISSION_REFCF : XmlCommonBase, IREF, XmlObjectInterface, ICloneable
 	{
 		public ACCESS_PERMISSION_REFCF () : base()
@@ -73,7 +73,7 @@ namespace AR
         protected string _primitiveValue;
  
         // Properties
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -98,7 +98,7 @@ namespace AR
 		/// T takes a date, optionally with a time and a zone. For example "2020-01-31" and
 		/// "2020-01-31T08:00:00+02:00" match, but a time without a zone does not.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -123,7 +123,7 @@ namespace AR
 		/// <summary>
 		/// BASE is limited to an identifier of at most 128 characters that starts with a letter.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -143,7 +143,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -166,7 +166,7 @@ namespace AR
 		/// INDEX accepts decimal, hex, binary or octal notation. For example "0", "+12", "0x1F",
 		/// "0b101" and "017" all match, but "-3" does not.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -204,7 +204,7 @@ namespace AR
 		/// Each segment starts with a letter and has at most 128 characters in all. For example
 		/// "/Pkg/Perm_1" matches, but "Pkg//Perm" and "1Pkg" do not.
 		/// </summary>
-		[PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

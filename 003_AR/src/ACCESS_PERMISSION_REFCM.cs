@@ -7,7 +7,7 @@ namespace AR
 	/// Maps one ACCESS-PERMISSION-REF element in the r4.0 namespace: a path in the element text
 	/// plus optional attributes, with DEST naming the target's type.
 	/// </summary>
-	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Standard, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false )]
+	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false )]
 	public class ACCESS_PERMISSION_REFCM : AUTOSAR_00048Lib.XmlCommonBase,IREF
 	{
 	#region Data Members
@@ -97,7 +97,7 @@ namespace AR
 
 	#region Attributes
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "" )]
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "" )]
 		public System.String S
 		{
 			get
@@ -120,7 +120,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" )]
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" )]
 		public System.String T
 		{
 			get
@@ -151,7 +151,7 @@ namespace AR
 		/// The name must start with a letter, followed by letters, digits or underscores, and be at
 		/// most 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1 )]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1 )]
 		public System.String base_
 		{
 			get
@@ -175,7 +175,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "" )]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "" )]
 		public System.String BLUEPRINT_VALUE
 		{
 			get
@@ -202,7 +202,7 @@ namespace AR
 		/// Accepts decimal, hex, binary or octal, e.g. "12", "+12", "0x1F", "0b101", "017". A value
 		/// such as "09" fails because a leading 0 means octal.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" )]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" )]
 		public System.String INDEX
 		{
 			get
@@ -249,7 +249,7 @@ namespace AR
 		/// The path is slash-separated with an optional leading slash, e.g. "/Pkg/Perm". Each
 		/// segment has at most 128 characters and starts with a letter.
 		/// </summary>
-		[PrimitiveValueInfoAttribute( LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" )]
+		[PrimitiveValueInfoAttribute( LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" )]
 		public System.String PrimitiveValue
 		{
 			get

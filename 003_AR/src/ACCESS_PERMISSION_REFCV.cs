@@ -8,7 +8,7 @@ namespace AR
     /// optional attributes S, T, BASE, BLUEPRINT-VALUE, INDEX and DEST qualify it. Only T, BASE and
     /// INDEX are checked against schema patterns when they are set.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.UserDefined, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACCESS_PERMISSION_REFCV:XmlCommonBase, IREF
     {
         protected string m_S;
@@ -75,7 +75,7 @@ namespace AR
         {
             get {return "http://autosar.org/schema/r4.0";}
         }
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve,"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -95,7 +95,7 @@ namespace AR
                 m_S = value;
             }
         }
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -122,7 +122,7 @@ namespace AR
         /// underscores, at most 128 characters. The property is named base_ because base is a C#
         /// keyword.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve,"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -141,7 +141,7 @@ namespace AR
                 m_BASE = value;
             }
         }
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve,"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -163,7 +163,7 @@ namespace AR
         /// Accepts decimal with an optional plus sign, 0x hex, 0b binary or leading-zero octal. For
         /// example "+12", "0x1F", "0b101" and "017" pass, while "-1" and "08" fail.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -193,7 +193,7 @@ namespace AR
 		/// slashes, with an optional leading slash. For example "/Pkg/Perm_1" is valid, but
 		/// "Pkg//X" and "/1A" are not.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get {return _primitiveValue;}

@@ -9,7 +9,7 @@ namespace AR
     /// Binds one ACCESS-PERMISSION-REF element: the reference path is the element text and the
     /// other fields are its optional attributes.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElementGroupType_NONE, XmlObjectBase.XmlElementType.XmlElementType_DATAELEMENT, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACCESS_PERMISSION_REFCX : XmlCommonBase, XmlObjectInterface, IREF
     {
 
@@ -66,7 +66,7 @@ namespace AR
 
         protected string m_S;
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string S
         {
             get { return this.m_S; }
@@ -90,7 +90,7 @@ namespace AR
         /// T takes a date with an optional time and zone, for example "2020-01-31" or
         /// "2020-01-31T08:15:00+01:00"; a time without a zone does not match.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string T
         {
             get { return this.m_T; }
@@ -117,7 +117,7 @@ namespace AR
         /// BASE must start with a letter and can have at most 128 characters, for example "Pkg_1";
         /// a leading digit or underscore fails.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L)]
         public string base_
         {
             get { return this.m_BASE; }
@@ -138,7 +138,7 @@ namespace AR
 
         protected string m_BLUEPRINT_VALUE;
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string BLUEPRINT_VALUE
         {
             get { return this.m_BLUEPRINT_VALUE; }
@@ -162,7 +162,7 @@ namespace AR
         /// INDEX accepts decimal with an optional plus sign, hex "0x1F", binary "0b101" or octal
         /// "017"; "-1" and "08" do not match.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string INDEX
         {
             get { return this.m_INDEX; }
@@ -200,7 +200,7 @@ namespace AR
         /// segment is a letter followed by up to 127 letters, digits or underscores, for example
         /// "/Pkg/Elem".
         /// </summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue
         {
             get { return this._primitiveValue; }

@@ -9,7 +9,7 @@ namespace AR
     /// Binds one ACCESS-PERMISSION-REF element with the same attributes and path rules as the other
     /// variants in this group.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElementGroupType_NONE, XmlObjectBase.XmlElementType.XmlElementType_DATAELEMENT, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACCESS_PERMISSION_REFCY : XmlCommonBase, XmlObjectInterface, IREF
     {
 
@@ -66,7 +66,7 @@ namespace AR
 
         protected string m_S;
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string S
         {
             get { return this.m_S; }
@@ -90,7 +90,7 @@ namespace AR
         /// Date only, or date plus time with a "Z" or ±hh:mm zone, for example
         /// "2020-01-31T08:15:00Z".
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string T
         {
             get { return this.m_T; }
@@ -116,7 +116,7 @@ namespace AR
         /// <summary>
         /// A leading letter is required and the length is capped at 128 characters.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L)]
         public string base_
         {
             get { return this.m_BASE; }
@@ -137,7 +137,7 @@ namespace AR
 
         protected string m_BLUEPRINT_VALUE;
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string BLUEPRINT_VALUE
         {
             get { return this.m_BLUEPRINT_VALUE; }
@@ -160,7 +160,7 @@ namespace AR
         /// <summary>
         /// Decimal with no leading zero, hex, binary or octal; "0" alone counts as decimal.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string INDEX
         {
             get { return this.m_INDEX; }
@@ -197,7 +197,7 @@ namespace AR
         /// Each path segment is limited to 128 characters, and empty segments such as "A//B" are
         /// rejected.
         /// </summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue
         {
             get { return this._primitiveValue; }

@@ -8,7 +8,7 @@ namespace AR
     /// <summary>
     /// Binds an ACCESS-PERMISSION-REF element under the namespace declared below.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElementGroupType_NONE, XmlObjectBase.XmlElementType.XmlElementType_DATAELEMENT, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACCESS_PERMISSION_REFD : XmlCommonBase, XmlObjectInterface, IREF
     {
 
@@ -65,7 +65,7 @@ namespace AR
 
         protected string m_S;
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string S
         {
             get { return this.m_S; }
@@ -89,7 +89,7 @@ namespace AR
         /// Example that passes: "2019-12-31"; example that fails: "2019-12-31T10:00:00", which has
         /// a time but no zone.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string T
         {
             get { return this.m_T; }
@@ -110,7 +110,7 @@ namespace AR
 
         protected string m_BASE;
 
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L)]
         public string base_
         {
             get { return this.m_BASE; }
@@ -133,7 +133,7 @@ namespace AR
 
         protected string m_BLUEPRINT_VALUE;
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string BLUEPRINT_VALUE
         {
             get { return this.m_BLUEPRINT_VALUE; }
@@ -157,7 +157,7 @@ namespace AR
         /// Numbers in four notations are accepted; negative values and leading-zero decimals fall
         /// outside the pattern.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string INDEX
         {
             get { return this.m_INDEX; }
@@ -194,7 +194,7 @@ namespace AR
         /// The segment pattern is a letter followed by {0,127} further characters, so each segment
         /// has 1 to 128 characters.
         /// </summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.Conversion_string, null, WhitespaceUtils.WhitespaceRule.WhitespaceRule_preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue
         {
             get { return this._primitiveValue; }

@@ -82,7 +82,7 @@ namespace AR{
         
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
         
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S{get{return m_S;}set{
         if (value == null) {
         m_S = null;
@@ -93,7 +93,7 @@ namespace AR{
         }}
         
          /// Indicates the date or time stamp when the entity was created.
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T{get{return m_T;}set{
         if (value == null) {
         m_T = null;
@@ -106,7 +106,7 @@ namespace AR{
             m_T = value;
         }}
         
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public String base_{get{return m_BASE;}set{
         if (value == null) {
         m_BASE = null;
@@ -119,7 +119,7 @@ namespace AR{
             m_BASE = value;
         }}
         
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String BLUEPRINT_VALUE{get{return m_BLUEPRINT_VALUE;}set{
         if (value == null) {
         m_BLUEPRINT_VALUE = null;
@@ -133,7 +133,7 @@ namespace AR{
         /// Decimal, hex, binary or octal: "12", "+12", "0x1F", "0b101" and "017" all pass, while
         /// "-1" and "08" do not.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String INDEX{get{return m_INDEX;}set{
         if (value == null) {
         m_INDEX = null;
@@ -157,7 +157,7 @@ namespace AR{
         /// A path of names up to 128 characters each, with an optional leading slash that makes it
         /// absolute, for example "/Pkg/Perm".
         /// </summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public String PrimitiveValue
         {
             get { return _primitiveValue; }

@@ -8,7 +8,7 @@ namespace AR {
     /// <summary>
     /// A strongly-typed element named ACCESS_PERMISSION_REF.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Normal, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACCESS_PERMISSION_REFW: XmlCommonBase, IREF, XmlObjectInterface, ICloneable
     {
     #region Constructors

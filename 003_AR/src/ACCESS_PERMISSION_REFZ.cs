@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using System;
 
@@ -11,8 +11,8 @@ namespace AR
     /// name, so any change to one should be mirrored in the other.
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(
-        XmlObjectBase.XmlElementGroupType.XmlElementGroupTypeWrapperClass,
-        XmlObjectBase.XmlElementType.XmlElementSingular,
+        XmlObjectBase.XmlElementGroupType.Sequence,
+        XmlObjectBase.XmlElementType.Element,
         "ACCESS-PERMISSION-REF",
         "http://autosar.org/schema/r4.0",
         true,
@@ -90,9 +90,9 @@ namespace AR
          "S",
          "http://www.w3.org/XML/1998/namespace",
          true,
-         Conversions.ConversionType.StringXml,
+         Conversions.ConversionType.type_string,
          null,
-         WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+         WhitespaceUtils.WhitespaceRule.Preserve,
          "",
          -1,
          -1,
@@ -130,9 +130,9 @@ namespace AR
          "T",
          "http://www.w3.org/XML/1998/namespace",
          true,
-         Conversions.ConversionType.StringXml,
+         Conversions.ConversionType.type_string,
          null,
-         WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+         WhitespaceUtils.WhitespaceRule.Preserve,
          @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
          -1,
          -1,
@@ -173,9 +173,9 @@ namespace AR
          "BASE",
          "",
          true,
-         Conversions.ConversionType.StringXml,
+         Conversions.ConversionType.type_string,
          null,
-         WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+         WhitespaceUtils.WhitespaceRule.Preserve,
          @"[a-zA-Z][a-zA-Z0-9_]*",
          -1,
          128,
@@ -214,9 +214,9 @@ namespace AR
          "BLUEPRINT-VALUE",
          "",
          true,
-         Conversions.ConversionType.StringXml,
+         Conversions.ConversionType.type_string,
          null,
-         WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+         WhitespaceUtils.WhitespaceRule.Preserve,
          "",
          -1,
          -1,
@@ -252,9 +252,9 @@ namespace AR
          "INDEX",
          "",
          true,
-         Conversions.ConversionType.StringXml,
+         Conversions.ConversionType.type_string,
          null,
-         WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+         WhitespaceUtils.WhitespaceRule.Preserve,
          @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
          -1,
          -1,
@@ -310,9 +310,9 @@ namespace AR
 
         ////@primitiveValue
         [PrimitiveValueInfoAttribute(
-         Conversions.ConversionType.StringXml,
+         Conversions.ConversionType.type_string,
          null,
-         WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+         WhitespaceUtils.WhitespaceRule.Preserve,
          @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
          -1,
          -1,

@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using System;
 
@@ -11,8 +11,8 @@ namespace AR
     /// and no maximum, so an empty list is valid.
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(
-        XmlObjectBase.XmlElementGroupType.XmlElementGroupTypeWrapperClass,
-        XmlObjectBase.XmlElementType.XmlElementSingular,
+        XmlObjectBase.XmlElementGroupType.Sequence,
+        XmlObjectBase.XmlElementType.Element,
         "ACL-CONTEXTS",
         "http://autosar.org/schema/r4.0",
         true,
@@ -64,7 +64,7 @@ namespace AR
         [ElementInfoSeqClsColAttribute(
          "ACL-CONTEXT",
          "http://autosar.org/schema/r4.0",
-         XmlObjectBase.XmlElementType.XmlElementSingular)]
+         XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<NMTOKEN_STRING> ACL_CONTEXT
         {
             get {return m_ACL_CONTEXT;}

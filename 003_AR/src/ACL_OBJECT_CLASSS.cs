@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using System;
 
@@ -11,8 +11,8 @@ namespace AR
     /// of 0 and no maximum, so an empty list is valid.
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(
-        XmlObjectBase.XmlElementGroupType.XmlElementGroupTypeWrapperClass,
-        XmlObjectBase.XmlElementType.XmlElementSingular,
+        XmlObjectBase.XmlElementGroupType.Sequence,
+        XmlObjectBase.XmlElementType.Element,
         "ACL-OBJECT-CLASSS",
         "http://autosar.org/schema/r4.0",
         true,
@@ -62,7 +62,7 @@ namespace AR
             get {return "http://autosar.org/schema/r4.0";}
         }
 
-        [ElementInfoSeqEnumColAttribute(
+        [ElementInfoSeqPrimCol(
          "ACL-OBJECT-CLASS",
          "http://autosar.org/schema/r4.0")]
         public XmlEnumTypeCollection<Enumerations.REFERRABLE__SUBTYPES_ENUM> ACL_OBJECT_CLASS

@@ -5,7 +5,7 @@ namespace AR
     /// <summary>
     /// Wrapper element holding any number of reference entries in document order.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ACL-OBJECT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACL-OBJECT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ACL_OBJECT_REFS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected AUTOSAR_00048Lib.XmlObjectCollection<ACL_OBJECT_REF> m_ACL_OBJECT_REF;
@@ -52,7 +52,7 @@ namespace AR
         /// <summary>
         /// Read-only property; the list itself is edited in place.
         /// </summary>
-        [ElementInfoSeqClsCol("ACL-OBJECT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsCol("ACL-OBJECT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ACL_OBJECT_REF> ACL_OBJECT_REF {
             get {
                 return m_ACL_OBJECT_REF;

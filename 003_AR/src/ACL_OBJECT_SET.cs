@@ -8,7 +8,7 @@ namespace AR
 /// <summary>
 /// ACL_OBJECT_SET
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexType, "ACL-OBJECT-SET", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACL-OBJECT-SET", "http://autosar.org/schema/r4.0", true, false, false)]
     public partial class ACL_OBJECT_SET : XmlCommonBase
     {
 #region Attribute and Element data members
@@ -34,7 +34,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSUM m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         /// <summary>
         /// Holds the choice group for the three policy forms; the one-of-three rule lives in that
@@ -168,7 +168,7 @@ namespace AR
 			retVal.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null) 
 				{
-				retVal.m_ANNOTATIONS = (ANNOTATIONSUM)this.m_ANNOTATIONS.Clone();
+				retVal.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 				}
 			retVal.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null) 
@@ -286,7 +286,7 @@ namespace AR
 			m_UUID = value; }
 			}
 
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 			{
 			get { return m_SHORT_NAME; }
@@ -298,7 +298,7 @@ namespace AR
 			m_SHORT_NAME = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(SHORT_NAME_FRAGMENTSVL))]
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSVL))]
 		public SHORT_NAME_FRAGMENTSVL SHORT_NAME_FRAGMENTS
 			{
 			get { return m_SHORT_NAME_FRAGMENTS; }
@@ -313,7 +313,7 @@ namespace AR
 			m_SHORT_NAME_FRAGMENTS = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 			{
 			get { return m_LONG_NAME; }
@@ -326,7 +326,7 @@ namespace AR
 			m_LONG_NAME = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 			{
 			get { return m_DESC; }
@@ -339,7 +339,7 @@ namespace AR
 			m_DESC = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 			{
 			get { return m_CATEGORY; }
@@ -352,7 +352,7 @@ namespace AR
 			m_CATEGORY = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 			{
 			get { return m_ADMIN_DATA; }
@@ -365,7 +365,7 @@ namespace AR
 			m_ADMIN_DATA = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 			{
 			get { return m_INTRODUCTION; }
@@ -378,8 +378,8 @@ namespace AR
 			m_INTRODUCTION = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(ANNOTATIONSUM))]
-		public ANNOTATIONSUM ANNOTATIONS
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 			{
 			get { return m_ANNOTATIONS; }
 			set { if (value == null)
@@ -391,7 +391,7 @@ namespace AR
 			m_ANNOTATIONS = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 			{
 			get { return m_VARIATION_POINT; }
@@ -404,7 +404,7 @@ namespace AR
 			m_VARIATION_POINT = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(BLUEPRINT_POLICYSCB))]
+		[ElementInfoSeqClsOptAttribute("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICYSCB))]
 		public BLUEPRINT_POLICYSCB BLUEPRINT_POLICYS
 			{
 			get { return m_BLUEPRINT_POLICYS; }
@@ -417,7 +417,7 @@ namespace AR
 			m_BLUEPRINT_POLICYS = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(string_))]
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(string_))]
 		public string_ SHORT_NAME_PATTERN
 			{
 			get { return m_SHORT_NAME_PATTERN; }
@@ -430,7 +430,7 @@ namespace AR
 			m_SHORT_NAME_PATTERN = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("ACL-OBJECT-CLASSS", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(ACL_OBJECT_CLASSS))]
+		[ElementInfoSeqClsOptAttribute("ACL-OBJECT-CLASSS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ACL_OBJECT_CLASSS))]
 		public ACL_OBJECT_CLASSS ACL_OBJECT_CLASSS
 			{
 			get { return m_ACL_OBJECT_CLASSS; }
@@ -447,7 +447,7 @@ namespace AR
 		/// ACL_SCOPE_ENUM is bound as a complex-type element, so it is null-checked and renamed
 		/// like every other optional child.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("ACL-SCOPE", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(ACL_SCOPE_ENUM))]
+		[ElementInfoSeqClsOptAttribute("ACL-SCOPE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ACL_SCOPE_ENUM))]
 		public ACL_SCOPE_ENUM ACL_SCOPE
 			{
 			get { return m_ACL_SCOPE; }
@@ -460,7 +460,7 @@ namespace AR
 			m_ACL_SCOPE = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("COLLECTION-REF", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(COLLECTION_REF))]
+		[ElementInfoSeqClsOptAttribute("COLLECTION-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(COLLECTION_REF))]
 		public COLLECTION_REF COLLECTION_REF
 			{
 			get { return m_COLLECTION_REF; }
@@ -473,7 +473,7 @@ namespace AR
 			m_COLLECTION_REF = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("DERIVED-FROM-BLUEPRINT-REFS", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(DERIVED_FROM_BLUEPRINT_REFS))]
+		[ElementInfoSeqClsOptAttribute("DERIVED-FROM-BLUEPRINT-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DERIVED_FROM_BLUEPRINT_REFS))]
 		public DERIVED_FROM_BLUEPRINT_REFS DERIVED_FROM_BLUEPRINT_REFS
 			{
 			get { return m_DERIVED_FROM_BLUEPRINT_REFS; }
@@ -486,7 +486,7 @@ namespace AR
 			m_DERIVED_FROM_BLUEPRINT_REFS = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("ENGINEERING-OBJECTS", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(ENGINEERING_OBJECTS))]
+		[ElementInfoSeqClsOptAttribute("ENGINEERING-OBJECTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ENGINEERING_OBJECTS))]
 		public ENGINEERING_OBJECTS ENGINEERING_OBJECTS
 			{
 			get { return m_ENGINEERING_OBJECTS; }
@@ -499,7 +499,7 @@ namespace AR
 			m_ENGINEERING_OBJECTS = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("OBJECT-DEFINITION-REFS", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(OBJECT_DEFINITION_REFS))]
+		[ElementInfoSeqClsOptAttribute("OBJECT-DEFINITION-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(OBJECT_DEFINITION_REFS))]
 		public OBJECT_DEFINITION_REFS OBJECT_DEFINITION_REFS
 			{
 			get { return m_OBJECT_DEFINITION_REFS; }
@@ -516,7 +516,7 @@ namespace AR
 		/// Bound to the element name as spelled in this attribute; correcting the spelling would
 		/// stop such elements from binding.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("OBJECT-DEFINTION-REFS", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(OBJECT_DEFINTION_REFS))]
+		[ElementInfoSeqClsOptAttribute("OBJECT-DEFINTION-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(OBJECT_DEFINTION_REFS))]
 		public OBJECT_DEFINTION_REFS OBJECT_DEFINTION_REFS
 			{
 			get { return m_OBJECT_DEFINTION_REFS; }
@@ -529,7 +529,7 @@ namespace AR
 			m_OBJECT_DEFINTION_REFS = value; }
 			}
 
-		[ElementInfoSeqClsOptAttribute("OBJECT-REFS", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(OBJECT_REFS))]
+		[ElementInfoSeqClsOptAttribute("OBJECT-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(OBJECT_REFS))]
 		public OBJECT_REFS OBJECT_REFS
 			{
 			get { return m_OBJECT_REFS; }

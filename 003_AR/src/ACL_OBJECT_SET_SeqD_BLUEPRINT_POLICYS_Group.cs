@@ -8,7 +8,7 @@ namespace AR
 /// <summary>
 /// ACL_OBJECT_SET_SeqD_BLUEPRINT_POLICYS_Group
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.GroupType, "ACL-OBJECT-SET_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ACL-OBJECT-SET_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public partial class ACL_OBJECT_SET_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase
     {
 #region Attribute and Element data members
@@ -104,7 +104,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0";}
 			}
 
-		[ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(BLUEPRINT_POLICY_LIST))]
+		[ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
 		public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
 			{
 			get { return m_BLUEPRINT_POLICY_LIST; }
@@ -122,7 +122,7 @@ namespace AR
 			}
 			}
 
-		[ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+		[ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
 		public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
 			{
 			get { return m_BLUEPRINT_POLICY_NOT_MODIFIABLE; }
@@ -138,7 +138,7 @@ namespace AR
 			}
 			}
 
-		[ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlElementType.ComplexType, typeof(BLUEPRINT_POLICY_SINGLE))]
+		[ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
 		public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
 			{
 			get { return m_BLUEPRINT_POLICY_SINGLE; }

@@ -32,7 +32,7 @@ namespace AR
 	
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;//element
 	
-		protected ANNOTATIONSSZ m_ANNOTATIONS;//element
+		protected ANNOTATIONS m_ANNOTATIONS;//element
 	
 		protected VARIATION_POINT m_VARIATION_POINT;//element
 	
@@ -132,7 +132,7 @@ namespace AR
 			
 			newObj.m_ANNOTATIONS=null;
 			if(m_ANNOTATIONS!=null)
-				newObj.m_ANNOTATIONS = (ANNOTATIONSSZ)(m_ANNOTATIONS.Clone());
+				newObj.m_ANNOTATIONS = (ANNOTATIONS)(m_ANNOTATIONS.Clone());
 			
 			newObj.m_VARIATION_POINT=null;
 			if(m_VARIATION_POINT!=null)
@@ -164,7 +164,7 @@ namespace AR
 		/// <summary>
 		/// The S attribute has no pattern facet, so any non-null string is stored unchanged.
 		/// </summary>
-		[AttributeInfoPrimitive(@"S",@"",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
+		[AttributeInfoPrimitive(@"S",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
 		public string S
 		{
 			get {return m_S;}
@@ -196,7 +196,7 @@ namespace AR
 		/// The pattern takes a date, optionally followed by a time with Z or a +hh:mm/-hh:mm
 		/// offset. For example, "2020-01-31" and "2020-01-31T10:00:00Z" both fit the pattern.
 		/// </summary>
-		[AttributeInfoPrimitive(@"T",@"",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
+		[AttributeInfoPrimitive(@"T",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
 		public string T
 		{
 			get {return m_T;}
@@ -227,7 +227,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive(@"UUID",@"",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
+		[AttributeInfoPrimitive(@"UUID",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
 		public string UUID
 		{
 			get {return m_UUID;}
@@ -396,8 +396,8 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt(@"ANNOTATIONS",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ANNOTATIONSSZ))]
-		public ANNOTATIONSSZ ANNOTATIONS
+		[ElementInfoSeqClsOpt(@"ANNOTATIONS",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get {return m_ANNOTATIONS;}
 			set

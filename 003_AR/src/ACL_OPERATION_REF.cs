@@ -82,7 +82,7 @@ namespace AR
 			get {return "http://autosar.org/schema/r4.0";}
 		}
 		
-		[AttributeInfoPrimitive(@"S",@"",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
+		[AttributeInfoPrimitive(@"S",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
 		public string S
 		{
 			get {return m_S;}
@@ -108,7 +108,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive(@"T",@"",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
+		[AttributeInfoPrimitive(@"T",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
 		public string T
 		{
 			get {return m_T;}
@@ -141,7 +141,7 @@ namespace AR
 		/// The value must be an identifier that starts with a letter and is at most 128 characters
 		/// long, for example "Base_1".
 		/// </summary>
-		[AttributeInfoPrimitive(@"BASE",@"",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]		
+		[AttributeInfoPrimitive(@"BASE",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]		
 		public string base_
 		{
 			get {return m_BASE;}
@@ -170,7 +170,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive(@"BLUEPRINT-VALUE",@"",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
+		[AttributeInfoPrimitive(@"BLUEPRINT-VALUE",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
 		public string BLUEPRINT_VALUE
 		{
 			get {return m_BLUEPRINT_VALUE;}
@@ -200,7 +200,7 @@ namespace AR
 		/// The value may be decimal, hex (0x1F), binary (0b101) or octal (017). A leading zero
 		/// followed by more digits is read as octal, so "010" is not ten.
 		/// </summary>
-		[AttributeInfoPrimitive(@"INDEX",@"",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
+		[AttributeInfoPrimitive(@"INDEX",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]		
 		public string INDEX
 		{
 			get {return m_INDEX;}
@@ -242,7 +242,7 @@ namespace AR
 		/// The path is made of segments separated by slashes, with an optional leading slash. Each
 		/// segment is an identifier of 1 to 128 characters, for example "/Pkg/Op1".
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get {return _primitiveValue;}

@@ -9,7 +9,7 @@ namespace AR
 	/// Choice group for the blueprint policy. At most one of the three policies is held at a time,
 	/// and _validElement records which one.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.Pseudo,"ACL-OPERATION_SeqD_BLUEPRINT-POLICYS_Group","http://autosar.org/schema/r4.0",false,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.PseudoElement,"ACL-OPERATION_SeqD_BLUEPRINT-POLICYS_Group","http://autosar.org/schema/r4.0",false,false,false)]
 	public class ACL_OPERATION_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase
 	{
 		

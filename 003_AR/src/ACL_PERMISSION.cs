@@ -17,7 +17,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSB_MC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -83,7 +83,7 @@ namespace AR
 			c.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_MC)m_SHORT_NAME_FRAGMENTS.Clone();
+				c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			c.m_LONG_NAME = null;
 			if(m_LONG_NAME != null)
@@ -242,8 +242,8 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_MC))]
-		public SHORT_NAME_FRAGMENTSB_MC SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

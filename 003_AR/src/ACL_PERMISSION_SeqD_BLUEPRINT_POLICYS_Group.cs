@@ -4,7 +4,7 @@ namespace AR
 {
 	[XmlObjectInfo(
 		XmlObjectBase.XmlElementGroupType.Choice,
-		XmlObjectBase.XmlElementType.Group,
+		XmlObjectBase.XmlElementType.PseudoElement,
 		"ACL-PERMISSION_SeqD_BLUEPRINT-POLICYS_Group",
 		"http://autosar.org/schema/r4.0",
 		false,

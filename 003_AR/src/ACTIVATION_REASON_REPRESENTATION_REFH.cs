@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -7,7 +7,7 @@ namespace AR
     /// Maps this class to the ACTIVATION-REASON-REPRESENTATION-REF element in the r4.0 namespace;
     /// the runtime reads this attribute and the member attributes below to read and write the XML.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ACTIVATION-REASON-REPRESENTATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACTIVATION-REASON-REPRESENTATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACTIVATION_REASON_REPRESENTATION_REFH : AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         protected string m_S;

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -7,7 +7,7 @@ namespace AR
     /// Same mapping as the other reference variants: one element, one namespace and the same set of
     /// attributes.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ACTIVATION-REASON-REPRESENTATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACTIVATION-REASON-REPRESENTATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACTIVATION_REASON_REPRESENTATION_REFJ : AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         protected string m_S;

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Utils;
 using AUTOSAR_00048Lib;
 
 
@@ -15,7 +14,7 @@ namespace AR
 	/// Holds the reference path as the element text plus optional attributes, and every field is
 	/// copied on clone.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.Normal, "ACTIVATION-REASON-REPRESENTATION-REF", "http://autosar.org/schema/r4.0", true, true, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACTIVATION-REASON-REPRESENTATION-REF", "http://autosar.org/schema/r4.0", true, true, false )]
 	public class ACTIVATION_REASON_REPRESENTATION_REFN : XmlCommonBase, IREF, XmlObjectInterface, ICloneable
 	{
 		#region Fields
@@ -87,7 +86,7 @@ namespace AR
 
 		#region Attribute Properties
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.QNameType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -96,7 +95,7 @@ namespace AR
 			set { if (value == null) { m_S = null; return; } value = WhitespaceUtils.Preserve(value); m_S = value; }
 		}
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.QNameType, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -105,7 +104,7 @@ namespace AR
 			set { if (value == null) { m_T = null; return; } CheckAttributeRestriction(1, value); value = WhitespaceUtils.Preserve(value); m_T = value; }
 		}
 
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.QNameType, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -114,14 +113,14 @@ namespace AR
 			set { if (value == null) { m_BASE = null; return; } CheckAttributeRestriction(2, value); value = WhitespaceUtils.Preserve(value); m_BASE = value; }
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.QNameType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
 			set { if (value == null) { m_BLUEPRINT_VALUE = null; return; } value = WhitespaceUtils.Preserve(value); m_BLUEPRINT_VALUE = value; }
 		}
 
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.QNameType, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -142,7 +141,7 @@ namespace AR
 
 		#region Primitive Value
 
-		[PrimitiveValueInfo(Conversions.ConversionType.QNameType, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

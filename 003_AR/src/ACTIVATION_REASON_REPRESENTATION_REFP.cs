@@ -60,7 +60,7 @@ namespace AR
 		}
 		#endregion
 		#region Attributes
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Type_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get
@@ -80,7 +80,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Type_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get
@@ -104,7 +104,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Type_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string base_
 		{
 			get
@@ -128,7 +128,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Type_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -148,7 +148,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Type_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
 			get
@@ -187,7 +187,7 @@ namespace AR
 		}
 		#endregion
 		#region Primitive Values
-		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.Type_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 			get

@@ -1,7 +1,7 @@
 using AUTOSAR_00048Lib;
  
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
  
  
 
@@ -95,7 +95,7 @@ public class ACTIVATION_REASON_REPRESENTATION_REFU : AUTOSAR_00048Lib.XmlCommonB
 	#endregion
 	
 	#region AttributeProperty
-	[AttributeInfoPrimitive("S", "", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 		{
 		get { return m_S; }
@@ -111,7 +111,7 @@ public class ACTIVATION_REASON_REPRESENTATION_REFU : AUTOSAR_00048Lib.XmlCommonB
 			}
 		}
 
-	[AttributeInfoPrimitive("T", "", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 		{
 		get { return m_T; }
@@ -130,7 +130,7 @@ public class ACTIVATION_REASON_REPRESENTATION_REFU : AUTOSAR_00048Lib.XmlCommonB
 			}
 		}
 
-	[AttributeInfoPrimitive("BASE", "", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public string base_
 		{
 		get { return m_BASE; }
@@ -148,7 +148,7 @@ public class ACTIVATION_REASON_REPRESENTATION_REFU : AUTOSAR_00048Lib.XmlCommonB
 			}
 		}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 		{
 		get { return m_BLUEPRINT_VALUE; }
@@ -168,7 +168,7 @@ public class ACTIVATION_REASON_REPRESENTATION_REFU : AUTOSAR_00048Lib.XmlCommonB
 	/// Decimal, 0x hex, 0b binary and leading-zero octal are all accepted, for example "+5",
 	/// "0x1F", "0b101" or "017". The value is kept as text and is never converted to a number.
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX", "", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX
 		{
 		get { return m_INDEX; }
@@ -199,7 +199,7 @@ public class ACTIVATION_REASON_REPRESENTATION_REFU : AUTOSAR_00048Lib.XmlCommonB
 	/// The path has an optional leading slash, then segments separated by slashes. Each segment
 	/// starts with a letter and is 1 to 128 characters long, for example "/Pkg/Reason_1".
 	/// </summary>
-	[PrimitiveValueInfoAttribute(ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 		{
 		get { return _primitiveValue; }

@@ -8,7 +8,7 @@ namespace AR
    /// Binds the ACTUAL-EVENT-REF element of the r4.0 namespace: a path-like text value plus the S,
    /// T, BASE, BLUEPRINT-VALUE, INDEX and DEST attributes.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NamedElement, 
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "ACTUAL-EVENT-REF", 
     "http://autosar.org/schema/r4.0", true, true, 
     false)]
@@ -71,7 +71,7 @@ namespace AR
       #region AttributePropertiesegSequenceDataClass
       protected string m_S;
       #region Documentation
-      [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
       public string S
       {
          get { return m_S; }
@@ -84,7 +84,7 @@ namespace AR
       #region AttributePropertiesegSequenceDataClass
       protected string m_T;
       #region Documentation
-      [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
       public string T
       {
          get { return m_T; }
@@ -101,7 +101,7 @@ namespace AR
       /// <summary>
       /// An element decorated with BASE returns the value of 'className.attributeName', converted to a string, of an element with same or shorter path       
       /// </summary>
-      [AttributeInfoPrimitive("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitive("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
       public string base_
       {
          get { return m_BASE; }
@@ -117,7 +117,7 @@ namespace AR
       /// <summary>
       /// An element decorated with BLUEPRINT_VALUE returns the type of element where this attribute is defined. If the attribute is defined in an abstract element, the value is derived from the concrete element instantiated from that abstract element. The instance needs to be in the blueprint role, i.e. not overwriting something .       
       /// </summary>
-      [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
       public string BLUEPRINT_VALUE
       {
          get { return m_BLUEPRINT_VALUE; }
@@ -128,7 +128,7 @@ namespace AR
       #region AttributePropertiesegSequenceDataClass
       protected string m_INDEX;
       #region Documentation
-      [AttributeInfoPrimitive("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitive("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
       public string INDEX
       {
          get { return m_INDEX; }
@@ -152,7 +152,7 @@ namespace AR
       #endregion #region Element/Group Base Properties
       #region  Property Accessors
       protected string _primitiveValue;
-      [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+      [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
       public string PrimitiveValue
       {
          get{return _primitiveValue;}

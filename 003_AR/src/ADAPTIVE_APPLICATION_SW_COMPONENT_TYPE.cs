@@ -8,7 +8,7 @@ namespace AR
    /// Binds the ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE element. It holds S, T and UUID attributes
    /// plus a mandatory SHORT-NAME and a set of optional child elements.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NamedElement, 
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE", 
     "http://autosar.org/schema/r4.0", true, false, 
     false)]
@@ -70,13 +70,13 @@ namespace AR
           // absent child stays absent in the copy instead of keeping the default SHORT-NAME that
           // Init created.
           _x.m_SHORT_NAME=null; if(m_SHORT_NAME!=null) {_x.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();};
-          _x.m_SHORT_NAME_FRAGMENTS=null; if(m_SHORT_NAME_FRAGMENTS!=null) {_x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZH)m_SHORT_NAME_FRAGMENTS.Clone();};
+          _x.m_SHORT_NAME_FRAGMENTS=null; if(m_SHORT_NAME_FRAGMENTS!=null) {_x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();};
           _x.m_LONG_NAME=null; if(m_LONG_NAME!=null) {_x.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();};
           _x.m_DESC=null; if(m_DESC!=null) {_x.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)m_DESC.Clone();};
           _x.m_CATEGORY=null; if(m_CATEGORY!=null) {_x.m_CATEGORY = (CATEGORY_STRING)m_CATEGORY.Clone();};
           _x.m_ADMIN_DATA=null; if(m_ADMIN_DATA!=null) {_x.m_ADMIN_DATA = (ADMIN_DATA)m_ADMIN_DATA.Clone();};
           _x.m_INTRODUCTION=null; if(m_INTRODUCTION!=null) {_x.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();};
-          _x.m_ANNOTATIONS=null; if(m_ANNOTATIONS!=null) {_x.m_ANNOTATIONS = (ANNOTATIONSYJ)m_ANNOTATIONS.Clone();};
+          _x.m_ANNOTATIONS=null; if(m_ANNOTATIONS!=null) {_x.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();};
           _x.m_VARIATION_POINT=null; if(m_VARIATION_POINT!=null) {_x.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone();};
           _x.m_BLUEPRINT_POLICYS=null; if(m_BLUEPRINT_POLICYS!=null) {_x.m_BLUEPRINT_POLICYS = (BLUEPRINT_POLICYSDO)m_BLUEPRINT_POLICYS.Clone();};
           _x.m_SHORT_NAME_PATTERN=null; if(m_SHORT_NAME_PATTERN!=null) {_x.m_SHORT_NAME_PATTERN = (string_)m_SHORT_NAME_PATTERN.Clone();};
@@ -97,7 +97,7 @@ namespace AR
       #region AttributePropertiesegSequenceDataClass
       protected string m_S;
       #region Documentation
-      [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
       public string S
       {
          get { return m_S; }
@@ -108,7 +108,7 @@ namespace AR
       #region AttributePropertiesegSequenceDataClass
       protected string m_T;
       #region Documentation
-      [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
       public string T
       {
          get { return m_T; }
@@ -121,7 +121,7 @@ namespace AR
       #region AttributePropertiesegSequenceDataClass
       protected string m_UUID;
       #region Documentation
-      [AttributeInfoPrimitive("UUID","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitive("UUID","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
       public string UUID
       {
          get { return m_UUID; }
@@ -136,7 +136,7 @@ namespace AR
       #region Element field
       protected IDENTIFIER m_SHORT_NAME;
       #region Documentation
-      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(IDENTIFIER),false)]
+      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER),false)]
       public IDENTIFIER SHORT_NAME
       {
          get { return m_SHORT_NAME; }
@@ -149,13 +149,13 @@ namespace AR
       #endregion
       #endregion
       #endregion
-      #region Element SHORT_NAME_FRAGMENTSZH
+      #region Element SHORT_NAME_FRAGMENTS
       #region  Property Accessors
       #region Element field
-      protected SHORT_NAME_FRAGMENTSZH m_SHORT_NAME_FRAGMENTS;
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       #region Documentation
-      [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(SHORT_NAME_FRAGMENTSZH))]
-      public SHORT_NAME_FRAGMENTSZH SHORT_NAME_FRAGMENTS
+      [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTS))]
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
          get { return m_SHORT_NAME_FRAGMENTS; }
          // Optional children follow one rule: null removes the element, and any other value is
@@ -172,7 +172,7 @@ namespace AR
       #region Element field
       protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
       #region Documentation
-      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME
       {
          get { return m_LONG_NAME; }
@@ -187,7 +187,7 @@ namespace AR
       #region Element field
       protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
       #region Documentation
-      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
          get { return m_DESC; }
@@ -202,7 +202,7 @@ namespace AR
       #region Element field
       protected CATEGORY_STRING m_CATEGORY;
       #region Documentation
-      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(CATEGORY_STRING))]
+      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
       {
          get { return m_CATEGORY; }
@@ -217,7 +217,7 @@ namespace AR
       #region Element field
       protected ADMIN_DATA  m_ADMIN_DATA;
       #region Documentation
-      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(ADMIN_DATA))]
+      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
       public ADMIN_DATA  ADMIN_DATA
       {
          get { return m_ADMIN_DATA; }
@@ -234,7 +234,7 @@ namespace AR
       #region Element field
       protected DOCUMENTATION_BLOCK m_INTRODUCTION;
       #region Documentation
-      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
          get { return m_INTRODUCTION; }
@@ -244,13 +244,13 @@ namespace AR
       #endregion
       #endregion
       #endregion
-      #region Element ANNOTATIONSYJ
+      #region Element ANNOTATIONS
       #region  Property Accessors
       #region Element field
-      protected ANNOTATIONSYJ m_ANNOTATIONS;
+      protected ANNOTATIONS m_ANNOTATIONS;
       #region Documentation
-      [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(ANNOTATIONSYJ))]
-      public ANNOTATIONSYJ ANNOTATIONS
+      [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ANNOTATIONS))]
+      public ANNOTATIONS ANNOTATIONS
       {
          get { return m_ANNOTATIONS; }
          set { if (value == null) { m_ANNOTATIONS = null;  return;};  SetElementName(value, "ANNOTATIONS");  m_ANNOTATIONS = value; }
@@ -264,7 +264,7 @@ namespace AR
       #region Element field
       protected VARIATION_POINT m_VARIATION_POINT;
       #region Documentation
-      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(VARIATION_POINT))]
+      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(VARIATION_POINT))]
       public VARIATION_POINT VARIATION_POINT
       {
          get { return m_VARIATION_POINT; }
@@ -279,7 +279,7 @@ namespace AR
       #region Element field
       protected BLUEPRINT_POLICYSDO  m_BLUEPRINT_POLICYS;
       #region Documentation
-      [ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(BLUEPRINT_POLICYSDO))]
+      [ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(BLUEPRINT_POLICYSDO))]
       public BLUEPRINT_POLICYSDO  BLUEPRINT_POLICYS
       {
          get { return m_BLUEPRINT_POLICYS; }
@@ -294,7 +294,7 @@ namespace AR
       #region Element field
       protected string_ m_SHORT_NAME_PATTERN;
       #region Documentation
-      [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(string_))]
+      [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(string_))]
       public string_ SHORT_NAME_PATTERN
       {
          get { return m_SHORT_NAME_PATTERN; }
@@ -311,7 +311,7 @@ namespace AR
       #region Element field
       protected SW_COMPONENT_DOCUMENTATIONSE m_SW_COMPONENT_DOCUMENTATIONS;
       #region Documentation
-      [ElementInfoSeqClsOpt("SW-COMPONENT-DOCUMENTATIONS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(SW_COMPONENT_DOCUMENTATIONSE))]
+      [ElementInfoSeqClsOpt("SW-COMPONENT-DOCUMENTATIONS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(SW_COMPONENT_DOCUMENTATIONSE))]
       public SW_COMPONENT_DOCUMENTATIONSE SW_COMPONENT_DOCUMENTATIONS
       {
          get { return m_SW_COMPONENT_DOCUMENTATIONS; }
@@ -326,7 +326,7 @@ namespace AR
       #region Element field
       protected CONSISTENCY_NEEDSSF m_CONSISTENCY_NEEDSS;
       #region Documentation
-      [ElementInfoSeqClsOpt("CONSISTENCY-NEEDSS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(CONSISTENCY_NEEDSSF))]
+      [ElementInfoSeqClsOpt("CONSISTENCY-NEEDSS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(CONSISTENCY_NEEDSSF))]
       public CONSISTENCY_NEEDSSF CONSISTENCY_NEEDSS
       {
          get { return m_CONSISTENCY_NEEDSS; }
@@ -341,7 +341,7 @@ namespace AR
       #region Element field
       protected PORTSE m_PORTS;
       #region Documentation
-      [ElementInfoSeqClsOpt("PORTS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(PORTSE))]
+      [ElementInfoSeqClsOpt("PORTS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(PORTSE))]
       public PORTSE PORTS
       {
          get { return m_PORTS; }
@@ -356,7 +356,7 @@ namespace AR
       #region Element field
       protected PORT_GROUPSE m_PORT_GROUPS;
       #region Documentation
-      [ElementInfoSeqClsOpt("PORT-GROUPS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(PORT_GROUPSE))]
+      [ElementInfoSeqClsOpt("PORT-GROUPS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(PORT_GROUPSE))]
       public PORT_GROUPSE PORT_GROUPS
       {
          get { return m_PORT_GROUPS; }
@@ -371,7 +371,7 @@ namespace AR
       #region Element field
       protected UNIT_GROUP_REFSE m_UNIT_GROUP_REFS;
       #region Documentation
-      [ElementInfoSeqClsOpt("UNIT-GROUP-REFS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(UNIT_GROUP_REFSE))]
+      [ElementInfoSeqClsOpt("UNIT-GROUP-REFS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(UNIT_GROUP_REFSE))]
       public UNIT_GROUP_REFSE UNIT_GROUP_REFS
       {
          get { return m_UNIT_GROUP_REFS; }
@@ -386,7 +386,7 @@ namespace AR
       #region Element field
       protected INTERNAL_BEHAVIORSD m_INTERNAL_BEHAVIORS;
       #region Documentation
-      [ElementInfoSeqClsOpt("INTERNAL-BEHAVIORS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedElement,typeof(INTERNAL_BEHAVIORSD))]
+      [ElementInfoSeqClsOpt("INTERNAL-BEHAVIORS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(INTERNAL_BEHAVIORSD))]
       public INTERNAL_BEHAVIORSD INTERNAL_BEHAVIORS
       {
          get { return m_INTERNAL_BEHAVIORS; }

@@ -97,7 +97,7 @@ namespace AR
             ret.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null )
             {
-                ret.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTSBcV)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                ret.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
             ret.m_LONG_NAME = null;
             if (this.m_LONG_NAME != null )
@@ -306,12 +306,12 @@ namespace AR
         /// <summary>
         /// SHORT-NAME-FRAGMENTS
         /// </summary>
-        protected global::AR.SHORT_NAME_FRAGMENTSBcV m_SHORT_NAME_FRAGMENTS;
+        protected global::AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         /// <summary>
         /// This specifies how the SHORT-NAME of the current element contributes to the SHORT-NAME-PATH and CATEGORY-PATH of directly and indirectly contained elements by applying fragments.If SHORT-NAME-FRAGMENTS is not given, the owned elements inherit it from the respective next parent element. This represents the default case, in which the SHORT-NAME of the parent directly contributes to the SHORT-NAME-PATH and CATEGORY-PATH of the descendants.
         /// </summary>
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(global::AR.SHORT_NAME_FRAGMENTSBcV))]
-        public global::AR.SHORT_NAME_FRAGMENTSBcV SHORT_NAME_FRAGMENTS
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(global::AR.SHORT_NAME_FRAGMENTS))]
+        public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             set 
             { 

@@ -90,7 +90,7 @@ namespace AR
 
 
 
-		protected ANNOTATIONSJE m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 
 
@@ -234,7 +234,7 @@ namespace AR
 			// m_ANNOTATIONS is a complex type
 			newObject.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
-				newObject.m_ANNOTATIONS = (ANNOTATIONSJE)m_ANNOTATIONS.Clone();
+				newObject.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 
 			// m_VARIATION_POINT is a complex type
 			newObject.m_VARIATION_POINT = null;
@@ -547,8 +547,8 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOpt("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSJE))]
-		public ANNOTATIONSJE ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -7,7 +7,7 @@ namespace AR {
     /// <summary>
     /// Represents the XSD choice group "ALIAS-NAME-SET_SeqD_BLUEPRINT-POLICYS_Group".
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.com_m5_Choice, XmlObjectBase.XmlElementType.Group, "ALIAS-NAME-SET_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ALIAS-NAME-SET_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class ALIAS_NAME_SET_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase {
         
         /// <summary>
@@ -89,7 +89,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(BLUEPRINT_POLICY_LIST))]
+        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
         public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST {
             get {
                 return this.m_BLUEPRINT_POLICY_LIST;
@@ -111,7 +111,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
         public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE {
             get {
                 return this.m_BLUEPRINT_POLICY_NOT_MODIFIABLE;
@@ -130,7 +130,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(BLUEPRINT_POLICY_SINGLE))]
+        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
         public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE {
             get {
                 return this.m_BLUEPRINT_POLICY_SINGLE;

@@ -8,7 +8,7 @@ namespace AR {
     /// <summary>
     /// Represents the XSD complex type that corresponds to the named complex type "ALIGNMENT-TYPE".
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.com_m5_Sequence, XmlObjectBase.XmlElementType.SimpleElement, "ALIGNMENT-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ALIGNMENT-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ALIGNMENT_TYPE : XmlCommonBase {
         
         /// <summary>
@@ -62,7 +62,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WSPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return this.m_S;
@@ -77,7 +77,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WSPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return this.m_T;
@@ -100,7 +100,7 @@ namespace AR {
         /// binary value such as "0b101", an octal value such as "017", or one of the listed
         /// keywords.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WSPreserve, "[1-9][0-9]*|0[xX][0-9a-fA-F]*|0[bB][0-1]+|0[0-7]*|UNSPECIFIED|UNKNOWN|BOOLEAN|PTR", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[1-9][0-9]*|0[xX][0-9a-fA-F]*|0[bB][0-1]+|0[0-7]*|UNSPECIFIED|UNKNOWN|BOOLEAN|PTR", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue {
             get {
             return _primitiveValue;}

@@ -8,7 +8,7 @@ namespace AR {
     /// <summary>
     /// Represents the XSD complex type that corresponds to the named complex type "ALIVE-SUPERVISION".
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.com_m5_Sequence, XmlObjectBase.XmlElementType.SimpleElement, "ALIVE-SUPERVISION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ALIVE-SUPERVISION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ALIVE_SUPERVISION : XmlCommonBase {
         
         /// <summary>
@@ -22,7 +22,7 @@ namespace AR {
         
         protected IDENTIFIER m_SHORT_NAME;
         
-        protected SHORT_NAME_FRAGMENTSNG m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -100,7 +100,7 @@ namespace AR {
             }
             elemObject.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-                elemObject.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSNG)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                elemObject.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             elemObject.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) {
@@ -155,7 +155,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WSPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return this.m_S;
@@ -170,7 +170,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WSPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return this.m_T;
@@ -188,7 +188,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WSPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID {
             get {
                 return this.m_UUID;
@@ -203,7 +203,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
             get {
                 return this.m_SHORT_NAME;
@@ -221,8 +221,8 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(SHORT_NAME_FRAGMENTSNG))]
-        public SHORT_NAME_FRAGMENTSNG SHORT_NAME_FRAGMENTS {
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }
@@ -238,7 +238,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return this.m_LONG_NAME;
@@ -253,7 +253,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return this.m_DESC;
@@ -268,7 +268,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get {
                 return this.m_CATEGORY;
@@ -283,7 +283,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return this.m_ADMIN_DATA;
@@ -298,7 +298,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return this.m_INTRODUCTION;
@@ -313,7 +313,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(ANNOTATIONSNS))]
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSNS))]
         public ANNOTATIONSNS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
@@ -328,7 +328,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("ALIVE-REFERENCE-CYCLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(TIME_VALUE))]
+        [ElementInfoSeqClsOptAttribute("ALIVE-REFERENCE-CYCLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
         public TIME_VALUE ALIVE_REFERENCE_CYCLE {
             get {
                 return this.m_ALIVE_REFERENCE_CYCLE;
@@ -343,7 +343,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("CHECKPOINT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(CHECKPOINT_REF))]
+        [ElementInfoSeqClsOptAttribute("CHECKPOINT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CHECKPOINT_REF))]
         public CHECKPOINT_REF CHECKPOINT_REF {
             get {
                 return this.m_CHECKPOINT_REF;
@@ -363,7 +363,7 @@ namespace AR {
         /// Because each setter renames its argument, one instance assigned to two of these slots
         /// ends up carrying only the last name.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("EXPECTED-ALIVE-INDICATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOptAttribute("EXPECTED-ALIVE-INDICATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER EXPECTED_ALIVE_INDICATIONS {
             get {
                 return this.m_EXPECTED_ALIVE_INDICATIONS;
@@ -378,7 +378,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("MAX-MARGIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOptAttribute("MAX-MARGIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER MAX_MARGIN {
             get {
                 return this.m_MAX_MARGIN;
@@ -393,7 +393,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("MIN-MARGIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOptAttribute("MIN-MARGIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER MIN_MARGIN {
             get {
                 return this.m_MIN_MARGIN;

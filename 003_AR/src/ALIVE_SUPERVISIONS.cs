@@ -7,7 +7,7 @@ namespace AR {
     /// <summary>
     /// Represents the XSD complex type that corresponds to the global element declaration "ALIVE-SUPERVISIONS".
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.com_m5_Sequence, XmlObjectBase.XmlElementType.SimpleElement, "ALIVE-SUPERVISIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ALIVE-SUPERVISIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ALIVE_SUPERVISIONS : XmlCommonBase {
         
         /// <summary>
@@ -54,7 +54,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ALIVE-SUPERVISION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement)]
+        [ElementInfoSeqClsColAttribute("ALIVE-SUPERVISION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ALIVE_SUPERVISION> ALIVE_SUPERVISION {
             get {
                 return this.m_ALIVE_SUPERVISION;

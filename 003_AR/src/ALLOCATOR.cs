@@ -3,8 +3,7 @@ namespace AR
 #region Using directives
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.ComponentUtils;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 #endregion
 
 
@@ -17,7 +16,7 @@ using LiquidTechnologies.Runtime.Conversions;
 [XmlObjectInfoAttribute
 (
 XmlObjectBase.XmlElementGroupType.Sequence, 
-XmlObjectBase.XmlElementType.CommonStructure, 
+XmlObjectBase.XmlElementType.Element, 
 "ALLOCATOR",
 "http://autosar.org/schema/r4.0",
 true,
@@ -33,7 +32,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	///<summary>The SHORT_NAME element.</summary>
 	protected global::AR.IDENTIFIER m_SHORT_NAME;
 	///<summary>The SHORT_NAME_FRAGMENTS element.</summary>
-	protected global::AR.SHORT_NAME_FRAGMENTSB_E m_SHORT_NAME_FRAGMENTS;
+	protected global::AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	///<summary>The LONG_NAME element.</summary>
 	protected global::AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 	///<summary>The DESC element.</summary>
@@ -125,7 +124,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
         clone.m_SHORT_NAME_FRAGMENTS = null;
         if(this.m_SHORT_NAME_FRAGMENTS != null)
         {
-            clone.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTSB_E)this.m_SHORT_NAME_FRAGMENTS.Clone();
+            clone.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
         }
 
         clone.m_LONG_NAME = null;
@@ -198,7 +197,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// This property represents the S attribute of the ALLOCATOR object.
 	/// </summary>
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -222,7 +221,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// This property represents the T attribute of the ALLOCATOR object.
 	/// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -251,7 +250,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// This property represents the UUID attribute of the ALLOCATOR object.
 	/// </summary>
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string UUID
 	{
 		get
@@ -283,7 +282,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	(
 	"SHORT-NAME",
 	"http://autosar.org/schema/r4.0",
-	XmlObjectBase.XmlElementType.CommonStructure,
+	XmlObjectBase.XmlElementType.Element,
 	typeof(global::AR.IDENTIFIER),
 	false
 	)]
@@ -319,10 +318,10 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	(
 	"SHORT-NAME-FRAGMENTS",
 	"http://autosar.org/schema/r4.0",
-	XmlObjectBase.XmlElementType.CommonStructure,
-	typeof(global::AR.SHORT_NAME_FRAGMENTSB_E)
+	XmlObjectBase.XmlElementType.Element,
+	typeof(global::AR.SHORT_NAME_FRAGMENTS)
 	)]
-	public global::AR.SHORT_NAME_FRAGMENTSB_E SHORT_NAME_FRAGMENTS
+	public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get 
 		{ 
@@ -351,7 +350,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	(
 	"LONG-NAME",
 	"http://autosar.org/schema/r4.0",
-	XmlObjectBase.XmlElementType.CommonStructure,
+	XmlObjectBase.XmlElementType.Element,
 	typeof(global::AR.MULTILANGUAGE_LONG_NAME)
 	)]
 	public global::AR.MULTILANGUAGE_LONG_NAME LONG_NAME
@@ -381,7 +380,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	(
 	"DESC",
 	"http://autosar.org/schema/r4.0",
-	XmlObjectBase.XmlElementType.CommonStructure,
+	XmlObjectBase.XmlElementType.Element,
 	typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
 	)]
 	public global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
@@ -411,7 +410,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	(
 	"CATEGORY",
 	"http://autosar.org/schema/r4.0",
-	XmlObjectBase.XmlElementType.CommonStructure,
+	XmlObjectBase.XmlElementType.Element,
 	typeof(global::AR.CATEGORY_STRING)
 	)]
 	public global::AR.CATEGORY_STRING CATEGORY
@@ -441,7 +440,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	(
 	"ADMIN-DATA",
 	"http://autosar.org/schema/r4.0",
-	XmlObjectBase.XmlElementType.CommonStructure,
+	XmlObjectBase.XmlElementType.Element,
 	typeof(global::AR.ADMIN_DATA)
 	)]
 	public global::AR.ADMIN_DATA ADMIN_DATA
@@ -471,7 +470,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	(
 	"INTRODUCTION",
 	"http://autosar.org/schema/r4.0",
-	XmlObjectBase.XmlElementType.CommonStructure,
+	XmlObjectBase.XmlElementType.Element,
 	typeof(global::AR.DOCUMENTATION_BLOCK)
 	)]
 	public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
@@ -501,7 +500,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	(
 	"ANNOTATIONS",
 	"http://autosar.org/schema/r4.0",
-	XmlObjectBase.XmlElementType.CommonStructure,
+	XmlObjectBase.XmlElementType.Element,
 	typeof(global::AR.ANNOTATIONSZD)
 	)]
 	public global::AR.ANNOTATIONSZD ANNOTATIONS
@@ -531,7 +530,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	(
 	"VARIATION-POINT",
 	"http://autosar.org/schema/r4.0",
-	XmlObjectBase.XmlElementType.CommonStructure,
+	XmlObjectBase.XmlElementType.Element,
 	typeof(global::AR.VARIATION_POINT)
 	)]
 	public global::AR.VARIATION_POINT VARIATION_POINT
@@ -561,7 +560,7 @@ public class ALLOCATOR : global::AUTOSAR_00048Lib.XmlCommonBase
 	(
 	"NAMESPACES",
 	"http://autosar.org/schema/r4.0",
-	XmlObjectBase.XmlElementType.CommonStructure,
+	XmlObjectBase.XmlElementType.Element,
 	typeof(global::AR.NAMESPACESBI)
 	)]
 	public global::AR.NAMESPACESBI NAMESPACES

@@ -3,8 +3,7 @@ namespace AR
 #region Using directives
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.ComponentUtils;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 #endregion
 
 
@@ -17,7 +16,7 @@ using LiquidTechnologies.Runtime.Conversions;
 [XmlObjectInfoAttribute
 (
 XmlObjectBase.XmlElementGroupType.Sequence, 
-XmlObjectBase.XmlElementType.CommonStructure, 
+XmlObjectBase.XmlElementType.Element, 
 "ALLOCATOR-REF",
 "http://autosar.org/schema/r4.0",
 true,
@@ -115,7 +114,7 @@ AR.IREF
 	/// <summary>
 	/// This property represents the S attribute of the ALLOCATOR_REF object.
 	/// </summary>
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -139,7 +138,7 @@ AR.IREF
 	/// <summary>
 	/// This property represents the T attribute of the ALLOCATOR_REF object.
 	/// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -167,7 +166,7 @@ AR.IREF
 	/// <summary>
 	/// This property represents the BASE attribute of the ALLOCATOR_REF object.
 	/// </summary>
-    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public string base_
 	{
 		get
@@ -195,7 +194,7 @@ AR.IREF
 	/// <summary>
 	/// This property represents the BLUEPRINT_VALUE attribute of the ALLOCATOR_REF object.
 	/// </summary>
-    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 		get
@@ -219,7 +218,7 @@ AR.IREF
 	/// <summary>
 	/// This property represents the INDEX attribute of the ALLOCATOR_REF object.
 	/// </summary>
-    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX
 	{
 		get
@@ -272,9 +271,9 @@ AR.IREF
 #region Primitive Value Element
     [PrimitiveValueInfoAttribute
     (
-        ConversionType.STRING,
+        ConversionType.type_string,
         null,
-        WhitespaceUtils.WhitespaceRule.PRESERVE,
+        WhitespaceUtils.WhitespaceRule.Preserve,
         "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", // Restriction
          -1,
          -1,

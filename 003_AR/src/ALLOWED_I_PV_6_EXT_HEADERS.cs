@@ -9,7 +9,7 @@ namespace AR
 /// number of entries.
 /// </summary>
 [Serializable()]
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "ALLOWED-I-PV-6-EXT-HEADERS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ALLOWED-I-PV-6-EXT-HEADERS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ALLOWED_I_PV_6_EXT_HEADERS : XmlCommonBase
 {
 		// explicit members
@@ -71,7 +71,7 @@ public class ALLOWED_I_PV_6_EXT_HEADERS : XmlCommonBase
 
 		// all explicit members
 
-		[ElementInfoSeqClsCol("ALLOWED-I-PV-6-EXT-HEADER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Explicit)]
+		[ElementInfoSeqClsCol("ALLOWED-I-PV-6-EXT-HEADER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<POSITIVE_INTEGER> ALLOWED_I_PV_6_EXT_HEADER
 		{
 			get

@@ -9,7 +9,7 @@ namespace AR
 /// bound.
 /// </summary>
 [Serializable()]
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Explicit, "ALLOWED-TCP-OPTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ALLOWED-TCP-OPTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ALLOWED_TCP_OPTIONS : XmlCommonBase
 {
 		// explicit members
@@ -65,7 +65,7 @@ public class ALLOWED_TCP_OPTIONS : XmlCommonBase
 
 		// all explicit members
 
-		[ElementInfoSeqClsCol("ALLOWED-TCP-OPTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Explicit)]
+		[ElementInfoSeqClsCol("ALLOWED-TCP-OPTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<POSITIVE_INTEGER> ALLOWED_TCP_OPTION
 		{
 			get

@@ -9,7 +9,7 @@ namespace AR
 	/// A typed reference whose text is a path. Its attributes carry the referenced type and an
 	/// optional base, index and blueprint value.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ALLOWED-TCP-OPTIONS-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ALLOWED-TCP-OPTIONS-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
 	public class ALLOWED_TCP_OPTIONS_REFA : AUTOSAR_00048Lib.XmlCommonBase, global::AR.IREF, global::LiquidTechnologies.Runtime.XmlObjectInterface, global::System.ICloneable
 	{
 		#region Class Properties - Covering Primitive Values
@@ -87,7 +87,7 @@ namespace AR
 		/// S has no pattern, so the setter only applies whitespace handling and stores the value.
 		/// Null clears the attribute.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType._String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get
@@ -108,7 +108,7 @@ namespace AR
 				}
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType._String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get
@@ -134,7 +134,7 @@ namespace AR
 				}
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType._String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string base_
 		{
 			get
@@ -163,7 +163,7 @@ namespace AR
 		/// Like S, no restriction is checked here. Only whitespace handling runs before the value
 		/// is stored.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType._String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -184,7 +184,7 @@ namespace AR
 				}
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType._String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
 			get
@@ -228,7 +228,7 @@ namespace AR
 		/// to 127 letters, digits or underscores, and a leading "/" is optional. "Filter" and
 		/// "/Pkg/Filter" both match, while "Pkg//Filter" and "1Pkg" do not.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.PrimitiveValueInfo(global::LiquidTechnologies.Runtime.Conversions.ConversionType._String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L)]
+		[global::LiquidTechnologies.Runtime.PrimitiveValueInfo(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 			get
@@ -271,7 +271,7 @@ namespace AR
 	/// Records the analysed best-case and worst-case execution time, together with naming,
 	/// documentation and context references for the measured software.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANALYZED-EXECUTION-TIME", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANALYZED-EXECUTION-TIME", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANALYZED_EXECUTION_TIME : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Class Properties - Covering Primitive Values
@@ -281,7 +281,7 @@ namespace AR
 		#endregion
 		#region Class Properties - Covering SubElements
 		protected global::AR.IDENTIFIER m_SHORT_NAME;
-		protected global::AR.SHORT_NAME_FRAGMENTSFP m_SHORT_NAME_FRAGMENTS;
+		protected global::AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected global::AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected global::AR.CATEGORY_STRING m_CATEGORY;
@@ -365,7 +365,7 @@ namespace AR
 			retVal.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				retVal.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTSFP)((global::AUTOSAR_00048Lib.XmlCommonBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				retVal.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS)((global::AUTOSAR_00048Lib.XmlCommonBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			retVal.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -462,7 +462,7 @@ namespace AR
 		}
 		#endregion
 		#region Helper Properties - For Handling Primitive Values and Attributes etc.
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType._String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get
@@ -487,7 +487,7 @@ namespace AR
 		/// This is the same T pattern and check as on the reference class. Null clears the
 		/// attribute and skips the check.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType._String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get
@@ -513,7 +513,7 @@ namespace AR
 		/// The UUID is stored without any format check. Whatever passes whitespace handling is kept
 		/// as given.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType._String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string UUID
 		{
 			get
@@ -564,8 +564,8 @@ namespace AR
 		/// The optional children all follow one rule: null clears the element so it is left out on
 		/// output, and any other value is renamed to this tag and then stored.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", 0, typeof(global::AR.SHORT_NAME_FRAGMENTSFP))]
-		public global::AR.SHORT_NAME_FRAGMENTSFP SHORT_NAME_FRAGMENTS
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", 0, typeof(global::AR.SHORT_NAME_FRAGMENTS))]
+		public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

@@ -3,8 +3,7 @@ namespace AR
 #region Using directives
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.ComponentUtils;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 #endregion
 
 
@@ -17,7 +16,7 @@ using LiquidTechnologies.Runtime.Conversions;
 [XmlObjectInfoAttribute
 (
 XmlObjectBase.XmlElementGroupType.Sequence, 
-XmlObjectBase.XmlElementType.CommonStructure, 
+XmlObjectBase.XmlElementType.Element, 
 "ALL-CHANNELS-REFS",
 "http://autosar.org/schema/r4.0",
 true,
@@ -114,7 +113,7 @@ public class ALL_CHANNELS_REFS : global::AUTOSAR_00048Lib.XmlCommonBase
 	(
 	"ALL-CHANNELS-REF",
 	"http://autosar.org/schema/r4.0",
-	XmlObjectBase.XmlElementType.CommonStructure
+	XmlObjectBase.XmlElementType.Element
 	)]
 	public XmlObjectCollection<global::AR.ALL_CHANNELS_REF> ALL_CHANNELS_REF
 	{

@@ -4,7 +4,7 @@ namespace AR
 {
 	//	***** ANNOTATIONSB_MB
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_MB  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -101,7 +101,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				// The getter returns the live collection, not a copy, so entries added or removed
@@ -138,7 +138,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_OA
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_OA  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -212,7 +212,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get
@@ -238,7 +238,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_PA
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_PA  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -312,7 +312,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get
@@ -338,7 +338,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_QA
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_QA  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -413,7 +413,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get
@@ -439,7 +439,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_RA
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_RA  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -513,7 +513,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get
@@ -539,7 +539,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_SA
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_SA  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -612,7 +612,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get
@@ -638,7 +638,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_TA
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_TA  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -711,7 +711,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get
@@ -737,7 +737,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_UA
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_UA  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -811,7 +811,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get
@@ -837,7 +837,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_VA
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_VA  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -911,7 +911,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get
@@ -937,7 +937,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_WA
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_WA  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -1011,7 +1011,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get
@@ -1037,7 +1037,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_XA
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_XA  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -1110,7 +1110,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get
@@ -1136,7 +1136,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_YA
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_YA  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -1210,7 +1210,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get
@@ -1236,7 +1236,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_ZA
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_ZA  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -1310,7 +1310,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get
@@ -1336,7 +1336,7 @@ namespace AR
 
 	//	***** ANNOTATIONSB_AB
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_AB  : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 			
@@ -1409,7 +1409,7 @@ namespace AR
 		/// <summary>
 		/// <para><b><font color="#000080" size="5">An <see cref="global::AR.ANNOTATION"/> element</font></b></para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.ANNOTATION> ANNOTATION
 			{
 				get

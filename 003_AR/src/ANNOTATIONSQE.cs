@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQE :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -67,7 +67,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             // There is no setter: callers add, remove or reorder entries on this returned
@@ -97,7 +97,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQF :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -140,7 +140,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get
@@ -162,7 +162,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQG :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -205,7 +205,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get
@@ -227,7 +227,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQH :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -270,7 +270,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get
@@ -292,7 +292,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQI :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -335,7 +335,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get
@@ -357,7 +357,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQJ :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -400,7 +400,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get
@@ -422,7 +422,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQK :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -465,7 +465,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get
@@ -487,7 +487,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQL :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -530,7 +530,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get
@@ -552,7 +552,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQM :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -595,7 +595,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get
@@ -617,7 +617,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQO :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -660,7 +660,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get
@@ -682,7 +682,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQP :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -725,7 +725,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get
@@ -747,7 +747,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQQ :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -790,7 +790,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get
@@ -812,7 +812,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQR :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -855,7 +855,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get
@@ -877,7 +877,7 @@ namespace AR
     }
 
     // ANNOTATION elements
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSQS :  AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -920,7 +920,7 @@ namespace AR
             }
         }
         // ANNOTATION elements
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION
         {
             get

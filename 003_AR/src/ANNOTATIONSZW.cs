@@ -6,7 +6,7 @@ using AUTOSAR_00048Lib;
 /// <summary>
 /// Annotations of this XML element. This element shall be present unless it is explicitly deactivated by setting the XML Attribute role.unused to 'true'.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANNOTATIONSZW : XmlCommonBase
 {
 
@@ -58,7 +58,7 @@ public class ANNOTATIONSZW : XmlCommonBase
 /// <summary>
 /// Contains the annotation(s) of the current model element.
 /// </summary>
-  [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+  [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
   public XmlObjectCollection<ANNOTATION> ANNOTATION
   {
     get

@@ -3,7 +3,7 @@ namespace AR {
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.None, "ANY-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANY-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANY_INSTANCE_REF : XmlCommonBase
 {
 
@@ -76,7 +76,7 @@ public class ANY_INSTANCE_REF : XmlCommonBase
     }
   }
 
-  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string S
   {
     get
@@ -100,7 +100,7 @@ public class ANY_INSTANCE_REF : XmlCommonBase
   /// T must be a date such as 2020-01-31, optionally followed by a time with Z or an offset, e.g.
   /// 2020-01-31T12:00:00+01:00.
   /// </summary>
-  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string T
   {
     get
@@ -122,7 +122,7 @@ public class ANY_INSTANCE_REF : XmlCommonBase
     }
   }
 
-  [ElementInfoSeqClsCol("CONTEXT-ELEMENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+  [ElementInfoSeqClsCol("CONTEXT-ELEMENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
   public XmlObjectCollection<CONTEXT_ELEMENT_REF> CONTEXT_ELEMENT_REF
   {
     get
@@ -131,7 +131,7 @@ public class ANY_INSTANCE_REF : XmlCommonBase
     }
   }
 
-  [ElementInfoSeqClsOpt("TARGET-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(TARGET_REFA))]
+  [ElementInfoSeqClsOpt("TARGET-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TARGET_REFA))]
   public TARGET_REFA TARGET_REF
   {
     get
@@ -153,7 +153,7 @@ public class ANY_INSTANCE_REF : XmlCommonBase
     }
   }
 
-  [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+  [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
   public VARIATION_POINT VARIATION_POINT
   {
     get

@@ -3,7 +3,7 @@ namespace AR {
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.None, "ANY-SERVICE-INSTANCE-ID", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANY-SERVICE-INSTANCE-ID", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANY_SERVICE_INSTANCE_ID : XmlCommonBase
 {
 
@@ -55,7 +55,7 @@ public class ANY_SERVICE_INSTANCE_ID : XmlCommonBase
     }
   }
 
-  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string S
   {
     get
@@ -78,7 +78,7 @@ public class ANY_SERVICE_INSTANCE_ID : XmlCommonBase
   /// <summary>
   /// T must be a date such as 2020-01-31, optionally followed by a time with Z or an offset.
   /// </summary>
-  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string T
   {
     get

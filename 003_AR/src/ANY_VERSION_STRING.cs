@@ -3,7 +3,7 @@ namespace AR {
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.None, "ANY-VERSION-STRING", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANY-VERSION-STRING", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ANY_VERSION_STRING : XmlCommonBase
 {
 
@@ -56,7 +56,7 @@ public class ANY_VERSION_STRING : XmlCommonBase
     }
   }
 
-  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string S
   {
     get
@@ -75,7 +75,7 @@ public class ANY_VERSION_STRING : XmlCommonBase
     }
   }
 
-  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string T
   {
     get
@@ -101,7 +101,7 @@ public class ANY_VERSION_STRING : XmlCommonBase
 /// <summary>
 /// Sets or gets the simple value of the XML element
 /// </summary>
-  [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[0-9]+|ANY", -1, -1, "", "", "", "", -1, -1, -1)]
+  [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[0-9]+|ANY", -1, -1, "", "", "", "", -1, -1, -1)]
   public string PrimitiveValue
   {
     get

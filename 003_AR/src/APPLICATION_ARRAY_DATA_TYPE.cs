@@ -7,7 +7,7 @@ namespace AR
     /// Binds the APPLICATION-ARRAY-DATA-TYPE element in the r4.0 namespace. SHORT-NAME is the one
     /// mandatory child; every other child element is optional and stays null until set.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "APPLICATION-ARRAY-DATA-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-ARRAY-DATA-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
     public  class APPLICATION_ARRAY_DATA_TYPE : XmlCommonBase 
     {
         protected  string m_S; // = null;
@@ -44,7 +44,7 @@ namespace AR
         protected  DOCUMENTATION_BLOCK m_INTRODUCTION; // = null;
 
         // Optional 
-        protected  ANNOTATIONSFJ m_ANNOTATIONS; // = null;
+        protected  ANNOTATIONS m_ANNOTATIONS; // = null;
 
         // Optional 
         protected  BLUEPRINT_POLICYSP m_BLUEPRINT_POLICYS; // = null;
@@ -171,7 +171,7 @@ namespace AR
             theClone.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                theClone.m_ANNOTATIONS = (ANNOTATIONSFJ)this.m_ANNOTATIONS.Clone();
+                theClone.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
             }	
 
             theClone.m_BLUEPRINT_POLICYS = null;
@@ -295,7 +295,7 @@ namespace AR
         /// Declared mandatory. The setter guards against null, so the property cannot be cleared
         /// through assignment.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]public IDENTIFIER SHORT_NAME
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]public IDENTIFIER SHORT_NAME
         {
             get
             {
@@ -316,7 +316,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(SHORT_NAME_FRAGMENTSGQ))]public SHORT_NAME_FRAGMENTSGQ SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSGQ))]public SHORT_NAME_FRAGMENTSGQ SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -339,7 +339,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]public MULTILANGUAGE_LONG_NAME LONG_NAME
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
             {
@@ -359,7 +359,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
             {
@@ -379,7 +379,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]public CATEGORY_STRING CATEGORY
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]public CATEGORY_STRING CATEGORY
         {
             get
             {
@@ -399,7 +399,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]public ADMIN_DATA ADMIN_DATA
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]public ADMIN_DATA ADMIN_DATA
         {
             get
             {
@@ -419,7 +419,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]public DOCUMENTATION_BLOCK INTRODUCTION
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
             {
@@ -439,7 +439,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ANNOTATIONSFJ))]public ANNOTATIONSFJ ANNOTATIONS
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -459,7 +459,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(BLUEPRINT_POLICYSP))]public BLUEPRINT_POLICYSP BLUEPRINT_POLICYS
+        [ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICYSP))]public BLUEPRINT_POLICYSP BLUEPRINT_POLICYS
         {
             get
             {
@@ -483,7 +483,7 @@ namespace AR
         /// SHORT-NAME-PATTERN and DYNAMIC-ARRAY-SIZE-PROFILE share the type string_. Only the name
         /// set by the setter tells them apart when the XML is written.
         /// </summary>
-        [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(string_))]public string_ SHORT_NAME_PATTERN
+        [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]public string_ SHORT_NAME_PATTERN
         {
             get
             {
@@ -505,7 +505,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]public VARIATION_POINT VARIATION_POINT
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]public VARIATION_POINT VARIATION_POINT
         {
             get
             {
@@ -525,7 +525,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(SW_DATA_DEF_PROPS))]public SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS
+        [ElementInfoSeqClsOpt("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SW_DATA_DEF_PROPS))]public SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS
         {
             get
             {
@@ -545,7 +545,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("DYNAMIC-ARRAY-SIZE-PROFILE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(string_))]public string_ DYNAMIC_ARRAY_SIZE_PROFILE
+        [ElementInfoSeqClsOpt("DYNAMIC-ARRAY-SIZE-PROFILE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]public string_ DYNAMIC_ARRAY_SIZE_PROFILE
         {
             get
             {
@@ -569,7 +569,7 @@ namespace AR
         /// Assigning null removes the ELEMENT child. A non-null value is renamed to ELEMENT and
         /// then stored by reference.
         /// </summary>
-        [ElementInfoSeqClsOpt("ELEMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(APPLICATION_ARRAY_ELEMENT))]public APPLICATION_ARRAY_ELEMENT ELEMENT
+        [ElementInfoSeqClsOpt("ELEMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_ARRAY_ELEMENT))]public APPLICATION_ARRAY_ELEMENT ELEMENT
         {
             get
             {

@@ -19,7 +19,7 @@ namespace AR
   ///  <![CDATA[</xs:group>]]>
   ///  </code>
   /// </summary>
-  [XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.Group, "APPLICATION-ARRAY-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "APPLICATION-ARRAY-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class APPLICATION_ARRAY_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group : XmlCommonBase
   {
       #region Constructors
@@ -376,7 +376,7 @@ namespace AR
           // change the source.
           _APPLICATION_ARRAY_ELEMENT.m_SHORT_NAME_FRAGMENTS = null;
           if (m_SHORT_NAME_FRAGMENTS != null)
-            _APPLICATION_ARRAY_ELEMENT.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSUS)(m_SHORT_NAME_FRAGMENTS.Clone()));
+            _APPLICATION_ARRAY_ELEMENT.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone()));
           _APPLICATION_ARRAY_ELEMENT.m_LONG_NAME = null;
           if (m_LONG_NAME != null)
             _APPLICATION_ARRAY_ELEMENT.m_LONG_NAME = ((MULTILANGUAGE_LONG_NAME)(m_LONG_NAME.Clone()));
@@ -440,7 +440,7 @@ namespace AR
     ///    <![CDATA['<xs:attribute name="S" type="xs:string" use="optional"/>]]>
     ///  </code>
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S
     {
       #region getting
@@ -476,7 +476,7 @@ namespace AR
     ///    <![CDATA[</xs:attribute>]]>
     ///  </code>
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
       #region getting
@@ -510,7 +510,7 @@ namespace AR
     ///    <![CDATA['<xs:attribute name="UUID" type="xs:string" use="optional"/>]]>
     ///  </code>
     /// </summary>
-    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string UUID
     {
       #region getting
@@ -572,8 +572,8 @@ namespace AR
     ///    <![CDATA[</xs:element>]]>
     ///  </code>
     /// </summary>
-    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSUS))]
-    public SHORT_NAME_FRAGMENTSUS SHORT_NAME_FRAGMENTS
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       #region getting
       get {return m_SHORT_NAME_FRAGMENTS;}
@@ -959,7 +959,7 @@ namespace AR
       protected AR.IDENTIFIER m_SHORT_NAME;
       
       //Type of the element.
-      protected AR.SHORT_NAME_FRAGMENTSUS m_SHORT_NAME_FRAGMENTS;
+      protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       
       //Type of the element.
       protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;

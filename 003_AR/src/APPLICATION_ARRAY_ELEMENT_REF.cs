@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 namespace AR {
 // Definition of element 'APPLICATION-ARRAY-ELEMENT-REF'
-[XmlObjectInfo(XmlElementGroupType.ClassSequence, XmlElementType.NonNillable, "APPLICATION-ARRAY-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "APPLICATION-ARRAY-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class APPLICATION_ARRAY_ELEMENT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 {
 	// Attribute S
@@ -79,7 +79,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 
 
 // S
-[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 public string S {
 	get { return m_S; }
 	set {
@@ -93,7 +93,7 @@ public string S {
 
 
 // T
-[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 public string T {
 	get { return m_T; }
 	set {
@@ -108,7 +108,7 @@ public string T {
 
 
 // BASE
-[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
+[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
 public string base_ {
 	get { return m_BASE; }
 	set {
@@ -123,7 +123,7 @@ public string base_ {
 
 
 // BLUEPRINTVALUE
-[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 public string BLUEPRINT_VALUE {
 	get { return m_BLUEPRINT_VALUE; }
 	set {
@@ -135,7 +135,7 @@ public string BLUEPRINT_VALUE {
 
 
 // INDEX
-[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
+[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
 public string INDEX {
 	get { return m_INDEX; }
 	set {
@@ -151,14 +151,14 @@ public string INDEX {
 
 
 // DEST
-[AttributeInfoEnum("DEST", "", typeof( AUTOSAR_00048Lib.Enumerations), "APPLICATION_ARRAY_ELEMENT__SUBTYPES_ENUMFromString", "APPLICATION_ARRAY_ELEMENT__SUBTYPES_ENUMToString", null)]
+[AttributeInfoEnum("DEST", "", typeof( global::AR.Enumerations), "APPLICATION_ARRAY_ELEMENT__SUBTYPES_ENUMFromString", "APPLICATION_ARRAY_ELEMENT__SUBTYPES_ENUMToString", null)]
 public Enumerations.APPLICATION_ARRAY_ELEMENT__SUBTYPES_ENUM DEST {
 	get { return m_DEST; }
 	set { m_DEST = value; }
 }
 
 // The primitive value of this element. Defined by the primitive value xsd pattern
-[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 public string PrimitiveValue
 	{
 	get { return this._primitiveValue; }

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 namespace AR {
 // Definition of element 'APPLICATION-ASSOC-MAP-DATA-TYPE'
-[XmlObjectInfo(XmlElementGroupType.ClassSequence, XmlElementType.NonNillable, "APPLICATION-ASSOC-MAP-DATA-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "APPLICATION-ASSOC-MAP-DATA-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
 public class APPLICATION_ASSOC_MAP_DATA_TYPE : AUTOSAR_00048Lib.XmlCommonBase
 {
 	// Attribute S
@@ -15,7 +15,7 @@ public class APPLICATION_ASSOC_MAP_DATA_TYPE : AUTOSAR_00048Lib.XmlCommonBase
 	// Element SHORT-NAME
 	protected IDENTIFIER m_SHORT_NAME;	
 	// Element SHORT-NAME-FRAGMENTS
-	protected SHORT_NAME_FRAGMENTSRE m_SHORT_NAME_FRAGMENTS;	
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;	
 	// Element LONG-NAME
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;	
 	// Element DESC
@@ -116,7 +116,7 @@ public class APPLICATION_ASSOC_MAP_DATA_TYPE : AUTOSAR_00048Lib.XmlCommonBase
 		// The optional children need no reset, because Init left them null in the new instance.
 		if( m_SHORT_NAME_FRAGMENTS != null)
 		{
-			retval.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRE)this.m_SHORT_NAME_FRAGMENTS.Clone();
+			retval.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 		if( m_LONG_NAME != null)
 		{
@@ -176,7 +176,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 
 
 // S
-[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 public string S {
 	get { return m_S; }
 	set {
@@ -188,7 +188,7 @@ public string S {
 
 
 // T
-[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 public string T {
 	get { return m_T; }
 	set {
@@ -203,7 +203,7 @@ public string T {
 
 
 // UUID
-[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 public string UUID {
 	get { return m_UUID; }
 	set {
@@ -215,7 +215,7 @@ public string UUID {
 
 
 // SHORT-NAME
-[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(IDENTIFIER), false)]
+[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 public IDENTIFIER SHORT_NAME {
 	get { return m_SHORT_NAME; }
 	set {
@@ -230,8 +230,8 @@ public IDENTIFIER SHORT_NAME {
 
 
 // SHORT-NAME-FRAGMENTS
-[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(SHORT_NAME_FRAGMENTSRE))]
-public SHORT_NAME_FRAGMENTSRE SHORT_NAME_FRAGMENTS {
+[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 	get { return m_SHORT_NAME_FRAGMENTS; }
 	set {
 		// Null removes the optional element.
@@ -245,7 +245,7 @@ public SHORT_NAME_FRAGMENTSRE SHORT_NAME_FRAGMENTS {
 
 
 // LONG-NAME
-[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(MULTILANGUAGE_LONG_NAME))]
+[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 public MULTILANGUAGE_LONG_NAME LONG_NAME {
 	get { return m_LONG_NAME; }
 	set {
@@ -257,7 +257,7 @@ public MULTILANGUAGE_LONG_NAME LONG_NAME {
 
 
 // DESC
-[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 	get { return m_DESC; }
 	set {
@@ -269,7 +269,7 @@ public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 
 
 // CATEGORY
-[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(CATEGORY_STRING))]
+[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 public CATEGORY_STRING CATEGORY {
 	get { return m_CATEGORY; }
 	set {
@@ -281,7 +281,7 @@ public CATEGORY_STRING CATEGORY {
 
 
 // ADMIN-DATA
-[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(ADMIN_DATA))]
+[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 public ADMIN_DATA ADMIN_DATA {
 	get { return m_ADMIN_DATA; }
 	set {
@@ -293,7 +293,7 @@ public ADMIN_DATA ADMIN_DATA {
 
 
 // INTRODUCTION
-[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(DOCUMENTATION_BLOCK))]
+[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 public DOCUMENTATION_BLOCK INTRODUCTION {
 	get { return m_INTRODUCTION; }
 	set {
@@ -305,7 +305,7 @@ public DOCUMENTATION_BLOCK INTRODUCTION {
 
 
 // ANNOTATIONS
-[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(ANNOTATIONSQK))]
+[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSQK))]
 public ANNOTATIONSQK ANNOTATIONS {
 	get { return m_ANNOTATIONS; }
 	set {
@@ -317,7 +317,7 @@ public ANNOTATIONSQK ANNOTATIONS {
 
 
 // BLUEPRINT-POLICYS
-[ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(BLUEPRINT_POLICYSCP))]
+[ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICYSCP))]
 public BLUEPRINT_POLICYSCP BLUEPRINT_POLICYS {
 	get { return m_BLUEPRINT_POLICYS; }
 	set {
@@ -329,7 +329,7 @@ public BLUEPRINT_POLICYSCP BLUEPRINT_POLICYS {
 
 
 // SHORT-NAME-PATTERN
-[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(string_))]
+[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(string_))]
 public string_ SHORT_NAME_PATTERN {
 	get { return m_SHORT_NAME_PATTERN; }
 	set {
@@ -341,7 +341,7 @@ public string_ SHORT_NAME_PATTERN {
 
 
 // VARIATION-POINT
-[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(VARIATION_POINT))]
+[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 public VARIATION_POINT VARIATION_POINT {
 	get { return m_VARIATION_POINT; }
 	set {
@@ -353,7 +353,7 @@ public VARIATION_POINT VARIATION_POINT {
 
 
 // SW-DATA-DEF-PROPS
-[ElementInfoSeqClsOpt("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(SW_DATA_DEF_PROPS))]
+[ElementInfoSeqClsOpt("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SW_DATA_DEF_PROPS))]
 public SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS {
 	get { return m_SW_DATA_DEF_PROPS; }
 	set {
@@ -365,7 +365,7 @@ public SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS {
 
 
 // KEY
-[ElementInfoSeqClsOpt("KEY", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(APPLICATION_ASSOC_MAP_ELEMENT))]
+[ElementInfoSeqClsOpt("KEY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(APPLICATION_ASSOC_MAP_ELEMENT))]
 public APPLICATION_ASSOC_MAP_ELEMENT KEY {
 	get { return m_KEY; }
 	set {
@@ -382,7 +382,7 @@ public APPLICATION_ASSOC_MAP_ELEMENT KEY {
 
 
 // VALUE
-[ElementInfoSeqClsOpt("VALUE", "http://autosar.org/schema/r4.0", XmlElementType.NonNillable, typeof(APPLICATION_ASSOC_MAP_ELEMENT))]
+[ElementInfoSeqClsOpt("VALUE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(APPLICATION_ASSOC_MAP_ELEMENT))]
 public APPLICATION_ASSOC_MAP_ELEMENT VALUE {
 	get { return m_VALUE; }
 	set {

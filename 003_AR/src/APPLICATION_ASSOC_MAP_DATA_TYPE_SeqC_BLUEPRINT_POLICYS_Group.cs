@@ -8,7 +8,7 @@ namespace AR {
   /// Choice group: at most one of the three blueprint policy elements is held at a time, and
   /// ChoiceSelectedElement names which one.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.OptionalComplexElem, "APPLICATION-ASSOC-MAP-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "APPLICATION-ASSOC-MAP-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class APPLICATION_ASSOC_MAP_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group : XmlCommonBase {
     protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;
 
@@ -76,7 +76,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(BLUEPRINT_POLICY_LIST))]
+    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
     public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST {
       get {
         return this.m_BLUEPRINT_POLICY_LIST;
@@ -96,7 +96,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
     public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE {
       get {
         return this.m_BLUEPRINT_POLICY_NOT_MODIFIABLE;
@@ -112,7 +112,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(BLUEPRINT_POLICY_SINGLE))]
+    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
     public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE {
       get {
         return this.m_BLUEPRINT_POLICY_SINGLE;

@@ -8,7 +8,7 @@ namespace AR {
   /// Sequence element whose SHORT-NAME is required; all other child elements and the S, T and UUID
   /// attributes are optional.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.ComplexElem, "APPLICATION-ASSOC-MAP-ELEMENT", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-ASSOC-MAP-ELEMENT", "http://autosar.org/schema/r4.0", true, false, false)]
   public class APPLICATION_ASSOC_MAP_ELEMENT : XmlCommonBase {
     protected string m_S;
 
@@ -18,7 +18,7 @@ namespace AR {
 
     protected IDENTIFIER m_SHORT_NAME;
 
-    protected SHORT_NAME_FRAGMENTSPL m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -30,7 +30,7 @@ namespace AR {
 
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-    protected ANNOTATIONSPT m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
 
     protected SW_DATA_DEF_PROPS m_SW_DATA_DEF_PROPS;
 
@@ -79,7 +79,7 @@ namespace AR {
       }
       newObject.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null) {
-        newObject.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSPL)(m_SHORT_NAME_FRAGMENTS.Clone()));
+        newObject.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone()));
       }
       newObject.m_LONG_NAME = null;
       if (m_LONG_NAME != null) {
@@ -103,7 +103,7 @@ namespace AR {
       }
       newObject.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null) {
-        newObject.m_ANNOTATIONS = ((ANNOTATIONSPT)(m_ANNOTATIONS.Clone()));
+        newObject.m_ANNOTATIONS = ((ANNOTATIONS)(m_ANNOTATIONS.Clone()));
       }
       newObject.m_SW_DATA_DEF_PROPS = null;
       if (m_SW_DATA_DEF_PROPS != null) {
@@ -123,7 +123,7 @@ namespace AR {
     }
 
     // attribute: "S"; isOptional: True; find set accessor: True; has restriction: False
-    [AttributeInfoPrimitive(@"S", @"", true, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1l, -1l, @"", @"", @"", @"", -1l, -1l, -1l, default(string))]
+    [AttributeInfoPrimitive(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1l, -1l, @"", @"", @"", @"", -1l, -1l, -1l, default(string))]
     public string S {
       get {
         return m_S;
@@ -139,7 +139,7 @@ namespace AR {
     }
 
     // attribute: "T"; isOptional: True; find set accessor: True; has restriction: True
-    [AttributeInfoPrimitive(@"T", @"", true, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1l, -1l, @"", @"", @"", @"", -1l, -1l, -1l, default(string))]
+    [AttributeInfoPrimitive(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1l, -1l, @"", @"", @"", @"", -1l, -1l, -1l, default(string))]
     public string T {
       get {
         return m_T;
@@ -159,7 +159,7 @@ namespace AR {
     }
 
     // attribute: "UUID"; isOptional: True; find set accessor: True; has restriction: False
-    [AttributeInfoPrimitive(@"UUID", @"", true, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1l, -1l, @"", @"", @"", @"", -1l, -1l, -1l, default(string))]
+    [AttributeInfoPrimitive(@"UUID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1l, -1l, @"", @"", @"", @"", -1l, -1l, -1l, default(string))]
     public string UUID {
       get {
         return m_UUID;
@@ -174,7 +174,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME {
       get {
         return this.m_SHORT_NAME;
@@ -192,8 +192,8 @@ namespace AR {
       }
     }
 
-    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(SHORT_NAME_FRAGMENTSPL))]
-    public SHORT_NAME_FRAGMENTSPL SHORT_NAME_FRAGMENTS {
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
       get {
         return this.m_SHORT_NAME_FRAGMENTS;
       }
@@ -209,7 +209,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
       get {
         return this.m_LONG_NAME;
@@ -224,7 +224,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
       get {
         return this.m_DESC;
@@ -239,7 +239,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
       get {
         return this.m_CATEGORY;
@@ -254,7 +254,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       get {
         return this.m_ADMIN_DATA;
@@ -269,7 +269,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
       get {
         return this.m_INTRODUCTION;
@@ -284,8 +284,8 @@ namespace AR {
       }
     }
 
-    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(ANNOTATIONSPT))]
-    public ANNOTATIONSPT ANNOTATIONS {
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+    public ANNOTATIONS ANNOTATIONS {
       get {
         return this.m_ANNOTATIONS;
       }
@@ -299,7 +299,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoSeqClsOpt("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(SW_DATA_DEF_PROPS))]
+    [ElementInfoSeqClsOpt("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SW_DATA_DEF_PROPS))]
     public SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS {
       get {
         return this.m_SW_DATA_DEF_PROPS;
@@ -314,7 +314,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoSeqClsOpt("TYPE-TREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(TYPE_TREFD))]
+    [ElementInfoSeqClsOpt("TYPE-TREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TYPE_TREFD))]
     public TYPE_TREFD TYPE_TREF {
       get {
         return this.m_TYPE_TREF;

@@ -8,7 +8,7 @@ namespace AR {
   /// Sequence of optional KEY and VALUE children, plus the optional S and T attributes; none is
   /// required, so an empty instance is allowed.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.ComplexElem, "APPLICATION-ASSOC-MAP-ELEMENT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-ASSOC-MAP-ELEMENT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", true, false, false)]
   public class APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATION : XmlCommonBase {
     protected string m_S;
 
@@ -60,7 +60,7 @@ namespace AR {
     }
 
     // attribute: "S"; isOptional: True; find set accessor: True; has restriction: False
-    [AttributeInfoPrimitive(@"S", @"", true, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1l, -1l, @"", @"", @"", @"", -1l, -1l, -1l, default(string))]
+    [AttributeInfoPrimitive(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1l, -1l, @"", @"", @"", @"", -1l, -1l, -1l, default(string))]
     public string S {
       get {
         return m_S;
@@ -76,7 +76,7 @@ namespace AR {
     }
 
     // attribute: "T"; isOptional: True; find set accessor: True; has restriction: True
-    [AttributeInfoPrimitive(@"T", @"", true, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1l, -1l, @"", @"", @"", @"", -1l, -1l, -1l, default(string))]
+    [AttributeInfoPrimitive(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1l, -1l, @"", @"", @"", @"", -1l, -1l, -1l, default(string))]
     public string T {
       get {
         return m_T;
@@ -94,7 +94,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoSeqClsOpt("KEY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(KEY))]
+    [ElementInfoSeqClsOpt("KEY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(KEY))]
     public KEY KEY {
       get {
         return this.m_KEY;
@@ -111,7 +111,7 @@ namespace AR {
       }
     }
 
-    [ElementInfoSeqClsOpt("VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElem, typeof(VALUEB))]
+    [ElementInfoSeqClsOpt("VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VALUEB))]
     public VALUEB VALUE {
       get {
         return this.m_VALUE;

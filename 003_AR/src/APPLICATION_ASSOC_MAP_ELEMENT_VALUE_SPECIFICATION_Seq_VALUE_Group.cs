@@ -8,7 +8,7 @@ namespace AR
     /// Choice group wrapper, so at most one of the twelve value-specification members is set at any
     /// time, and ChoiceSelectedElement names which one.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.SubGroup, "APPLICATION-ASSOC-MAP-ELEMENT-VALUE-SPECIFICATION_Seq_VALUE_Group", "http://autosar.org/schema/r4.0" , false , false,false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "APPLICATION-ASSOC-MAP-ELEMENT-VALUE-SPECIFICATION_Seq_VALUE_Group", "http://autosar.org/schema/r4.0" , false , false,false)]
     public class APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATION_Seq_VALUE_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION m_APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION;
@@ -167,7 +167,7 @@ namespace AR
         /// member drops any earlier selection. Assigning null therefore clears the whole group, not
         /// only this member.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION))]
         public APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION
         {
             get
@@ -200,7 +200,7 @@ namespace AR
         /// Same exclusive-choice setter; setting this member drops any other value-specification
         /// member already held.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(APPLICATION_RULE_BASED_VALUE_SPECIFICATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_RULE_BASED_VALUE_SPECIFICATION))]
         public APPLICATION_RULE_BASED_VALUE_SPECIFICATION APPLICATION_RULE_BASED_VALUE_SPECIFICATION
         {
             get
@@ -224,7 +224,7 @@ namespace AR
         }
 
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(APPLICATION_VALUE_SPECIFICATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_VALUE_SPECIFICATION))]
         public APPLICATION_VALUE_SPECIFICATION APPLICATION_VALUE_SPECIFICATION
         {
             get
@@ -248,7 +248,7 @@ namespace AR
         }
 
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(ARRAY_VALUE_SPECIFICATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(ARRAY_VALUE_SPECIFICATION))]
         public ARRAY_VALUE_SPECIFICATION ARRAY_VALUE_SPECIFICATION
         {
             get
@@ -272,7 +272,7 @@ namespace AR
         }
 
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(COMPOSITE_RULE_BASED_VALUE_SPECIFICATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(COMPOSITE_RULE_BASED_VALUE_SPECIFICATION))]
         public COMPOSITE_RULE_BASED_VALUE_SPECIFICATION COMPOSITE_RULE_BASED_VALUE_SPECIFICATION
         {
             get
@@ -300,7 +300,7 @@ namespace AR
         /// Reference choice. It follows the same clearing rule as the value specifications, so
         /// setting it drops any inline value.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("CONSTANT-REFERENCE", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(CONSTANT_REFERENCE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("CONSTANT-REFERENCE", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(CONSTANT_REFERENCE))]
         public CONSTANT_REFERENCE CONSTANT_REFERENCE
         {
             get
@@ -328,7 +328,7 @@ namespace AR
         /// Setting this member still clears the others; no value is needed beyond the object
         /// itself.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(NOT_AVAILABLE_VALUE_SPECIFICATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(NOT_AVAILABLE_VALUE_SPECIFICATION))]
         public NOT_AVAILABLE_VALUE_SPECIFICATION NOT_AVAILABLE_VALUE_SPECIFICATION
         {
             get
@@ -352,7 +352,7 @@ namespace AR
         }
 
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(NUMERICAL_RULE_BASED_VALUE_SPECIFICATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_RULE_BASED_VALUE_SPECIFICATION))]
         public NUMERICAL_RULE_BASED_VALUE_SPECIFICATION NUMERICAL_RULE_BASED_VALUE_SPECIFICATION
         {
             get
@@ -376,7 +376,7 @@ namespace AR
         }
 
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(NUMERICAL_VALUE_SPECIFICATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_VALUE_SPECIFICATION))]
         public NUMERICAL_VALUE_SPECIFICATION NUMERICAL_VALUE_SPECIFICATION
         {
             get
@@ -400,7 +400,7 @@ namespace AR
         }
 
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(RECORD_VALUE_SPECIFICATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(RECORD_VALUE_SPECIFICATION))]
         public RECORD_VALUE_SPECIFICATION RECORD_VALUE_SPECIFICATION
         {
             get
@@ -424,7 +424,7 @@ namespace AR
         }
 
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(REFERENCE_VALUE_SPECIFICATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(REFERENCE_VALUE_SPECIFICATION))]
         public REFERENCE_VALUE_SPECIFICATION REFERENCE_VALUE_SPECIFICATION
         {
             get
@@ -448,7 +448,7 @@ namespace AR
         }
 
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(TEXT_VALUE_SPECIFICATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(TEXT_VALUE_SPECIFICATION))]
         public TEXT_VALUE_SPECIFICATION TEXT_VALUE_SPECIFICATION
         {
             get

@@ -7,7 +7,7 @@ namespace AR
     /// Sequence element with attributes S and T and three optional child elements; none of them is
     /// required by the setters, so every field may stay null.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Normal, "APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , true , false,false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0" , true , false,false)]
     public class APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -87,7 +87,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.preserve, "",-1,-1, "", "","","",-1,-1,-1,null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1, "", "","","",-1,-1,-1,null)]
         public string S
         {
             get
@@ -112,7 +112,7 @@ namespace AR
         /// T must match a date, optionally followed by a time with Z or an offset, for example
         /// "2020-06-18" or "2020-06-18T08:30:00+02:00".
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1, "", "","","",-1,-1,-1,null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1, "", "","","",-1,-1,-1,null)]
         public string T
         {
             get
@@ -140,7 +140,7 @@ namespace AR
         /// Optional child; unlike the choice group, setting one child here leaves the others as
         /// they are.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
         public IDENTIFIER SHORT_LABEL
         {
             get
@@ -165,7 +165,7 @@ namespace AR
         }
 
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -188,7 +188,7 @@ namespace AR
         }
 
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MAP-ELEMENT-TUPLES", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Normal, typeof(MAP_ELEMENT_TUPLES))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MAP-ELEMENT-TUPLES", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(MAP_ELEMENT_TUPLES))]
         public MAP_ELEMENT_TUPLES MAP_ELEMENT_TUPLES
         {
             get

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
     /// <summary>
@@ -8,7 +8,7 @@ namespace AR {
     /// children are declared as a sequence, and the property attributes below give each child's tag
     /// and type.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.LocalScope, "APPLICATION-ENDPOINT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-ENDPOINT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class APPLICATION_ENDPOINT : AUTOSAR_00048Lib.XmlCommonBase {
         #region Constructors
         
@@ -83,7 +83,7 @@ namespace AR {
             }
             _T.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null) {
-                _T.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSLE) ((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
+                _T.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) ((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
             }
             _T.m_LONG_NAME = null;
             if (m_LONG_NAME != null) {
@@ -167,7 +167,7 @@ namespace AR {
         
         #region Public Properties
         
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return m_S;
@@ -191,7 +191,7 @@ namespace AR {
         /// hyphens. After the date there can be a time part: a "T", then hh:mm:ss, then either "Z"
         /// or a signed hh:mm offset.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return m_T;
@@ -212,7 +212,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID {
             get {
                 return m_UUID;
@@ -229,7 +229,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
             get {
                 return m_SHORT_NAME;
@@ -249,8 +249,8 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(SHORT_NAME_FRAGMENTSLE))]
-        public SHORT_NAME_FRAGMENTSLE SHORT_NAME_FRAGMENTS {
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return m_SHORT_NAME_FRAGMENTS;
             }
@@ -269,7 +269,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return m_LONG_NAME;
@@ -286,7 +286,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return m_DESC;
@@ -303,7 +303,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get {
                 return m_CATEGORY;
@@ -320,7 +320,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return m_ADMIN_DATA;
@@ -337,7 +337,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return m_INTRODUCTION;
@@ -354,7 +354,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(ANNOTATIONSLS))]
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSLS))]
         public ANNOTATIONSLS ANNOTATIONS {
             get {
                 return m_ANNOTATIONS;
@@ -371,7 +371,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("CONSUMED-SERVICE-INSTANCES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(CONSUMED_SERVICE_INSTANCESA))]
+        [ElementInfoSeqClsOpt("CONSUMED-SERVICE-INSTANCES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CONSUMED_SERVICE_INSTANCESA))]
         public CONSUMED_SERVICE_INSTANCESA CONSUMED_SERVICE_INSTANCES {
             get {
                 return m_CONSUMED_SERVICE_INSTANCES;
@@ -388,7 +388,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("DISCOVERY-TECHNOLOGY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(DISCOVERY_TECHNOLOGY))]
+        [ElementInfoSeqClsOpt("DISCOVERY-TECHNOLOGY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DISCOVERY_TECHNOLOGY))]
         public DISCOVERY_TECHNOLOGY DISCOVERY_TECHNOLOGY {
             get {
                 return m_DISCOVERY_TECHNOLOGY;
@@ -405,7 +405,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("MAX-NUMBER-OF-CONNECTIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("MAX-NUMBER-OF-CONNECTIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER MAX_NUMBER_OF_CONNECTIONS {
             get {
                 return m_MAX_NUMBER_OF_CONNECTIONS;
@@ -425,7 +425,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("NETWORK-ENDPOINT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(NETWORK_ENDPOINT_REF))]
+        [ElementInfoSeqClsOpt("NETWORK-ENDPOINT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NETWORK_ENDPOINT_REF))]
         public NETWORK_ENDPOINT_REF NETWORK_ENDPOINT_REF {
             get {
                 return m_NETWORK_ENDPOINT_REF;
@@ -442,7 +442,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("PRIORITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("PRIORITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER PRIORITY {
             get {
                 return m_PRIORITY;
@@ -461,7 +461,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("PROVIDED-SERVICE-INSTANCES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(PROVIDED_SERVICE_INSTANCESA))]
+        [ElementInfoSeqClsOpt("PROVIDED-SERVICE-INSTANCES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PROVIDED_SERVICE_INSTANCESA))]
         public PROVIDED_SERVICE_INSTANCESA PROVIDED_SERVICE_INSTANCES {
             get {
                 return m_PROVIDED_SERVICE_INSTANCES;
@@ -478,7 +478,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("REMOTING-TECHNOLOGY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(REMOTING_TECHNOLOGY))]
+        [ElementInfoSeqClsOpt("REMOTING-TECHNOLOGY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(REMOTING_TECHNOLOGY))]
         public REMOTING_TECHNOLOGY REMOTING_TECHNOLOGY {
             get {
                 return m_REMOTING_TECHNOLOGY;
@@ -495,7 +495,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("SERIALIZATION-TECHNOLOGY-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(SERIALIZATION_TECHNOLOGY_REF))]
+        [ElementInfoSeqClsOpt("SERIALIZATION-TECHNOLOGY-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SERIALIZATION_TECHNOLOGY_REF))]
         public SERIALIZATION_TECHNOLOGY_REF SERIALIZATION_TECHNOLOGY_REF {
             get {
                 return m_SERIALIZATION_TECHNOLOGY_REF;
@@ -512,7 +512,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("TLS-CRYPTO-MAPPING-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(TLS_CRYPTO_MAPPING_REF))]
+        [ElementInfoSeqClsOpt("TLS-CRYPTO-MAPPING-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TLS_CRYPTO_MAPPING_REF))]
         public TLS_CRYPTO_MAPPING_REF TLS_CRYPTO_MAPPING_REF {
             get {
                 return m_TLS_CRYPTO_MAPPING_REF;
@@ -529,7 +529,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("TP-CONFIGURATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.LocalScope, typeof(TP_CONFIGURATION))]
+        [ElementInfoSeqClsOpt("TP-CONFIGURATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TP_CONFIGURATION))]
         public TP_CONFIGURATION TP_CONFIGURATION {
             get {
                 return m_TP_CONFIGURATION;
@@ -551,7 +551,7 @@ namespace AR {
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSLE m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;

@@ -7,7 +7,7 @@ namespace AR
     /// Maps a schema choice group: at most one of the six transport protocol members is set at a
     /// time, and ChoiceSelectedElement names the one that is.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "APPLICATION-ENDPOINT_SeqC_TP-CONFIGURATION_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "APPLICATION-ENDPOINT_SeqC_TP-CONFIGURATION_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class APPLICATION_ENDPOINT_SeqC_TP_CONFIGURATION_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region member variables

@@ -8,7 +8,7 @@ namespace AR
  // *************************************************
  //  APPLICATION_MODE_REQUEST_PHM_ACTION_ITEM
  // *************************************************
- [XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Unknown, "APPLICATION-MODE-REQUEST-PHM-ACTION-ITEM", "http://autosar.org/schema/r4.0", true, false, false )]
+ [XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-MODE-REQUEST-PHM-ACTION-ITEM", "http://autosar.org/schema/r4.0", true, false, false )]
  public class APPLICATION_MODE_REQUEST_PHM_ACTION_ITEM : AUTOSAR_00048Lib.XmlCommonBase
  {
    protected string m_S;
@@ -130,7 +130,7 @@ namespace AR
    /** 
    * Gets or sets the m_S field
    */
-   [AttributeInfoPrimitiveAttribute( "S", "", true, Conversions.ConversionType.UnmappedString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+   [AttributeInfoPrimitiveAttribute( "S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
    public string S 
    {
      get { return m_S; }
@@ -148,7 +148,7 @@ namespace AR
    /** 
    * Gets or sets the m_T field
    */
-   [AttributeInfoPrimitiveAttribute( "T", "", true, Conversions.ConversionType.UnmappedString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+   [AttributeInfoPrimitiveAttribute( "T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
    public string T 
    {
      get { return m_T; }
@@ -167,7 +167,7 @@ namespace AR
    /** 
    * Gets or sets the m_UUID field
    */
-   [AttributeInfoPrimitiveAttribute( "UUID", "", true, Conversions.ConversionType.UnmappedString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+   [AttributeInfoPrimitiveAttribute( "UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
    public string UUID 
    {
      get { return m_UUID; }
@@ -185,7 +185,7 @@ namespace AR
    /** 
    * Gets or sets the m_SHORT_NAME field
    */
-   [ElementInfoSeqClsMndAttribute( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof( IDENTIFIER ), false)]
+   [ElementInfoSeqClsMndAttribute( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof( IDENTIFIER ), false)]
    public IDENTIFIER SHORT_NAME 
    {
      get { return m_SHORT_NAME; }
@@ -203,7 +203,7 @@ namespace AR
    /** 
    * Gets or sets the m_SHORT_NAME_FRAGMENTS field
    */
-   [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(SHORT_NAME_FRAGMENTSIW))]
+   [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSIW))]
    public SHORT_NAME_FRAGMENTSIW SHORT_NAME_FRAGMENTS 
    {
      get { return m_SHORT_NAME_FRAGMENTS; }
@@ -222,7 +222,7 @@ namespace AR
    /** 
    * Gets or sets the m_LONG_NAME field
    */
-   [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(MULTILANGUAGE_LONG_NAME))]
+   [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
    public MULTILANGUAGE_LONG_NAME LONG_NAME 
    {
      get { return m_LONG_NAME; }
@@ -241,7 +241,7 @@ namespace AR
    /** 
    * Gets or sets the m_DESC field
    */
-   [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+   [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
    public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
    {
      get { return m_DESC; }
@@ -260,7 +260,7 @@ namespace AR
    /** 
    * Gets or sets the m_CATEGORY field
    */
-   [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(CATEGORY_STRING))]
+   [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
    public CATEGORY_STRING CATEGORY 
    {
      get { return m_CATEGORY; }
@@ -279,7 +279,7 @@ namespace AR
    /** 
    * Gets or sets the m_ADMIN_DATA field
    */
-   [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(ADMIN_DATA))]
+   [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
    public ADMIN_DATA ADMIN_DATA 
    {
      get { return m_ADMIN_DATA; }
@@ -298,7 +298,7 @@ namespace AR
    /** 
    * Gets or sets the m_INTRODUCTION field
    */
-   [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(DOCUMENTATION_BLOCK))]
+   [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
    public DOCUMENTATION_BLOCK INTRODUCTION 
    {
      get { return m_INTRODUCTION; }
@@ -317,7 +317,7 @@ namespace AR
    /** 
    * Gets or sets the m_ANNOTATIONS field
    */
-   [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(ANNOTATIONSHL))]
+   [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSHL))]
    public ANNOTATIONSHL ANNOTATIONS 
    {
      get { return m_ANNOTATIONS; }
@@ -336,7 +336,7 @@ namespace AR
    /** 
    * Gets or sets the m_REQUESTED_MODE_IREF field
    */
-   [ElementInfoSeqClsOpt("REQUESTED-MODE-IREF", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(MODE_IN_PROCESS_INSTANCE_REF))]
+   [ElementInfoSeqClsOpt("REQUESTED-MODE-IREF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MODE_IN_PROCESS_INSTANCE_REF))]
    public MODE_IN_PROCESS_INSTANCE_REF REQUESTED_MODE_IREF 
    {
      get { return m_REQUESTED_MODE_IREF; }

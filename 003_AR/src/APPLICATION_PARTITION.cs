@@ -8,7 +8,7 @@ namespace AR
  // *************************************************
  //  APPLICATION_PARTITION
  // *************************************************
- [XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Unknown, "APPLICATION-PARTITION", "http://autosar.org/schema/r4.0", true, false, false )]
+ [XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-PARTITION", "http://autosar.org/schema/r4.0", true, false, false )]
  public class APPLICATION_PARTITION : AUTOSAR_00048Lib.XmlCommonBase
  {
    protected string m_S;
@@ -22,7 +22,7 @@ namespace AR
    protected CATEGORY_STRING m_CATEGORY;
    protected ADMIN_DATA m_ADMIN_DATA;
    protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-   protected ANNOTATIONSBcT m_ANNOTATIONS;
+   protected ANNOTATIONS m_ANNOTATIONS;
    protected VARIATION_POINT m_VARIATION_POINT;
 
    // ********************
@@ -105,7 +105,7 @@ namespace AR
      _x.m_ANNOTATIONS = null;
      if( m_ANNOTATIONS != null)
      {
-       _x.m_ANNOTATIONS = (ANNOTATIONSBcT) ((ANNOTATIONSBcT) m_ANNOTATIONS).Clone();
+       _x.m_ANNOTATIONS = (ANNOTATIONS) ((ANNOTATIONS) m_ANNOTATIONS).Clone();
      }      
      _x.m_VARIATION_POINT = null;
      if( m_VARIATION_POINT != null)
@@ -130,7 +130,7 @@ namespace AR
    /** 
    * Gets or sets the m_S field
    */
-   [AttributeInfoPrimitiveAttribute( "S", "", true, Conversions.ConversionType.UnmappedString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+   [AttributeInfoPrimitiveAttribute( "S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
    public string S 
    {
      get { return m_S; }
@@ -148,7 +148,7 @@ namespace AR
    /** 
    * Gets or sets the m_T field
    */
-   [AttributeInfoPrimitiveAttribute( "T", "", true, Conversions.ConversionType.UnmappedString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+   [AttributeInfoPrimitiveAttribute( "T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
    public string T 
    {
      get { return m_T; }
@@ -167,7 +167,7 @@ namespace AR
    /** 
    * Gets or sets the m_UUID field
    */
-   [AttributeInfoPrimitiveAttribute( "UUID", "", true, Conversions.ConversionType.UnmappedString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+   [AttributeInfoPrimitiveAttribute( "UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
    public string UUID 
    {
      get { return m_UUID; }
@@ -185,7 +185,7 @@ namespace AR
    /** 
    * Gets or sets the m_SHORT_NAME field
    */
-   [ElementInfoSeqClsMndAttribute( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof( IDENTIFIER ), false)]
+   [ElementInfoSeqClsMndAttribute( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof( IDENTIFIER ), false)]
    public IDENTIFIER SHORT_NAME 
    {
      get { return m_SHORT_NAME; }
@@ -203,7 +203,7 @@ namespace AR
    /** 
    * Gets or sets the m_SHORT_NAME_FRAGMENTS field
    */
-   [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(SHORT_NAME_FRAGMENTSBdU))]
+   [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSBdU))]
    public SHORT_NAME_FRAGMENTSBdU SHORT_NAME_FRAGMENTS 
    {
      get { return m_SHORT_NAME_FRAGMENTS; }
@@ -222,7 +222,7 @@ namespace AR
    /** 
    * Gets or sets the m_LONG_NAME field
    */
-   [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(MULTILANGUAGE_LONG_NAME))]
+   [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
    public MULTILANGUAGE_LONG_NAME LONG_NAME 
    {
      get { return m_LONG_NAME; }
@@ -241,7 +241,7 @@ namespace AR
    /** 
    * Gets or sets the m_DESC field
    */
-   [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+   [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
    public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
    {
      get { return m_DESC; }
@@ -260,7 +260,7 @@ namespace AR
    /** 
    * Gets or sets the m_CATEGORY field
    */
-   [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(CATEGORY_STRING))]
+   [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
    public CATEGORY_STRING CATEGORY 
    {
      get { return m_CATEGORY; }
@@ -279,7 +279,7 @@ namespace AR
    /** 
    * Gets or sets the m_ADMIN_DATA field
    */
-   [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(ADMIN_DATA))]
+   [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
    public ADMIN_DATA ADMIN_DATA 
    {
      get { return m_ADMIN_DATA; }
@@ -298,7 +298,7 @@ namespace AR
    /** 
    * Gets or sets the m_INTRODUCTION field
    */
-   [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(DOCUMENTATION_BLOCK))]
+   [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
    public DOCUMENTATION_BLOCK INTRODUCTION 
    {
      get { return m_INTRODUCTION; }
@@ -317,8 +317,8 @@ namespace AR
    /** 
    * Gets or sets the m_ANNOTATIONS field
    */
-   [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(ANNOTATIONSBcT))]
-   public ANNOTATIONSBcT ANNOTATIONS 
+   [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS))]
+   public ANNOTATIONS ANNOTATIONS 
    {
      get { return m_ANNOTATIONS; }
      set 
@@ -336,7 +336,7 @@ namespace AR
    /** 
    * Gets or sets the m_VARIATION_POINT field
    */
-   [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Unknown, typeof(VARIATION_POINT))]
+   [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
    public VARIATION_POINT VARIATION_POINT 
    {
      get { return m_VARIATION_POINT; }

@@ -1,7 +1,7 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -50,7 +50,7 @@ namespace AR
 	///<para><img src="APPLICATION_PARTITION_REF-1.png" /></para>
 	///</summary> 
 	///
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Regular, "APPLICATION-PARTITION-REF",
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-PARTITION-REF",
 			"http://autosar.org/schema/r4.0",
 			true, true, false)]
 	public class APPLICATION_PARTITION_REFA : XmlCommonBase, IREF
@@ -137,7 +137,7 @@ namespace AR
 	///</summary>
 	///
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.str, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, null)]
 		public string S
 		{
 			get
@@ -172,7 +172,7 @@ namespace AR
 	///</summary>
 	///
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.str, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, null)]
 		public string T
 		{
 			get
@@ -207,7 +207,7 @@ namespace AR
 	///</summary>
 	///
 
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.str, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, null)]
 		public string base_
 		{
 			get
@@ -241,7 +241,7 @@ namespace AR
 	///</summary>
 	///
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.str, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -273,7 +273,7 @@ namespace AR
 	///</summary>
 	///
 
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.str, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, null)]
 		public string INDEX
 		{
 			get
@@ -325,7 +325,7 @@ namespace AR
 	///<para>XPath: string(APPLICATION-PARTITION-REF)</para>
 	///</summary>
 	///
-		[PrimitiveValueInfoAttribute(ConversionType.str, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue ; }

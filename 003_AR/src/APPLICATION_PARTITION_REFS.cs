@@ -1,7 +1,7 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -29,7 +29,7 @@ namespace AR
 	///<para><img src="APPLICATION_PARTITION_REFS.png" /></para>
 	///</summary> 
 	/// 
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Regular, "APPLICATION-PARTITION-REFS",
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-PARTITION-REFS",
 			"http://autosar.org/schema/r4.0",
 			true, false, false)]
 	public class APPLICATION_PARTITION_REFS : XmlCommonBase
@@ -96,7 +96,7 @@ namespace AR
 	///<para>XPath: //APPLICATION-PARTITION-REFS/APPLICATION-PARTITION-REF</para>
 	///</summary>
 	///
-			[ElementInfoSeqClsCol("APPLICATION-PARTITION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular)]
+			[ElementInfoSeqClsCol("APPLICATION-PARTITION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 			public XmlObjectCollection<APPLICATION_PARTITION_REFA> APPLICATION_PARTITION_REF 
 			{
 				// There is no setter. Callers add to and remove from this one collection instance,

@@ -8,7 +8,7 @@ namespace AR
     /// child element has its own field, and every field except SHORT_NAME starts out null, meaning
     /// the element is absent.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceOrChoice, XmlObjectBase.XmlElementType.Element, "APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
     public class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPING : XmlCommonBase
     {
        #region "Fields"
@@ -16,13 +16,13 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSRT m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSQZ m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected APPLICATION_PARTITION_REFS m_APPLICATION_PARTITION_REFS;
         protected ECU_PARTITION_REF m_ECU_PARTITION_REF;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -91,7 +91,7 @@ namespace AR
             target.m_SHORT_NAME_FRAGMENTS = null;
             if (null != m_SHORT_NAME_FRAGMENTS)
             {
-                target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRT) m_SHORT_NAME_FRAGMENTS.Clone();
+                target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
             target.m_LONG_NAME = null;
             if (null != m_LONG_NAME)
@@ -121,7 +121,7 @@ namespace AR
             target.m_ANNOTATIONS = null;
             if (null != m_ANNOTATIONS)
             {
-                target.m_ANNOTATIONS = (ANNOTATIONSQZ) m_ANNOTATIONS.Clone();
+                target.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             }
             target.m_APPLICATION_PARTITION_REFS = null;
             if (null != m_APPLICATION_PARTITION_REFS)
@@ -158,7 +158,7 @@ namespace AR
         /// <summary>
         /// S has no pattern restriction, so any non-null string is stored as given.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "" , -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "" , -1, -1, -1, null)]
         public string S
         { 
             get
@@ -184,7 +184,7 @@ namespace AR
         /// T must be a date like 2020-01-31, optionally followed by a time with Z or an offset, as
         /// in 2020-01-31T08:00:00+02:00. A bare time with no zone does not match.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "" , -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "" , -1, -1, -1, null)]
         public string T
         { 
             get
@@ -207,7 +207,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "" , -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "" , -1, -1, -1, null)]
         public string UUID
         { 
             get
@@ -254,8 +254,8 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSRT))]
-        public SHORT_NAME_FRAGMENTSRT SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -378,8 +378,8 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSQZ))]
-        public ANNOTATIONSQZ ANNOTATIONS
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

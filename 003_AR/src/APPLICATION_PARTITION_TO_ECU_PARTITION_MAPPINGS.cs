@@ -7,7 +7,7 @@ namespace AR
     /// Binds the APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPINGS wrapper element, which holds a
     /// list of mapping elements in the r4.0 namespace.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceOrChoice, XmlObjectBase.XmlElementType.Element, "APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-PARTITION-TO-ECU-PARTITION-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class APPLICATION_PARTITION_TO_ECU_PARTITION_MAPPINGS : XmlCommonBase
     {
        #region "Fields"

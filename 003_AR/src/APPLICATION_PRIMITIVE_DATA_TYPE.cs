@@ -1,8 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.Utils;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -32,7 +30,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSMM m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected BLUEPRINT_POLICYSBI m_BLUEPRINT_POLICYS;
         protected string_ m_SHORT_NAME_PATTERN;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -152,7 +150,7 @@ namespace AR
             __APPLICATION_PRIMITIVE_DATA_TYPE.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                __APPLICATION_PRIMITIVE_DATA_TYPE.m_ANNOTATIONS = (ANNOTATIONSMM)m_ANNOTATIONS.Clone();
+                __APPLICATION_PRIMITIVE_DATA_TYPE.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
 
             __APPLICATION_PRIMITIVE_DATA_TYPE.m_BLUEPRINT_POLICYS = null;
@@ -199,7 +197,7 @@ namespace AR
         /// Attribute: S
         ///</summary>
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -228,7 +226,7 @@ namespace AR
         /// Attribute: T
         ///</summary>
 
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -260,7 +258,7 @@ namespace AR
         /// Attribute: UUID
         ///</summary>
 
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -470,8 +468,8 @@ namespace AR
         /// Item: ANNOTATIONS
         ///</summary>
 
-        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSMM))]
-        public ANNOTATIONSMM ANNOTATIONS
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -1,14 +1,12 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.Utils;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
     ///<summary>
     /// Group: APPLICATION_PRIMITIVE_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group
     ///</summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "APPLICATION-PRIMITIVE-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "APPLICATION-PRIMITIVE-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class APPLICATION_PRIMITIVE_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group : XmlCommonBase
     {
         /// <summary>

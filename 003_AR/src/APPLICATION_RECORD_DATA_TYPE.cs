@@ -29,7 +29,7 @@ namespace AR
 		
 		protected IDENTIFIER m_SHORT_NAME;
 		
-		protected SHORT_NAME_FRAGMENTSB_WD m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		
@@ -137,7 +137,7 @@ namespace AR
 			xmlObjectToWorkOn.m_SHORT_NAME_FRAGMENTS = null;
 			if ((this.m_SHORT_NAME_FRAGMENTS != null))
 			{
-				xmlObjectToWorkOn.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSB_WD)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+				xmlObjectToWorkOn.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
 			}
 			xmlObjectToWorkOn.m_LONG_NAME = null;
 			if ((this.m_LONG_NAME != null))
@@ -215,7 +215,7 @@ namespace AR
 /// <summary>
 /// This property gets/sets the value for the attribute S.
 /// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -243,7 +243,7 @@ namespace AR
 /// <summary>
 /// This property gets/sets the value for the attribute T.
 /// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -274,7 +274,7 @@ namespace AR
 /// <summary>
 /// This property gets/sets the value for the attribute UUID.
 /// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -328,8 +328,8 @@ namespace AR
 /// This property gets/sets the value for the element SHORT_NAME_FRAGMENTS.
 /// Sequence number: 2
 /// </summary>
-		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_WD))]
-		public SHORT_NAME_FRAGMENTSB_WD SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

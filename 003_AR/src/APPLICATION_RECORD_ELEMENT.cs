@@ -7,7 +7,7 @@ namespace AR
 /// Maps the APPLICATION-RECORD-ELEMENT element of the r4.0 namespace; attributes are plain strings,
 /// child elements are typed objects, and every optional child starts out null.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "APPLICATION-RECORD-ELEMENT", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-RECORD-ELEMENT", "http://autosar.org/schema/r4.0", true, false, false)]
 public class APPLICATION_RECORD_ELEMENT : XmlCommonBase
 {
 // Constructors
@@ -63,7 +63,7 @@ public override Object Clone()
 		tempObject.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 	tempObject.m_SHORT_NAME_FRAGMENTS = null;
 	if (m_SHORT_NAME_FRAGMENTS != null)
-		tempObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcT)m_SHORT_NAME_FRAGMENTS.Clone();
+		tempObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 	tempObject.m_LONG_NAME = null;
 	if (m_LONG_NAME != null)
 		tempObject.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -101,7 +101,7 @@ protected string m_S;
 protected string m_T;
 protected string m_UUID;
 protected IDENTIFIER m_SHORT_NAME;
-protected SHORT_NAME_FRAGMENTSBcT m_SHORT_NAME_FRAGMENTS;
+protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 protected CATEGORY_STRING m_CATEGORY;
@@ -116,7 +116,7 @@ protected override string TargetNamespace
 {
 	get { return "http://autosar.org/schema/r4.0"; }
 }
-[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string S
 {
 	set
@@ -135,7 +135,7 @@ public string S
 /// T accepts a date such as 2020-01-31, optionally followed by a time with Z or an offset, e.g.
 /// 2020-01-31T08:00:00+02:00.
 /// </summary>
-[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string T
 {
 	set
@@ -153,7 +153,7 @@ public string T
 	}
 	get { return m_T; }
 }
-[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string UUID
 {
 	set
@@ -168,7 +168,7 @@ public string UUID
 	}
 	get { return m_UUID; }
 }
-[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 public IDENTIFIER SHORT_NAME
 {
 	set
@@ -184,8 +184,8 @@ public IDENTIFIER SHORT_NAME
 	}
 	get { return m_SHORT_NAME; }
 }
-[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(SHORT_NAME_FRAGMENTSBcT))]
-public SHORT_NAME_FRAGMENTSBcT SHORT_NAME_FRAGMENTS
+[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 {
 	set
 	{
@@ -195,7 +195,7 @@ public SHORT_NAME_FRAGMENTSBcT SHORT_NAME_FRAGMENTS
 	}
 	get { return m_SHORT_NAME_FRAGMENTS; }
 }
-[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 public MULTILANGUAGE_LONG_NAME LONG_NAME
 {
 	set
@@ -206,7 +206,7 @@ public MULTILANGUAGE_LONG_NAME LONG_NAME
 	}
 	get { return m_LONG_NAME; }
 }
-[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 {
 	set
@@ -217,7 +217,7 @@ public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	}
 	get { return m_DESC; }
 }
-[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 public CATEGORY_STRING CATEGORY
 {
 	set
@@ -228,7 +228,7 @@ public CATEGORY_STRING CATEGORY
 	}
 	get { return m_CATEGORY; }
 }
-[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 public ADMIN_DATA ADMIN_DATA
 {
 	set
@@ -239,7 +239,7 @@ public ADMIN_DATA ADMIN_DATA
 	}
 	get { return m_ADMIN_DATA; }
 }
-[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 public DOCUMENTATION_BLOCK INTRODUCTION
 {
 	set
@@ -250,7 +250,7 @@ public DOCUMENTATION_BLOCK INTRODUCTION
 	}
 	get { return m_INTRODUCTION; }
 }
-[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ANNOTATIONSBbR))]
+[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSBbR))]
 public ANNOTATIONSBbR ANNOTATIONS
 {
 	set
@@ -261,7 +261,7 @@ public ANNOTATIONSBbR ANNOTATIONS
 	}
 	get { return m_ANNOTATIONS; }
 }
-[ElementInfoSeqClsOpt("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(SW_DATA_DEF_PROPS))]
+[ElementInfoSeqClsOpt("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SW_DATA_DEF_PROPS))]
 public SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS
 {
 	set
@@ -272,7 +272,7 @@ public SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS
 	}
 	get { return m_SW_DATA_DEF_PROPS; }
 }
-[ElementInfoSeqClsOpt("TYPE-TREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(TYPE_TREFH))]
+[ElementInfoSeqClsOpt("TYPE-TREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TYPE_TREFH))]
 public TYPE_TREFH TYPE_TREF
 {
 	set
@@ -283,7 +283,7 @@ public TYPE_TREFH TYPE_TREF
 	}
 	get { return m_TYPE_TREF; }
 }
-[ElementInfoSeqClsOpt("IS-OPTIONAL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(boolean_))]
+[ElementInfoSeqClsOpt("IS-OPTIONAL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
 public boolean_ IS_OPTIONAL
 {
 	set
@@ -294,7 +294,7 @@ public boolean_ IS_OPTIONAL
 	}
 	get { return m_IS_OPTIONAL; }
 }
-[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 public VARIATION_POINT VARIATION_POINT
 {
 	set

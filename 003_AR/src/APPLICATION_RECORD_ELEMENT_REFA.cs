@@ -7,7 +7,7 @@ namespace AR
 /// Same XML name and the same members as APPLICATION_RECORD_ELEMENT_REF, but a separate type; an
 /// instance of one cannot be assigned where the other is expected.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "APPLICATION-RECORD-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-RECORD-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class APPLICATION_RECORD_ELEMENT_REFA : XmlCommonBase, IREF
 {
 // Constructors
@@ -63,7 +63,7 @@ protected override string TargetNamespace
 {
 	get { return "http://autosar.org/schema/r4.0"; }
 }
-[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string S
 {
 	set
@@ -78,7 +78,7 @@ public string S
 	}
 	get { return m_S; }
 }
-[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string T
 {
 	set
@@ -98,7 +98,7 @@ public string T
 /// BASE must begin with a letter followed by letters, digits or underscores, e.g. Pkg_1; the 128 in
 /// the attribute info is that attribute's length limit.
 /// </summary>
-[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 public string base_
 {
 	set
@@ -114,7 +114,7 @@ public string base_
 	}
 	get { return m_BASE; }
 }
-[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string BLUEPRINT_VALUE
 {
 	set
@@ -133,7 +133,7 @@ public string BLUEPRINT_VALUE
 /// INDEX takes decimal, hex, binary or octal forms: 0, +12, 0x1F, 0b101, 017. A leading zero
 /// followed by 8 or 9, as in 09, matches none of them.
 /// </summary>
-[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string INDEX
 {
 	set
@@ -162,7 +162,7 @@ public Enumerations.APPLICATION_RECORD_ELEMENT__SUBTYPES_ENUM DEST
 /// A path of segments made of a letter and up to 127 more letters, digits or underscores, with an
 /// optional leading slash, e.g. /Types/Rec/Elem.
 /// </summary>
-[PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
+[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
 	-1, -1, "", "", "", "", -1, -1, -1)]
 public string PrimitiveValue
 {

@@ -8,7 +8,7 @@ namespace AR
     /// path, and the attributes qualify it. This class implements IREF, so it can be used wherever
     /// a reference is expected.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "APPL-CONSTANT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPL-CONSTANT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public  class APPL_CONSTANT_REF : XmlCommonBase, IREF 
     {
         protected  string m_S; // = null;

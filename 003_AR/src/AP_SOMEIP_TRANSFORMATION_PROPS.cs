@@ -2,7 +2,7 @@ namespace AR {
   ///<summary>
   ///A class representing the &lt;AP-SOMEIP-TRANSFORMATION-PROPS&gt; element.
   ///</summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "AP-SOMEIP-TRANSFORMATION-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "AP-SOMEIP-TRANSFORMATION-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class AP_SOMEIP_TRANSFORMATION_PROPS : AUTOSAR_00048Lib.XmlCommonBase
   {
     ///<summary>
@@ -85,7 +85,7 @@ namespace AR {
       }
       newObject.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null) {
-        newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSDI)m_SHORT_NAME_FRAGMENTS.Clone();
+        newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       }
       newObject.m_LONG_NAME = null;
       if (m_LONG_NAME != null) {
@@ -179,7 +179,7 @@ namespace AR {
     ///<summary>
     ///Gets or sets the value of the S attribute
     ///</summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get {
         return m_S;
@@ -201,7 +201,7 @@ namespace AR {
     ///<summary>
     ///Gets or sets the value of the T attribute
     ///</summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get {
         return m_T;
@@ -226,7 +226,7 @@ namespace AR {
     ///<summary>
     ///Gets or sets the value of the UUID attribute
     ///</summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID {
       get {
         return m_UUID;
@@ -246,7 +246,7 @@ namespace AR {
     ///Gets or sets the value of the SHORT_NAME attribute object
     ///Occurrence: Required. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.IDENTIFIER), false)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
     public AR.IDENTIFIER SHORT_NAME {
     get {
         return m_SHORT_NAME;
@@ -269,8 +269,8 @@ namespace AR {
     ///Gets or sets the value of the SHORT_NAME_FRAGMENTS attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.SHORT_NAME_FRAGMENTSDI))]
-    public AR.SHORT_NAME_FRAGMENTSDI SHORT_NAME_FRAGMENTS {
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+    public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
     get {
         return m_SHORT_NAME_FRAGMENTS;
       }
@@ -293,7 +293,7 @@ namespace AR {
     ///Gets or sets the value of the LONG_NAME attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
     public AR.MULTILANGUAGE_LONG_NAME LONG_NAME {
     get {
         return m_LONG_NAME;
@@ -312,7 +312,7 @@ namespace AR {
     ///Gets or sets the value of the DESC attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
     get {
         return m_DESC;
@@ -331,7 +331,7 @@ namespace AR {
     ///Gets or sets the value of the CATEGORY attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.CATEGORY_STRING))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
     public AR.CATEGORY_STRING CATEGORY {
     get {
         return m_CATEGORY;
@@ -350,7 +350,7 @@ namespace AR {
     ///Gets or sets the value of the ADMIN_DATA attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.ADMIN_DATA))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
     public AR.ADMIN_DATA ADMIN_DATA {
     get {
         return m_ADMIN_DATA;
@@ -369,7 +369,7 @@ namespace AR {
     ///Gets or sets the value of the INTRODUCTION attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.DOCUMENTATION_BLOCK))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
     public AR.DOCUMENTATION_BLOCK INTRODUCTION {
     get {
         return m_INTRODUCTION;
@@ -388,7 +388,7 @@ namespace AR {
     ///Gets or sets the value of the ANNOTATIONS attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.ANNOTATIONSDC))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSDC))]
     public AR.ANNOTATIONSDC ANNOTATIONS {
     get {
         return m_ANNOTATIONS;
@@ -407,7 +407,7 @@ namespace AR {
     ///Gets or sets the value of the ALIGNMENT attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ALIGNMENT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.POSITIVE_INTEGER))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ALIGNMENT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
     public AR.POSITIVE_INTEGER ALIGNMENT {
     get {
         return m_ALIGNMENT;
@@ -429,7 +429,7 @@ namespace AR {
     ///Gets or sets the value of the BYTE_ORDER attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("BYTE-ORDER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.BYTE_ORDER_ENUM))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("BYTE-ORDER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BYTE_ORDER_ENUM))]
     public AR.BYTE_ORDER_ENUM BYTE_ORDER {
     get {
         return m_BYTE_ORDER;
@@ -448,7 +448,7 @@ namespace AR {
     ///Gets or sets the value of the IMPLEMENTS_LEGACY_STRING_SERIALIZATION attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("IMPLEMENTS-LEGACY-STRING-SERIALIZATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.boolean_))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("IMPLEMENTS-LEGACY-STRING-SERIALIZATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_))]
     public AR.boolean_ IMPLEMENTS_LEGACY_STRING_SERIALIZATION {
     get {
         return m_IMPLEMENTS_LEGACY_STRING_SERIALIZATION;
@@ -469,7 +469,7 @@ namespace AR {
     ///Gets or sets the value of the IS_DYNAMIC_LENGTH_FIELD_SIZE attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("IS-DYNAMIC-LENGTH-FIELD-SIZE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.boolean_))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("IS-DYNAMIC-LENGTH-FIELD-SIZE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_))]
     public AR.boolean_ IS_DYNAMIC_LENGTH_FIELD_SIZE {
     get {
         return m_IS_DYNAMIC_LENGTH_FIELD_SIZE;
@@ -488,7 +488,7 @@ namespace AR {
     ///Gets or sets the value of the SESSION_HANDLING attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SESSION-HANDLING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SESSION-HANDLING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM))]
     public AR.SOMEIP_TRANSFORMER_SESSION_HANDLING_ENUM SESSION_HANDLING {
     get {
         return m_SESSION_HANDLING;
@@ -507,7 +507,7 @@ namespace AR {
     ///Gets or sets the value of the SIZE_OF_ARRAY_LENGTH_FIELD attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SIZE-OF-ARRAY-LENGTH-FIELD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.POSITIVE_INTEGER))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SIZE-OF-ARRAY-LENGTH-FIELD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
     public AR.POSITIVE_INTEGER SIZE_OF_ARRAY_LENGTH_FIELD {
     get {
         return m_SIZE_OF_ARRAY_LENGTH_FIELD;
@@ -526,7 +526,7 @@ namespace AR {
     ///Gets or sets the value of the SIZE_OF_STRING_LENGTH_FIELD attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SIZE-OF-STRING-LENGTH-FIELD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.POSITIVE_INTEGER))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SIZE-OF-STRING-LENGTH-FIELD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
     public AR.POSITIVE_INTEGER SIZE_OF_STRING_LENGTH_FIELD {
     get {
         return m_SIZE_OF_STRING_LENGTH_FIELD;
@@ -545,7 +545,7 @@ namespace AR {
     ///Gets or sets the value of the SIZE_OF_STRUCT_LENGTH_FIELD attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SIZE-OF-STRUCT-LENGTH-FIELD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.POSITIVE_INTEGER))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SIZE-OF-STRUCT-LENGTH-FIELD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
     public AR.POSITIVE_INTEGER SIZE_OF_STRUCT_LENGTH_FIELD {
     get {
         return m_SIZE_OF_STRUCT_LENGTH_FIELD;
@@ -564,7 +564,7 @@ namespace AR {
     ///Gets or sets the value of the SIZE_OF_UNION_LENGTH_FIELD attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SIZE-OF-UNION-LENGTH-FIELD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.POSITIVE_INTEGER))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SIZE-OF-UNION-LENGTH-FIELD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
     public AR.POSITIVE_INTEGER SIZE_OF_UNION_LENGTH_FIELD {
     get {
         return m_SIZE_OF_UNION_LENGTH_FIELD;
@@ -583,7 +583,7 @@ namespace AR {
     ///Gets or sets the value of the SIZE_OF_UNION_TYPE_SELECTOR_FIELD attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SIZE-OF-UNION-TYPE-SELECTOR-FIELD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.POSITIVE_INTEGER))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SIZE-OF-UNION-TYPE-SELECTOR-FIELD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
     public AR.POSITIVE_INTEGER SIZE_OF_UNION_TYPE_SELECTOR_FIELD {
     get {
         return m_SIZE_OF_UNION_TYPE_SELECTOR_FIELD;
@@ -602,7 +602,7 @@ namespace AR {
     ///Gets or sets the value of the STRING_ENCODING attribute object
     ///Occurrence: Optional. Allows 1 occurrence.
     ///</summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("STRING-ENCODING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.BASE_TYPE_ENCODING_STRING))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("STRING-ENCODING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BASE_TYPE_ENCODING_STRING))]
     public AR.BASE_TYPE_ENCODING_STRING STRING_ENCODING {
     get {
         return m_STRING_ENCODING;
@@ -643,7 +643,7 @@ namespace AR {
     /// absent.
     /// </summary>
     protected AR.IDENTIFIER m_SHORT_NAME;
-    protected AR.SHORT_NAME_FRAGMENTSDI m_SHORT_NAME_FRAGMENTS;
+    protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected AR.CATEGORY_STRING m_CATEGORY;

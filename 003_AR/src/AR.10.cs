@@ -320,7 +320,7 @@ namespace AR {
         #region Element Fields
         protected IDENTIFIER m_SHORT_NAME;
         
-        protected SHORT_NAME_FRAGMENTSBbD m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -332,7 +332,7 @@ namespace AR {
         
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        protected ANNOTATIONSBaC m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         
         protected HC_CONDITION_ENUM m_MODE_CONDITION;
         
@@ -390,7 +390,7 @@ namespace AR {
             }
             clone.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-                clone.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSBbD)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                clone.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             clone.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) {
@@ -414,7 +414,7 @@ namespace AR {
             }
             clone.m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null)) {
-                clone.m_ANNOTATIONS = ((ANNOTATIONSBaC)(this.m_ANNOTATIONS.Clone()));
+                clone.m_ANNOTATIONS = ((ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
             }
             clone.m_MODE_CONDITION = null;
             if ((this.m_MODE_CONDITION != null)) {
@@ -517,7 +517,7 @@ namespace AR {
         ///<summary>
         /// SHORT-NAME-FRAGMENTS
         ///</summary>
-        public SHORT_NAME_FRAGMENTSBbD SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }
@@ -626,7 +626,7 @@ namespace AR {
         ///<summary>
         /// ANNOTATIONS
         ///</summary>
-        public ANNOTATIONSBaC ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
             }

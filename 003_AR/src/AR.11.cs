@@ -7,7 +7,7 @@ using LiquidTechnologies.Runtime;
 namespace AR 
 {
   // INITIALIZED-PARAMETER-REF
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.e_model, XmlObjectBase.XmlElementType.e_embedded, "INITIALIZED-PARAMETER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INITIALIZED-PARAMETER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class INITIALIZED_PARAMETER_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
   {
     #region Attributes
@@ -94,7 +94,7 @@ namespace AR
     }
 
     #region Attribute S (foreign attribute)
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public System.String S
     {
       get
@@ -119,7 +119,7 @@ namespace AR
     /// in "2020-01-31T08:00:00+01:00". The pattern checks only the digit layout, not calendar
     /// ranges.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
     public System.String T
     {
       get
@@ -146,7 +146,7 @@ namespace AR
     /// <summary>
     /// An identifier that starts with a letter, with at most 128 characters in total.
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
+    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
     public System.String base_
     {
       get
@@ -167,7 +167,7 @@ namespace AR
     #endregion
 
     #region Attribute BLUEPRINT-VALUE (foreign attribute)
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public System.String BLUEPRINT_VALUE
     {
       get
@@ -191,7 +191,7 @@ namespace AR
     /// Accepts decimal with an optional plus sign, 0x hexadecimal, 0b binary, or leading-zero
     /// octal. For example, "12", "+12", "0x1F", "0b101" and "017" all match, and "-1" does not.
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
+    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
     public System.String INDEX
     {
       get
@@ -238,7 +238,7 @@ namespace AR
     /// followed by at most 127 letters, digits or underscores, so a segment holds at most 128
     /// characters. For example, "/Pkg/Param1" matches, and "1Pkg" does not.
     /// </summary>
-    [PrimitiveValueInfo(Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public System.String PrimitiveValue
     {
       get
@@ -277,7 +277,7 @@ namespace AR
   }
 
   // INITIAL-MODE-REF
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.e_model, XmlObjectBase.XmlElementType.e_embedded, "INITIAL-MODE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INITIAL-MODE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class INITIAL_MODE_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
   {
     #region Attributes
@@ -357,7 +357,7 @@ namespace AR
     }
 
     #region Attribute S (foreign attribute)
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public System.String S
     {
       get
@@ -377,7 +377,7 @@ namespace AR
     #endregion
 
     #region Attribute T (foreign attribute)
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
     public System.String T
     {
       get
@@ -398,7 +398,7 @@ namespace AR
     #endregion
 
     #region Attribute BASE
-    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
+    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
     public System.String base_
     {
       get
@@ -419,7 +419,7 @@ namespace AR
     #endregion
 
     #region Attribute BLUEPRINT-VALUE (foreign attribute)
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public System.String BLUEPRINT_VALUE
     {
       get
@@ -439,7 +439,7 @@ namespace AR
     #endregion
 
     #region Attribute INDEX
-    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
+    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
     public System.String INDEX
     {
       get
@@ -477,7 +477,7 @@ namespace AR
 
     #region PrimitiveValue
 
-    [PrimitiveValueInfo(Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public System.String PrimitiveValue
     {
       get
@@ -510,7 +510,7 @@ namespace AR
   }
 
   // INITIAL-SD-DELAY-CONFIG
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.e_model, XmlObjectBase.XmlElementType.e_embedded, "INITIAL-SD-DELAY-CONFIG", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INITIAL-SD-DELAY-CONFIG", "http://autosar.org/schema/r4.0", true, false, false)]
   public class INITIAL_SD_DELAY_CONFIG : AUTOSAR_00048Lib.XmlCommonBase
   {
     #region Attributes
@@ -583,7 +583,7 @@ namespace AR
     }
 
     #region Attribute S (foreign attribute)
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public System.String S
     {
       get
@@ -603,7 +603,7 @@ namespace AR
     #endregion
 
     #region Attribute T (foreign attribute)
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.e_rootns_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
     public System.String T
     {
       get
@@ -742,7 +742,7 @@ namespace AR
   }
 
   // INIT-VALUE
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.e_model, XmlObjectBase.XmlElementType.e_embedded, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class INIT_VALUE : AUTOSAR_00048Lib.XmlCommonBase
   {
     #region Attributes
@@ -839,7 +839,7 @@ namespace AR
   }
 
   // INIT-VALUE
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.e_model, XmlObjectBase.XmlElementType.e_embedded, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class INIT_VALUEA : AUTOSAR_00048Lib.XmlCommonBase
   {
     #region Attributes
@@ -931,7 +931,7 @@ namespace AR
   }
 
   // INIT-VALUE
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.e_model, XmlObjectBase.XmlElementType.e_embedded, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class INIT_VALUEB : AUTOSAR_00048Lib.XmlCommonBase
   {
     #region Attributes
@@ -1023,7 +1023,7 @@ namespace AR
   }
 
   // INIT-VALUE
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.e_model, XmlObjectBase.XmlElementType.e_embedded, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class INIT_VALUEC : AUTOSAR_00048Lib.XmlCommonBase
   {
     #region Attributes

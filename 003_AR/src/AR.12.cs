@@ -67,28 +67,28 @@ namespace AR
 		}
 		
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-		[AttributeInfoPrimitive ( "S", "", true, Core.Conversions.ConversionType.StringType, null,  1, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive ( "S", "", true, Core.Conversions.ConversionType.type_string, null,  1, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string S { get { return m_S; } set { if(value == null) { m_S = value; return; } value = Core.WhitespaceUtils.Preserve ( value ); m_S = value; } }
 		/// <summary>
 		/// The index passed to CheckAttributeRestriction is this attribute's position in
 		/// declaration order: S=0, T=1, BASE=2, BLUEPRINT-VALUE=3, INDEX=4. Reordering the
 		/// attributes would make the indexes point at the wrong rules.
 		/// </summary>
-		[AttributeInfoPrimitive ( "T", "", true, Core.Conversions.ConversionType.StringType, null,  1, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive ( "T", "", true, Core.Conversions.ConversionType.type_string, null,  1, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string T { get { return m_T; } set { if(value == null) { m_T = value; return; } base.CheckAttributeRestriction(1, value); value = Core.WhitespaceUtils.Preserve ( value ); m_T = value; } }
 		/// <summary>
 		/// Must start with a letter, followed by letters, digits or "_". The 128 argument limits
 		/// the length to 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitive ( "BASE", "", true, Core.Conversions.ConversionType.StringType, null,  1, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128 , "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive ( "BASE", "", true, Core.Conversions.ConversionType.type_string, null,  1, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128 , "", "", "", "", -1, -1, -1, null )]
 		public string base_ { get { return m_BASE; } set { if(value == null) { m_BASE = value; return; } base.CheckAttributeRestriction(2, value); value = Core.WhitespaceUtils.Preserve ( value ); m_BASE = value; } }
-		[AttributeInfoPrimitive ( "BLUEPRINT-VALUE", "", true, Core.Conversions.ConversionType.StringType, null,  1, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive ( "BLUEPRINT-VALUE", "", true, Core.Conversions.ConversionType.type_string, null,  1, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string BLUEPRINT_VALUE { get { return m_BLUEPRINT_VALUE; } set { if(value == null) { m_BLUEPRINT_VALUE = value; return; } value = Core.WhitespaceUtils.Preserve ( value ); m_BLUEPRINT_VALUE = value; } }
 		/// <summary>
 		/// Accepts decimal ("42", "+42"), hex ("0x1F"), binary ("0b101") or octal with a leading
 		/// zero ("017"). "0" alone is decimal, and "08" fails because 8 is not an octal digit.
 		/// </summary>
-		[AttributeInfoPrimitive ( "INDEX", "", true, Core.Conversions.ConversionType.StringType, null,  1, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive ( "INDEX", "", true, Core.Conversions.ConversionType.type_string, null,  1, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string INDEX { get { return m_INDEX; } set { if(value == null) { m_INDEX = value; return; } base.CheckAttributeRestriction(4, value); value = Core.WhitespaceUtils.Preserve ( value ); m_INDEX = value; } }
 		/// <summary>
 		/// The enum is converted to and from its XML text through the named Enumerations methods.
@@ -101,7 +101,7 @@ namespace AR
 		/// "/", with an optional leading "/". Each segment starts with a letter and has at most 128
 		/// characters.
 		/// </summary>
-		[PrimitiveValueInfo ( Core.Conversions.ConversionType.StringType, null,  1, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[PrimitiveValueInfo ( Core.Conversions.ConversionType.type_string, null,  1, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string PrimitiveValue { 
             get { return _primitiveValue; }
             set 
@@ -159,7 +159,7 @@ namespace AR
 		}
 		
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-		[ElementInfoSeqClsReqRep ( "MAC-MULTICAST-ADDRESS-REF", "http://autosar.org/schema/r4.0", 1, -1, 0, typeof(AUTOSAR_00048Lib.XmlObjectCollection<MAC_MULTICAST_ADDRESS_REF>))]
+		[ElementInfoSeqClsCol ( "MAC-MULTICAST-ADDRESS-REF", "http://autosar.org/schema/r4.0", 1, -1, 0, typeof(AUTOSAR_00048Lib.XmlObjectCollection<MAC_MULTICAST_ADDRESS_REF>))]
 		public AUTOSAR_00048Lib.XmlObjectCollection<MAC_MULTICAST_ADDRESS_REF> MAC_MULTICAST_ADDRESS_REF { get { return m_MAC_MULTICAST_ADDRESS_REF; } }
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 		public override  XmlObjectBase GetBase() { return this; }	
@@ -213,9 +213,9 @@ namespace AR
 		}
 		
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-		[AttributeInfoPrimitive ( "S", "", true, Core.Conversions.ConversionType.StringType, null,  1, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive ( "S", "", true, Core.Conversions.ConversionType.type_string, null,  1, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string S { get { return m_S; } set { if(value == null) { m_S = value; return; } value = Core.WhitespaceUtils.Preserve ( value ); m_S = value; } }
-		[AttributeInfoPrimitive ( "T", "", true, Core.Conversions.ConversionType.StringType, null,  1, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive ( "T", "", true, Core.Conversions.ConversionType.type_string, null,  1, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string T { get { return m_T; } set { if(value == null) { m_T = value; return; } base.CheckAttributeRestriction(1, value); value = Core.WhitespaceUtils.Preserve ( value ); m_T = value; } }
 		[ElementInfoSeqClsOpt ( "MAC-MULTICAST-GROUP-REF", "http://autosar.org/schema/r4.0", 0, typeof(MAC_MULTICAST_GROUP_REF) )]
 		public MAC_MULTICAST_GROUP_REF MAC_MULTICAST_GROUP_REF { 
@@ -242,13 +242,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSKF m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSKU m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected MAC_ADDRESS_STRING m_MAC_MULTICAST_ADDRESS;
 		
         public MAC_MULTICAST_GROUP() 
@@ -295,7 +295,7 @@ namespace AR
 				b.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 			b.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
-				b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSKF)m_SHORT_NAME_FRAGMENTS.Clone();
+				b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			b.m_LONG_NAME = null;
 			if(m_LONG_NAME != null)
 				b.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -313,7 +313,7 @@ namespace AR
 				b.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
 			b.m_ANNOTATIONS = null;
 			if(m_ANNOTATIONS != null)
-				b.m_ANNOTATIONS = (ANNOTATIONSKU)m_ANNOTATIONS.Clone();
+				b.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			b.m_MAC_MULTICAST_ADDRESS = null;
 			if(m_MAC_MULTICAST_ADDRESS != null)
 				b.m_MAC_MULTICAST_ADDRESS = (MAC_ADDRESS_STRING)m_MAC_MULTICAST_ADDRESS.Clone();
@@ -322,11 +322,11 @@ namespace AR
 		}
 		
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-		[AttributeInfoPrimitive ( "S", "", true, Core.Conversions.ConversionType.StringType, null,  1, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive ( "S", "", true, Core.Conversions.ConversionType.type_string, null,  1, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string S { get { return m_S; } set { if(value == null) { m_S = value; return; } value = Core.WhitespaceUtils.Preserve ( value ); m_S = value; } }
-		[AttributeInfoPrimitive ( "T", "", true, Core.Conversions.ConversionType.StringType, null,  1, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive ( "T", "", true, Core.Conversions.ConversionType.type_string, null,  1, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string T { get { return m_T; } set { if(value == null) { m_T = value; return; } base.CheckAttributeRestriction(1, value); value = Core.WhitespaceUtils.Preserve ( value ); m_T = value; } }
-		[AttributeInfoPrimitive ( "UUID", "", true, Core.Conversions.ConversionType.StringType, null,  1, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive ( "UUID", "", true, Core.Conversions.ConversionType.type_string, null,  1, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string UUID { get { return m_UUID; } set { if(value == null) { m_UUID = value; return; } value = Core.WhitespaceUtils.Preserve ( value ); m_UUID = value; } }
 		[ElementInfoSeqClsMnd ( "SHORT-NAME", "http://autosar.org/schema/r4.0", 0, typeof(IDENTIFIER), false )]
 		public IDENTIFIER SHORT_NAME { 
@@ -335,8 +335,8 @@ namespace AR
 			// value is renamed to SHORT-NAME before it is stored.
 			set {  Throw_IfPropertyIsNull ( value, "SHORT_NAME" );if(value != null) { SetElementName(value, "SHORT-NAME"); } m_SHORT_NAME = value;}
 		}
-		[ElementInfoSeqClsOpt ( "SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", 0, typeof(SHORT_NAME_FRAGMENTSKF) )]
-		public SHORT_NAME_FRAGMENTSKF SHORT_NAME_FRAGMENTS { 
+		[ElementInfoSeqClsOpt ( "SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", 0, typeof(SHORT_NAME_FRAGMENTS) )]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { 
 			get { return m_SHORT_NAME_FRAGMENTS; } 
 			// Setting null clears an optional child. Any other value is renamed to this element's
 			// tag before it is stored.
@@ -367,8 +367,8 @@ namespace AR
 			get { return m_INTRODUCTION; } 
 			set { if(value == null) { m_INTRODUCTION = value; return; } SetElementName(value, "INTRODUCTION"); m_INTRODUCTION = value; }
 		}
-		[ElementInfoSeqClsOpt ( "ANNOTATIONS", "http://autosar.org/schema/r4.0", 0, typeof(ANNOTATIONSKU) )]
-		public ANNOTATIONSKU ANNOTATIONS { 
+		[ElementInfoSeqClsOpt ( "ANNOTATIONS", "http://autosar.org/schema/r4.0", 0, typeof(ANNOTATIONS) )]
+		public ANNOTATIONS ANNOTATIONS { 
 			get { return m_ANNOTATIONS; } 
 			set { if(value == null) { m_ANNOTATIONS = value; return; } SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value; }
 		}

@@ -1,13 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
 	/// <summary>
 	/// One partial-network-cluster mapping. Every child element is optional and is written only
 	/// when it is not null.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PNC-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)] 
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PNC-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)] 
 	public class PNC_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -193,7 +193,7 @@ namespace AR
 
 		#region Properties
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.CONVERSION_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public string S
 		{
 			get { return m_S; }
@@ -217,7 +217,7 @@ namespace AR
 		/// and three two-digit fields. A time must carry either Z or a signed offset of two and two
 		/// digits; a time with no zone part does not match.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.CONVERSION_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public System.String T
 		{
 			get { return m_T; }
@@ -236,7 +236,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -253,7 +253,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -270,7 +270,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -287,7 +287,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -432,7 +432,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER))]
+		[ElementInfoSeqClsOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
 		public IDENTIFIER SHORT_LABEL
 		{
 			get { return m_SHORT_LABEL; }
@@ -481,7 +481,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }
@@ -510,7 +510,7 @@ namespace AR
 	/// The short-name identity of a mapping. Unlike the mapping itself, it always holds a short
 	/// name.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PNC-MAPPING-IDENT", "http://autosar.org/schema/r4.0", true, false, false)] 
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PNC-MAPPING-IDENT", "http://autosar.org/schema/r4.0", true, false, false)] 
 	public class PNC_MAPPING_IDENT : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -576,7 +576,7 @@ namespace AR
 
 		#region Properties
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.CONVERSION_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public string S
 		{
 			get { return m_S; }
@@ -593,7 +593,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.CONVERSION_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public System.String T
 		{
 			get { return m_T; }
@@ -614,7 +614,7 @@ namespace AR
 		/// Declared mandatory, unlike the optional elements of PNC_MAPPING, which map to null when
 		/// they are absent.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -660,7 +660,7 @@ namespace AR
 	/// A reference to a mapping identity by path. The text content is the path and DEST gives the
 	/// kind of the target.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PNC-MAPPING-REF", "http://autosar.org/schema/r4.0", true, true, false)] 
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PNC-MAPPING-REF", "http://autosar.org/schema/r4.0", true, true, false)] 
 	public class PNC_MAPPING_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		protected string m_S;
@@ -724,7 +724,7 @@ namespace AR
 
 		#region Properties
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.CONVERSION_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public string S
 		{
 			get { return m_S; }
@@ -741,7 +741,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.CONVERSION_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public System.String T
 		{
 			get { return m_T; }
@@ -762,7 +762,7 @@ namespace AR
 		/// BASE must start with a letter, followed only by letters, digits or underscores. The 128
 		/// argument bounds its length.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.CONVERSION_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)] 
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)] 
 		public System.String base_
 		{
 			get { return m_BASE; }
@@ -779,7 +779,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.CONVERSION_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public System.String BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -801,7 +801,7 @@ namespace AR
 		/// 0b, or octal with a leading 0. For example, "42", "+42", "0x2A", "0b101010" and "052"
 		/// all match. "08" does not, because a leading 0 means octal.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.CONVERSION_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public System.String INDEX
 		{
 			get { return m_INDEX; }
@@ -833,7 +833,7 @@ namespace AR
 		/// or underscores, so no segment can exceed 128 characters. For example, "/Pkg/Mapping1"
 		/// and "Mapping1" both match.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.CONVERSION_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

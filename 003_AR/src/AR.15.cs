@@ -10,7 +10,7 @@ namespace AR
     /// through the runtime's reflection attributes, so each tag string and namespace must match the
     /// schema exactly.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Complex, XmlObjectBase.XmlElementType.SingleElement, @"REST-ARRAY-PROPERTY-DEF", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"REST-ARRAY-PROPERTY-DEF", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class REST_ARRAY_PROPERTY_DEF : global::AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Protected variables
@@ -27,13 +27,13 @@ namespace AR
         /// elements start as null, meaning absent.
         /// </summary>
         protected global::AR.IDENTIFIER m_SHORT_NAME;
-        protected global::AR.SHORT_NAME_FRAGMENTSP m_SHORT_NAME_FRAGMENTS;
+        protected global::AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected global::AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected global::AR.CATEGORY_STRING m_CATEGORY;
         protected global::AR.ADMIN_DATA m_ADMIN_DATA;
         protected global::AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected global::AR.ANNOTATIONSN m_ANNOTATIONS;
+        protected global::AR.ANNOTATIONS m_ANNOTATIONS;
         protected global::AR.ELEMENT m_ELEMENT;
         #endregion
 
@@ -105,7 +105,7 @@ namespace AR
             newObj.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null) 
             {
-                newObj.m_SHORT_NAME_FRAGMENTS =(global::AR.SHORT_NAME_FRAGMENTSP) this.m_SHORT_NAME_FRAGMENTS.Clone();
+                newObj.m_SHORT_NAME_FRAGMENTS =(global::AR.SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
 
             newObj.m_LONG_NAME = null;
@@ -141,7 +141,7 @@ namespace AR
             newObj.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null) 
             {
-                newObj.m_ANNOTATIONS =(global::AR.ANNOTATIONSN) this.m_ANNOTATIONS.Clone();
+                newObj.m_ANNOTATIONS =(global::AR.ANNOTATIONS) this.m_ANNOTATIONS.Clone();
             }
 
             newObj.m_ELEMENT = null;
@@ -165,7 +165,7 @@ namespace AR
         /// <summary>
         /// The S attribute is optional and has no pattern. Whitespace is preserved as given.
         /// </summary>
-        [AttributeInfoPrimitive(@"S", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitive(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; } 
@@ -185,7 +185,7 @@ namespace AR
         /// may be followed by a time part: T, then hh:mm:ss, then either Z or a +hh:mm or -hh:mm
         /// offset. A bare time or a time without a zone does not match.
         /// </summary>
-        [AttributeInfoPrimitive(@"T", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitive(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; } 
@@ -205,7 +205,7 @@ namespace AR
         /// <summary>
         /// UUID is optional, has no format check, and keeps its whitespace as given.
         /// </summary>
-        [AttributeInfoPrimitive(@"UUID", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitive(@"UUID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string UUID
         {
             get { return m_UUID; } 
@@ -223,7 +223,7 @@ namespace AR
         /// This is the mandatory child. Unlike the optional setters, this setter rejects null
         /// instead of clearing the field.
         /// </summary>
-        [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
         public global::AR.IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -237,8 +237,8 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.SHORT_NAME_FRAGMENTSP))]
-        public global::AR.SHORT_NAME_FRAGMENTSP SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.SHORT_NAME_FRAGMENTS))]
+        public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -251,7 +251,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
         public global::AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -263,7 +263,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -275,7 +275,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
         public global::AR.CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -287,7 +287,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.ADMIN_DATA))]
+        [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
         public global::AR.ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -299,7 +299,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
         public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -311,8 +311,8 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.ANNOTATIONSN))]
-        public global::AR.ANNOTATIONSN ANNOTATIONS
+        [ElementInfoSeqClsOpt(@"ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ANNOTATIONS))]
+        public global::AR.ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set
@@ -327,7 +327,7 @@ namespace AR
         /// Declared as a required element. Its setter still accepts null and clears the field, just
         /// like the optional ones.
         /// </summary>
-        [ElementInfoSeqClsReq(@"ELEMENT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.ELEMENT), false, true)]
+        [ElementInfoSeqClsMnd(@"ELEMENT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ELEMENT), false, true)]
         public global::AR.ELEMENT ELEMENT
         {
             get { return m_ELEMENT; }
@@ -479,7 +479,7 @@ namespace AR
         }
 
 
-        [ElementInfoChoice(@"REST-BOOLEAN-PROPERTY-DEF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.REST_BOOLEAN_PROPERTY_DEF), false, 1)]
+        [ElementInfoChoiceClsOpt(@"REST-BOOLEAN-PROPERTY-DEF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.REST_BOOLEAN_PROPERTY_DEF), false, 1)]
         public global::AR.REST_BOOLEAN_PROPERTY_DEF REST_BOOLEAN_PROPERTY_DEF
         {
             get { return m_REST_BOOLEAN_PROPERTY_DEF; }
@@ -495,7 +495,7 @@ namespace AR
                 m_REST_BOOLEAN_PROPERTY_DEF = value;
             }
         }
-        [ElementInfoChoice(@"REST-INTEGER-PROPERTY-DEF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.REST_INTEGER_PROPERTY_DEF), false, 1)]
+        [ElementInfoChoiceClsOpt(@"REST-INTEGER-PROPERTY-DEF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.REST_INTEGER_PROPERTY_DEF), false, 1)]
         public global::AR.REST_INTEGER_PROPERTY_DEF REST_INTEGER_PROPERTY_DEF
         {
             get { return m_REST_INTEGER_PROPERTY_DEF; }
@@ -509,7 +509,7 @@ namespace AR
                 m_REST_INTEGER_PROPERTY_DEF = value;
             }
         }
-        [ElementInfoChoice(@"REST-NUMBER-PROPERTY-DEF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.REST_NUMBER_PROPERTY_DEF), false, 1)]
+        [ElementInfoChoiceClsOpt(@"REST-NUMBER-PROPERTY-DEF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.REST_NUMBER_PROPERTY_DEF), false, 1)]
         public global::AR.REST_NUMBER_PROPERTY_DEF REST_NUMBER_PROPERTY_DEF
         {
             get { return m_REST_NUMBER_PROPERTY_DEF; }
@@ -523,7 +523,7 @@ namespace AR
                 m_REST_NUMBER_PROPERTY_DEF = value;
             }
         }
-        [ElementInfoChoice(@"REST-OBJECT-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.REST_OBJECT_REF), false, 1)]
+        [ElementInfoChoiceClsOpt(@"REST-OBJECT-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.REST_OBJECT_REF), false, 1)]
         public global::AR.REST_OBJECT_REF REST_OBJECT_REF
         {
             get { return m_REST_OBJECT_REF; }
@@ -536,7 +536,7 @@ namespace AR
                 m_REST_OBJECT_REF = value;
             }
         }
-        [ElementInfoChoice(@"REST-STRING-PROPERTY-DEF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.REST_STRING_PROPERTY_DEF), false, 1)]
+        [ElementInfoChoiceClsOpt(@"REST-STRING-PROPERTY-DEF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.REST_STRING_PROPERTY_DEF), false, 1)]
         public global::AR.REST_STRING_PROPERTY_DEF REST_STRING_PROPERTY_DEF
         {
             get { return m_REST_STRING_PROPERTY_DEF; }
@@ -577,7 +577,7 @@ namespace AR
     /// annotation fields as the array definition, but no ELEMENT child. Its SHORT-NAME-FRAGMENTS
     /// and ANNOTATIONS use different wrapper types.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Complex, XmlObjectBase.XmlElementType.SingleElement, @"REST-BOOLEAN-PROPERTY-DEF", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"REST-BOOLEAN-PROPERTY-DEF", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class REST_BOOLEAN_PROPERTY_DEF : global::AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Protected variables
@@ -707,7 +707,7 @@ namespace AR
         }
 
 
-        [AttributeInfoPrimitive(@"S", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitive(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; } 
@@ -725,7 +725,7 @@ namespace AR
         /// Same date pattern as the array definition: a date, with an optional time part that must
         /// carry Z or a signed hh:mm offset.
         /// </summary>
-        [AttributeInfoPrimitive(@"T", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitive(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; } 
@@ -742,7 +742,7 @@ namespace AR
         }
         
         
-        [AttributeInfoPrimitive(@"UUID", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitive(@"UUID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string UUID
         {
             get { return m_UUID; } 
@@ -756,7 +756,7 @@ namespace AR
         }
         
         
-        [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
         public global::AR.IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -770,7 +770,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.SHORT_NAME_FRAGMENTSUO))]
+        [ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.SHORT_NAME_FRAGMENTSUO))]
         public global::AR.SHORT_NAME_FRAGMENTSUO SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
@@ -784,7 +784,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
         public global::AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -796,7 +796,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -808,7 +808,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
         public global::AR.CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -820,7 +820,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.ADMIN_DATA))]
+        [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
         public global::AR.ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -832,7 +832,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
         public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -848,7 +848,7 @@ namespace AR
         /// Its element type must match the ANNOTATIONSTS field and the cast in Clone, or reading
         /// and copying will disagree.
         /// </summary>
-        [ElementInfoSeqClsOpt(@"ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleElement, typeof(global::AR.ANNOTATIONSTS))]
+        [ElementInfoSeqClsOpt(@"ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ANNOTATIONSTS))]
         public global::AR.ANNOTATIONSTS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }

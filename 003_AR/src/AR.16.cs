@@ -1,7 +1,7 @@
 namespace AR {
     using System;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
 
     using AUTOSAR_00048Lib;
 
@@ -15,13 +15,13 @@ namespace AR {
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSZG m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSYI m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected SEC_OC_JOB_MAPPINGS m_SEC_OC_JOB_MAPPINGS;
         #endregion
         #region Constructors
@@ -80,7 +80,7 @@ namespace AR {
             }
             r.m_SHORT_NAME_FRAGMENTS = null;
             if (!object.ReferenceEquals(m_SHORT_NAME_FRAGMENTS, null)) {
-                r.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZG)m_SHORT_NAME_FRAGMENTS.Clone();
+                r.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             r.m_LONG_NAME = null;
             if (!object.ReferenceEquals(m_LONG_NAME, null)) {
@@ -104,7 +104,7 @@ namespace AR {
             }
             r.m_ANNOTATIONS = null;
             if (!object.ReferenceEquals(m_ANNOTATIONS, null)) {
-                r.m_ANNOTATIONS = (ANNOTATIONSYI)m_ANNOTATIONS.Clone();
+                r.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             r.m_SEC_OC_JOB_MAPPINGS = null;
             if (!object.ReferenceEquals(m_SEC_OC_JOB_MAPPINGS, null)) {
@@ -127,7 +127,7 @@ namespace AR {
         /// S is an optional free-text attribute with no pattern or length limits; whitespace is
         /// preserved exactly as given.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.PreserveWS, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get { return m_S; }
             set {
@@ -145,7 +145,7 @@ namespace AR {
         /// signed offset, e.g. 2024-01-31T12:00:00+02:00. A time without a zone part does not match
         /// the pattern.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.PreserveWS, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get { return m_T; }
             set {
@@ -161,7 +161,7 @@ namespace AR {
                 m_T = value;
             }
         }
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.PreserveWS, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID {
             get { return m_UUID; }
             set {
@@ -177,7 +177,7 @@ namespace AR {
         /// Mandatory element: the setter rejects null, so the only way to clear SHORT-NAME is Init
         /// or a new object.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
             get { return m_SHORT_NAME; }
             set {
@@ -197,7 +197,7 @@ namespace AR {
         /// Unlike the neighbouring optional elements, this property carries no element-info
         /// attribute.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSZG SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set {
                 if(object.ReferenceEquals(value, null)) {
@@ -211,7 +211,7 @@ namespace AR {
                 m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get { return m_LONG_NAME; }
             set {
@@ -223,7 +223,7 @@ namespace AR {
                 m_LONG_NAME = value;
             }
         }
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get { return m_DESC; }
             set {
@@ -235,7 +235,7 @@ namespace AR {
                 m_DESC = value;
             }
         }
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get { return m_CATEGORY; }
             set {
@@ -247,7 +247,7 @@ namespace AR {
                 m_CATEGORY = value;
             }
         }
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get { return m_ADMIN_DATA; }
             set {
@@ -259,7 +259,7 @@ namespace AR {
                 m_ADMIN_DATA = value;
             }
         }
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get { return m_INTRODUCTION; }
             set {
@@ -274,7 +274,7 @@ namespace AR {
         /// <summary>
         /// Carries no element-info attribute, like SHORT_NAME_FRAGMENTS.
         /// </summary>
-        public ANNOTATIONSYI ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get { return m_ANNOTATIONS; }
             set {
                 if(object.ReferenceEquals(value, null)) {
@@ -425,7 +425,7 @@ namespace AR {
         }
         #endregion
         #region Properties
-        [AttributeInfoPrimitive("S", "", true, ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.PreserveWS, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get { return m_S; }
             set {
@@ -441,7 +441,7 @@ namespace AR {
         /// Same date or date-time pattern as the deployment's T attribute; it is checked before
         /// whitespace handling.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.PreserveWS, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get { return m_T; }
             set {
@@ -455,7 +455,7 @@ namespace AR {
                 m_T = value;
             }
         }
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.PreserveWS, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID {
             get { return m_UUID; }
             set {
@@ -467,7 +467,7 @@ namespace AR {
                 m_UUID = value;
             }
         }
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
             get { return m_SHORT_NAME; }
             set {
@@ -490,7 +490,7 @@ namespace AR {
                 m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get { return m_LONG_NAME; }
             set {
@@ -502,7 +502,7 @@ namespace AR {
                 m_LONG_NAME = value;
             }
         }
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get { return m_DESC; }
             set {
@@ -514,7 +514,7 @@ namespace AR {
                 m_DESC = value;
             }
         }
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get { return m_CATEGORY; }
             set {
@@ -526,7 +526,7 @@ namespace AR {
                 m_CATEGORY = value;
             }
         }
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get { return m_ADMIN_DATA; }
             set {
@@ -538,7 +538,7 @@ namespace AR {
                 m_ADMIN_DATA = value;
             }
         }
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get { return m_INTRODUCTION; }
             set {

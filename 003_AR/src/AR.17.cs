@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 #pragma warning disable 109,114,162,219,429
 
@@ -26,13 +26,13 @@ namespace AR {
 		protected string m_T;
 		protected string m_UUID;
 		protected AR.IDENTIFIER m_SHORT_NAME;
-		protected AR.SHORT_NAME_FRAGMENTSXW m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected AR.CATEGORY_STRING m_CATEGORY;
 		protected AR.ADMIN_DATA m_ADMIN_DATA;
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected AR.ANNOTATIONSWX m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 		protected AR.VARIATION_POINT m_VARIATION_POINT;
 		protected AR.STARTUP_CONFIGS m_STARTUP_CONFIGS;
 		/// <summary>
@@ -84,7 +84,7 @@ namespace AR {
 			// no child object with the source.
 			target.m_SHORT_NAME_FRAGMENTS = null;
 			if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-				target.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSXW)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+				target.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
 			}
 			target.m_LONG_NAME = null;
 			if ((this.m_LONG_NAME != null)) {
@@ -108,7 +108,7 @@ namespace AR {
 			}
 			target.m_ANNOTATIONS = null;
 			if ((this.m_ANNOTATIONS != null)) {
-				target.m_ANNOTATIONS = ((AR.ANNOTATIONSWX)(this.m_ANNOTATIONS.Clone()));
+				target.m_ANNOTATIONS = ((AR.ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
 			}
 			target.m_VARIATION_POINT = null;
 			if ((this.m_VARIATION_POINT != null)) {
@@ -120,7 +120,7 @@ namespace AR {
 			}
 			return target;
 		}
-		[AttributeInfoPrimitive("S","",true,ConversionType.STRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 		public string S {
 			get {
 				return m_S;
@@ -139,7 +139,7 @@ namespace AR {
 		/// T must be a date, optionally followed by a time that ends in Z or in a signed
 		/// hours:minutes offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T","",true,ConversionType.STRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 		public string T {
 			get {
 				return m_T;
@@ -158,7 +158,7 @@ namespace AR {
 				m_T = value;
 			}
 		}
-		[AttributeInfoPrimitive("UUID","",true,ConversionType.STRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitive("UUID","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 		public string UUID {
 			get {
 				return m_UUID;
@@ -172,7 +172,7 @@ namespace AR {
 				m_UUID = value;
 			}
 		}
-		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.IDENTIFIER),false)]
 		public AR.IDENTIFIER SHORT_NAME {
 			get {
 				return m_SHORT_NAME;
@@ -189,8 +189,8 @@ namespace AR {
 				m_SHORT_NAME = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.SHORT_NAME_FRAGMENTSXW))]
-		public AR.SHORT_NAME_FRAGMENTSXW SHORT_NAME_FRAGMENTS {
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.SHORT_NAME_FRAGMENTS))]
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return m_SHORT_NAME_FRAGMENTS;
 			}
@@ -205,7 +205,7 @@ namespace AR {
 				m_SHORT_NAME_FRAGMENTS = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME {
 			get {
 				return m_LONG_NAME;
@@ -221,7 +221,7 @@ namespace AR {
 				m_LONG_NAME = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get {
 				return m_DESC;
@@ -235,7 +235,7 @@ namespace AR {
 				m_DESC = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY {
 			get {
 				return m_CATEGORY;
@@ -249,7 +249,7 @@ namespace AR {
 				m_CATEGORY = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA {
 			get {
 				return m_ADMIN_DATA;
@@ -263,7 +263,7 @@ namespace AR {
 				m_ADMIN_DATA = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION {
 			get {
 				return m_INTRODUCTION;
@@ -277,8 +277,8 @@ namespace AR {
 				m_INTRODUCTION = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.ANNOTATIONSWX))]
-		public AR.ANNOTATIONSWX ANNOTATIONS {
+		[ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.ANNOTATIONS))]
+		public AR.ANNOTATIONS ANNOTATIONS {
 			get {
 				return m_ANNOTATIONS;
 			}
@@ -291,7 +291,7 @@ namespace AR {
 				m_ANNOTATIONS = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT {
 			get {
 				return m_VARIATION_POINT;
@@ -305,7 +305,7 @@ namespace AR {
 				m_VARIATION_POINT = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("STARTUP-CONFIGS","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.STARTUP_CONFIGS))]
+		[ElementInfoSeqClsOpt("STARTUP-CONFIGS","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.STARTUP_CONFIGS))]
 		public AR.STARTUP_CONFIGS STARTUP_CONFIGS {
 			get {
 				return m_STARTUP_CONFIGS;
@@ -398,7 +398,7 @@ namespace AR {
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[AttributeInfoPrimitive("S","",true,ConversionType.STRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 		public string S {
 			get {
 				return m_S;
@@ -412,7 +412,7 @@ namespace AR {
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive("T","",true,ConversionType.STRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 		public string T {
 			get {
 				return m_T;
@@ -429,7 +429,7 @@ namespace AR {
 				m_T = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("OPTION-ARGUMENT","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.string_))]
+		[ElementInfoSeqClsOpt("OPTION-ARGUMENT","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.string_))]
 		public AR.string_ OPTION_ARGUMENT {
 			get {
 				return m_OPTION_ARGUMENT;
@@ -446,7 +446,7 @@ namespace AR {
 				m_OPTION_ARGUMENT = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("OPTION-KIND","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.COMMAND_LINE_OPTION_KIND_ENUM))]
+		[ElementInfoSeqClsOpt("OPTION-KIND","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.COMMAND_LINE_OPTION_KIND_ENUM))]
 		public AR.COMMAND_LINE_OPTION_KIND_ENUM OPTION_KIND {
 			get {
 				return m_OPTION_KIND;
@@ -460,7 +460,7 @@ namespace AR {
 				m_OPTION_KIND = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("OPTION-NAME","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.string_))]
+		[ElementInfoSeqClsOpt("OPTION-NAME","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.string_))]
 		public AR.string_ OPTION_NAME {
 			get {
 				return m_OPTION_NAME;
@@ -529,7 +529,7 @@ namespace AR {
 		/// The collection property has a getter only. Contents change through the list itself,
 		/// never by swapping the list.
 		/// </summary>
-		[ElementInfoSeqClsMltObject("STARTUP-OPTION","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.STARTUP_OPTION),1L,-1L)]
+		[ElementInfoSeqClsCol("STARTUP-OPTION","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.STARTUP_OPTION),1L,-1L)]
 		public XmlObjectCollection<AR.STARTUP_OPTION> STARTUP_OPTION {
 			get {
 				return m_STARTUP_OPTION;
@@ -618,7 +618,7 @@ namespace AR {
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[AttributeInfoPrimitive("S","",true,ConversionType.STRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 		public string S {
 			get {
 				return m_S;
@@ -632,7 +632,7 @@ namespace AR {
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive("T","",true,ConversionType.STRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 		public string T {
 			get {
 				return m_T;
@@ -649,7 +649,7 @@ namespace AR {
 				m_T = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("EXECUTION-DEPENDENCYS","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.EXECUTION_DEPENDENCYS))]
+		[ElementInfoSeqClsOpt("EXECUTION-DEPENDENCYS","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.EXECUTION_DEPENDENCYS))]
 		public AR.EXECUTION_DEPENDENCYS EXECUTION_DEPENDENCYS {
 			get {
 				return m_EXECUTION_DEPENDENCYS;
@@ -663,7 +663,7 @@ namespace AR {
 				m_EXECUTION_DEPENDENCYS = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("FUNCTION-GROUP-STATE-IREFS","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.FUNCTION_GROUP_STATE_IREFS))]
+		[ElementInfoSeqClsOpt("FUNCTION-GROUP-STATE-IREFS","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.FUNCTION_GROUP_STATE_IREFS))]
 		public AR.FUNCTION_GROUP_STATE_IREFS FUNCTION_GROUP_STATE_IREFS {
 			get {
 				return m_FUNCTION_GROUP_STATE_IREFS;
@@ -679,7 +679,7 @@ namespace AR {
 				m_FUNCTION_GROUP_STATE_IREFS = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("RESOURCE-CONSUMPTION","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.RESOURCE_CONSUMPTION))]
+		[ElementInfoSeqClsOpt("RESOURCE-CONSUMPTION","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.RESOURCE_CONSUMPTION))]
 		public AR.RESOURCE_CONSUMPTION RESOURCE_CONSUMPTION {
 			get {
 				return m_RESOURCE_CONSUMPTION;
@@ -693,7 +693,7 @@ namespace AR {
 				m_RESOURCE_CONSUMPTION = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("RESOURCE-GROUP-REF","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.RESOURCE_GROUP_REF))]
+		[ElementInfoSeqClsOpt("RESOURCE-GROUP-REF","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.RESOURCE_GROUP_REF))]
 		public AR.RESOURCE_GROUP_REF RESOURCE_GROUP_REF {
 			get {
 				return m_RESOURCE_GROUP_REF;
@@ -709,7 +709,7 @@ namespace AR {
 				m_RESOURCE_GROUP_REF = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("STARTUP-CONFIG-REF","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.STARTUP_CONFIG_REF))]
+		[ElementInfoSeqClsOpt("STARTUP-CONFIG-REF","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.STARTUP_CONFIG_REF))]
 		public AR.STARTUP_CONFIG_REF STARTUP_CONFIG_REF {
 			get {
 				return m_STARTUP_CONFIG_REF;
@@ -768,7 +768,7 @@ namespace AR {
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsMltObject("STATE-DEPENDENT-STARTUP-CONFIG","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.STATE_DEPENDENT_STARTUP_CONFIG),1L,-1L)]
+		[ElementInfoSeqClsCol("STATE-DEPENDENT-STARTUP-CONFIG","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.STATE_DEPENDENT_STARTUP_CONFIG),1L,-1L)]
 		public XmlObjectCollection<AR.STATE_DEPENDENT_STARTUP_CONFIG> STATE_DEPENDENT_STARTUP_CONFIG {
 			get {
 				return m_STATE_DEPENDENT_STARTUP_CONFIG;
@@ -821,7 +821,7 @@ namespace AR {
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsMltObject("VARIABLE-DATA-PROTOTYPE","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.XMLELEMENT_INLINE),typeof(AR.VARIABLE_DATA_PROTOTYPE),1L,-1L)]
+		[ElementInfoSeqClsCol("VARIABLE-DATA-PROTOTYPE","http://autosar.org/schema/r4.0",(AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element),typeof(AR.VARIABLE_DATA_PROTOTYPE),1L,-1L)]
 		public XmlObjectCollection<AR.VARIABLE_DATA_PROTOTYPE> VARIABLE_DATA_PROTOTYPE {
 			get {
 				return m_VARIABLE_DATA_PROTOTYPE;

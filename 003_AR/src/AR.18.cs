@@ -2,7 +2,7 @@ namespace AR
 {
 	using System.Xml.XPath;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 	
 	public class TOPIC_OR_MSR_QUERY_Group_Choice_Choice : XmlCommonBase 
@@ -143,7 +143,7 @@ namespace AR
 {
 	using System.Xml.XPath;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 	
 	public class TO_REF : XmlCommonBase, IREF 
@@ -214,7 +214,7 @@ namespace AR
 		}
 		
 		
-		[AttributeInfoPrimitive("S", "", true, ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string S 
 		{
 			set 
@@ -241,7 +241,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("T", "", true, ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
 		public string T 
 		{
 			set 
@@ -270,7 +270,7 @@ namespace AR
 		}
 		
 		
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
 		public string base_ 
 		{
 			set 
@@ -298,7 +298,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string BLUEPRINT_VALUE 
 		{
 			set 
@@ -326,7 +326,7 @@ namespace AR
 		}
 		
 		
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1)]
 		public string INDEX 
 		{
 			set 
@@ -374,7 +374,7 @@ namespace AR
 		
 		
 		
-		[PrimitiveValueInfo(ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1)]
 		public string PrimitiveValue 
 		{
 			set 
@@ -414,7 +414,7 @@ namespace AR
 {
 	using System.Xml.XPath;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 	
 	public class TP_ACK_TYPE : XmlCommonBase 
@@ -477,7 +477,7 @@ namespace AR
 		}
 		
 		
-		[AttributeInfoPrimitive("S", "", true, ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string S 
 		{
 			set 
@@ -504,7 +504,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("T", "", true, ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
 		public string T 
 		{
 			set 
@@ -539,7 +539,7 @@ namespace AR
 		
 		
 		
-		[PrimitiveValueInfo(ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string PrimitiveValue 
 		{
 			set 
@@ -578,7 +578,7 @@ namespace AR
 {
 	using System.Xml.XPath;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 	
 	public class TP_ADDRESS : XmlCommonBase 
@@ -587,13 +587,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBeS m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSBdP m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected INTEGER m_TP_ADDRESS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		
@@ -645,7 +645,7 @@ namespace AR
 			tmp.m_SHORT_NAME_FRAGMENTS = null;
 			if ( m_SHORT_NAME_FRAGMENTS != null ) 
 			{
-				tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBeS) m_SHORT_NAME_FRAGMENTS.Clone();
+				tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			tmp.m_LONG_NAME = null;
 			if ( m_LONG_NAME != null ) 
@@ -675,7 +675,7 @@ namespace AR
 			tmp.m_ANNOTATIONS = null;
 			if ( m_ANNOTATIONS != null ) 
 			{
-				tmp.m_ANNOTATIONS = (ANNOTATIONSBdP) m_ANNOTATIONS.Clone();
+				tmp.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			}
 			tmp.m_TP_ADDRESS = null;
 			if ( m_TP_ADDRESS != null ) 
@@ -702,7 +702,7 @@ namespace AR
 		}
 		
 		
-		[AttributeInfoPrimitive("S", "", true, ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string S 
 		{
 			set 
@@ -729,7 +729,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("T", "", true, ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
 		public string T 
 		{
 			set 
@@ -758,7 +758,7 @@ namespace AR
 		}
 		
 		
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.Undefined, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string UUID 
 		{
 			set 
@@ -786,7 +786,7 @@ namespace AR
 		}
 		
 		
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME 
 		{
 			set 
@@ -806,7 +806,7 @@ namespace AR
 			}
 		}
 		
-		public SHORT_NAME_FRAGMENTSBeS SHORT_NAME_FRAGMENTS 
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
 		{
 			set 
 			{
@@ -827,7 +827,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME 
 		{
 			set 
@@ -850,7 +850,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 		{
 			set 
@@ -873,7 +873,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY 
 		{
 			set 
@@ -896,7 +896,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA 
 		{
 			set 
@@ -919,7 +919,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION 
 		{
 			set 
@@ -942,7 +942,7 @@ namespace AR
 			}
 		}
 		
-		public ANNOTATIONSBdP ANNOTATIONS 
+		public ANNOTATIONS ANNOTATIONS 
 		{
 			set 
 			{
@@ -984,7 +984,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT 
 		{
 			set 

@@ -6,7 +6,7 @@ namespace AR
   /// <summary>
   /// The child elements form a Sequence in the r4.0 namespace, and all of them are optional.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
 public class APPLICATION_ENDPOINT_REF_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase
 {
   public APPLICATION_ENDPOINT_REF_CONDITIONAL()
@@ -77,7 +77,7 @@ public class APPLICATION_ENDPOINT_REF_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBa
   }
 
   protected string m_S;
-  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public System.String S
   {
     get
@@ -100,7 +100,7 @@ public class APPLICATION_ENDPOINT_REF_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBa
     }
   }
   protected string m_T;
-  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public System.String T
   {
     get
@@ -126,7 +126,7 @@ public class APPLICATION_ENDPOINT_REF_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBa
     }
   }
   protected APPLICATION_ENDPOINT_REF m_APPLICATION_ENDPOINT_REF;
-  [ElementInfoSeqClsOptAttribute("APPLICATION-ENDPOINT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(APPLICATION_ENDPOINT_REF))]
+  [ElementInfoSeqClsOptAttribute("APPLICATION-ENDPOINT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_ENDPOINT_REF))]
   public AR.APPLICATION_ENDPOINT_REF APPLICATION_ENDPOINT_REF
   {
     get
@@ -150,7 +150,7 @@ public class APPLICATION_ENDPOINT_REF_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBa
     }
   }
   protected VARIATION_POINT m_VARIATION_POINT;
-  [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+  [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
   public AR.VARIATION_POINT VARIATION_POINT
   {
     get
@@ -191,7 +191,7 @@ public class APPLICATION_ENDPOINT_REF_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBa
 
 namespace AR
 {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "APPLICATION-ENTRY", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-ENTRY", "http://autosar.org/schema/r4.0", true, false, false)]
 public class APPLICATION_ENTRY : AUTOSAR_00048Lib.XmlCommonBase
 {
   public APPLICATION_ENTRY()
@@ -268,7 +268,7 @@ public class APPLICATION_ENTRY : AUTOSAR_00048Lib.XmlCommonBase
   }
 
   protected string m_S;
-  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public System.String S
   {
     get
@@ -289,7 +289,7 @@ public class APPLICATION_ENTRY : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected string m_T;
-  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public System.String T
   {
     get
@@ -314,7 +314,7 @@ public class APPLICATION_ENTRY : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-  [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+  [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
   public AR.DOCUMENTATION_BLOCK INTRODUCTION
   {
     get
@@ -337,7 +337,7 @@ public class APPLICATION_ENTRY : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected TIME_VALUE m_DELAY;
-  [ElementInfoSeqClsOptAttribute("DELAY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(TIME_VALUE))]
+  [ElementInfoSeqClsOptAttribute("DELAY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
   public AR.TIME_VALUE DELAY
   {
     get
@@ -360,7 +360,7 @@ public class APPLICATION_ENTRY : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected INTEGER m_POSITION_IN_TABLE;
-  [ElementInfoSeqClsOptAttribute("POSITION-IN-TABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(INTEGER))]
+  [ElementInfoSeqClsOptAttribute("POSITION-IN-TABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER))]
   public AR.INTEGER POSITION_IN_TABLE
   {
     get
@@ -383,7 +383,7 @@ public class APPLICATION_ENTRY : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected FRAME_TRIGGERING_REF m_FRAME_TRIGGERING_REF;
-  [ElementInfoSeqClsOptAttribute("FRAME-TRIGGERING-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(FRAME_TRIGGERING_REF))]
+  [ElementInfoSeqClsOptAttribute("FRAME-TRIGGERING-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(FRAME_TRIGGERING_REF))]
   public AR.FRAME_TRIGGERING_REF FRAME_TRIGGERING_REF
   {
     get
@@ -425,7 +425,7 @@ namespace AR
   /// A sequence in which SHORT-NAME is the only mandatory child. All other children and the S, T
   /// and UUID attributes are optional.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "APPLICATION-ERROR", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-ERROR", "http://autosar.org/schema/r4.0", true, false, false)]
 public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
 {
   public APPLICATION_ERROR()
@@ -489,7 +489,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
 
     if (this.m_SHORT_NAME_FRAGMENTS != null)
     {
-      newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFZ) this.m_SHORT_NAME_FRAGMENTS.Clone();
+      newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
     }
     newObj.m_LONG_NAME = null;
 
@@ -545,7 +545,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
   }
 
   protected string m_S;
-  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public System.String S
   {
     get
@@ -566,7 +566,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected string m_T;
-  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public System.String T
   {
     get
@@ -590,7 +590,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected string m_UUID;
-  [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public System.String UUID
   {
     get
@@ -613,7 +613,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected IDENTIFIER m_SHORT_NAME;
-  [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+  [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
   public AR.IDENTIFIER SHORT_NAME
   {
     get
@@ -636,9 +636,9 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
       this.m_SHORT_NAME = value;
     }
   }
-  protected SHORT_NAME_FRAGMENTSFZ m_SHORT_NAME_FRAGMENTS;
-  [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(SHORT_NAME_FRAGMENTSFZ))]
-  public AR.SHORT_NAME_FRAGMENTSFZ SHORT_NAME_FRAGMENTS
+  protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+  [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+  public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
   {
     get
     {
@@ -658,7 +658,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-  [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+  [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
   public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
   {
     get
@@ -679,7 +679,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-  [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+  [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
   public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
   {
     get
@@ -700,7 +700,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected CATEGORY_STRING m_CATEGORY;
-  [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+  [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
   public AR.CATEGORY_STRING CATEGORY
   {
     get
@@ -721,7 +721,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected ADMIN_DATA m_ADMIN_DATA;
-  [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+  [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
   public AR.ADMIN_DATA ADMIN_DATA
   {
     get
@@ -742,7 +742,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-  [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+  [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
   public AR.DOCUMENTATION_BLOCK INTRODUCTION
   {
     get
@@ -763,7 +763,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected ANNOTATIONSFT m_ANNOTATIONS;
-  [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ANNOTATIONSFT))]
+  [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSFT))]
   public AR.ANNOTATIONSFT ANNOTATIONS
   {
     get
@@ -784,7 +784,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected INTEGER m_ERROR_CODE;
-  [ElementInfoSeqClsOptAttribute("ERROR-CODE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(INTEGER))]
+  [ElementInfoSeqClsOptAttribute("ERROR-CODE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER))]
   public AR.INTEGER ERROR_CODE
   {
     get
@@ -824,7 +824,7 @@ public class APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
 
 namespace AR
 {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "APPLICATION-ERROR-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-ERROR-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
 public class APPLICATION_ERROR_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 {
   public APPLICATION_ERROR_MAPPING()
@@ -879,7 +879,7 @@ public class APPLICATION_ERROR_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
   }
 
   protected string m_S;
-  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public System.String S
   {
     get
@@ -900,7 +900,7 @@ public class APPLICATION_ERROR_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected string m_T;
-  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public System.String T
   {
     get
@@ -924,7 +924,7 @@ public class APPLICATION_ERROR_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
     }
   }
   protected SYSTEM_SIGNAL_REFD m_SYSTEM_SIGNAL_REF;
-  [ElementInfoSeqClsOptAttribute("SYSTEM-SIGNAL-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(SYSTEM_SIGNAL_REFD))]
+  [ElementInfoSeqClsOptAttribute("SYSTEM-SIGNAL-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SYSTEM_SIGNAL_REFD))]
   public AR.SYSTEM_SIGNAL_REFD SYSTEM_SIGNAL_REF
   {
     get

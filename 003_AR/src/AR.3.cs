@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
@@ -15,7 +15,7 @@ namespace AR
   /// are optional and start out null, and the order of the properties follows the element sequence
   /// of the schema.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified,XmlObjectBase.XmlElementType.ElementIsNotNillable,"APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", true, false, false)]
   public class APPLICATION_RULE_BASED_VALUE_SPECIFICATION: AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S;
@@ -96,7 +96,7 @@ namespace AR
     #endregion
 
     #region Restricted XML Properties
-    [AttributeInfoPrimitive("S", "", true, ConversionType.Generic, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"")]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
     public string  S
     {
       get
@@ -120,7 +120,7 @@ namespace AR
         }
       }
     }
-    [AttributeInfoPrimitive("T", "", true, ConversionType.Generic, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
       get
@@ -150,7 +150,7 @@ namespace AR
 
     #region Element Extensions
     
-    [ElementInfoSeqClsOpt("SHORT-LABEL","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(IDENTIFIER))]
+    [ElementInfoSeqClsOpt("SHORT-LABEL","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
     public IDENTIFIER  SHORT_LABEL
     {
       get
@@ -173,7 +173,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT  VARIATION_POINT
     {
       get
@@ -196,7 +196,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(IDENTIFIER))]
+    [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
     public IDENTIFIER  CATEGORY
     {
       get
@@ -218,7 +218,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("SW-AXIS-CONTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(SW_AXIS_CONTS))]
+    [ElementInfoSeqClsOpt("SW-AXIS-CONTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(SW_AXIS_CONTS))]
     public SW_AXIS_CONTS  SW_AXIS_CONTS
     {
       get
@@ -238,7 +238,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("SW-VALUE-CONT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(RULE_BASED_VALUE_CONT))]
+    [ElementInfoSeqClsOpt("SW-VALUE-CONT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(RULE_BASED_VALUE_CONT))]
     public RULE_BASED_VALUE_CONT  SW_VALUE_CONT
     {
       get
@@ -275,14 +275,14 @@ namespace AR
   /// This class binds the APPLICATION-SW-COMPONENT-TYPE element. SHORT-NAME is mandatory, and every
   /// other child and attribute is optional and may be null.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified,XmlObjectBase.XmlElementType.ElementIsNotNillable,"APPLICATION-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"APPLICATION-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class APPLICATION_SW_COMPONENT_TYPE: AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S;
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSYH m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -363,7 +363,7 @@ namespace AR
         cl.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone();
       cl.m_SHORT_NAME_FRAGMENTS = null;
       if(m_SHORT_NAME_FRAGMENTS!=null)
-        cl.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYH)this.m_SHORT_NAME_FRAGMENTS.Clone();
+        cl.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
       cl.m_LONG_NAME = null;
       if(m_LONG_NAME!=null)
         cl.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
@@ -428,7 +428,7 @@ namespace AR
     #endregion
 
     #region Restricted XML Properties
-    [AttributeInfoPrimitive("S", "", true, ConversionType.Generic, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"")]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
     public string  S
     {
       get
@@ -450,7 +450,7 @@ namespace AR
         }
       }
     }
-    [AttributeInfoPrimitive("T", "", true, ConversionType.Generic, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
       get
@@ -475,7 +475,7 @@ namespace AR
         }
       }
     }
-    [AttributeInfoPrimitive("UUID", "", true, ConversionType.Generic, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"")]
+    [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
     public string  UUID
     {
       get
@@ -503,7 +503,7 @@ namespace AR
 
     #region Element Extensions
     
-    [ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER  SHORT_NAME
     {
       get
@@ -524,8 +524,8 @@ namespace AR
         m_SHORT_NAME= value ;
       }
     }
-    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(SHORT_NAME_FRAGMENTSYH))]
-    public SHORT_NAME_FRAGMENTSYH  SHORT_NAME_FRAGMENTS
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS  SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -546,7 +546,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME  LONG_NAME
     {
       get
@@ -566,7 +566,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  DESC
     {
       get
@@ -586,7 +586,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING  CATEGORY
     {
       get
@@ -606,7 +606,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA  ADMIN_DATA
     {
       get
@@ -626,7 +626,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK  INTRODUCTION
     {
       get
@@ -646,7 +646,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(ANNOTATIONSXG))]
+    [ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSXG))]
     public ANNOTATIONSXG  ANNOTATIONS
     {
       get
@@ -666,7 +666,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT  VARIATION_POINT
     {
       get
@@ -686,7 +686,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("BLUEPRINT-POLICYS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(BLUEPRINT_POLICYSCK))]
+    [ElementInfoSeqClsOpt("BLUEPRINT-POLICYS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICYSCK))]
     public BLUEPRINT_POLICYSCK  BLUEPRINT_POLICYS
     {
       get
@@ -706,7 +706,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(string_))]
+    [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(string_))]
     public string_  SHORT_NAME_PATTERN
     {
       get
@@ -726,7 +726,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("SW-COMPONENT-DOCUMENTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(SW_COMPONENT_DOCUMENTATIONSD))]
+    [ElementInfoSeqClsOpt("SW-COMPONENT-DOCUMENTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(SW_COMPONENT_DOCUMENTATIONSD))]
     public SW_COMPONENT_DOCUMENTATIONSD  SW_COMPONENT_DOCUMENTATIONS
     {
       get
@@ -746,7 +746,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("CONSISTENCY-NEEDSS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(CONSISTENCY_NEEDSSE))]
+    [ElementInfoSeqClsOpt("CONSISTENCY-NEEDSS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(CONSISTENCY_NEEDSSE))]
     public CONSISTENCY_NEEDSSE  CONSISTENCY_NEEDSS
     {
       get
@@ -766,7 +766,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("PORTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(PORTSD))]
+    [ElementInfoSeqClsOpt("PORTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(PORTSD))]
     public PORTSD  PORTS
     {
       get
@@ -786,7 +786,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("PORT-GROUPS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(PORT_GROUPSD))]
+    [ElementInfoSeqClsOpt("PORT-GROUPS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(PORT_GROUPSD))]
     public PORT_GROUPSD  PORT_GROUPS
     {
       get
@@ -806,7 +806,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("UNIT-GROUP-REFS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(UNIT_GROUP_REFSD))]
+    [ElementInfoSeqClsOpt("UNIT-GROUP-REFS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(UNIT_GROUP_REFSD))]
     public UNIT_GROUP_REFSD  UNIT_GROUP_REFS
     {
       get
@@ -826,7 +826,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("INTERNAL-BEHAVIORS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(INTERNAL_BEHAVIORSC))]
+    [ElementInfoSeqClsOpt("INTERNAL-BEHAVIORS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(INTERNAL_BEHAVIORSC))]
     public INTERNAL_BEHAVIORSC  INTERNAL_BEHAVIORS
     {
       get
@@ -846,7 +846,7 @@ namespace AR
         }
       }
     }
-    [ElementInfoSeqClsOpt("SYMBOL-PROPS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementIsNotNillable, typeof(SYMBOL_PROPS))]
+    [ElementInfoSeqClsOpt("SYMBOL-PROPS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(SYMBOL_PROPS))]
     public SYMBOL_PROPS  SYMBOL_PROPS
     {
       get

@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime;
 namespace AR {
 
 	// CONSUMED-EVENT-GROUP
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.SEQ, "CONSUMED-EVENT-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSUMED-EVENT-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CONSUMED_EVENT_GROUP : AUTOSAR_00048Lib.XmlCommonBase, ICloneable {
 		
 		/// <summary>
@@ -106,7 +106,7 @@ namespace AR {
 			// so the copy holds this object's name value and not an empty default.
 			if (m_SHORT_NAME != null) { tmp.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); }
 			tmp.m_SHORT_NAME_FRAGMENTS = null;
-			if (m_SHORT_NAME_FRAGMENTS != null) { tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_DE)m_SHORT_NAME_FRAGMENTS.Clone(); }
+			if (m_SHORT_NAME_FRAGMENTS != null) { tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
 			tmp.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) { tmp.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
 			tmp.m_DESC = null;
@@ -118,7 +118,7 @@ namespace AR {
 			tmp.m_INTRODUCTION = null;
 			if (m_INTRODUCTION != null) { tmp.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone(); }
 			tmp.m_ANNOTATIONS = null;
-			if (m_ANNOTATIONS != null) { tmp.m_ANNOTATIONS = (ANNOTATIONSB_DD)m_ANNOTATIONS.Clone(); }
+			if (m_ANNOTATIONS != null) { tmp.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone(); }
 			tmp.m_APPLICATION_ENDPOINT_REF = null;
 			if (m_APPLICATION_ENDPOINT_REF != null) { tmp.m_APPLICATION_ENDPOINT_REF = (APPLICATION_ENDPOINT_REFB)m_APPLICATION_ENDPOINT_REF.Clone(); }
 			tmp.m_AUTO_REQUIRE = null;
@@ -146,7 +146,7 @@ namespace AR {
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		
 		protected string m_S;
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string S {
 			get { return m_S;  }
 			set {
@@ -161,7 +161,7 @@ namespace AR {
 			}
 		}
 		protected string m_T;
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, 
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string T {
 			get { return m_T;  }
@@ -179,7 +179,7 @@ namespace AR {
 			}
 		}
 		protected string m_UUID;
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string UUID {
 			get { return m_UUID;  }
 			set {
@@ -193,7 +193,7 @@ namespace AR {
 		}
 		
 		protected IDENTIFIER m_SHORT_NAME;
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SEQ, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME {
 			get {
 				return m_SHORT_NAME;
@@ -212,8 +212,8 @@ namespace AR {
 			}
 		}
 		
-		protected SHORT_NAME_FRAGMENTSB_DE m_SHORT_NAME_FRAGMENTS;
-		public SHORT_NAME_FRAGMENTSB_DE SHORT_NAME_FRAGMENTS {
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return m_SHORT_NAME_FRAGMENTS;
 			}
@@ -230,7 +230,7 @@ namespace AR {
 		}
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SEQ, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME {
 			get {
 				return m_LONG_NAME;
@@ -247,7 +247,7 @@ namespace AR {
 		}
 		
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SEQ, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get {
 				return m_DESC;
@@ -264,7 +264,7 @@ namespace AR {
 		}
 		
 		protected CATEGORY_STRING m_CATEGORY;
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SEQ, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY {
 			get {
 				return m_CATEGORY;
@@ -281,7 +281,7 @@ namespace AR {
 		}
 		
 		protected ADMIN_DATA m_ADMIN_DATA;
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SEQ, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA {
 			get {
 				return m_ADMIN_DATA;
@@ -298,7 +298,7 @@ namespace AR {
 		}
 		
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SEQ, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION {
 			get {
 				return m_INTRODUCTION;
@@ -314,8 +314,8 @@ namespace AR {
 			}
 		}
 		
-		protected ANNOTATIONSB_DD m_ANNOTATIONS;
-		public ANNOTATIONSB_DD ANNOTATIONS {
+		protected ANNOTATIONS m_ANNOTATIONS;
+		public ANNOTATIONS ANNOTATIONS {
 			get {
 				return m_ANNOTATIONS;
 			}
@@ -422,7 +422,7 @@ namespace AR {
 		}
 		
 		protected POSITIVE_INTEGER m_PRIORITY;
-		[ElementInfoSeqClsOpt("PRIORITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SEQ, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("PRIORITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER PRIORITY {
 			get {
 				return m_PRIORITY;
@@ -484,7 +484,7 @@ namespace AR {
 		}
 		
 		protected VARIATION_POINT m_VARIATION_POINT;
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SEQ, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT {
 			get {
 				return m_VARIATION_POINT;
@@ -510,7 +510,7 @@ namespace AR {
 
 
 	// CONSUMED-EVENT-GROUP--REF
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.SEQ, "CONSUMED-EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSUMED-EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CONSUMED_EVENT_GROUP_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, ICloneable {
 		
 		public CONSUMED_EVENT_GROUP_REF() : base() {
@@ -553,7 +553,7 @@ namespace AR {
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		
 		protected string m_S;
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string S {
 			get { return m_S;  }
 			set {
@@ -566,7 +566,7 @@ namespace AR {
 			}
 		}
 		protected string m_T;
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, 
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string T {
 			get { return m_T;  }
@@ -584,7 +584,7 @@ namespace AR {
 			}
 		}
 		protected string m_BASE;
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
 		public string base_ {
 			get { return m_BASE;  }
 			set {
@@ -600,7 +600,7 @@ namespace AR {
 			}
 		}
 		protected string m_BLUEPRINT_VALUE;
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string BLUEPRINT_VALUE {
 			get { return m_BLUEPRINT_VALUE;  }
 			set {
@@ -613,7 +613,7 @@ namespace AR {
 			}
 		}
 		protected string m_INDEX;
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, 
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string INDEX {
 			get { return m_INDEX;  }
@@ -644,7 +644,7 @@ namespace AR {
 		/// 127 letters, digits or underscores, with an optional leading slash; for example
 		/// "/Pkg/Group1" passes while "1Pkg" or "Pkg//Group" do not.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			get { return _primitiveValue; }
 			set {

@@ -4,7 +4,7 @@ namespace AR {
     /// This maps an XML choice group. Exactly one of the parameter definition kinds below may be
     /// present at a time, and the namespace here must match TargetNamespace and Namespace.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SubElement, "ECUC-PARAM-CONF-CONTAINER-DEF_SeqE_PARAMETERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "ECUC-PARAM-CONF-CONTAINER-DEF_SeqE_PARAMETERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class ECUC_PARAM_CONF_CONTAINER_DEF_SeqE_PARAMETERS_Group : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected ECUC_ADD_INFO_PARAM_DEF m_ECUC_ADD_INFO_PARAM_DEF;
@@ -330,7 +330,7 @@ namespace AR {
     /// This is a choice group over reference definition kinds. Like the parameters group, it holds
     /// at most one alternative at a time.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SubElement, "ECUC-PARAM-CONF-CONTAINER-DEF_SeqE_REFERENCES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "ECUC-PARAM-CONF-CONTAINER-DEF_SeqE_REFERENCES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class ECUC_PARAM_CONF_CONTAINER_DEF_SeqE_REFERENCES_Group : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected ECUC_CHOICE_REFERENCE_DEF m_ECUC_CHOICE_REFERENCE_DEF;
@@ -561,7 +561,7 @@ namespace AR {
     /// This is a choice group over sub-container kinds. One of its alternatives is
     /// ECUC_PARAM_CONF_CONTAINER_DEF itself, so container definitions can nest.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SubElement, "ECUC-PARAM-CONF-CONTAINER-DEF_SeqE_SUB-CONTAINERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "ECUC-PARAM-CONF-CONTAINER-DEF_SeqE_SUB-CONTAINERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class ECUC_PARAM_CONF_CONTAINER_DEF_SeqE_SUB_CONTAINERS_Group : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected ECUC_CHOICE_CONTAINER_DEF m_ECUC_CHOICE_CONTAINER_DEF;

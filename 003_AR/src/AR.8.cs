@@ -5,11 +5,11 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {
 	// Object classes
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ElementDefined, "ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ELEMENT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
 		// Attributes
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S { get { return m_S; } set { if(value == null) { m_S = null; return; } value = WhitespaceUtils.Preserve(value);m_S = value; } }
 		protected string m_S;
 
@@ -18,7 +18,7 @@ namespace AR
 		/// hours:minutes offset. A date-only value matches because the whole time part is optional.
 		/// As an XSD pattern it must match the entire value, not a substring.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T { get { return m_T; } set { if(value == null) { m_T = null; return; } CheckAttributeRestriction(1, value);value = WhitespaceUtils.Preserve(value);m_T = value; } }
 		protected string m_T;
 
@@ -27,11 +27,11 @@ namespace AR
 		/// may not start with a digit or underscore. The attribute info also carries 128 as a
 		/// limit.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_ { get { return m_BASE; } set { if(value == null) { m_BASE = null; return; } CheckAttributeRestriction(2, value);value = WhitespaceUtils.Preserve(value);m_BASE = value; } }
 		protected string m_BASE;
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE { get { return m_BLUEPRINT_VALUE; } set { if(value == null) { m_BLUEPRINT_VALUE = null; return; } value = WhitespaceUtils.Preserve(value);m_BLUEPRINT_VALUE = value; } }
 		protected string m_BLUEPRINT_VALUE;
 
@@ -40,7 +40,7 @@ namespace AR
 		/// or octal with a leading zero ("017"). "-1" and "+0" match none of the alternatives. A
 		/// leading zero before a non-octal digit, as in "08", is also rejected.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX { get { return m_INDEX; } set { if(value == null) { m_INDEX = null; return; } CheckAttributeRestriction(4, value);value = WhitespaceUtils.Preserve(value);m_INDEX = value; } }
 		protected string m_INDEX;
 
@@ -50,7 +50,7 @@ namespace AR
 
 		//Primitive value
 
-		[PrimitiveValueInfo(Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
@@ -132,27 +132,27 @@ namespace AR
 	/// Same XML element name as ELEMENT_REF. The difference is the DEST enum and its default, so
 	/// choose the class by the kind of target the reference may point to.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ElementDefined, "ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ELEMENT_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
 		// Attributes
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S { get { return m_S; } set { if(value == null) { m_S = null; return; } value = WhitespaceUtils.Preserve(value);m_S = value; } }
 		protected string m_S;
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T { get { return m_T; } set { if(value == null) { m_T = null; return; } CheckAttributeRestriction(1, value);value = WhitespaceUtils.Preserve(value);m_T = value; } }
 		protected string m_T;
 
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_ { get { return m_BASE; } set { if(value == null) { m_BASE = null; return; } CheckAttributeRestriction(2, value);value = WhitespaceUtils.Preserve(value);m_BASE = value; } }
 		protected string m_BASE;
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE { get { return m_BLUEPRINT_VALUE; } set { if(value == null) { m_BLUEPRINT_VALUE = null; return; } value = WhitespaceUtils.Preserve(value);m_BLUEPRINT_VALUE = value; } }
 		protected string m_BLUEPRINT_VALUE;
 
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX { get { return m_INDEX; } set { if(value == null) { m_INDEX = null; return; } CheckAttributeRestriction(4, value);value = WhitespaceUtils.Preserve(value);m_INDEX = value; } }
 		protected string m_INDEX;
 
@@ -166,7 +166,7 @@ namespace AR
 
 		//Primitive value
 
-		[PrimitiveValueInfo(Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
@@ -237,7 +237,7 @@ namespace AR
 	/// Holds a list of references. Each child is an ELEMENT_REFA, so DEST here uses the
 	/// IDENTIFIABLE subtypes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ElementDefined, "ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ELEMENT_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// Children
@@ -295,7 +295,7 @@ namespace AR
 	/// Several classes share the element name ELEMENTS. They differ only in the child type they
 	/// hold, so pick the one whose child type fits the parent element.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ElementDefined, "ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ELEMENTS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// Children
@@ -347,7 +347,7 @@ namespace AR
 			return this;
 		}
 	}
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ElementDefined, "ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ELEMENTSA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// Children
@@ -397,7 +397,7 @@ namespace AR
 			return this;
 		}
 	}
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ElementDefined, "ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ELEMENTSB : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// Children
@@ -447,7 +447,7 @@ namespace AR
 			return this;
 		}
 	}
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ElementDefined, "ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ELEMENTSC : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// Children
@@ -497,7 +497,7 @@ namespace AR
 			return this;
 		}
 	}
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ElementDefined, "ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ELEMENTSD : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// Children

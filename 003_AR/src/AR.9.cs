@@ -69,7 +69,7 @@ namespace AR
 			dest.m_SHORT_NAME_FRAGMENTS = null;
 			if((object)src.m_SHORT_NAME_FRAGMENTS!=null)
 			{
-				dest.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRL)(src.m_SHORT_NAME_FRAGMENTS.Clone());
+				dest.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(src.m_SHORT_NAME_FRAGMENTS.Clone());
 			}
 			dest.m_LONG_NAME = null;
 			if((object)src.m_LONG_NAME!=null)
@@ -99,7 +99,7 @@ namespace AR
 			dest.m_ANNOTATIONS = null;
 			if((object)src.m_ANNOTATIONS!=null)
 			{
-				dest.m_ANNOTATIONS = (ANNOTATIONSRR)(src.m_ANNOTATIONS.Clone());
+				dest.m_ANNOTATIONS = (ANNOTATIONS)(src.m_ANNOTATIONS.Clone());
 			}
 			dest.m_DEFAULT_VALUE = null;
 			if((object)src.m_DEFAULT_VALUE!=null)
@@ -215,8 +215,8 @@ namespace AR
 		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS",
 			"http://autosar.org/schema/r4.0", 
 			XmlObjectBase.XmlElementType.Element, 
-			typeof(SHORT_NAME_FRAGMENTSRL))]
-		public SHORT_NAME_FRAGMENTSRL SHORT_NAME_FRAGMENTS
+			typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get{return m_SHORT_NAME_FRAGMENTS;}
 			set
@@ -338,8 +338,8 @@ namespace AR
 		[ElementInfoSeqClsOptAttribute("ANNOTATIONS",
 			"http://autosar.org/schema/r4.0", 
 			XmlObjectBase.XmlElementType.Element, 
-			typeof(ANNOTATIONSRR))]
-		public ANNOTATIONSRR ANNOTATIONS
+			typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get{return m_ANNOTATIONS;}
 			set
@@ -441,7 +441,7 @@ namespace AR
 		protected IDENTIFIER m_SHORT_NAME;
 
 		//private SHORT_NAME_FRAGMENTSRL to store SHORT_NAME_FRAGMENTS
-		protected SHORT_NAME_FRAGMENTSRL m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		//private MULTILANGUAGE_LONG_NAME to store LONG_NAME
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
@@ -459,7 +459,7 @@ namespace AR
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
 		//private ANNOTATIONSRR to store ANNOTATIONS
-		protected ANNOTATIONSRR m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 		//private NUMERICAL_VALUE to store DEFAULT_VALUE
 		protected NUMERICAL_VALUE m_DEFAULT_VALUE;
@@ -751,7 +751,7 @@ namespace AR
 			}
 		}
 		//getter and setter for FM_CONDITION_BY_FEATURES_AND_ATTRIBUTES_Group_Choice_Choice, used to read / write child element list
-		[ElementInfoSeqChoiceMndCollAttribute(MaximumOccurrences=-1)]
+		[ElementInfoSeqClsCol(-1)]
 		public XmlObjectCollection<FM_CONDITION_BY_FEATURES_AND_ATTRIBUTES_Group_Choice_Choice> FM_CONDITION_BY_FEATURES_AND_ATTRIBUTES_Group_Choice_Choice
 		{
 			get { return m_FM_CONDITION_BY_FEATURES_AND_ATTRIBUTES_Group_Choice_Choice;}

@@ -3,7 +3,7 @@ namespace AR
     using System.CodeDom.Compiler;
     using System.Diagnostics.CodeAnalysis;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using System.Xml.Schema;
     using AUTOSAR_00048Lib;
 
@@ -52,7 +52,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBcH m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -181,7 +181,7 @@ namespace AR
         /// Optional child; null removes it, and a non-null value is retagged as
         /// SHORT-NAME-FRAGMENTS.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSBcH SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             set
             {
@@ -454,7 +454,7 @@ namespace AR
             x.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcH)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
 
             x.m_LONG_NAME = null;

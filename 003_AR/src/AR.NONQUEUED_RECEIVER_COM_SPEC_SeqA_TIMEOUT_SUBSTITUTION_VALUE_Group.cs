@@ -10,7 +10,7 @@ namespace AR
 	/// Marks this class as a choice group in the r4.0 namespace, so at most one of the twelve
 	/// members below may appear as a child element.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "NONQUEUED-RECEIVER-COM-SPEC_SeqA_TIMEOUT-SUBSTITUTION-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "NONQUEUED-RECEIVER-COM-SPEC_SeqA_TIMEOUT-SUBSTITUTION-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class NONQUEUED_RECEIVER_COM_SPEC_SeqA_TIMEOUT_SUBSTITUTION_VALUE_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>

@@ -75,7 +75,7 @@ namespace AR
 
 		protected override string TargetNamespace => "http://autosar.org/schema/r4.0";
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XmlSchema11_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 		    get => m_S;
@@ -94,7 +94,7 @@ namespace AR
 		/// T holds a date alone or a date followed by a time. When the time is present it must end
 		/// in "Z" or a +hh:mm / -hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XmlSchema11_string, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 		    get => m_T;
@@ -111,7 +111,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.XmlSchema11_string, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128, "", "", "", "", -1L, -1L, -1L, null)]
 		public string base_
 		{
 		    get => m_BASE;
@@ -127,7 +127,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.XmlSchema11_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
 		    get => m_BLUEPRINT_VALUE;
@@ -140,7 +140,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.XmlSchema11_string, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
 		    get => m_INDEX;
@@ -169,7 +169,7 @@ namespace AR
 		/// separated by "/". Each segment starts with a letter and has at most 128 characters, so
 		/// "/Pkg/Sub_1" passes while "Pkg//Sub" or "/1Pkg" do not.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.XmlSchema11_string, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 		    get => _primitiveValue;
@@ -492,7 +492,7 @@ namespace AR
 
 		protected override string TargetNamespace => "http://autosar.org/schema/r4.0";
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XmlSchema11_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 		    get => m_S;
@@ -505,7 +505,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XmlSchema11_string, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 		    get => m_T;
@@ -521,7 +521,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.XmlSchema11_string, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128, "", "", "", "", -1L, -1L, -1L, null)]
 		public string base_
 		{
 		    get => m_BASE;
@@ -537,7 +537,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.XmlSchema11_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
 		    get => m_BLUEPRINT_VALUE;
@@ -550,7 +550,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.XmlSchema11_string, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
 		    get => m_INDEX;
@@ -573,7 +573,7 @@ namespace AR
 			set { m_DEST = value; }
 		}
 
-		[PrimitiveValueInfo(Conversions.ConversionType.XmlSchema11_string, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 		    get => _primitiveValue;

@@ -7,7 +7,7 @@ namespace AR
 /// <summary>
 /// expects enumeration value
 /// </summary>
-[global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlSeqElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "COUPLING-ELEMENT-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+[global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COUPLING-ELEMENT-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 public class COUPLING_ELEMENT_ENUM : AUTOSAR_00048Lib.XmlCommonBase 
 {
 
@@ -86,7 +86,7 @@ public class COUPLING_ELEMENT_ENUM : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the value of the 'S' attribute (Subconcept [0..1]; XML attribute name "S"; maps to xsd:string)
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "")]
+	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
 	public string S
 	{
 		get
@@ -110,7 +110,7 @@ public class COUPLING_ELEMENT_ENUM : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the value of the 'T' attribute (Subconcept [0..1]; XML attribute name "T"; maps to xsd:string)
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
+	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
 	public string T
 	{
 		get
@@ -138,7 +138,7 @@ public class COUPLING_ELEMENT_ENUM : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the value of the primitive value element
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "")]
+	[global::LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
 	public string PrimitiveValue
 	{
 		get
@@ -176,7 +176,7 @@ public class COUPLING_ELEMENT_ENUM : AUTOSAR_00048Lib.XmlCommonBase
 /// <summary>
 /// Abstract class in AUTOSAR. Only concrete realizations can be instantiated and used in the meta-model.&lt;br&gt;The coupling port represents the port on a coupling. To this port, a communication connector can connect.
 /// </summary>
-[global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlSeqElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "COUPLING-PORT", "http://autosar.org/schema/r4.0", true, false, false)]
+[global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COUPLING-PORT", "http://autosar.org/schema/r4.0", true, false, false)]
 public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 {
 
@@ -200,7 +200,7 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Occurs [0..1]; 
 	/// </summary>
-	protected SHORT_NAME_FRAGMENTSHT m_SHORT_NAME_FRAGMENTS;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	/// <summary>
 	/// Occurs [0..1]; 
 	/// </summary>
@@ -358,7 +358,7 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 		t.m_SHORT_NAME_FRAGMENTS = null;
 		if (this.m_SHORT_NAME_FRAGMENTS != null)
 		{
-			t.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSHT)this.m_SHORT_NAME_FRAGMENTS.Clone();
+			t.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 		t.m_LONG_NAME = null;
 		if (this.m_LONG_NAME != null)
@@ -472,7 +472,7 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the value of the 'S' attribute (Subconcept [0..1]; XML attribute name "S"; maps to xsd:string)
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "")]
+	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
 	public string S
 	{
 		get
@@ -494,7 +494,7 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the value of the 'T' attribute (Subconcept [0..1]; XML attribute name "T"; maps to xsd:string)
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
+	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
 	public string T
 	{
 		get
@@ -519,7 +519,7 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the value of the 'UUID' attribute (Subconcept [0..1]; XML attribute name "UUID"; maps to xsd:string)
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "")]
+	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
 	public string UUID
 	{
 		get
@@ -541,7 +541,7 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// The element name of this instance can be one of; 'SHORT-NAME'
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, typeof(global::AR.IDENTIFIER), false)]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
 	public AR.IDENTIFIER SHORT_NAME
 	{
 		get
@@ -565,7 +565,7 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// The element name of this instance can be one of; 'SHORT-NAME-FRAGMENTS'
 	/// </summary>
-	public AR.SHORT_NAME_FRAGMENTSHT SHORT_NAME_FRAGMENTS
+	public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get
 		{
@@ -583,13 +583,13 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 			// Assigning a child renames it to this slot's tag, so an object taken from another
 			// slot is written under the name of the slot it now occupies.
 			base.SetElementName(value, "SHORT-NAME-FRAGMENTS");
-			m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSHT)value;
+			m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)value;
 		}
 	}
 	/// <summary>
 	/// The element name of this instance can be one of; 'LONG-NAME'
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
 	public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get
@@ -612,7 +612,7 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// The element name of this instance can be one of; 'DESC'
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get
@@ -633,7 +633,7 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// The element name of this instance can be one of; 'CATEGORY'
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, typeof(global::AR.CATEGORY_STRING))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
 	public AR.CATEGORY_STRING CATEGORY
 	{
 		get
@@ -654,7 +654,7 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// The element name of this instance can be one of; 'ADMIN-DATA'
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, typeof(global::AR.ADMIN_DATA))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
 	public AR.ADMIN_DATA ADMIN_DATA
 	{
 		get
@@ -675,7 +675,7 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// The element name of this instance can be one of; 'INTRODUCTION'
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, typeof(global::AR.DOCUMENTATION_BLOCK))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
 	public AR.DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get
@@ -962,7 +962,7 @@ public class COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// The element name of this instance can be one of; 'VARIATION-POINT'
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, typeof(global::AR.VARIATION_POINT))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.VARIATION_POINT))]
 	public AR.VARIATION_POINT VARIATION_POINT
 	{
 		get

@@ -2,7 +2,7 @@ namespace AR
 {
 
   // definition of INVALID-VALUE
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Seq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INVALID-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INVALID-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class INVALID_VALUE : AUTOSAR_00048Lib.XmlCommonBase
   {
 
@@ -95,7 +95,7 @@ namespace AR
 {
 
   // definition of INVERT-CONDITION
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Seq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INVERT-CONDITION", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INVERT-CONDITION", "http://autosar.org/schema/r4.0", true, false, false)]
   public class INVERT_CONDITION : AUTOSAR_00048Lib.XmlCommonBase
   {
 
@@ -243,7 +243,7 @@ namespace AR
 {
 
   // definition of INVERT-CONDITION_Seq_CONDITION_Group
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "INVERT-CONDITION_Seq_CONDITION_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "INVERT-CONDITION_Seq_CONDITION_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class INVERT_CONDITION_Seq_CONDITION_Group : AUTOSAR_00048Lib.XmlCommonBase
   {
 
@@ -479,7 +479,7 @@ namespace AR
 {
 
   // definition of IO-CONTROL-CLASS-REF
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Seq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "IO-CONTROL-CLASS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "IO-CONTROL-CLASS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class IO_CONTROL_CLASS_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
   {
 

@@ -3,11 +3,11 @@ namespace AR
 	using global::System;
 	using System.Xml.Serialization;
 	using global::LiquidTechnologies.Runtime;
-	using global::LiquidTechnologies.Runtime.Conversions;
+	using static global::LiquidTechnologies.Runtime.Conversions;
 	using global::AUTOSAR_00048Lib;
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "DIAGNOSTIC-MEASUREMENT-IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-MEASUREMENT-IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_MEASUREMENT_IDENTIFIER : XmlCommonBase
 	{
 		public DIAGNOSTIC_MEASUREMENT_IDENTIFIER() : base()
@@ -74,7 +74,7 @@ namespace AR
 			inst.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				inst.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbT)m_SHORT_NAME_FRAGMENTS.Clone();
+				inst.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			inst.m_LONG_NAME = null;
@@ -110,7 +110,7 @@ namespace AR
 			inst.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				inst.m_ANNOTATIONS = (ANNOTATIONSBaS)m_ANNOTATIONS.Clone();
+				inst.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 
 			inst.m_VARIATION_POINT = null;
@@ -206,7 +206,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -232,7 +232,7 @@ namespace AR
 		/// This property has no element info attribute, unlike its neighbours, though its setter
 		/// still renames the value to SHORT-NAME-FRAGMENTS.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSBbT SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -250,7 +250,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -269,7 +269,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -288,7 +288,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -307,7 +307,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -326,7 +326,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -345,7 +345,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSBaS ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -363,7 +363,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -419,13 +419,13 @@ namespace AR
 
 		//Elements
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBbT m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSBaS m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_OBD_MID;
 
@@ -439,7 +439,7 @@ namespace AR
 		#endregion
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "DIAGNOSTIC-MEMORY-DESTINATION-MIRROR", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-MEMORY-DESTINATION-MIRROR", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_MEMORY_DESTINATION_MIRROR : XmlCommonBase
 	{
 		public DIAGNOSTIC_MEMORY_DESTINATION_MIRROR() : base()
@@ -645,7 +645,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -689,7 +689,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -708,7 +708,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -727,7 +727,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -746,7 +746,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -765,7 +765,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -802,7 +802,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Local, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -22,7 +22,7 @@ namespace AR {
 		/// </summary>
 		protected IDENTIFIER m_SHORT_NAME;
 		
-		protected SHORT_NAME_FRAGMENTSB_BC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		
@@ -99,7 +99,7 @@ namespace AR {
 			}
 			tmp.m_SHORT_NAME_FRAGMENTS = null;
 			if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-				tmp.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSB_BC)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+				tmp.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
 			}
 			tmp.m_LONG_NAME = null;
 			if ((this.m_LONG_NAME != null)) {
@@ -236,7 +236,7 @@ namespace AR {
 		/// <summary>
 		/// Gets or sets SHORT_NAME_FRAGMENTS element.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSB_BC SHORT_NAME_FRAGMENTS {
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return this.m_SHORT_NAME_FRAGMENTS;
 			}
@@ -432,7 +432,7 @@ namespace AR {
 		/// </summary>
 		protected IDENTIFIER m_SHORT_NAME;
 		
-		protected SHORT_NAME_FRAGMENTSB_HA m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		
@@ -444,7 +444,7 @@ namespace AR {
 		
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 		
-		protected ANNOTATIONSB_F m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		
 		protected KEY_SLOTS m_KEY_SLOTS;
 		
@@ -503,7 +503,7 @@ namespace AR {
 			}
 			tmp.m_SHORT_NAME_FRAGMENTS = null;
 			if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-				tmp.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSB_HA)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+				tmp.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
 			}
 			tmp.m_LONG_NAME = null;
 			if ((this.m_LONG_NAME != null)) {
@@ -527,7 +527,7 @@ namespace AR {
 			}
 			tmp.m_ANNOTATIONS = null;
 			if ((this.m_ANNOTATIONS != null)) {
-				tmp.m_ANNOTATIONS = ((ANNOTATIONSB_F)(this.m_ANNOTATIONS.Clone()));
+				tmp.m_ANNOTATIONS = ((ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
 			}
 			tmp.m_KEY_SLOTS = null;
 			if ((this.m_KEY_SLOTS != null)) {
@@ -628,7 +628,7 @@ namespace AR {
 		/// <summary>
 		/// Gets or sets SHORT_NAME_FRAGMENTS element.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSB_HA SHORT_NAME_FRAGMENTS {
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return this.m_SHORT_NAME_FRAGMENTS;
 			}
@@ -735,7 +735,7 @@ namespace AR {
 		/// <summary>
 		/// Gets or sets ANNOTATIONS element.
 		/// </summary>
-		public ANNOTATIONSB_F ANNOTATIONS {
+		public ANNOTATIONS ANNOTATIONS {
 			get {
 				return this.m_ANNOTATIONS;
 			}

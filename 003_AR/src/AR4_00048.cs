@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -11,7 +11,7 @@ namespace AR
 			    /// Maps this class to the LIFE-CYCLE-INFO-SET element in the r4.0 namespace, so one
 			    /// instance reads and writes one life-cycle information set.
 			    /// </summary>
-			    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NormalElement, XmlObjectBase.XmlElementType.ValueInline, "LIFE-CYCLE-INFO-SET", "http://autosar.org/schema/r4.0", true, false, false)] 
+			    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIFE-CYCLE-INFO-SET", "http://autosar.org/schema/r4.0", true, false, false)] 
 				public class LIFE_CYCLE_INFO_SET : AUTOSAR_00048Lib.XmlCommonBase
 				{
 
@@ -106,7 +106,7 @@ namespace AR
 			            
 						if (m_SHORT_NAME_FRAGMENTS != null)
 						{
-							x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSXV)m_SHORT_NAME_FRAGMENTS.Clone();
+							x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 						}
 				
 						x.m_LONG_NAME = null;
@@ -148,7 +148,7 @@ namespace AR
 			            
 						if (m_ANNOTATIONS != null)
 						{
-							x.m_ANNOTATIONS = (ANNOTATIONSWW)m_ANNOTATIONS.Clone();
+							x.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 						}
 				
 						x.m_VARIATION_POINT = null;
@@ -208,7 +208,7 @@ namespace AR
 					/// <summary>
 					/// This attribute defines the status of the life cycle information. The meaning and the meaning and order of the enumeration literals is to be interpreted as follows: official . This literal denotes effectively valid data which are either standardized by AUTOSAR or official releases of commercial off-the-shelf products. institutional. This literal denotes data which are consistent across the Institutions of AUTOSAR Partners. This status has not yet been approved by all AUTOSAR Partners. Examples are: data in the release process of AUTOSAR institutions?escalated. This literal denotes data which are issues in the AUTOSAR Change Management System (CMS) reported during input or review. Approval status is escalated. escalated. This literal denotes data which are preliminary according to project needs but are not released for consumption by the AUTOSAR member or commercial products. Examples are: data in the release process of AUTOSAR Expert Groups? proposed and commercial. This literal denotes data which are preliminary according to company internal needs. Examples are the proposals from outside the AUTOSAR work bodies or internal (but not yet published) test tool configurations.
 					/// </summary>
-					[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.EnumerationLiteral, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+					[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 					public String S
 					{
 
@@ -242,7 +242,7 @@ namespace AR
 					/// <summary>
 					/// This attribute denotes the time stamp of the last change of the respective ???entry. It must be set by the responsible person (e.g. project manager or technical lead) with time zone offset to UTC. Format: http://www.w3.org/TR/xmlschema-2/#dateTime!!! The actual date is supposed to be overwritten on each updated delivery. There is no formal accuracy for the date format required. 
 					/// </summary>
-					[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.EnumerationLiteral, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+					[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 					public String T
 					{
 
@@ -281,7 +281,7 @@ namespace AR
 					/// <summary>
 					/// This attribute represents the UUID of the element that carries it. This identifier is necessary to unambiguously identify model elements in an environment where the AUTOSAR-XML data is distributed over several files. ISO 11578 requires that the UUID is unique for each type of element and for each element. In addition we prescribe that the UUID shall be stable under version control, i.e. it must be stored in the AUTOSAR-XML file under version control to minimize version conflicts. Finally tools shall be able to maintain UUIDs when elements are cut and paste to other files. The general form of a UUID attribute value is '_uuid.'. The details of the UUID generation process are specified in the Constraints and Guidelines for AUTOSAR-XML Documents [23]. Due to the required stability of the UUID, users of such tools should be aware of the fact that rearranging packages into other files, moving packages around in the package structure or other tool internal actions may not change the UUID. Tools are supposed to provide a command in order to generate new UUIDs on demand.
 					/// </summary>
-					[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.EnumerationLiteral, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+					[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 					public String UUID
 					{
 
@@ -313,7 +313,7 @@ namespace AR
 						/// <summary>
 						/// This is a mandatory property without a default value.
 						/// </summary>
-						[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ValueInline, typeof(IDENTIFIER), false)] 
+						[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)] 
 						public IDENTIFIER SHORT_NAME 
 						{
 							get { return m_SHORT_NAME; }			
@@ -338,7 +338,7 @@ namespace AR
                         /// <summary>	
 						/// This element represents an ordered concatenation of <SHORT-NAME> sub-paths. The role of this composite is to create alternative names of a model element in terms of a sub-path of the containment tree that is concatenated from several model elements. Since the number of these expressions is finite, it creates regions (alternative views on subsets of the containment tree) that differ in their nomenclature. The named element selection process itself can be parameterized. Only instances of this composite (either my model elements or by groups of model elements) that match with the parameter value(s) are used to build alternative names corresponding to that region. Example: A variation point with <CHOICE-PARAMETER>s influences the naming of an element following this variation point. Depending on the current parameterisation that element can derive its name from different <SHORT-NAME>s in the variation point.
 						/// </summary>
-						public SHORT_NAME_FRAGMENTSXV SHORT_NAME_FRAGMENTS
+						public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 						{
 							get
 							{
@@ -363,9 +363,9 @@ namespace AR
 							}
 						}
 
-						protected SHORT_NAME_FRAGMENTSXV m_SHORT_NAME_FRAGMENTS;
+						protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
-						[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ValueInline, typeof(MULTILANGUAGE_LONG_NAME))] 
+						[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))] 
 						public MULTILANGUAGE_LONG_NAME LONG_NAME 
 						{
 							get { return m_LONG_NAME; }			
@@ -385,7 +385,7 @@ namespace AR
 
 							protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
-						[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ValueInline, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] 
+						[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] 
 						public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 						{
 							get { return m_DESC; }			
@@ -408,7 +408,7 @@ namespace AR
 						/// <summary>
 						/// This is the category of an Identifiable. Typical categories are "EXPORTED", "defined in", "received through COM", "extracted from", etc. and they depend on the model element to which the category is applied. In general the CATEGORY can be used for selection set definitions. Tags: xml.xsd.customType="StringWithTagsType"
 						/// </summary>
-						[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ValueInline, typeof(CATEGORY_STRING))] 
+						[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))] 
 						public CATEGORY_STRING CATEGORY 
 						{
 							get { return m_CATEGORY; }			
@@ -431,7 +431,7 @@ namespace AR
 						/// <summary>
 						/// This theme class contains administrative data for the model element. In general this element contains information useful for the development process and currently does not constrain any implementation aspects.
 						/// </summary>
-						[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ValueInline, typeof(ADMIN_DATA))] 
+						[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))] 
 						public ADMIN_DATA ADMIN_DATA 
 						{
 							get { return m_ADMIN_DATA; }			
@@ -454,7 +454,7 @@ namespace AR
 						/// <summary>
 						/// References the introductory materials for an ARXML file, with xml.sequenceOffset = 30. This description should include the following information:  Release and update information  Requirements and design constraint information  Use and application guidelines  Theory of operation and other theoretical descriptions  Design assurance information such as verification and validation test reports  Explanations of data standards construction including any logic that is not expected to be obvious upon inspection of the data. For example the range of a baud rate attribute may allow a range of 1000kbps..125kbps but the design may only used discrete values 1000kbps, 500kbps, 250kbps, and 125kbps. A description should indicate this. Tags: xml.sequenceOffset=30
 						/// </summary>
-						[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ValueInline, typeof(DOCUMENTATION_BLOCK))] 
+						[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))] 
 						public DOCUMENTATION_BLOCK INTRODUCTION 
 						{
 							get { return m_INTRODUCTION; }			
@@ -477,7 +477,7 @@ namespace AR
                         /// <summary>
                         /// This represents the possibility for a model element to contain an arbitrary number of text notes  and label-text pairs. The notes and label-text pairs can either be typed or untyped allowing to give additional information about a model element in an arbitrary format. Tags: xml.sequenceOffset=70
                         /// </summary>
-						public ANNOTATIONSWW ANNOTATIONS 
+						public ANNOTATIONS ANNOTATIONS 
 						{
 							get { return m_ANNOTATIONS; }			
 							set 
@@ -494,12 +494,12 @@ namespace AR
 							}
 						}
 
-							protected ANNOTATIONSWW m_ANNOTATIONS;
+							protected ANNOTATIONS m_ANNOTATIONS;
 
 						/// <summary>
 						/// This is the Point which is required to manage a number of Collections. Each of the Collections are disjunct and decidable based on the evaluation of a choice evaluation function.
 						/// </summary>
-						[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ValueInline, typeof(VARIATION_POINT))] 
+						[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))] 
 						public VARIATION_POINT VARIATION_POINT 
 						{
 							get { return m_VARIATION_POINT; }			
@@ -663,7 +663,7 @@ namespace AR
 			    /// Maps to LIFE-CYCLE-PERIOD in the r4.0 namespace. A period is described by a
 			    /// date, a standard release string or a product release string, each optional.
 			    /// </summary>
-			    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NormalElement, XmlObjectBase.XmlElementType.ValueInline, "LIFE-CYCLE-PERIOD", "http://autosar.org/schema/r4.0", true, false, false)] 
+			    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIFE-CYCLE-PERIOD", "http://autosar.org/schema/r4.0", true, false, false)] 
 				public class LIFE_CYCLE_PERIOD : AUTOSAR_00048Lib.XmlCommonBase
 				{
 
@@ -751,7 +751,7 @@ namespace AR
 					/// <summary>
 					/// This attribute defines the status of the life cycle information. The meaning and the meaning and order of the enumeration literals is to be interpreted as follows: official . This literal denotes effectively valid data which are either standardized by AUTOSAR or official releases of commercial off-the-shelf products. institutional. This literal denotes data which are consistent across the Institutions of AUTOSAR Partners. This status has not yet been approved by all AUTOSAR Partners. Examples are: data in the release process of AUTOSAR institutions?escalated. This literal denotes data which are issues in the AUTOSAR Change Management System (CMS) reported during input or review. Approval status is escalated. escalated. This literal denotes data which are preliminary according to project needs but are not released for consumption by the AUTOSAR member or commercial products. Examples are: data in the release process of AUTOSAR Expert Groups? proposed and commercial. This literal denotes data which are preliminary according to company internal needs. Examples are the proposals from outside the AUTOSAR work bodies or internal (but not yet published) test tool configurations.
 					/// </summary>
-					[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.EnumerationLiteral, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+					[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 					public String S
 					{
 
@@ -783,7 +783,7 @@ namespace AR
 					/// <summary>
 					/// This attribute denotes the time stamp of the last change of the respective ???entry. It must be set by the responsible person (e.g. project manager or technical lead) with time zone offset to UTC. Format: http://www.w3.org/TR/xmlschema-2/#dateTime!!! The actual date is supposed to be overwritten on each updated delivery. There is no formal accuracy for the date format required. 
 					/// </summary>
-					[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.EnumerationLiteral, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+					[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 					public String T
 					{
 

@@ -15,7 +15,7 @@ namespace AR {
 
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSIP m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -120,7 +120,7 @@ namespace AR {
 			
 			newObj.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null) {
-				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIP)m_SHORT_NAME_FRAGMENTS.Clone();
+				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			
 			newObj.m_LONG_NAME = null;
@@ -306,8 +306,8 @@ namespace AR {
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSIP))]
-		public AR.SHORT_NAME_FRAGMENTSIP SHORT_NAME_FRAGMENTS {
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set { 
 				if(value == null) {

@@ -5,7 +5,7 @@ namespace AR
     /// the same attributes and the same checks. A change to one of them has to be repeated in the
     /// other three, or documents read or written through them will start to differ.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACCESS_PERMISSION_REFE : AUTOSAR_00048Lib.XmlCommonBase,  IREF
     {
         protected string m_S;
@@ -92,7 +92,7 @@ namespace AR
         /// S has no pattern and no length limit, so any non-null string is accepted after
         /// whitespace handling.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -121,7 +121,7 @@ namespace AR
         /// either Z or a +hh:mm or -hh:mm offset. Both 2020-01-31 and 2020-01-31T08:00:00+02:00
         /// match, but a time without a zone does not.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -153,7 +153,7 @@ namespace AR
         /// letters, digits or underscores. For example, Pkg_1 is accepted, while 1Pkg and Pkg-1 are
         /// rejected.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -182,7 +182,7 @@ namespace AR
         /// BLUEPRINT-VALUE has no pattern, so no restriction check is made. Its value is only run
         /// through the whitespace-preserving step.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -209,7 +209,7 @@ namespace AR
         /// octal. For example, 0, +12, 0x1F, 0b101 and 017 all match. Decimal values may not have
         /// leading zeros, because 0 followed by more digits is read as octal, so 08 fails.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -258,7 +258,7 @@ namespace AR
         /// by at most 127 letters, digits or underscores, so each is up to 128 characters, the same
         /// as BASE. For example, /Pkg/Perm1 and Perm1 match, while /Pkg/ and Pkg//Perm do not.
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "","","",-1,-1,-1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "","","",-1,-1,-1)]
         public string PrimitiveValue
         {
             get
@@ -294,7 +294,7 @@ namespace AR
     /// This class is the same as ACCESS_PERMISSION_REFE in its element name, attributes, patterns,
     /// restriction indices and defaults.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACCESS_PERMISSION_REFF : AUTOSAR_00048Lib.XmlCommonBase,  IREF
     {
         protected string m_S;
@@ -360,7 +360,7 @@ namespace AR
 
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -382,7 +382,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -405,7 +405,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -428,7 +428,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -450,7 +450,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -487,7 +487,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "","","",-1,-1,-1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "","","",-1,-1,-1)]
         public string PrimitiveValue
         {
             get
@@ -515,7 +515,7 @@ namespace AR
     /// This class is the same as ACCESS_PERMISSION_REFE in its element name, attributes, patterns,
     /// restriction indices and defaults.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACCESS_PERMISSION_REFG : AUTOSAR_00048Lib.XmlCommonBase,  IREF
     {
         protected string m_S;
@@ -581,7 +581,7 @@ namespace AR
 
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -603,7 +603,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -626,7 +626,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -649,7 +649,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -671,7 +671,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -708,7 +708,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "","","",-1,-1,-1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "","","",-1,-1,-1)]
         public string PrimitiveValue
         {
             get
@@ -736,7 +736,7 @@ namespace AR
     /// This class is the same as ACCESS_PERMISSION_REFE in its element name, attributes, patterns,
     /// restriction indices and defaults.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ACCESS_PERMISSION_REFH : AUTOSAR_00048Lib.XmlCommonBase,  IREF
     {
         protected string m_S;
@@ -802,7 +802,7 @@ namespace AR
 
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -824,7 +824,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -847,7 +847,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -870,7 +870,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -892,7 +892,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -929,7 +929,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XSstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Unspecified, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "","","",-1,-1,-1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "","","",-1,-1,-1)]
         public string PrimitiveValue
         {
             get

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 namespace AR
@@ -9,7 +9,7 @@ namespace AR
 	/// The attribute maps this type to the "AREA" complex type in the r4.0 namespace. The namespace
 	/// here must stay equal to the strings returned by TargetNamespace and Namespace.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EXPLICIT,XmlObjectBase.XmlElementType.COMPLEX_TYPE,"AREA","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"AREA","http://autosar.org/schema/r4.0",true,false,false)]
 	public class AREA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 
@@ -148,7 +148,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is S
 		/// </summary>
-		[AttributeInfoPrimitive("S","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
 			get
@@ -178,7 +178,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is T
 		/// </summary>
-		[AttributeInfoPrimitive("T","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			get
@@ -209,7 +209,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ACCESSKEY
 		/// </summary>
-		[AttributeInfoPrimitive("ACCESSKEY","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ACCESSKEY","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ACCESSKEY
 		{
 			get
@@ -234,7 +234,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ALT
 		/// </summary>
-		[AttributeInfoPrimitive("ALT","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ALT","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ALT
 		{
 			get
@@ -259,7 +259,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is CLASS
 		/// </summary>
-		[AttributeInfoPrimitive("CLASS","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("CLASS","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string class_
 		{
 			// The property is named class_ because "class" is a C# keyword. It still maps to the
@@ -286,7 +286,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is COORDS
 		/// </summary>
-		[AttributeInfoPrimitive("COORDS","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("COORDS","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string COORDS
 		{
 			// COORDS is stored as free text, so the number of coordinates and their fit to SHAPE
@@ -313,7 +313,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is HREF
 		/// </summary>
-		[AttributeInfoPrimitive("HREF","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("HREF","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string HREF
 		{
 			get
@@ -359,7 +359,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ONBLUR
 		/// </summary>
-		[AttributeInfoPrimitive("ONBLUR","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ONBLUR","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ONBLUR
 		{
 			get
@@ -384,7 +384,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ONCLICK
 		/// </summary>
-		[AttributeInfoPrimitive("ONCLICK","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ONCLICK","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ONCLICK
 		{
 			get
@@ -409,7 +409,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ONDBLCLICK
 		/// </summary>
-		[AttributeInfoPrimitive("ONDBLCLICK","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ONDBLCLICK","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ONDBLCLICK
 		{
 			get
@@ -434,7 +434,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ONFOCUS
 		/// </summary>
-		[AttributeInfoPrimitive("ONFOCUS","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ONFOCUS","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ONFOCUS
 		{
 			get
@@ -459,7 +459,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ONKEYDOWN
 		/// </summary>
-		[AttributeInfoPrimitive("ONKEYDOWN","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ONKEYDOWN","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ONKEYDOWN
 		{
 			get
@@ -484,7 +484,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ONKEYPRESS
 		/// </summary>
-		[AttributeInfoPrimitive("ONKEYPRESS","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ONKEYPRESS","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ONKEYPRESS
 		{
 			get
@@ -509,7 +509,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ONKEYUP
 		/// </summary>
-		[AttributeInfoPrimitive("ONKEYUP","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ONKEYUP","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ONKEYUP
 		{
 			get
@@ -534,7 +534,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ONMOUSEDOWN
 		/// </summary>
-		[AttributeInfoPrimitive("ONMOUSEDOWN","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ONMOUSEDOWN","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ONMOUSEDOWN
 		{
 			get
@@ -559,7 +559,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ONMOUSEMOVE
 		/// </summary>
-		[AttributeInfoPrimitive("ONMOUSEMOVE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ONMOUSEMOVE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ONMOUSEMOVE
 		{
 			get
@@ -584,7 +584,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ONMOUSEOUT
 		/// </summary>
-		[AttributeInfoPrimitive("ONMOUSEOUT","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ONMOUSEOUT","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ONMOUSEOUT
 		{
 			get
@@ -609,7 +609,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ONMOUSEOVER
 		/// </summary>
-		[AttributeInfoPrimitive("ONMOUSEOVER","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ONMOUSEOVER","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ONMOUSEOVER
 		{
 			get
@@ -634,7 +634,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is ONMOUSEUP
 		/// </summary>
-		[AttributeInfoPrimitive("ONMOUSEUP","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("ONMOUSEUP","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string ONMOUSEUP
 		{
 			get
@@ -678,7 +678,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is STYLE
 		/// </summary>
-		[AttributeInfoPrimitive("STYLE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("STYLE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string STYLE
 		{
 			get
@@ -703,7 +703,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is TABINDEX
 		/// </summary>
-		[AttributeInfoPrimitive("TABINDEX","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("TABINDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string TABINDEX
 		{
 			get
@@ -730,7 +730,7 @@ namespace AR
 		/// <summary>
 		/// The Xml attribute is TITLE
 		/// </summary>
-		[AttributeInfoPrimitive("TITLE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("TITLE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string TITLE
 		{
 			get

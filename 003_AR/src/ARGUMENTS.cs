@@ -10,7 +10,7 @@ namespace AR
 	/// <summary>
 	/// Maps an ARGUMENTS element that holds REST-ENDPOINT-ARGUMENT children in the r4.0 namespace.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.cSequenceGroup, XmlObjectBase.XmlElementType.cClass, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ARGUMENTS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Variables
@@ -64,7 +64,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[ElementInfoSeqClsColAttribute("REST-ENDPOINT-ARGUMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cClass)]
+		[ElementInfoSeqClsColAttribute("REST-ENDPOINT-ARGUMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<REST_ENDPOINT_ARGUMENT> REST_ENDPOINT_ARGUMENT
 		{
 			get { return m_REST_ENDPOINT_ARGUMENT; }

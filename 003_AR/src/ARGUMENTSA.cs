@@ -11,7 +11,7 @@ namespace AR
 	/// Maps an ARGUMENTS element that holds ARGUMENT-DATA-PROTOTYPE children; it has the same XML
 	/// name as the other ARGUMENTS classes but a different item type.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.cSequenceGroup, XmlObjectBase.XmlElementType.cClass, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ARGUMENTSA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Variables
@@ -63,7 +63,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[ElementInfoSeqClsColAttribute("ARGUMENT-DATA-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cClass)]
+		[ElementInfoSeqClsColAttribute("ARGUMENT-DATA-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ARGUMENT_DATA_PROTOTYPE> ARGUMENT_DATA_PROTOTYPE
 		{
 			get { return m_ARGUMENT_DATA_PROTOTYPE; }

@@ -11,7 +11,7 @@ namespace AR
 	/// Maps an ARGUMENTS element that holds RUNNABLE-ENTITY-ARGUMENT children in the r4.0
 	/// namespace.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.cSequenceGroup, XmlObjectBase.XmlElementType.cClass, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ARGUMENTSC : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Variables
@@ -63,7 +63,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[ElementInfoSeqClsColAttribute("RUNNABLE-ENTITY-ARGUMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cClass)]
+		[ElementInfoSeqClsColAttribute("RUNNABLE-ENTITY-ARGUMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<RUNNABLE_ENTITY_ARGUMENT> RUNNABLE_ENTITY_ARGUMENT
 		{
 			get { return m_RUNNABLE_ENTITY_ARGUMENT; }

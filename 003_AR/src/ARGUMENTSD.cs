@@ -11,7 +11,7 @@ namespace AR
 	/// Maps an ARGUMENTS element that holds AUTOSAR-OPERATION-ARGUMENT-INSTANCE children, the kind
 	/// of item that ARGUMENT-REF paths point to by subtype.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.cSequenceGroup, XmlObjectBase.XmlElementType.cClass, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ARGUMENTSD : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Variables
@@ -63,7 +63,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[ElementInfoSeqClsColAttribute("AUTOSAR-OPERATION-ARGUMENT-INSTANCE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cClass)]
+		[ElementInfoSeqClsColAttribute("AUTOSAR-OPERATION-ARGUMENT-INSTANCE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<AUTOSAR_OPERATION_ARGUMENT_INSTANCE> AUTOSAR_OPERATION_ARGUMENT_INSTANCE
 		{
 			get { return m_AUTOSAR_OPERATION_ARGUMENT_INSTANCE; }

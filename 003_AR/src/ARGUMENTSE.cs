@@ -11,7 +11,7 @@ namespace AR
 	/// Maps an ARGUMENTS element whose items are unnamed sequence groups from a composite
 	/// rule-based value specification, not named child elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.cSequenceGroup, XmlObjectBase.XmlElementType.cClass, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ARGUMENTSE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Variables
@@ -69,7 +69,7 @@ namespace AR
 		/// Marked cSeqCls instead of cClass, so each item is treated as a sequence group in the
 		/// parent rather than a separate element.
 		/// </summary>
-		[ElementInfoSeqClsColAttribute("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION_SeqA_ARGUMENTS_Group", "", XmlObjectBase.XmlElementType.cSeqCls)]
+		[ElementInfoSeqClsColAttribute("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION_SeqA_ARGUMENTS_Group", "", XmlObjectBase.XmlElementType.PseudoElement)]
 		public XmlObjectCollection<COMPOSITE_RULE_BASED_VALUE_SPECIFICATION_SeqA_ARGUMENTS_Group> COMPOSITE_RULE_BASED_VALUE_SPECIFICATION_SeqA_ARGUMENTS_Group
 		{
 			get { return m_COMPOSITE_RULE_BASED_VALUE_SPECIFICATION_SeqA_ARGUMENTS_Group; }

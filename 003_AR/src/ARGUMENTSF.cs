@@ -10,7 +10,7 @@ namespace AR
 	/// <summary>
 	/// Maps an ARGUMENTS element that holds SW-SERVICE-ARG children in the r4.0 namespace.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.cSequenceGroup, XmlObjectBase.XmlElementType.cClass, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ARGUMENTSF : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Variables
@@ -62,7 +62,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[ElementInfoSeqClsColAttribute("SW-SERVICE-ARG", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cClass)]
+		[ElementInfoSeqClsColAttribute("SW-SERVICE-ARG", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<SW_SERVICE_ARG> SW_SERVICE_ARG
 		{
 			get { return m_SW_SERVICE_ARG; }

@@ -11,7 +11,7 @@ namespace AR
 	/// Maps an ARGUMENTS element with the same layout as ARGUMENTS and ARGUMENTSB: a list of
 	/// REST-ENDPOINT-ARGUMENT children.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.cSequenceGroup, XmlObjectBase.XmlElementType.cClass, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ARGUMENTSG : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Variables
@@ -64,7 +64,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[ElementInfoSeqClsColAttribute("REST-ENDPOINT-ARGUMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cClass)]
+		[ElementInfoSeqClsColAttribute("REST-ENDPOINT-ARGUMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<REST_ENDPOINT_ARGUMENT> REST_ENDPOINT_ARGUMENT
 		{
 			get { return m_REST_ENDPOINT_ARGUMENT; }

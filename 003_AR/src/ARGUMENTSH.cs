@@ -1,13 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 	/// <summary>
 	/// Holds the REST-ENDPOINT-ARGUMENT children of an ARGUMENTS element, in document order.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ARGUMENTSH : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.REST_ENDPOINT_ARGUMENT> m_REST_ENDPOINT_ARGUMENT;
@@ -49,7 +49,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsCol("REST-ENDPOINT-ARGUMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("REST-ENDPOINT-ARGUMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.REST_ENDPOINT_ARGUMENT> REST_ENDPOINT_ARGUMENT
 		{
 			get

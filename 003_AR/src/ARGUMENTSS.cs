@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -8,7 +8,7 @@ namespace AR
 	/// Wraps a list of RULE-ARGUMENTS children under the element name ARGUMENTSS unless a caller
 	/// passes another name.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ARGUMENTSS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENTSS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ARGUMENTSS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.RULE_ARGUMENTS> m_RULE_ARGUMENTS;
@@ -50,7 +50,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsCol("RULE-ARGUMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("RULE-ARGUMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.RULE_ARGUMENTS> RULE_ARGUMENTS
 		{
 			get

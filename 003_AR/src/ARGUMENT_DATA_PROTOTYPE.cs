@@ -8,7 +8,7 @@ namespace AR
     /// read and written in the order of the properties below, and every child except SHORT-NAME is
     /// optional.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Group, "ARGUMENT-DATA-PROTOTYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "ARGUMENT-DATA-PROTOTYPE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ARGUMENT_DATA_PROTOTYPE : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -42,7 +42,7 @@ namespace AR
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        protected ANNOTATIONSKC m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         protected SW_DATA_DEF_PROPS m_SW_DATA_DEF_PROPS;
 
@@ -154,7 +154,7 @@ namespace AR
             ar_argument_data_prototype.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
             {
-                ar_argument_data_prototype.m_ANNOTATIONS = (ANNOTATIONSKC)this.m_ANNOTATIONS.Clone();
+                ar_argument_data_prototype.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
             }
             ar_argument_data_prototype.m_SW_DATA_DEF_PROPS = null;
             if (this.m_SW_DATA_DEF_PROPS != null)
@@ -200,7 +200,7 @@ namespace AR
         /// <summary>
         /// S is an optional plain string attribute; whitespace is kept exactly as given.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -223,7 +223,7 @@ namespace AR
         /// T must match a date, optionally followed by a time and a zone, e.g. 2012-05-01 or
         /// 2012-05-01T13:45:00+02:00; a time without a zone does not match.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -246,7 +246,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID
         {
             get
@@ -269,7 +269,7 @@ namespace AR
         /// Marked mandatory, so the setter refuses null instead of clearing the field the way the
         /// optional children do.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -295,7 +295,7 @@ namespace AR
         /// Every optional child setter follows one rule: null removes the element, and any other
         /// value is renamed to this property's tag before it is stored.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(SHORT_NAME_FRAGMENTSLO))]
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(SHORT_NAME_FRAGMENTSLO))]
         public SHORT_NAME_FRAGMENTSLO SHORT_NAME_FRAGMENTS
         {
             get
@@ -316,7 +316,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -335,7 +335,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -354,7 +354,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -373,7 +373,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -392,7 +392,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -411,8 +411,8 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(ANNOTATIONSKC))]
-        public ANNOTATIONSKC ANNOTATIONS
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(ANNOTATIONS))]
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -430,7 +430,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(SW_DATA_DEF_PROPS))]
+        [ElementInfoSeqClsOptAttribute("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(SW_DATA_DEF_PROPS))]
         public SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS
         {
             get
@@ -449,7 +449,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("TYPE-TREF", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(TYPE_TREFB))]
+        [ElementInfoSeqClsOptAttribute("TYPE-TREF", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(TYPE_TREFB))]
         public TYPE_TREFB TYPE_TREF
         {
             get
@@ -472,7 +472,7 @@ namespace AR
         /// Direction is held as an ARGUMENT_DIRECTION_ENUM object whose text is not checked here;
         /// setting null drops the DIRECTION element entirely.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("DIRECTION", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(ARGUMENT_DIRECTION_ENUM))]
+        [ElementInfoSeqClsOptAttribute("DIRECTION", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(ARGUMENT_DIRECTION_ENUM))]
         public ARGUMENT_DIRECTION_ENUM DIRECTION
         {
             get
@@ -495,7 +495,7 @@ namespace AR
         /// Same ownership rule as the other optional children; null omits
         /// SERVER-ARGUMENT-IMPL-POLICY from the output.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("SERVER-ARGUMENT-IMPL-POLICY", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(SERVER_ARGUMENT_IMPL_POLICY_ENUM))]
+        [ElementInfoSeqClsOptAttribute("SERVER-ARGUMENT-IMPL-POLICY", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(SERVER_ARGUMENT_IMPL_POLICY_ENUM))]
         public SERVER_ARGUMENT_IMPL_POLICY_ENUM SERVER_ARGUMENT_IMPL_POLICY
         {
             get
@@ -514,7 +514,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("TYPE-BLUEPRINTS", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(TYPE_BLUEPRINTS))]
+        [ElementInfoSeqClsOptAttribute("TYPE-BLUEPRINTS", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(TYPE_BLUEPRINTS))]
         public TYPE_BLUEPRINTS TYPE_BLUEPRINTS
         {
             get
@@ -533,7 +533,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Group, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -7,7 +7,7 @@ namespace AR
     /// Wraps the text content of a direction element together with the common S and T attributes;
     /// the text is held as a plain string.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Group, "ARGUMENT-DIRECTION-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "ARGUMENT-DIRECTION-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ARGUMENT_DIRECTION_ENUM : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -61,7 +61,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -83,7 +83,7 @@ namespace AR
         /// <summary>
         /// Same date pattern as on other elements; null clears the attribute without validation.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -108,7 +108,7 @@ namespace AR
         /// No pattern or length limit is declared, so any string is accepted here, including one
         /// that is not a direction name.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue
         {
             get

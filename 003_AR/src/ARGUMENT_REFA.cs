@@ -1,11 +1,11 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
 namespace AR {
     //sg:XmlObjectReference
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xeSequence, XmlObjectBase.XmlElementType.xeNormal, "ARGUMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ARGUMENT_REFA : XmlCommonBase, IREF {
 
         //sg:UseVariableMember
@@ -50,7 +50,7 @@ namespace AR {
         protected override void Init() {
 
             //sg:OnRegistrationInit
-            Registration.iRegistrationIndicator = (uint) 0;
+            Registration.iRegistrationIndicator = 0;
 
             //sg:InitVariables
             m_S = null;
@@ -99,7 +99,7 @@ namespace AR {
 
         #region ObjectModelMethodsProperties
         //sg:UseSimpleAttributeMembers
-        [AttributeInfoPrimitive("S", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.xwrPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S {
             get { return m_S; }
             set {
@@ -119,7 +119,7 @@ namespace AR {
         /// The pattern takes a date alone or a date and time with Z or an offset, e.g. 2010-03-01
         /// or 2010-03-01T08:30:00+01:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.xwrPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T {
             get { return m_T; }
             set {
@@ -142,7 +142,7 @@ namespace AR {
         /// The name must start with a letter and is at most 128 characters long; "Pkg_1" passes,
         /// "1Pkg" fails.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.xwrPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
         public string base_ {
             get { return m_BASE; }
             set {
@@ -159,7 +159,7 @@ namespace AR {
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.xwrPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string BLUEPRINT_VALUE {
             get { return m_BLUEPRINT_VALUE; }
             set {
@@ -177,7 +177,7 @@ namespace AR {
         /// Index may be decimal, hex, binary or octal: "0", "+12", "0x1F", "0b101" and "017" all
         /// match, "00x" does not.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.xwrPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string INDEX {
             get { return m_INDEX; }
             set {
@@ -206,7 +206,7 @@ namespace AR {
         #region ObjectModelValueProperty
         //sg:HasPrimitiveValue
         //sg:UsePrimitiveValueMembers
-        [PrimitiveValueInfo(ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.xwrPreserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue {
             get { return this._primitiveValue; }
             set {

@@ -12,7 +12,7 @@ namespace AR
 	/// argument instance, held as text, with optional attributes S, T, BASE, BLUEPRINT-VALUE, INDEX
 	/// and DEST.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.cSequenceGroup, XmlObjectBase.XmlElementType.cClass, "ARGUMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ARGUMENT_REFD : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, ICloneable
 	{
 		#region Variables
@@ -88,7 +88,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.cString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.cPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -100,7 +100,7 @@ namespace AR
 		/// T must be a date such as 2020-01-31, optionally with a time and zone such as T08:00:00Z
 		/// or T08:00:00+01:00.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.cString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.cPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -115,7 +115,7 @@ namespace AR
 		/// BASE must start with a letter, followed by letters, digits or underscores, and may be at
 		/// most 128 characters long.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.cString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.cPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -124,7 +124,7 @@ namespace AR
 				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_BASE = value; }
 		}
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.cString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.cPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -135,7 +135,7 @@ namespace AR
 		/// INDEX accepts decimal such as 12 or +12, hex such as 0x1F, binary such as 0b101, or
 		/// octal with a leading zero such as 017.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.cString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.cPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -156,7 +156,7 @@ namespace AR
 		/// The reference is a path of names separated by slashes, with an optional leading slash,
 		/// such as /Pkg/Arg; each name starts with a letter and is at most 128 characters long.
 		/// </summary>
-		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.cString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.cPreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

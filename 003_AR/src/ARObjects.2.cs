@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Class OBJECT_DEFINTION_REF.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Named, XmlObjectBase.XmlElementType.Empty, "OBJECT-DEFINTION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OBJECT-DEFINTION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class OBJECT_DEFINTION_REF : XmlCommonBase, IREF
 	{
 		/// <summary>
@@ -86,7 +86,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -108,7 +108,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -130,7 +130,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -151,7 +151,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -171,7 +171,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -204,7 +204,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the primitive content of this element.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -236,7 +236,7 @@ namespace AR
 	/// <summary>
 	/// Class OBJECT_DEFINTION_REFS.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Named, XmlObjectBase.XmlElementType.Empty, "OBJECT-DEFINTION-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OBJECT-DEFINTION-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class OBJECT_DEFINTION_REFS : XmlCommonBase
 	{
 		/// <summary>
@@ -295,7 +295,7 @@ namespace AR
 	/// <summary>
 	/// Class OBJECT_REF.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Named, XmlObjectBase.XmlElementType.Empty, "OBJECT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OBJECT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class OBJECT_REF : XmlCommonBase, IREF
 	{
 		/// <summary>
@@ -358,7 +358,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -376,7 +376,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -397,7 +397,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -418,7 +418,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -436,7 +436,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -466,7 +466,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the primitive content of this element.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -491,7 +491,7 @@ namespace AR
 	/// <summary>
 	/// Class OBJECT_REFA.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Named, XmlObjectBase.XmlElementType.Empty, "OBJECT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OBJECT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class OBJECT_REFA : XmlCommonBase, IREF
 	{
 		/// <summary>
@@ -553,7 +553,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -571,7 +571,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -591,7 +591,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -612,7 +612,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -630,7 +630,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets an attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -660,7 +660,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the primitive content of this element.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.ppPreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -685,7 +685,7 @@ namespace AR
 	/// <summary>
 	/// Class OBJECT_REFS.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Named, XmlObjectBase.XmlElementType.Empty, "OBJECT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OBJECT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class OBJECT_REFS : XmlCommonBase
 	{
 		/// <summary>
@@ -742,7 +742,7 @@ namespace AR
 	/// <summary>
 	/// Class OBJECT_REFSA.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Named, XmlObjectBase.XmlElementType.Empty, "OBJECT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OBJECT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class OBJECT_REFSA : XmlCommonBase
 	{
 		/// <summary>
@@ -800,7 +800,7 @@ namespace AR
 	/// <summary>
 	/// Class OFFSETS.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Named, XmlObjectBase.XmlElementType.Empty, "OFFSETS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OFFSETS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class OFFSETS : XmlCommonBase
 	{
 		/// <summary>

@@ -8,7 +8,7 @@ namespace AR
 	/// This is the element that refers to a method call. The path text is its content, and the
 	/// reference kind and position are carried in its attributes.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.HasChildElementsOrStringData, "METHOD-CALL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "METHOD-CALL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class METHOD_CALL_REF : XmlCommonBase, IREF
 	{			
 		protected override string TargetNamespace
@@ -19,7 +19,7 @@ namespace AR
 			}
 		}
 						/// <summary>An attribute info attribute with a primitive type string</summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.XSD_STRING, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -43,7 +43,7 @@ namespace AR
 			}
 		}
 						/// <summary>An attribute info attribute with a primitive type string</summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.XSD_STRING, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -71,7 +71,7 @@ namespace AR
 			}
 		}
 						/// <summary>An attribute info attribute with a primitive type string</summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.XSD_STRING, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -98,7 +98,7 @@ namespace AR
 			}
 		}
 						/// <summary>An attribute info attribute with a primitive type string</summary>
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.XSD_STRING, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -120,7 +120,7 @@ namespace AR
 			}
 		}
 						/// <summary>An attribute info attribute with a primitive type string</summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.XSD_STRING, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -160,7 +160,7 @@ namespace AR
 			}
 		}
 		/// <summary>A primitive value e.g. &lt;Element&gt;Value&lt;/Element&gt;</summary>
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.XSD_STRING, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
@@ -261,7 +261,7 @@ namespace AR
 	/// This is the method deployment list for SOME/IP interface deployments. It holds any number of
 	/// group items and no other content.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.HasChildElementsOrStringData, "METHOD-DEPLOYMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "METHOD-DEPLOYMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class METHOD_DEPLOYMENTS : XmlCommonBase
 	{			
 		protected XmlObjectCollection<SOMEIP_SERVICE_INTERFACE_DEPLOYMENT_SeqD_METHOD_DEPLOYMENTS_Group> m_SOMEIP_SERVICE_INTERFACE_DEPLOYMENT_SeqD_METHOD_DEPLOYMENTS_Group = null;
@@ -334,7 +334,7 @@ namespace AR
 	/// This class has the same element name as METHOD-DEPLOYMENTS but holds RAW-DATA-STREAM method
 	/// deployments.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.HasChildElementsOrStringData, "METHOD-DEPLOYMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "METHOD-DEPLOYMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class METHOD_DEPLOYMENTSA : XmlCommonBase
 	{			
 		protected XmlObjectCollection<RAW_DATA_STREAM_METHOD_DEPLOYMENT> m_RAW_DATA_STREAM_METHOD_DEPLOYMENT = null;
@@ -401,7 +401,7 @@ namespace AR
 	/// <summary>
 	/// This class has the same element name but holds DDS method deployment groups.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.HasChildElementsOrStringData, "METHOD-DEPLOYMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "METHOD-DEPLOYMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class METHOD_DEPLOYMENTSB : XmlCommonBase
 	{			
 		protected XmlObjectCollection<DDS_SERVICE_INTERFACE_DEPLOYMENT_SeqD_METHOD_DEPLOYMENTS_Group> m_DDS_SERVICE_INTERFACE_DEPLOYMENT_SeqD_METHOD_DEPLOYMENTS_Group = null;
@@ -468,7 +468,7 @@ namespace AR
 	/// <summary>
 	/// This class has the same element name but holds user-defined method deployment groups.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.HasChildElementsOrStringData, "METHOD-DEPLOYMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "METHOD-DEPLOYMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class METHOD_DEPLOYMENTSC : XmlCommonBase
 	{			
 		protected XmlObjectCollection<USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENT_SeqD_METHOD_DEPLOYMENTS_Group> m_USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENT_SeqD_METHOD_DEPLOYMENTS_Group = null;

@@ -8,7 +8,7 @@ namespace AR {
 	/// ARRAY_ELEMENT_MAPPINGSA uses the same tag for client-server mappings, so the two can only be
 	/// told apart by their child element.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceClosed, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional, "ARRAY-ELEMENT-MAPPINGS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ARRAY-ELEMENT-MAPPINGS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ARRAY_ELEMENT_MAPPINGS : AUTOSAR_00048Lib.XmlCommonBase {
 		protected AUTOSAR_00048Lib.XmlObjectCollection<SENDER_REC_ARRAY_ELEMENT_MAPPING> m_SENDER_REC_ARRAY_ELEMENT_MAPPING ;
 

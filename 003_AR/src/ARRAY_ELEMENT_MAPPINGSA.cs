@@ -7,7 +7,7 @@ namespace AR {
 	/// Uses the same ARRAY-ELEMENT-MAPPINGS tag as ARRAY_ELEMENT_MAPPINGS, but holds
 	/// CLIENT-SERVER-ARRAY-ELEMENT-MAPPING children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceClosed, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional, "ARRAY-ELEMENT-MAPPINGS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ARRAY-ELEMENT-MAPPINGS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ARRAY_ELEMENT_MAPPINGSA : AUTOSAR_00048Lib.XmlCommonBase {
 		protected AUTOSAR_00048Lib.XmlObjectCollection<CLIENT_SERVER_ARRAY_ELEMENT_MAPPING> m_CLIENT_SERVER_ARRAY_ELEMENT_MAPPING ;
 

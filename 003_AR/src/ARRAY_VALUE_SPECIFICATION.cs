@@ -8,7 +8,7 @@ namespace AR {
 	///
 	/// Tags: atp.recommendedPackage=ValueSpecificationVariations
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceClosed, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional, "ARRAY-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ARRAY-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ARRAY_VALUE_SPECIFICATION : AUTOSAR_00048Lib.XmlCommonBase {
 		/// <summary>
 		/// Binds ARRAY-VALUE-SPECIFICATION; every child is optional, and all of them start out
@@ -80,7 +80,7 @@ public override object Clone() {
 		} // TargetNamespace
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string S {
 			get {
 				return m_S;
@@ -98,7 +98,7 @@ public override object Clone() {
 			} // set
 		} // S
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string T {
 			get {
 				return m_T;
@@ -122,7 +122,7 @@ public override object Clone() {
 		///
 		/// Tags: xml.sequenceOffset=105
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-LABEL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional, typeof(IDENTIFIER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-LABEL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
 		public IDENTIFIER SHORT_LABEL {
 			get {
 				return m_SHORT_LABEL;
@@ -148,7 +148,7 @@ public override object Clone() {
 		///
 		/// Tags: atp.Splitkey=variationPoint, xml.sequenceOffset=103
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional, typeof(VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT {
 			get {
 				return m_VARIATION_POINT;
@@ -167,7 +167,7 @@ public override object Clone() {
 			} // set
 		} // VARIATION_POINT
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ELEMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional, typeof(ELEMENTS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ELEMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ELEMENTS))]
 		public ELEMENTS ELEMENTS {
 			get {
 				return m_ELEMENTS;
@@ -191,7 +191,7 @@ public override object Clone() {
 		///
 		/// See [constr_3215] about an example for this issue.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTENDED-PARTIAL-INITIALIZATION-COUNT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional, typeof(POSITIVE_INTEGER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTENDED-PARTIAL-INITIALIZATION-COUNT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER INTENDED_PARTIAL_INITIALIZATION_COUNT {
 			get {
 				return m_INTENDED_PARTIAL_INITIALIZATION_COUNT;

@@ -14,7 +14,7 @@ namespace AR
 	/// BLUEPRINT-VALUE, INDEX and DEST are held as plain fields. Strings are stored as given after
 	/// whitespace preservation.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "PAYLOAD-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PAYLOAD-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class PAYLOAD_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF, XmlObjectInterface, System.ICloneable
 	{
 	
@@ -340,7 +340,7 @@ namespace AR
 	/// Group of routing references under a mandatory short name. All other children are optional
 	/// and stay null until they are set.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "PDU-ACTIVATION-ROUTING-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-ACTIVATION-ROUTING-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_ACTIVATION_ROUTING_GROUP : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	
@@ -414,7 +414,7 @@ namespace AR
 			retValue.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				retValue.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS_Y)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				retValue.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			
 			retValue.m_EVENT_GROUP_CONTROL_TYPE = null;
@@ -507,7 +507,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 
@@ -533,7 +533,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTS_Y SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 
 			get
@@ -634,7 +634,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 
@@ -670,7 +670,7 @@ namespace AR
 
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTS_Y m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected EVENT_GROUP_CONTROL_TYPE_ENUM m_EVENT_GROUP_CONTROL_TYPE;
 
@@ -709,7 +709,7 @@ namespace AR
 	/// Container for any number of routing groups. The list itself is never replaced, so callers
 	/// add to and remove from the collection returned by the property.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "PDU-ACTIVATION-ROUTING-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-ACTIVATION-ROUTING-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_ACTIVATION_ROUTING_GROUPS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	
@@ -813,7 +813,7 @@ namespace AR
 	/// Same element name and content as PDU_ACTIVATION_ROUTING_GROUPS, but a separate type. Changes
 	/// to one are not carried over to the other.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "PDU-ACTIVATION-ROUTING-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-ACTIVATION-ROUTING-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_ACTIVATION_ROUTING_GROUPSA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	
@@ -915,7 +915,7 @@ namespace AR
 	/// Attribute-only element with unrestricted text content. Unlike PAYLOAD_REF, its text has no
 	/// pattern check.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "PDU-COLLECTION-SEMANTICS-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-COLLECTION-SEMANTICS-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_COLLECTION_SEMANTICS_ENUM : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	
@@ -1092,7 +1092,7 @@ namespace AR
 	/// <summary>
 	/// Same shape as PDU_COLLECTION_SEMANTICS_ENUM: attributes S and T plus free text content.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "PDU-COLLECTION-TRIGGER-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-COLLECTION-TRIGGER-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_COLLECTION_TRIGGER_ENUM : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	
@@ -1271,7 +1271,7 @@ namespace AR
 	/// Holds any number of SIGNAL-I-PDU-COUNTER elements, with no upper limit and an empty list
 	/// allowed.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "PDU-COUNTERS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-COUNTERS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PDU_COUNTERS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	

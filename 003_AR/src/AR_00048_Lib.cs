@@ -3,7 +3,7 @@ namespace AR
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -75,7 +75,7 @@ using AUTOSAR_00048Lib;
         }
        //Early binding methods for attribute S of class RX_PDU_POOL_REF netType=String
         [AttributeInfoPrimitive("S", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
          -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
@@ -101,7 +101,7 @@ using AUTOSAR_00048Lib;
 
        //Early binding methods for attribute T of class RX_PDU_POOL_REF netType=String
         [AttributeInfoPrimitive("T", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
          -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
@@ -131,7 +131,7 @@ using AUTOSAR_00048Lib;
 
        //Early binding methods for attribute BASE of class RX_PDU_POOL_REF netType=String
         [AttributeInfoPrimitive("BASE", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", 
          -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
@@ -159,7 +159,7 @@ using AUTOSAR_00048Lib;
 
        //Early binding methods for attribute BLUEPRINT-VALUE of class RX_PDU_POOL_REF netType=String
         [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
          -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
@@ -183,7 +183,7 @@ using AUTOSAR_00048Lib;
 
        //Early binding methods for attribute INDEX of class RX_PDU_POOL_REF netType=String
         [AttributeInfoPrimitive("INDEX", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
          -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
@@ -225,7 +225,7 @@ using AUTOSAR_00048Lib;
         }
 
         [PrimitiveValueInfo(
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
          -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
@@ -320,7 +320,7 @@ using AUTOSAR_00048Lib;
         }
        //Early binding methods for attribute S of class RX_PDU_TRIGGERING_REF netType=String
         [AttributeInfoPrimitive("S", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
          -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
@@ -344,7 +344,7 @@ using AUTOSAR_00048Lib;
 
        //Early binding methods for attribute T of class RX_PDU_TRIGGERING_REF netType=String
         [AttributeInfoPrimitive("T", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
          -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
@@ -370,7 +370,7 @@ using AUTOSAR_00048Lib;
 
        //Early binding methods for attribute BASE of class RX_PDU_TRIGGERING_REF netType=String
         [AttributeInfoPrimitive("BASE", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", 
          -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
@@ -395,7 +395,7 @@ using AUTOSAR_00048Lib;
 
        //Early binding methods for attribute BLUEPRINT-VALUE of class RX_PDU_TRIGGERING_REF netType=String
         [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
          -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
@@ -419,7 +419,7 @@ using AUTOSAR_00048Lib;
 
        //Early binding methods for attribute INDEX of class RX_PDU_TRIGGERING_REF netType=String
         [AttributeInfoPrimitive("INDEX", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
          -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
@@ -457,7 +457,7 @@ using AUTOSAR_00048Lib;
         }
 
         [PrimitiveValueInfo(
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
          -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
@@ -575,7 +575,7 @@ using AUTOSAR_00048Lib;
         }
        //Early binding methods for attribute S of class SAVE_CONFIGURATION_ENTRY netType=String
         [AttributeInfoPrimitive("S", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
          -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
@@ -599,7 +599,7 @@ using AUTOSAR_00048Lib;
 
        //Early binding methods for attribute T of class SAVE_CONFIGURATION_ENTRY netType=String
         [AttributeInfoPrimitive("T", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
          -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
@@ -622,7 +622,7 @@ using AUTOSAR_00048Lib;
           }
         }
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementName, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
           get
@@ -646,7 +646,7 @@ using AUTOSAR_00048Lib;
           }
         }
 
-        [ElementInfoSeqClsOpt("DELAY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementName, typeof(TIME_VALUE))]
+        [ElementInfoSeqClsOpt("DELAY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
         public TIME_VALUE DELAY
         {
           get
@@ -668,7 +668,7 @@ using AUTOSAR_00048Lib;
           }
         }
 
-        [ElementInfoSeqClsOpt("POSITION-IN-TABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementName, typeof(INTEGER))]
+        [ElementInfoSeqClsOpt("POSITION-IN-TABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER))]
         public INTEGER POSITION_IN_TABLE
         {
           get
@@ -829,7 +829,7 @@ using AUTOSAR_00048Lib;
         }
        //Early binding methods for attribute S of class SCALE_CONSTR netType=String
         [AttributeInfoPrimitive("S", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
          -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
@@ -853,7 +853,7 @@ using AUTOSAR_00048Lib;
 
        //Early binding methods for attribute T of class SCALE_CONSTR netType=String
         [AttributeInfoPrimitive("T", "", true, 
-         LiquidTechnologies.Runtime.Conversions.ConversionType.CommonLanguageRuntimeType, 
+         LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
          null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
          -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
@@ -890,7 +890,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [ElementInfoSeqClsOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementName, typeof(IDENTIFIER))]
+        [ElementInfoSeqClsOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
         public IDENTIFIER SHORT_LABEL
         {
           get
@@ -912,7 +912,7 @@ using AUTOSAR_00048Lib;
           }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementName, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
           get

@@ -9,7 +9,7 @@ namespace AR {
     /// string here must stay identical to the one in TargetNamespace, Namespace, the collection and
     /// the property attribute, or the entries will not bind to this element.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXB : XmlCommonBase {
         
         /// <summary>
@@ -76,7 +76,7 @@ namespace AR {
         /// Read-only property, so callers change the entries in place but cannot replace the
         /// collection itself.
         /// </summary>
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -101,7 +101,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB. It binds the same element and namespace, so any
     /// change to one variant must be repeated in all of them.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXC : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -145,7 +145,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -167,7 +167,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB, bound to the same ANNOTATIONS element and
     /// namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXD : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -209,7 +209,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -231,7 +231,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB, bound to the same ANNOTATIONS element and
     /// namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXE : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -273,7 +273,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -295,7 +295,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB, bound to the same ANNOTATIONS element and
     /// namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXF : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -337,7 +337,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -359,7 +359,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB, bound to the same ANNOTATIONS element and
     /// namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXG : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -401,7 +401,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -423,7 +423,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB, bound to the same ANNOTATIONS element and
     /// namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXH : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -465,7 +465,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -487,7 +487,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB, bound to the same ANNOTATIONS element and
     /// namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXI : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -529,7 +529,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -551,7 +551,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB, bound to the same ANNOTATIONS element and
     /// namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXJ : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -593,7 +593,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -615,7 +615,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB, bound to the same ANNOTATIONS element and
     /// namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXK : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -657,7 +657,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -679,7 +679,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB, bound to the same ANNOTATIONS element and
     /// namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXL : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -721,7 +721,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -743,7 +743,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB, bound to the same ANNOTATIONS element and
     /// namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXM : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -785,7 +785,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -807,7 +807,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB, bound to the same ANNOTATIONS element and
     /// namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXN : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -849,7 +849,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;
@@ -871,7 +871,7 @@ namespace AR {
     /// Same layout and behaviour as ANNOTATIONSXB, bound to the same ANNOTATIONS element and
     /// namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSXO : XmlCommonBase {
         
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -913,7 +913,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsColAttribute("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION {
             get {
                 return this.m_ANNOTATION;

@@ -19,7 +19,7 @@ namespace AR
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSSF m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected INTEGER m_FRAME_LENGTH;
     protected PDU_TO_FRAME_MAPPINGSC m_PDU_TO_FRAME_MAPPINGS;
@@ -115,7 +115,7 @@ public USER_DEFINED_ETHERNET_FRAME(string elementName)
       copy.m_ANNOTATIONS=null;
       if (m_ANNOTATIONS != null)
       {
-        copy.m_ANNOTATIONS = (ANNOTATIONSSF)
+        copy.m_ANNOTATIONS = (ANNOTATIONS)
        ((XmlObjectBase) m_ANNOTATIONS).Clone();
       }
       copy.m_VARIATION_POINT=null;
@@ -142,8 +142,8 @@ public USER_DEFINED_ETHERNET_FRAME(string elementName)
     {
       get { return "http://autosar.org/schema/r4.0";}
     }
-    [AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.cPCDATA, 
-null,WhitespaceUtils.WhitespaceRule.PRESERVE, 
+    [AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string, 
+null,WhitespaceUtils.WhitespaceRule.Preserve, 
 "",-1,-1,
 "","","","",
 -1,-1,-1,
@@ -167,8 +167,8 @@ null)]
         m_S = value;
       }
     }
-    [AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.cPCDATA, 
-null,WhitespaceUtils.WhitespaceRule.PRESERVE, 
+    [AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string, 
+null,WhitespaceUtils.WhitespaceRule.Preserve, 
 "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,
 "","","","",
 -1,-1,-1,
@@ -195,8 +195,8 @@ null)]
         m_T = value;
       }
     }
-    [AttributeInfoPrimitiveAttribute("UUID","",true,Conversions.ConversionType.cPCDATA, 
-null,WhitespaceUtils.WhitespaceRule.PRESERVE, 
+    [AttributeInfoPrimitiveAttribute("UUID","",true,Conversions.ConversionType.type_string, 
+null,WhitespaceUtils.WhitespaceRule.Preserve, 
 "",-1,-1,
 "","","","",
 -1,-1,-1,
@@ -220,7 +220,7 @@ null)]
     }
     [ElementInfoSeqClsMndAttribute("SHORT-NAME", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(IDENTIFIER), false )]
+      XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false )]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -265,7 +265,7 @@ null)]
     }
     [ElementInfoSeqClsOptAttribute("LONG-NAME", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(MULTILANGUAGE_LONG_NAME)	)]
+      XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME)	)]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -286,7 +286,7 @@ null)]
     }
     [ElementInfoSeqClsOptAttribute("DESC", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)	)]
+      XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)	)]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -307,7 +307,7 @@ null)]
     }
     [ElementInfoSeqClsOptAttribute("CATEGORY", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(CATEGORY_STRING)	)]
+      XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING)	)]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -328,7 +328,7 @@ null)]
     }
     [ElementInfoSeqClsOptAttribute("ADMIN-DATA", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(ADMIN_DATA)	)]
+      XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA)	)]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -349,7 +349,7 @@ null)]
     }
     [ElementInfoSeqClsOptAttribute("INTRODUCTION", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(DOCUMENTATION_BLOCK)	)]
+      XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK)	)]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -368,7 +368,7 @@ null)]
         m_INTRODUCTION = value;
       }
     }
-    public ANNOTATIONSSF ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get
       {
@@ -388,7 +388,7 @@ null)]
     }
     [ElementInfoSeqClsOptAttribute("VARIATION-POINT", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(VARIATION_POINT)	)]
+      XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT)	)]
     public VARIATION_POINT VARIATION_POINT
     {
       get
@@ -468,13 +468,13 @@ null)]
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSBeD m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSBdA m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected EVENT_REFP m_EVENT_REF;
     public USER_DEFINED_EVENT_DEPLOYMENT()
     {
@@ -528,7 +528,7 @@ public USER_DEFINED_EVENT_DEPLOYMENT(string elementName)
       copy.m_SHORT_NAME_FRAGMENTS=null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBeD)
+        copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)
        ((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
       }
       copy.m_LONG_NAME=null;
@@ -564,7 +564,7 @@ public USER_DEFINED_EVENT_DEPLOYMENT(string elementName)
       copy.m_ANNOTATIONS=null;
       if (m_ANNOTATIONS != null)
       {
-        copy.m_ANNOTATIONS = (ANNOTATIONSBdA)
+        copy.m_ANNOTATIONS = (ANNOTATIONS)
        ((XmlObjectBase) m_ANNOTATIONS).Clone();
       }
       copy.m_EVENT_REF=null;
@@ -579,8 +579,8 @@ public USER_DEFINED_EVENT_DEPLOYMENT(string elementName)
     {
       get { return "http://autosar.org/schema/r4.0";}
     }
-    [AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.cPCDATA, 
-null,WhitespaceUtils.WhitespaceRule.PRESERVE, 
+    [AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string, 
+null,WhitespaceUtils.WhitespaceRule.Preserve, 
 "",-1,-1,
 "","","","",
 -1,-1,-1,
@@ -604,8 +604,8 @@ null)]
         m_S = value;
       }
     }
-    [AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.cPCDATA, 
-null,WhitespaceUtils.WhitespaceRule.PRESERVE, 
+    [AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string, 
+null,WhitespaceUtils.WhitespaceRule.Preserve, 
 "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,
 "","","","",
 -1,-1,-1,
@@ -632,8 +632,8 @@ null)]
         m_T = value;
       }
     }
-    [AttributeInfoPrimitiveAttribute("UUID","",true,Conversions.ConversionType.cPCDATA, 
-null,WhitespaceUtils.WhitespaceRule.PRESERVE, 
+    [AttributeInfoPrimitiveAttribute("UUID","",true,Conversions.ConversionType.type_string, 
+null,WhitespaceUtils.WhitespaceRule.Preserve, 
 "",-1,-1,
 "","","","",
 -1,-1,-1,
@@ -657,7 +657,7 @@ null)]
     }
     [ElementInfoSeqClsMndAttribute("SHORT-NAME", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(IDENTIFIER), false )]
+      XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false )]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -678,7 +678,7 @@ null)]
         m_SHORT_NAME = value;
       }
     }
-    public SHORT_NAME_FRAGMENTSBeD SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -702,7 +702,7 @@ null)]
     }
     [ElementInfoSeqClsOptAttribute("LONG-NAME", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(MULTILANGUAGE_LONG_NAME)	)]
+      XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME)	)]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -723,7 +723,7 @@ null)]
     }
     [ElementInfoSeqClsOptAttribute("DESC", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)	)]
+      XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)	)]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -744,7 +744,7 @@ null)]
     }
     [ElementInfoSeqClsOptAttribute("CATEGORY", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(CATEGORY_STRING)	)]
+      XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING)	)]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -765,7 +765,7 @@ null)]
     }
     [ElementInfoSeqClsOptAttribute("ADMIN-DATA", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(ADMIN_DATA)	)]
+      XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA)	)]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -786,7 +786,7 @@ null)]
     }
     [ElementInfoSeqClsOptAttribute("INTRODUCTION", 
         "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.T_ClassRef, typeof(DOCUMENTATION_BLOCK)	)]
+      XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK)	)]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -805,7 +805,7 @@ null)]
         m_INTRODUCTION = value;
       }
     }
-    public ANNOTATIONSBdA ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get
       {

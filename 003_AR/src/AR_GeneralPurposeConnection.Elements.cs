@@ -10,7 +10,7 @@ namespace AR
 		/// </summary>
 		protected IDENTIFIER m_SHORT_NAME;
 
-		[ElementInfoSeqClsMnd(@"SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd(@"SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -36,10 +36,10 @@ namespace AR
 		/// Optional elements below follow one rule: null removes the element, otherwise the object
 		/// is renamed to this slot's element name before it is stored.
 		/// </summary>
-		protected SHORT_NAME_FRAGMENTSFV m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
-		[ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.SHORT_NAME_FRAGMENTSFV))]
-		public AR.SHORT_NAME_FRAGMENTSFV SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -59,7 +59,7 @@ namespace AR
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
-		[ElementInfoSeqClsOpt(@"LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt(@"LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -80,7 +80,7 @@ namespace AR
 
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 
-		[ElementInfoSeqClsOpt(@"DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt(@"DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -101,7 +101,7 @@ namespace AR
 
 		protected CATEGORY_STRING m_CATEGORY;
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -122,7 +122,7 @@ namespace AR
 
 		protected ADMIN_DATA m_ADMIN_DATA;
 
-		[ElementInfoSeqClsOpt(@"ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt(@"ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -143,7 +143,7 @@ namespace AR
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		[ElementInfoSeqClsOpt(@"INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt(@"INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -162,10 +162,10 @@ namespace AR
 			}
 		}
 
-		protected ANNOTATIONSFP m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
-		[ElementInfoSeqClsOpt(@"ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.ANNOTATIONSFP))]
-		public AR.ANNOTATIONSFP ANNOTATIONS
+		[ElementInfoSeqClsOpt(@"ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -185,7 +185,7 @@ namespace AR
 
 		protected VARIATION_POINT m_VARIATION_POINT;
 
-		[ElementInfoSeqClsOpt(@"VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOpt(@"VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -209,7 +209,7 @@ namespace AR
 		/// </summary>
 		protected PDU_TRIGGERING_REFS m_PDU_TRIGGERING_REFS;
 
-		[ElementInfoSeqClsOpt(@"PDU-TRIGGERING-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.PDU_TRIGGERING_REFS))]
+		[ElementInfoSeqClsOpt(@"PDU-TRIGGERING-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.PDU_TRIGGERING_REFS))]
 		public AR.PDU_TRIGGERING_REFS PDU_TRIGGERING_REFS
 		{
 			get

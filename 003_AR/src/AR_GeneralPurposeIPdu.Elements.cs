@@ -10,7 +10,7 @@ namespace AR
 		/// </summary>
 		protected IDENTIFIER m_SHORT_NAME;
 
-		[ElementInfoSeqClsMnd(@"SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd(@"SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -37,10 +37,10 @@ namespace AR
 		/// is renamed to this slot before storing. Sharing one instance between slots leaves it
 		/// with the last name set.
 		/// </summary>
-		protected SHORT_NAME_FRAGMENTSBbG m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
-		[ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.SHORT_NAME_FRAGMENTSBbG))]
-		public AR.SHORT_NAME_FRAGMENTSBbG SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -60,7 +60,7 @@ namespace AR
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
-		[ElementInfoSeqClsOpt(@"LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt(@"LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -81,7 +81,7 @@ namespace AR
 
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 
-		[ElementInfoSeqClsOpt(@"DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt(@"DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -102,7 +102,7 @@ namespace AR
 
 		protected CATEGORY_STRING m_CATEGORY;
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -123,7 +123,7 @@ namespace AR
 
 		protected ADMIN_DATA m_ADMIN_DATA;
 
-		[ElementInfoSeqClsOpt(@"ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt(@"ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -144,7 +144,7 @@ namespace AR
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		[ElementInfoSeqClsOpt(@"INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt(@"INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -163,10 +163,10 @@ namespace AR
 			}
 		}
 
-		protected ANNOTATIONSBaF m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
-		[ElementInfoSeqClsOpt(@"ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.ANNOTATIONSBaF))]
-		public AR.ANNOTATIONSBaF ANNOTATIONS
+		[ElementInfoSeqClsOpt(@"ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -186,7 +186,7 @@ namespace AR
 
 		protected VARIATION_POINT m_VARIATION_POINT;
 
-		[ElementInfoSeqClsOpt(@"VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOpt(@"VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -210,7 +210,7 @@ namespace AR
 		/// </summary>
 		protected boolean_ m_HAS_DYNAMIC_LENGTH;
 
-		[ElementInfoSeqClsOpt(@"HAS-DYNAMIC-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.boolean_))]
+		[ElementInfoSeqClsOpt(@"HAS-DYNAMIC-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_))]
 		public AR.boolean_ HAS_DYNAMIC_LENGTH
 		{
 			get
@@ -235,7 +235,7 @@ namespace AR
 		/// </summary>
 		protected INTEGER m_LENGTH;
 
-		[ElementInfoSeqClsOpt(@"LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.INTEGER))]
+		[ElementInfoSeqClsOpt(@"LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.INTEGER))]
 		public AR.INTEGER LENGTH
 		{
 			get
@@ -259,7 +259,7 @@ namespace AR
 		/// </summary>
 		protected POSITIVE_INTEGER m_META_DATA_LENGTH;
 
-		[ElementInfoSeqClsOpt(@"META-DATA-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt(@"META-DATA-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
 		public AR.POSITIVE_INTEGER META_DATA_LENGTH
 		{
 			get
@@ -283,7 +283,7 @@ namespace AR
 		/// </summary>
 		protected CONTAINED_I_PDU_PROPS m_CONTAINED_I_PDU_PROPS;
 
-		[ElementInfoSeqClsOpt(@"CONTAINED-I-PDU-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.CONTAINED_I_PDU_PROPS))]
+		[ElementInfoSeqClsOpt(@"CONTAINED-I-PDU-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CONTAINED_I_PDU_PROPS))]
 		public AR.CONTAINED_I_PDU_PROPS CONTAINED_I_PDU_PROPS
 		{
 			get

@@ -320,7 +320,7 @@ namespace AR
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSYM m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -381,7 +381,7 @@ namespace AR
       cloneObject.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        cloneObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYM)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+        cloneObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
       }
       cloneObject.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -511,7 +511,7 @@ namespace AR
     }
 
     // Choice Class
-    public SHORT_NAME_FRAGMENTSYM SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -692,7 +692,7 @@ namespace AR
     protected string m_S;
     protected string m_T;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSIO m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected PARTIAL_NETWORK_REFS m_PARTIAL_NETWORK_REFS;
     protected VLAN_REFS m_VLAN_REFS;
 
@@ -734,7 +734,7 @@ namespace AR
       cloneObject.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        cloneObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIO)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+        cloneObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
       }
       cloneObject.m_PARTIAL_NETWORK_REFS = null;
       if (m_PARTIAL_NETWORK_REFS != null)
@@ -819,7 +819,7 @@ namespace AR
     // オブジェクトに「識別子」を付与し，URL と「クリッカブル」を生成できるようにします．（「クリッカブル」とは，Web ブラウザあるいは他のデータ視覚化ツールで，マウスをクリックして選択できるオブジェクト要素を表現したものです．）名前は，オブジェクトが存在するレイアウト空間で一意でなければなりません．
 
     // Choice Class
-    public SHORT_NAME_FRAGMENTSIO SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {

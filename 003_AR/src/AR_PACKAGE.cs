@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -8,20 +8,20 @@ namespace AR
 	/// One package in the description: the S, T and UUID attributes, a required SHORT-NAME,
 	/// optional descriptive elements and nested ELEMENTS and AR-PACKAGES.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "AR-PACKAGE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AR-PACKAGE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class AR_PACKAGE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;
 		protected System.String m_T;
 		protected System.String m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSMM m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSMZ m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected BLUEPRINT_POLICYSBH m_BLUEPRINT_POLICYS;
 		protected string_ m_SHORT_NAME_PATTERN;
 		protected REFERENCE_BASES m_REFERENCE_BASES;
@@ -85,7 +85,7 @@ namespace AR
 				rtn.m_SHORT_NAME = (AR.IDENTIFIER) m_SHORT_NAME.Clone(); 
 			rtn.m_SHORT_NAME_FRAGMENTS = null; 
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				rtn.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSMM) m_SHORT_NAME_FRAGMENTS.Clone(); 
+				rtn.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone(); 
 			rtn.m_LONG_NAME = null; 
 			if (m_LONG_NAME != null)
 				rtn.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone(); 
@@ -103,7 +103,7 @@ namespace AR
 				rtn.m_INTRODUCTION = (AR.DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone(); 
 			rtn.m_ANNOTATIONS = null; 
 			if (m_ANNOTATIONS != null)
-				rtn.m_ANNOTATIONS = (AR.ANNOTATIONSMZ) m_ANNOTATIONS.Clone(); 
+				rtn.m_ANNOTATIONS = (AR.ANNOTATIONS) m_ANNOTATIONS.Clone(); 
 			rtn.m_BLUEPRINT_POLICYS = null; 
 			if (m_BLUEPRINT_POLICYS != null)
 				rtn.m_BLUEPRINT_POLICYS = (AR.BLUEPRINT_POLICYSBH) m_BLUEPRINT_POLICYS.Clone(); 
@@ -138,7 +138,7 @@ namespace AR
 		/// The S attribute has no pattern, so any string is stored with its whitespace kept. Null
 		/// removes the attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long) -1, (long) -1, "", "", "", "", (long) -1, (long) -1, (long) -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long) -1, (long) -1, "", "", "", "", (long) -1, (long) -1, (long) -1, null)]
 		public System.String S
 		{
 			set
@@ -163,7 +163,7 @@ namespace AR
 		/// T must be a date of four, two and two digits joined by hyphens. It may be followed by T,
 		/// a time as hh:mm:ss, and either Z or a signed hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long) -1, (long) -1, "", "", "", "", (long) -1, (long) -1, (long) -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long) -1, (long) -1, "", "", "", "", (long) -1, (long) -1, (long) -1, null)]
 		public System.String T
 		{
 			set
@@ -190,7 +190,7 @@ namespace AR
 		/// <summary>
 		/// UUID has no pattern here, so its format is not checked on set.
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long) -1, (long) -1, "", "", "", "", (long) -1, (long) -1, (long) -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long) -1, (long) -1, "", "", "", "", (long) -1, (long) -1, (long) -1, null)]
 		public System.String UUID
 		{
 			set
@@ -215,7 +215,7 @@ namespace AR
 		/// Mandatory child element. The getter can still return null only if something bypasses
 		/// this setter.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			set
@@ -237,8 +237,8 @@ namespace AR
 		/// Optional children follow the same rule. Null removes the element, and any other value is
 		/// renamed to this property's tag before it is stored.
 		/// </summary>
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.SHORT_NAME_FRAGMENTSMM))]
-		public SHORT_NAME_FRAGMENTSMM SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			set
 			{
@@ -260,7 +260,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			set
@@ -281,7 +281,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			set
@@ -302,7 +302,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			set
@@ -323,7 +323,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			set
@@ -344,7 +344,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			set
@@ -365,8 +365,8 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.ANNOTATIONSMZ))]
-		public ANNOTATIONSMZ ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			set
 			{
@@ -386,7 +386,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.BLUEPRINT_POLICYSBH))]
+		[ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICYSBH))]
 		public BLUEPRINT_POLICYSBH BLUEPRINT_POLICYS
 		{
 			set
@@ -411,7 +411,7 @@ namespace AR
 		/// SHORT-NAME-PATTERN is a string_ element object, not a plain string, so it is cloned like
 		/// the other children.
 		/// </summary>
-		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(string_))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
 		public string_ SHORT_NAME_PATTERN
 		{
 			set
@@ -432,7 +432,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("REFERENCE-BASES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.REFERENCE_BASES))]
+		[ElementInfoSeqClsOpt("REFERENCE-BASES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.REFERENCE_BASES))]
 		public REFERENCE_BASES REFERENCE_BASES
 		{
 			set
@@ -453,7 +453,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("ELEMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.ELEMENTSA))]
+		[ElementInfoSeqClsOpt("ELEMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ELEMENTSA))]
 		public ELEMENTSA ELEMENTS
 		{
 			set
@@ -477,7 +477,7 @@ namespace AR
 		/// <summary>
 		/// Nested packages live here. Cloning a package also clones this whole subtree.
 		/// </summary>
-		[ElementInfoSeqClsOpt("AR-PACKAGES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.AR_PACKAGESA))]
+		[ElementInfoSeqClsOpt("AR-PACKAGES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.AR_PACKAGESA))]
 		public AR_PACKAGESA AR_PACKAGES
 		{
 			set
@@ -498,7 +498,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			set

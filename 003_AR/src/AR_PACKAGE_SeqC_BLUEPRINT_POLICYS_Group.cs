@@ -1,11 +1,11 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 	// Group element for AR-PACKAGE_SeqC_BLUEPRINT_POLICYS_Group
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlChoiceGroup, XmlObjectBase.XmlElementType.Sequence, "AR-PACKAGE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AR-PACKAGE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class AR_PACKAGE_SeqC_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// Properties
@@ -70,7 +70,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0";}
 		}
 		// Properties
-    	[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.BLUEPRINT_POLICY_LIST))]
+    	[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICY_LIST))]
 		public AR.BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
 		{
 			get { return m_BLUEPRINT_POLICY_LIST;}
@@ -88,7 +88,7 @@ namespace AR
 				m_BLUEPRINT_POLICY_LIST=value;
 			}
 		}
-    	[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+    	[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICY_NOT_MODIFIABLE))]
 		public AR.BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
 		{
 			get { return m_BLUEPRINT_POLICY_NOT_MODIFIABLE;}
@@ -102,7 +102,7 @@ namespace AR
 				m_BLUEPRINT_POLICY_NOT_MODIFIABLE=value;
 			}
 		}
-    	[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.BLUEPRINT_POLICY_SINGLE))]
+    	[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICY_SINGLE))]
 		public AR.BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
 		{
 			get { return m_BLUEPRINT_POLICY_SINGLE;}

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
 namespace AR
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Choice, "AR-PACKAGE_SeqD_ELEMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "AR-PACKAGE_SeqD_ELEMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public partial class AR_PACKAGE_SeqD_ELEMENTS_Group
     	: AUTOSAR_00048Lib.XmlCommonBase
     {

@@ -24,7 +24,7 @@ namespace AR
         /// The element name in this attribute must stay identical to the one passed to
         /// SetElementName in the setter, and the type argument must match the property type.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ACL-OBJECT-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(ACL_OBJECT_SET))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ACL-OBJECT-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ACL_OBJECT_SET))]
         public ACL_OBJECT_SET ACL_OBJECT_SET
         {
             // Returns null whenever another option of this choice was set later, because setting
@@ -63,7 +63,7 @@ namespace AR
         /// This follows the same choice pattern as ACL_OBJECT_SET. The ClearChoice key, the
         /// SetElementName text and this attribute name must stay in step.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ACL-OPERATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(ACL_OPERATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ACL-OPERATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ACL_OPERATION))]
         public ACL_OPERATION ACL_OPERATION
         {
             get
@@ -90,7 +90,7 @@ namespace AR
         /// This uses the same choice pattern. Assigning it replaces whichever option was set
         /// before.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ACL-PERMISSION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(ACL_PERMISSION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ACL-PERMISSION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ACL_PERMISSION))]
         public ACL_PERMISSION ACL_PERMISSION
         {
             get
@@ -116,7 +116,7 @@ namespace AR
         /// This uses the same choice pattern. The element name, the key and the field must all
         /// refer to ACL_ROLE.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ACL-ROLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(ACL_ROLE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ACL-ROLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ACL_ROLE))]
         public ACL_ROLE ACL_ROLE
         {
             get
@@ -141,7 +141,7 @@ namespace AR
         /// This uses the same choice pattern. The long element name must match the setter's
         /// SetElementName text character for character.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE))]
         public ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE
         {
             get
@@ -166,7 +166,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern as the properties above.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ALIAS-NAME-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(ALIAS_NAME_SET))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ALIAS-NAME-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ALIAS_NAME_SET))]
         public ALIAS_NAME_SET ALIAS_NAME_SET
         {
             get
@@ -191,7 +191,7 @@ namespace AR
         /// This uses the same choice pattern. The XML name and the property name coincide here,
         /// since the name has no separators.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ALLOCATOR", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(ALLOCATOR))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ALLOCATOR", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ALLOCATOR))]
         public ALLOCATOR ALLOCATOR
         {
             get
@@ -218,7 +218,7 @@ namespace AR
         /// This uses the same choice pattern. It differs from AP_APPLICATION_ERROR_DOMAIN and
         /// AP_APPLICATION_ERROR_SET only by suffix, so keep each key paired with its own field.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("AP-APPLICATION-ERROR", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AP_APPLICATION_ERROR))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("AP-APPLICATION-ERROR", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AP_APPLICATION_ERROR))]
         public AP_APPLICATION_ERROR AP_APPLICATION_ERROR
         {
             get
@@ -243,7 +243,7 @@ namespace AR
         /// This uses the same choice pattern. Confusing its key with AP_APPLICATION_ERROR's would
         /// leave the wrong option cleared.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("AP-APPLICATION-ERROR-DOMAIN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AP_APPLICATION_ERROR_DOMAIN))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("AP-APPLICATION-ERROR-DOMAIN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AP_APPLICATION_ERROR_DOMAIN))]
         public AP_APPLICATION_ERROR_DOMAIN AP_APPLICATION_ERROR_DOMAIN
         {
             get
@@ -268,7 +268,7 @@ namespace AR
         /// This uses the same choice pattern, for the set variant of the application-error
         /// elements.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("AP-APPLICATION-ERROR-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AP_APPLICATION_ERROR_SET))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("AP-APPLICATION-ERROR-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AP_APPLICATION_ERROR_SET))]
         public AP_APPLICATION_ERROR_SET AP_APPLICATION_ERROR_SET
         {
             get
@@ -293,7 +293,7 @@ namespace AR
         /// This uses the same choice pattern. The data type options that follow each replace one
         /// another when set.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-ARRAY-DATA-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(APPLICATION_ARRAY_DATA_TYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-ARRAY-DATA-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_ARRAY_DATA_TYPE))]
         public APPLICATION_ARRAY_DATA_TYPE APPLICATION_ARRAY_DATA_TYPE
         {
             get
@@ -317,7 +317,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern, for the associative map data type option.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-ASSOC-MAP-DATA-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(APPLICATION_ASSOC_MAP_DATA_TYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-ASSOC-MAP-DATA-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_ASSOC_MAP_DATA_TYPE))]
         public APPLICATION_ASSOC_MAP_DATA_TYPE APPLICATION_ASSOC_MAP_DATA_TYPE
         {
             get
@@ -341,7 +341,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-PARTITION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(APPLICATION_PARTITION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-PARTITION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_PARTITION))]
         public APPLICATION_PARTITION APPLICATION_PARTITION
         {
             get
@@ -365,7 +365,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern, for the primitive data type option.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-PRIMITIVE-DATA-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(APPLICATION_PRIMITIVE_DATA_TYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-PRIMITIVE-DATA-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_PRIMITIVE_DATA_TYPE))]
         public APPLICATION_PRIMITIVE_DATA_TYPE APPLICATION_PRIMITIVE_DATA_TYPE
         {
             get
@@ -389,7 +389,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern, for the record data type option.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-RECORD-DATA-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(APPLICATION_RECORD_DATA_TYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-RECORD-DATA-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_RECORD_DATA_TYPE))]
         public APPLICATION_RECORD_DATA_TYPE APPLICATION_RECORD_DATA_TYPE
         {
             get
@@ -414,7 +414,7 @@ namespace AR
         /// This uses the same choice pattern. It is distinct from
         /// ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE, so keep the two keys separate.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(APPLICATION_SW_COMPONENT_TYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_SW_COMPONENT_TYPE))]
         public APPLICATION_SW_COMPONENT_TYPE APPLICATION_SW_COMPONENT_TYPE
         {
             get
@@ -438,7 +438,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-MAPPING-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BLUEPRINT_MAPPING_SET))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-MAPPING-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_MAPPING_SET))]
         public BLUEPRINT_MAPPING_SET BLUEPRINT_MAPPING_SET
         {
             get
@@ -463,7 +463,7 @@ namespace AR
         /// This uses the same choice pattern. The timing options here and at BSW_MODULE_TIMING are
         /// separate choices.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BSW-COMPOSITION-TIMING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BSW_COMPOSITION_TIMING))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BSW-COMPOSITION-TIMING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BSW_COMPOSITION_TIMING))]
         public BSW_COMPOSITION_TIMING BSW_COMPOSITION_TIMING
         {
             get
@@ -487,7 +487,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BSW-ENTRY-RELATIONSHIP-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BSW_ENTRY_RELATIONSHIP_SET))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BSW-ENTRY-RELATIONSHIP-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BSW_ENTRY_RELATIONSHIP_SET))]
         public BSW_ENTRY_RELATIONSHIP_SET BSW_ENTRY_RELATIONSHIP_SET
         {
             get
@@ -511,7 +511,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BSW-IMPLEMENTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BSW_IMPLEMENTATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BSW-IMPLEMENTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BSW_IMPLEMENTATION))]
         public BSW_IMPLEMENTATION BSW_IMPLEMENTATION
         {
             get
@@ -535,7 +535,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BSW-MODULE-DESCRIPTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BSW_MODULE_DESCRIPTION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BSW-MODULE-DESCRIPTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BSW_MODULE_DESCRIPTION))]
         public BSW_MODULE_DESCRIPTION BSW_MODULE_DESCRIPTION
         {
             get
@@ -559,7 +559,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BSW-MODULE-ENTRY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BSW_MODULE_ENTRY))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BSW-MODULE-ENTRY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BSW_MODULE_ENTRY))]
         public BSW_MODULE_ENTRY BSW_MODULE_ENTRY
         {
             get
@@ -583,7 +583,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BSW-MODULE-TIMING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BSW_MODULE_TIMING))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BSW-MODULE-TIMING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BSW_MODULE_TIMING))]
         public BSW_MODULE_TIMING BSW_MODULE_TIMING
         {
             get
@@ -607,7 +607,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BUILD-ACTION-MANIFEST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BUILD_ACTION_MANIFEST))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BUILD-ACTION-MANIFEST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BUILD_ACTION_MANIFEST))]
         public BUILD_ACTION_MANIFEST BUILD_ACTION_MANIFEST
         {
             get
@@ -632,7 +632,7 @@ namespace AR
         /// This uses the same choice pattern. The four bus mirror mappings differ only by suffix,
         /// so the key, the element name and the field must share the same suffix.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BUS-MIRROR-CHANNEL-MAPPING-CAN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BUS_MIRROR_CHANNEL_MAPPING_CAN))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BUS-MIRROR-CHANNEL-MAPPING-CAN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BUS_MIRROR_CHANNEL_MAPPING_CAN))]
         public BUS_MIRROR_CHANNEL_MAPPING_CAN BUS_MIRROR_CHANNEL_MAPPING_CAN
         {
             get
@@ -656,7 +656,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern, with the FLEXRAY suffix on all three names.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BUS-MIRROR-CHANNEL-MAPPING-FLEXRAY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BUS-MIRROR-CHANNEL-MAPPING-FLEXRAY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY))]
         public BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY BUS_MIRROR_CHANNEL_MAPPING_FLEXRAY
         {
             get
@@ -680,7 +680,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern, with the IP suffix on all three names.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BUS-MIRROR-CHANNEL-MAPPING-IP", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BUS_MIRROR_CHANNEL_MAPPING_IP))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BUS-MIRROR-CHANNEL-MAPPING-IP", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BUS_MIRROR_CHANNEL_MAPPING_IP))]
         public BUS_MIRROR_CHANNEL_MAPPING_IP BUS_MIRROR_CHANNEL_MAPPING_IP
         {
             get
@@ -705,7 +705,7 @@ namespace AR
         /// This uses the same choice pattern, with the USER-DEFINED suffix; the element name keeps
         /// a hyphen where the key has an underscore.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BUS-MIRROR-CHANNEL-MAPPING-USER-DEFINED", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BUS-MIRROR-CHANNEL-MAPPING-USER-DEFINED", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED))]
         public BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED
         {
             get
@@ -729,7 +729,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CALIBRATION-PARAMETER-VALUE-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(CALIBRATION_PARAMETER_VALUE_SET))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CALIBRATION-PARAMETER-VALUE-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CALIBRATION_PARAMETER_VALUE_SET))]
         public CALIBRATION_PARAMETER_VALUE_SET CALIBRATION_PARAMETER_VALUE_SET
         {
             get
@@ -754,7 +754,7 @@ namespace AR
         /// This uses the same choice pattern. Setting a cluster clears a frame or any other option
         /// set earlier, and the reverse also holds.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CAN-CLUSTER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(CAN_CLUSTER))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CAN-CLUSTER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CAN_CLUSTER))]
         public CAN_CLUSTER CAN_CLUSTER
         {
             get
@@ -778,7 +778,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CAN-FRAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(CAN_FRAME))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CAN-FRAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CAN_FRAME))]
         public CAN_FRAME CAN_FRAME
         {
             get
@@ -802,7 +802,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CAN-TP-CONFIG", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(CAN_TP_CONFIG))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CAN-TP-CONFIG", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CAN_TP_CONFIG))]
         public CAN_TP_CONFIG CAN_TP_CONFIG
         {
             get
@@ -826,7 +826,7 @@ namespace AR
         /// <summary>
         /// This uses the same choice pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CLIENT-ID-DEFINITION-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(CLIENT_ID_DEFINITION_SET))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CLIENT-ID-DEFINITION-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CLIENT_ID_DEFINITION_SET))]
         public CLIENT_ID_DEFINITION_SET CLIENT_ID_DEFINITION_SET
         {
             get
@@ -852,7 +852,7 @@ namespace AR
         /// added later needs a field, an attribute, a key and an element name kept in the same
         /// agreement.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CLIENT-SERVER-INTERFACE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(CLIENT_SERVER_INTERFACE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CLIENT-SERVER-INTERFACE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CLIENT_SERVER_INTERFACE))]
         public CLIENT_SERVER_INTERFACE CLIENT_SERVER_INTERFACE
         {
             get

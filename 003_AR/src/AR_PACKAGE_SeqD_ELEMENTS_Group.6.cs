@@ -8,7 +8,7 @@ namespace AR
         /// The attribute binds the XML element name, the r4.0 namespace and the CLR type together.
         /// If any of the three is renamed, the setter strings below must be changed in step.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CLIENT-SERVER-INTERFACE-TO-BSW-MODULE-ENTRY-BLUEPRINT-MAPPING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CLIENT-SERVER-INTERFACE-TO-BSW-MODULE-ENTRY-BLUEPRINT-MAPPING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING))]
         public CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING CLIENT_SERVER_INTERFACE_TO_BSW_MODULE_ENTRY_BLUEPRINT_MAPPING
         {
             // The getter returns the stored field and never checks which kind is currently chosen.
@@ -43,7 +43,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COLLECTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COLLECTION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COLLECTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COLLECTION))]
         public COLLECTION COLLECTION
         {
             get
@@ -72,7 +72,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-EVENT-GRANT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COM_EVENT_GRANT))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-EVENT-GRANT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COM_EVENT_GRANT))]
         public COM_EVENT_GRANT COM_EVENT_GRANT
         {
             get
@@ -101,7 +101,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-EVENT-GRANT-DESIGN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COM_EVENT_GRANT_DESIGN))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-EVENT-GRANT-DESIGN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COM_EVENT_GRANT_DESIGN))]
         public COM_EVENT_GRANT_DESIGN COM_EVENT_GRANT_DESIGN
         {
             get
@@ -129,7 +129,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-FIELD-GRANT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COM_FIELD_GRANT))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-FIELD-GRANT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COM_FIELD_GRANT))]
         public COM_FIELD_GRANT COM_FIELD_GRANT
         {
             get
@@ -155,7 +155,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-FIELD-GRANT-DESIGN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COM_FIELD_GRANT_DESIGN))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-FIELD-GRANT-DESIGN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COM_FIELD_GRANT_DESIGN))]
         public COM_FIELD_GRANT_DESIGN COM_FIELD_GRANT_DESIGN
         {
             get
@@ -181,7 +181,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-FIND-SERVICE-GRANT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COM_FIND_SERVICE_GRANT))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-FIND-SERVICE-GRANT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COM_FIND_SERVICE_GRANT))]
         public COM_FIND_SERVICE_GRANT COM_FIND_SERVICE_GRANT
         {
             get
@@ -207,7 +207,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-FIND-SERVICE-GRANT-DESIGN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COM_FIND_SERVICE_GRANT_DESIGN))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-FIND-SERVICE-GRANT-DESIGN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COM_FIND_SERVICE_GRANT_DESIGN))]
         public COM_FIND_SERVICE_GRANT_DESIGN COM_FIND_SERVICE_GRANT_DESIGN
         {
             get
@@ -232,7 +232,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-METHOD-GRANT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COM_METHOD_GRANT))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-METHOD-GRANT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COM_METHOD_GRANT))]
         public COM_METHOD_GRANT COM_METHOD_GRANT
         {
             get
@@ -258,7 +258,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-METHOD-GRANT-DESIGN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COM_METHOD_GRANT_DESIGN))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-METHOD-GRANT-DESIGN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COM_METHOD_GRANT_DESIGN))]
         public COM_METHOD_GRANT_DESIGN COM_METHOD_GRANT_DESIGN
         {
             get
@@ -284,7 +284,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-OFFER-SERVICE-GRANT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COM_OFFER_SERVICE_GRANT))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-OFFER-SERVICE-GRANT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COM_OFFER_SERVICE_GRANT))]
         public COM_OFFER_SERVICE_GRANT COM_OFFER_SERVICE_GRANT
         {
             get
@@ -310,7 +310,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-OFFER-SERVICE-GRANT-DESIGN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COM_OFFER_SERVICE_GRANT_DESIGN))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COM-OFFER-SERVICE-GRANT-DESIGN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COM_OFFER_SERVICE_GRANT_DESIGN))]
         public COM_OFFER_SERVICE_GRANT_DESIGN COM_OFFER_SERVICE_GRANT_DESIGN
         {
             get
@@ -335,7 +335,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPE))]
         public COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPE COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPE
         {
             get
@@ -361,7 +361,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPOSITE-INTERFACE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COMPOSITE_INTERFACE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPOSITE-INTERFACE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPOSITE_INTERFACE))]
         public COMPOSITE_INTERFACE COMPOSITE_INTERFACE
         {
             get
@@ -387,7 +387,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPOSITION-P-PORT-TO-EXECUTABLE-P-PORT-MAPPING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPOSITION-P-PORT-TO-EXECUTABLE-P-PORT-MAPPING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING))]
         public COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING
         {
             get
@@ -413,7 +413,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPOSITION-R-PORT-TO-EXECUTABLE-R-PORT-MAPPING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPOSITION-R-PORT-TO-EXECUTABLE-R-PORT-MAPPING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING))]
         public COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING COMPOSITION_R_PORT_TO_EXECUTABLE_R_PORT_MAPPING
         {
             get
@@ -439,7 +439,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPOSITION-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COMPOSITION_SW_COMPONENT_TYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPOSITION-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPOSITION_SW_COMPONENT_TYPE))]
         public COMPOSITION_SW_COMPONENT_TYPE COMPOSITION_SW_COMPONENT_TYPE
         {
             get
@@ -465,7 +465,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPU-METHOD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COMPU_METHOD))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPU-METHOD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPU_METHOD))]
         public COMPU_METHOD COMPU_METHOD
         {
             get
@@ -491,7 +491,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CONSISTENCY-NEEDS-BLUEPRINT-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(CONSISTENCY_NEEDS_BLUEPRINT_SET))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CONSISTENCY-NEEDS-BLUEPRINT-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONSISTENCY_NEEDS_BLUEPRINT_SET))]
         public CONSISTENCY_NEEDS_BLUEPRINT_SET CONSISTENCY_NEEDS_BLUEPRINT_SET
         {
             get
@@ -517,7 +517,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CONSTANT-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(CONSTANT_SPECIFICATION))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CONSTANT-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONSTANT_SPECIFICATION))]
         public CONSTANT_SPECIFICATION CONSTANT_SPECIFICATION
         {
             get
@@ -544,7 +544,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CONSTANT-SPECIFICATION-MAPPING-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(CONSTANT_SPECIFICATION_MAPPING_SET))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CONSTANT-SPECIFICATION-MAPPING-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONSTANT_SPECIFICATION_MAPPING_SET))]
         public CONSTANT_SPECIFICATION_MAPPING_SET CONSTANT_SPECIFICATION_MAPPING_SET
         {
             get
@@ -570,7 +570,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP))]
         public CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP
         {
             get
@@ -595,7 +595,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CONTAINER-I-PDU", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(CONTAINER_I_PDU))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CONTAINER-I-PDU", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONTAINER_I_PDU))]
         public CONTAINER_I_PDU CONTAINER_I_PDU
         {
             get
@@ -621,7 +621,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COUPLING-ELEMENT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(COUPLING_ELEMENT))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COUPLING-ELEMENT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COUPLING_ELEMENT))]
         public COUPLING_ELEMENT COUPLING_ELEMENT
         {
             get
@@ -646,7 +646,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CRYPTO-NEED-TO-PORT-PROTOTYPE-MAPPING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPING))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CRYPTO-NEED-TO-PORT-PROTOTYPE-MAPPING", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPING))]
         public CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPING CRYPTO_NEED_TO_PORT_PROTOTYPE_MAPPING
         {
             get
@@ -672,7 +672,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CRYPTO-SERVICE-CERTIFICATE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(CRYPTO_SERVICE_CERTIFICATE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CRYPTO-SERVICE-CERTIFICATE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CRYPTO_SERVICE_CERTIFICATE))]
         public CRYPTO_SERVICE_CERTIFICATE CRYPTO_SERVICE_CERTIFICATE
         {
             get
@@ -698,7 +698,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CRYPTO-SERVICE-KEY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(CRYPTO_SERVICE_KEY))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CRYPTO-SERVICE-KEY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CRYPTO_SERVICE_KEY))]
         public CRYPTO_SERVICE_KEY CRYPTO_SERVICE_KEY
         {
             get
@@ -723,7 +723,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CRYPTO-SERVICE-PRIMITIVE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(CRYPTO_SERVICE_PRIMITIVE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CRYPTO-SERVICE-PRIMITIVE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CRYPTO_SERVICE_PRIMITIVE))]
         public CRYPTO_SERVICE_PRIMITIVE CRYPTO_SERVICE_PRIMITIVE
         {
             get
@@ -748,7 +748,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CRYPTO-SERVICE-QUEUE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(CRYPTO_SERVICE_QUEUE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CRYPTO-SERVICE-QUEUE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CRYPTO_SERVICE_QUEUE))]
         public CRYPTO_SERVICE_QUEUE CRYPTO_SERVICE_QUEUE
         {
             get
@@ -773,7 +773,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE))]
         public CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE
         {
             get
@@ -798,7 +798,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DATA-CONSTR", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(DATA_CONSTR))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DATA-CONSTR", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_CONSTR))]
         public DATA_CONSTR DATA_CONSTR
         {
             get
@@ -824,7 +824,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DATA-EXCHANGE-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(DATA_EXCHANGE_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DATA-EXCHANGE-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_EXCHANGE_POINT))]
         public DATA_EXCHANGE_POINT DATA_EXCHANGE_POINT
         {
             get
@@ -849,7 +849,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DATA-TRANSFORMATION-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(DATA_TRANSFORMATION_SET))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DATA-TRANSFORMATION-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_TRANSFORMATION_SET))]
         public DATA_TRANSFORMATION_SET DATA_TRANSFORMATION_SET
         {
             get
@@ -875,7 +875,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DATA-TYPE-MAPPING-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(DATA_TYPE_MAPPING_SET))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DATA-TYPE-MAPPING-SET", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_TYPE_MAPPING_SET))]
         public DATA_TYPE_MAPPING_SET DATA_TYPE_MAPPING_SET
         {
             get
@@ -900,7 +900,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DCM-I-PDU", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(DCM_I_PDU))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DCM-I-PDU", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DCM_I_PDU))]
         public DCM_I_PDU DCM_I_PDU
         {
             get
@@ -925,7 +925,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DDS-PROVIDED-SERVICE-INSTANCE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(DDS_PROVIDED_SERVICE_INSTANCE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DDS-PROVIDED-SERVICE-INSTANCE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DDS_PROVIDED_SERVICE_INSTANCE))]
         public DDS_PROVIDED_SERVICE_INSTANCE DDS_PROVIDED_SERVICE_INSTANCE
         {
             get

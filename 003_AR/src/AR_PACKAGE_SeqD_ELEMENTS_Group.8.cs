@@ -6,7 +6,7 @@ namespace AR
 	using AUTOSAR_00048Lib;
 	
 	/// <summary>AR.AR_PACKAGE-SeqD-ELEMENTS-Group XmlObject Class</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GROUP, XmlObjectBase.XmlElementType.CHOICE, "AR-PACKAGE_SeqD_ELEMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "AR-PACKAGE_SeqD_ELEMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public partial class AR_PACKAGE_SeqD_ELEMENTS_Group : XmlCommonBase
 	{
 		/// <summary>Gets or sets the value of the DIAGNOSTIC_ECU_RESET element</summary>

@@ -7,7 +7,7 @@ namespace AR {
 	/// Binds the AR-PARAMETER-IN-IMPLEMENTATION-DATA-INSTANCE-REF element; its four child
 	/// references are all optional and written in the closed sequence order the attributes declare.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceClosed, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional, "AR-PARAMETER-IN-IMPLEMENTATION-DATA-INSTANCE-REF", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "AR-PARAMETER-IN-IMPLEMENTATION-DATA-INSTANCE-REF", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF : AUTOSAR_00048Lib.XmlCommonBase {
 		protected string m_S ;
 		protected string m_T ;
@@ -83,7 +83,7 @@ public override object Clone() {
 		} // TargetNamespace
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string S {
 			get {
 				return m_S;
@@ -105,7 +105,7 @@ public override object Clone() {
 		/// T takes a date with an optional time and zone, for example 2020-01-31 or
 		/// 2020-01-31T08:15:00+02:00; a time without a zone does not match the pattern.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string T {
 			get {
 				return m_T;
@@ -127,7 +127,7 @@ public override object Clone() {
 			} // set
 		} // T
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CONTEXT-DATA-PROTOTYPE-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional, typeof(CONTEXT_DATA_PROTOTYPE_REFSB))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CONTEXT-DATA-PROTOTYPE-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONTEXT_DATA_PROTOTYPE_REFSB))]
 		public CONTEXT_DATA_PROTOTYPE_REFSB CONTEXT_DATA_PROTOTYPE_REFS {
 			get {
 				return m_CONTEXT_DATA_PROTOTYPE_REFS;
@@ -146,7 +146,7 @@ public override object Clone() {
 			} // set
 		} // CONTEXT_DATA_PROTOTYPE_REFS
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional, typeof(PORT_PROTOTYPE_REFC))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PORT_PROTOTYPE_REFC))]
 		public PORT_PROTOTYPE_REFC PORT_PROTOTYPE_REF {
 			get {
 				return m_PORT_PROTOTYPE_REF;
@@ -163,7 +163,7 @@ public override object Clone() {
 			} // set
 		} // PORT_PROTOTYPE_REF
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ROOT-PARAMETER-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional, typeof(ROOT_PARAMETER_DATA_PROTOTYPE_REFA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ROOT-PARAMETER-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ROOT_PARAMETER_DATA_PROTOTYPE_REFA))]
 		public ROOT_PARAMETER_DATA_PROTOTYPE_REFA ROOT_PARAMETER_DATA_PROTOTYPE_REF {
 			get {
 				return m_ROOT_PARAMETER_DATA_PROTOTYPE_REF;
@@ -180,7 +180,7 @@ public override object Clone() {
 			} // set
 		} // ROOT_PARAMETER_DATA_PROTOTYPE_REF
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TARGET-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional, typeof(TARGET_DATA_PROTOTYPE_REFE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TARGET-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TARGET_DATA_PROTOTYPE_REFE))]
 		public TARGET_DATA_PROTOTYPE_REFE TARGET_DATA_PROTOTYPE_REF {
 			get {
 				return m_TARGET_DATA_PROTOTYPE_REF;

@@ -112,7 +112,7 @@ namespace AR
       }
     }
 
-    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlElementType.PropertyElement, typeof(BLUEPRINT_POLICY_LIST))]
+    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
     public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
     {
       get { return m_BLUEPRINT_POLICY_LIST; }
@@ -137,7 +137,7 @@ namespace AR
       }
     }
 
-    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlElementType.PropertyElement, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
     public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
     {
       get { return m_BLUEPRINT_POLICY_NOT_MODIFIABLE; }
@@ -156,7 +156,7 @@ namespace AR
       }
     }
 
-    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlElementType.PropertyElement, typeof(BLUEPRINT_POLICY_SINGLE))]
+    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
     public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
     {
       get { return m_BLUEPRINT_POLICY_SINGLE; }
@@ -205,13 +205,13 @@ namespace AR
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSIG m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSIX m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected BLUEPRINT_POLICYSZ m_BLUEPRINT_POLICYS;
     protected string_ m_SHORT_NAME_PATTERN;
@@ -292,7 +292,7 @@ namespace AR
       __copy.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        __copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIG)m_SHORT_NAME_FRAGMENTS.Clone();
+        __copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       }
       __copy.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -322,7 +322,7 @@ namespace AR
       __copy.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null)
       {
-        __copy.m_ANNOTATIONS = (ANNOTATIONSIX)m_ANNOTATIONS.Clone();
+        __copy.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
       }
       __copy.m_VARIATION_POINT = null;
       if (m_VARIATION_POINT != null)
@@ -395,7 +395,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S
     {
       set
@@ -422,7 +422,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
       set
@@ -450,7 +450,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string UUID
     {
       set
@@ -473,7 +473,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.PropertyElement, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       set
@@ -493,7 +493,7 @@ namespace AR
       get { return m_SHORT_NAME; }
     }
 
-    public SHORT_NAME_FRAGMENTSIG SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       set
       {
@@ -518,7 +518,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.PropertyElement, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       set
@@ -540,7 +540,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.PropertyElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       set
@@ -562,7 +562,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.PropertyElement, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       set
@@ -584,7 +584,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.PropertyElement, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       set
@@ -606,7 +606,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.PropertyElement, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       set
@@ -628,7 +628,7 @@ namespace AR
       }
     }
 
-    public ANNOTATIONSIX ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       set
       {
@@ -649,7 +649,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.PropertyElement, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       set
@@ -692,7 +692,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlElementType.PropertyElement, typeof(string_))]
+    [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(string_))]
     public string_ SHORT_NAME_PATTERN
     {
       set

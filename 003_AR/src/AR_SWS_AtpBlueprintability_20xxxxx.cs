@@ -17,7 +17,7 @@ namespace AR {
         
         protected IDENTIFIER m_SHORT_NAME;
         
-        protected SHORT_NAME_FRAGMENTSYG m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -97,7 +97,7 @@ namespace AR {
             }
             obj.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-                obj.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSYG)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                obj.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             obj.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) {
@@ -148,7 +148,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PrimitiveString)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string)]
         public string S {
             get {
                 return this.m_S;
@@ -167,7 +167,7 @@ namespace AR {
         /// The pattern accepts a date such as 2020-01-31, optionally followed by a time with Z or
         /// an offset, for example 2020-01-31T08:15:00+02:00; a time without a zone is rejected.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PrimitiveString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.whitespaceRulePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T {
             get {
                 return this.m_T;
@@ -185,7 +185,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PrimitiveString)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string)]
         public string UUID {
             get {
                 return this.m_UUID;
@@ -225,7 +225,7 @@ namespace AR {
         /// Unlike its neighbours this property carries no element-info attribute; the setter still
         /// stamps the child's element name.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSYG SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }

@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -87,7 +87,7 @@ namespace AR
 		#endregion Namespace
 
 		#region AttributeProperty
-		[AttributeInfoPrimitive("S", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get{ return m_S;}
@@ -104,7 +104,7 @@ namespace AR
 		/// offset. For example, "2020-01-31" and "2020-01-31T08:00:00+01:00" both match, while
 		/// "2020-01-31T08:00" does not.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get{ return m_T;}
@@ -126,7 +126,7 @@ namespace AR
 		/// BASE must start with a letter and is limited to 128 characters, for example
 		/// "ArPackages_1".
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get{ return m_BASE;}
@@ -139,7 +139,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get{ return m_BLUEPRINT_VALUE;}
@@ -156,7 +156,7 @@ namespace AR
 		/// octal. For example "12", "+12", "0x1F", "0b101" and "017" all match, while "-1" and "08"
 		/// do not.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get{ return m_INDEX;}
@@ -186,7 +186,7 @@ namespace AR
 		/// segment starts with a letter and is 1 to 128 characters long. For example,
 		/// "/Pkg/Swc/Mem" matches, while "Pkg//Mem" does not.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

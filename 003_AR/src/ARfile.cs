@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR {
@@ -19,7 +19,7 @@ namespace AR {
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSVZ m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected SEC_OC_JOB_SEMANTIC_ENUM m_SEC_OC_JOB_SEMANTIC;
 		public SEC_OC_JOB_REQUIREMENT() {
 			_elementName = "SEC-OC-JOB-REQUIREMENT";
@@ -91,7 +91,7 @@ namespace AR {
 			}
 			b.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null) {
-				b.m_ANNOTATIONS = (ANNOTATIONSVZ)m_ANNOTATIONS.Clone();
+				b.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			b.m_SEC_OC_JOB_SEMANTIC = null;
 			if (m_SEC_OC_JOB_SEMANTIC != null) {
@@ -265,7 +265,7 @@ namespace AR {
 		  }
 		}
 
-		public ANNOTATIONSVZ ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 		  get { return m_ANNOTATIONS; }
 		  set {

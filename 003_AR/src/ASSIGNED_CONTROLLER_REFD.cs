@@ -8,7 +8,7 @@ namespace AR
   /// Models one ASSIGNED-CONTROLLER-REF element: a reference path as its text plus optional
   /// attributes. The classes in these files share the same element name, namespace and shape.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.Default, "ASSIGNED-CONTROLLER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ASSIGNED-CONTROLLER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class ASSIGNED_CONTROLLER_REFD : XmlCommonBase, IREF //ASSIGNED-CONTROLLER-REF
   {
   
@@ -81,7 +81,7 @@ namespace AR
     /// <summary>
     /// S and BLUEPRINT-VALUE carry no pattern, so their setters only apply whitespace preservation.
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -104,7 +104,7 @@ namespace AR
     /// T takes a date such as 2020-11-30. It may add a time ending in Z or an offset, as in
     /// 2020-11-30T08:15:00+01:00.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -129,7 +129,7 @@ namespace AR
     /// BASE must start with a letter and continue with letters, digits or underscores, 128
     /// characters at most, e.g. "Pkg_1".
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_
     {
       get
@@ -148,7 +148,7 @@ namespace AR
         this.m_BASE = value;
       }
     }
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -170,7 +170,7 @@ namespace AR
     /// INDEX takes 0, a decimal such as +12, hex such as 0x1F, binary such as 0b101, or octal such
     /// as 017. A leading zero like "012" matches only as octal.
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX
     {
       get
@@ -207,7 +207,7 @@ namespace AR
     /// The path may start with a slash. Each segment is a letter plus up to 127 letters, digits or
     /// underscores, e.g. "/Ecus/Ctrl_1".
     /// </summary>
-    [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get

@@ -12,7 +12,7 @@ namespace AR
 	/// <summary>
 	/// Container for zero or more ROLE-BASED-DATA-ASSIGNMENT children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Primitive, "ASSIGNED-DATAS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ASSIGNED-DATAS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ASSIGNED_DATAS : XmlCommonBase
 	{
 	#region Members

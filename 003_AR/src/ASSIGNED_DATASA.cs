@@ -13,7 +13,7 @@ namespace AR
 	/// <summary>
 	/// Same element name and content as ASSIGNED_DATAS, kept as a separate type.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Primitive, "ASSIGNED-DATAS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ASSIGNED-DATAS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ASSIGNED_DATASA : XmlCommonBase
 	{
 	#region Members

@@ -12,7 +12,7 @@ namespace AR
 	/// <summary>
 	/// Container for zero or more ROLE-BASED-DATA-TYPE-ASSIGNMENT children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Primitive, "ASSIGNED-DATA-TYPES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ASSIGNED-DATA-TYPES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ASSIGNED_DATA_TYPES : XmlCommonBase
 	{
 	#region Members

@@ -13,7 +13,7 @@ namespace AR
 	/// <summary>
 	/// Same element name and content as ASSIGNED_DATA_TYPES, kept as a separate type.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Primitive, "ASSIGNED-DATA-TYPES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ASSIGNED-DATA-TYPES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ASSIGNED_DATA_TYPESA : XmlCommonBase
 	{
 	#region Members

@@ -13,7 +13,7 @@ namespace AR
 	/// Maps the ASSIGNED-ENTRY-REF element; the reference path is the element text, the other data
 	/// are attributes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Primitive, "ASSIGNED-ENTRY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ASSIGNED-ENTRY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ASSIGNED_ENTRY_REF : XmlCommonBase, IREF
 	{
 	#region Members
@@ -85,7 +85,7 @@ namespace AR
 
 	#region Attributes
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; }}
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 			{
 			get
@@ -108,7 +108,7 @@ namespace AR
 		/// T takes a date such as 2024-01-31, optionally with time and zone, e.g.
 		/// 2024-01-31T12:00:00Z.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 			{
 			get
@@ -133,7 +133,7 @@ namespace AR
 		/// BASE must start with a letter and be at most 128 characters: "Pkg_1" passes, "1Pkg"
 		/// fails.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string base_
 			{
 			get
@@ -153,7 +153,7 @@ namespace AR
 				}
 			}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 			{
 			get
@@ -175,7 +175,7 @@ namespace AR
 		/// <summary>
 		/// INDEX takes decimal, hex, binary or octal text: "0", "+12", "0x1F", "0b101", "017".
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string INDEX
 			{
 			get
@@ -217,7 +217,7 @@ namespace AR
 		/// Path of letter-led segments of up to 128 characters, optional leading slash, e.g.
 		/// "/Pkg/Entry".
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.String, null, WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L )]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L )]
 		public string PrimitiveValue
 			{
 			get { return _primitiveValue; }

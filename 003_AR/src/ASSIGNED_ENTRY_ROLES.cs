@@ -12,7 +12,7 @@ namespace AR
 	/// <summary>
 	/// Container for zero or more ROLE-BASED-BSW-MODULE-ENTRY-ASSIGNMENT children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Primitive, "ASSIGNED-ENTRY-ROLES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ASSIGNED-ENTRY-ROLES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ASSIGNED_ENTRY_ROLES : XmlCommonBase
 	{
 	#region Members

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Container for zero or more ROLE-BASED-PORT-ASSIGNMENT children in the r4.0 namespace.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ASSIGNED-PORTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ASSIGNED-PORTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ASSIGNED_PORTS : XmlCommonBase
 	{
 		public ASSIGNED_PORTS() : base()

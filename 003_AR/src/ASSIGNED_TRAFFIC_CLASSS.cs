@@ -16,7 +16,7 @@ namespace AR
     ///<para>Tags: atp.Status=draft</para>
     ///<para></para>
     ///</summary>
-    [XmlObjectInfoAttribute(XmlElementGroupType.SeqClsOpt, XmlElementType.None, "ASSIGNED-TRAFFIC-CLASSS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "ASSIGNED-TRAFFIC-CLASSS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ASSIGNED_TRAFFIC_CLASSS : XmlCommonBase
     {
         #region Private Members

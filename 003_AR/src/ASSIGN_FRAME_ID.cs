@@ -18,7 +18,7 @@ namespace AR
     ///<para>Tags: atp.Status=draft atp.StatusRevisionBegin=R19-11</para>
     ///<para></para>
     ///</summary>
-    [XmlObjectInfoAttribute(XmlElementGroupType.SeqClsOpt, XmlElementType.None, "ASSIGN-FRAME-ID", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "ASSIGN-FRAME-ID", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ASSIGN_FRAME_ID : XmlCommonBase
     {
         #region Private Members
@@ -149,7 +149,7 @@ namespace AR
         /// UML Attribute Type /CP0050/CommonStructure::CommonElements::TaggedValue
         /// XPath: //AUTOSAR/TOP-LEVEL-PACKAGES/ROOT-PACKAGE/ELEMENTS/ECUC-MODULE-CONFIGURATION-VALUES/CONTAINERS/ECUC-CONTAINER-VALUE/IMPLEMENTATION-CONFIG-VARIANTS/ECUC-CONTAINER-VALUE/SUB-CONTAINERS/ECUC-CONTAINER-VALUE/SUB-CONTAINERS/ECUC-CONTAINER-VALUE/PARAMETER-VALUES/ECUC-PARAMETER-VALUE/VALUE/LIN-MASTER-CONFIG/NODES/LIN-MASTER/ASSIGN-FRAME-IDS/ASSIGN-FRAME-ID/@S
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
         {
             get
@@ -172,7 +172,7 @@ namespace AR
         /// UML Attribute Type /CP0050/CommonStructure::CommonElements::TaggedValue
         /// XPath: //AUTOSAR/TOP-LEVEL-PACKAGES/ROOT-PACKAGE/ELEMENTS/ECUC-MODULE-CONFIGURATION-VALUES/CONTAINERS/ECUC-CONTAINER-VALUE/IMPLEMENTATION-CONFIG-VARIANTS/ECUC-CONTAINER-VALUE/SUB-CONTAINERS/ECUC-CONTAINER-VALUE/SUB-CONTAINERS/ECUC-CONTAINER-VALUE/PARAMETER-VALUES/ECUC-PARAMETER-VALUE/VALUE/LIN-MASTER-CONFIG/NODES/LIN-MASTER/ASSIGN-FRAME-IDS/ASSIGN-FRAME-ID/@T
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
         {
             get
@@ -195,7 +195,7 @@ namespace AR
         /// UML Multiplicity 0..1
         /// XPath: //AUTOSAR/TOP-LEVEL-PACKAGES/ROOT-PACKAGE/ELEMENTS/ECUC-MODULE-CONFIGURATION-VALUES/CONTAINERS/ECUC-CONTAINER-VALUE/IMPLEMENTATION-CONFIG-VARIANTS/ECUC-CONTAINER-VALUE/SUB-CONTAINERS/ECUC-CONTAINER-VALUE/SUB-CONTAINERS/ECUC-CONTAINER-VALUE/PARAMETER-VALUES/ECUC-PARAMETER-VALUE/VALUE/LIN-MASTER-CONFIG/NODES/LIN-MASTER/ASSIGN-FRAME-IDS/ASSIGN-FRAME-ID/INTRODUCTION
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -217,7 +217,7 @@ namespace AR
         /// UML Multiplicity 0..1
         /// XPath: //AUTOSAR/TOP-LEVEL-PACKAGES/ROOT-PACKAGE/ELEMENTS/ECUC-MODULE-CONFIGURATION-VALUES/CONTAINERS/ECUC-CONTAINER-VALUE/IMPLEMENTATION-CONFIG-VARIANTS/ECUC-CONTAINER-VALUE/SUB-CONTAINERS/ECUC-CONTAINER-VALUE/SUB-CONTAINERS/ECUC-CONTAINER-VALUE/PARAMETER-VALUES/ECUC-PARAMETER-VALUE/VALUE/LIN-MASTER-CONFIG/NODES/LIN-MASTER/ASSIGN-FRAME-IDS/ASSIGN-FRAME-ID/DELAY
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("DELAY", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(TIME_VALUE))]
+        [ElementInfoSeqClsOptAttribute("DELAY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TIME_VALUE))]
         public TIME_VALUE DELAY
         {
             get
@@ -239,7 +239,7 @@ namespace AR
         /// UML Multiplicity 0..1
         /// XPath: //AUTOSAR/TOP-LEVEL-PACKAGES/ROOT-PACKAGE/ELEMENTS/ECUC-MODULE-CONFIGURATION-VALUES/CONTAINERS/ECUC-CONTAINER-VALUE/IMPLEMENTATION-CONFIG-VARIANTS/ECUC-CONTAINER-VALUE/SUB-CONTAINERS/ECUC-CONTAINER-VALUE/SUB-CONTAINERS/ECUC-CONTAINER-VALUE/PARAMETER-VALUES/ECUC-PARAMETER-VALUE/VALUE/LIN-MASTER-CONFIG/NODES/LIN-MASTER/ASSIGN-FRAME-IDS/ASSIGN-FRAME-ID/POSITION-IN-TABLE
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("POSITION-IN-TABLE", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(INTEGER))]
+        [ElementInfoSeqClsOptAttribute("POSITION-IN-TABLE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(INTEGER))]
         public INTEGER POSITION_IN_TABLE
         {
             get

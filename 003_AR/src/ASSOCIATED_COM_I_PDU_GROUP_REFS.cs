@@ -3,8 +3,7 @@ namespace AR
 	using System;
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.Factories;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 
 	/// <summary>
@@ -17,7 +16,7 @@ namespace AR
 	/// This class has been generated from the http://autosar.org/schema/r4.0 schema.
 	/// </para>
 	/// </remarks>
-	[XmlObjectInfo( XmlElementGroupType.None, XmlElementType.None, "ASSOCIATED-COM-I-PDU-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlElementGroupType.Sequence, XmlElementType.Element, "ASSOCIATED-COM-I-PDU-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ASSOCIATED_COM_I_PDU_GROUP_REFS : XmlCommonBase
 	{
 		/// <summary>

@@ -3,8 +3,7 @@ namespace AR
 	using System;
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.Factories;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 
 	/// <summary>
@@ -17,7 +16,7 @@ namespace AR
 	/// This class has been generated from the http://autosar.org/schema/r4.0 schema.
 	/// </para>
 	/// </remarks>
-	[XmlObjectInfo( XmlElementGroupType.None, XmlElementType.None, "ASSOCIATED-RTE-PLUGIN-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo( XmlElementGroupType.Sequence, XmlElementType.Element, "ASSOCIATED-RTE-PLUGIN-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ASSOCIATED_RTE_PLUGIN_REF : XmlCommonBase, IREF
 	{
 		/// <summary>
@@ -93,7 +92,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.Text, null,  WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S {
 			get {
 				return this.m_S;
@@ -108,7 +107,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.Text, null,  WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T {
 			get {
 				return this.m_T;
@@ -126,7 +125,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.Text, null,  WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_ {
 			get {
 				return this.m_BASE;
@@ -144,7 +143,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.Text, null,  WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE {
 			get {
 				return this.m_BLUEPRINT_VALUE;
@@ -159,7 +158,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.Text, null,  WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX {
 			get {
 				return this.m_INDEX;
@@ -193,7 +192,7 @@ namespace AR
 		/// The pattern accepts slash-separated names up to 128 characters each: "/Ecuc/RtePlugin"
 		/// passes.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.Text, null,  WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			get {
 				return this._primitiveValue;

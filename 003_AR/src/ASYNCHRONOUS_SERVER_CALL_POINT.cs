@@ -4,7 +4,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for ASYNCHRONOUS_SERVER_CALL_POINT in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ASYNCHRONOUS-SERVER-CALL-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ASYNCHRONOUS-SERVER-CALL-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ASYNCHRONOUS_SERVER_CALL_POINT : AUTOSAR_00048Lib.XmlCommonBase
 	{
 
@@ -106,7 +106,7 @@ namespace AR
 			_Clone.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				_Clone.m_ANNOTATIONS = (AR.ANNOTATIONSTI)this.m_ANNOTATIONS.Clone();
+				_Clone.m_ANNOTATIONS = (AR.ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			_Clone.m_OPERATION_IREF = null;
 			if (this.m_OPERATION_IREF != null)
@@ -142,7 +142,7 @@ namespace AR
 		/// <summary>
 		/// There are no comments for S in the schema.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -167,7 +167,7 @@ namespace AR
 		/// <summary>
 		/// There are no comments for T in the schema.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -194,7 +194,7 @@ namespace AR
 		/// <summary>
 		/// There are no comments for UUID in the schema.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -220,7 +220,7 @@ namespace AR
 		/// <summary>
 		/// There are no comments for SHORT-NAME in the schema.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -271,7 +271,7 @@ namespace AR
 		/// <summary>
 		/// There are no comments for LONG-NAME in the schema.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -294,7 +294,7 @@ namespace AR
 		/// <summary>
 		/// There are no comments for DESC in the schema.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -317,7 +317,7 @@ namespace AR
 		/// <summary>
 		/// There are no comments for CATEGORY in the schema.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -340,7 +340,7 @@ namespace AR
 		/// <summary>
 		/// There are no comments for ADMIN-DATA in the schema.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -363,7 +363,7 @@ namespace AR
 		/// <summary>
 		/// There are no comments for INTRODUCTION in the schema.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -386,7 +386,7 @@ namespace AR
 		/// <summary>
 		/// There are no comments for ANNOTATIONS in the schema.
 		/// </summary>
-		public AR.ANNOTATIONSTI ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -403,7 +403,7 @@ namespace AR
 				m_ANNOTATIONS = value;
 			}
 		}
-		protected AR.ANNOTATIONSTI m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 
 		/// <summary>
 		/// There are no comments for OPERATION-IREF in the schema.
@@ -452,7 +452,7 @@ namespace AR
 		/// <summary>
 		/// There are no comments for VARIATION-POINT in the schema.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -59,7 +59,7 @@ public class ASYNCHRONOUS_SERVER_CALL_RESULT_POINT
      /// </summary>
      protected IDENTIFIER m_SHORT_NAME;
 
-     protected SHORT_NAME_FRAGMENTSSS	m_SHORT_NAME_FRAGMENTS;
+     protected SHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS;
 
      protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -71,7 +71,7 @@ public class ASYNCHRONOUS_SERVER_CALL_RESULT_POINT
 
      protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-     protected ANNOTATIONSRX	m_ANNOTATIONS;
+     protected ANNOTATIONS	m_ANNOTATIONS;
 
      /// <summary>
      /// Reference to the asynchronous server call point whose result is collected here; null means
@@ -165,7 +165,7 @@ public class ASYNCHRONOUS_SERVER_CALL_RESULT_POINT
   if (m_SHORT_NAME != null) target.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone();
 
   target.m_SHORT_NAME_FRAGMENTS = null;
-  if (m_SHORT_NAME_FRAGMENTS != null) target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSS) m_SHORT_NAME_FRAGMENTS.Clone();
+  if (m_SHORT_NAME_FRAGMENTS != null) target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 
 
   target.m_LONG_NAME = null;
@@ -184,7 +184,7 @@ public class ASYNCHRONOUS_SERVER_CALL_RESULT_POINT
   if (m_INTRODUCTION != null) target.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
 
   target.m_ANNOTATIONS = null;
-  if (m_ANNOTATIONS != null) target.m_ANNOTATIONS = (ANNOTATIONSRX) m_ANNOTATIONS.Clone();
+  if (m_ANNOTATIONS != null) target.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 
   target.m_ASYNCHRONOUS_SERVER_CALL_POINT_REF = null;
   if (m_ASYNCHRONOUS_SERVER_CALL_POINT_REF != null) target.m_ASYNCHRONOUS_SERVER_CALL_POINT_REF = (ASYNCHRONOUS_SERVER_CALL_POINT_REF) m_ASYNCHRONOUS_SERVER_CALL_POINT_REF.Clone();
@@ -403,7 +403,7 @@ public IDENTIFIER SHORT_NAME
 /// Get / set the SHORT-NAME-FRAGMENTS element 
 /// </summary>
 
-public SHORT_NAME_FRAGMENTSSS SHORT_NAME_FRAGMENTS
+public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 {
      get
      {
@@ -614,7 +614,7 @@ public DOCUMENTATION_BLOCK INTRODUCTION
 /// Get / set the ANNOTATIONS element 
 /// </summary>
 
-public ANNOTATIONSRX ANNOTATIONS
+public ANNOTATIONS ANNOTATIONS
 {
      get
      {

@@ -7,7 +7,7 @@ namespace AR
   /// <summary>
   /// There are no comments for ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT in the schema.
   /// </summary>
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
   public class ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected System.String m_S;
@@ -20,7 +20,7 @@ namespace AR
     protected AR.CATEGORY_STRING m_CATEGORY;
     protected AR.ADMIN_DATA m_ADMIN_DATA;
     protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected AR.ANNOTATIONSCC m_ANNOTATIONS;
+    protected AR.ANNOTATIONS m_ANNOTATIONS;
     protected AR.ACTIVATION_REASON_REPRESENTATION_REFA m_ACTIVATION_REASON_REPRESENTATION_REF;
     protected AR.DISABLED_MODE_IREFS m_DISABLED_MODE_IREFS;
     protected AR.START_ON_EVENT_REF m_START_ON_EVENT_REF;
@@ -134,7 +134,7 @@ namespace AR
       clone.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null)
       {
-        clone.m_ANNOTATIONS = (AR.ANNOTATIONSCC) m_ANNOTATIONS.Clone();
+        clone.m_ANNOTATIONS = (AR.ANNOTATIONS) m_ANNOTATIONS.Clone();
       }
       
       clone.m_ACTIVATION_REASON_REPRESENTATION_REF = null;
@@ -182,7 +182,7 @@ namespace AR
     /// <summary>
     /// There are no comments for ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT.S in the schema.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.PrimitiveIString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public System.String S
     {
       get { return m_S; }
@@ -205,7 +205,7 @@ namespace AR
     /// <summary>
     /// There are no comments for ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT.T in the schema.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.PrimitiveIString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public System.String T
     {
       get { return m_T; }
@@ -230,7 +230,7 @@ namespace AR
     /// <summary>
     /// There are no comments for ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT.UUID in the schema.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.PrimitiveIString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public System.String UUID
     {
       get { return m_UUID; }
@@ -414,7 +414,7 @@ namespace AR
     /// <summary>
     /// There are no comments for ANNOTATIONS in the schema.
     /// </summary>
-    public AR.ANNOTATIONSCC ANNOTATIONS
+    public AR.ANNOTATIONS ANNOTATIONS
     {
       get { return m_ANNOTATIONS; }
       set 

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// A list of special-data groups. The collection allows zero to unbounded entries.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Regular, XmlObjectBase.XmlElementType.Element, "ATTRIBUTES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ATTRIBUTES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ATTRIBUTES  : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<SDG_CLASS_SeqD_ATTRIBUTES_Group> m_SDG_CLASS_SeqD_ATTRIBUTES_Group;

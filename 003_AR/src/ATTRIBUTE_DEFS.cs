@@ -6,7 +6,7 @@ namespace AR
   /// <summary>
   /// There are no comments for ATTRIBUTE-DEFS in the schema.
   /// </summary>
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ATTRIBUTE-DEFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ATTRIBUTE-DEFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class ATTRIBUTE_DEFS : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected AUTOSAR_00048Lib.XmlObjectCollection<AR.FM_ATTRIBUTE_DEF> m_FM_ATTRIBUTE_DEF;

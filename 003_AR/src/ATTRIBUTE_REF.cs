@@ -7,7 +7,7 @@ namespace AR
   /// <summary>
   /// There are no comments for ATTRIBUTE-REF in the schema.
   /// </summary>
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ATTRIBUTE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ATTRIBUTE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class ATTRIBUTE_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF
   {
     protected System.String m_S;
@@ -86,7 +86,7 @@ namespace AR
     /// <summary>
     /// There are no comments for ATTRIBUTE-REF.S in the schema.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.PrimitiveIString , null,global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null,global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public System.String S 
     {
       get { return m_S; }
@@ -107,7 +107,7 @@ namespace AR
     /// <summary>
     /// There are no comments for ATTRIBUTE-REF.T in the schema.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.PrimitiveIString , null,global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null,global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public System.String T 
     {
       get { return m_T; }
@@ -131,7 +131,7 @@ namespace AR
     /// <summary>
     /// There are no comments for ATTRIBUTE-REF.BASE in the schema.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.PrimitiveIString , null,global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null,global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
     public System.String base_ 
     {
       get { return m_BASE; }
@@ -155,7 +155,7 @@ namespace AR
     /// <summary>
     /// There are no comments for ATTRIBUTE-REF.BLUEPRINT-VALUE in the schema.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.PrimitiveIString , null,global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null,global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public System.String BLUEPRINT_VALUE 
     {
       get { return m_BLUEPRINT_VALUE; }
@@ -176,7 +176,7 @@ namespace AR
     /// <summary>
     /// There are no comments for ATTRIBUTE-REF.INDEX in the schema.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.PrimitiveIString , null,global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null,global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public System.String INDEX 
     {
       get { return m_INDEX; }
@@ -213,7 +213,7 @@ namespace AR
     /// <summary>
     /// Primitive Value for a text only element.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.PrimitiveIString , null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+    [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
     public System.String PrimitiveValue
     {
       get { return _primitiveValue; }

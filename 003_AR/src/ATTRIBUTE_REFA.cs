@@ -8,7 +8,7 @@ namespace AR
 	/// Binds this class to the ATTRIBUTE-REF element in the r4.0 namespace. The text content is the
 	/// reference path and the other members map to XML attributes.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Regular, XmlObjectBase.XmlElementType.Element, "ATTRIBUTE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ATTRIBUTE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ATTRIBUTE_REFA  : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, ICloneable
 	{
       protected string m_S;
@@ -75,7 +75,7 @@ namespace AR
       }
 
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Unprocessed, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
          get
@@ -100,7 +100,7 @@ namespace AR
 		/// T accepts a date, optionally followed by a time with Z or an offset. For example,
 		/// "2020-01-31" and "2020-01-31T08:00:00+01:00" both pass.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Unprocessed, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
          get
@@ -127,7 +127,7 @@ namespace AR
 		/// <summary>
 		/// The identifier must start with a letter and is at most 128 characters long.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Unprocessed, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
          get
@@ -147,7 +147,7 @@ namespace AR
             m_BASE = value;
          }
 		}
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Unprocessed, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
          get
@@ -170,7 +170,7 @@ namespace AR
 		/// INDEX accepts decimal, hex, binary or octal forms. For example, "12", "+12", "0xC",
 		/// "0b1100" and "014" all pass, and "012" is read as octal.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Unprocessed, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
          get
@@ -207,7 +207,7 @@ namespace AR
       /// The path is one or more identifiers separated by slashes, with an optional leading slash.
       /// Each segment is at most 128 characters, for example "/Pkg/Sub/Attr".
       /// </summary>
-      [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Unprocessed, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+      [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
       public string PrimitiveValue
       {
          get

@@ -8,7 +8,7 @@ namespace AR
 	/// A list of conditional class-content tailorings. Zero entries is valid, and there is no upper
 	/// bound (-1).
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Regular, XmlObjectBase.XmlElementType.Element, "ATTRIBUTE-TAILORINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ATTRIBUTE-TAILORINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ATTRIBUTE_TAILORINGS  : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<CLASS_CONTENT_CONDITIONAL_SeqC_ATTRIBUTE_TAILORINGS_Group> m_CLASS_CONTENT_CONDITIONAL_SeqC_ATTRIBUTE_TAILORINGS_Group;

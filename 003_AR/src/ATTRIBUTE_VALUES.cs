@@ -8,7 +8,7 @@ namespace AR
 	/// Holds feature-model attribute values as FM-ATTRIBUTE-VALUE children in the r4.0 namespace.
 	/// An empty list is allowed.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Regular, XmlObjectBase.XmlElementType.Element, "ATTRIBUTE-VALUES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ATTRIBUTE-VALUES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ATTRIBUTE_VALUES  : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<FM_ATTRIBUTE_VALUE> m_FM_ATTRIBUTE_VALUE;

@@ -8,7 +8,7 @@ namespace AR
 	/// A list of AUDIENCE entries in the r4.0 namespace. It may be empty, and there is no upper
 	/// bound.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Regular, XmlObjectBase.XmlElementType.Element, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class AUDIENCES  : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;

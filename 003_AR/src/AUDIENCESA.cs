@@ -8,7 +8,7 @@ namespace AR
 	/// This maps to the same AUDIENCES element as the other audience list classes. It is a separate
 	/// type with identical content.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Regular, XmlObjectBase.XmlElementType.Element, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class AUDIENCESA  : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<DIAGNOSTIC_AUDIENCE_ENUM> m_AUDIENCE;

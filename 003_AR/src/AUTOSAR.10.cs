@@ -4,7 +4,7 @@ namespace AR
 {
     #region XmlObjects
 
-    [global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "MC-SW-EMULATION-METHOD-SUPPORT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MC-SW-EMULATION-METHOD-SUPPORT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class MC_SW_EMULATION_METHOD_SUPPORT : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -94,7 +94,7 @@ namespace AR
             get { return ("http://autosar.org/schema/r4.0"); }
         }
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertTextToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
         public string S
         {
             get { return (m_S); }
@@ -115,7 +115,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertTextToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "","", "", -1, -1, -1, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "","", "", -1, -1, -1, null)]
         public string T
         {
             get { return (m_T); }
@@ -137,7 +137,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
         public IDENTIFIER SHORT_LABEL
         {
             get { return (m_SHORT_LABEL); }
@@ -159,7 +159,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
         public IDENTIFIER CATEGORY
         {
             get { return (m_CATEGORY); }
@@ -234,7 +234,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get { return (m_VARIATION_POINT); }
@@ -261,7 +261,7 @@ namespace AR
         }
     }
 
-    [global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "MC-VARIABLE-INSTANCES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MC-VARIABLE-INSTANCES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class MC_VARIABLE_INSTANCES : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected AUTOSAR_00048Lib.XmlObjectCollection<MC_DATA_INSTANCE> m_MC_DATA_INSTANCE;
@@ -320,7 +320,7 @@ namespace AR
         }
     }
 
-    [global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "MEASURABLE-SYSTEM-CONSTANT-VALUES-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MEASURABLE-SYSTEM-CONSTANT-VALUES-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class MEASURABLE_SYSTEM_CONSTANT_VALUES_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, global::LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
     {
         protected string m_S;
@@ -382,7 +382,7 @@ namespace AR
             get { return ("http://autosar.org/schema/r4.0"); }
         }
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertTextToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
         public string S
         {
             get { return (m_S); }
@@ -401,7 +401,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertTextToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "","", "", -1, -1, -1, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "","", "", -1, -1, -1, null)]
         public string T
         {
             get { return (m_T); }
@@ -424,7 +424,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertTextToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "","", "", -1, -1, -1, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "","", "", -1, -1, -1, null)]
         public string base_
         {
             // The property is named base_ because base is a C# keyword; the XML attribute is still
@@ -449,7 +449,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertTextToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get { return (m_BLUEPRINT_VALUE); }
@@ -468,7 +468,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertTextToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "","", "", -1, -1, -1, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "","", "", -1, -1, -1, null)]
         public string INDEX
         {
             get { return (m_INDEX); }
@@ -504,7 +504,7 @@ namespace AR
         /// underscores, split by slashes, with an optional leading slash. For example "/Pkg/Set_1"
         /// matches, while "Pkg//Set" and "1Set" do not.
         /// </summary>
-        [global::LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertTextToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "","", "", -1, -1, -1)]
+        [global::LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "","", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get { return(_primitiveValue); }
@@ -530,7 +530,7 @@ namespace AR
         }
     }
 
-    [global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "MEASURABLE-SYSTEM-CONSTANT-VALUES-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MEASURABLE-SYSTEM-CONSTANT-VALUES-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class MEASURABLE_SYSTEM_CONSTANT_VALUES_REFS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected AUTOSAR_00048Lib.XmlObjectCollection<MEASURABLE_SYSTEM_CONSTANT_VALUES_REF> m_MEASURABLE_SYSTEM_CONSTANT_VALUES_REF;

@@ -75,7 +75,7 @@ namespace AR
         get { return "http://autosar.org/schema/r4.0";}
       }
 
-      [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string S
       {
         get { return m_S; }
@@ -98,7 +98,7 @@ namespace AR
       /// T is a date in the form YYYY-MM-DD, optionally followed by "T" and hh:mm:ss and then
       /// either "Z" or a "+hh:mm" or "-hh:mm" offset. A time without a zone does not match.
       /// </summary>
-      [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string T
       {
         get { return m_T; }
@@ -122,7 +122,7 @@ namespace AR
       /// BASE must start with a letter, followed by letters, digits or underscores, with a maximum
       /// length of 128. "Base_1" passes and "_Base" fails.
       /// </summary>
-      [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
       public string base_
       {
         get { return m_BASE; }
@@ -140,7 +140,7 @@ namespace AR
         }
       }
 
-      [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string BLUEPRINT_VALUE
       {
         get { return m_BLUEPRINT_VALUE; }
@@ -161,7 +161,7 @@ namespace AR
       /// INDEX accepts decimal without leading zeros ("0", "+12"), hex ("0x1F"), binary ("0b101")
       /// or octal ("017"). "-1" and "08" are rejected.
       /// </summary>
-      [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string INDEX
       {
         get { return m_INDEX; }
@@ -198,7 +198,7 @@ namespace AR
       /// Null is not screened here before whitespace handling and the check, unlike the attribute
       /// setters.
       /// </summary>
-      [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+      [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
       public string PrimitiveValue
       {
         get { return _primitiveValue; }
@@ -244,7 +244,7 @@ namespace AR
       protected CATEGORY_STRING m_CATEGORY; // min: 0
       protected ADMIN_DATA m_ADMIN_DATA; // min: 0
       protected DOCUMENTATION_BLOCK m_INTRODUCTION; // min: 0
-      protected ANNOTATIONSSD m_ANNOTATIONS; // min: 0
+      protected ANNOTATIONS m_ANNOTATIONS; // min: 0
       protected VARIATION_POINT m_VARIATION_POINT; // min: 0
       protected BLUEPRINT_POLICYSCV m_BLUEPRINT_POLICYS; // min: 0
       protected string_ m_SHORT_NAME_PATTERN; // min: 0
@@ -339,7 +339,7 @@ namespace AR
           copyObject.m_INTRODUCTION = (DOCUMENTATION_BLOCK) ((XmlObjectBase) this.m_INTRODUCTION).Clone();
         copyObject.m_ANNOTATIONS = null;
         if (m_ANNOTATIONS != null)
-          copyObject.m_ANNOTATIONS = (ANNOTATIONSSD) ((XmlObjectBase) this.m_ANNOTATIONS).Clone();
+          copyObject.m_ANNOTATIONS = (ANNOTATIONS) ((XmlObjectBase) this.m_ANNOTATIONS).Clone();
         copyObject.m_VARIATION_POINT = null;
         if (m_VARIATION_POINT != null)
           copyObject.m_VARIATION_POINT = (VARIATION_POINT) ((XmlObjectBase) this.m_VARIATION_POINT).Clone();
@@ -383,7 +383,7 @@ namespace AR
         get { return "http://autosar.org/schema/r4.0";}
       }
 
-      [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string S
       {
         get { return m_S; }
@@ -400,7 +400,7 @@ namespace AR
         }
       }
 
-      [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string T
       {
         get { return m_T; }
@@ -418,7 +418,7 @@ namespace AR
         }
       }
 
-      [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string UUID
       {
         get { return m_UUID; }
@@ -435,7 +435,7 @@ namespace AR
         }
       }
 
-      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlObjectType, typeof (IDENTIFIER), false)]
+      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME
       {
         get { return m_SHORT_NAME; }
@@ -472,7 +472,7 @@ namespace AR
         }
       }
 
-      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlObjectType, typeof (MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME
       {
         get { return m_LONG_NAME; }
@@ -488,7 +488,7 @@ namespace AR
         }
       }
 
-      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlObjectType, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
         get { return m_DESC; }
@@ -504,7 +504,7 @@ namespace AR
         }
       }
 
-      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlObjectType, typeof (CATEGORY_STRING))]
+      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
       {
         get { return m_CATEGORY; }
@@ -520,7 +520,7 @@ namespace AR
         }
       }
 
-      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlObjectType, typeof (ADMIN_DATA))]
+      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA
       {
         get { return m_ADMIN_DATA; }
@@ -536,7 +536,7 @@ namespace AR
         }
       }
 
-      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlObjectType, typeof (DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
         get { return m_INTRODUCTION; }
@@ -552,7 +552,7 @@ namespace AR
         }
       }
 
-      public ANNOTATIONSSD ANNOTATIONS
+      public ANNOTATIONS ANNOTATIONS
       {
         get { return m_ANNOTATIONS; }
         set
@@ -567,7 +567,7 @@ namespace AR
         }
       }
 
-      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlObjectType, typeof (VARIATION_POINT))]
+      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (VARIATION_POINT))]
       public VARIATION_POINT VARIATION_POINT
       {
         get { return m_VARIATION_POINT; }
@@ -598,7 +598,7 @@ namespace AR
         }
       }
 
-      [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlObjectType, typeof (string_))]
+      [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (string_))]
       public string_ SHORT_NAME_PATTERN
       {
         get { return m_SHORT_NAME_PATTERN; }
@@ -704,7 +704,7 @@ namespace AR
         }
       }
 
-      [ElementInfoSeqClsOpt("SYMBOL-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlObjectType, typeof (SYMBOL_PROPS))]
+      [ElementInfoSeqClsOpt("SYMBOL-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (SYMBOL_PROPS))]
       public SYMBOL_PROPS SYMBOL_PROPS
       {
         get { return m_SYMBOL_PROPS; }

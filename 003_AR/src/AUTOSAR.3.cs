@@ -89,7 +89,7 @@ namespace AR {
 		/// <summary>
 		/// Holds the value of the "ANNOTATIONS" Element
 		/// </summary>
-		protected ANNOTATIONSCE m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 		/// <summary>
 		/// Holds the value of the "group_cs" Group
@@ -211,7 +211,7 @@ namespace AR {
 				thisClone.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();
 
 			if (this.m_ANNOTATIONS != null)
-				thisClone.m_ANNOTATIONS = (ANNOTATIONSCE)this.m_ANNOTATIONS.Clone();
+				thisClone.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 
 			if (this.m_CHAPTER_SeqC_Choice != null)
 				thisClone.m_CHAPTER_SeqC_Choice = (CHAPTER_SeqC_Choice)this.m_CHAPTER_SeqC_Choice.Clone();
@@ -242,7 +242,7 @@ namespace AR {
 		/// <summary>
 		/// Whitespace is preserved, so leading and trailing spaces are stored as given.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -271,7 +271,7 @@ namespace AR {
 		/// "2010-05-01T12:00:00Z" or "2010-05-01T12:00:00+02:00". A time with no zone, such as
 		/// "2010-05-01T12:00:00", does not match.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -297,7 +297,7 @@ namespace AR {
 
 		#region Attribute UUID
 
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -588,7 +588,7 @@ namespace AR {
 
 		#region Element ANNOTATIONS
 
-		public ANNOTATIONSCE ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -10,7 +10,7 @@ namespace AR
 	/// documentation children plus references to an access permission, a data identifier and a
 	/// write class.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER : XmlCommonBase
 	{
 		protected string m_S;
@@ -25,7 +25,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSLG m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected ACCESS_PERMISSION_REFP m_ACCESS_PERMISSION_REF;
 		protected DATA_IDENTIFIER_REFC m_DATA_IDENTIFIER_REF;
@@ -100,7 +100,7 @@ namespace AR
 			t.m_INTRODUCTION = null;
 			if (m_INTRODUCTION != null) t.m_INTRODUCTION = (DOCUMENTATION_BLOCK) ((XmlObjectBase)m_INTRODUCTION).Clone();
 			t.m_ANNOTATIONS = null;
-			if (m_ANNOTATIONS != null) t.m_ANNOTATIONS = (ANNOTATIONSLG) ((XmlObjectBase)m_ANNOTATIONS).Clone();
+			if (m_ANNOTATIONS != null) t.m_ANNOTATIONS = (ANNOTATIONS) ((XmlObjectBase)m_ANNOTATIONS).Clone();
 			t.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null) t.m_VARIATION_POINT = (VARIATION_POINT) ((XmlObjectBase)m_VARIATION_POINT).Clone();
 			t.m_ACCESS_PERMISSION_REF = null;
@@ -122,7 +122,7 @@ namespace AR
 		#region Attributes
 
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WhiteSpaceIsPreserved, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S 
 		{
 			get
@@ -148,7 +148,7 @@ namespace AR
 		/// Restriction index 1 used by the T setter refers to this pattern; keep the two in step if
 		/// the pattern moves.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WhiteSpaceIsPreserved, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T 
 		{
 			get
@@ -174,7 +174,7 @@ namespace AR
 				}
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WhiteSpaceIsPreserved, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID 
 		{
 			get
@@ -201,7 +201,7 @@ namespace AR
 
 		#region Child Elements
 
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -242,7 +242,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -262,7 +262,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -282,7 +282,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -302,7 +302,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -322,7 +322,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -342,7 +342,7 @@ namespace AR
 				}
 			}
 		}
-		public ANNOTATIONSLG ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -361,7 +361,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -466,7 +466,7 @@ namespace AR
 	/// identity and documentation children as the service, plus an access permission reference and
 	/// its validity.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-WRITE-DATA-BY-IDENTIFIER-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_WRITE_DATA_BY_IDENTIFIER_CLASS : XmlCommonBase
 	{
 		protected string m_S;
@@ -474,7 +474,7 @@ namespace AR
 		protected string m_UUID;
 		
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBaE m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
@@ -542,7 +542,7 @@ namespace AR
 			t.m_SHORT_NAME = null;
 			if (m_SHORT_NAME != null) t.m_SHORT_NAME = (IDENTIFIER) ((XmlObjectBase)m_SHORT_NAME).Clone();
 			t.m_SHORT_NAME_FRAGMENTS = null;
-			if (m_SHORT_NAME_FRAGMENTS != null) t.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaE) ((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+			if (m_SHORT_NAME_FRAGMENTS != null) t.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) ((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			t.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) t.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) ((XmlObjectBase)m_LONG_NAME).Clone();
 			t.m_DESC = null;
@@ -574,7 +574,7 @@ namespace AR
 		#region Attributes
 
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WhiteSpaceIsPreserved, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S 
 		{
 			get
@@ -600,7 +600,7 @@ namespace AR
 		/// Restriction index 1 used by the T setter refers to this pattern; keep the two in step if
 		/// the pattern moves.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WhiteSpaceIsPreserved, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T 
 		{
 			get
@@ -625,7 +625,7 @@ namespace AR
 				}
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WhiteSpaceIsPreserved, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID 
 		{
 			get
@@ -652,7 +652,7 @@ namespace AR
 
 		#region Child Elements
 
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -668,7 +668,7 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
-		public SHORT_NAME_FRAGMENTSBaE SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -693,7 +693,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -713,7 +713,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -733,7 +733,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -753,7 +753,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -773,7 +773,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -812,7 +812,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

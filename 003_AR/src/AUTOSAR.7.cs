@@ -10,7 +10,7 @@ namespace AR
 	/// the sequence members, and each setter renames the child so it writes under the XML tag
 	/// expected at that position.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "ECU-ABSTRACTION-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-ABSTRACTION-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ECU_ABSTRACTION_SW_COMPONENT_TYPE : XmlCommonBase
 	{
 		protected string m_S;
@@ -21,7 +21,7 @@ namespace AR
 
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSDL m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -75,7 +75,7 @@ namespace AR
 
 		#region Attributes
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XmlToken, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -100,7 +100,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XmlToken, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -124,7 +124,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.XmlToken, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -151,7 +151,7 @@ namespace AR
 
 		#region Child Elements
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -181,7 +181,7 @@ namespace AR
 		/// documentation, consistency, port, unit-group, behaviour and hardware-reference
 		/// collections.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSDL SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -203,7 +203,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -226,7 +226,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -249,7 +249,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -272,7 +272,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -295,7 +295,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -340,7 +340,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -385,7 +385,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(string_))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
 		public string_ SHORT_NAME_PATTERN
 		{
 			get
@@ -540,7 +540,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SYMBOL-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(SYMBOL_PROPS))]
+		[ElementInfoSeqClsOpt("SYMBOL-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SYMBOL_PROPS))]
 		public SYMBOL_PROPS SYMBOL_PROPS
 		{
 			get
@@ -610,7 +610,7 @@ namespace AR
 			new_ECU_ABSTRACTION_SW_COMPONENT_TYPE.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				new_ECU_ABSTRACTION_SW_COMPONENT_TYPE.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSDL)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				new_ECU_ABSTRACTION_SW_COMPONENT_TYPE.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			new_ECU_ABSTRACTION_SW_COMPONENT_TYPE.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
@@ -765,7 +765,7 @@ namespace AR
 	/// Choice group for the blueprint policy alternatives; at most one of the three children is set
 	/// at a time, and the setters keep that rule.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "ECU-ABSTRACTION-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECU-ABSTRACTION-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class ECU_ABSTRACTION_SW_COMPONENT_TYPE_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase
 	{
 		protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;
@@ -790,7 +790,7 @@ namespace AR
 
 		#region Choice Element methods
 
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(BLUEPRINT_POLICY_LIST))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
 		public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
 		{
 			get
@@ -818,7 +818,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
 		public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
 		{
 			get
@@ -842,7 +842,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(BLUEPRINT_POLICY_SINGLE))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
 		public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
 		{
 			get

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR { 
 	#region	// NEW EXECUTION_ORDER_CONSTRAINT OBJECT //
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXECUTION-ORDER-CONSTRAINT", "http://autosar.org/schema/r4.0", true, false, false)]
@@ -9,13 +9,13 @@ namespace AR {
 		protected string m_UUID;
 
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSOC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSOO m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected TRACE_REFSE m_TRACE_REFS;
 		protected TIMING_CONDITION_REFD m_TIMING_CONDITION_REF;
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -76,7 +76,7 @@ namespace AR {
 			c.m_SHORT_NAME = null;
 			if (m_SHORT_NAME != null) { c.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone(); }
 			c.m_SHORT_NAME_FRAGMENTS = null;
-			if (m_SHORT_NAME_FRAGMENTS != null) { c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSOC) m_SHORT_NAME_FRAGMENTS.Clone(); }
+			if (m_SHORT_NAME_FRAGMENTS != null) { c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone(); }
 			c.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) { c.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone(); }
 			c.m_DESC = null;
@@ -88,7 +88,7 @@ namespace AR {
 			c.m_INTRODUCTION = null;
 			if (m_INTRODUCTION != null) { c.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone(); }
 			c.m_ANNOTATIONS = null;
-			if (m_ANNOTATIONS != null) { c.m_ANNOTATIONS = (ANNOTATIONSOO) m_ANNOTATIONS.Clone(); }
+			if (m_ANNOTATIONS != null) { c.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone(); }
 			c.m_TRACE_REFS = null;
 			if (m_TRACE_REFS != null) { c.m_TRACE_REFS = (TRACE_REFSE) m_TRACE_REFS.Clone(); }
 			c.m_TIMING_CONDITION_REF = null;
@@ -118,7 +118,7 @@ namespace AR {
 			}
 		} 
 		//ATTRIBUTES
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "","","","",-1L,-1L,-1L,null)]
 		public string S  {
 			get { return m_S; }
 			set
@@ -138,7 +138,7 @@ namespace AR {
 		/// The pattern accepts a date, optionally followed by a time that carries either a trailing
 		/// Z or a signed hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "","","","",-1L,-1L,-1L,null)]
 		public string T  {
 			get { return m_T; }
 			set
@@ -155,7 +155,7 @@ namespace AR {
 				}
 			}
 		}
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "","","","",-1L,-1L,-1L,null)]
 		public string UUID  {
 			get { return m_UUID; }
 			set
@@ -184,7 +184,7 @@ namespace AR {
 				m_SHORT_NAME = value;
 			}
 		}
-		public SHORT_NAME_FRAGMENTSOC SHORT_NAME_FRAGMENTS {
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set {
 				if (value != null) {
@@ -243,7 +243,7 @@ namespace AR {
 				m_INTRODUCTION = value;
 			}
 		}
-		public ANNOTATIONSOO ANNOTATIONS {
+		public ANNOTATIONS ANNOTATIONS {
 			get { return m_ANNOTATIONS; }
 			set {
 				if (value != null) {
@@ -517,7 +517,7 @@ namespace AR {
 			}
 		} 
 		//ATTRIBUTES
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "","","","",-1L,-1L,-1L,null)]
 		public string S  {
 			get { return m_S; }
 			set
@@ -530,7 +530,7 @@ namespace AR {
 				}
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "","","","",-1L,-1L,-1L,null)]
 		public string T  {
 			get { return m_T; }
 			set
@@ -546,7 +546,7 @@ namespace AR {
 				}
 			}
 		} 
-		[PrimitiveValueInfo(Conversions.ConversionType.CT_STRING,  null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "","","","",-1L,-1L,-1L)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,  null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "","","","",-1L,-1L,-1L)]
 		public string PrimitiveValue {
 			get { return _primitiveValue; }
 			set {

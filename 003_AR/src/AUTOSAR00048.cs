@@ -1,6 +1,6 @@
 namespace AR {
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NamedElement, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Typed, @"MEMORY-SECTION-LOCATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"MEMORY-SECTION-LOCATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class MEMORY_SECTION_LOCATIONSC : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.MEMORY_SECTION_LOCATION> m_MEMORY_SECTION_LOCATION;
@@ -76,7 +76,7 @@ namespace AR {
 
 	}
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NamedElement, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Typed, @"MEMORY-SECTIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"MEMORY-SECTIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class MEMORY_SECTIONS : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.MEMORY_SECTION> m_MEMORY_SECTION;
@@ -141,7 +141,7 @@ namespace AR {
 	/// Text-content element that carries S and T attributes. The text itself is kept in
 	/// _primitiveValue.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NamedElement, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Typed, @"MEMORY-SECTION-TYPE", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"MEMORY-SECTION-TYPE", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class MEMORY_SECTION_TYPE : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Fields
@@ -188,7 +188,7 @@ namespace AR {
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.QualifiedName, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public string S
 		{
 			get
@@ -211,7 +211,7 @@ namespace AR {
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.QualifiedName, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public string T
 		{
 			get
@@ -239,7 +239,7 @@ namespace AR {
 		}
 
 
-        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.QualifiedName, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1)]
+        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1)]
 		public string PrimitiveValue
 		{
 			get
@@ -277,7 +277,7 @@ namespace AR {
 	/// Text-content element like MEMORY_SECTION_TYPE, except that its text value is checked against
 	/// a restriction when set.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NamedElement, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Typed, @"META-CLASS-NAME", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"META-CLASS-NAME", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class META_CLASS_NAME : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Fields
@@ -319,7 +319,7 @@ namespace AR {
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.QualifiedName, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public string S
 		{
 			get
@@ -340,7 +340,7 @@ namespace AR {
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.QualifiedName, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public string T
 		{
 			get
@@ -402,7 +402,7 @@ namespace AR {
 	/// Element with optional S and T attributes and two optional child elements. All of these start
 	/// out null.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NamedElement, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Typed, @"META-DATA-ITEM", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"META-DATA-ITEM", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class META_DATA_ITEM : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Fields
@@ -461,7 +461,7 @@ namespace AR {
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.QualifiedName, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public string S
 		{
 			get
@@ -482,7 +482,7 @@ namespace AR {
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.QualifiedName, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public string T
 		{
 			get
@@ -571,7 +571,7 @@ namespace AR {
 
 	}
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NamedElement, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Typed, @"META-DATA-ITEMS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"META-DATA-ITEMS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class META_DATA_ITEMS : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.META_DATA_ITEM> m_META_DATA_ITEM;
@@ -636,7 +636,7 @@ namespace AR {
 	/// Element with optional S and T attributes and two optional child containers. All of these
 	/// start out null.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NamedElement, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Typed, @"META-DATA-ITEM-SET", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"META-DATA-ITEM-SET", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class META_DATA_ITEM_SET : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Fields
@@ -694,7 +694,7 @@ namespace AR {
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.QualifiedName, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public string S
 		{
 			get
@@ -715,7 +715,7 @@ namespace AR {
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.QualifiedName, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public string T
 		{
 			get
@@ -802,7 +802,7 @@ namespace AR {
 
 	}
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NamedElement, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Typed, @"META-DATA-ITEM-SETS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"META-DATA-ITEM-SETS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class META_DATA_ITEM_SETS : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.META_DATA_ITEM_SET> m_META_DATA_ITEM_SET;
@@ -863,7 +863,7 @@ namespace AR {
 
 	}
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NamedElement, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Typed, @"METHOD-ACTIVATION-ROUTING-GROUPS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"METHOD-ACTIVATION-ROUTING-GROUPS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class METHOD_ACTIVATION_ROUTING_GROUPS : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -932,7 +932,7 @@ namespace AR {
 	/// This class has the same element name and content as METHOD_ACTIVATION_ROUTING_GROUPS. A
 	/// change to one needs to be mirrored in the other to keep them consistent.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NamedElement, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Typed, @"METHOD-ACTIVATION-ROUTING-GROUPS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"METHOD-ACTIVATION-ROUTING-GROUPS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class METHOD_ACTIVATION_ROUTING_GROUPSA : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_ACTIVATION_ROUTING_GROUP> m_PDU_ACTIVATION_ROUTING_GROUP;

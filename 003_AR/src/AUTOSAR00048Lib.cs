@@ -5,7 +5,7 @@ namespace AR {
 	////////////////////////////////////////////////////////////
 	// classes for group: ECU-TIMING_SeqD_TIMING-REQUIREMENTS_Group
 	////////////////////////////////////////////////////////////
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "ECU-TIMING_SeqD_TIMING-REQUIREMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECU-TIMING_SeqD_TIMING-REQUIREMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class ECU_TIMING_SeqD_TIMING_REQUIREMENTS_Group : XmlCommonBase
 	{
 		// data members

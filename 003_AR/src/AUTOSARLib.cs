@@ -11,7 +11,7 @@ namespace AR
     /// A choice group: it holds one of twelve kinds of value specification, or none. The group is
     /// serialised in the AUTOSAR r4.0 namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group,
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement,
                              "ARRAY-VALUE-SPECIFICATION_SeqA_ELEMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class ARRAY_VALUE_SPECIFICATION_SeqA_ELEMENTS_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
@@ -383,7 +383,7 @@ namespace AR
         /// The property has only a getter. Callers change the contents through the collection it
         /// returns and cannot swap in a different collection.
         /// </summary>
-        [ElementInfoAttribute("AUTOSAR-ENGINEERING-OBJECT", "http://autosar.org/schema/r4.0", 0, -1, typeof(AUTOSAR_ENGINEERING_OBJECT))]
+        [ElementInfoSeqClsCol("AUTOSAR-ENGINEERING-OBJECT", "http://autosar.org/schema/r4.0", 0, -1, typeof(AUTOSAR_ENGINEERING_OBJECT))]
         public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_ENGINEERING_OBJECT> AUTOSAR_ENGINEERING_OBJECT
         {
             get { return m_AUTOSAR_ENGINEERING_OBJECT; }

@@ -104,7 +104,7 @@ namespace AR
     /// <summary>
     /// S has no pattern, so its setter performs no restriction check.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string S
         {get
         {
@@ -128,7 +128,7 @@ namespace AR
     /// +hh:mm / -hh:mm offset. For example, a date alone passes, and so does a date with "T" + time
     /// + "Z"; a time with no date fails.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string T
         {get
         {
@@ -158,7 +158,7 @@ namespace AR
     /// BASE must start with a letter, followed by letters, digits or underscores, with at most 128
     /// characters. "Pkg_1" passes; "1Pkg" and "_Pkg" fail.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "[a-zA-Z][a-zA-Z0-9_]*" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, 128L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "[a-zA-Z][a-zA-Z0-9_]*" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, 128L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string base_
         {get
         {
@@ -180,7 +180,7 @@ namespace AR
     /// <summary>
     /// BLUEPRINT-VALUE is free text with no pattern, so there is no restriction call in its setter.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string BLUEPRINT_VALUE
         {get
         {
@@ -202,7 +202,7 @@ namespace AR
     /// hex ("0x1F"), binary ("0b101") or octal ("017"). A minus sign is not accepted, and "09"
     /// fails because 9 is not an octal digit.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string INDEX
         {get
         {
@@ -246,7 +246,7 @@ namespace AR
         /// underscores, so it is at most 128 characters. For example, "/Pkg/Cat1" and "Cat1" pass;
         /// "/Pkg/" and "//Pkg" fail.
         /// </summary>
-        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */)]
+        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */)]
     public string PrimitiveValue
     {get
     {
@@ -347,7 +347,7 @@ namespace AR
             get { return "http://autosar.org/schema/r4.0"; }
         }
     
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string S
         {get
         {
@@ -364,7 +364,7 @@ namespace AR
                 this.m_S = value;
                 }
         }
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string T
         {get
         {
@@ -384,7 +384,7 @@ namespace AR
                 this.m_T = value;
                 }
         }
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "[a-zA-Z][a-zA-Z0-9_]*" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, 128L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "[a-zA-Z][a-zA-Z0-9_]*" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, 128L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string base_
         {get
         {
@@ -404,7 +404,7 @@ namespace AR
                 this.m_BASE = value;
                 }
         }
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string BLUEPRINT_VALUE
         {get
         {
@@ -421,7 +421,7 @@ namespace AR
                 this.m_BLUEPRINT_VALUE = value;
                 }
         }
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string INDEX
         {get
         {
@@ -453,7 +453,7 @@ namespace AR
                 this.m_DEST = value;
                 }
         }
-        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */)]
+        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */)]
     public string PrimitiveValue
     {get
     {
@@ -827,7 +827,7 @@ namespace AR
             get { return "http://autosar.org/schema/r4.0"; }
         }
     
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string S
         {get
         {
@@ -844,7 +844,7 @@ namespace AR
                 this.m_S = value;
                 }
         }
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string T
         {get
         {
@@ -864,7 +864,7 @@ namespace AR
                 this.m_T = value;
                 }
         }
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "[a-zA-Z][a-zA-Z0-9_]*" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, 128L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "[a-zA-Z][a-zA-Z0-9_]*" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, 128L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string base_
         {get
         {
@@ -884,7 +884,7 @@ namespace AR
                 this.m_BASE = value;
                 }
         }
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string BLUEPRINT_VALUE
         {get
         {
@@ -901,7 +901,7 @@ namespace AR
                 this.m_BLUEPRINT_VALUE = value;
                 }
         }
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true /* NOTE: This value is only informative */, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, null /* NOTE: This value is only informative */)]
         public string INDEX
         {get
         {
@@ -936,7 +936,7 @@ namespace AR
                 this.m_DEST = value;
                 }
         }
-        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.String /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */)]
+        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string /* NOTE: This value is only informative */, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* NOTE: This value is only informative */, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, "", "", "", "", -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */, -1L /* NOTE: This value is only informative */)]
     public string PrimitiveValue
     {get
     {

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -229,7 +229,7 @@ namespace AR
  {
   get { return "http://autosar.org/schema/r4.0"; }
  }
- [AttributeInfoPrimitive("S", "", true, ConversionType.TokenString, null, WhitespaceUtils.WhitespaceRule.Preserve,"", -1, -1, "", "", "", "", -1, -1, -1,null)]
+ [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"", -1, -1, "", "", "", "", -1, -1, -1,null)]
  public string S
  {
   get { return m_S; }
@@ -248,7 +248,7 @@ namespace AR
  /// the raw text is what gets validated. It accepts a date such as 2020-01-31, optionally followed
  /// by a time with Z or an offset, for example 2020-01-31T08:15:00+02:00.
  /// </summary>
- [AttributeInfoPrimitive("T", "", true, ConversionType.TokenString, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
+ [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
  public string T
  {
   get { return m_T; }
@@ -293,7 +293,7 @@ namespace AR
  protected string m_T;
  protected string m_UUID;
  protected IDENTIFIER m_SHORT_NAME;
- protected SHORT_NAME_FRAGMENTS_V m_SHORT_NAME_FRAGMENTS;
+ protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
  protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
  protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
  protected CATEGORY_STRING m_CATEGORY;
@@ -366,7 +366,7 @@ namespace AR
   x.m_SHORT_NAME_FRAGMENTS = null;
   if (m_SHORT_NAME_FRAGMENTS != null)
   {
-   x.m_SHORT_NAME_FRAGMENTS= (SHORT_NAME_FRAGMENTS_V) m_SHORT_NAME_FRAGMENTS.Clone();
+   x.m_SHORT_NAME_FRAGMENTS= (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
   }
   x.m_LONG_NAME = null;
   if (m_LONG_NAME != null)
@@ -454,7 +454,7 @@ namespace AR
  {
   get { return "http://autosar.org/schema/r4.0"; }
  }
- [AttributeInfoPrimitive("S", "", true, ConversionType.TokenString, null, WhitespaceUtils.WhitespaceRule.Preserve,"", -1, -1, "", "", "", "", -1, -1, -1,null)]
+ [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"", -1, -1, "", "", "", "", -1, -1, -1,null)]
  public string S
  {
   get { return m_S; }
@@ -468,7 +468,7 @@ namespace AR
    }
   }
  }
- [AttributeInfoPrimitive("T", "", true, ConversionType.TokenString, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
+ [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
  public string T
  {
   get { return m_T; }
@@ -485,7 +485,7 @@ namespace AR
    }
   }
  }
- [AttributeInfoPrimitive("UUID", "", true, ConversionType.TokenString, null, WhitespaceUtils.WhitespaceRule.Preserve,"", -1, -1, "", "", "", "", -1, -1, -1,null)]
+ [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"", -1, -1, "", "", "", "", -1, -1, -1,null)]
  public string UUID
  {
   get { return m_UUID; }
@@ -507,7 +507,7 @@ namespace AR
   // required SHORT-NAME cannot simply be dropped.
   set { Throw_IfPropertyIsNull(value,"SHORT_NAME"); if (value != null) { SetElementName(value,"SHORT-NAME");} m_SHORT_NAME=value;}
  }
- public SHORT_NAME_FRAGMENTS_V SHORT_NAME_FRAGMENTS
+ public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
  { 
   get { return m_SHORT_NAME_FRAGMENTS; } 
   set 

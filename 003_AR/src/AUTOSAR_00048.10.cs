@@ -187,13 +187,13 @@ namespace AR {
 			return _t;
 		}
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S {
 			get { return m_S; }
 			// S has no pattern, so any non-null text is stored. Null unsets the attribute.
 			set { if (value==null) { m_S=null; return; } value=LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_S=value; }
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T {
 			get { return m_T; }
 			// The value is checked against the pattern before it is stored, so a value that fails
@@ -201,19 +201,19 @@ namespace AR {
 			// T, hh:mm:ss and then Z or a +hh:mm or -hh:mm offset.
 			set { if (value==null) { m_T=null; return; } CheckAttributeRestriction(1,value); value=LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_T=value; }
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_ {
 			get { return m_BASE; }
 			// The name must start with a letter, followed by letters, digits or underscores. For
 			// example, "Pkg_1" passes and "1Pkg" or "Pkg-1" fail.
 			set { if (value==null) { m_BASE=null; return; } CheckAttributeRestriction(2,value); value=LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_BASE=value; }
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE {
 			get { return m_BLUEPRINT_VALUE; }
 			set { if (value==null) { m_BLUEPRINT_VALUE=null; return; } value=LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_BLUEPRINT_VALUE=value; }
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX {
 			get { return m_INDEX; }
 			// Accepted forms are "0", decimal with an optional plus ("+12", "12"), hex ("0x1F"),
@@ -223,7 +223,7 @@ namespace AR {
 		}
 		[LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST","", typeof(Enumerations), "SW_COMPONENT_TYPE__SUBTYPES_ENUMFromString", "SW_COMPONENT_TYPE__SUBTYPES_ENUMToString",null)]
 		public Enumerations.SW_COMPONENT_TYPE__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST=value; } }
-		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue {
 			get { return _primitiveValue; }
 			// The path is checked after whitespace handling. Each segment begins with a letter and
@@ -274,31 +274,31 @@ namespace AR {
 			return _t;
 		}
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S {
 			get { return m_S; }
 			set { if (value==null) { m_S=null; return; } value=LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_S=value; }
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T {
 			get { return m_T; }
 			// The same date or date-time pattern as the REF form applies, and it is checked before
 			// the value is stored.
 			set { if (value==null) { m_T=null; return; } CheckAttributeRestriction(1,value); value=LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_T=value; }
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_ {
 			get { return m_BASE; }
 			// The same identifier rule applies: a leading letter, then letters, digits or
 			// underscores.
 			set { if (value==null) { m_BASE=null; return; } CheckAttributeRestriction(2,value); value=LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_BASE=value; }
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE {
 			get { return m_BLUEPRINT_VALUE; }
 			set { if (value==null) { m_BLUEPRINT_VALUE=null; return; } value=LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_BLUEPRINT_VALUE=value; }
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX {
 			get { return m_INDEX; }
 			// The same integer forms are accepted: decimal, 0x hex, 0b binary or leading-zero
@@ -307,7 +307,7 @@ namespace AR {
 		}
 		[LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST","", typeof(Enumerations), "SW_COMPONENT_TYPE__SUBTYPES_ENUMFromString", "SW_COMPONENT_TYPE__SUBTYPES_ENUMToString",null)]
 		public Enumerations.SW_COMPONENT_TYPE__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST=value; } }
-		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue {
 			get { return _primitiveValue; }
 			// Each slash-separated segment must start with a letter and be at most 128 characters

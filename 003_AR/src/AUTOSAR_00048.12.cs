@@ -58,7 +58,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 		// Properties for the child elements
-		[ElementInfoSeqClsReq("BSW-PER-INSTANCE-MEMORY-POLICY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BSW_PER_INSTANCE_MEMORY_POLICY))]
+		[ElementInfoSeqClsCol("BSW-PER-INSTANCE-MEMORY-POLICY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BSW_PER_INSTANCE_MEMORY_POLICY))]
 		public XmlObjectCollection<BSW_PER_INSTANCE_MEMORY_POLICY> BSW_PER_INSTANCE_MEMORY_POLICY
 		{
 			get { return m_BSW_PER_INSTANCE_MEMORY_POLICY; }
@@ -161,9 +161,9 @@ namespace AR
 		// Property providing type-safe access to the S attribute.
 		// Defined as string
 		[AttributeInfoPrimitive("S", "", true, 
-			Conversions.ConversionType.CT_String,
+			Conversions.ConversionType.type_string,
 			null,  
-			WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+			WhitespaceUtils.WhitespaceRule.Preserve, 
 			"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
@@ -182,9 +182,9 @@ namespace AR
 		// Property providing type-safe access to the T attribute.
 		// Defined as string with pattern restriction
 		[AttributeInfoPrimitive("T", "", true, 
-			Conversions.ConversionType.CT_String,
+			Conversions.ConversionType.type_string,
 			null,  
-			WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+			WhitespaceUtils.WhitespaceRule.Preserve, 
 			@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
@@ -361,9 +361,9 @@ namespace AR
 		// Property providing type-safe access to the S attribute.
 		// Defined as string
 		[AttributeInfoPrimitive("S", "", true, 
-			Conversions.ConversionType.CT_String,
+			Conversions.ConversionType.type_string,
 			null,  
-			WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+			WhitespaceUtils.WhitespaceRule.Preserve, 
 			"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
@@ -382,9 +382,9 @@ namespace AR
 		// Property providing type-safe access to the T attribute.
 		// Defined as string with pattern restriction
 		[AttributeInfoPrimitive("T", "", true, 
-			Conversions.ConversionType.CT_String,
+			Conversions.ConversionType.type_string,
 			null,  
-			WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+			WhitespaceUtils.WhitespaceRule.Preserve, 
 			@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T

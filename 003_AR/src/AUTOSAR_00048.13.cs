@@ -8,7 +8,7 @@ namespace AR
   /// This is a timing event, bound to the BSW-TIMING-EVENT element in the r4.0 namespace. PERIOD
   /// holds its period, and the remaining children are optional.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlNone, XmlObjectBase.XmlElementType.XmlString, "BSW-TIMING-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-TIMING-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
   public class BSW_TIMING_EVENT : XmlCommonBase
   {
 
@@ -24,7 +24,7 @@ namespace AR
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSB_I m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected ACTIVATION_REASON_REPRESENTATION_REFQ m_ACTIVATION_REASON_REPRESENTATION_REF;
     protected CONTEXT_LIMITATION_REFSI m_CONTEXT_LIMITATION_REFS;
     protected DISABLED_IN_MODE_IREFSE m_DISABLED_IN_MODE_IREFS;
@@ -145,7 +145,7 @@ namespace AR
       retVal.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null)
       {
-        retVal.m_ANNOTATIONS = (ANNOTATIONSB_I)(m_ANNOTATIONS.Clone());
+        retVal.m_ANNOTATIONS = (ANNOTATIONS)(m_ANNOTATIONS.Clone());
       }
 
       retVal.m_ACTIVATION_REASON_REPRESENTATION_REF = null;
@@ -269,7 +269,7 @@ namespace AR
     /// <summary>
     /// required field
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlString, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get { return m_SHORT_NAME; }
@@ -307,7 +307,7 @@ namespace AR
 
     }
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlString, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get { return m_LONG_NAME; }
@@ -326,7 +326,7 @@ namespace AR
 
     }
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlString, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get { return m_DESC; }
@@ -345,7 +345,7 @@ namespace AR
 
     }
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlString, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get { return m_CATEGORY; }
@@ -364,7 +364,7 @@ namespace AR
 
     }
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlString, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get { return m_ADMIN_DATA; }
@@ -383,7 +383,7 @@ namespace AR
 
     }
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlString, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get { return m_INTRODUCTION; }
@@ -402,7 +402,7 @@ namespace AR
 
     }
 
-    public ANNOTATIONSB_I ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get { return m_ANNOTATIONS; }
       set
@@ -492,7 +492,7 @@ namespace AR
 
     }
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlString, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get { return m_VARIATION_POINT; }
@@ -568,7 +568,7 @@ namespace AR
   /// This is a direct trigger implementation. Every child is optional, and CAT-2-ISR and TASK share
   /// the IDENTIFIER type.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlNone, XmlObjectBase.XmlElementType.XmlString, "BSW-TRIGGER-DIRECT-IMPLEMENTATION", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-TRIGGER-DIRECT-IMPLEMENTATION", "http://autosar.org/schema/r4.0", true, false, false)]
   public class BSW_TRIGGER_DIRECT_IMPLEMENTATION : XmlCommonBase
   {
 
@@ -764,7 +764,7 @@ namespace AR
 
     }
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlString, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get { return m_VARIATION_POINT; }
@@ -821,7 +821,7 @@ namespace AR
   /// This is a reference to a trigger: the path is held in PrimitiveValue, and DEST gives the
   /// subtype of the target.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlNone, XmlObjectBase.XmlElementType.XmlString, "BSW-TRIGGER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-TRIGGER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class BSW_TRIGGER_REF : XmlCommonBase, IREF
   {
 

@@ -8,7 +8,7 @@ namespace AR
     /// <summary>
     /// There are no comments for COMMAND-LINE-OPTION-KIND-ENUM in the schema.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Complex, "COMMAND-LINE-OPTION-KIND-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMMAND-LINE-OPTION-KIND-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMMAND_LINE_OPTION_KIND_ENUM : XmlCommonBase
     {
         /// <summary>
@@ -80,7 +80,7 @@ namespace AR
         /// <summary>
         /// There are no comments for S in the schema.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -110,7 +110,7 @@ namespace AR
         /// <summary>
         /// There are no comments for T in the schema.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -143,7 +143,7 @@ namespace AR
         /// <summary>
         /// get or set the Primtive Value.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue
         {
             get
@@ -181,7 +181,7 @@ namespace AR
     /// <summary>
     /// There are no comments for COMMANDS in the schema.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Complex, "COMMANDS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMMANDS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMMANDS : XmlCommonBase
     {
         /// <summary>
@@ -284,7 +284,7 @@ namespace AR
     /// <summary>
     /// There are no comments for COMM-CONNECTORS in the schema.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Complex, "COMM-CONNECTORS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMM-CONNECTORS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMM_CONNECTORS : XmlCommonBase
     {
         /// <summary>
@@ -379,7 +379,7 @@ namespace AR
     /// <summary>
     /// There are no comments for COMM-CONNECTORSA in the schema.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Complex, "COMM-CONNECTORS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMM-CONNECTORS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMM_CONNECTORSA : XmlCommonBase
     {
         /// <summary>
@@ -474,7 +474,7 @@ namespace AR
     /// <summary>
     /// There are no comments for COMM-CONNECTORSB in the schema.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Complex, "COMM-CONNECTORS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMM-CONNECTORS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMM_CONNECTORSB : XmlCommonBase
     {
         /// <summary>
@@ -567,7 +567,7 @@ namespace AR
     /// <summary>
     /// There are no comments for COMM-CONNECTORSC in the schema.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Complex, "COMM-CONNECTORS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMM-CONNECTORS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMM_CONNECTORSC : XmlCommonBase
     {
         /// <summary>
@@ -660,7 +660,7 @@ namespace AR
     /// <summary>
     /// There are no comments for COMM-CONNECTORSD in the schema.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Complex, "COMM-CONNECTORS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMM-CONNECTORS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMM_CONNECTORSD : XmlCommonBase
     {
         /// <summary>
@@ -753,7 +753,7 @@ namespace AR
     /// <summary>
     /// There are no comments for COMM-CONNECTORSE in the schema.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Complex, "COMM-CONNECTORS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMM-CONNECTORS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMM_CONNECTORSE : XmlCommonBase
     {
         /// <summary>
@@ -846,7 +846,7 @@ namespace AR
     /// <summary>
     /// There are no comments for COMM-CONTROLLER-MAPPINGS in the schema.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Complex, "COMM-CONTROLLER-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMM-CONTROLLER-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMM_CONTROLLER_MAPPINGS : XmlCommonBase
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace AR
 	/// One branch of the COMPU-CONST choice, carrying a numeric constant in V. SeqB carries the
 	/// text branch, and a constant is expected to use one of the two.
 	/// </summary>
-	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.ElementGroup, "COMPU-CONST_Seq_Choice_SeqA", "http://autosar.org/schema/r4.0", IsNillable=false, IsMixed=false, IsAnyElement=false)]
+	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.PseudoElement, "COMPU-CONST_Seq_Choice_SeqA", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class COMPU_CONST_Seq_Choice_SeqA : XmlCommonBase
 	{
 
@@ -88,7 +88,7 @@ namespace AR
 	/// <summary>
 	/// The text branch of the COMPU-CONST choice, holding the constant as a verbatim string in VT.
 	/// </summary>
-	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.ElementGroup, "COMPU-CONST_Seq_Choice_SeqB", "http://autosar.org/schema/r4.0", IsNillable=false, IsMixed=false, IsAnyElement=false)]
+	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.PseudoElement, "COMPU-CONST_Seq_Choice_SeqB", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class COMPU_CONST_Seq_Choice_SeqB : XmlCommonBase
 	{
 
@@ -164,7 +164,7 @@ namespace AR
 	/// Element with string content plus the S, T and LEVEL attributes. The text itself is held in
 	/// PrimitiveValue.
 	/// </summary>
-	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "COMPU-GENERIC-MATH", "http://autosar.org/schema/r4.0", IsNillable=true, IsMixed=false, IsAnyElement=false)]
+	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "COMPU-GENERIC-MATH", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class COMPU_GENERIC_MATH : XmlCommonBase
 	{
 
@@ -247,7 +247,7 @@ namespace AR
 		//Start of Properties.
 
 		[AttributeInfoPrimitive("S", "", true,
-		Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1, -1, "", "", "", "",	-1, -1, -1, null)]
 		public string S
 		{
@@ -270,7 +270,7 @@ namespace AR
 		/// "2012-03-01T08:30:00+01:00".
 		/// </summary>
 		[AttributeInfoPrimitive("T", "", true,
-		Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
+		Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
 			-1, -1, "", "", "", "",	-1, -1, -1, null)]
 		public string T
 		{
@@ -290,7 +290,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("LEVEL", "", false,
-		Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1, -1, "", "", "", "",	-1, -1, -1, null)]
 		public string LEVEL
 		{
@@ -309,7 +309,7 @@ namespace AR
 			}
 		}
 
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1, -1, "", "", "", "",	-1, -1, -1)]
 		public string PrimitiveValue
 		{
@@ -337,7 +337,7 @@ namespace AR
 	/// A conversion method. It ties a name, description, unit and display format to the formulas
 	/// that turn internal values into physical ones and back.
 	/// </summary>
-	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "COMPU-METHOD", "http://autosar.org/schema/r4.0", IsNillable=true, IsMixed=false, IsAnyElement=false)]
+	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "COMPU-METHOD", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class COMPU_METHOD : XmlCommonBase
 	{
 
@@ -355,7 +355,7 @@ namespace AR
 
 			///<summary>This represents the identification of an AUTOSAR model element (mandatory attribute which has a name).</summary>
 		protected IDENTIFIER	m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSOA m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -451,7 +451,7 @@ namespace AR
 				elmt.m_SHORT_NAME_FRAGMENTS = null;
 				if (m_SHORT_NAME_FRAGMENTS != null)
 				{
-					elmt.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSOA) m_SHORT_NAME_FRAGMENTS.Clone();
+					elmt.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 				}
 
 				elmt.m_LONG_NAME = null;
@@ -542,7 +542,7 @@ namespace AR
 		//Start of Properties.
 
 		[AttributeInfoPrimitive("S", "", true,
-		Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1, -1, "", "", "", "",	-1, -1, -1, null)]
 		public string S
 		{
@@ -562,7 +562,7 @@ namespace AR
 		/// T follows the same date and optional time pattern as in COMPU-GENERIC-MATH.
 		/// </summary>
 		[AttributeInfoPrimitive("T", "", true,
-		Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
+		Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
 			-1, -1, "", "", "", "",	-1, -1, -1, null)]
 		public string T
 		{
@@ -582,7 +582,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("UUID", "", true,
-		Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1, -1, "", "", "", "",	-1, -1, -1, null)]
 		public string UUID
 		{
@@ -621,8 +621,8 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSOA))]
-		public SHORT_NAME_FRAGMENTSOA SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get{ return m_SHORT_NAME_FRAGMENTS;}
 			set{ 

@@ -22,7 +22,7 @@ namespace AR {
         protected AR.CATEGORY_STRING m_CATEGORY;
         protected AR.ADMIN_DATA m_ADMIN_DATA;
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected AR.ANNOTATIONSB_FD m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         protected AR.string_ m_ALTERNATIVE_NAME;
         protected AR.MULTIPLICITY_RESTRICTION_WITH_SEVERITY m_MULTIPLICITY_RESTRICTION;
         protected AR.VARIATION_RESTRICTION_WITH_SEVERITY m_VARIATION_RESTRICTION;
@@ -117,7 +117,7 @@ namespace AR {
             }
             newObj.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null) {
-                newObj.m_ANNOTATIONS = (ANNOTATIONSB_FD)((XmlObjectBase)m_ANNOTATIONS).Clone();
+                newObj.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)m_ANNOTATIONS).Clone();
             }
             newObj.m_ALTERNATIVE_NAME = null;
             if (m_ALTERNATIVE_NAME != null) {
@@ -322,8 +322,8 @@ namespace AR {
         /// <summary>
         /// ANNOTATIONS.
         /// </summary>
-        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSB_FD))]
-        public AR.ANNOTATIONSB_FD ANNOTATIONS {
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+        public AR.ANNOTATIONS ANNOTATIONS {
             get { return m_ANNOTATIONS; }
             set { 
                 if (value == null) {

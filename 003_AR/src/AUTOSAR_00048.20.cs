@@ -3,7 +3,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR 
 {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Normal, "CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFA : XmlCommonBase, IREF
   {
 		protected string m_S;
@@ -258,7 +258,7 @@ namespace AR
   /// upwards. It uses the same element name as the class below, which holds the other reference
   /// type.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Normal, "CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFS : XmlCommonBase
   {
 		protected XmlObjectCollection<CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF> m_CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF;
@@ -334,7 +334,7 @@ namespace AR
   /// Same element as the class above, but its children are CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFA
   /// instances.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Normal, "CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFSA : XmlCommonBase
   {
 		protected XmlObjectCollection<CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REFA> m_CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF;
@@ -408,7 +408,7 @@ namespace AR
   /// Reference to a BSW distinguished partition, with the same attributes and path rule as the data
   /// element reference; only the DEST enum differs.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Normal, "CONTEXT-LIMITATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-LIMITATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class CONTEXT_LIMITATION_REF : XmlCommonBase, IREF
   {
 		protected string m_S;
@@ -630,7 +630,7 @@ namespace AR
   /// Twin of CONTEXT_LIMITATION_REF with the same element name and attribute rules, kept as a
   /// separate type.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Primitive, XmlObjectBase.XmlElementType.Normal, "CONTEXT-LIMITATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-LIMITATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class CONTEXT_LIMITATION_REFA : XmlCommonBase, IREF
   {
 		protected string m_S;

@@ -126,7 +126,7 @@ public class CONTEXT_MODE_DECLARATION_GROUP_REFA : XmlCommonBase, System.IClonea
 	/// <summary>
 	/// Gets or sets attribute S
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S {
 
 		get { return m_S; }
@@ -146,7 +146,7 @@ public class CONTEXT_MODE_DECLARATION_GROUP_REFA : XmlCommonBase, System.IClonea
 	/// <summary>
 	/// Gets or sets attribute T
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]" +
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]" +
 			"{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" +
 			"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T {
@@ -171,7 +171,7 @@ public class CONTEXT_MODE_DECLARATION_GROUP_REFA : XmlCommonBase, System.IClonea
 	/// <summary>
 	/// Gets or sets attribute BASE
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0" +
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0" +
 			"-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public string base_ {
 
@@ -195,7 +195,7 @@ public class CONTEXT_MODE_DECLARATION_GROUP_REFA : XmlCommonBase, System.IClonea
 	/// <summary>
 	/// Gets or sets attribute BLUEPRINT_VALUE
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE {
 
 		get { return m_BLUEPRINT_VALUE; }
@@ -213,7 +213,7 @@ public class CONTEXT_MODE_DECLARATION_GROUP_REFA : XmlCommonBase, System.IClonea
 	/// <summary>
 	/// Gets or sets attribute INDEX
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "0|[" +
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[" +
 			"\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX {
 
@@ -250,7 +250,7 @@ public class CONTEXT_MODE_DECLARATION_GROUP_REFA : XmlCommonBase, System.IClonea
 	/// <summary>
 	/// Gets or sets the primitive value of this element, that is the primitive value which belongs to the outermost element
 	/// </summary>
-	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue {
 
 		get { return _primitiveValue; }
@@ -391,7 +391,7 @@ public class CONTEXT_OPERATION_REF : XmlCommonBase, System.ICloneable, LiquidTec
 	/// <summary>
 	/// Gets or sets attribute S
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S {
 
 		get { return m_S; }
@@ -409,7 +409,7 @@ public class CONTEXT_OPERATION_REF : XmlCommonBase, System.ICloneable, LiquidTec
 	/// <summary>
 	/// Gets or sets attribute T
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]" +
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]" +
 			"{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" +
 			"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T {
@@ -433,7 +433,7 @@ public class CONTEXT_OPERATION_REF : XmlCommonBase, System.ICloneable, LiquidTec
 	/// <summary>
 	/// Gets or sets attribute BASE
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0" +
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0" +
 			"-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public string base_ {
 
@@ -455,7 +455,7 @@ public class CONTEXT_OPERATION_REF : XmlCommonBase, System.ICloneable, LiquidTec
 	/// <summary>
 	/// Gets or sets attribute BLUEPRINT_VALUE
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE {
 
 		get { return m_BLUEPRINT_VALUE; }
@@ -473,7 +473,7 @@ public class CONTEXT_OPERATION_REF : XmlCommonBase, System.ICloneable, LiquidTec
 	/// <summary>
 	/// Gets or sets attribute INDEX
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "0|[" +
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[" +
 			"\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX {
 
@@ -506,7 +506,7 @@ public class CONTEXT_OPERATION_REF : XmlCommonBase, System.ICloneable, LiquidTec
 	/// <summary>
 	/// Gets or sets the primitive value of this element, that is the primitive value which belongs to the outermost element
 	/// </summary>
-	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue {
 
 		get { return _primitiveValue; }
@@ -643,7 +643,7 @@ public class CONTEXT_PORT_PROTOTYPE_REF : XmlCommonBase, System.ICloneable, Liqu
 	/// <summary>
 	/// Gets or sets attribute S
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S {
 
 		get { return m_S; }
@@ -661,7 +661,7 @@ public class CONTEXT_PORT_PROTOTYPE_REF : XmlCommonBase, System.ICloneable, Liqu
 	/// <summary>
 	/// Gets or sets attribute T
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]" +
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]" +
 			"{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" +
 			"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T {
@@ -684,7 +684,7 @@ public class CONTEXT_PORT_PROTOTYPE_REF : XmlCommonBase, System.ICloneable, Liqu
 	/// <summary>
 	/// Gets or sets attribute BASE
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0" +
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0" +
 			"-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public string base_ {
 
@@ -705,7 +705,7 @@ public class CONTEXT_PORT_PROTOTYPE_REF : XmlCommonBase, System.ICloneable, Liqu
 	/// <summary>
 	/// Gets or sets attribute BLUEPRINT_VALUE
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE {
 
 		get { return m_BLUEPRINT_VALUE; }
@@ -723,7 +723,7 @@ public class CONTEXT_PORT_PROTOTYPE_REF : XmlCommonBase, System.ICloneable, Liqu
 	/// <summary>
 	/// Gets or sets attribute INDEX
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "0|[" +
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[" +
 			"\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX {
 
@@ -756,7 +756,7 @@ public class CONTEXT_PORT_PROTOTYPE_REF : XmlCommonBase, System.ICloneable, Liqu
 	/// <summary>
 	/// Gets or sets the primitive value of this element, that is the primitive value which belongs to the outermost element
 	/// </summary>
-	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue {
 
 		get { return _primitiveValue; }
@@ -895,7 +895,7 @@ public class CONTEXT_PORT_PROTOTYPE_REFA : XmlCommonBase, System.ICloneable, Liq
 	/// <summary>
 	/// Gets or sets attribute S
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S {
 
 		get { return m_S; }
@@ -915,7 +915,7 @@ public class CONTEXT_PORT_PROTOTYPE_REFA : XmlCommonBase, System.ICloneable, Liq
 	/// <summary>
 	/// Gets or sets attribute T
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]" +
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]" +
 			"{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" +
 			"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T {
@@ -938,7 +938,7 @@ public class CONTEXT_PORT_PROTOTYPE_REFA : XmlCommonBase, System.ICloneable, Liq
 	/// <summary>
 	/// Gets or sets attribute BASE
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0" +
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0" +
 			"-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public string base_ {
 
@@ -959,7 +959,7 @@ public class CONTEXT_PORT_PROTOTYPE_REFA : XmlCommonBase, System.ICloneable, Liq
 	/// <summary>
 	/// Gets or sets attribute BLUEPRINT_VALUE
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE {
 
 		get { return m_BLUEPRINT_VALUE; }
@@ -978,7 +978,7 @@ public class CONTEXT_PORT_PROTOTYPE_REFA : XmlCommonBase, System.ICloneable, Liq
 	/// <summary>
 	/// Gets or sets attribute INDEX
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "0|[" +
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[" +
 			"\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX {
 
@@ -1011,7 +1011,7 @@ public class CONTEXT_PORT_PROTOTYPE_REFA : XmlCommonBase, System.ICloneable, Liq
 	/// <summary>
 	/// Gets or sets the primitive value of this element, that is the primitive value which belongs to the outermost element
 	/// </summary>
-	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue {
 
 		get { return _primitiveValue; }

@@ -2,11 +2,11 @@ namespace AR
 {
 	using System;
 	using System.Xml.XPath;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using LiquidTechnologies.Runtime;
 	using AUTOSAR_00048Lib;
 
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.None, "CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true )]
 	public class CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REFH : XmlCommonBase,IREF, System.ICloneable					
 	{
 			
@@ -92,7 +92,7 @@ namespace AR
 		
 		
 		[AttributeInfoPrimitive("S", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -123,7 +123,7 @@ namespace AR
 		/// or a +hh:mm or -hh:mm offset. A time without a zone fails the pattern.
 		/// </summary>
 		[AttributeInfoPrimitive("T", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -155,7 +155,7 @@ namespace AR
 		/// given as the length bound in the attribute info.
 		/// </summary>
 		[AttributeInfoPrimitive("BASE", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"[a-zA-Z][a-zA-Z0-9_]*",  -1, 128,"",
 			"", "", 
 			"", -1, -1, 
@@ -181,7 +181,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -210,7 +210,7 @@ namespace AR
 		/// all pass. "-1" and "+0" fail, since a sign is only allowed before a non-zero decimal.
 		/// </summary>
 		[AttributeInfoPrimitive("INDEX", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -257,7 +257,7 @@ namespace AR
 		/// "/Pkg/Comp_1" passes and "/Pkg//Comp" or "/1Pkg" fail.
 		/// </summary>
 		[PrimitiveValueInfo(
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",  -1, -1, "",
 			"", "", 
 			"", -1, -1, 
@@ -295,7 +295,7 @@ namespace AR
 		}		
 	
 	}
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.None, "CONTEXT-ROOT-SW-COMPOSITION-REF", "http://autosar.org/schema/r4.0", true, true )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-ROOT-SW-COMPOSITION-REF", "http://autosar.org/schema/r4.0", true, true )]
 	public class CONTEXT_ROOT_SW_COMPOSITION_REF : XmlCommonBase,IREF, System.ICloneable					
 	{
 			
@@ -367,7 +367,7 @@ namespace AR
 		
 		
 		[AttributeInfoPrimitive("S", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -392,7 +392,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("T", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -418,7 +418,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("BASE", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"[a-zA-Z][a-zA-Z0-9_]*",  -1, 128,"",
 			"", "", 
 			"", -1, -1, 
@@ -444,7 +444,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -469,7 +469,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("INDEX", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -512,7 +512,7 @@ namespace AR
 		/// Same path rule: optional leading '/', and segments of 1 to 128 identifier characters.
 		/// </summary>
 		[PrimitiveValueInfo(
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",  -1, -1, "",
 			"", "", 
 			"", -1, -1, 
@@ -545,7 +545,7 @@ namespace AR
 		}		
 	
 	}
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.None, "CONTEXT-R-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-R-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true )]
 	public class CONTEXT_R_PORT_PROTOTYPE_REF : XmlCommonBase,IREF, System.ICloneable					
 	{
 			
@@ -616,7 +616,7 @@ namespace AR
 		
 		
 		[AttributeInfoPrimitive("S", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -641,7 +641,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("T", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -667,7 +667,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("BASE", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"[a-zA-Z][a-zA-Z0-9_]*",  -1, 128,"",
 			"", "", 
 			"", -1, -1, 
@@ -693,7 +693,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -718,7 +718,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("INDEX", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -760,7 +760,7 @@ namespace AR
 		}
 		
 		[PrimitiveValueInfo(
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",  -1, -1, "",
 			"", "", 
 			"", -1, -1, 
@@ -793,7 +793,7 @@ namespace AR
 		}		
 	
 	}
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.None, "CONTEXT-R-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-R-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true )]
 	public class CONTEXT_R_PORT_PROTOTYPE_REFA : XmlCommonBase,IREF, System.ICloneable					
 	{
 			
@@ -862,7 +862,7 @@ namespace AR
 		
 		
 		[AttributeInfoPrimitive("S", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -887,7 +887,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("T", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -913,7 +913,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("BASE", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"[a-zA-Z][a-zA-Z0-9_]*",  -1, 128,"",
 			"", "", 
 			"", -1, -1, 
@@ -939,7 +939,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -964,7 +964,7 @@ namespace AR
 		}
 		
 		[AttributeInfoPrimitive("INDEX", "", true, 
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",  -1, -1,"",
 			"", "", 
 			"", -1, -1, 
@@ -1005,7 +1005,7 @@ namespace AR
 		}
 		
 		[PrimitiveValueInfo(
-			ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
+			ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",  -1, -1, "",
 			"", "", 
 			"", -1, -1, 

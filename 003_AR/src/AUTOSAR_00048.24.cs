@@ -1,7 +1,7 @@
 namespace AR
 {
     // XmlObject COUPLING-PORT-CONNECTION
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "COUPLING-PORT-CONNECTION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COUPLING-PORT-CONNECTION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COUPLING_PORT_CONNECTION : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -86,7 +86,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -111,7 +111,7 @@ namespace AR
 		/// The pattern accepts a date of four, two and two digits joined by dashes. It may be
 		/// followed by "T", a time of hh:mm:ss, and then either "Z" or a signed hh:mm offset.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -181,7 +181,7 @@ namespace AR
 		/// <summary>
 		/// Child element VARIATION-POINT
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -219,7 +219,7 @@ namespace AR
     }
     
     // XmlObject COUPLING-PORT-CONNECTIONS
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "COUPLING-PORT-CONNECTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COUPLING-PORT-CONNECTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COUPLING_PORT_CONNECTIONS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected AUTOSAR_00048Lib.XmlObjectCollection<COUPLING_PORT_CONNECTION> m_COUPLING_PORT_CONNECTION;
@@ -302,7 +302,7 @@ namespace AR
     }
     
     // XmlObject COUPLING-PORT-DETAILS
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "COUPLING-PORT-DETAILS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COUPLING-PORT-DETAILS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COUPLING_PORT_DETAILS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -404,7 +404,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -429,7 +429,7 @@ namespace AR
 		/// Same date pattern as T on COUPLING_PORT_CONNECTION: a date with an optional time and a
 		/// zone of "Z" or a signed hh:mm offset.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -602,7 +602,7 @@ namespace AR
     }
     
     // XmlObject COUPLING-PORT-DETAILS_Seq_COUPLING-PORT-STRUCTURAL-ELEMENTS_Group
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.CHOICE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PSEUDO_ELEMENT, "COUPLING-PORT-DETAILS_Seq_COUPLING-PORT-STRUCTURAL-ELEMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "COUPLING-PORT-DETAILS_Seq_COUPLING-PORT-STRUCTURAL-ELEMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class COUPLING_PORT_DETAILS_Seq_COUPLING_PORT_STRUCTURAL_ELEMENTS_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>

@@ -4,7 +4,7 @@ using System;
 
 namespace AR {
 
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Class,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,"CUSTOM-SPECIFICATION-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"CUSTOM-SPECIFICATION-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public  class CUSTOM_SPECIFICATION_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF, LiquidTechnologies.Runtime.XmlObjectInterface, ICloneable {
 		protected System.String m_S;
 		protected System.String m_T;
@@ -66,7 +66,7 @@ namespace AR {
 		} 
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.String S {
 			get { return m_S; }
 			set { 
@@ -83,7 +83,7 @@ namespace AR {
  
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.String T {
 			get { return m_T; }
 			set { 
@@ -103,7 +103,7 @@ namespace AR {
  
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public System.String base_ {
 			get { return m_BASE; }
 			set { 
@@ -122,7 +122,7 @@ namespace AR {
  
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.String BLUEPRINT_VALUE {
 			get { return m_BLUEPRINT_VALUE; }
 			set { 
@@ -137,7 +137,7 @@ namespace AR {
  
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.String INDEX {
 			get { return m_INDEX; }
 			set { 
@@ -165,7 +165,7 @@ namespace AR {
 		} 
  
 
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public System.String PrimitiveValue {
 			get {
 				return _primitiveValue;
@@ -199,7 +199,7 @@ namespace AR {
 	/// Container for any number of CUSTOM-SPECIFICATION-REF children, from zero up with no upper
 	/// bound, in a single collection.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Class,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,"CUSTOM-SPECIFICATION-REFS","http://autosar.org/schema/r4.0",true,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"CUSTOM-SPECIFICATION-REFS","http://autosar.org/schema/r4.0",true,false,false)]
 	public  class CUSTOM_SPECIFICATION_REFS : AUTOSAR_00048Lib.XmlCommonBase {
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.CUSTOM_SPECIFICATION_REF> m_CUSTOM_SPECIFICATION_REF;
 		
@@ -234,7 +234,7 @@ namespace AR {
 			}
 		} 
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqRequired("CUSTOM-SPECIFICATION-REF","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,typeof(AR.CUSTOM_SPECIFICATION_REF))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("CUSTOM-SPECIFICATION-REF","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(AR.CUSTOM_SPECIFICATION_REF))]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.CUSTOM_SPECIFICATION_REF> CUSTOM_SPECIFICATION_REF {
 			get {
 				return this.m_CUSTOM_SPECIFICATION_REF;
@@ -255,7 +255,7 @@ namespace AR {
 	/// <summary>
 	/// Holds a single CYCLE-COUNTER integer element together with the S and T attributes.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Class,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,"CYCLE-COUNTER","http://autosar.org/schema/r4.0",true,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"CYCLE-COUNTER","http://autosar.org/schema/r4.0",true,false,false)]
 	public  class CYCLE_COUNTER : AUTOSAR_00048Lib.XmlCommonBase {
 		protected System.String m_S;
 		protected System.String m_T;
@@ -295,7 +295,7 @@ namespace AR {
 		} 
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.String S {
 			get { return m_S; }
 			set { 
@@ -310,7 +310,7 @@ namespace AR {
  
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.String T {
 			get { return m_T; }
 			set { 
@@ -325,7 +325,7 @@ namespace AR {
 		} 
  
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqRequired("CYCLE-COUNTER","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,typeof(INTEGER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("CYCLE-COUNTER","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(INTEGER))]
 		public AR.INTEGER CYCLE_COUNTERA {
 			get { return this.m_CYCLE_COUNTER; }
 			set { 
@@ -354,7 +354,7 @@ namespace AR {
 	/// Pairs a base cycle with a cycle repetition; both children are marked as required in the
 	/// sequence, but the setters still accept null.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Class,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,"CYCLE-REPETITION","http://autosar.org/schema/r4.0",true,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"CYCLE-REPETITION","http://autosar.org/schema/r4.0",true,false,false)]
 	public  class CYCLE_REPETITION : AUTOSAR_00048Lib.XmlCommonBase {
 		protected System.String m_S;
 		protected System.String m_T;
@@ -398,7 +398,7 @@ namespace AR {
 		} 
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.String S {
 			get { return m_S; }
 			set { 
@@ -413,7 +413,7 @@ namespace AR {
  
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.String T {
 			get { return m_T; }
 			set { 
@@ -428,7 +428,7 @@ namespace AR {
 		} 
  
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqRequired("BASE-CYCLE","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,typeof(INTEGER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("BASE-CYCLE","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(INTEGER))]
 		public AR.INTEGER BASE_CYCLE {
 			get { return this.m_BASE_CYCLE; }
 			set { 
@@ -440,7 +440,7 @@ namespace AR {
 				m_BASE_CYCLE=value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqRequired("CYCLE-REPETITION","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,typeof(CYCLE_REPETITION_TYPE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("CYCLE-REPETITION","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(CYCLE_REPETITION_TYPE))]
 		public AR.CYCLE_REPETITION_TYPE CYCLE_REPETITIONA {
 			get { return this.m_CYCLE_REPETITION; }
 			set { 
@@ -465,7 +465,7 @@ namespace AR {
 	/// <summary>
 	/// The repetition value is kept as plain text, and no pattern is applied to it.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Class,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,"CYCLE-REPETITION-TYPE","http://autosar.org/schema/r4.0",true,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"CYCLE-REPETITION-TYPE","http://autosar.org/schema/r4.0",true,false,false)]
 	public  class CYCLE_REPETITION_TYPE : AUTOSAR_00048Lib.XmlCommonBase {
 		protected System.String m_S;
 		protected System.String m_T;
@@ -502,7 +502,7 @@ namespace AR {
 		} 
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.String S {
 			get { return m_S; }
 			set { 
@@ -517,7 +517,7 @@ namespace AR {
  
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.String T {
 			get { return m_T; }
 			set { 
@@ -532,7 +532,7 @@ namespace AR {
 		} 
  
 
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public System.String PrimitiveValue {
 			get {
 				return _primitiveValue;
@@ -561,7 +561,7 @@ namespace AR {
 	/// required offset and a required period. The attribute order gives that element order in the
 	/// sequence.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Class,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,"CYCLIC-TIMING","http://autosar.org/schema/r4.0",true,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"CYCLIC-TIMING","http://autosar.org/schema/r4.0",true,false,false)]
 	public  class CYCLIC_TIMING : AUTOSAR_00048Lib.XmlCommonBase {
 		protected System.String m_S;
 		protected System.String m_T;
@@ -621,7 +621,7 @@ namespace AR {
 		} 
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.String S {
 			get { return m_S; }
 			set { 
@@ -636,7 +636,7 @@ namespace AR {
  
 
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public System.String T {
 			get { return m_T; }
 			set { 
@@ -651,7 +651,7 @@ namespace AR {
 		} 
  
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get { return this.m_DESC; }
 			set { 
@@ -663,7 +663,7 @@ namespace AR {
 				m_DESC=value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,typeof(CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY {
 			get { return this.m_CATEGORY; }
 			set { 
@@ -675,7 +675,7 @@ namespace AR {
 				m_CATEGORY=value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,typeof(DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION {
 			get { return this.m_INTRODUCTION; }
 			set { 
@@ -687,7 +687,7 @@ namespace AR {
 				m_INTRODUCTION=value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA {
 			get { return this.m_ADMIN_DATA; }
 			set { 
@@ -699,7 +699,7 @@ namespace AR {
 				m_ADMIN_DATA=value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqRequired("TIME-OFFSET","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,typeof(TIME_RANGE_TYPE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("TIME-OFFSET","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(TIME_RANGE_TYPE))]
 		public AR.TIME_RANGE_TYPE TIME_OFFSET {
 			get { return this.m_TIME_OFFSET; }
 			set { 
@@ -714,7 +714,7 @@ namespace AR {
 				m_TIME_OFFSET=value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqRequired("TIME-PERIOD","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence,typeof(TIME_RANGE_TYPE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("TIME-PERIOD","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(TIME_RANGE_TYPE))]
 		public AR.TIME_RANGE_TYPE TIME_PERIOD {
 			get { return this.m_TIME_PERIOD; }
 			set { 

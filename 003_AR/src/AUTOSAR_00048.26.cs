@@ -1,10 +1,10 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element , "DATA-PROTOTYPE-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element , "DATA-PROTOTYPE-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_PROTOTYPE_GROUP : XmlCommonBase
 	{
 		public DATA_PROTOTYPE_GROUP()
@@ -27,7 +27,7 @@ namespace AR
 		{
 	 		// This sets the library registration flag on each initialisation, before any field is
 	 		// touched. Both constructors reach it through Init.
-	 		Registration.iRegistrationIndicator = iRegistrationIndicatorValues._iEnteringCode;
+	 		Registration.iRegistrationIndicator = 0;
 			m_S = null;
 			m_T = null;
 			m_UUID = null;
@@ -66,7 +66,7 @@ namespace AR
 			newObj.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSWL)m_SHORT_NAME_FRAGMENTS.Clone();
+				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			newObj.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -228,9 +228,9 @@ namespace AR
 		}
 		
 		// Element: SHORT_NAME_FRAGMENTS
-		protected SHORT_NAME_FRAGMENTSWL m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
-		public SHORT_NAME_FRAGMENTSWL SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set 
@@ -461,7 +461,7 @@ namespace AR
 }
 namespace AR
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element , "DATA-PROTOTYPE-GROUP-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element , "DATA-PROTOTYPE-GROUP-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_PROTOTYPE_GROUP_IREFS : XmlCommonBase
 	{
 		public DATA_PROTOTYPE_GROUP_IREFS()
@@ -481,7 +481,7 @@ namespace AR
 		
 		protected override void Init()
 		{
-	 		Registration.iRegistrationIndicator = iRegistrationIndicatorValues._iEnteringCode;
+	 		Registration.iRegistrationIndicator = 0;
 			// The repeated DATA-PROTOTYPE-GROUP-IREF children start as an empty collection with a
 			// minimum of zero and no upper bound, given as -1. The collection is created here and
 			// only read through the property, so callers add to it and never replace it.
@@ -536,7 +536,7 @@ namespace AR
 }
 namespace AR
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element , "DATA-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element , "DATA-PROTOTYPE-IN-EXECUTABLE-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF : XmlCommonBase
 	{
 		public DATA_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF()
@@ -553,7 +553,7 @@ namespace AR
 		
 		protected override void Init()
 		{
-	 		Registration.iRegistrationIndicator = iRegistrationIndicatorValues._iEnteringCode;
+	 		Registration.iRegistrationIndicator = 0;
 			m_S = null;
 			m_T = null;
 			m_CONTEXT_ROOT_COMPONENT_REF = null;

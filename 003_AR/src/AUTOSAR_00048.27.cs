@@ -1,7 +1,7 @@
 namespace AR
 {
 
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.GroupNone, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, "DATA-SEND-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-SEND-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DATA_SEND_POINTSC : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected AUTOSAR_00048Lib.XmlObjectCollection<AR.BSW_VARIABLE_ACCESS> m_BSW_VARIABLE_ACCESS;
@@ -48,7 +48,7 @@ namespace AR
         { 
             get { return "http://autosar.org/schema/r4.0"; }
         }
-        [LiquidTechnologies.Runtime.ElementInfoCollAttribute("BSW-VARIABLE-ACCESS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.BSW_VARIABLE_ACCESS), 0, -1, false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("BSW-VARIABLE-ACCESS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BSW_VARIABLE_ACCESS), 0, -1, false)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.BSW_VARIABLE_ACCESS> BSW_VARIABLE_ACCESS 
         {
             get { return m_BSW_VARIABLE_ACCESS; }
@@ -72,7 +72,7 @@ namespace AR
 namespace AR
 {
 
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.GroupNone, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, "DATA-TRANSFER-CLASS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-TRANSFER-CLASS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class DATA_TRANSFER_CLASS_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF
     {
         protected System.String m_S;
@@ -131,7 +131,7 @@ namespace AR
         /// S has no pattern or length limit, so any non-null string is stored after whitespace
         /// handling.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.Type_string_ignore_leading_trailing_space | LiquidTechnologies.Runtime.Conversions.ConversionType.Optimize_as_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string | LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get{return m_S;}
@@ -148,7 +148,7 @@ namespace AR
         /// as T, then hh:mm:ss, then either Z or a signed hh:mm offset. A value with a time but no
         /// zone does not match.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.Type_string_ignore_leading_trailing_space | LiquidTechnologies.Runtime.Conversions.ConversionType.Optimize_as_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string | LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get{return m_T;}
@@ -169,7 +169,7 @@ namespace AR
         /// BASE must start with a letter, followed by letters, digits or underscores, and is at
         /// most 128 characters long.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.Type_string_ignore_leading_trailing_space | LiquidTechnologies.Runtime.Conversions.ConversionType.Optimize_as_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string | LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public System.String base_
         {
             get{return m_BASE;}
@@ -181,7 +181,7 @@ namespace AR
                 m_BASE = value;
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.Type_string_ignore_leading_trailing_space | LiquidTechnologies.Runtime.Conversions.ConversionType.Optimize_as_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string | LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String BLUEPRINT_VALUE
         {
             get{return m_BLUEPRINT_VALUE;}
@@ -197,7 +197,7 @@ namespace AR
         /// 017 are accepted, while 08 and -3 are rejected. A leading plus is allowed only on
         /// decimal values.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.Type_string_ignore_leading_trailing_space | LiquidTechnologies.Runtime.Conversions.ConversionType.Optimize_as_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string | LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String INDEX
         {
             get{return m_INDEX;}
@@ -222,7 +222,7 @@ namespace AR
         /// separated by slashes, with an optional leading slash. For example, /Pkg/Elem is
         /// accepted, but Pkg//Elem and 1Pkg are not.
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute((LiquidTechnologies.Runtime.Conversions.ConversionType.Type_string_ignore_leading_trailing_space | LiquidTechnologies.Runtime.Conversions.ConversionType.Optimize_as_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute((LiquidTechnologies.Runtime.Conversions.ConversionType.type_string | LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }
@@ -246,14 +246,14 @@ namespace AR
 namespace AR
 {
 
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.GroupNone, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, "DATA-TRANSFORMATION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-TRANSFORMATION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DATA_TRANSFORMATION : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected System.String m_S;
         protected System.String m_T;
         protected System.String m_UUID;
         protected AR.IDENTIFIER m_SHORT_NAME;
-        protected AR.SHORT_NAME_FRAGMENTSLI m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected AR.CATEGORY_STRING m_CATEGORY;
@@ -315,7 +315,7 @@ namespace AR
            oTemp.m_SHORT_NAME_FRAGMENTS = null;
            if (m_SHORT_NAME_FRAGMENTS != null)
            {
-               oTemp.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSLI)(m_SHORT_NAME_FRAGMENTS.Clone());
+               oTemp.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone());
            }
            oTemp.m_LONG_NAME = null;
            if (m_LONG_NAME != null)
@@ -373,7 +373,7 @@ namespace AR
         { 
             get { return "http://autosar.org/schema/r4.0"; }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.Type_string_ignore_leading_trailing_space | LiquidTechnologies.Runtime.Conversions.ConversionType.Optimize_as_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string | LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get{return m_S;}
@@ -384,7 +384,7 @@ namespace AR
                 m_S = value;
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.Type_string_ignore_leading_trailing_space | LiquidTechnologies.Runtime.Conversions.ConversionType.Optimize_as_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string | LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get{return m_T;}
@@ -401,7 +401,7 @@ namespace AR
         /// <summary>
         /// UUID has no pattern here, so any non-null string is accepted.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.Type_string_ignore_leading_trailing_space | LiquidTechnologies.Runtime.Conversions.ConversionType.Optimize_as_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string | LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String UUID
         {
             get{return m_UUID;}
@@ -412,7 +412,7 @@ namespace AR
                 m_UUID = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME 
         {
             get { return m_SHORT_NAME; }
@@ -430,8 +430,8 @@ namespace AR
                 m_SHORT_NAME = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.SHORT_NAME_FRAGMENTSLI))]
-        public AR.SHORT_NAME_FRAGMENTSLI SHORT_NAME_FRAGMENTS 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -445,7 +445,7 @@ namespace AR
                 m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME 
         {
             get { return m_LONG_NAME; }
@@ -456,7 +456,7 @@ namespace AR
                 m_LONG_NAME = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
         {
             get { return m_DESC; }
@@ -467,7 +467,7 @@ namespace AR
                 m_DESC = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY 
         {
             get { return m_CATEGORY; }
@@ -478,7 +478,7 @@ namespace AR
                 m_CATEGORY = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA 
         {
             get { return m_ADMIN_DATA; }
@@ -489,7 +489,7 @@ namespace AR
                 m_ADMIN_DATA = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION 
         {
             get { return m_INTRODUCTION; }
@@ -500,7 +500,7 @@ namespace AR
                 m_INTRODUCTION = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.ANNOTATIONSLX))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSLX))]
         public AR.ANNOTATIONSLX ANNOTATIONS 
         {
             get { return m_ANNOTATIONS; }
@@ -511,7 +511,7 @@ namespace AR
                 m_ANNOTATIONS = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-TRANSFORMATION-KIND", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.DATA_TRANSFORMATION_KIND_ENUM))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-TRANSFORMATION-KIND", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DATA_TRANSFORMATION_KIND_ENUM))]
         public AR.DATA_TRANSFORMATION_KIND_ENUM DATA_TRANSFORMATION_KIND 
         {
             get { return m_DATA_TRANSFORMATION_KIND; }
@@ -522,7 +522,7 @@ namespace AR
                 m_DATA_TRANSFORMATION_KIND = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("EXECUTE-DESPITE-DATA-UNAVAILABILITY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.boolean_))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("EXECUTE-DESPITE-DATA-UNAVAILABILITY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_))]
         public AR.boolean_ EXECUTE_DESPITE_DATA_UNAVAILABILITY 
         {
             get { return m_EXECUTE_DESPITE_DATA_UNAVAILABILITY; }
@@ -533,7 +533,7 @@ namespace AR
                 m_EXECUTE_DESPITE_DATA_UNAVAILABILITY = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TRANSFORMER-CHAIN-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.TRANSFORMER_CHAIN_REFS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TRANSFORMER-CHAIN-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.TRANSFORMER_CHAIN_REFS))]
         public AR.TRANSFORMER_CHAIN_REFS TRANSFORMER_CHAIN_REFS 
         {
             get { return m_TRANSFORMER_CHAIN_REFS; }
@@ -544,7 +544,7 @@ namespace AR
                 m_TRANSFORMER_CHAIN_REFS = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, typeof(AR.VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT 
         {
             get { return m_VARIATION_POINT; }
@@ -571,7 +571,7 @@ namespace AR
 namespace AR
 {
 
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.GroupNone, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementContext_None, "DATA-TRANSFORMATION-ERROR-HANDLING-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-TRANSFORMATION-ERROR-HANDLING-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DATA_TRANSFORMATION_ERROR_HANDLING_ENUM : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected System.String m_S;
@@ -609,7 +609,7 @@ namespace AR
         { 
             get { return "http://autosar.org/schema/r4.0"; }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.Type_string_ignore_leading_trailing_space | LiquidTechnologies.Runtime.Conversions.ConversionType.Optimize_as_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string | LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get{return m_S;}
@@ -620,7 +620,7 @@ namespace AR
                 m_S = value;
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.Type_string_ignore_leading_trailing_space | LiquidTechnologies.Runtime.Conversions.ConversionType.Optimize_as_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string | LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get{return m_T;}
@@ -638,7 +638,7 @@ namespace AR
         /// The text value has no pattern or length limit here, so any string is stored. Unlike the
         /// reference class, this setter makes no restriction check.
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute((LiquidTechnologies.Runtime.Conversions.ConversionType.Type_string_ignore_leading_trailing_space | LiquidTechnologies.Runtime.Conversions.ConversionType.Optimize_as_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute((LiquidTechnologies.Runtime.Conversions.ConversionType.type_string | LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }

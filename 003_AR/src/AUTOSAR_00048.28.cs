@@ -8,7 +8,7 @@ namespace AR
 	/// Tags: atp.recommendedPackage=DataTransformationSets
 	/// atp.Status=candidate
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.Standard, "DATA-TRANSFORMATION-SET", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-TRANSFORMATION-SET", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_TRANSFORMATION_SET : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 
@@ -16,7 +16,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSEZ m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -89,7 +89,7 @@ namespace AR
 			newinst.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newinst.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSEZ)m_SHORT_NAME_FRAGMENTS.Clone();
+				newinst.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			newinst.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -199,7 +199,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get{ return m_SHORT_NAME;}
@@ -224,8 +224,8 @@ namespace AR
 		/// See CommonStructure::IdentifierProps with regards to the semantics of this
 		/// aggregation.
 		/// </summary>
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(SHORT_NAME_FRAGMENTSEZ))]
-		public SHORT_NAME_FRAGMENTSEZ SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get{ return m_SHORT_NAME_FRAGMENTS;}
 
@@ -245,7 +245,7 @@ namespace AR
 		/// entity category. As this a multi-language longName, it is possible to provide
 		/// different synonyms for different languages.
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get{ return m_LONG_NAME;}
@@ -272,7 +272,7 @@ namespace AR
 		/// of an arbitrary XHTML language.\* as a comment attribute (packages, pragmas or
 		/// tags).
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get{ return m_DESC;}
@@ -291,7 +291,7 @@ namespace AR
 		/// The category of a model element is used to identify sub-types of model elements on
 		/// the M1 level.
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get{ return m_CATEGORY;}
@@ -309,7 +309,7 @@ namespace AR
 		/// <summary>
 		/// The given administrative data for this model element.
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get{ return m_ADMIN_DATA;}
@@ -329,7 +329,7 @@ namespace AR
 		/// it is to be read. It has no normative status, but provides context for the rest of the
 		/// document.
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get{ return m_INTRODUCTION;}
@@ -344,7 +344,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(ANNOTATIONSET))]
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSET))]
 		public ANNOTATIONSET ANNOTATIONS
 		{
 			get{ return m_ANNOTATIONS;}
@@ -365,7 +365,7 @@ namespace AR
 		/// 
 		/// Tags:xml.sequenceOffset=-1
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get{ return m_VARIATION_POINT;}
@@ -380,7 +380,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DATA-TRANSFORMATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(DATA_TRANSFORMATIONS))]
+		[ElementInfoSeqClsOpt("DATA-TRANSFORMATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DATA_TRANSFORMATIONS))]
 		public DATA_TRANSFORMATIONS DATA_TRANSFORMATIONS
 		{
 			get{ return m_DATA_TRANSFORMATIONS;}
@@ -395,7 +395,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("TRANSFORMATION-TECHNOLOGYS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(TRANSFORMATION_TECHNOLOGYS))]
+		[ElementInfoSeqClsOpt("TRANSFORMATION-TECHNOLOGYS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TRANSFORMATION_TECHNOLOGYS))]
 		public TRANSFORMATION_TECHNOLOGYS TRANSFORMATION_TECHNOLOGYS
 		{
 			get{ return m_TRANSFORMATION_TECHNOLOGYS;}
@@ -431,7 +431,7 @@ namespace AR
 	/// is a forwarded status value in a data transformation stage, which is serialized the worst
 	/// case static length (from the serialization element negotiation) shall be used.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.Standard, "DATA-TRANSFORMATION-STATUS-FORWARDING-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-TRANSFORMATION-STATUS-FORWARDING-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_TRANSFORMATION_STATUS_FORWARDING_ENUM : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 
@@ -547,7 +547,7 @@ namespace AR
 	/// A single reference to a data type. DEST names the metaclass of the target, and the element
 	/// text holds the path to it.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.Standard, "DATA-TYPE-FOR-SERIALIZATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-FOR-SERIALIZATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class DATA_TYPE_FOR_SERIALIZATION_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 
@@ -755,7 +755,7 @@ namespace AR
 	/// An ordered list of data-type references, written as repeated DATA-TYPE-FOR-SERIALIZATION-REF
 	/// children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.Standard, "DATA-TYPE-FOR-SERIALIZATION-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-FOR-SERIALIZATION-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_TYPE_FOR_SERIALIZATION_REFS : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 

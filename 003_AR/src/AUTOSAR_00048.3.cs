@@ -3,10 +3,10 @@ namespace AR
   using System;
   using LiquidTechnologies.Runtime;
 
-  using LiquidTechnologies.Runtime.Conversions;
-  using LiquidTechnologies.Runtime.WhitespaceUtils;
+  using static LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.WhitespaceUtils;
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GROUP_NONE , XmlObjectBase.XmlElementType.SEQ , @"ACCESS-COUNT-SET" , @"http://autosar.org/schema/r4.0" , true , false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , @"ACCESS-COUNT-SET" , @"http://autosar.org/schema/r4.0" , true , false, false)]
   public class ACCESS_COUNT_SET : AUTOSAR_00048Lib.XmlCommonBase
   {
 
@@ -81,9 +81,9 @@ namespace AR
         @"S", 
         @"", 
         true,
-        ConversionType.STRING, 
+        ConversionType.type_string, 
         null, 
-        WhitespaceRule.PRESERVE, 
+        WhitespaceRule.Preserve, 
         "", 
         -1, 
         -1, 
@@ -122,9 +122,9 @@ namespace AR
         @"T", 
         @"", 
         true,
-        ConversionType.STRING, 
+        ConversionType.type_string, 
         null, 
-        WhitespaceRule.PRESERVE, 
+        WhitespaceRule.Preserve, 
         @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
         -1, 
         -1, 
@@ -169,7 +169,7 @@ namespace AR
       ElementInfoSeqClsOpt(
         @"ACCESS-COUNTS",
         @"http://autosar.org/schema/r4.0",
-        XmlObjectBase.XmlElementType.SEQ,
+        XmlObjectBase.XmlElementType.Element,
         typeof(ACCESS_COUNTS)
       )
     ]
@@ -200,7 +200,7 @@ namespace AR
       ElementInfoSeqClsOpt(
         @"COUNT-PROFILE",
         @"http://autosar.org/schema/r4.0",
-        XmlObjectBase.XmlElementType.SEQ,
+        XmlObjectBase.XmlElementType.Element,
         typeof(NMTOKEN_STRING)
       )
     ]
@@ -229,7 +229,7 @@ namespace AR
       ElementInfoSeqClsOpt(
         @"VARIATION-POINT",
         @"http://autosar.org/schema/r4.0",
-        XmlObjectBase.XmlElementType.SEQ,
+        XmlObjectBase.XmlElementType.Element,
         typeof(VARIATION_POINT)
       )
     ]
@@ -267,7 +267,7 @@ namespace AR
   }
 
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GROUP_NONE , XmlObjectBase.XmlElementType.SEQ , @"ACCESS-COUNT-SETS" , @"http://autosar.org/schema/r4.0" , true , false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , @"ACCESS-COUNT-SETS" , @"http://autosar.org/schema/r4.0" , true , false, false)]
   public class ACCESS_COUNT_SETS : AUTOSAR_00048Lib.XmlCommonBase
   {
 
@@ -314,7 +314,7 @@ namespace AR
       ElementInfoSeqClsCol(
         @"ACCESS-COUNT-SET",
         @"http://autosar.org/schema/r4.0",
-        XmlObjectBase.XmlElementType.SEQ
+        XmlObjectBase.XmlElementType.Element
       )
     ]
     public AUTOSAR_00048Lib.XmlObjectCollection<ACCESS_COUNT_SET> ACCESS_COUNT_SET
@@ -337,7 +337,7 @@ namespace AR
   }
 
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GROUP_NONE , XmlObjectBase.XmlElementType.SEQ , @"ACCESSED-MODE-GROUPS" , @"http://autosar.org/schema/r4.0" , true , false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , @"ACCESSED-MODE-GROUPS" , @"http://autosar.org/schema/r4.0" , true , false, false)]
   public class ACCESSED_MODE_GROUPS : AUTOSAR_00048Lib.XmlCommonBase
   {
 
@@ -382,7 +382,7 @@ namespace AR
       ElementInfoSeqClsCol(
         @"MODE-DECLARATION-GROUP-PROTOTYPE-REF-CONDITIONAL",
         @"http://autosar.org/schema/r4.0",
-        XmlObjectBase.XmlElementType.SEQ
+        XmlObjectBase.XmlElementType.Element
       )
     ]
     public AUTOSAR_00048Lib.XmlObjectCollection<MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL> MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL
@@ -407,7 +407,7 @@ namespace AR
   /// Same tag and content as ACCESSED_MODE_GROUPS, kept as a separate type. Clone builds this type,
   /// so copies never switch to a sibling class.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GROUP_NONE , XmlObjectBase.XmlElementType.SEQ , @"ACCESSED-MODE-GROUPS" , @"http://autosar.org/schema/r4.0" , true , false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , @"ACCESSED-MODE-GROUPS" , @"http://autosar.org/schema/r4.0" , true , false, false)]
   public class ACCESSED_MODE_GROUPSA : AUTOSAR_00048Lib.XmlCommonBase
   {
 
@@ -451,7 +451,7 @@ namespace AR
       ElementInfoSeqClsCol(
         @"MODE-DECLARATION-GROUP-PROTOTYPE-REF-CONDITIONAL",
         @"http://autosar.org/schema/r4.0",
-        XmlObjectBase.XmlElementType.SEQ
+        XmlObjectBase.XmlElementType.Element
       )
     ]
     public AUTOSAR_00048Lib.XmlObjectCollection<MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL> MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL
@@ -476,7 +476,7 @@ namespace AR
   /// A third type for the ACCESSED-MODE-GROUPS tag, with the same contents and the same copy rule
   /// as its siblings.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GROUP_NONE , XmlObjectBase.XmlElementType.SEQ , @"ACCESSED-MODE-GROUPS" , @"http://autosar.org/schema/r4.0" , true , false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , @"ACCESSED-MODE-GROUPS" , @"http://autosar.org/schema/r4.0" , true , false, false)]
   public class ACCESSED_MODE_GROUPSB : AUTOSAR_00048Lib.XmlCommonBase
   {
 
@@ -520,7 +520,7 @@ namespace AR
       ElementInfoSeqClsCol(
         @"MODE-DECLARATION-GROUP-PROTOTYPE-REF-CONDITIONAL",
         @"http://autosar.org/schema/r4.0",
-        XmlObjectBase.XmlElementType.SEQ
+        XmlObjectBase.XmlElementType.Element
       )
     ]
     public AUTOSAR_00048Lib.XmlObjectCollection<MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL> MODE_DECLARATION_GROUP_PROTOTYPE_REF_CONDITIONAL
@@ -544,7 +544,7 @@ namespace AR
   /// <summary>
   /// This reference element carries text content in PrimitiveValue as well as its attributes.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GROUP_NONE , XmlObjectBase.XmlElementType.SEQ , @"ACCESSED-VARIABLE-REF" , @"http://autosar.org/schema/r4.0" , true , true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , @"ACCESSED-VARIABLE-REF" , @"http://autosar.org/schema/r4.0" , true , true, false)]
   public class ACCESSED_VARIABLE_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
   {
 
@@ -612,9 +612,9 @@ namespace AR
         @"S", 
         @"", 
         true,
-        ConversionType.STRING, 
+        ConversionType.type_string, 
         null, 
-        WhitespaceRule.PRESERVE, 
+        WhitespaceRule.Preserve, 
         "", 
         -1, 
         -1, 
@@ -653,9 +653,9 @@ namespace AR
         @"T", 
         @"", 
         true,
-        ConversionType.STRING, 
+        ConversionType.type_string, 
         null, 
-        WhitespaceRule.PRESERVE, 
+        WhitespaceRule.Preserve, 
         @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
         -1, 
         -1, 
@@ -696,9 +696,9 @@ namespace AR
         @"BASE", 
         @"", 
         true,
-        ConversionType.STRING, 
+        ConversionType.type_string, 
         null, 
-        WhitespaceRule.PRESERVE, 
+        WhitespaceRule.Preserve, 
         @"[a-zA-Z][a-zA-Z0-9_]*", 
         -1, 
         128, 
@@ -741,9 +741,9 @@ namespace AR
         @"BLUEPRINT-VALUE", 
         @"", 
         true,
-        ConversionType.STRING, 
+        ConversionType.type_string, 
         null, 
-        WhitespaceRule.PRESERVE, 
+        WhitespaceRule.Preserve, 
         "", 
         -1, 
         -1, 
@@ -782,9 +782,9 @@ namespace AR
         @"INDEX", 
         @"", 
         true,
-        ConversionType.STRING, 
+        ConversionType.type_string, 
         null, 
-        WhitespaceRule.PRESERVE, 
+        WhitespaceRule.Preserve, 
         @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
         -1, 
         -1, 
@@ -847,9 +847,9 @@ namespace AR
 
     [
       PrimitiveValueInfo(
-        ConversionType.STRING,
+        ConversionType.type_string,
         null,
-        WhitespaceRule.PRESERVE,
+        WhitespaceRule.Preserve,
         @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" ,
         -1, 
         -1 ,

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Runtime.InteropServices;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR{
 	/// <summary>
@@ -32,7 +32,7 @@ namespace AR{
 	///  </DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO>
 	/// 
 	///</remarks>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO : XmlCommonBase
 	{
 		/// <summary>
@@ -108,7 +108,7 @@ namespace AR{
 			clone.m_SHORT_NAME_FRAGMENTS=null;
 			if(this.m_SHORT_NAME_FRAGMENTS!=null)
 			{
-				clone.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSBbM)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				clone.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			clone.m_LONG_NAME=null;
 			if(this.m_LONG_NAME!=null)
@@ -138,7 +138,7 @@ namespace AR{
 			clone.m_ANNOTATIONS=null;
 			if(this.m_ANNOTATIONS!=null)
 			{
-				clone.m_ANNOTATIONS=(ANNOTATIONSBaL)this.m_ANNOTATIONS.Clone();
+				clone.m_ANNOTATIONS=(ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			clone.m_VARIATION_POINT=null;
 			if(this.m_VARIATION_POINT!=null)
@@ -301,7 +301,7 @@ namespace AR{
 		
 		
 
-		protected SHORT_NAME_FRAGMENTSBbM m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		/// <summary>
 		/// SHORT-NAME-FRAGMENTSBbM element. 
 		///This element is optional, and must only occur once only.
@@ -310,7 +310,7 @@ namespace AR{
 		/// XML Qualified name in the XML document *
 		/// Defined on line 2019 of the schema file AUTOSAR.xsd.
 		/// </remarks>
-		public SHORT_NAME_FRAGMENTSBbM SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get {return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -483,7 +483,7 @@ namespace AR{
 		
 		
 
-		protected ANNOTATIONSBaL m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		/// <summary>
 		/// ANNOTATIONSBaL element. 
 		///This element is optional, and must only occur once only.
@@ -492,7 +492,7 @@ namespace AR{
 		/// XML Qualified name in the XML document *
 		/// Defined on line 1548 of the schema file AUTOSAR.xsd.
 		/// </remarks>
-		public ANNOTATIONSBaL ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get {return m_ANNOTATIONS; }
 			set
@@ -654,7 +654,7 @@ namespace AR{
 	///  </DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO-CLASS>
 	/// 
 	///</remarks>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CLEAR-RESET-EMISSION-RELATED-INFO-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_CLEAR_RESET_EMISSION_RELATED_INFO_CLASS : XmlCommonBase
 	{
 		/// <summary>
@@ -729,7 +729,7 @@ namespace AR{
 			clone.m_SHORT_NAME_FRAGMENTS=null;
 			if(this.m_SHORT_NAME_FRAGMENTS!=null)
 			{
-				clone.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSB_C)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				clone.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			clone.m_LONG_NAME=null;
 			if(this.m_LONG_NAME!=null)
@@ -920,7 +920,7 @@ namespace AR{
 		
 		
 
-		protected SHORT_NAME_FRAGMENTSB_C m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		/// <summary>
 		/// SHORT-NAME-FRAGMENTSB-C element. 
 		///This element is optional, and must only occur once only.
@@ -929,7 +929,7 @@ namespace AR{
 		/// XML Qualified name in the XML document *
 		/// Defined on line 2042 of the schema file AUTOSAR.xsd.
 		/// </remarks>
-		public SHORT_NAME_FRAGMENTSB_C SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get {return m_SHORT_NAME_FRAGMENTS; }
 			set

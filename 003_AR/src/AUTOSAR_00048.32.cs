@@ -10,14 +10,14 @@ namespace AR
     /// <remarks>
     /// This element is composed of the following elements: SHORT-NAME, SHORT-NAME-FRAGMENTS, LONG-NAME, DESC, CATEGORY, ADMIN-DATA, INTRODUCTION, ANNOTATIONS, VARIATION-POINT, ACCESS-PERMISSION-REF, DTC-SETTING-CLASS-REF, DTC-SETTING-PARAMETER
     /// </remarks>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Both, "DIAGNOSTIC-CONTROL-DTC-SETTING", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CONTROL-DTC-SETTING", "http://autosar.org/schema/r4.0", true, false, false)]
     public  class DIAGNOSTIC_CONTROL_DTC_SETTING : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected System.String m_S;
         protected System.String m_T;
         protected System.String m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBdC m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -95,7 +95,7 @@ namespace AR
           localClone.m_SHORT_NAME = null;
           if (m_SHORT_NAME != null) localClone.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
           localClone.m_SHORT_NAME_FRAGMENTS = null;
-          if (m_SHORT_NAME_FRAGMENTS != null) localClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBdC)m_SHORT_NAME_FRAGMENTS.Clone();
+          if (m_SHORT_NAME_FRAGMENTS != null) localClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
           localClone.m_LONG_NAME = null;
           if (m_LONG_NAME != null) localClone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
           localClone.m_DESC = null;
@@ -134,7 +134,7 @@ namespace AR
         /// <summary>
         /// S
         ///</summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
           get
@@ -164,7 +164,7 @@ namespace AR
         /// <summary>
         /// T
         ///</summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
           get
@@ -198,7 +198,7 @@ namespace AR
         /// <summary>
         /// UUID
         ///</summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String UUID
         {
           get
@@ -226,7 +226,7 @@ namespace AR
         /// <summary>
         /// SHORT-NAME
         ///</summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
           get
@@ -253,7 +253,7 @@ namespace AR
         /// <summary>
         /// SHORT-NAME-FRAGMENTS
         ///</summary>
-        public SHORT_NAME_FRAGMENTSBdC SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
           get
           {
@@ -280,7 +280,7 @@ namespace AR
         /// <summary>
         /// LONG-NAME
         ///</summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
           get
@@ -307,7 +307,7 @@ namespace AR
         /// <summary>
         /// DESC
         ///</summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
           get
@@ -332,7 +332,7 @@ namespace AR
         /// <summary>
         /// CATEGORY
         ///</summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
           get
@@ -357,7 +357,7 @@ namespace AR
         /// <summary>
         /// ADMIN-DATA
         ///</summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
           get
@@ -382,7 +382,7 @@ namespace AR
         /// <summary>
         /// INTRODUCTION
         ///</summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
           get
@@ -433,7 +433,7 @@ namespace AR
         /// <summary>
         /// VARIATION-POINT
         ///</summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
           get
@@ -550,20 +550,20 @@ namespace AR
     /// <remarks>
     /// This element is composed of the following elements: SHORT-NAME, SHORT-NAME-FRAGMENTS, LONG-NAME, DESC, CATEGORY, ADMIN-DATA, INTRODUCTION, ANNOTATIONS, VARIATION-POINT, ACCESS-PERMISSION-REF, ACCESS-PERMISSION-VALIDITY, CONTROL-OPTION-RECORD-PRESENT
     /// </remarks>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Both, "DIAGNOSTIC-CONTROL-DTC-SETTING-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CONTROL-DTC-SETTING-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
     public  class DIAGNOSTIC_CONTROL_DTC_SETTING_CLASS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected System.String m_S;
         protected System.String m_T;
         protected System.String m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSID m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSIU m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected ACCESS_PERMISSION_REFK m_ACCESS_PERMISSION_REF;
         protected DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM m_ACCESS_PERMISSION_VALIDITY;
@@ -634,7 +634,7 @@ namespace AR
           localClone.m_SHORT_NAME = null;
           if (m_SHORT_NAME != null) localClone.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
           localClone.m_SHORT_NAME_FRAGMENTS = null;
-          if (m_SHORT_NAME_FRAGMENTS != null) localClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSID)m_SHORT_NAME_FRAGMENTS.Clone();
+          if (m_SHORT_NAME_FRAGMENTS != null) localClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
           localClone.m_LONG_NAME = null;
           if (m_LONG_NAME != null) localClone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
           localClone.m_DESC = null;
@@ -646,7 +646,7 @@ namespace AR
           localClone.m_INTRODUCTION = null;
           if (m_INTRODUCTION != null) localClone.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
           localClone.m_ANNOTATIONS = null;
-          if (m_ANNOTATIONS != null) localClone.m_ANNOTATIONS = (ANNOTATIONSIU)m_ANNOTATIONS.Clone();
+          if (m_ANNOTATIONS != null) localClone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
           localClone.m_VARIATION_POINT = null;
           if (m_VARIATION_POINT != null) localClone.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone();
           localClone.m_ACCESS_PERMISSION_REF = null;
@@ -677,7 +677,7 @@ namespace AR
         /// <summary>
         /// S
         ///</summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
           get
@@ -704,7 +704,7 @@ namespace AR
         /// <summary>
         /// T
         ///</summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
           get
@@ -736,7 +736,7 @@ namespace AR
         /// <summary>
         /// UUID
         ///</summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String UUID
         {
           get
@@ -763,7 +763,7 @@ namespace AR
         /// <summary>
         /// SHORT-NAME
         ///</summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
           get
@@ -787,7 +787,7 @@ namespace AR
         /// <summary>
         /// SHORT-NAME-FRAGMENTS
         ///</summary>
-        public SHORT_NAME_FRAGMENTSID SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
           get
           {
@@ -814,7 +814,7 @@ namespace AR
         /// <summary>
         /// LONG-NAME
         ///</summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
           get
@@ -839,7 +839,7 @@ namespace AR
         /// <summary>
         /// DESC
         ///</summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
           get
@@ -864,7 +864,7 @@ namespace AR
         /// <summary>
         /// CATEGORY
         ///</summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
           get
@@ -889,7 +889,7 @@ namespace AR
         /// <summary>
         /// ADMIN-DATA
         ///</summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
           get
@@ -914,7 +914,7 @@ namespace AR
         /// <summary>
         /// INTRODUCTION
         ///</summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
           get
@@ -939,7 +939,7 @@ namespace AR
         /// <summary>
         /// ANNOTATIONS
         ///</summary>
-        public ANNOTATIONSIU ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
           get
           {
@@ -964,7 +964,7 @@ namespace AR
         /// <summary>
         /// VARIATION-POINT
         ///</summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Both, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
           get

@@ -6,7 +6,7 @@ namespace AR
 {
 //-------------------------------------------------------------------------------------------
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NotWrapped, "DIAGNOSTIC-CONTROL-ENABLE-MASK-BIT", "http://autosar.org/schema/r4.0",true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CONTROL-ENABLE-MASK-BIT", "http://autosar.org/schema/r4.0",true, false, false)]
     public class DIAGNOSTIC_CONTROL_ENABLE_MASK_BIT : XmlCommonBase
     {
         /// <summary>
@@ -101,7 +101,7 @@ namespace AR
         /// <para>XSD restrictions:</para>
         /// <para>xsd:token</para>
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
            get{ return m_S; }
@@ -128,7 +128,7 @@ namespace AR
         /// <para>XSD restrictions:</para>
         /// <para>Value must be: "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"</para><para>xsd:token</para>
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
            get{ return m_T; }
@@ -150,7 +150,7 @@ namespace AR
               
            }           
         }
-        [ElementInfoSeqOptAttribute("BIT-NUMBER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotWrapped, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("BIT-NUMBER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER BIT_NUMBER
         {
             get { return m_BIT_NUMBER; }
@@ -167,7 +167,7 @@ namespace AR
                m_BIT_NUMBER = value;
             }
         }
-        [ElementInfoSeqOptAttribute("CONTROLLED-DATA-ELEMENT-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Wrapped, typeof(CONTROLLED_DATA_ELEMENT_REFS))]
+        [ElementInfoSeqClsOpt("CONTROLLED-DATA-ELEMENT-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CONTROLLED_DATA_ELEMENT_REFS))]
         public CONTROLLED_DATA_ELEMENT_REFS CONTROLLED_DATA_ELEMENT_REFS
         {
             get { return m_CONTROLLED_DATA_ELEMENT_REFS; }
@@ -207,7 +207,7 @@ namespace AR
     }
     //-------------------------------------------------------------------------------------------
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NotWrapped, "DIAGNOSTIC-CONTROL-NEEDS", "http://autosar.org/schema/r4.0",true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CONTROL-NEEDS", "http://autosar.org/schema/r4.0",true, false, false)]
     public class DIAGNOSTIC_CONTROL_NEEDS : XmlCommonBase
     {
         /// <summary>
@@ -218,14 +218,14 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSZC m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSYE m_ANNOTATIONS;
-        protected AUDIENCESQ m_AUDIENCES;
+        protected ANNOTATIONS m_ANNOTATIONS;
+        protected AUDIENCES m_AUDIENCES;
         protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
         protected POSITIVE_INTEGER m_SECURITY_ACCESS_LEVEL;
 
@@ -305,7 +305,7 @@ namespace AR
                newObj.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
             newObj.m_SHORT_NAME_FRAGMENTS=null;
             if (m_SHORT_NAME_FRAGMENTS != null)
-               newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZC)m_SHORT_NAME_FRAGMENTS.Clone();
+               newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             newObj.m_LONG_NAME=null;
             if (m_LONG_NAME != null)
                newObj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -323,10 +323,10 @@ namespace AR
                newObj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
             newObj.m_ANNOTATIONS=null;
             if (m_ANNOTATIONS != null)
-               newObj.m_ANNOTATIONS = (ANNOTATIONSYE)m_ANNOTATIONS.Clone();
+               newObj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             newObj.m_AUDIENCES=null;
             if (m_AUDIENCES != null)
-               newObj.m_AUDIENCES = (AUDIENCESQ)m_AUDIENCES.Clone();
+               newObj.m_AUDIENCES = (AUDIENCES)m_AUDIENCES.Clone();
             newObj.m_DIAG_REQUIREMENT=null;
             if (m_DIAG_REQUIREMENT != null)
                newObj.m_DIAG_REQUIREMENT = (DIAG_REQUIREMENT_ID_STRING)m_DIAG_REQUIREMENT.Clone();
@@ -349,7 +349,7 @@ namespace AR
         /// <para>XSD restrictions:</para>
         /// <para>xsd:token</para>
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
            get{ return m_S; }
@@ -374,7 +374,7 @@ namespace AR
         /// <para>XSD restrictions:</para>
         /// <para>Value must be: "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"</para><para>xsd:token</para>
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
            get{ return m_T; }
@@ -400,7 +400,7 @@ namespace AR
         /// <para>XSD restrictions:</para>
         /// <para>xsd:token</para>
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
            get{ return m_UUID; }
@@ -420,7 +420,7 @@ namespace AR
               
            }           
         }
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotWrapped, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -437,8 +437,8 @@ namespace AR
                m_SHORT_NAME = value; 
             }
         }
-        [ElementInfoSeqOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Wrapped, typeof(SHORT_NAME_FRAGMENTSZC))]
-        public SHORT_NAME_FRAGMENTSZC SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set 
@@ -452,7 +452,7 @@ namespace AR
                m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotWrapped, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -467,7 +467,7 @@ namespace AR
                m_LONG_NAME = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotWrapped, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -482,7 +482,7 @@ namespace AR
                m_DESC = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotWrapped, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -497,7 +497,7 @@ namespace AR
                m_CATEGORY = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotWrapped, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -512,7 +512,7 @@ namespace AR
                m_ADMIN_DATA = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotWrapped, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -527,8 +527,8 @@ namespace AR
                m_INTRODUCTION = value;
             }
         }
-        [ElementInfoSeqOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Wrapped, typeof(ANNOTATIONSYE))]
-        public ANNOTATIONSYE ANNOTATIONS
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set 
@@ -542,8 +542,8 @@ namespace AR
                m_ANNOTATIONS = value;
             }
         }
-        [ElementInfoSeqOptAttribute("AUDIENCES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Wrapped, typeof(AUDIENCESQ))]
-        public AUDIENCESQ AUDIENCES
+        [ElementInfoSeqClsOpt("AUDIENCES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUDIENCES))]
+        public AUDIENCES AUDIENCES
         {
             get { return m_AUDIENCES; }
             set 
@@ -561,7 +561,7 @@ namespace AR
         /// DIAG-REQUIREMENT is declared Wrapped here, unlike the other simple-value children such
         /// as SECURITY-ACCESS-LEVEL, which are NotWrapped.
         /// </summary>
-        [ElementInfoSeqOptAttribute("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Wrapped, typeof(DIAG_REQUIREMENT_ID_STRING))]
+        [ElementInfoSeqClsOpt("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAG_REQUIREMENT_ID_STRING))]
         public DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT
         {
             get { return m_DIAG_REQUIREMENT; }
@@ -576,7 +576,7 @@ namespace AR
                m_DIAG_REQUIREMENT = value;
             }
         }
-        [ElementInfoSeqOptAttribute("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotWrapped, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER SECURITY_ACCESS_LEVEL
         {
             get { return m_SECURITY_ACCESS_LEVEL; }

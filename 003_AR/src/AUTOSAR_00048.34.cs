@@ -16,7 +16,7 @@ namespace AR
 
         protected  IDENTIFIER  m_SHORT_NAME;
 
-        protected  SHORT_NAME_FRAGMENTSFT  m_SHORT_NAME_FRAGMENTS;
+        protected  SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
 
         protected  MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
 
@@ -28,7 +28,7 @@ namespace AR
 
         protected  DOCUMENTATION_BLOCK  m_INTRODUCTION;
 
-        protected  ANNOTATIONSFN  m_ANNOTATIONS;
+        protected  ANNOTATIONS  m_ANNOTATIONS;
 
         protected  VARIATION_POINT  m_VARIATION_POINT;
 
@@ -107,7 +107,7 @@ namespace AR
             objcopy.m_SHORT_NAME_FRAGMENTS = null;
             if(null != m_SHORT_NAME_FRAGMENTS)
             {
-                objcopy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFT) m_SHORT_NAME_FRAGMENTS.Clone();
+                objcopy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
             objcopy.m_LONG_NAME = null;
             if(null != m_LONG_NAME)
@@ -137,7 +137,7 @@ namespace AR
             objcopy.m_ANNOTATIONS = null;
             if(null != m_ANNOTATIONS)
             {
-                objcopy.m_ANNOTATIONS = (ANNOTATIONSFN) m_ANNOTATIONS.Clone();
+                objcopy.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             }
             objcopy.m_VARIATION_POINT = null;
             if(null != m_VARIATION_POINT)
@@ -280,7 +280,7 @@ namespace AR
             }
         }
 
-        public SHORT_NAME_FRAGMENTSFT SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -407,7 +407,7 @@ namespace AR
             }
         }
 
-        public ANNOTATIONSFN ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

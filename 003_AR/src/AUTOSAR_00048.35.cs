@@ -14,13 +14,13 @@ using AR;
 #pragma warning disable 1591
 
 namespace AR {
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-ENABLE-CONDITION-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-ENABLE-CONDITION-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_ENABLE_CONDITION_GROUP : AUTOSAR_00048Lib.XmlCommonBase {
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSEO m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -68,7 +68,7 @@ namespace AR {
             }
             xmlObject1.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null) {
-                xmlObject1.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSEO) (this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                xmlObject1.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS) (this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             xmlObject1.m_LONG_NAME = null;
             if (this.m_LONG_NAME != null) {
@@ -111,7 +111,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WsPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S {
             get {
                 return this.m_S;
@@ -126,7 +126,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WsPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T {
             get {
                 return this.m_T;
@@ -142,7 +142,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WsPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID {
             get {
                 return this.m_UUID;
@@ -157,7 +157,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
             get {
                 return this.m_SHORT_NAME;
@@ -171,7 +171,7 @@ namespace AR {
             }
         }
         
-        public SHORT_NAME_FRAGMENTSEO SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }
@@ -185,7 +185,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return this.m_LONG_NAME;
@@ -200,7 +200,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return this.m_DESC;
@@ -215,7 +215,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get {
                 return this.m_CATEGORY;
@@ -230,7 +230,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return this.m_ADMIN_DATA;
@@ -245,7 +245,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return this.m_INTRODUCTION;
@@ -274,7 +274,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;
@@ -317,13 +317,13 @@ namespace AR {
 
 #pragma warning restore 1591
 namespace AR {
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-ENABLE-CONDITION-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-ENABLE-CONDITION-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_ENABLE_CONDITION_NEEDS : AUTOSAR_00048Lib.XmlCommonBase {
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBcA m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -375,7 +375,7 @@ namespace AR {
             }
             xmlObject1.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null) {
-                xmlObject1.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSBcA) (this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                xmlObject1.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS) (this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             xmlObject1.m_LONG_NAME = null;
             if (this.m_LONG_NAME != null) {
@@ -426,7 +426,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WsPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S {
             get {
                 return this.m_S;
@@ -441,7 +441,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WsPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T {
             get {
                 return this.m_T;
@@ -457,7 +457,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WsPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID {
             get {
                 return this.m_UUID;
@@ -472,7 +472,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
             get {
                 return this.m_SHORT_NAME;
@@ -486,7 +486,7 @@ namespace AR {
             }
         }
         
-        public SHORT_NAME_FRAGMENTSBcA SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }
@@ -500,7 +500,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return this.m_LONG_NAME;
@@ -515,7 +515,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return this.m_DESC;
@@ -530,7 +530,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get {
                 return this.m_CATEGORY;
@@ -545,7 +545,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return this.m_ADMIN_DATA;
@@ -560,7 +560,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return this.m_INTRODUCTION;

@@ -125,7 +125,7 @@ namespace AR
 			clone.m_ANNOTATIONS = null;
 			if (null != m_ANNOTATIONS) 
 			{
-				clone.m_ANNOTATIONS = (ANNOTATIONSKI)(m_ANNOTATIONS as XmlObjectBase).Clone();
+				clone.m_ANNOTATIONS = (ANNOTATIONS)(m_ANNOTATIONS as XmlObjectBase).Clone();
 			}
 			clone.m_VARIATION_POINT = null;
 			if (null != m_VARIATION_POINT) 
@@ -192,7 +192,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the S attribute
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", @"", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", @"", -1, -1, -1, null )]
 		public string S
 		{
 			get{return m_S;}
@@ -213,7 +213,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the T attribute
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", @"", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", @"", -1, -1, -1, null )]
 		public string T
 		{
 			get{return m_T;}
@@ -235,7 +235,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the UUID attribute
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", @"", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("UUID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", @"", -1, -1, -1, null )]
 		public string UUID
 		{
 			get{return m_UUID;}
@@ -406,7 +406,7 @@ namespace AR
 		/// Gets or sets the ANNOTATIONS child element
 		/// </summary>
 
-		public ANNOTATIONSKI ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			 get { return m_ANNOTATIONS;}
 			set
@@ -670,7 +670,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSKI m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected boolean_ m_AGING_ALLOWED;
 		protected DIAGNOSTIC_CLEAR_EVENT_BEHAVIOR_ENUM m_CLEAR_EVENT_BEHAVIOR;
@@ -753,7 +753,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the S attribute
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", @"", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", @"", -1, -1, -1, null )]
 		public string S
 		{
 			get{return m_S;}
@@ -772,7 +772,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the T attribute
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", @"", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", @"", -1, -1, -1, null )]
 		public string T
 		{
 			get{return m_T;}
@@ -794,7 +794,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the element when its content is mixed, or simple
 		/// </summary>
-		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", @"", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", @"", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
@@ -903,7 +903,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the S attribute
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", @"", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", @"", -1, -1, -1, null )]
 		public string S
 		{
 			get{return m_S;}
@@ -922,7 +922,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the T attribute
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", @"", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", @"", -1, -1, -1, null )]
 		public string T
 		{
 			get{return m_T;}
@@ -944,7 +944,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the element when its content is mixed, or simple
 		/// </summary>
-		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", @"", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", @"", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -7,7 +7,7 @@ namespace AR
   /// Type DiagnosticRecordTriggerEnum in N:http://autosar.org/schema/r4.0
   /// Documentation.
   /// </summary>
-  [XmlObjectInfo( XmlElementGroupType.SingleXmlElement, XmlElementType.Normal, "DIAGNOSTIC-RECORD-TRIGGER-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo( XmlElementGroupType.Sequence, XmlElementType.Element, "DIAGNOSTIC-RECORD-TRIGGER-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAGNOSTIC_RECORD_TRIGGER_ENUM: AUTOSAR_00048Lib.XmlCommonBase
   {
     
@@ -64,7 +64,7 @@ namespace AR
     }
 
 
-    [AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get {return this.m_S;}
@@ -88,7 +88,7 @@ namespace AR
     /// Accepts a date such as 2024-01-31, optionally followed by a time with either Z or a signed
     /// hh:mm offset, for example 2024-01-31T08:15:00+02:00; a time without a zone does not match.
     /// </summary>
-    [AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get {return this.m_T;}
@@ -110,7 +110,7 @@ namespace AR
       }
     }
 
-    [PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get
@@ -143,7 +143,7 @@ namespace AR
   /// Type DiagnosticRequestControlOfOnBoardDevice in N:http://autosar.org/schema/r4.0
   /// Documentation.
   /// </summary>
-  [XmlObjectInfo( XmlElementGroupType.SingleXmlElement, XmlElementType.Normal, "DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo( XmlElementGroupType.Sequence, XmlElementType.Element, "DIAGNOSTIC-REQUEST-CONTROL-OF-ON-BOARD-DEVICE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE: AUTOSAR_00048Lib.XmlCommonBase
   {
     
@@ -167,7 +167,7 @@ namespace AR
 
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-    protected ANNOTATIONSZM m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
 
     protected VARIATION_POINT m_VARIATION_POINT;
 
@@ -267,7 +267,7 @@ namespace AR
       _x_clone.m_ANNOTATIONS = null;
       if (this.m_ANNOTATIONS != null)
       {
-        _x_clone.m_ANNOTATIONS = (ANNOTATIONSZM)this.m_ANNOTATIONS.Clone();
+        _x_clone.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
       }
       _x_clone.m_VARIATION_POINT = null;
       if (this.m_VARIATION_POINT != null)
@@ -301,7 +301,7 @@ namespace AR
     }
 
 
-    [AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get {return this.m_S;}
@@ -320,7 +320,7 @@ namespace AR
     }
 
 
-    [AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get {return this.m_T;}
@@ -342,7 +342,7 @@ namespace AR
     }
 
 
-    [AttributeInfoPrimitive( "UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive( "UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
       get {return this.m_UUID;}
@@ -364,7 +364,7 @@ namespace AR
     /// <summary>
     /// The short name is a mandatory element of the sequence.
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
     public AR.IDENTIFIER SHORT_NAME
     {
       get {return this.m_SHORT_NAME;}
@@ -408,7 +408,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
     public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get {return this.m_LONG_NAME;}
@@ -429,7 +429,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get {return this.m_DESC;}
@@ -448,7 +448,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
     public AR.CATEGORY_STRING CATEGORY
     {
       get {return this.m_CATEGORY;}
@@ -467,7 +467,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
     public AR.ADMIN_DATA ADMIN_DATA
     {
       get {return this.m_ADMIN_DATA;}
@@ -486,7 +486,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
     public AR.DOCUMENTATION_BLOCK INTRODUCTION
     {
       get {return this.m_INTRODUCTION;}
@@ -508,7 +508,7 @@ namespace AR
     /// The ANNOTATIONS member of the pseudo element group ANNOTATIONSZM
     /// This group prevents instances of this XML type being output
     /// </summary>
-    public ANNOTATIONSZM ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get {return this.m_ANNOTATIONS;}
       set 
@@ -526,7 +526,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
     public AR.VARIATION_POINT VARIATION_POINT
     {
       get {return this.m_VARIATION_POINT;}

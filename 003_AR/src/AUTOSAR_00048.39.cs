@@ -1,7 +1,7 @@
 namespace AR
 {
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
 
     
 
@@ -12,7 +12,7 @@ namespace AR
     /// one mandatory child. Every other child element and attribute is optional and stays null
     /// until it is set.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -25,7 +25,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSB_H m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected ACCESS_PERMISSION_REFCD m_ACCESS_PERMISSION_REF;
         protected MEMORY_RANGE_REFSC m_MEMORY_RANGE_REFS;
@@ -131,7 +131,7 @@ namespace AR
             childClone2188998.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
             {
-                childClone2188998.m_ANNOTATIONS = (ANNOTATIONSB_H) this.m_ANNOTATIONS.Clone();
+                childClone2188998.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
             }
             childClone2188998.m_VARIATION_POINT = null;
             if (this.m_VARIATION_POINT != null)
@@ -384,7 +384,7 @@ namespace AR
             }
         }
 
-        public ANNOTATIONSB_H ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -510,20 +510,20 @@ namespace AR
     /// documentation members as the service element. Instead of memory range and write class
     /// references, it has an access permission reference and an access permission validity value.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-WRITE-MEMORY-BY-ADDRESS-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_WRITE_MEMORY_BY_ADDRESS_CLASS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSWO m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSVO m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected ACCESS_PERMISSION_REFCO m_ACCESS_PERMISSION_REF;
         protected DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM m_ACCESS_PERMISSION_VALIDITY;
@@ -592,7 +592,7 @@ namespace AR
             childClone2188998.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                childClone2188998.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSWO) this.m_SHORT_NAME_FRAGMENTS.Clone();
+                childClone2188998.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
             childClone2188998.m_LONG_NAME = null;
             if (this.m_LONG_NAME != null)
@@ -622,7 +622,7 @@ namespace AR
             childClone2188998.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
             {
-                childClone2188998.m_ANNOTATIONS = (ANNOTATIONSVO) this.m_ANNOTATIONS.Clone();
+                childClone2188998.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
             }
             childClone2188998.m_VARIATION_POINT = null;
             if (this.m_VARIATION_POINT != null)
@@ -746,7 +746,7 @@ namespace AR
             }
         }
 
-        public SHORT_NAME_FRAGMENTSWO SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -859,7 +859,7 @@ namespace AR
             }
         }
 
-        public ANNOTATIONSVO ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -19,13 +19,13 @@ namespace AR
 		protected string m_UUID;
 
 		protected IDENTIFIER	m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSZD	m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME	m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH	m_DESC;
 		protected CATEGORY_STRING	m_CATEGORY;
 		protected ADMIN_DATA	m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK	m_INTRODUCTION;
-		protected ANNOTATIONSYF	m_ANNOTATIONS;
+		protected ANNOTATIONS	m_ANNOTATIONS;
 		protected VARIATION_POINT	m_VARIATION_POINT;
 		protected BLUEPRINT_POLICYSDN	m_BLUEPRINT_POLICYS;
 		protected string_	m_SHORT_NAME_PATTERN;
@@ -84,7 +84,7 @@ namespace AR
 			obj.m_SHORT_NAME_FRAGMENTS = null;
 			if( m_SHORT_NAME_FRAGMENTS != null )
 			{
-				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZD) m_SHORT_NAME_FRAGMENTS.Clone();
+				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			obj.m_LONG_NAME = null;
 			if( m_LONG_NAME != null )
@@ -114,7 +114,7 @@ namespace AR
 			obj.m_ANNOTATIONS = null;
 			if( m_ANNOTATIONS != null )
 			{
-				obj.m_ANNOTATIONS = (ANNOTATIONSYF) m_ANNOTATIONS.Clone();
+				obj.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			}
 			obj.m_VARIATION_POINT = null;
 			if( m_VARIATION_POINT != null )
@@ -144,7 +144,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[AttributeInfoPrimitive( "S", "", true, Conversions.ConversionType.SchemaNMTOKEN, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[AttributeInfoPrimitive( "S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string S
 		{
 			get { return m_S; }
@@ -164,7 +164,7 @@ namespace AR
 		/// T accepts a date, optionally followed by a time and a zone. Examples are "2020-01-31"
 		/// and "2020-01-31T12:00:00+02:00", where "Z" can stand in place of the offset.
 		/// </summary>
-		[AttributeInfoPrimitive( "T", "", true, Conversions.ConversionType.SchemaNMTOKEN, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[AttributeInfoPrimitive( "T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string T
 		{
 			get { return m_T; }
@@ -183,7 +183,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive( "UUID", "", true, Conversions.ConversionType.SchemaNMTOKEN, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[AttributeInfoPrimitive( "UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -220,8 +220,8 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt( "SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSZD) )]
-		public SHORT_NAME_FRAGMENTSZD SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt( "SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS) )]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -322,8 +322,8 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt( "ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSYF) )]
-		public ANNOTATIONSYF ANNOTATIONS
+		[ElementInfoSeqClsOpt( "ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS) )]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set
@@ -422,7 +422,7 @@ namespace AR
 	/// This is a choice group for the blueprint policy kinds. Exactly one of LIST, NOT-MODIFIABLE
 	/// or SINGLE may be set at a time.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "ACL-ROLE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ACL-ROLE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false )]
 	public class ACL_ROLE_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase
 	{
 		protected BLUEPRINT_POLICY_LIST	m_BLUEPRINT_POLICY_LIST;
@@ -622,7 +622,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[AttributeInfoPrimitive( "S", "", true, Conversions.ConversionType.SchemaNMTOKEN, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[AttributeInfoPrimitive( "S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string S
 		{
 			get { return m_S; }
@@ -638,7 +638,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive( "T", "", true, Conversions.ConversionType.SchemaNMTOKEN, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[AttributeInfoPrimitive( "T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string T
 		{
 			get { return m_T; }
@@ -658,7 +658,7 @@ namespace AR
 		/// <summary>
 		/// BASE must start with a letter and is limited to 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitive( "BASE", "", true, Conversions.ConversionType.SchemaNMTOKEN, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1 )]
+		[AttributeInfoPrimitive( "BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1 )]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -677,7 +677,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true, Conversions.ConversionType.SchemaNMTOKEN, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -697,7 +697,7 @@ namespace AR
 		/// INDEX may be written in decimal, with an optional "+", or in hex ("0x1F"), binary
 		/// ("0b101") or octal ("017"). It is kept as text, and no number is parsed here.
 		/// </summary>
-		[AttributeInfoPrimitive( "INDEX", "", true, Conversions.ConversionType.SchemaNMTOKEN, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[AttributeInfoPrimitive( "INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -721,7 +721,7 @@ namespace AR
 			set { m_DEST = value; }
 		}
 
-		[PrimitiveValueInfo( Conversions.ConversionType.SchemaNMTOKEN, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[PrimitiveValueInfo( Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string PrimitiveValue
 		{
 			// PrimitiveValue is the reference path, one or more segments separated by "/" with an

@@ -1,13 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 	/// <summary>
 	///  Element description in class : ECUC_CONTAINER_VALUE
 	/// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotDefined, XmlObjectBase.XmlElementType.Object, "ECUC-CONTAINER-VALUE", "http://autosar.org/schema/r4.0", true, false, false)] 
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-CONTAINER-VALUE", "http://autosar.org/schema/r4.0", true, false, false)] 
     public class ECUC_CONTAINER_VALUE : AUTOSAR_00048Lib.XmlCommonBase
     {
 		
@@ -35,13 +35,13 @@ namespace AR
         protected string m_T; 
         protected string m_UUID; 
         protected IDENTIFIER m_SHORT_NAME; // [1,1]
-        protected SHORT_NAME_FRAGMENTSXS m_SHORT_NAME_FRAGMENTS; 
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME; // [0,1]
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC; // [0,1]
         protected CATEGORY_STRING m_CATEGORY; // [0,1]
         protected ADMIN_DATA m_ADMIN_DATA; // [0,1]
         protected DOCUMENTATION_BLOCK m_INTRODUCTION; // [0,1]
-        protected ANNOTATIONSWT m_ANNOTATIONS; 
+        protected ANNOTATIONS m_ANNOTATIONS; 
         protected POSITIVE_INTEGER m_INDEX; 
         protected DEFINITION_REFC m_DEFINITION_REF; 
         protected PARAMETER_VALUES m_PARAMETER_VALUES; 
@@ -119,7 +119,7 @@ namespace AR
             destObj.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null) 
             {
-                destObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSXS) m_SHORT_NAME_FRAGMENTS.Clone();
+                destObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
             destObj.m_LONG_NAME = null;
             if (m_LONG_NAME != null) 
@@ -149,7 +149,7 @@ namespace AR
             destObj.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null) 
             {
-                destObj.m_ANNOTATIONS = (ANNOTATIONSWT) m_ANNOTATIONS.Clone();
+                destObj.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             }
             destObj.m_INDEX = null;
             if (m_INDEX != null) 
@@ -203,7 +203,7 @@ namespace AR
 		/// Get/Set attribute value. Refer to metadata class for further information on the
 		/// attribute.
 		/// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.Register__string, null, WhitespaceUtils.WhitespaceRule.ePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -231,7 +231,7 @@ namespace AR
 		/// Get/Set attribute value. Refer to metadata class for further information on the
 		/// attribute.
 		/// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.Register__string, null, WhitespaceUtils.WhitespaceRule.ePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -262,7 +262,7 @@ namespace AR
 		/// Get/Set attribute value. Refer to metadata class for further information on the
 		/// attribute.
 		/// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.Register__string, null, WhitespaceUtils.WhitespaceRule.ePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -284,7 +284,7 @@ namespace AR
 		#endregion
 
 		#region Element SHORT_NAME		
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -308,7 +308,7 @@ namespace AR
 		#endregion
 
 		#region Element SHORT_NAME_FRAGMENTS		
-        public SHORT_NAME_FRAGMENTSXS SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -331,7 +331,7 @@ namespace AR
 		#endregion
 
 		#region Element LONG_NAME		
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -353,7 +353,7 @@ namespace AR
 		#endregion
 
 		#region Element DESC		
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -375,7 +375,7 @@ namespace AR
 		#endregion
 
 		#region Element CATEGORY		
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -397,7 +397,7 @@ namespace AR
 		#endregion
 
 		#region Element ADMIN_DATA		
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -419,7 +419,7 @@ namespace AR
 		#endregion
 
 		#region Element INTRODUCTION		
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -441,7 +441,7 @@ namespace AR
 		#endregion
 
 		#region Element ANNOTATIONS		
-        public ANNOTATIONSWT ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -567,7 +567,7 @@ namespace AR
 		#endregion
 
 		#region Element VARIATION_POINT		
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -610,7 +610,7 @@ namespace AR
 	/// <summary>
 	///  Element description in class : ECUC_CONTAINER_VALUE_SeqD_PARAMETER_VALUES_Group
 	/// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GroupDef, XmlObjectBase.XmlElementType.Choice, "ECUC-CONTAINER-VALUE_SeqD_PARAMETER-VALUES_Group", "http://autosar.org/schema/r4.0", false, false, false)] 
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECUC-CONTAINER-VALUE_SeqD_PARAMETER-VALUES_Group", "http://autosar.org/schema/r4.0", false, false, false)] 
     public class ECUC_CONTAINER_VALUE_SeqD_PARAMETER_VALUES_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
 		
@@ -811,7 +811,7 @@ namespace AR
 	/// <summary>
 	///  Element description in class : ECUC_CONTAINER_VALUE_SeqD_REFERENCE_VALUES_Group
 	/// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GroupDef, XmlObjectBase.XmlElementType.Choice, "ECUC-CONTAINER-VALUE_SeqD_REFERENCE-VALUES_Group", "http://autosar.org/schema/r4.0", false, false, false)] 
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECUC-CONTAINER-VALUE_SeqD_REFERENCE-VALUES_Group", "http://autosar.org/schema/r4.0", false, false, false)] 
     public class ECUC_CONTAINER_VALUE_SeqD_REFERENCE_VALUES_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
 		

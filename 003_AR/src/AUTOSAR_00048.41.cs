@@ -1,7 +1,7 @@
 using AUTOSAR_00048Lib;
 
 namespace AR {
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "ECUC-FUNCTION-NAME-DEF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ECUC-FUNCTION-NAME-DEF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ECUC_FUNCTION_NAME_DEF_CONDITIONAL : XmlCommonBase {
 		public ECUC_FUNCTION_NAME_DEF_CONDITIONAL() {
 			_elementName = "ECUC-FUNCTION-NAME-DEF-CONDITIONAL";
@@ -167,7 +167,7 @@ namespace AR {
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT {
 			get {
 				return m_VARIATION_POINT;
@@ -212,7 +212,7 @@ namespace AR {
 			return this;
 		}
 	}
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "ECUC-FUNCTION-NAME-DEF-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ECUC-FUNCTION-NAME-DEF-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ECUC_FUNCTION_NAME_DEF_VARIANTS : XmlCommonBase {
 		public ECUC_FUNCTION_NAME_DEF_VARIANTS() {
 			_elementName = "ECUC-FUNCTION-NAME-DEF-VARIANTS";
@@ -266,7 +266,7 @@ namespace AR {
 			return this;
 		}
 	}
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "ECUC-IMPLEMENTATION-CONFIGURATION-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ECUC-IMPLEMENTATION-CONFIGURATION-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ECUC_IMPLEMENTATION_CONFIGURATION_CLASS : XmlCommonBase {
 		public ECUC_IMPLEMENTATION_CONFIGURATION_CLASS() {
 			_elementName = "ECUC-IMPLEMENTATION-CONFIGURATION-CLASS";

@@ -93,7 +93,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -117,7 +117,7 @@ namespace AR
         /// T takes a date as YYYY-MM-DD, optionally followed by T and hh:mm:ss, and then Z or a
         /// +hh:mm or -hh:mm offset; a time without the zone part does not match.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -144,7 +144,7 @@ namespace AR
         /// BASE must start with a letter, followed by letters, digits or underscores. A leading
         /// digit or a hyphen fails the check.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -164,7 +164,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -188,7 +188,7 @@ namespace AR
         /// hex such as "0x1F", binary such as "0b101", or octal with a leading zero such as "017".
         /// A minus sign is not accepted.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -232,7 +232,7 @@ namespace AR
         /// segment is a letter followed by up to 127 letters, digits or underscores, so "/A/B_1"
         /// and "A" pass, while "/1A" and "A//B" fail.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get
@@ -333,7 +333,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -352,7 +352,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -372,7 +372,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -392,7 +392,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -411,7 +411,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -444,7 +444,7 @@ namespace AR
             }
         }
 
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get
@@ -538,7 +538,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -557,7 +557,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -577,7 +577,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -597,7 +597,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -616,7 +616,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -649,7 +649,7 @@ namespace AR
             }
         }
 
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.CsString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

@@ -1,13 +1,13 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace  AR
 {
 
     // __________________________________________ element ECU-INSTANCE-REF
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NonStandard, XmlObjectBase.XmlElementType.Complex, "ECU-INSTANCE-REF",
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-INSTANCE-REF",
            "http://autosar.org/schema/r4.0", true, true, false)]
     public class ECU_INSTANCE_REFL : AUTOSAR_00048Lib.XmlCommonBase, IREF
 
@@ -102,7 +102,7 @@ namespace  AR
             "S", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "", // pattern
@@ -146,7 +146,7 @@ namespace  AR
             "T", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", // pattern
@@ -193,7 +193,7 @@ namespace  AR
             "BASE", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "[a-zA-Z][a-zA-Z0-9_]*", // pattern
@@ -239,7 +239,7 @@ namespace  AR
             "BLUEPRINT-VALUE", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "", // pattern
@@ -282,7 +282,7 @@ namespace  AR
             "INDEX", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", // pattern
@@ -352,7 +352,7 @@ namespace  AR
         // _______________________________________________ PrimitiveValue Attribute
 
         [PrimitiveValueInfo(
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", // pattern
@@ -406,7 +406,7 @@ namespace  AR
 
     // __________________________________________ element ECU-INSTANCE-REF
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NonStandard, XmlObjectBase.XmlElementType.Complex, "ECU-INSTANCE-REF",
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-INSTANCE-REF",
            "http://autosar.org/schema/r4.0", true, true, false)]
     public class ECU_INSTANCE_REFM : AUTOSAR_00048Lib.XmlCommonBase, IREF
 
@@ -486,7 +486,7 @@ namespace  AR
             "S", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "", // pattern
@@ -528,7 +528,7 @@ namespace  AR
             "T", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", // pattern
@@ -573,7 +573,7 @@ namespace  AR
             "BASE", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "[a-zA-Z][a-zA-Z0-9_]*", // pattern
@@ -617,7 +617,7 @@ namespace  AR
             "BLUEPRINT-VALUE", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "", // pattern
@@ -658,7 +658,7 @@ namespace  AR
             "INDEX", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", // pattern
@@ -724,7 +724,7 @@ namespace  AR
         // _______________________________________________ PrimitiveValue Attribute
 
         [PrimitiveValueInfo(
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", // pattern
@@ -771,7 +771,7 @@ namespace  AR
 
     // __________________________________________ element ECU-INSTANCE-REF
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NonStandard, XmlObjectBase.XmlElementType.Complex, "ECU-INSTANCE-REF",
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-INSTANCE-REF",
            "http://autosar.org/schema/r4.0", true, true, false)]
     public class ECU_INSTANCE_REFN : AUTOSAR_00048Lib.XmlCommonBase, IREF
 
@@ -848,7 +848,7 @@ namespace  AR
             "S", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "", // pattern
@@ -889,7 +889,7 @@ namespace  AR
             "T", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", // pattern
@@ -934,7 +934,7 @@ namespace  AR
             "BASE", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "[a-zA-Z][a-zA-Z0-9_]*", // pattern
@@ -978,7 +978,7 @@ namespace  AR
             "BLUEPRINT-VALUE", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "", // pattern
@@ -1019,7 +1019,7 @@ namespace  AR
             "INDEX", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", // pattern
@@ -1084,7 +1084,7 @@ namespace  AR
         // _______________________________________________ PrimitiveValue Attribute
 
         [PrimitiveValueInfo(
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", // pattern
@@ -1129,7 +1129,7 @@ namespace  AR
 
     // __________________________________________ element ECU-INSTANCE-REF
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NonStandard, XmlObjectBase.XmlElementType.Complex, "ECU-INSTANCE-REF",
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-INSTANCE-REF",
            "http://autosar.org/schema/r4.0", true, true, false)]
     public class ECU_INSTANCE_REFO : AUTOSAR_00048Lib.XmlCommonBase, IREF
 
@@ -1206,7 +1206,7 @@ namespace  AR
             "S", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "", // pattern
@@ -1247,7 +1247,7 @@ namespace  AR
             "T", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", // pattern
@@ -1292,7 +1292,7 @@ namespace  AR
             "BASE", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "[a-zA-Z][a-zA-Z0-9_]*", // pattern
@@ -1336,7 +1336,7 @@ namespace  AR
             "BLUEPRINT-VALUE", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "", // pattern
@@ -1377,7 +1377,7 @@ namespace  AR
             "INDEX", // name
             "", // defaultValue
             true, // hasDefaultValue
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", // pattern
@@ -1442,7 +1442,7 @@ namespace  AR
         // _______________________________________________ PrimitiveValue Attribute
 
         [PrimitiveValueInfo(
-            ConversionType.String, // conversionType
+            ConversionType.type_string, // conversionType
             null, // value
             WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceRule
             "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", // pattern

@@ -5,7 +5,7 @@ using Enumerations = AR.Enumerations;
 
 namespace AR {
   // Classes
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassObject, "ECU-REF", "http://autosar.org/schema/r4.0", true, true, false)] public class ECU_REFA : XmlCommonBase, IREF {
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-REF", "http://autosar.org/schema/r4.0", true, true, false)] public class ECU_REFA : XmlCommonBase, IREF {
     
     
     protected string _primitiveValue;
@@ -82,7 +82,7 @@ namespace AR {
       }
     }
     
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
     public string S {
       get {
         return m_S;
@@ -107,7 +107,7 @@ namespace AR {
     /// "2010-05-01T12:00:00+02:00" pass, but a time without a zone such as "2010-05-01T12:00:00"
     /// fails.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
     public string T {
       get {
         return m_T;
@@ -132,7 +132,7 @@ namespace AR {
     /// BASE must start with a letter, followed by letters, digits or underscores, with 128 as the
     /// length limit; "Pkg_1" passes and "_Pkg" fails.
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)] 
+    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)] 
     public string base_ {
       get {
         return m_BASE;
@@ -153,7 +153,7 @@ namespace AR {
       }
     }
     
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
     public string BLUEPRINT_VALUE {
       get {
         return m_BLUEPRINT_VALUE;
@@ -176,7 +176,7 @@ namespace AR {
     /// ("0x1F"), binary ("0b101") or octal with a leading zero ("017"). A value such as "08"
     /// matches none of these forms.
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
+    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
     public string INDEX {
       get {
         return m_INDEX;
@@ -213,7 +213,7 @@ namespace AR {
     /// starts with a letter and is at most 128 characters long. For example, "/Pkg/Ecu1" and "Ecu1"
     /// pass, while "/1Ecu" and "Pkg//Ecu" fail.
     /// </summary>
-    [PrimitiveValueInfo(Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)] 
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)] 
     public string PrimitiveValue {
       get {
         return _primitiveValue;
@@ -243,7 +243,7 @@ namespace AR {
     
   } // End Class ECU_REFA
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassObject, "ECU-RESET-CLASS-REF", "http://autosar.org/schema/r4.0", true, true, false)] public class ECU_RESET_CLASS_REF : XmlCommonBase, IREF {
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-RESET-CLASS-REF", "http://autosar.org/schema/r4.0", true, true, false)] public class ECU_RESET_CLASS_REF : XmlCommonBase, IREF {
     
     
     protected string _primitiveValue;
@@ -317,7 +317,7 @@ namespace AR {
       }
     }
     
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
     public string S {
       get {
         return m_S;
@@ -339,7 +339,7 @@ namespace AR {
     /// T is a date with an optional time and zone; "2010-05-01T12:00:00Z" passes, but a time with
     /// no zone fails.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
     public string T {
       get {
         return m_T;
@@ -364,7 +364,7 @@ namespace AR {
     /// BASE must start with a letter, followed by letters, digits or underscores, with 128 as the
     /// length limit.
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)] 
+    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)] 
     public string base_ {
       get {
         return m_BASE;
@@ -385,7 +385,7 @@ namespace AR {
       }
     }
     
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
     public string BLUEPRINT_VALUE {
       get {
         return m_BLUEPRINT_VALUE;
@@ -407,7 +407,7 @@ namespace AR {
     /// INDEX accepts decimal ("0", "+12"), hex ("0x1F"), binary ("0b101") or leading-zero octal
     /// ("017"). Any other form is rejected by the restriction check.
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
+    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
     public string INDEX {
       get {
         return m_INDEX;
@@ -444,7 +444,7 @@ namespace AR {
     /// starts with a letter and is at most 128 characters long, so "/Pkg/ResetA" passes and "Pkg/"
     /// fails.
     /// </summary>
-    [PrimitiveValueInfo(Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)] 
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)] 
     public string PrimitiveValue {
       get {
         return _primitiveValue;
@@ -475,7 +475,7 @@ namespace AR {
   /// Every child element is optional. An estimation with nothing set holds only its S and T
   /// attributes.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassObject, "ECU-RESOURCE-ESTIMATION", "http://autosar.org/schema/r4.0", true, false, false)] public class ECU_RESOURCE_ESTIMATION : XmlCommonBase {
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-RESOURCE-ESTIMATION", "http://autosar.org/schema/r4.0", true, false, false)] public class ECU_RESOURCE_ESTIMATION : XmlCommonBase {
     
     
     // data types for attributes
@@ -569,7 +569,7 @@ namespace AR {
       }
     }
     
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
     public string S {
       get {
         return m_S;
@@ -591,7 +591,7 @@ namespace AR {
     /// T is a date with an optional time and zone; "2010-05-01T12:00:00Z" passes, but a time with
     /// no zone fails.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)] 
     public string T {
       get {
         return m_T;
@@ -612,7 +612,7 @@ namespace AR {
       }
     }
     
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassObject, typeof(DOCUMENTATION_BLOCK))] 
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))] 
     public DOCUMENTATION_BLOCK INTRODUCTION {
       get {
         return m_INTRODUCTION;
@@ -632,7 +632,7 @@ namespace AR {
       }
     }
     
-    [ElementInfoSeqClsOpt("BSW-RESOURCE-ESTIMATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassObject, typeof(RESOURCE_CONSUMPTION))] 
+    [ElementInfoSeqClsOpt("BSW-RESOURCE-ESTIMATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(RESOURCE_CONSUMPTION))] 
     public RESOURCE_CONSUMPTION BSW_RESOURCE_ESTIMATION {
       get {
         return m_BSW_RESOURCE_ESTIMATION;
@@ -652,7 +652,7 @@ namespace AR {
       }
     }
     
-    [ElementInfoSeqClsOpt("ECU-INSTANCE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassObject, typeof(ECU_INSTANCE_REFC))] 
+    [ElementInfoSeqClsOpt("ECU-INSTANCE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ECU_INSTANCE_REFC))] 
     public ECU_INSTANCE_REFC ECU_INSTANCE_REF {
       get {
         return m_ECU_INSTANCE_REF;
@@ -670,7 +670,7 @@ namespace AR {
       }
     }
     
-    [ElementInfoSeqClsOpt("RTE-RESOURCE-ESTIMATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassObject, typeof(RESOURCE_CONSUMPTION))] 
+    [ElementInfoSeqClsOpt("RTE-RESOURCE-ESTIMATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(RESOURCE_CONSUMPTION))] 
     public RESOURCE_CONSUMPTION RTE_RESOURCE_ESTIMATION {
       get {
         return m_RTE_RESOURCE_ESTIMATION;
@@ -689,7 +689,7 @@ namespace AR {
       }
     }
     
-    [ElementInfoSeqClsOpt("SW-COMP-TO-ECU-MAPPING-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassObject, typeof(SW_COMP_TO_ECU_MAPPING_REFS))] 
+    [ElementInfoSeqClsOpt("SW-COMP-TO-ECU-MAPPING-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SW_COMP_TO_ECU_MAPPING_REFS))] 
     public SW_COMP_TO_ECU_MAPPING_REFS SW_COMP_TO_ECU_MAPPING_REFS {
       get {
         return m_SW_COMP_TO_ECU_MAPPING_REFS;
@@ -707,7 +707,7 @@ namespace AR {
       }
     }
     
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassObject, typeof(VARIATION_POINT))] 
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))] 
     public VARIATION_POINT VARIATION_POINT {
       get {
         return m_VARIATION_POINT;
@@ -738,7 +738,7 @@ namespace AR {
     
   } // End Class ECU_RESOURCE_ESTIMATION
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassObject, "ECU-RESOURCE-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)] public class ECU_RESOURCE_MAPPINGS : XmlCommonBase {
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-RESOURCE-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)] public class ECU_RESOURCE_MAPPINGS : XmlCommonBase {
     
     // Collection of objects
     

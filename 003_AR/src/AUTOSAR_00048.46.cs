@@ -7,7 +7,7 @@ namespace AR
   /// <summary>
   /// There are no comments for EVENT_GROUP_REFSA in the schema.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class EVENT_GROUP_REFSA : XmlCommonBase
   {
     
@@ -152,7 +152,7 @@ namespace AR
   /// <summary>
   /// There are no comments for EVENT_GROUP_REFSB in the schema.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class EVENT_GROUP_REFSB : XmlCommonBase
   {
     
@@ -286,7 +286,7 @@ namespace AR
   /// <summary>
   /// There are no comments for EVENT_GROUP_REFSC in the schema.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class EVENT_GROUP_REFSC : XmlCommonBase
   {
     
@@ -419,7 +419,7 @@ namespace AR
   /// <summary>
   /// There are no comments for EVENT_GROUP_REFSD in the schema.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class EVENT_GROUP_REFSD : XmlCommonBase
   {
     
@@ -552,7 +552,7 @@ namespace AR
   /// <summary>
   /// There are no comments for EVENT_GROUP_REFSE in the schema.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class EVENT_GROUP_REFSE : XmlCommonBase
   {
     
@@ -689,7 +689,7 @@ namespace AR
   /// 
   /// Within an SD server: contains the definition of the provided event groups. 
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "EVENT-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EVENT-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class EVENT_GROUPS : XmlCommonBase
   {
     
@@ -830,7 +830,7 @@ namespace AR
   /// handler is responsible. Furthermore it defines configuration parameters for the
   /// event handler.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "EVENT-HANDLER", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EVENT-HANDLER", "http://autosar.org/schema/r4.0", true, false, false)]
   public class EVENT_HANDLER : XmlCommonBase
   {
     
@@ -849,7 +849,7 @@ namespace AR
     /// <summary>
     /// There are no comments for "S" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CTString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public System.String S
     {
       get
@@ -886,7 +886,7 @@ namespace AR
     /// <summary>
     /// There are no comments for "T" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CTString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public System.String T
     {
       get
@@ -931,7 +931,7 @@ namespace AR
     /// <summary>
     /// There are no comments for "EVENT_HANDLER::SHORT_NAME" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.IDENTIFIER), false)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -960,15 +960,15 @@ namespace AR
     /// <summary>
     /// There are no comments for "SHORT_NAME_FRAGMENTS" in the schema.
     /// </summary>
-    protected SHORT_NAME_FRAGMENTSQB m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     #endregion
     #region Get+Set Method
     
     /// <summary>
     /// There are no comments for "EVENT_HANDLER::SHORT_NAME_FRAGMENTS" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.SHORT_NAME_FRAGMENTSQB))]
-    public SHORT_NAME_FRAGMENTSQB SHORT_NAME_FRAGMENTS
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -1006,7 +1006,7 @@ namespace AR
     /// There are no comments for
     /// "EVENT_HANDLER::APPLICATION_ENDPOINT_REF" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("APPLICATION-ENDPOINT-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(AR.APPLICATION_ENDPOINT_REFA))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("APPLICATION-ENDPOINT-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.APPLICATION_ENDPOINT_REFA))]
     public APPLICATION_ENDPOINT_REFA APPLICATION_ENDPOINT_REF
     {
       get
@@ -1044,7 +1044,7 @@ namespace AR
     /// There are no comments for
     /// "EVENT_HANDLER::CONSUMED_EVENT_GROUP_REFS" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CONSUMED-EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(AR.CONSUMED_EVENT_GROUP_REFS))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CONSUMED-EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CONSUMED_EVENT_GROUP_REFS))]
     public CONSUMED_EVENT_GROUP_REFS CONSUMED_EVENT_GROUP_REFS
     {
       get
@@ -1080,7 +1080,7 @@ namespace AR
     /// There are no comments for
     /// "EVENT_HANDLER::EVENT_GROUP_IDENTIFIER" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("EVENT-GROUP-IDENTIFIER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.POSITIVE_INTEGER))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("EVENT-GROUP-IDENTIFIER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
     public POSITIVE_INTEGER EVENT_GROUP_IDENTIFIER
     {
       get
@@ -1117,7 +1117,7 @@ namespace AR
     /// There are no comments for
     /// "EVENT_HANDLER::EVENT_MULTICAST_ADDRESSS" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("EVENT-MULTICAST-ADDRESSS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.EVENT_MULTICAST_ADDRESSS))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("EVENT-MULTICAST-ADDRESSS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.EVENT_MULTICAST_ADDRESSS))]
     public EVENT_MULTICAST_ADDRESSS EVENT_MULTICAST_ADDRESSS
     {
       get
@@ -1153,7 +1153,7 @@ namespace AR
     /// There are no comments for
     /// "EVENT_HANDLER::MULTICAST_THRESHOLD" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MULTICAST-THRESHOLD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.POSITIVE_INTEGER))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MULTICAST-THRESHOLD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
     public POSITIVE_INTEGER MULTICAST_THRESHOLD
     {
       get
@@ -1191,7 +1191,7 @@ namespace AR
     /// There are no comments for
     /// "EVENT_HANDLER::PDU_ACTIVATION_ROUTING_GROUPS" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PDU-ACTIVATION-ROUTING-GROUPS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.PDU_ACTIVATION_ROUTING_GROUPS))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PDU-ACTIVATION-ROUTING-GROUPS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.PDU_ACTIVATION_ROUTING_GROUPS))]
     public PDU_ACTIVATION_ROUTING_GROUPS PDU_ACTIVATION_ROUTING_GROUPS
     {
       get
@@ -1226,7 +1226,7 @@ namespace AR
     /// <summary>
     /// There are no comments for "EVENT_HANDLER::ROUTING_GROUP_REFS" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ROUTING-GROUP-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(AR.ROUTING_GROUP_REFSB))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ROUTING-GROUP-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ROUTING_GROUP_REFSB))]
     public ROUTING_GROUP_REFSB ROUTING_GROUP_REFS
     {
       get
@@ -1261,7 +1261,7 @@ namespace AR
     /// <summary>
     /// There are no comments for "EVENT_HANDLER::SD_SERVER_CONFIG" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SD-SERVER-CONFIG", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.SD_SERVER_CONFIG))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SD-SERVER-CONFIG", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SD_SERVER_CONFIG))]
     public SD_SERVER_CONFIG SD_SERVER_CONFIG
     {
       get
@@ -1297,7 +1297,7 @@ namespace AR
     /// There are no comments for
     /// "EVENT_HANDLER::SD_SERVER_EG_TIMING_CONFIGS" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SD-SERVER-EG-TIMING-CONFIGS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(AR.SD_SERVER_EG_TIMING_CONFIGS))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SD-SERVER-EG-TIMING-CONFIGS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SD_SERVER_EG_TIMING_CONFIGS))]
     public SD_SERVER_EG_TIMING_CONFIGS SD_SERVER_EG_TIMING_CONFIGS
     {
       get
@@ -1332,7 +1332,7 @@ namespace AR
     /// <summary>
     /// There are no comments for "EVENT_HANDLER::VARIATION_POINT" in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.VARIATION_POINT))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get
@@ -1435,7 +1435,7 @@ namespace AR
       obj.m_SHORT_NAME_FRAGMENTS = null;
       if ((this.m_SHORT_NAME_FRAGMENTS != null))
       {
-        obj.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSQB)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+        obj.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
       }
       obj.m_APPLICATION_ENDPOINT_REF = null;
       if ((this.m_APPLICATION_ENDPOINT_REF != null))

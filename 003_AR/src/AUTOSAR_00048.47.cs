@@ -533,7 +533,7 @@ namespace AR
 		/// <summary>
 		/// Property corresponding to optional attribute  S
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"", -1, -1, "", "", "", "", -1, -1, -1, 
 			(string)null)]
 		public System.String S
@@ -557,7 +557,7 @@ namespace AR
 		/// <summary>
 		/// Property corresponding to optional attribute  T
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, 
 			(string)null)]
 		public System.String T
@@ -587,7 +587,7 @@ namespace AR
 		/// <summary>
 		/// Property corresponding to optional attribute  BASE
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, 
 			(string)null)]
 		public System.String base_
@@ -615,7 +615,7 @@ namespace AR
 		/// <summary>
 		/// Property corresponding to optional attribute  BLUEPRINT-VALUE
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"", -1, -1, "", "", "", "", -1, -1, -1, 
 			(string)null)]
 		public System.String BLUEPRINT_VALUE
@@ -639,7 +639,7 @@ namespace AR
 		/// <summary>
 		/// Property corresponding to optional attribute  INDEX
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, 
 			(string)null)]
 		public System.String INDEX
@@ -683,7 +683,7 @@ namespace AR
 		/// is a letter followed by at most 127 letters, digits or underscores, so it is 1 to 128
 		/// characters long. For example "/Pkg/Ea_1" matches, while "1Pkg" and "Pkg//Ea" do not.
 		/// </summary>
-		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get 
@@ -812,7 +812,7 @@ namespace AR
 		/// <summary>
 		/// Property corresponding to optional attribute  S
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"", -1, -1, "", "", "", "", -1, -1, -1, 
 			(string)null)]
 		public System.String S
@@ -834,7 +834,7 @@ namespace AR
 		/// <summary>
 		/// Property corresponding to optional attribute  T
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, 
 			(string)null)]
 		public System.String T
@@ -860,7 +860,7 @@ namespace AR
 		/// <summary>
 		/// Property corresponding to optional attribute  BASE
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, 
 			(string)null)]
 		public System.String base_
@@ -886,7 +886,7 @@ namespace AR
 		/// <summary>
 		/// Property corresponding to optional attribute  BLUEPRINT-VALUE
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"", -1, -1, "", "", "", "", -1, -1, -1, 
 			(string)null)]
 		public System.String BLUEPRINT_VALUE
@@ -908,7 +908,7 @@ namespace AR
 		/// <summary>
 		/// Property corresponding to optional attribute  INDEX
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, 
 			(string)null)]
 		public System.String INDEX
@@ -947,7 +947,7 @@ namespace AR
 		/// is the same as in EXCLUSIVE_AREA_REF: '/'-separated segments of 1 to 128 characters,
 		/// each starting with a letter, with an optional leading '/'.
 		/// </summary>
-		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get 

@@ -9,7 +9,7 @@ namespace AR
   /// <remarks>
   /// The FEATURE-REF supports the referencing to sdg:Features.
   /// </remarks>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlObject, "FEATURE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FEATURE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class FEATURE_REFB : XmlCommonBase, IREF
   {
     /// <summary>
@@ -123,7 +123,7 @@ namespace AR
     /// An attribute which can be used to support integration of data with
     /// round trip support. It defines the origin of the data.
     /// </remarks>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string S
     {
       set
@@ -148,7 +148,7 @@ namespace AR
     /// An attribute which allows to define a timestamp which is the generation time of
     /// all contents from the same source system (same S-attribute).
     /// </remarks>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string T
     {
       set
@@ -173,7 +173,7 @@ namespace AR
     /// <summary>
     /// This property is used to access the value of the BASE attribute.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
     public string base_
     {
       set
@@ -198,7 +198,7 @@ namespace AR
     /// <summary>
     /// This property is used to access the value of the BLUEPRINT-VALUE attribute.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string BLUEPRINT_VALUE
     {
       set
@@ -242,7 +242,7 @@ namespace AR
     /// fixed to be (a) - (b) -(d) -(c). At the code generation pahse (a) - (b) -(d) -(c) is load
     /// and the generation result bevoes modified.
     /// </remarks>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string INDEX
     {
       set
@@ -278,7 +278,7 @@ namespace AR
     /// <summary>
     /// Get/Set the inner text of this element
     /// </summary>
-    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
     public string PrimitiveValue
     {
       set
@@ -321,7 +321,7 @@ namespace AR
   /// <remarks>
   /// The FEATURE-REF supports the referencing to sdg:Features.
   /// </remarks>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlObject, "FEATURE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FEATURE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class FEATURE_REFC : XmlCommonBase, IREF
   {
     /// <summary>
@@ -426,7 +426,7 @@ namespace AR
     /// An attribute which can be used to support integration of data with
     /// round trip support. It defines the origin of the data.
     /// </remarks>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string S
     {
       set
@@ -449,7 +449,7 @@ namespace AR
     /// An attribute which allows to define a timestamp which is the generation time of
     /// all contents from the same source system (same S-attribute).
     /// </remarks>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string T
     {
       set
@@ -471,7 +471,7 @@ namespace AR
     /// <summary>
     /// This property is used to access the value of the BASE attribute.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
     public string base_
     {
       set
@@ -492,7 +492,7 @@ namespace AR
     /// <summary>
     /// This property is used to access the value of the BLUEPRINT-VALUE attribute.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string BLUEPRINT_VALUE
     {
       set
@@ -534,7 +534,7 @@ namespace AR
     /// fixed to be (a) - (b) -(d) -(c). At the code generation pahse (a) - (b) -(d) -(c) is load
     /// and the generation result bevoes modified.
     /// </remarks>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string INDEX
     {
       set
@@ -563,7 +563,7 @@ namespace AR
     /// <summary>
     /// Get/Set the inner text of this element
     /// </summary>
-    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
     public string PrimitiveValue
     {
       set
@@ -601,7 +601,7 @@ namespace AR
   /// <remarks>
   /// The FEATURE-REF supports the referencing to sdg:Features.
   /// </remarks>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlObject, "FEATURE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FEATURE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class FEATURE_REFD : XmlCommonBase, IREF
   {
     /// <summary>
@@ -706,7 +706,7 @@ namespace AR
     /// An attribute which can be used to support integration of data with
     /// round trip support. It defines the origin of the data.
     /// </remarks>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string S
     {
       set
@@ -729,7 +729,7 @@ namespace AR
     /// An attribute which allows to define a timestamp which is the generation time of
     /// all contents from the same source system (same S-attribute).
     /// </remarks>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string T
     {
       set
@@ -750,7 +750,7 @@ namespace AR
     /// <summary>
     /// This property is used to access the value of the BASE attribute.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
     public string base_
     {
       set
@@ -772,7 +772,7 @@ namespace AR
     /// <summary>
     /// This property is used to access the value of the BLUEPRINT-VALUE attribute.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string BLUEPRINT_VALUE
     {
       set
@@ -814,7 +814,7 @@ namespace AR
     /// fixed to be (a) - (b) -(d) -(c). At the code generation pahse (a) - (b) -(d) -(c) is load
     /// and the generation result bevoes modified.
     /// </remarks>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string INDEX
     {
       set
@@ -843,7 +843,7 @@ namespace AR
     /// <summary>
     /// Get/Set the inner text of this element
     /// </summary>
-    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
     public string PrimitiveValue
     {
       set
@@ -881,7 +881,7 @@ namespace AR
   /// <remarks>
   /// The FEATURE-REF supports the referencing to sdg:Features.
   /// </remarks>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlObject, "FEATURE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FEATURE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class FEATURE_REFE : XmlCommonBase, IREF
   {
     /// <summary>
@@ -986,7 +986,7 @@ namespace AR
     /// An attribute which can be used to support integration of data with
     /// round trip support. It defines the origin of the data.
     /// </remarks>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string S
     {
       set
@@ -1009,7 +1009,7 @@ namespace AR
     /// An attribute which allows to define a timestamp which is the generation time of
     /// all contents from the same source system (same S-attribute).
     /// </remarks>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string T
     {
       set
@@ -1030,7 +1030,7 @@ namespace AR
     /// <summary>
     /// This property is used to access the value of the BASE attribute.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
     public string base_
     {
       set
@@ -1052,7 +1052,7 @@ namespace AR
     /// <summary>
     /// This property is used to access the value of the BLUEPRINT-VALUE attribute.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string BLUEPRINT_VALUE
     {
       set
@@ -1094,7 +1094,7 @@ namespace AR
     /// fixed to be (a) - (b) -(d) -(c). At the code generation pahse (a) - (b) -(d) -(c) is load
     /// and the generation result bevoes modified.
     /// </remarks>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
     public string INDEX
     {
       set
@@ -1123,7 +1123,7 @@ namespace AR
     /// <summary>
     /// Get/Set the inner text of this element
     /// </summary>
-    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveDefault,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
     public string PrimitiveValue
     {
       set
@@ -1158,7 +1158,7 @@ namespace AR
   /// <summary>
   /// The class representing the FEATURE-REFS element.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlObject, "FEATURE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FEATURE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class FEATURE_REFS : XmlCommonBase
   {
     /// <summary>
@@ -1248,7 +1248,7 @@ namespace AR
   /// <summary>
   /// The class representing the FEATURE-REFS element.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlObject, "FEATURE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FEATURE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class FEATURE_REFSA : XmlCommonBase
   {
     /// <summary>

@@ -9,7 +9,7 @@ namespace AR
 /// This is a reference element whose text content is a slash-separated path. Its attributes are
 /// validated against the patterns declared on each property.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Elementary, XmlObjectBase.XmlElementType.NonAbstractElement, "FUNCTION-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class FUNCTION_IDENTIFIER_REF : XmlCommonBase, IREF
 {
   protected string m_S;
@@ -52,7 +52,7 @@ public class FUNCTION_IDENTIFIER_REF : XmlCommonBase, IREF
   {
     get { return "http://autosar.org/schema/r4.0"; }
   }
-  [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string S
   {
     get { return m_S; }
@@ -73,7 +73,7 @@ public class FUNCTION_IDENTIFIER_REF : XmlCommonBase, IREF
   /// T takes a date in YYYY-MM-DD form, optionally followed by a time as Thh:mm:ss and then either
   /// Z or a signed hh:mm offset. A time with no zone does not match.
   /// </summary>
-  [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string T
   {
     get { return m_T; }
@@ -96,7 +96,7 @@ public class FUNCTION_IDENTIFIER_REF : XmlCommonBase, IREF
   /// BASE must start with a letter, continue with letters, digits or underscores, and be at most
   /// 128 characters long.
   /// </summary>
-  [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
   public  string base_
   {
     get { return m_BASE; }
@@ -112,7 +112,7 @@ public class FUNCTION_IDENTIFIER_REF : XmlCommonBase, IREF
       m_BASE = value;
     }
   }
-  [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string BLUEPRINT_VALUE
   {
     get { return m_BLUEPRINT_VALUE; }
@@ -132,7 +132,7 @@ public class FUNCTION_IDENTIFIER_REF : XmlCommonBase, IREF
   /// with 0b, or octal with a leading 0; for example "12", "+12", "0xC", "0b1100" and "014" all
   /// pass.
   /// </summary>
-  [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string INDEX
   {
     get { return m_INDEX; }
@@ -160,7 +160,7 @@ public class FUNCTION_IDENTIFIER_REF : XmlCommonBase, IREF
   /// underscores, with an optional leading slash; for example "/Pkg/Fid_1" passes, while "Pkg//Fid"
   /// and "1Fid" fail.
   /// </summary>
-  [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+  [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
   public string PrimitiveValue
   {
     get
@@ -183,7 +183,7 @@ public class FUNCTION_IDENTIFIER_REF : XmlCommonBase, IREF
 /// This element carries the identifying attributes S, T and UUID, a mandatory SHORT-NAME, the
 /// optional descriptive children and an optional controlled function identifier reference.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Elementary, XmlObjectBase.XmlElementType.NonAbstractElement, "FUNCTION-INHIBITION-AVAILABILITY-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-INHIBITION-AVAILABILITY-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
 {
   protected string m_S;
@@ -196,7 +196,7 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
   protected CATEGORY_STRING m_CATEGORY;
   protected ADMIN_DATA m_ADMIN_DATA;
   protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-  protected ANNOTATIONSJZ m_ANNOTATIONS;
+  protected ANNOTATIONS m_ANNOTATIONS;
   protected CONTROLLED_FID_REF m_CONTROLLED_FID_REF;
 
   public FUNCTION_INHIBITION_AVAILABILITY_NEEDS() { _elementName = "FUNCTION-INHIBITION-AVAILABILITY-NEEDS"; Init(); }
@@ -248,7 +248,7 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
     obj.m_INTRODUCTION = null;
     if (m_INTRODUCTION != null) { obj.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone(); }
     obj.m_ANNOTATIONS = null;
-    if (m_ANNOTATIONS != null) { obj.m_ANNOTATIONS = (ANNOTATIONSJZ) m_ANNOTATIONS.Clone(); }
+    if (m_ANNOTATIONS != null) { obj.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone(); }
     obj.m_CONTROLLED_FID_REF = null;
     if (m_CONTROLLED_FID_REF != null) { obj.m_CONTROLLED_FID_REF = (CONTROLLED_FID_REF) m_CONTROLLED_FID_REF.Clone(); }
     return obj;
@@ -257,7 +257,7 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
   {
     get { return "http://autosar.org/schema/r4.0"; }
   }
-  [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string S
   {
     get { return m_S; }
@@ -272,7 +272,7 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
       m_S = value;
     }
   }
-  [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string T
   {
     get { return m_T; }
@@ -288,7 +288,7 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
       m_T = value;
     }
   }
-  [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string UUID
   {
     get { return m_UUID; }
@@ -303,7 +303,7 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
       m_UUID = value;
     }
   }
-  [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonAbstractElement, typeof(IDENTIFIER), false)]
+  [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
   public IDENTIFIER SHORT_NAME
   {
     get { return m_SHORT_NAME; }
@@ -333,7 +333,7 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
       m_SHORT_NAME_FRAGMENTS = value;
     }
   }
-  [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonAbstractElement, typeof(MULTILANGUAGE_LONG_NAME))]
+  [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
   public MULTILANGUAGE_LONG_NAME LONG_NAME
   {
     get { return m_LONG_NAME; }
@@ -343,7 +343,7 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
       m_LONG_NAME = value;
     }
   }
-  [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonAbstractElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+  [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
   public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
   {
     get { return m_DESC; }
@@ -353,7 +353,7 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
       m_DESC = value;
     }
   }
-  [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonAbstractElement, typeof(CATEGORY_STRING))]
+  [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
   public CATEGORY_STRING CATEGORY
   {
     get { return m_CATEGORY; }
@@ -363,7 +363,7 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
       m_CATEGORY = value;
     }
   }
-	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonAbstractElement, typeof(ADMIN_DATA))]
+	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
   public ADMIN_DATA ADMIN_DATA
   {
     get { return m_ADMIN_DATA; }
@@ -373,7 +373,7 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
       m_ADMIN_DATA = value;
     }
   }
-	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonAbstractElement, typeof(DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
   public DOCUMENTATION_BLOCK INTRODUCTION
   {
     get { return m_INTRODUCTION; }
@@ -383,7 +383,7 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
       m_INTRODUCTION = value;
     }
   }
-  public ANNOTATIONSJZ ANNOTATIONS
+  public ANNOTATIONS ANNOTATIONS
   {
     get { return m_ANNOTATIONS; }
     set
@@ -410,20 +410,20 @@ public class FUNCTION_INHIBITION_AVAILABILITY_NEEDS : XmlCommonBase
 /// This element has the same layout as the availability-needs element but no controlled function
 /// identifier reference. Its fragments and annotations also use different container types.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Elementary, XmlObjectBase.XmlElementType.NonAbstractElement, "FUNCTION-INHIBITION-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-INHIBITION-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
 {
   protected string m_S;
   protected string m_T;
   protected string m_UUID;
   protected IDENTIFIER m_SHORT_NAME;
-  protected SHORT_NAME_FRAGMENTSXY m_SHORT_NAME_FRAGMENTS;
+  protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
   protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
   protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
   protected CATEGORY_STRING m_CATEGORY;
   protected ADMIN_DATA m_ADMIN_DATA;
   protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-  protected ANNOTATIONSWZ m_ANNOTATIONS;
+  protected ANNOTATIONS m_ANNOTATIONS;
 
   public FUNCTION_INHIBITION_NEEDS() { _elementName = "FUNCTION-INHIBITION-NEEDS"; Init(); }
   public FUNCTION_INHIBITION_NEEDS(string elementName) { _elementName=elementName; Init(); }
@@ -458,7 +458,7 @@ public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
     obj.m_SHORT_NAME = null;
     if (m_SHORT_NAME != null) { obj.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone(); }
     obj.m_SHORT_NAME_FRAGMENTS = null;
-    if (m_SHORT_NAME_FRAGMENTS != null) { obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSXY) m_SHORT_NAME_FRAGMENTS.Clone(); }
+    if (m_SHORT_NAME_FRAGMENTS != null) { obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone(); }
     obj.m_LONG_NAME = null;
     if (m_LONG_NAME != null) { obj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone(); }
     obj.m_DESC = null;
@@ -470,14 +470,14 @@ public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
     obj.m_INTRODUCTION = null;
     if (m_INTRODUCTION != null) { obj.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone(); }
     obj.m_ANNOTATIONS = null;
-    if (m_ANNOTATIONS != null) { obj.m_ANNOTATIONS = (ANNOTATIONSWZ) m_ANNOTATIONS.Clone(); }
+    if (m_ANNOTATIONS != null) { obj.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone(); }
     return obj;
   }
   protected override string TargetNamespace
   {
     get { return "http://autosar.org/schema/r4.0"; }
   }
-  [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string S
   {
     get { return m_S; }
@@ -492,7 +492,7 @@ public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
       m_S = value;
     }
   }
-  [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string T
   {
     get { return m_T; }
@@ -508,7 +508,7 @@ public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
       m_T = value;
     }
   }
-  [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string UUID
   {
     get { return m_UUID; }
@@ -523,7 +523,7 @@ public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
       m_UUID = value;
     }
   }
-  [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonAbstractElement, typeof(IDENTIFIER), false)]
+  [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
   public IDENTIFIER SHORT_NAME
   {
     get { return m_SHORT_NAME; }
@@ -538,7 +538,7 @@ public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
       m_SHORT_NAME = value;
     }
   }
-  public SHORT_NAME_FRAGMENTSXY SHORT_NAME_FRAGMENTS
+  public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
   {
     get { return m_SHORT_NAME_FRAGMENTS; }
     set
@@ -547,7 +547,7 @@ public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
       m_SHORT_NAME_FRAGMENTS = value;
     }
   }
-  [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonAbstractElement, typeof(MULTILANGUAGE_LONG_NAME))]
+  [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
   public MULTILANGUAGE_LONG_NAME LONG_NAME
   {
     get { return m_LONG_NAME; }
@@ -557,7 +557,7 @@ public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
       m_LONG_NAME = value;
     }
   }
-  [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonAbstractElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+  [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
   public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
   {
     get { return m_DESC; }
@@ -567,7 +567,7 @@ public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
       m_DESC = value;
     }
   }
-  [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonAbstractElement, typeof(CATEGORY_STRING))]
+  [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
   public CATEGORY_STRING CATEGORY
   {
     get { return m_CATEGORY; }
@@ -577,7 +577,7 @@ public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
       m_CATEGORY = value;
     }
   }
-	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonAbstractElement, typeof(ADMIN_DATA))]
+	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
   public ADMIN_DATA ADMIN_DATA
   {
     get { return m_ADMIN_DATA; }
@@ -587,7 +587,7 @@ public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
       m_ADMIN_DATA = value;
     }
   }
-	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonAbstractElement, typeof(DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
   public DOCUMENTATION_BLOCK INTRODUCTION
   {
     get { return m_INTRODUCTION; }
@@ -597,7 +597,7 @@ public class FUNCTION_INHIBITION_NEEDS : XmlCommonBase
       m_INTRODUCTION = value;
     }
   }
-  public ANNOTATIONSWZ ANNOTATIONS
+  public ANNOTATIONS ANNOTATIONS
   {
     get { return m_ANNOTATIONS; }
     set

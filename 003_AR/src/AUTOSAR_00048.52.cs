@@ -1,7 +1,7 @@
 namespace AR
 {
 	// Class to represent the GENERIC-ETHERNET-FRAME complex type
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Element, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "GENERIC-ETHERNET-FRAME", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "GENERIC-ETHERNET-FRAME", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class GENERIC_ETHERNET_FRAME : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -53,7 +53,7 @@ namespace AR
 		// Attribute S
 		protected string m_S;
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.UNISTRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return this.m_S; }
@@ -81,7 +81,7 @@ namespace AR
 		// Attribute T
 		protected string m_T;
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.UNISTRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return this.m_T; }
@@ -117,7 +117,7 @@ namespace AR
 		// Attribute UUID
 		protected string m_UUID;
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.UNISTRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return this.m_UUID; }
@@ -144,7 +144,7 @@ namespace AR
 		// Element SHORT-NAME
 		protected IDENTIFIER m_SHORT_NAME;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(IDENTIFIER), false )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false )]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -175,8 +175,8 @@ namespace AR
 
 
 		// Element SHORT-NAME-FRAGMENTS
-		protected SHORT_NAME_FRAGMENTSBbF m_SHORT_NAME_FRAGMENTS;
-		public SHORT_NAME_FRAGMENTSBbF SHORT_NAME_FRAGMENTS
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -205,7 +205,7 @@ namespace AR
 		// Element LONG-NAME
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(MULTILANGUAGE_LONG_NAME) )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME) )]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -234,7 +234,7 @@ namespace AR
 		// Element DESC
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -263,7 +263,7 @@ namespace AR
 		// Element CATEGORY
 		protected CATEGORY_STRING m_CATEGORY;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(CATEGORY_STRING) )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING) )]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -292,7 +292,7 @@ namespace AR
 		// Element ADMIN-DATA
 		protected ADMIN_DATA m_ADMIN_DATA;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(ADMIN_DATA) )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA) )]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -321,7 +321,7 @@ namespace AR
 		// Element INTRODUCTION
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(DOCUMENTATION_BLOCK) )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK) )]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -348,8 +348,8 @@ namespace AR
 
 
 		// Element ANNOTATIONS
-		protected ANNOTATIONSBaE m_ANNOTATIONS;
-		public ANNOTATIONSBaE ANNOTATIONS
+		protected ANNOTATIONS m_ANNOTATIONS;
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -377,7 +377,7 @@ namespace AR
 		// Element VARIATION-POINT
 		protected VARIATION_POINT m_VARIATION_POINT;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(VARIATION_POINT) )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT) )]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -483,7 +483,7 @@ namespace AR
 			t.m_SHORT_NAME_FRAGMENTS = null;
 			if(this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				t.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbF)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				t.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			t.m_LONG_NAME = null;
 			if(this.m_LONG_NAME != null)
@@ -513,7 +513,7 @@ namespace AR
 			t.m_ANNOTATIONS = null;
 			if(this.m_ANNOTATIONS != null)
 			{
-				t.m_ANNOTATIONS = (ANNOTATIONSBaE)this.m_ANNOTATIONS.Clone();
+				t.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			t.m_VARIATION_POINT = null;
 			if(this.m_VARIATION_POINT != null)
@@ -558,7 +558,7 @@ namespace AR
 	}
 
 	// Class to represent the GENERIC-MODEL-REFERENCE complex type
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Element, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "GENERIC-MODEL-REFERENCE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "GENERIC-MODEL-REFERENCE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class GENERIC_MODEL_REFERENCE : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -593,7 +593,7 @@ namespace AR
 		// Attribute S
 		protected string m_S;
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.UNISTRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return this.m_S; }
@@ -621,7 +621,7 @@ namespace AR
 		// Attribute T
 		protected string m_T;
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.UNISTRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return this.m_T; }
@@ -655,7 +655,7 @@ namespace AR
 		/// <summary>
 		/// BASE is optional, unlike S and T, and its value has whitespace collapsed.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.UNISTRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return this.m_BASE; }
@@ -685,7 +685,7 @@ namespace AR
 		// Attribute DEST
 		protected string m_DEST;
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("DEST", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.UNISTRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("DEST", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string DEST
 		{
 			get { return this.m_DEST; }
@@ -715,7 +715,7 @@ namespace AR
 		// Element REF
 		protected IREF m_REF;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqChoiceReg("REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.COMPLEX, typeof(IREF), false )]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IREF), false )]
 		public IREF ref_
 		{
 			get
@@ -788,7 +788,7 @@ namespace AR
 	}
 
 	// Class to represent the GENERIC-MODULE-INSTANTIATION complex type
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Element, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "GENERIC-MODULE-INSTANTIATION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "GENERIC-MODULE-INSTANTIATION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class GENERIC_MODULE_INSTANTIATION : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -830,7 +830,7 @@ namespace AR
 		// Attribute S
 		protected string m_S;
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.UNISTRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return this.m_S; }
@@ -858,7 +858,7 @@ namespace AR
 		// Attribute T
 		protected string m_T;
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.UNISTRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return this.m_T; }
@@ -889,7 +889,7 @@ namespace AR
 		// Attribute UUID
 		protected string m_UUID;
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.UNISTRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return this.m_UUID; }
@@ -916,7 +916,7 @@ namespace AR
 		// Element SHORT-NAME
 		protected IDENTIFIER m_SHORT_NAME;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(IDENTIFIER), false )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false )]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -974,7 +974,7 @@ namespace AR
 		// Element LONG-NAME
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(MULTILANGUAGE_LONG_NAME) )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME) )]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -1003,7 +1003,7 @@ namespace AR
 		// Element DESC
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -1032,7 +1032,7 @@ namespace AR
 		// Element CATEGORY
 		protected CATEGORY_STRING m_CATEGORY;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(CATEGORY_STRING) )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING) )]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -1061,7 +1061,7 @@ namespace AR
 		// Element ADMIN-DATA
 		protected ADMIN_DATA m_ADMIN_DATA;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(ADMIN_DATA) )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA) )]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -1090,7 +1090,7 @@ namespace AR
 		// Element INTRODUCTION
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(DOCUMENTATION_BLOCK) )]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK) )]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get

@@ -3,7 +3,7 @@ namespace AR
 	using System;
 	using System.Xml.Serialization;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using System.Security.Cryptography;
 	using AUTOSAR_00048Lib;
 
@@ -17,7 +17,7 @@ namespace AR
 	//	4.3.1.1092 INTENDED-TARGET-MACHINE-REF
 
 	// Attribute Class: 4.3.1.1087 INSTANTIATION-TIMING-EVENT-PROPS
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "INSTANTIATION-TIMING-EVENT-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INSTANTIATION-TIMING-EVENT-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class INSTANTIATION_TIMING_EVENT_PROPS : XmlCommonBase
 	{
 		protected string m_S;
@@ -95,7 +95,7 @@ namespace AR
 
 		protected override string TargetNamespace {get{return "http://autosar.org/schema/r4.0";}}
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return(m_S); }
@@ -113,7 +113,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return(m_T); }
@@ -227,7 +227,7 @@ namespace AR
 		#endregion
 	}
 	// Attribute Class: 4.3.1.1089 INTEGER
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "INTEGER", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INTEGER", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class INTEGER : XmlCommonBase
 	{
 		protected string m_S;
@@ -266,7 +266,7 @@ namespace AR
 
 		protected override string TargetNamespace {get{return "http://autosar.org/schema/r4.0";}}
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return(m_S); }
@@ -284,7 +284,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return(m_T); }
@@ -332,7 +332,7 @@ namespace AR
 		#endregion
 	}
 	// Attribute Class: 4.3.1.1090 INTEGER-VALUE-VARIATION-POINT
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "INTEGER-VALUE-VARIATION-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INTEGER-VALUE-VARIATION-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class INTEGER_VALUE_VARIATION_POINT : XmlCommonBase
 	{
 		protected string m_S;
@@ -397,7 +397,7 @@ namespace AR
 
 		protected override string TargetNamespace {get{return "http://autosar.org/schema/r4.0";}}
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return(m_S); }
@@ -415,7 +415,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return(m_T); }
@@ -445,7 +445,7 @@ namespace AR
 			set { m_BINDING_TIME = value; }
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return(m_BLUEPRINT_VALUE); }
@@ -463,7 +463,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("SD", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("SD", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SD
 		{
 			get { return(m_SD); }
@@ -485,7 +485,7 @@ namespace AR
 		/// SHORT-LABEL must start with a letter, continue with letters, digits or '_', and be at
 		/// most 128 characters long. "Var_1" passes; "1Var" and "_x" fail.
 		/// </summary>
-		[AttributeInfoPrimitive("SHORT-LABEL", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("SHORT-LABEL", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_LABEL
 		{
 			get { return(m_SHORT_LABEL); }
@@ -516,7 +516,7 @@ namespace AR
 		#region Primitive
 
 		// This is a Primitive
-		[PrimitiveValueInfo(ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 
 		public string PrimitiveValue
 		{
@@ -541,7 +541,7 @@ namespace AR
 		#endregion
 	}
 	// Attribute Class: 4.3.1.1092 INTENDED-TARGET-MACHINE-REF
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "INTENDED-TARGET-MACHINE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INTENDED-TARGET-MACHINE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class INTENDED_TARGET_MACHINE_REF : XmlCommonBase, IREF
 	{
 		protected string m_S;
@@ -589,7 +589,7 @@ namespace AR
 
 		protected override string TargetNamespace {get{return "http://autosar.org/schema/r4.0";}}
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return(m_S); }
@@ -607,7 +607,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return(m_T); }
@@ -630,7 +630,7 @@ namespace AR
 		/// BASE follows the same identifier rule as a short label: a leading letter, then letters,
 		/// digits or '_', up to 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return(m_BASE); }
@@ -649,7 +649,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return(m_BLUEPRINT_VALUE); }
@@ -672,7 +672,7 @@ namespace AR
 		/// hex ("0x1F"), binary ("0b101") or octal ("017"). A negative value such as "-1" is
 		/// rejected.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return(m_INDEX); }
@@ -702,7 +702,7 @@ namespace AR
 		#region Primitive
 
 		// This is a Primitive
-		[PrimitiveValueInfo(ConversionType.String_, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 
 		public string PrimitiveValue
 		{

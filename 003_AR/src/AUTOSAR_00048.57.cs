@@ -2,15 +2,15 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR {
     // - Appl Schema element definition:"I-SIGNAL-TO-I-PDU-MAPPING"  Appl type:"CLASS" 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Concrete,XmlObjectBase.XmlElementType.Class,"I-SIGNAL-TO-I-PDU-MAPPING","http://autosar.org/schema/r4.0",true,false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"I-SIGNAL-TO-I-PDU-MAPPING","http://autosar.org/schema/r4.0",true,false, false)]
     public class I_SIGNAL_TO_I_PDU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
         // - Appl Child element definition: "SHORT-NAME", Namespace:"http://autosar.org/schema/r4.0" Type:"AR.IDENTIFIER"  PMode:SingleNonOption  Partition:"" TPod:"CLASS"
         protected IDENTIFIER m_SHORT_NAME; 
         // - Appl Child element definition: "SHORT-NAME-FRAGMENTS", Namespace:"" Type:"AR.SHORT_NAME_FRAGMENTSBI"  PMode:SingleOption  Partition:"" TPod:"CLASS"
-        protected SHORT_NAME_FRAGMENTSBI m_SHORT_NAME_FRAGMENTS; 
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; 
         // - Appl Child element definition: "LONG-NAME", Namespace:"http://autosar.org/schema/r4.0" Type:"AR.MULTILANGUAGE_LONG_NAME"  PMode:SingleOption  Partition:"" TPod:"CLASS"
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME; 
         // - Appl Child element definition: "DESC", Namespace:"http://autosar.org/schema/r4.0" Type:"AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH"  PMode:SingleOption  Partition:"" TPod:"CLASS"
@@ -101,7 +101,7 @@ namespace AR {
             }
             o.m_SHORT_NAME_FRAGMENTS = null;
             if(m_SHORT_NAME_FRAGMENTS!=null) {
-                o.m_SHORT_NAME_FRAGMENTS=(AR.SHORT_NAME_FRAGMENTSBI) m_SHORT_NAME_FRAGMENTS.Clone();
+                o.m_SHORT_NAME_FRAGMENTS=(AR.SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
             o.m_LONG_NAME = null;
             if(m_LONG_NAME!=null) {
@@ -168,7 +168,7 @@ namespace AR {
           }
         }
 
-        [AttributeInfoPrimitive ("S", "", true, ConversionType.String, null,  WhitespaceUtils.WhitespaceRule.Preserve   , "",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive ("S", "", true, ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve   , "",-1,-1,"","","","",-1,-1,-1,null)]
         public string S {
 			get {return m_S ;}
 			set {
@@ -177,7 +177,7 @@ namespace AR {
 					m_S = value;
 		    }
         }
-        [AttributeInfoPrimitive ("T", "", true, ConversionType.String, null,  WhitespaceUtils.WhitespaceRule.Preserve   , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive ("T", "", true, ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve   , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
         public string T {
 			get {return m_T ;}
 			set {
@@ -191,7 +191,7 @@ namespace AR {
 					m_T = value;
 		    }
         }
-        [AttributeInfoPrimitive ("UUID", "", true, ConversionType.String, null,  WhitespaceUtils.WhitespaceRule.Preserve , "",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive ("UUID", "", true, ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve , "",-1,-1,"","","","",-1,-1,-1,null)]
         public string UUID {
 			get {return m_UUID ;}
 			set {
@@ -201,7 +201,7 @@ namespace AR {
 		    }
         }
         // - Appl Child element setter definition:  "SHORT-NAME" "http://autosar.org/schema/r4.0" Type:"AR.IDENTIFIER"  PMode:SingleNonOption  Partition:"" TPod:"CLASS" 
-        [ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
             get {return m_SHORT_NAME;}
             set {
@@ -218,7 +218,7 @@ namespace AR {
             }
         }
         //- Appl Child element setter definition:  "SHORT-NAME-FRAGMENTS" ""  Type: AR.SHORT_NAME_FRAGMENTSBI, PMode:SingleOption  Partition:"" TPod:"CLASS"
-        public SHORT_NAME_FRAGMENTSBI SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
           get { return m_SHORT_NAME_FRAGMENTS;}
           
           set { 
@@ -233,7 +233,7 @@ namespace AR {
           }          
         }
         // - Appl Child element setter definition:  "LONG-NAME" "http://autosar.org/schema/r4.0" Type:"AR.MULTILANGUAGE_LONG_NAME"  PMode:SingleOption  Partition:"" TPod:"CLASS" 
-        [ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {return m_LONG_NAME;}
             set {
@@ -243,7 +243,7 @@ namespace AR {
             }
         }
         // - Appl Child element setter definition:  "DESC" "http://autosar.org/schema/r4.0" Type:"AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH"  PMode:SingleOption  Partition:"" TPod:"CLASS" 
-        [ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {return m_DESC;}
             set {
@@ -253,7 +253,7 @@ namespace AR {
             }
         }
         // - Appl Child element setter definition:  "CATEGORY" "http://autosar.org/schema/r4.0" Type:"AR.CATEGORY_STRING"  PMode:SingleOption  Partition:"" TPod:"CLASS" 
-        [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get {return m_CATEGORY;}
             set {
@@ -263,7 +263,7 @@ namespace AR {
             }
         }
         // - Appl Child element setter definition:  "ADMIN-DATA" "http://autosar.org/schema/r4.0" Type:"AR.ADMIN_DATA"  PMode:SingleOption  Partition:"" TPod:"CLASS" 
-        [ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {return m_ADMIN_DATA;}
             set {
@@ -273,7 +273,7 @@ namespace AR {
             }
         }
         // - Appl Child element setter definition:  "INTRODUCTION" "http://autosar.org/schema/r4.0" Type:"AR.DOCUMENTATION_BLOCK"  PMode:SingleOption  Partition:"" TPod:"CLASS" 
-        [ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {return m_INTRODUCTION;}
             set {
@@ -359,7 +359,7 @@ namespace AR {
           }          
         }
         // - Appl Child element setter definition:  "VARIATION-POINT" "http://autosar.org/schema/r4.0" Type:"AR.VARIATION_POINT"  PMode:SingleOption  Partition:"" TPod:"CLASS" 
-        [ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {return m_VARIATION_POINT;}
             set {
@@ -374,7 +374,7 @@ namespace AR {
 
 
     // - Appl Schema element definition:"I-SIGNAL-TO-I-PDU-MAPPINGS"  Appl type:"CLASS" 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Concrete,XmlObjectBase.XmlElementType.Class,"I-SIGNAL-TO-I-PDU-MAPPINGS","http://autosar.org/schema/r4.0",true,false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"I-SIGNAL-TO-I-PDU-MAPPINGS","http://autosar.org/schema/r4.0",true,false, false)]
     public class I_SIGNAL_TO_I_PDU_MAPPINGS : AUTOSAR_00048Lib.XmlCommonBase {
         // - Appl Child element definition: "I-SIGNAL-TO-I-PDU-MAPPING", Namespace:"http://autosar.org/schema/r4.0" Type:"AR.I_SIGNAL_TO_I_PDU_MAPPING"  PMode:PlainCollection  Partition:"" TPod:"CLASS"
         protected AUTOSAR_00048Lib.XmlObjectCollection<I_SIGNAL_TO_I_PDU_MAPPING> m_I_SIGNAL_TO_I_PDU_MAPPING;
@@ -424,7 +424,7 @@ namespace AR {
     }
 
     // - Appl Schema element definition:"I-SIGNAL-TO-PDU-MAPPINGS"  Appl type:"CLASS" 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Concrete,XmlObjectBase.XmlElementType.Class,"I-SIGNAL-TO-PDU-MAPPINGS","http://autosar.org/schema/r4.0",true,false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"I-SIGNAL-TO-PDU-MAPPINGS","http://autosar.org/schema/r4.0",true,false, false)]
     public class I_SIGNAL_TO_PDU_MAPPINGS : AUTOSAR_00048Lib.XmlCommonBase {
         // - Appl Child element definition: "I-SIGNAL-TO-I-PDU-MAPPING", Namespace:"http://autosar.org/schema/r4.0" Type:"AR.I_SIGNAL_TO_I_PDU_MAPPING"  PMode:PlainCollection  Partition:"" TPod:"CLASS"
         protected AUTOSAR_00048Lib.XmlObjectCollection<I_SIGNAL_TO_I_PDU_MAPPING> m_I_SIGNAL_TO_I_PDU_MAPPING;

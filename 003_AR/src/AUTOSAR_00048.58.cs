@@ -65,7 +65,7 @@ namespace AR
         return "http://autosar.org/schema/r4.0";
       }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Default, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S 
     {
       get 
@@ -89,7 +89,7 @@ namespace AR
     /// Accepts a four-digit year, month and day, optionally followed by T, hh:mm:ss and either Z or
     /// a signed hh:mm offset.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Default, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T 
     {
       get 
@@ -115,7 +115,7 @@ namespace AR
     /// Must start with a letter and contain only letters, digits and underscores; the 128 in the
     /// attribute caps its length.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Default, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "[a-zA-Z][a-zA-Z0-9_]*", -1, (long)128, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "[a-zA-Z][a-zA-Z0-9_]*", -1, (long)128, "", "", "", "", -1, -1, -1, null)]
     public string base_ 
     {
       get 
@@ -136,7 +136,7 @@ namespace AR
 
     protected string m_BASE;
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Default, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE 
     {
       get 
@@ -161,7 +161,7 @@ namespace AR
     /// zero. For example, "17", "0x11", "0b10001" and "021" all match. The value stays a string and
     /// is never converted to a number.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Default, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX 
     {
       get 
@@ -204,7 +204,7 @@ namespace AR
     /// segment starts with a letter and has at most 128 characters. For example, "/Pkg/App1"
     /// matches, but "Pkg//App1" and "1App" do not.
     /// </summary>
-    [LiquidTechnologies.Runtime.PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.Default, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue 
     {
       get 
@@ -293,7 +293,7 @@ namespace AR
         return "http://autosar.org/schema/r4.0";
       }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Default, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S 
     {
       get 
@@ -313,7 +313,7 @@ namespace AR
 
     protected string m_S;
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Default, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T 
     {
       get 

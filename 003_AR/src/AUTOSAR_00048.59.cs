@@ -4,7 +4,7 @@ namespace AR
   /// Holds the latency constraint type as element text together with the optional S and T
   /// attributes. The text value is not limited to a fixed set here.
   /// </summary>
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, "LATENCY-CONSTRAINT-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)] public class LATENCY_CONSTRAINT_TYPE_ENUM : AUTOSAR_00048Lib.XmlCommonBase
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "LATENCY-CONSTRAINT-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)] public class LATENCY_CONSTRAINT_TYPE_ENUM : AUTOSAR_00048Lib.XmlCommonBase
   {
     #region Declarations
     protected string m_S;
@@ -64,7 +64,7 @@ namespace AR
     /// <summary>
     /// Get/set the value for the S attribute 
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] public string S
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] public string S
     {
       get
       {
@@ -87,7 +87,7 @@ namespace AR
     /// Get/set the value for the T attribute 
 	/// an optional timestamp (xs:datetime) e.g. T="2008-07-29T14:00:00"
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] public string T
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] public string T
     {
       get
       {
@@ -110,7 +110,7 @@ namespace AR
     /// <summary>
     /// Get/set the primitive value of the LATENCY_CONSTRAINT_TYPE_ENUM element 
     /// </summary>
-    [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1)] public string PrimitiveValue
+    [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)] public string PrimitiveValue
     {
       get
       {
@@ -144,20 +144,20 @@ namespace AR
   /// Element with one mandatory child, SHORT-NAME, and optional children that are null when absent.
   /// Every child setter renames the assigned object to its slot's tag.
   /// </summary>
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, "LATENCY-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0", true, false, false)] public class LATENCY_TIMING_CONSTRAINT : AUTOSAR_00048Lib.XmlCommonBase
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "LATENCY-TIMING-CONSTRAINT", "http://autosar.org/schema/r4.0", true, false, false)] public class LATENCY_TIMING_CONSTRAINT : AUTOSAR_00048Lib.XmlCommonBase
   {
     #region Declarations
     protected string m_S;
     protected string m_T;
     protected string m_UUID;
     protected AR.IDENTIFIER m_SHORT_NAME;
-    protected AR.SHORT_NAME_FRAGMENTSB m_SHORT_NAME_FRAGMENTS;
+    protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected AR.CATEGORY_STRING m_CATEGORY;
     protected AR.ADMIN_DATA m_ADMIN_DATA;
     protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected AR.ANNOTATIONSB m_ANNOTATIONS;
+    protected AR.ANNOTATIONS m_ANNOTATIONS;
     protected AR.TRACE_REFS m_TRACE_REFS;
     protected AR.TIMING_CONDITION_REF m_TIMING_CONDITION_REF;
     protected AR.VARIATION_POINT m_VARIATION_POINT;
@@ -231,8 +231,8 @@ namespace AR
       if (((AR.IDENTIFIER)this.m_SHORT_NAME) != null)
         LATENCY_TIMING_CONSTRAINT1.m_SHORT_NAME = (AR.IDENTIFIER)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_SHORT_NAME).Clone();
       LATENCY_TIMING_CONSTRAINT1.m_SHORT_NAME_FRAGMENTS = null;
-      if (((AR.SHORT_NAME_FRAGMENTSB)this.m_SHORT_NAME_FRAGMENTS) != null)
-        LATENCY_TIMING_CONSTRAINT1.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSB)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_SHORT_NAME_FRAGMENTS).Clone();
+      if (((AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS) != null)
+        LATENCY_TIMING_CONSTRAINT1.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_SHORT_NAME_FRAGMENTS).Clone();
       LATENCY_TIMING_CONSTRAINT1.m_LONG_NAME = null;
       if (((AR.MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME) != null)
         LATENCY_TIMING_CONSTRAINT1.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_LONG_NAME).Clone();
@@ -249,8 +249,8 @@ namespace AR
       if (((AR.DOCUMENTATION_BLOCK)this.m_INTRODUCTION) != null)
         LATENCY_TIMING_CONSTRAINT1.m_INTRODUCTION = (AR.DOCUMENTATION_BLOCK)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_INTRODUCTION).Clone();
       LATENCY_TIMING_CONSTRAINT1.m_ANNOTATIONS = null;
-      if (((AR.ANNOTATIONSB)this.m_ANNOTATIONS) != null)
-        LATENCY_TIMING_CONSTRAINT1.m_ANNOTATIONS = (AR.ANNOTATIONSB)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_ANNOTATIONS).Clone();
+      if (((AR.ANNOTATIONS)this.m_ANNOTATIONS) != null)
+        LATENCY_TIMING_CONSTRAINT1.m_ANNOTATIONS = (AR.ANNOTATIONS)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_ANNOTATIONS).Clone();
       LATENCY_TIMING_CONSTRAINT1.m_TRACE_REFS = null;
       if (((AR.TRACE_REFS)this.m_TRACE_REFS) != null)
         LATENCY_TIMING_CONSTRAINT1.m_TRACE_REFS = (AR.TRACE_REFS)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_TRACE_REFS).Clone();
@@ -286,7 +286,7 @@ namespace AR
     /// <summary>
     /// Get/set the value for the S attribute 
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] public string S
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] public string S
     {
       get
       {
@@ -307,7 +307,7 @@ namespace AR
     /// Get/set the value for the T attribute 
 	/// an optional timestamp (xs:datetime) e.g. T="2008-07-29T14:00:00"
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] public string T
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] public string T
     {
       get
       {
@@ -329,7 +329,7 @@ namespace AR
     /// Get/set the value for the UUID attribute 
 	/// an identifier for the static existence of this element which stays fix even if this element is moved to a different package or file
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] public string UUID
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] public string UUID
     {
       get
       {
@@ -354,7 +354,7 @@ namespace AR
 	/// 
 	/// <seealso cref="AR.IDENTIFIER" />
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, typeof(AR.IDENTIFIER), false)] public AR.IDENTIFIER SHORT_NAME
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)] public AR.IDENTIFIER SHORT_NAME
     {
       get
       {
@@ -377,7 +377,7 @@ namespace AR
     /// Get/set the value for SHORT_NAME_FRAGMENTS element 
 	/// 0..* SHORT-NAME-FRAGMENT's
     /// </summary>
-    public AR.SHORT_NAME_FRAGMENTSB SHORT_NAME_FRAGMENTS
+    public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -404,7 +404,7 @@ namespace AR
 	/// 
 	/// <seealso cref="AR.MULTILANGUAGE_LONG_NAME" />
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, typeof(AR.MULTILANGUAGE_LONG_NAME))] public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))] public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
       {
@@ -427,7 +427,7 @@ namespace AR
 	/// 
 	/// <seealso cref="AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH" />
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
       {
@@ -448,7 +448,7 @@ namespace AR
     /// Get/set the value for CATEGORY element 
 	/// The category has been introduced as a means to express certain (more rigid) specification rules in the schema level. It is a mean for "meta-modelling" of the schema, so the finally constructed objects would be checked whether they satisfy additional rules. The categories are expected to be use for communication with tooling (i.e. tool recognizes the scenario of usage of the element with CATEGORY="X" and behaves with respect to this e.g. introduces additional checks, or generates code in specific way). The category is attached to a model element. Moreover, an attached category-related XSD file will introduce (by means of &lt;xs:appinfo&gt;) a set of rules (or restrictions), which should be applied to the element's content and sub-tree. In other words, the meaning/purpose of category is: If an element is marked with category="X" then its contents has to be limited by some restriction which can technically be expressed as xsd. 
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, typeof(AR.CATEGORY_STRING))] public AR.CATEGORY_STRING CATEGORY
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))] public AR.CATEGORY_STRING CATEGORY
     {
       get
       {
@@ -471,7 +471,7 @@ namespace AR
 	/// 
 	/// <seealso cref="AR.ADMIN_DATA" />
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, typeof(AR.ADMIN_DATA))] public AR.ADMIN_DATA ADMIN_DATA
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))] public AR.ADMIN_DATA ADMIN_DATA
     {
       get
       {
@@ -494,7 +494,7 @@ namespace AR
 	/// 
 	/// <seealso cref="AR.DOCUMENTATION_BLOCK" />
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, typeof(AR.DOCUMENTATION_BLOCK))] public AR.DOCUMENTATION_BLOCK INTRODUCTION
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))] public AR.DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
       {
@@ -517,7 +517,7 @@ namespace AR
 	/// 
 	/// <seealso cref="AR.ANNOTATION" />
     /// </summary>
-    public AR.ANNOTATIONSB ANNOTATIONS
+    public AR.ANNOTATIONS ANNOTATIONS
     {
       get
       {
@@ -585,7 +585,7 @@ namespace AR
 	/// 
 	/// <seealso cref="AR.VARIATION_POINT" />
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, typeof(AR.VARIATION_POINT))] public AR.VARIATION_POINT VARIATION_POINT
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))] public AR.VARIATION_POINT VARIATION_POINT
     {
       get
       {
@@ -653,7 +653,7 @@ namespace AR
 	/// 
 	/// <seealso cref="AR.MULTIDIMENSIONAL_TIME" />
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MINIMUM", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, typeof(AR.MULTIDIMENSIONAL_TIME))] public AR.MULTIDIMENSIONAL_TIME MINIMUM
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MINIMUM", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTIDIMENSIONAL_TIME))] public AR.MULTIDIMENSIONAL_TIME MINIMUM
     {
       get
       {
@@ -675,7 +675,7 @@ namespace AR
 	/// 
 	/// <seealso cref="AR.MULTIDIMENSIONAL_TIME" />
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MAXIMUM", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, typeof(AR.MULTIDIMENSIONAL_TIME))] public AR.MULTIDIMENSIONAL_TIME MAXIMUM
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MAXIMUM", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTIDIMENSIONAL_TIME))] public AR.MULTIDIMENSIONAL_TIME MAXIMUM
     {
       get
       {
@@ -729,7 +729,7 @@ namespace AR
   /// <summary>
   /// The upper multiplicity of this reference is constrained to one by the meta-model, but this constraint has been ignored in this case because of missing downwards compatibility. However, it must be ensured that only a single reference will be used in any case.
   /// </summary>
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, "LC-OBJECT-REF", "http://autosar.org/schema/r4.0", true, true, false)] public class LC_OBJECT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, global::LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "LC-OBJECT-REF", "http://autosar.org/schema/r4.0", true, true, false)] public class LC_OBJECT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, global::LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
   {
     #region Declarations
     protected string m_S;
@@ -808,7 +808,7 @@ namespace AR
     /// <summary>
     /// Get/set the value for the S attribute 
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] public string S
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] public string S
     {
       get
       {
@@ -829,7 +829,7 @@ namespace AR
     /// Get/set the value for the T attribute 
 	/// an optional timestamp (xs:datetime) e.g. T="2008-07-29T14:00:00"
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] public string T
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] public string T
     {
       get
       {
@@ -856,7 +856,7 @@ namespace AR
     /// <summary>
     /// Get/set the value for the BASE attribute 
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)] public string base_
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)] public string base_
     {
       get
       {
@@ -880,7 +880,7 @@ namespace AR
     /// <summary>
     /// Get/set the value for the BLUEPRINT-VALUE attribute 
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] public string BLUEPRINT_VALUE
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] public string BLUEPRINT_VALUE
     {
       get
       {
@@ -900,7 +900,7 @@ namespace AR
     /// <summary>
     /// Get/set the value for the INDEX attribute 
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)] public string INDEX
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)] public string INDEX
     {
       get
       {
@@ -941,7 +941,7 @@ namespace AR
     /// <summary>
     /// Get/set the primitive value of the LC_OBJECT_REF element 
     /// </summary>
-    [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)] public string PrimitiveValue
+    [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)] public string PrimitiveValue
     {
       get
       {

@@ -5,7 +5,7 @@ using ns2 = AUTOSAR_00048Lib;
 
 namespace AR {
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHF: AUTOSAR_00048Lib.XmlCommonBase {
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace AR {
         /// The property has no setter, so callers add to or remove from the live collection instead
         /// of swapping it.
         /// </summary>
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -91,7 +91,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHG: AUTOSAR_00048Lib.XmlCommonBase {
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -157,7 +157,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHH: AUTOSAR_00048Lib.XmlCommonBase {
 
         protected ns2.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -199,7 +199,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -218,7 +218,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHI: AUTOSAR_00048Lib.XmlCommonBase {
 
         protected ns2.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -260,7 +260,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -279,7 +279,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHJ: AUTOSAR_00048Lib.XmlCommonBase {
 
         protected ns2.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -321,7 +321,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -340,7 +340,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHK: AUTOSAR_00048Lib.XmlCommonBase {
 
         protected ns2.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -382,7 +382,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -401,7 +401,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHL: AUTOSAR_00048Lib.XmlCommonBase {
 
         protected ns2.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -443,7 +443,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -462,7 +462,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHM: AUTOSAR_00048Lib.XmlCommonBase {
 
         protected ns2.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -504,7 +504,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -523,7 +523,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHN: AUTOSAR_00048Lib.XmlCommonBase {
 
         protected ns2.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -565,7 +565,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -584,7 +584,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHO: AUTOSAR_00048Lib.XmlCommonBase {
 
         protected ns2.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -626,7 +626,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -645,7 +645,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHP: AUTOSAR_00048Lib.XmlCommonBase {
 
         protected ns2.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -687,7 +687,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -706,7 +706,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHQ: AUTOSAR_00048Lib.XmlCommonBase {
 
         protected ns2.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -748,7 +748,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -767,7 +767,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHR: AUTOSAR_00048Lib.XmlCommonBase {
 
         protected ns2.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -809,7 +809,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             
@@ -828,7 +828,7 @@ namespace AR {
     }
 
     // Custom collection wrapper for global element with fixed Maximum Occurs or Max Occurs = unbounded
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSHS: AUTOSAR_00048Lib.XmlCommonBase {
 
         protected ns2.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -870,7 +870,7 @@ namespace AR {
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Normal)]
+        [ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public ns2.XmlObjectCollection<AR.ANNOTATION> ANNOTATION { 
             get { return m_ANNOTATION; }}
             

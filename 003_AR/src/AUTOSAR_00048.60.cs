@@ -53,7 +53,7 @@ namespace AR {
 			}
 		}
 		// Attributes
-		[AttributeInfoPrimitive( "S", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive( "S", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string S
 		{
 			get
@@ -74,7 +74,7 @@ namespace AR {
 			}
 		}
 
-		[AttributeInfoPrimitive( "T", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive( "T", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string T
 		{
 			get
@@ -100,7 +100,7 @@ namespace AR {
 
 		// Primitive Value
 
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get 
@@ -140,7 +140,7 @@ namespace AR {
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSY m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -214,7 +214,7 @@ namespace AR {
 			// set them to null, and only present children are deep-copied. Clone and source then
 			// share no child objects, so editing one never changes the other.
 			if( this.m_SHORT_NAME_FRAGMENTS != null)
-				_cloneObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSY)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				_cloneObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 
 			if( this.m_LONG_NAME != null)
 				_cloneObj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
@@ -251,7 +251,7 @@ namespace AR {
 			}
 		}
 		// Attributes
-		[AttributeInfoPrimitive( "S", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive( "S", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string S
 		{
 			get
@@ -270,7 +270,7 @@ namespace AR {
 			}
 		}
 
-		[AttributeInfoPrimitive( "T", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive( "T", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string T
 		{
 			get
@@ -292,7 +292,7 @@ namespace AR {
 			}
 		}
 
-		[AttributeInfoPrimitive( "UUID", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive( "UUID", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string UUID
 		{
 			get
@@ -331,7 +331,7 @@ namespace AR {
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSY SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -671,7 +671,7 @@ namespace AR {
 			}
 		}
 		// Attributes
-		[AttributeInfoPrimitive( "S", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive( "S", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string S
 		{
 			get
@@ -690,7 +690,7 @@ namespace AR {
 			}
 		}
 
-		[AttributeInfoPrimitive( "T", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive( "T", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string T
 		{
 			get
@@ -712,7 +712,7 @@ namespace AR {
 			}
 		}
 
-		[AttributeInfoPrimitive( "BASE", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive( "BASE", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
 		public string @base_
 		{
 			get
@@ -735,7 +735,7 @@ namespace AR {
 			}
 		}
 
-		[AttributeInfoPrimitive( "BLUEPRINT-VALUE", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive( "BLUEPRINT-VALUE", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -754,7 +754,7 @@ namespace AR {
 			}
 		}
 
-		[AttributeInfoPrimitive( "INDEX", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive( "INDEX", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string INDEX
 		{
 			get
@@ -794,7 +794,7 @@ namespace AR {
 
 		// Primitive Value
 
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get 

@@ -13,7 +13,7 @@ namespace AR
 	/// Sequence element NM-CONFIG in the r4.0 namespace. It holds identity attributes, naming and
 	/// documentation children, and the NM cluster, cluster-coupling and interface-ECU collections.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE,XmlObjectBase.XmlElementType.ELEMENT,@"NM-CONFIG",@"http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,@"NM-CONFIG",@"http://autosar.org/schema/r4.0",true,false,false)]
 	public class NM_CONFIG : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Constructors
@@ -85,7 +85,7 @@ namespace AR
 			ret.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				ret.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSOQ)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				ret.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 
 			ret.m_LONG_NAME = null;
@@ -168,7 +168,7 @@ namespace AR
 		protected string m_S;
 
 
-		[AttributeInfoPrimitiveAttribute(@"S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.TEXT,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitiveAttribute(@"S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 		public string S
 		{
 			get
@@ -193,7 +193,7 @@ namespace AR
 		protected string m_T;
 
 
-		[AttributeInfoPrimitiveAttribute(@"T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.TEXT,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitiveAttribute(@"T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 		public string T
 		{
 			get
@@ -221,7 +221,7 @@ namespace AR
 		protected string m_UUID;
 
 
-		[AttributeInfoPrimitiveAttribute(@"UUID",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.TEXT,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+		[AttributeInfoPrimitiveAttribute(@"UUID",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 		public string UUID
 		{
 			get
@@ -245,7 +245,7 @@ namespace AR
 		#region XML Element Properties
 
 		protected IDENTIFIER m_SHORT_NAME;
-		[ElementInfoSeqClsMndAttribute(@"SHORT-NAME",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ELEMENT,typeof(AR.IDENTIFIER),false)]
+		[ElementInfoSeqClsMndAttribute(@"SHORT-NAME",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.IDENTIFIER),false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -268,8 +268,8 @@ namespace AR
 			}
 		}
 
-		protected SHORT_NAME_FRAGMENTSOQ m_SHORT_NAME_FRAGMENTS;
-		public SHORT_NAME_FRAGMENTSOQ SHORT_NAME_FRAGMENTS
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -288,7 +288,7 @@ namespace AR
 		}
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-		[ElementInfoSeqClsOptAttribute(@"LONG-NAME",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ELEMENT,typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute(@"LONG-NAME",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -308,7 +308,7 @@ namespace AR
 		}
 
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-		[ElementInfoSeqClsOptAttribute(@"DESC",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ELEMENT,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute(@"DESC",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -328,7 +328,7 @@ namespace AR
 		}
 
 		protected CATEGORY_STRING m_CATEGORY;
-		[ElementInfoSeqClsOptAttribute(@"CATEGORY",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ELEMENT,typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute(@"CATEGORY",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -348,7 +348,7 @@ namespace AR
 		}
 
 		protected ADMIN_DATA m_ADMIN_DATA;
-		[ElementInfoSeqClsOptAttribute(@"ADMIN-DATA",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ELEMENT,typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute(@"ADMIN-DATA",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -368,7 +368,7 @@ namespace AR
 		}
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		[ElementInfoSeqClsOptAttribute(@"INTRODUCTION",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ELEMENT,typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute(@"INTRODUCTION",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -407,7 +407,7 @@ namespace AR
 		}
 
 		protected VARIATION_POINT m_VARIATION_POINT;
-		[ElementInfoSeqClsOptAttribute(@"VARIATION-POINT",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ELEMENT,typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute(@"VARIATION-POINT",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -508,7 +508,7 @@ namespace AR
 	/// Choice model group for the cluster-coupling elements. At most one of CAN, FlexRay or UDP
 	/// coupling can be held at a time.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CHOICE,XmlObjectBase.XmlElementType.MODELGROUP,"NM-CONFIG_SeqD_NM-CLUSTER-COUPLINGS_Group",@"http://autosar.org/schema/r4.0",false,false,false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.PseudoElement,"NM-CONFIG_SeqD_NM-CLUSTER-COUPLINGS_Group",@"http://autosar.org/schema/r4.0",false,false,false)]
 	public class NM_CONFIG_SeqD_NM_CLUSTER_COUPLINGS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Constructors
@@ -708,7 +708,7 @@ namespace AR
 	/// Choice model group for the cluster elements. At most one of CAN, FlexRay, J1939, LIN or UDP
 	/// cluster can be held at a time.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CHOICE,XmlObjectBase.XmlElementType.MODELGROUP,"NM-CONFIG_SeqD_NM-CLUSTERS_Group",@"http://autosar.org/schema/r4.0",false,false,false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.PseudoElement,"NM-CONFIG_SeqD_NM-CLUSTERS_Group",@"http://autosar.org/schema/r4.0",false,false,false)]
 	public class NM_CONFIG_SeqD_NM_CLUSTERS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Constructors

@@ -11,7 +11,7 @@ using System;
 namespace AR
 {
 // Generated from Command Line Interface
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "NV-BLOCK-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "NV-BLOCK-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 public class NV_BLOCK_SW_COMPONENT_TYPE_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase
 {
 	protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;
@@ -159,7 +159,7 @@ public class NV_BLOCK_SW_COMPONENT_TYPE_SeqD_BLUEPRINT_POLICYS_Group : XmlCommon
 }
 
 // Generated from Command Line Interface
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "NV-BLOCK-SW-COMPONENT-TYPE_SeqE_PORTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "NV-BLOCK-SW-COMPONENT-TYPE_SeqE_PORTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 public class NV_BLOCK_SW_COMPONENT_TYPE_SeqE_PORTS_Group : XmlCommonBase
 {
 	protected P_PORT_PROTOTYPE m_P_PORT_PROTOTYPE;
@@ -320,7 +320,7 @@ public class NV_DATA_INTERFACE : XmlCommonBase
 	protected CATEGORY_STRING m_CATEGORY;
 	protected ADMIN_DATA m_ADMIN_DATA;
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-	protected ANNOTATIONSKP m_ANNOTATIONS;
+	protected ANNOTATIONS m_ANNOTATIONS;
 	protected VARIATION_POINT m_VARIATION_POINT;
 	protected BLUEPRINT_POLICYSBC m_BLUEPRINT_POLICYS;
 	protected string_ m_SHORT_NAME_PATTERN;
@@ -397,7 +397,7 @@ public class NV_DATA_INTERFACE : XmlCommonBase
 			_newElement.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
 		_newElement.m_ANNOTATIONS = null;
 		if (m_ANNOTATIONS != null)
-			_newElement.m_ANNOTATIONS = (ANNOTATIONSKP)m_ANNOTATIONS.Clone();
+			_newElement.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 		_newElement.m_VARIATION_POINT = null;
 		if (m_VARIATION_POINT != null)
 			_newElement.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone();
@@ -428,7 +428,7 @@ public class NV_DATA_INTERFACE : XmlCommonBase
 	protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
 	#region S
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String S
 	{
 		get
@@ -449,7 +449,7 @@ public class NV_DATA_INTERFACE : XmlCommonBase
 	#endregion
 
 	#region T
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String T
 	{
 		get
@@ -471,7 +471,7 @@ public class NV_DATA_INTERFACE : XmlCommonBase
 	#endregion
 
 	#region UUID
-	[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String UUID
 	{
 		get
@@ -637,7 +637,7 @@ public class NV_DATA_INTERFACE : XmlCommonBase
 	#endregion
 
 	#region ANNOTATIONS
-	public ANNOTATIONSKP ANNOTATIONS
+	public ANNOTATIONS ANNOTATIONS
 	{
 		get
 		{

@@ -1,13 +1,13 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 namespace AR
 {
   #region Class: PORT_INTERFACE_MAPPINGS
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PORT-INTERFACE-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]  
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PORT-INTERFACE-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]  
   public class PORT_INTERFACE_MAPPINGS : XmlCommonBase  
   {    
     protected XmlObjectCollection<PORT_INTERFACE_MAPPING_SET_SeqE_PORT_INTERFACE_MAPPINGS_Group> m_PORT_INTERFACE_MAPPING_SET_SeqE_PORT_INTERFACE_MAPPINGS_Group;
@@ -103,7 +103,7 @@ namespace AR
   #endregion Class: PORT_INTERFACE_MAPPINGS 
     
   #region Class: PORT_INTERFACE_MAPPING_SET
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PORT-INTERFACE-MAPPING-SET", "http://autosar.org/schema/r4.0", true, false, false)]  
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PORT-INTERFACE-MAPPING-SET", "http://autosar.org/schema/r4.0", true, false, false)]  
   public class PORT_INTERFACE_MAPPING_SET : XmlCommonBase  
   {    
     
@@ -118,7 +118,7 @@ namespace AR
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSDS m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected BLUEPRINT_POLICYSF m_BLUEPRINT_POLICYS;
     protected string_ m_SHORT_NAME_PATTERN;
@@ -196,7 +196,7 @@ namespace AR
       _obj.m_INTRODUCTION = null;
       if(m_INTRODUCTION != null) _obj.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
       _obj.m_ANNOTATIONS = null;
-      if(m_ANNOTATIONS != null) _obj.m_ANNOTATIONS = (ANNOTATIONSDS) m_ANNOTATIONS.Clone();
+      if(m_ANNOTATIONS != null) _obj.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
       _obj.m_VARIATION_POINT = null;
       if(m_VARIATION_POINT != null) _obj.m_VARIATION_POINT = (VARIATION_POINT) m_VARIATION_POINT.Clone();
       _obj.m_BLUEPRINT_POLICYS = null;
@@ -221,7 +221,7 @@ namespace AR
     /// <summary>
     ///  Property wrapper for the "S" Attribute.
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]    
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]    
     public string S 
     {
       get 
@@ -244,7 +244,7 @@ namespace AR
     /// <summary>
     ///  Property wrapper for the "T" Attribute.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]    
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]    
     public string T 
     {
       get 
@@ -270,7 +270,7 @@ namespace AR
     /// <summary>
     ///  Property wrapper for the "UUID" Attribute.
     /// </summary>
-    [AttributeInfoPrimitive("UUID", "", true, ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]    
+    [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]    
     public string UUID 
     {
       get 
@@ -290,7 +290,7 @@ namespace AR
 
     #endregion
     #region Sequence Element Wrapper Properties
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]    
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]    
     public IDENTIFIER SHORT_NAME 
     {
       get 
@@ -326,7 +326,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]    
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]    
     public MULTILANGUAGE_LONG_NAME LONG_NAME 
     {
       get 
@@ -344,7 +344,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]    
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]    
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
     {
       get 
@@ -362,7 +362,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]    
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]    
     public CATEGORY_STRING CATEGORY 
     {
       get 
@@ -380,7 +380,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]    
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]    
     public ADMIN_DATA ADMIN_DATA 
     {
       get 
@@ -398,7 +398,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]    
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]    
     public DOCUMENTATION_BLOCK INTRODUCTION 
     {
       get 
@@ -416,7 +416,7 @@ namespace AR
       }
     }
 
-    public ANNOTATIONSDS ANNOTATIONS 
+    public ANNOTATIONS ANNOTATIONS 
     {
       get 
       {
@@ -433,7 +433,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]    
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]    
     public VARIATION_POINT VARIATION_POINT 
     {
       get 
@@ -472,7 +472,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(string_))]    
+    [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]    
     public string_ SHORT_NAME_PATTERN 
     {
       get 
@@ -532,7 +532,7 @@ namespace AR
   /// Holds one blueprint policy chosen from three alternatives. At most one field is non-null at
   /// any time, as enforced by ClearChoice.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Sequence, "PORT-INTERFACE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]  
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PORT-INTERFACE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]  
   public class PORT_INTERFACE_MAPPING_SET_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase  
   {    
     
@@ -613,7 +613,7 @@ namespace AR
     }
 	
     #region Sequence Element Wrapper Properties
-    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(BLUEPRINT_POLICY_LIST))]    
+    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]    
     public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST 
     {
       get 
@@ -635,7 +635,7 @@ namespace AR
       }
     }
 
-    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]    
+    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]    
     public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE 
     {
       get 
@@ -655,7 +655,7 @@ namespace AR
       }
     }
 
-    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(BLUEPRINT_POLICY_SINGLE))]    
+    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]    
     public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE 
     {
       get 

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -11,8 +11,8 @@ namespace AR
   ///<summary>
   ///<para xml:space="preserve">XmlElement: PREDECESSOR-FIFO-REF.</para>
   ///</summary>
-  [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.SequenceGroup
-    ,XmlObjectBase.XmlElementType.None
+  [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.Sequence
+    ,XmlObjectBase.XmlElementType.Element
     ,"PREDECESSOR-FIFO-REF"
     ,"http://autosar.org/schema/r4.0"
     ,true
@@ -30,9 +30,9 @@ namespace AR
     [AttributeInfoPrimitive(  "S"
       ,""
       ,true
-      ,ConversionType.String
+      ,ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,""
       ,-1
       ,-1
@@ -61,9 +61,9 @@ namespace AR
     [AttributeInfoPrimitive(  "T"
       ,""
       ,true
-      ,ConversionType.String
+      ,ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"
       ,-1
       ,-1
@@ -96,9 +96,9 @@ namespace AR
     [AttributeInfoPrimitive(  "BASE"
       ,""
       ,true
-      ,ConversionType.String
+      ,ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,"[a-zA-Z][a-zA-Z0-9_]*"
       ,-1
       ,128
@@ -134,9 +134,9 @@ namespace AR
     [AttributeInfoPrimitive(  "BLUEPRINT-VALUE"
       ,""
       ,true
-      ,ConversionType.String
+      ,ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,""
       ,-1
       ,-1
@@ -165,9 +165,9 @@ namespace AR
     [AttributeInfoPrimitive(  "INDEX"
       ,""
       ,true
-      ,ConversionType.String
+      ,ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"
       ,-1
       ,-1
@@ -218,9 +218,9 @@ namespace AR
     /// The path is one or more letter-led segments of up to 128 characters, separated by "/", with
     /// an optional leading "/". For example, "/Pkg/Fifo_1" matches, while "1Pkg" and "a//b" do not.
     /// </summary>
-    [PrimitiveValueInfo(  ConversionType.String
+    [PrimitiveValueInfo(  ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"
       ,-1
       ,-1
@@ -330,8 +330,8 @@ namespace AR
   ///<summary>
   ///<para xml:space="preserve">XmlElement: PREDECESSOR-REF.</para>
   ///</summary>
-  [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.SequenceGroup
-    ,XmlObjectBase.XmlElementType.None
+  [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.Sequence
+    ,XmlObjectBase.XmlElementType.Element
     ,"PREDECESSOR-REF"
     ,"http://autosar.org/schema/r4.0"
     ,true
@@ -345,9 +345,9 @@ namespace AR
     [AttributeInfoPrimitive(  "S"
       ,""
       ,true
-      ,ConversionType.String
+      ,ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,""
       ,-1
       ,-1
@@ -376,9 +376,9 @@ namespace AR
     [AttributeInfoPrimitive(  "T"
       ,""
       ,true
-      ,ConversionType.String
+      ,ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"
       ,-1
       ,-1
@@ -410,9 +410,9 @@ namespace AR
     [AttributeInfoPrimitive(  "BASE"
       ,""
       ,true
-      ,ConversionType.String
+      ,ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,"[a-zA-Z][a-zA-Z0-9_]*"
       ,-1
       ,128
@@ -443,9 +443,9 @@ namespace AR
     [AttributeInfoPrimitive(  "BLUEPRINT-VALUE"
       ,""
       ,true
-      ,ConversionType.String
+      ,ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,""
       ,-1
       ,-1
@@ -474,9 +474,9 @@ namespace AR
     [AttributeInfoPrimitive(  "INDEX"
       ,""
       ,true
-      ,ConversionType.String
+      ,ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"
       ,-1
       ,-1
@@ -526,9 +526,9 @@ namespace AR
       }
     }
     
-    [PrimitiveValueInfo(  ConversionType.String
+    [PrimitiveValueInfo(  ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"
       ,-1
       ,-1
@@ -626,8 +626,8 @@ namespace AR
   ///<summary>
   ///<para xml:space="preserve">XmlElement: PREDECESSOR-REFS.</para>
   ///</summary>
-  [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.SequenceGroup
-    ,XmlObjectBase.XmlElementType.None
+  [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.Sequence
+    ,XmlObjectBase.XmlElementType.Element
     ,"PREDECESSOR-REFS"
     ,"http://autosar.org/schema/r4.0"
     ,true
@@ -705,8 +705,8 @@ namespace AR
     }
     
   }
-  [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.SequenceGroup
-    ,XmlObjectBase.XmlElementType.None
+  [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.Sequence
+    ,XmlObjectBase.XmlElementType.Element
     ,"PREDEFINED-CHAPTER"
     ,"http://autosar.org/schema/r4.0"
     ,true
@@ -717,9 +717,9 @@ namespace AR
     [AttributeInfoPrimitive(  "S"
       ,""
       ,true
-      ,ConversionType.String
+      ,ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,""
       ,-1
       ,-1
@@ -748,9 +748,9 @@ namespace AR
     [AttributeInfoPrimitive(  "T"
       ,""
       ,true
-      ,ConversionType.String
+      ,ConversionType.type_string
       ,null
-      ,WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+      ,WhitespaceUtils.WhitespaceRule.Preserve
       ,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"
       ,-1
       ,-1
@@ -858,8 +858,8 @@ namespace AR
     }
     
   }
-  [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.ChoiceGroup
-    ,XmlObjectBase.XmlElementType.Seq
+  [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.Choice
+    ,XmlObjectBase.XmlElementType.Element
     ,"PREDEFINED-CHAPTER_Seq_Choice"
     ,"http://autosar.org/schema/r4.0"
     ,false
@@ -964,8 +964,8 @@ namespace AR
     }
     
   }
-  [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.SequenceGroup
-    ,XmlObjectBase.XmlElementType.Seq
+  [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.Sequence
+    ,XmlObjectBase.XmlElementType.Element
     ,"PREDEFINED-CHAPTER_Seq_Choice_Seq"
     ,"http://autosar.org/schema/r4.0"
     ,false

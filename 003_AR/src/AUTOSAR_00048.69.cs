@@ -8,20 +8,20 @@ namespace AR
 	/// This class holds a predefined variant. The children are kept in schema sequence order, and
 	/// SHORT-NAME is the only required child.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassGlobal, "PREDEFINED-VARIANT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PREDEFINED-VARIANT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PREDEFINED_VARIANT : XmlCommonBase
 	{
 		protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSQX m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSPE m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected INCLUDED_VARIANT_REFS m_INCLUDED_VARIANT_REFS;
 		protected POST_BUILD_VARIANT_CRITERION_VALUE_SET_REFS m_POST_BUILD_VARIANT_CRITERION_VALUE_SET_REFS;
@@ -79,7 +79,7 @@ namespace AR
 			tRetObj.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				tRetObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQX)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				tRetObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			tRetObj.m_LONG_NAME = null;
 			if(m_LONG_NAME != null)
@@ -109,7 +109,7 @@ namespace AR
 			tRetObj.m_ANNOTATIONS = null;
 			if(m_ANNOTATIONS != null)
 			{
-				tRetObj.m_ANNOTATIONS = (ANNOTATIONSPE)((XmlObjectBase)m_ANNOTATIONS).Clone();
+				tRetObj.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)m_ANNOTATIONS).Clone();
 			}
 			tRetObj.m_VARIATION_POINT = null;
 			if(m_VARIATION_POINT != null)
@@ -137,7 +137,7 @@ namespace AR
 		{
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -157,7 +157,7 @@ namespace AR
 		/// offset, for example "2000-01-31" or "2000-01-31T08:00:00+01:00". Only the text pattern
 		/// is checked, so an impossible date such as month 13 still passes.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -176,7 +176,7 @@ namespace AR
 				m_T = value;
 			}
 		}
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -191,7 +191,7 @@ namespace AR
 				m_UUID = value;
 			}
 		}
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.ClassGlobal, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -204,7 +204,7 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
-		public SHORT_NAME_FRAGMENTSQX SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -222,7 +222,7 @@ namespace AR
 				m_SHORT_NAME_FRAGMENTS = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.ClassGlobal, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -237,7 +237,7 @@ namespace AR
 				m_LONG_NAME = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.ClassGlobal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -252,7 +252,7 @@ namespace AR
 				m_DESC = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.ClassGlobal, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -267,7 +267,7 @@ namespace AR
 				m_CATEGORY = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.ClassGlobal, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -282,7 +282,7 @@ namespace AR
 				m_ADMIN_DATA = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.ClassGlobal, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -297,7 +297,7 @@ namespace AR
 				m_INTRODUCTION = value;
 			}
 		}
-		public ANNOTATIONSPE ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set
@@ -311,7 +311,7 @@ namespace AR
 				m_ANNOTATIONS = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.ClassGlobal, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }
@@ -376,7 +376,7 @@ namespace AR
 	/// This is a reference element whose text content is a path. The attributes qualify that path,
 	/// and DEST holds the subtype of the target.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassGlobal, "PREFIX-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PREFIX-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class PREFIX_REF : XmlCommonBase, IREF
 	{
 		protected string m_S;
@@ -425,7 +425,7 @@ namespace AR
 		{
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -440,7 +440,7 @@ namespace AR
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -460,7 +460,7 @@ namespace AR
 		/// The property is called base_ because "base" is a C# keyword. The XML attribute name is
 		/// still BASE.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -478,7 +478,7 @@ namespace AR
 				m_BASE = value;
 			}
 		}
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -498,7 +498,7 @@ namespace AR
 		/// "+12", "0x1F", "0b101" or "017". The value is never converted to a number, so "017" and
 		/// "15" remain different strings even though both denote fifteen.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -531,7 +531,7 @@ namespace AR
 		/// the empty string, a freshly constructed reference does not match this pattern until a
 		/// path is assigned.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -554,7 +554,7 @@ namespace AR
 	/// This reference has the same shape as PREFIX_REF, except that DEST holds a crypto service key
 	/// subtype.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassGlobal, "PRE-SHARED-KEY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PRE-SHARED-KEY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class PRE_SHARED_KEY_REF : XmlCommonBase, IREF
 	{
 		protected string m_S;
@@ -603,7 +603,7 @@ namespace AR
 		{
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -618,7 +618,7 @@ namespace AR
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -634,7 +634,7 @@ namespace AR
 				m_T = value;
 			}
 		}
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -650,7 +650,7 @@ namespace AR
 				m_BASE = value;
 			}
 		}
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -665,7 +665,7 @@ namespace AR
 				m_BLUEPRINT_VALUE = value;
 			}
 		}
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -691,7 +691,7 @@ namespace AR
 		/// The path pattern is the same as in PREFIX_REF, and so is the empty-string starting
 		/// value, which does not match the pattern.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

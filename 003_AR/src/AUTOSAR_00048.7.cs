@@ -11,7 +11,7 @@ namespace AR
 	/// same namespace literal appears in the collection, the property attribute and both namespace
 	/// getters, so keep them all in step.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSLZ : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -107,7 +107,7 @@ namespace AR
   		/// The property has only a getter. Callers change the entries through the returned
   		/// collection but cannot replace it, so the list seen here is always the one Clone copies.
   		/// </summary>
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace AR
 	/// Same layout and rules as ANNOTATIONSLZ: an ANNOTATIONS element in the r4.0 namespace holding
 	/// one list of ANNOTATION entries. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSM : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSM()
@@ -213,7 +213,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace
@@ -251,7 +251,7 @@ namespace AR
 	/// <summary>
 	/// Same layout and rules as ANNOTATIONSLZ. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSMA()
@@ -312,7 +312,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace
@@ -350,7 +350,7 @@ namespace AR
 	/// <summary>
 	/// Same layout and rules as ANNOTATIONSLZ. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMB : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSMB()
@@ -411,7 +411,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace
@@ -449,7 +449,7 @@ namespace AR
 	/// <summary>
 	/// Same layout and rules as ANNOTATIONSLZ. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMC : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSMC()
@@ -510,7 +510,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace
@@ -548,7 +548,7 @@ namespace AR
 	/// <summary>
 	/// Same layout and rules as ANNOTATIONSLZ. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMD : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSMD()
@@ -609,7 +609,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace
@@ -647,7 +647,7 @@ namespace AR
 	/// <summary>
 	/// Same layout and rules as ANNOTATIONSLZ. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSME : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSME()
@@ -708,7 +708,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace
@@ -746,7 +746,7 @@ namespace AR
 	/// <summary>
 	/// Same layout and rules as ANNOTATIONSLZ. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMF : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSMF()
@@ -807,7 +807,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace
@@ -845,7 +845,7 @@ namespace AR
 	/// <summary>
 	/// Same layout and rules as ANNOTATIONSLZ. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMG : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSMG()
@@ -906,7 +906,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace
@@ -944,7 +944,7 @@ namespace AR
 	/// <summary>
 	/// Same layout and rules as ANNOTATIONSLZ. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMH : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSMH()
@@ -1005,7 +1005,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace
@@ -1043,7 +1043,7 @@ namespace AR
 	/// <summary>
 	/// Same layout and rules as ANNOTATIONSLZ. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMI : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSMI()
@@ -1104,7 +1104,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace
@@ -1142,7 +1142,7 @@ namespace AR
 	/// <summary>
 	/// Same layout and rules as ANNOTATIONSLZ. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMJ : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSMJ()
@@ -1203,7 +1203,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace
@@ -1241,7 +1241,7 @@ namespace AR
 	/// <summary>
 	/// Same layout and rules as ANNOTATIONSLZ. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSMK : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSMK()
@@ -1302,7 +1302,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace
@@ -1340,7 +1340,7 @@ namespace AR
 	/// <summary>
 	/// Same layout and rules as ANNOTATIONSLZ. Only the type name differs.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSML : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public ANNOTATIONSML()
@@ -1401,7 +1401,7 @@ namespace AR
 
         #region Property Accessors
 
-  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+  		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
   		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION  { get { return m_ANNOTATION; } }
 
         public override string Namespace

@@ -1,18 +1,15 @@
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using System;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.Resources;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Diagnostics;
-using LiquidTechnologies.Runtime.Utils;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
-using ReflRes = LiquidTechnologies.Runtime.Reflection.ReflectionLibraryResources;
-using XmlRes = LiquidTechnologies.Runtime.XmlObjectLibraryResources;
 namespace AR
 {
 #region <PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPING>
-[XmlObjectInfo(XmlElementGroupType.SequenceGroup,XmlElementType.Class,"PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPING","http://autosar.org/schema/r4.0", true,false, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence,XmlElementType.Element,"PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPING","http://autosar.org/schema/r4.0", true,false, false)]
 public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 {
 
@@ -28,7 +25,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
    protected CATEGORY_STRING	m_CATEGORY;
    protected ADMIN_DATA	m_ADMIN_DATA;
    protected DOCUMENTATION_BLOCK	m_INTRODUCTION;
-   protected ANNOTATIONSDO	m_ANNOTATIONS;
+   protected ANNOTATIONS	m_ANNOTATIONS;
    protected MACHINE_DESIGN_REF	m_MACHINE_DESIGN_REF;
    protected PROCESS_DESIGN_REF	m_PROCESS_DESIGN_REF;
 
@@ -120,7 +117,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 			c.m_ANNOTATIONS	=	null;
 			if(m_ANNOTATIONS!=null)
 			{
-			c.m_ANNOTATIONS=(ANNOTATIONSDO)((XmlObjectBase)m_ANNOTATIONS).Clone();
+			c.m_ANNOTATIONS=(ANNOTATIONS)((XmlObjectBase)m_ANNOTATIONS).Clone();
 			}
 			c.m_MACHINE_DESIGN_REF	=	null;
 			if(m_MACHINE_DESIGN_REF!=null)
@@ -144,7 +141,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 	/// Whitespace is preserved as given, so leading and trailing spaces are kept and written back
 	/// out unchanged.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.String,null, WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.type_string,null, WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 	public string S {
 		get { return m_S; }
 		set 
@@ -158,7 +155,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 		}
 	}
 
-	[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.String,null, WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.type_string,null, WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 	public string T {
 		get { return m_T; }
 		set 
@@ -177,7 +174,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 		}
 	}
 
-	[AttributeInfoPrimitiveAttribute("UUID","",true,ConversionType.String,null, WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("UUID","",true,ConversionType.type_string,null, WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 	public string UUID {
 		get { return m_UUID; }
 		set 
@@ -191,7 +188,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 		}
 	}
 
-	[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(IDENTIFIER),false)]		
+	[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(IDENTIFIER),false)]		
 	public IDENTIFIER 	SHORT_NAME{
 		get{
 			return m_SHORT_NAME;
@@ -225,7 +222,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 
 
 
-	[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]		
+	[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]		
 	public MULTILANGUAGE_LONG_NAME 	LONG_NAME{
 		get{
 			return m_LONG_NAME;
@@ -239,7 +236,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 	}
 
 
-	[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]		
+	[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]		
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH 	DESC{
 		get{
 			return m_DESC;
@@ -253,7 +250,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 	}
 
 
-	[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(CATEGORY_STRING))]		
+	[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(CATEGORY_STRING))]		
 	public CATEGORY_STRING 	CATEGORY{
 		get{
 			return m_CATEGORY;
@@ -267,7 +264,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 	}
 
 
-	[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(ADMIN_DATA))]		
+	[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(ADMIN_DATA))]		
 	public ADMIN_DATA 	ADMIN_DATA{
 		get{
 			return m_ADMIN_DATA;
@@ -281,7 +278,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 	}
 
 
-	[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]		
+	[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]		
 	public DOCUMENTATION_BLOCK 	INTRODUCTION{
 		get{
 			return m_INTRODUCTION;
@@ -295,7 +292,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 	}
 
 
-		public ANNOTATIONSDO 	ANNOTATIONS{
+		public ANNOTATIONS 	ANNOTATIONS{
 			get{
 				return m_ANNOTATIONS;
 			}
@@ -357,7 +354,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING : XmlCommonBase
 /// <summary>
 /// Container holding any number of mapping entries, including none.
 /// </summary>
-[XmlObjectInfo(XmlElementGroupType.SequenceGroup,XmlElementType.Class,"PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPINGS","http://autosar.org/schema/r4.0", true,false, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence,XmlElementType.Element,"PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPINGS","http://autosar.org/schema/r4.0", true,false, false)]
 public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS : XmlCommonBase
 {
 
@@ -428,7 +425,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS : XmlCommonBase
 /// A named set of process-to-machine design mappings, carrying the same identity, naming and
 /// documentation data as a single mapping, plus a variation point.
 /// </summary>
-[XmlObjectInfo(XmlElementGroupType.SequenceGroup,XmlElementType.Class,"PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPING-SET","http://autosar.org/schema/r4.0", true,false, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence,XmlElementType.Element,"PROCESS-DESIGN-TO-MACHINE-DESIGN-MAPPING-SET","http://autosar.org/schema/r4.0", true,false, false)]
 public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 {
 
@@ -438,13 +435,13 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
    protected string	m_T;
    protected string	m_UUID;
    protected IDENTIFIER	m_SHORT_NAME;
-   protected SHORT_NAME_FRAGMENTSOG	m_SHORT_NAME_FRAGMENTS;
+   protected SHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS;
    protected MULTILANGUAGE_LONG_NAME	m_LONG_NAME;
    protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH	m_DESC;
    protected CATEGORY_STRING	m_CATEGORY;
    protected ADMIN_DATA	m_ADMIN_DATA;
    protected DOCUMENTATION_BLOCK	m_INTRODUCTION;
-   protected ANNOTATIONSOS	m_ANNOTATIONS;
+   protected ANNOTATIONS	m_ANNOTATIONS;
    protected VARIATION_POINT	m_VARIATION_POINT;
    protected PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS	m_PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPINGS;
 
@@ -501,7 +498,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 			c.m_SHORT_NAME_FRAGMENTS	=	null;
 			if(m_SHORT_NAME_FRAGMENTS!=null)
 			{
-			c.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSOG)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+			c.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			c.m_LONG_NAME	=	null;
 			if(m_LONG_NAME!=null)
@@ -531,7 +528,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 			c.m_ANNOTATIONS	=	null;
 			if(m_ANNOTATIONS!=null)
 			{
-			c.m_ANNOTATIONS=(ANNOTATIONSOS)((XmlObjectBase)m_ANNOTATIONS).Clone();
+			c.m_ANNOTATIONS=(ANNOTATIONS)((XmlObjectBase)m_ANNOTATIONS).Clone();
 			}
 			c.m_VARIATION_POINT	=	null;
 			if(m_VARIATION_POINT!=null)
@@ -551,7 +548,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 		}
 
 	#region Properties
-	[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.String,null, WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.type_string,null, WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 	public string S {
 		get { return m_S; }
 		set 
@@ -565,7 +562,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 		}
 	}
 
-	[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.String,null, WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.type_string,null, WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 	public string T {
 		get { return m_T; }
 		set 
@@ -582,7 +579,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 		}
 	}
 
-	[AttributeInfoPrimitiveAttribute("UUID","",true,ConversionType.String,null, WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("UUID","",true,ConversionType.type_string,null, WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 	public string UUID {
 		get { return m_UUID; }
 		set 
@@ -596,7 +593,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 		}
 	}
 
-	[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(IDENTIFIER),false)]		
+	[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(IDENTIFIER),false)]		
 	public IDENTIFIER 	SHORT_NAME{
 		get{
 			return m_SHORT_NAME;
@@ -612,7 +609,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 	}
 
 
-		public SHORT_NAME_FRAGMENTSOG 	SHORT_NAME_FRAGMENTS{
+		public SHORT_NAME_FRAGMENTS 	SHORT_NAME_FRAGMENTS{
 			get{
 				return m_SHORT_NAME_FRAGMENTS;
 			}
@@ -626,7 +623,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 
 
 
-	[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]		
+	[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]		
 	public MULTILANGUAGE_LONG_NAME 	LONG_NAME{
 		get{
 			return m_LONG_NAME;
@@ -640,7 +637,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 	}
 
 
-	[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]		
+	[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]		
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH 	DESC{
 		get{
 			return m_DESC;
@@ -654,7 +651,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 	}
 
 
-	[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(CATEGORY_STRING))]		
+	[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(CATEGORY_STRING))]		
 	public CATEGORY_STRING 	CATEGORY{
 		get{
 			return m_CATEGORY;
@@ -668,7 +665,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 	}
 
 
-	[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(ADMIN_DATA))]		
+	[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(ADMIN_DATA))]		
 	public ADMIN_DATA 	ADMIN_DATA{
 		get{
 			return m_ADMIN_DATA;
@@ -682,7 +679,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 	}
 
 
-	[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]		
+	[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]		
 	public DOCUMENTATION_BLOCK 	INTRODUCTION{
 		get{
 			return m_INTRODUCTION;
@@ -696,7 +693,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 	}
 
 
-		public ANNOTATIONSOS 	ANNOTATIONS{
+		public ANNOTATIONS 	ANNOTATIONS{
 			get{
 				return m_ANNOTATIONS;
 			}
@@ -710,7 +707,7 @@ public class PROCESS_DESIGN_TO_MACHINE_DESIGN_MAPPING_SET : XmlCommonBase
 
 
 
-	[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.Class, typeof(VARIATION_POINT))]		
+	[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(VARIATION_POINT))]		
 	public VARIATION_POINT 	VARIATION_POINT{
 		get{
 			return m_VARIATION_POINT;

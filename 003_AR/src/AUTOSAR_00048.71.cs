@@ -63,13 +63,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSPI m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSPQ m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected SERVICE_INSTANCES m_SERVICE_INSTANCES;
 
@@ -98,7 +98,7 @@ namespace AR
 			x.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPI)m_SHORT_NAME_FRAGMENTS.Clone();
+				x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			x.m_LONG_NAME = null;
 			if(m_LONG_NAME != null)
@@ -128,7 +128,7 @@ namespace AR
 			x.m_ANNOTATIONS = null;
 			if(m_ANNOTATIONS != null)
 			{
-				x.m_ANNOTATIONS = (ANNOTATIONSPQ)m_ANNOTATIONS.Clone();
+				x.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			x.m_VARIATION_POINT = null;
 			if(m_VARIATION_POINT != null)
@@ -238,7 +238,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSPI SHORT_NAME_FRAGMENTS 
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
 		{ 
 			get { return m_SHORT_NAME_FRAGMENTS; } 
 			set
@@ -361,7 +361,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSPQ ANNOTATIONS 
+		public ANNOTATIONS ANNOTATIONS 
 		{ 
 			get { return m_ANNOTATIONS; } 
 			set

@@ -311,13 +311,13 @@ namespace AR
       protected string m_T;  // explicit member
       protected string m_UUID; // explicit member
       protected IDENTIFIER m_SHORT_NAME;  // explicit member
-      protected SHORT_NAME_FRAGMENTSRO m_SHORT_NAME_FRAGMENTS; // explicit member
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; // explicit member
       protected MULTILANGUAGE_LONG_NAME m_LONG_NAME; // explicit member
       protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC; // explicit member
       protected CATEGORY_STRING m_CATEGORY; // explicit member
       protected ADMIN_DATA m_ADMIN_DATA; // explicit member
       protected DOCUMENTATION_BLOCK m_INTRODUCTION; // explicit member
-      protected ANNOTATIONSQU m_ANNOTATIONS; // explicit member
+      protected ANNOTATIONS m_ANNOTATIONS; // explicit member
       protected TIME_VALUE m_RX_TIMEOUT_TIME; // explicit member
       protected TIME_VALUE m_SEPARATION_TIME; // explicit member
       public SOMEIP_TP_CHANNEL()
@@ -376,7 +376,7 @@ namespace AR
                             clone.m_SHORT_NAME_FRAGMENTS = null;
                 if( m_SHORT_NAME_FRAGMENTS != null)
                 {
-                  clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRO)m_SHORT_NAME_FRAGMENTS.Clone();
+                  clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
                 }
 
                             clone.m_LONG_NAME = null;
@@ -412,7 +412,7 @@ namespace AR
                             clone.m_ANNOTATIONS = null;
                 if( m_ANNOTATIONS != null)
                 {
-                  clone.m_ANNOTATIONS = (ANNOTATIONSQU)m_ANNOTATIONS.Clone();
+                  clone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
                 }
 
                             clone.m_RX_TIMEOUT_TIME = null;
@@ -510,8 +510,8 @@ namespace AR
                 m_SHORT_NAME = value; 
           }
       }
-      [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSRO))]
-      public SHORT_NAME_FRAGMENTSRO SHORT_NAME_FRAGMENTS 
+      [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
       { 
           get {
                     return m_SHORT_NAME_FRAGMENTS; 
@@ -615,8 +615,8 @@ namespace AR
                 m_INTRODUCTION = value; 
           }
       }
-      [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSQU))]
-      public ANNOTATIONSQU ANNOTATIONS 
+      [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS))]
+      public ANNOTATIONS ANNOTATIONS 
       { 
           get {
                     return m_ANNOTATIONS; 

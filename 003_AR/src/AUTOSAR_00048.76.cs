@@ -2,7 +2,7 @@ using System;
 
 using LiquidTechnologies;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 	
@@ -89,7 +89,7 @@ public class STARTS_ON_EVENT_REFE : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// <summary>
 	/// This attribute carries no pattern and no length limit, so any string is stored unchanged.
 	/// </summary>
-	[AttributeInfoPrimitive("S", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string S
 	{
 
@@ -113,7 +113,7 @@ public class STARTS_ON_EVENT_REFE : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// and a time written as hh:mm:ss, which must then end in "Z" or in an offset of the form
 	/// +hh:mm or -hh:mm. A time without a zone suffix does not match.
 	/// </summary>
-	[AttributeInfoPrimitive("T", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string T
 	{
 
@@ -136,7 +136,7 @@ public class STARTS_ON_EVENT_REFE : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// The attribute must start with a letter, followed by letters, digits or underscores. The
 	/// attribute info gives 128 as its length limit.
 	/// </summary>
-	[AttributeInfoPrimitive("BASE", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string base_
 	{
 
@@ -156,7 +156,7 @@ public class STARTS_ON_EVENT_REFE : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// <summary>
 	/// Like S, this attribute has no pattern, so its setter performs no restriction check.
 	/// </summary>
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 
@@ -178,7 +178,7 @@ public class STARTS_ON_EVENT_REFE : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// ("+12"), hex with a 0x prefix ("0x1F"), binary with a 0b prefix ("0b101") and octal with a
 	/// leading zero ("017"). "-1" and "08" match none of them.
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string INDEX
 	{
 
@@ -216,7 +216,7 @@ public class STARTS_ON_EVENT_REFE : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// slash, an empty segment or a segment starting with a digit does not match. For example,
 	/// "/Pkg/Comp_1" is accepted, while "Pkg//Comp" and "/1Pkg" are not.
 	/// </summary>
-	[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+	[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 
@@ -313,7 +313,7 @@ public class STARTS_ON_EVENT_REFF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	protected override string TargetNamespace{ get { return "http://autosar.org/schema/r4.0";}}
-	[AttributeInfoPrimitive("S", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string S
 	{
 
@@ -330,7 +330,7 @@ public class STARTS_ON_EVENT_REFF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 		
 	}
 
-	[AttributeInfoPrimitive("T", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string T
 	{
 
@@ -351,7 +351,7 @@ public class STARTS_ON_EVENT_REFF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// The BASE rules are the same as in the first variant: it must start with a letter, and the
 	/// attribute info gives a length limit of 128.
 	/// </summary>
-	[AttributeInfoPrimitive("BASE", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string base_
 	{
 
@@ -368,7 +368,7 @@ public class STARTS_ON_EVENT_REFF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 		
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 
@@ -389,7 +389,7 @@ public class STARTS_ON_EVENT_REFF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// INDEX accepts decimal, 0x hex, 0b binary or leading-zero octal text, and it is stored as
 	/// text.
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string INDEX
 	{
 
@@ -419,7 +419,7 @@ public class STARTS_ON_EVENT_REFF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// Each path segment is 1 to 128 characters and starts with a letter, and the leading slash is
 	/// optional.
 	/// </summary>
-	[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+	[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 
@@ -509,7 +509,7 @@ public class STARTS_ON_EVENT_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	protected override string TargetNamespace{ get { return "http://autosar.org/schema/r4.0";}}
-	[AttributeInfoPrimitive("S", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string S
 	{
 
@@ -526,7 +526,7 @@ public class STARTS_ON_EVENT_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 		
 	}
 
-	[AttributeInfoPrimitive("T", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string T
 	{
 
@@ -544,7 +544,7 @@ public class STARTS_ON_EVENT_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 		
 	}
 
-	[AttributeInfoPrimitive("BASE", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string base_
 	{
 
@@ -561,7 +561,7 @@ public class STARTS_ON_EVENT_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 		
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 
@@ -581,7 +581,7 @@ public class STARTS_ON_EVENT_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// <summary>
 	/// The same five index forms are accepted here; a negative sign is not.
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string INDEX
 	{
 
@@ -611,7 +611,7 @@ public class STARTS_ON_EVENT_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// The same path rule applies: each segment starts with a letter and is at most 128 characters
 	/// long.
 	/// </summary>
-	[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+	[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 
@@ -699,7 +699,7 @@ public class STARTS_ON_EVENT_REFH : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	protected override string TargetNamespace{ get { return "http://autosar.org/schema/r4.0";}}
-	[AttributeInfoPrimitive("S", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string S
 	{
 
@@ -716,7 +716,7 @@ public class STARTS_ON_EVENT_REFH : AUTOSAR_00048Lib.XmlCommonBase, IREF
 		
 	}
 
-	[AttributeInfoPrimitive("T", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string T
 	{
 
@@ -734,7 +734,7 @@ public class STARTS_ON_EVENT_REFH : AUTOSAR_00048Lib.XmlCommonBase, IREF
 		
 	}
 
-	[AttributeInfoPrimitive("BASE", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string base_
 	{
 
@@ -751,7 +751,7 @@ public class STARTS_ON_EVENT_REFH : AUTOSAR_00048Lib.XmlCommonBase, IREF
 		
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 
@@ -772,7 +772,7 @@ public class STARTS_ON_EVENT_REFH : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// Decimal, hex, binary and octal index forms are accepted; "08" is rejected because it is not
 	/// valid octal.
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string INDEX
 	{
 
@@ -802,7 +802,7 @@ public class STARTS_ON_EVENT_REFH : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	/// The path may have an optional leading slash, and each segment is 1 to 128 characters and
 	/// starts with a letter.
 	/// </summary>
-	[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+	[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 

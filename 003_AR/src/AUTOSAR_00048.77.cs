@@ -75,13 +75,13 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSZA m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSYC m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected TYPE_TREFG m_TYPE_TREF;
         protected VARIATION_POINT m_VARIATION_POINT;
         public SW_COMPONENT_PROTOTYPE()
@@ -133,7 +133,7 @@ namespace AR
             copy.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZA)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+                copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
             }
             copy.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -163,7 +163,7 @@ namespace AR
             copy.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                copy.m_ANNOTATIONS = (ANNOTATIONSYC)((XmlObjectBase)m_ANNOTATIONS).Clone();
+                copy.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)m_ANNOTATIONS).Clone();
             }
             copy.m_TYPE_TREF = null;
             if (m_TYPE_TREF != null)
@@ -248,7 +248,7 @@ namespace AR
                 this.m_UUID = value;
             }
         }
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -270,7 +270,7 @@ namespace AR
                 this.m_SHORT_NAME = value;
             }
         }
-        public SHORT_NAME_FRAGMENTSZA SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -287,7 +287,7 @@ namespace AR
                 this.m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -305,7 +305,7 @@ namespace AR
                 this.m_LONG_NAME = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -323,7 +323,7 @@ namespace AR
                 this.m_DESC = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -341,7 +341,7 @@ namespace AR
                 this.m_CATEGORY = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -359,7 +359,7 @@ namespace AR
                 this.m_ADMIN_DATA = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -377,7 +377,7 @@ namespace AR
                 this.m_INTRODUCTION = value;
             }
         }
-        public ANNOTATIONSYC ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -411,7 +411,7 @@ namespace AR
                 this.m_TYPE_TREF = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
   /// <summary>
@@ -120,7 +120,7 @@ namespace AR {
 
 
     // Attribute properties
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get {
         return m_S;
@@ -141,7 +141,7 @@ namespace AR {
     /// The pattern accepts a date on its own, or a date followed by a time with either Z or a
     /// +hh:mm / -hh:mm offset.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get {
         return m_T;
@@ -159,7 +159,7 @@ namespace AR {
         }
       }
     }
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID {
       get {
         return m_UUID;
@@ -177,7 +177,7 @@ namespace AR {
 
 
     // Children properties
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PartOfBaseMaster, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME {
       get {
         return m_SHORT_NAME;
@@ -211,7 +211,7 @@ namespace AR {
         }
       }
     }
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PartOfBaseMaster, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
       get {
         return m_LONG_NAME;
@@ -226,7 +226,7 @@ namespace AR {
         }
       }
     }
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PartOfBaseMaster, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
       get {
         return m_DESC;
@@ -241,7 +241,7 @@ namespace AR {
         }
       }
     }
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PartOfBaseMaster, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
       get {
         return m_CATEGORY;
@@ -256,7 +256,7 @@ namespace AR {
         }
       }
     }
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PartOfBaseMaster, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       get {
         return m_ADMIN_DATA;
@@ -271,7 +271,7 @@ namespace AR {
         }
       }
     }
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PartOfBaseMaster, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
       get {
         return m_INTRODUCTION;
@@ -470,7 +470,7 @@ namespace AR {
 
 
     // Attribute properties
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get {
         return m_S;
@@ -485,7 +485,7 @@ namespace AR {
         }
       }
     }
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get {
         return m_T;
@@ -505,7 +505,7 @@ namespace AR {
     /// BASE must start with a letter, followed by letters, digits or underscores, up to 128
     /// characters in all.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_ {
       get {
         return m_BASE;
@@ -521,7 +521,7 @@ namespace AR {
         }
       }
     }
-    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE {
       get {
         return m_BLUEPRINT_VALUE;
@@ -541,7 +541,7 @@ namespace AR {
     /// 0b, or octal with a leading 0. For example, "+12", "0x1F", "0b101" and "017" all pass, while
     /// "08" does not.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX {
       get {
         return m_INDEX;
@@ -575,7 +575,7 @@ namespace AR {
     /// characters, joined by slashes, with an optional leading slash. For example, "/Pkg/Sys" and
     /// "Sys" both match.
     /// </summary>
-    [PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue {
       get {
         return _primitiveValue;

@@ -53,7 +53,7 @@ public class TARGET_EEC_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInt
 	/// S and BLUEPRINT_VALUE declare no pattern, and their setters call no restriction check, so
 	/// any non-null string is stored.
 	/// </summary>
-	[AttributeInfoPrimitive("S" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("S" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string S 
 	{
 	get	{
@@ -87,7 +87,7 @@ public class TARGET_EEC_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInt
 	/// followed by a time "Thh:mm:ss" that must end in 'Z' or a "+hh:mm"/"-hh:mm" offset. A time
 	/// without a zone does not match.
 	/// </summary>
-	[AttributeInfoPrimitive("T" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("T" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string T 
 	{
 	get	{
@@ -113,7 +113,7 @@ public class TARGET_EEC_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInt
 	/// BASE is a single identifier of at most 128 characters. It is a letter followed by letters,
 	/// digits or underscores, with no '/' allowed, unlike PrimitiveValue.
 	/// </summary>
-	[AttributeInfoPrimitive("BASE" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"[a-zA-Z][a-zA-Z0-9_]*"	,-1, 128, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("BASE" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"[a-zA-Z][a-zA-Z0-9_]*"	,-1, 128, "", "", "", "", -1, -1, -1	, null	)]
 	public string base_ 
 	{
 	get	{
@@ -132,7 +132,7 @@ public class TARGET_EEC_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInt
 		}			
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string BLUEPRINT_VALUE 
 	{
 	get	{
@@ -154,7 +154,7 @@ public class TARGET_EEC_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInt
 	/// INDEX accepts decimal without a leading zero ("0", "12", "+12"), hex ("0x1F"), binary
 	/// ("0b101") or octal with a leading zero ("017"). "-1" and "08" are rejected.
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("INDEX" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string INDEX 
 	{
 	get	{
@@ -200,7 +200,7 @@ public class TARGET_EEC_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInt
 	/// characters at most, the same limit BASE has. "/Pkg_1/Group2" matches, while "2Pkg" and
 	/// "/Pkg//X" do not.
 	/// </summary>
-	[PrimitiveValueInfo(  Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"	,-1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfo(  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"	,-1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get 
@@ -319,7 +319,7 @@ public class TARGET_EVENT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectI
 		return instance;
 	}
 
-	[AttributeInfoPrimitive("S" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("S" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string S 
 	{
 	get	{
@@ -344,7 +344,7 @@ public class TARGET_EVENT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectI
 		}
 	}
 
-	[AttributeInfoPrimitive("T" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("T" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string T 
 	{
 	get	{
@@ -363,7 +363,7 @@ public class TARGET_EVENT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectI
 		}			
 	}
 
-	[AttributeInfoPrimitive("BASE" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"[a-zA-Z][a-zA-Z0-9_]*"	,-1, 128, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("BASE" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"[a-zA-Z][a-zA-Z0-9_]*"	,-1, 128, "", "", "", "", -1, -1, -1	, null	)]
 	public string base_ 
 	{
 	get	{
@@ -382,7 +382,7 @@ public class TARGET_EVENT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectI
 		}			
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string BLUEPRINT_VALUE 
 	{
 	get	{
@@ -400,7 +400,7 @@ public class TARGET_EVENT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectI
 		}			
 	}
 
-	[AttributeInfoPrimitive("INDEX" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("INDEX" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string INDEX 
 	{
 	get	{
@@ -432,7 +432,7 @@ public class TARGET_EVENT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectI
 
 	protected string _primitiveValue = "";
 	
-	[PrimitiveValueInfo(  Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"	,-1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfo(  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"	,-1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get 
@@ -491,7 +491,7 @@ public class TARGET_EVENT_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObject
 		return instance;
 	}
 
-	[AttributeInfoPrimitive("S" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("S" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string S 
 	{
 	get	{
@@ -516,7 +516,7 @@ public class TARGET_EVENT_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObject
 		}
 	}
 
-	[AttributeInfoPrimitive("T" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("T" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string T 
 	{
 	get	{
@@ -535,7 +535,7 @@ public class TARGET_EVENT_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObject
 		}			
 	}
 
-	[AttributeInfoPrimitive("BASE" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"[a-zA-Z][a-zA-Z0-9_]*"	,-1, 128, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("BASE" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"[a-zA-Z][a-zA-Z0-9_]*"	,-1, 128, "", "", "", "", -1, -1, -1	, null	)]
 	public string base_ 
 	{
 	get	{
@@ -554,7 +554,7 @@ public class TARGET_EVENT_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObject
 		}			
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string BLUEPRINT_VALUE 
 	{
 	get	{
@@ -572,7 +572,7 @@ public class TARGET_EVENT_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObject
 		}			
 	}
 
-	[AttributeInfoPrimitive("INDEX" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("INDEX" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string INDEX 
 	{
 	get	{
@@ -604,7 +604,7 @@ public class TARGET_EVENT_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObject
 
 	protected string _primitiveValue = "";
 	
-	[PrimitiveValueInfo(  Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"	,-1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfo(  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"	,-1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get 
@@ -658,7 +658,7 @@ public class TARGET_EVENT_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObject
 		return instance;
 	}
 
-	[AttributeInfoPrimitive("S" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("S" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string S 
 	{
 	get	{
@@ -683,7 +683,7 @@ public class TARGET_EVENT_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObject
 		}
 	}
 
-	[AttributeInfoPrimitive("T" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("T" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string T 
 	{
 	get	{
@@ -702,7 +702,7 @@ public class TARGET_EVENT_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObject
 		}			
 	}
 
-	[AttributeInfoPrimitive("BASE" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"[a-zA-Z][a-zA-Z0-9_]*"	,-1, 128, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("BASE" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"[a-zA-Z][a-zA-Z0-9_]*"	,-1, 128, "", "", "", "", -1, -1, -1	, null	)]
 	public string base_ 
 	{
 	get	{
@@ -721,7 +721,7 @@ public class TARGET_EVENT_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObject
 		}			
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,""	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string BLUEPRINT_VALUE 
 	{
 	get	{
@@ -739,7 +739,7 @@ public class TARGET_EVENT_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObject
 		}			
 	}
 
-	[AttributeInfoPrimitive("INDEX" , "", true , Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
+	[AttributeInfoPrimitive("INDEX" , "", true , Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"	,-1, -1, "", "", "", "", -1, -1, -1	, null	)]
 	public string INDEX 
 	{
 	get	{
@@ -771,7 +771,7 @@ public class TARGET_EVENT_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObject
 
 	protected string _primitiveValue = "";
 	
-	[PrimitiveValueInfo(  Conversions.ConversionType.XMLSchemaString, null, WhitespaceUtils.WhitespaceRule.preserve,	"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"	,-1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfo(  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,	"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"	,-1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get 

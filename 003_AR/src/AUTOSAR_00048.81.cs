@@ -405,7 +405,7 @@ public class TIMING_EXTENSION_RESOURCE : AUTOSAR_00048Lib.XmlCommonBase
   	
 	
 	
-	[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(IDENTIFIER), false)]
+	[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 	
 	public IDENTIFIER SHORT_NAME
 	{
@@ -423,7 +423,7 @@ public class TIMING_EXTENSION_RESOURCE : AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	public SHORT_NAME_FRAGMENTSBdL SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get { return m_SHORT_NAME_FRAGMENTS; }
 		set 
@@ -442,7 +442,7 @@ public class TIMING_EXTENSION_RESOURCE : AUTOSAR_00048Lib.XmlCommonBase
 	}
 	
 	
-	[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(MULTILANGUAGE_LONG_NAME))]
+	[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
@@ -461,7 +461,7 @@ public class TIMING_EXTENSION_RESOURCE : AUTOSAR_00048Lib.XmlCommonBase
 	}
 	
 	
-	[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
@@ -480,7 +480,7 @@ public class TIMING_EXTENSION_RESOURCE : AUTOSAR_00048Lib.XmlCommonBase
 	}
 	
 	
-	[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(CATEGORY_STRING))]
+	[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 	
 	public CATEGORY_STRING CATEGORY
 	{
@@ -499,7 +499,7 @@ public class TIMING_EXTENSION_RESOURCE : AUTOSAR_00048Lib.XmlCommonBase
 	}
 	
 	
-	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(ADMIN_DATA))]
+	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 	
 	public ADMIN_DATA ADMIN_DATA
 	{
@@ -518,7 +518,7 @@ public class TIMING_EXTENSION_RESOURCE : AUTOSAR_00048Lib.XmlCommonBase
 	}
 	
 	
-	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
@@ -697,7 +697,7 @@ public class TIMING_EXTENSION_RESOURCE : AUTOSAR_00048Lib.XmlCommonBase
 		// original. A null child stays null in the copy.
 		if (m_SHORT_NAME != null) newObject.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 		newObject.m_SHORT_NAME_FRAGMENTS = null;
-		if (m_SHORT_NAME_FRAGMENTS != null) newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBdL)m_SHORT_NAME_FRAGMENTS.Clone();
+		if (m_SHORT_NAME_FRAGMENTS != null) newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 		newObject.m_LONG_NAME = null;
 		if (m_LONG_NAME != null) newObject.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
 		newObject.m_DESC = null;
@@ -733,7 +733,7 @@ public class TIMING_EXTENSION_RESOURCE : AUTOSAR_00048Lib.XmlCommonBase
 protected string m_T;	
 protected string m_UUID;	
 protected IDENTIFIER m_SHORT_NAME;	
-protected SHORT_NAME_FRAGMENTSBdL m_SHORT_NAME_FRAGMENTS;	
+protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;	
 protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;	
 protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;	
 protected CATEGORY_STRING m_CATEGORY;	

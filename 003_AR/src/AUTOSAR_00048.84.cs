@@ -4,9 +4,7 @@ namespace AR
     using System.Xml.Serialization;
     using AUTOSAR_00048Lib;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
-    using LiquidTechnologies.Runtime.ErrorInformation;
-    using LiquidTechnologies.Runtime.RecoveryParser;
+    using static LiquidTechnologies.Runtime.Conversions;
 
 
     /// <summary>
@@ -311,7 +309,7 @@ namespace AR
 
         ///<summary>Gets and sets the value of this element's S attribute</summary>
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "",  "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "",  "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -336,7 +334,7 @@ namespace AR
 
         ///<summary>Gets and sets the value of this element's T attribute</summary>
 
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "",  "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "",  "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -364,7 +362,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the DESC child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -388,7 +386,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the CATEGORY child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -410,7 +408,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the INTRODUCTION child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -432,7 +430,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the ADMIN_DATA child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -569,7 +567,7 @@ namespace AR
 
         ///<summary>Gets and sets the value of this element's S attribute</summary>
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "",  "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "",  "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -592,7 +590,7 @@ namespace AR
 
         ///<summary>Gets and sets the value of this element's T attribute</summary>
 
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "",  "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "",  "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -617,7 +615,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the DESC child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -639,7 +637,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the CATEGORY child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -661,7 +659,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the INTRODUCTION child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -683,7 +681,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the ADMIN_DATA child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -705,7 +703,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the VARIATION_POINT child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -842,7 +840,7 @@ namespace AR
 
         ///<summary>Gets and sets the value of this element's S attribute</summary>
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "",  "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "",  "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -865,7 +863,7 @@ namespace AR
 
         ///<summary>Gets and sets the value of this element's T attribute</summary>
 
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "",  "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "",  "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -890,7 +888,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the DESC child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -912,7 +910,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the CATEGORY child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -934,7 +932,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the INTRODUCTION child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -956,7 +954,7 @@ namespace AR
         }
 
         ///<summary>Gets and sets the ADMIN_DATA child element of this element</summary>
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.ISeqClsOpt, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get

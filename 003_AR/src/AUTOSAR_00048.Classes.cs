@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 
 namespace AR
 {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ComplexType, "RECOVERY-VIA-APPLICATION-ACTION-TO-CLIENT-SERVER-OPERATION-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RECOVERY-VIA-APPLICATION-ACTION-TO-CLIENT-SERVER-OPERATION-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class RECOVERY_VIA_APPLICATION_ACTION_TO_CLIENT_SERVER_OPERATION_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	
@@ -37,7 +37,7 @@ namespace AR
 		
 		protected IDENTIFIER m_SHORT_NAME;	
 
-		protected SHORT_NAME_FRAGMENTSUR m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;	
 
@@ -136,7 +136,7 @@ namespace AR
 			returnRECOVERY_VIA_APPLICATION_ACTION_TO_CLIENT_SERVER_OPERATION_MAPPING.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null) 
 			{
-						returnRECOVERY_VIA_APPLICATION_ACTION_TO_CLIENT_SERVER_OPERATION_MAPPING.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSUR) m_SHORT_NAME_FRAGMENTS.Clone();
+						returnRECOVERY_VIA_APPLICATION_ACTION_TO_CLIENT_SERVER_OPERATION_MAPPING.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			returnRECOVERY_VIA_APPLICATION_ACTION_TO_CLIENT_SERVER_OPERATION_MAPPING.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) 
@@ -204,7 +204,7 @@ namespace AR
 		/// <summary>
 		///Attribute accessor for attribute S
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1)]
 		public string S
 		{
 			//Get S
@@ -233,7 +233,7 @@ namespace AR
 		/// <summary>
 		///Attribute accessor for attribute T
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1,  "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1,  "", "", "", "", -1, -1, -1)]
 		public string T
 		{
 			//Get T
@@ -265,7 +265,7 @@ namespace AR
 		/// <summary>
 		///Attribute accessor for attribute UUID
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1)]
 		public string UUID
 		{
 			//Get UUID
@@ -292,7 +292,7 @@ namespace AR
 		/// <summary>
 		///ChildElement accessor object for SHORT_NAME
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public  IDENTIFIER SHORT_NAME
 		{
 			get 
@@ -321,7 +321,7 @@ namespace AR
 		///ChildElement accessor object for SHORT_NAME_FRAGMENTS
 		/// </summary>
 		
-		public  SHORT_NAME_FRAGMENTSUR SHORT_NAME_FRAGMENTS
+		public  SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get 
 			{
@@ -344,7 +344,7 @@ namespace AR
 		/// <summary>
 		///ChildElement accessor object for LONG_NAME
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public  MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get 
@@ -366,7 +366,7 @@ namespace AR
 		/// <summary>
 		///ChildElement accessor object for DESC
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public  MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get 
@@ -388,7 +388,7 @@ namespace AR
 		/// <summary>
 		///ChildElement accessor object for CATEGORY
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public  CATEGORY_STRING CATEGORY
 		{
 			get 
@@ -410,7 +410,7 @@ namespace AR
 		/// <summary>
 		///ChildElement accessor object for ADMIN_DATA
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public  ADMIN_DATA ADMIN_DATA
 		{
 			get 
@@ -432,7 +432,7 @@ namespace AR
 		/// <summary>
 		///ChildElement accessor object for INTRODUCTION
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public  DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get 
@@ -476,7 +476,7 @@ namespace AR
 		/// <summary>
 		///ChildElement accessor object for VARIATION_POINT
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public  VARIATION_POINT VARIATION_POINT
 		{
 			get 
@@ -574,7 +574,7 @@ namespace AR
 		
 	}
 
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ComplexType, "REDUNDANCY-HANDLINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REDUNDANCY-HANDLINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REDUNDANCY_HANDLINGS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	
@@ -679,7 +679,7 @@ namespace AR
 	/// Serialises under the same element name as REDUNDANCY_HANDLINGS but holds file-array groups
 	/// instead of key-value-database groups.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ComplexType, "REDUNDANCY-HANDLINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REDUNDANCY-HANDLINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REDUNDANCY_HANDLINGSA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	
@@ -776,7 +776,7 @@ namespace AR
 		
 	}
 
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ComplexType, "REENTRANCY-LEVEL-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REENTRANCY-LEVEL-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REENTRANCY_LEVEL_ENUM : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	
@@ -852,7 +852,7 @@ namespace AR
 		/// <summary>
 		///Attribute accessor for attribute S
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1)]
 		public string S
 		{
 			//Get S
@@ -879,7 +879,7 @@ namespace AR
 		/// <summary>
 		///Attribute accessor for attribute T
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1,  "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1,  "", "", "", "", -1, -1, -1)]
 		public string T
 		{
 			//Get T
@@ -910,7 +910,7 @@ namespace AR
 		/// <summary>
 		/// Primitive values of Element REENTRANCY_LEVEL_ENUM
 		/// </summary>
-		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1,  "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1,  "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get 

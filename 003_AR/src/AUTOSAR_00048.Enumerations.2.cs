@@ -2,7 +2,6 @@ using System;
 using System.Collections.Specialized;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.GenericTypes;
 
 using AR;
 

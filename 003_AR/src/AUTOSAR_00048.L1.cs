@@ -18,7 +18,7 @@ namespace AR
     /// Maps this class to a choice group, not a real element. At most one of the three policy
     /// elements is meant to be present at a time.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElementChoice, XmlObjectBase.XmlElementType.XmlElementGroup, "DIAGNOSTIC-DTC-INFORMATION-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DIAGNOSTIC-DTC-INFORMATION-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class DIAGNOSTIC_DTC_INFORMATION_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Construction
@@ -129,7 +129,7 @@ namespace AR
         /// 
         /// Data type: BLUEPRINT_POLICY_LIST
         /// </para></summary>
-        [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(BLUEPRINT_POLICY_LIST))]
+        [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
         public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
         {
             get
@@ -164,7 +164,7 @@ namespace AR
         /// 
         /// Data type: BLUEPRINT_POLICY_NOT_MODIFIABLE
         /// </para></summary>
-        [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+        [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
         public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
         {
             get
@@ -197,7 +197,7 @@ namespace AR
         /// 
         /// Data type: BLUEPRINT_POLICY_SINGLE
         /// </para></summary>
-        [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(BLUEPRINT_POLICY_SINGLE))]
+        [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
         public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
         {
             get

@@ -19,7 +19,7 @@ namespace AR
     /// Maps this class to the DIAGNOSTIC-DTC-INFORMATION-INTERFACE element as an ordered sequence
     /// of child elements in the r4.0 namespace.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElementSequence, XmlObjectBase.XmlElementType.XmlElement, "DIAGNOSTIC-DTC-INFORMATION-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-DTC-INFORMATION-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_DTC_INFORMATION_INTERFACE : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Construction
@@ -56,7 +56,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSKL m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected BLUEPRINT_POLICYSBD m_BLUEPRINT_POLICYS;
         protected string_ m_SHORT_NAME_PATTERN;
@@ -160,7 +160,7 @@ namespace AR
             retVal.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                retVal.m_ANNOTATIONS = (ANNOTATIONSKL)m_ANNOTATIONS.Clone();
+                retVal.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
 
             retVal.m_VARIATION_POINT = null;
@@ -223,7 +223,7 @@ namespace AR
         /// 
         /// 
         /// </para></summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.PrimString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1L, -1L, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1L, -1L, -1, null)]
         public string S
         {
             get
@@ -252,7 +252,7 @@ namespace AR
         /// 
         /// 
         /// </para></summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.PrimString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1L, -1L, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1L, -1L, -1, null)]
         public string T
         {
             get
@@ -284,7 +284,7 @@ namespace AR
         /// 
         /// 
         /// </para></summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.PrimString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1L, -1L, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1L, -1L, -1, null)]
         public string UUID
         {
             get
@@ -314,7 +314,7 @@ namespace AR
         /// 
         /// Data type: IDENTIFIER
         /// </para></summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -378,7 +378,7 @@ namespace AR
         /// 
         /// Data type: MULTILANGUAGE_LONG_NAME
         /// </para></summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -408,7 +408,7 @@ namespace AR
         /// 
         /// Data type: MULTI_LANGUAGE_OVERVIEW_PARAGRAPH
         /// </para></summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -438,7 +438,7 @@ namespace AR
         /// 
         /// Data type: CATEGORY_STRING
         /// </para></summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -468,7 +468,7 @@ namespace AR
         /// 
         /// Data type: ADMIN_DATA
         /// </para></summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -498,7 +498,7 @@ namespace AR
         /// 
         /// Data type: DOCUMENTATION_BLOCK
         /// </para></summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -528,7 +528,7 @@ namespace AR
         /// 
         /// Data type: ANNOTATIONSKL
         /// </para></summary>
-        public ANNOTATIONSKL ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -557,7 +557,7 @@ namespace AR
         /// 
         /// Data type: VARIATION_POINT
         /// </para></summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -618,7 +618,7 @@ namespace AR
         /// 
         /// Data type: string_
         /// </para></summary>
-        [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(string_))]
+        [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
         public string_ SHORT_NAME_PATTERN
         {
             get

@@ -28,7 +28,7 @@ namespace AR
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
         
-        protected SHORT_NAME_FRAGMENTSPB m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -40,7 +40,7 @@ namespace AR
         
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        protected ANNOTATIONSOJ m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         
         protected VARIATION_POINT m_VARIATION_POINT;
         
@@ -115,7 +115,7 @@ namespace AR
             clone.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                clone.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSPB)(m_SHORT_NAME_FRAGMENTS.Clone()));
+                clone.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             clone.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -145,7 +145,7 @@ namespace AR
             clone.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                clone.m_ANNOTATIONS = ((ANNOTATIONSOJ)(m_ANNOTATIONS.Clone()));
+                clone.m_ANNOTATIONS = ((ANNOTATIONS)(m_ANNOTATIONS.Clone()));
             }
             clone.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -175,7 +175,7 @@ namespace AR
         
         //XSD attribute FQDN is: S
         //XSD attribute type FQDN is: xsd:normalizedString
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_normalizedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -198,7 +198,7 @@ namespace AR
         
         //XSD attribute FQDN is: T
         //XSD attribute type FQDN is: xsd:normalizedString
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_normalizedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -223,7 +223,7 @@ namespace AR
         
         //XSD attribute FQDN is: UUID
         //XSD attribute type FQDN is: xsd:normalizedString
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_normalizedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -244,7 +244,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#SHORT-NAME
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#IDENTIFIER
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -267,7 +267,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#SHORT-NAME-FRAGMENTS
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#SHORT-NAME-FRAGMENTSPB
-        public SHORT_NAME_FRAGMENTSPB SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -289,7 +289,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#LONG-NAME
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#MULTILANGUAGE_LONG_NAME
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -310,7 +310,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#DESC
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#MULTI_LANGUAGE_OVERVIEW_PARAGRAPH
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -331,7 +331,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#CATEGORY
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#CATEGORY_STRING
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -352,7 +352,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#ADMIN-DATA
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#ADMIN_DATA
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -373,7 +373,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#INTRODUCTION
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#DOCUMENTATION_BLOCK
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -394,7 +394,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#ANNOTATIONS
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#ANNOTATIONSOJ
-        public ANNOTATIONSOJ ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -414,7 +414,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#VARIATION-POINT
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#VARIATION_POINT
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -174,7 +174,7 @@ namespace AR
         
         //XSD attribute FQDN is: S
         //XSD attribute type FQDN is: xsd:normalizedString
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_normalizedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -195,7 +195,7 @@ namespace AR
         
         //XSD attribute FQDN is: T
         //XSD attribute type FQDN is: xsd:normalizedString
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_normalizedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -220,7 +220,7 @@ namespace AR
         
         //XSD attribute FQDN is: UUID
         //XSD attribute type FQDN is: xsd:normalizedString
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_normalizedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -241,7 +241,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#SHORT-NAME
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#IDENTIFIER
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -281,7 +281,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#LONG-NAME
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#MULTILANGUAGE_LONG_NAME
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -302,7 +302,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#DESC
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#MULTI_LANGUAGE_OVERVIEW_PARAGRAPH
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -323,7 +323,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#CATEGORY
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#CATEGORY_STRING
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -344,7 +344,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#ADMIN-DATA
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#ADMIN_DATA
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -365,7 +365,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#INTRODUCTION
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#DOCUMENTATION_BLOCK
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -406,7 +406,7 @@ namespace AR
         
         //XSD element FQDN is: http://autosar.org/schema/r4.0#VARIATION-POINT
         //XSD element type FQDN is: http://autosar.org/schema/r4.0#VARIATION_POINT
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.element, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

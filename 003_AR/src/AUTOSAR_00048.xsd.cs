@@ -5,12 +5,12 @@ namespace AR
     /// namespace in the attributes below must match the schema text exactly, because they are the
     /// tags written to and matched against the XML.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Element, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "BSW-ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT", "http://autosar.org/schema/r4.0", 
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BSW-ASYNCHRONOUS-SERVER-CALL-RETURNS-EVENT", "http://autosar.org/schema/r4.0", 
         true, false, false)]
     public class BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1,-1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1,-1, null)]
         public string S
         {
             get
@@ -32,7 +32,7 @@ namespace AR
         }
 
         protected string m_T;
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
            -1,-1, "", "", "", "", -1, -1,-1, null)]
         public string T
         {
@@ -61,7 +61,7 @@ namespace AR
 
 
         protected string m_UUID;
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1,-1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1,-1, null)]
         public string UUID
         {
             get
@@ -82,7 +82,7 @@ namespace AR
 
 
         protected AR.IDENTIFIER m_SHORT_NAME;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME
         {
             get
@@ -130,7 +130,7 @@ namespace AR
 
 
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -149,7 +149,7 @@ namespace AR
             }
         }
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -168,7 +168,7 @@ namespace AR
             }
         }
         protected AR.CATEGORY_STRING m_CATEGORY;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY
         {
             get
@@ -187,7 +187,7 @@ namespace AR
             }
         }
         protected AR.ADMIN_DATA m_ADMIN_DATA;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA
         {
             get
@@ -206,7 +206,7 @@ namespace AR
             }
         }
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -327,7 +327,7 @@ namespace AR
 
 
         protected AR.VARIATION_POINT m_VARIATION_POINT;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT
         {
             get
@@ -526,12 +526,12 @@ namespace AR
     /// Maps the result point of an asynchronous server call. It carries no UUID and has fewer
     /// children than the returns event, but follows the same rules.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Element, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "BSW-ASYNCHRONOUS-SERVER-CALL-RESULT-POINT", "http://autosar.org/schema/r4.0", 
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BSW-ASYNCHRONOUS-SERVER-CALL-RESULT-POINT", "http://autosar.org/schema/r4.0", 
         true, false, false)]
     public class BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1,-1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1,-1, null)]
         public string S
         {
             get
@@ -551,7 +551,7 @@ namespace AR
         }
 
         protected string m_T;
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
            -1,-1, "", "", "", "", -1, -1,-1, null)]
         public string T
         {
@@ -576,7 +576,7 @@ namespace AR
 
 
         protected AR.IDENTIFIER m_SHORT_NAME;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME
         {
             get
@@ -597,8 +597,8 @@ namespace AR
         }
 
 
-        protected AR.SHORT_NAME_FRAGMENTSBfW m_SHORT_NAME_FRAGMENTS;
-        public AR.SHORT_NAME_FRAGMENTSBfW SHORT_NAME_FRAGMENTS
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -640,7 +640,7 @@ namespace AR
 
 
         protected AR.VARIATION_POINT m_VARIATION_POINT;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT
         {
             get
@@ -727,7 +727,7 @@ namespace AR
             // left them.
             if (this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                newObject.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBfW)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                newObject.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
             if (this.m_CONTEXT_LIMITATION_REFS != null)
             {

@@ -9,7 +9,7 @@ namespace AR
 	/// <summary>
 	/// The root element of the class DTC-STATUS-CHANGE-NOTIFICATION-NEEDS
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EG_OPTIONAL,XmlObjectBase.XmlElementType.CONCRETE, "DTC-STATUS-CHANGE-NOTIFICATION-NEEDS", "http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "DTC-STATUS-CHANGE-NOTIFICATION-NEEDS", "http://autosar.org/schema/r4.0",true,false,false)]
 	public   class DTC_STATUS_CHANGE_NOTIFICATION_NEEDS : XmlCommonBase
 	{
  		public DTC_STATUS_CHANGE_NOTIFICATION_NEEDS()
@@ -82,7 +82,7 @@ namespace AR
 
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				xd.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSOE) ((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
+				xd.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) ((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 
 			xd.m_LONG_NAME = null;
@@ -124,14 +124,14 @@ namespace AR
 
 			if (m_ANNOTATIONS != null)
 			{
-				xd.m_ANNOTATIONS = (ANNOTATIONSOQ) ((XmlObjectBase) m_ANNOTATIONS).Clone();
+				xd.m_ANNOTATIONS = (ANNOTATIONS) ((XmlObjectBase) m_ANNOTATIONS).Clone();
 			}
 
 			xd.m_AUDIENCES = null;
 
 			if (m_AUDIENCES != null)
 			{
-				xd.m_AUDIENCES = (AUDIENCESH) ((XmlObjectBase) m_AUDIENCES).Clone();
+				xd.m_AUDIENCES = (AUDIENCES) ((XmlObjectBase) m_AUDIENCES).Clone();
 			}
 
 			xd.m_DIAG_REQUIREMENT = null;
@@ -174,7 +174,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := @S
         /// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.E_CONVERT_AS_STRING, null, WhitespaceUtils.WhitespaceRule.E_WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get 
@@ -202,7 +202,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := @T
         /// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.E_CONVERT_AS_STRING, null, WhitespaceUtils.WhitespaceRule.E_WS_PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get 
@@ -232,7 +232,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := @UUID
         /// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.E_CONVERT_AS_STRING, null,  WhitespaceUtils.WhitespaceRule.E_WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get 
@@ -261,7 +261,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := SHORT-NAME
         /// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -290,8 +290,8 @@ namespace AR
 		 /// <summary>
         /// Item ID := SHORT-NAME-FRAGMENTS
         /// </summary>
-		[ElementInfoSeqClsCompactOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(SHORT_NAME_FRAGMENTSOE))]
-		public SHORT_NAME_FRAGMENTSOE SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -318,7 +318,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := LONG-NAME
         /// </summary>
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -344,7 +344,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := DESC
         /// </summary>
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -370,7 +370,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := CATEGORY
         /// </summary>
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -396,7 +396,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := ADMIN-DATA
         /// </summary>
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -422,7 +422,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := INTRODUCTION
         /// </summary>
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -448,8 +448,8 @@ namespace AR
 		 /// <summary>
         /// Item ID := ANNOTATIONS
         /// </summary>
-		[ElementInfoSeqClsCompactOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(ANNOTATIONSOQ))]
-		public ANNOTATIONSOQ ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -474,8 +474,8 @@ namespace AR
 		 /// <summary>
         /// Item ID := AUDIENCES
         /// </summary>
-		[ElementInfoSeqClsCompactOptAttribute("AUDIENCES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(AUDIENCESH))]
-		public AUDIENCESH AUDIENCES
+		[ElementInfoSeqClsOpt("AUDIENCES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUDIENCES))]
+		public AUDIENCES AUDIENCES
 		{
 			get
 			{
@@ -500,7 +500,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := DIAG-REQUIREMENT
         /// </summary>
-		[ElementInfoSeqClsCompactOptAttribute("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(DIAG_REQUIREMENT_ID_STRING))]
+		[ElementInfoSeqClsOpt("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAG_REQUIREMENT_ID_STRING))]
 		public DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT
 		{
 			get
@@ -526,7 +526,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := SECURITY-ACCESS-LEVEL
         /// </summary>
-		[ElementInfoSeqClsCompactOptAttribute("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER SECURITY_ACCESS_LEVEL
 		{
 			get
@@ -552,7 +552,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := DTC-FORMAT-TYPE
         /// </summary>
-		[ElementInfoSeqClsCompactOptAttribute("DTC-FORMAT-TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(DTC_FORMAT_TYPE_ENUM))]
+		[ElementInfoSeqClsOpt("DTC-FORMAT-TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DTC_FORMAT_TYPE_ENUM))]
 		public DTC_FORMAT_TYPE_ENUM DTC_FORMAT_TYPE
 		{
 			get
@@ -597,7 +597,7 @@ namespace AR
 
 		protected IDENTIFIER  m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSOE  m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
 
 		protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
 
@@ -609,9 +609,9 @@ namespace AR
 
 		protected DOCUMENTATION_BLOCK  m_INTRODUCTION;
 
-		protected ANNOTATIONSOQ  m_ANNOTATIONS;
+		protected ANNOTATIONS  m_ANNOTATIONS;
 
-		protected AUDIENCESH  m_AUDIENCES;
+		protected AUDIENCES  m_AUDIENCES;
 
 		protected DIAG_REQUIREMENT_ID_STRING  m_DIAG_REQUIREMENT;
 
@@ -627,7 +627,7 @@ namespace AR
 	/// <summary>
 	/// The root element of the class DYNAMIC-ACTION-REF
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EG_OPTIONAL,XmlObjectBase.XmlElementType.CONCRETE, "DYNAMIC-ACTION-REF", "http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "DYNAMIC-ACTION-REF", "http://autosar.org/schema/r4.0",true,true,false)]
 	public   class DYNAMIC_ACTION_REF : XmlCommonBase, IREF
 	{
  		public DYNAMIC_ACTION_REF()
@@ -702,7 +702,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := @S
         /// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.E_CONVERT_AS_STRING, null, WhitespaceUtils.WhitespaceRule.E_WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get 
@@ -730,7 +730,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := @T
         /// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.E_CONVERT_AS_STRING, null, WhitespaceUtils.WhitespaceRule.E_WS_PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get 
@@ -760,7 +760,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := @BASE
         /// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.E_CONVERT_AS_STRING, null, WhitespaceUtils.WhitespaceRule.E_WS_PRESERVE, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get 
@@ -789,7 +789,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := @BLUEPRINT-VALUE
         /// </summary>
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.E_CONVERT_AS_STRING, null, WhitespaceUtils.WhitespaceRule.E_WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get 
@@ -815,7 +815,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := @INDEX
         /// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.E_CONVERT_AS_STRING, null, WhitespaceUtils.WhitespaceRule.E_WS_PRESERVE, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get 
@@ -865,7 +865,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := PrimitiveValue
         /// </summary>
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.E_CONVERT_AS_STRING, null, WhitespaceUtils.WhitespaceRule.E_WS_PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
@@ -922,7 +922,7 @@ namespace AR
 	/// <summary>
 	/// The root element of the class DYNAMIC-ACTION-REFS
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EG_OPTIONAL,XmlObjectBase.XmlElementType.CONCRETE, "DYNAMIC-ACTION-REFS", "http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "DYNAMIC-ACTION-REFS", "http://autosar.org/schema/r4.0",true,false,false)]
 	public   class DYNAMIC_ACTION_REFS : XmlCommonBase
 	{
  		public DYNAMIC_ACTION_REFS()
@@ -985,7 +985,7 @@ namespace AR
 		 /// <summary>
         /// Item ID := DYNAMIC-ACTION-REF
         /// </summary>
-		[ElementInfoSeqCollectionAttribute("DYNAMIC-ACTION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CONCRETE, typeof(DYNAMIC_ACTION_REF), typeof(XmlObjectCollection<DYNAMIC_ACTION_REF>), 0, -1)]
+		[ElementInfoSeqClsCol("DYNAMIC-ACTION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DYNAMIC_ACTION_REF), typeof(XmlObjectCollection<DYNAMIC_ACTION_REF>), 0, -1)]
 		public XmlObjectCollection<DYNAMIC_ACTION_REF> DYNAMIC_ACTION_REF
 		{
 			get

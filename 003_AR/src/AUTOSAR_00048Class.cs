@@ -100,7 +100,7 @@ namespace AR
         /// Free-form string attribute. It has no pattern, so only whitespace preservation is
         /// applied on set.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -123,7 +123,7 @@ namespace AR
         /// The pattern accepts a date, optionally followed by a time and a zone. For example,
         /// "2020-01-31" and "2020-01-31T08:15:00+02:00" both match, while "2020-1-31" does not.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -290,7 +290,7 @@ namespace AR
             }
         }
         
-        [ElementInfoColArray("NV-DATA-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NV_DATA_PORT_ANNOTATION), 0L, -1L)]
+        [ElementInfoSeqClsCol("NV-DATA-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NV_DATA_PORT_ANNOTATION), 0L, -1L)]
         public XmlObjectCollection<NV_DATA_PORT_ANNOTATION> NV_DATA_PORT_ANNOTATION
         {
             get
@@ -359,7 +359,7 @@ namespace AR
             }
         }
         
-        [ElementInfoColArray("NV-DATA-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NV_DATA_PORT_ANNOTATION), 0L, -1L)]
+        [ElementInfoSeqClsCol("NV-DATA-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NV_DATA_PORT_ANNOTATION), 0L, -1L)]
         public XmlObjectCollection<NV_DATA_PORT_ANNOTATION> NV_DATA_PORT_ANNOTATION
         {
             get
@@ -428,7 +428,7 @@ namespace AR
             }
         }
         
-        [ElementInfoColArray("NV-DATA-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NV_DATA_PORT_ANNOTATION), 0L, -1L)]
+        [ElementInfoSeqClsCol("NV-DATA-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NV_DATA_PORT_ANNOTATION), 0L, -1L)]
         public XmlObjectCollection<NV_DATA_PORT_ANNOTATION> NV_DATA_PORT_ANNOTATION
         {
             get
@@ -497,7 +497,7 @@ namespace AR
             }
         }
         
-        [ElementInfoColArray("VARIABLE-DATA-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIABLE_DATA_PROTOTYPE), 0L, -1L)]
+        [ElementInfoSeqClsCol("VARIABLE-DATA-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIABLE_DATA_PROTOTYPE), 0L, -1L)]
         public XmlObjectCollection<VARIABLE_DATA_PROTOTYPE> VARIABLE_DATA_PROTOTYPE
         {
             get
@@ -592,7 +592,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -615,7 +615,7 @@ namespace AR
         /// This attribute has the same date/time pattern as NV_DATA_PORT_ANNOTATION.T. For example,
         /// "2020-01-31T08:15:00Z" matches.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get

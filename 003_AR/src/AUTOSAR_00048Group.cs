@@ -9,7 +9,7 @@ namespace AR
 	/// <br/>
 	/// Represents the XSD type "ECUC-DEFINITION-COLLECTION_SeqD_BLUEPRINT-POLICYS_Group"
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "ECUC-DEFINITION-COLLECTION_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECUC-DEFINITION-COLLECTION_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class ECUC_DEFINITION_COLLECTION_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase
 	{
 		/// <summary>
@@ -350,7 +350,7 @@ namespace AR
 		/// This attribute should be available in all source files.
 		/// S
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -378,7 +378,7 @@ namespace AR
 		/// This attribute should be available in all source files.
 		/// T
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -399,7 +399,7 @@ namespace AR
 		/// Type: string, restricted by pattern and length
 		/// base
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, (long)128, "", "", "", "", -1L, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, (long)128, "", "", "", "", -1L, (long)-1, (long)-1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -423,7 +423,7 @@ namespace AR
 		/// <summary>
 		/// Type: string
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -453,7 +453,7 @@ namespace AR
 		/// <documentation xml:lang="EN">All elements</documentation>
 		/// INDEX
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -493,7 +493,7 @@ namespace AR
 		/// <summary>
 		/// Type: Primitive, restricted by pattern
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

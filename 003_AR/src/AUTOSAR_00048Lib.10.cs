@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 #pragma warning disable 1587
@@ -19,20 +19,20 @@ namespace AR
     #pragma warning restore 1570
     #pragma warning disable 1591
 
-    [LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.NONE, XmlElementType.NONE, "CAN-CLUSTER", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "CAN-CLUSTER", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CAN_CLUSTER : XmlCommonBase
     {
         protected System.String m_S;
         protected System.String m_T;
         protected System.String m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBbN m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSB_LE m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected CAN_CLUSTER_VARIANTS m_CAN_CLUSTER_VARIANTS;
         
@@ -58,7 +58,7 @@ namespace AR
         /// </summary>
         protected override void Init()
         {
-            Registration.iRegistrationIndicator = RegistrationCode.RC_NONE;
+            Registration.iRegistrationIndicator = 0;
             m_S = null;
             m_T = null;
             m_UUID = null;
@@ -98,7 +98,7 @@ namespace AR
             obj.m_SHORT_NAME_FRAGMENTS = null;
             if (null != m_SHORT_NAME_FRAGMENTS)
             {
-                obj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBbN)m_SHORT_NAME_FRAGMENTS.Clone();
+                obj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             obj.m_LONG_NAME = null;
             if (null != m_LONG_NAME)
@@ -128,7 +128,7 @@ namespace AR
             obj.m_ANNOTATIONS = null;
             if (null != m_ANNOTATIONS)
             {
-                obj.m_ANNOTATIONS = (AR.ANNOTATIONSB_LE)m_ANNOTATIONS.Clone();
+                obj.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             obj.m_VARIATION_POINT = null;
             if (null != m_VARIATION_POINT)
@@ -156,7 +156,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get
@@ -183,7 +183,7 @@ namespace AR
         /// are accepted, while "2015-3-1" is not, because each date part needs its full count of
         /// digits.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get
@@ -206,7 +206,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String UUID
         {
             get
@@ -225,7 +225,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE, typeof(AR.IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME
         {
             get
@@ -248,7 +248,7 @@ namespace AR
             }
         }
 
-        public AR.SHORT_NAME_FRAGMENTSBbN SHORT_NAME_FRAGMENTS
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -268,7 +268,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -287,7 +287,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -306,7 +306,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE, typeof(AR.CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY
         {
             get
@@ -325,7 +325,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE, typeof(AR.ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA
         {
             get
@@ -344,7 +344,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE, typeof(AR.DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -363,7 +363,7 @@ namespace AR
             }
         }
 
-        public AR.ANNOTATIONSB_LE ANNOTATIONS
+        public AR.ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -381,7 +381,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE, typeof(AR.VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT
         {
             get
@@ -440,7 +440,7 @@ namespace AR
         }
     }
     
-    [LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.NONE, XmlElementType.NONE, "CAN-CLUSTER-BUS-OFF-RECOVERY", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "CAN-CLUSTER-BUS-OFF-RECOVERY", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CAN_CLUSTER_BUS_OFF_RECOVERY : XmlCommonBase
     {
         protected System.String m_S;
@@ -465,7 +465,7 @@ namespace AR
         
         protected override void Init()
         {
-            Registration.iRegistrationIndicator = RegistrationCode.RC_NONE;
+            Registration.iRegistrationIndicator = 0;
             m_S = null;
             m_T = null;
             m_BOR_COUNTER_L_1_TO_L_2 = null;
@@ -523,7 +523,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get
@@ -546,7 +546,7 @@ namespace AR
         /// This carries the same date pattern as the T attribute on CAN_CLUSTER, so a stamp
         /// accepted on one of these classes is accepted on all three.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get
@@ -672,7 +672,7 @@ namespace AR
             return this;
         }
     }
-    [LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.NONE, XmlElementType.NONE, "CAN-CLUSTER-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "CAN-CLUSTER-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CAN_CLUSTER_CONDITIONAL : XmlCommonBase
     {
         protected System.String m_S;
@@ -700,7 +700,7 @@ namespace AR
         
         protected override void Init()
         {
-            Registration.iRegistrationIndicator = RegistrationCode.RC_NONE;
+            Registration.iRegistrationIndicator = 0;
             m_S = null;
             m_T = null;
             m_BAUDRATE = null;
@@ -776,7 +776,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get
@@ -799,7 +799,7 @@ namespace AR
         /// This carries the same optional time and zone suffix as the other T attributes.
         /// "YYYY-MM-DD" alone is valid.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get
@@ -951,7 +951,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE, typeof(AR.VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT
         {
             get

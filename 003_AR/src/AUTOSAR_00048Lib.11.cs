@@ -1,4 +1,4 @@
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 namespace AR
@@ -25,13 +25,13 @@ namespace AR
   protected string     m_T;
   protected string     m_UUID;
   protected IDENTIFIER m_SHORT_NAME;
-  protected SHORT_NAME_FRAGMENTSB_M     m_SHORT_NAME_FRAGMENTS;
+  protected SHORT_NAME_FRAGMENTS     m_SHORT_NAME_FRAGMENTS;
   protected MULTILANGUAGE_LONG_NAME     m_LONG_NAME;
   protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH     m_DESC;
   protected CATEGORY_STRING     m_CATEGORY;
   protected ADMIN_DATA     m_ADMIN_DATA;
   protected DOCUMENTATION_BLOCK     m_INTRODUCTION;
-  protected ANNOTATIONSZK     m_ANNOTATIONS;
+  protected ANNOTATIONS     m_ANNOTATIONS;
   protected VARIATION_POINT     m_VARIATION_POINT;
   protected BLUEPRINT_POLICYSDR     m_BLUEPRINT_POLICYS;
   protected string_     m_SHORT_NAME_PATTERN;
@@ -117,7 +117,7 @@ namespace AR
     newClass.m_SHORT_NAME_FRAGMENTS  = null;
     if (m_SHORT_NAME_FRAGMENTS!=null) 
     {
-     newClass.m_SHORT_NAME_FRAGMENTS  = (SHORT_NAME_FRAGMENTSB_M)m_SHORT_NAME_FRAGMENTS.Clone();
+     newClass.m_SHORT_NAME_FRAGMENTS  = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
     }
     newClass.m_LONG_NAME  = null;
     if (m_LONG_NAME!=null) 
@@ -147,7 +147,7 @@ namespace AR
     newClass.m_ANNOTATIONS  = null;
     if (m_ANNOTATIONS!=null) 
     {
-     newClass.m_ANNOTATIONS  = (ANNOTATIONSZK)m_ANNOTATIONS.Clone();
+     newClass.m_ANNOTATIONS  = (ANNOTATIONS)m_ANNOTATIONS.Clone();
     }
     newClass.m_VARIATION_POINT  = null;
     if (m_VARIATION_POINT!=null) 
@@ -229,7 +229,7 @@ namespace AR
     return "http://autosar.org/schema/r4.0";
    }
   }
-  [AttributeInfoPrimitive( "S", "", true, ConversionType.xsd_string, null, WhitespaceUtils.WhitespaceRule.preserve, ""
+  [AttributeInfoPrimitive( "S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, ""
 , -1 ,-1, ""  , ""  , ""  , ""  ,-1,-1,-1, null
 )]
   public string S
@@ -250,7 +250,7 @@ namespace AR
     return m_S;
    }
   }
-  [AttributeInfoPrimitive( "T", "", true, ConversionType.xsd_string, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
+  [AttributeInfoPrimitive( "T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
 , -1 ,-1, ""  , ""  , ""  , ""  ,-1,-1,-1, null
 )]
   public string T
@@ -274,7 +274,7 @@ namespace AR
     return m_T;
    }
   }
-  [AttributeInfoPrimitive( "UUID", "", true, ConversionType.xsd_string, null, WhitespaceUtils.WhitespaceRule.preserve, ""
+  [AttributeInfoPrimitive( "UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, ""
 , -1 ,-1, ""  , ""  , ""  , ""  ,-1,-1,-1, null
 )]
   public string UUID
@@ -319,7 +319,7 @@ namespace AR
      return m_SHORT_NAME;
     }
   }
-  public SHORT_NAME_FRAGMENTSB_M SHORT_NAME_FRAGMENTS
+  public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
   {
     set
     {
@@ -449,7 +449,7 @@ namespace AR
      return m_INTRODUCTION;
     }
   }
-  public ANNOTATIONSZK ANNOTATIONS
+  public ANNOTATIONS ANNOTATIONS
   {
     set
     {

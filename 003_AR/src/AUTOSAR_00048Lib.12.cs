@@ -16,7 +16,7 @@ namespace AR
     ///		
     ///The resolution of the namespace can be done in UPWARD or RELAXED style.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "CONSTANT-VALUE-MAPPING-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSTANT-VALUE-MAPPING-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class CONSTANT_VALUE_MAPPING_REFB : global::AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         /// <summary>
@@ -95,7 +95,7 @@ namespace AR
         /// <summary>
         ///Short name reference
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -122,7 +122,7 @@ namespace AR
         /// <summary>
         ///Timestamp of the last update of Reference object.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -154,7 +154,7 @@ namespace AR
         ///		It is the package or polymorphic type defining the role of the referenced Element.
         ///		Furthermore the resolution of this namespace is issued in RELAXED style.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -182,7 +182,7 @@ namespace AR
         /// <summary>
         ///Used to identify the name object_name of the blueprinted object which is replaced by VALUE.                                      
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -209,7 +209,7 @@ namespace AR
         ///Contains the absolute array index (starting at 0) of this CONSTANT-VALUE-MAPPING in the toplevel array divided by 8. It can be regarded as an address, hence tools are free to assume an order by it. The value is ignored for mapping constants used as initValues.
         ///		The Primitive Attribute index has no influence on the ordering of elements within the ReferrableSequences.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -257,7 +257,7 @@ namespace AR
         /// most 127 letters, digits or underscores, with an optional leading slash: "/Pkg/Map_1"
         /// and "Map" match, "Pkg//Map" does not.
         /// </summary>
-        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get
@@ -294,7 +294,7 @@ namespace AR
     ///		
     ///The resolution of the namespace can be done in UPWARD or RELAXED style.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "CONSTANT-VALUE-MAPPING-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSTANT-VALUE-MAPPING-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class CONSTANT_VALUE_MAPPING_REFC : global::AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         /// <summary>
@@ -362,7 +362,7 @@ namespace AR
         /// <summary>
         ///Short name reference
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -386,7 +386,7 @@ namespace AR
         /// <summary>
         ///Timestamp of the last update of Reference object.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -415,7 +415,7 @@ namespace AR
         ///		It is the package or polymorphic type defining the role of the referenced Element.
         ///		Furthermore the resolution of this namespace is issued in RELAXED style.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -441,7 +441,7 @@ namespace AR
         /// <summary>
         ///Used to identify the name object_name of the blueprinted object which is replaced by VALUE.                                      
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -466,7 +466,7 @@ namespace AR
         ///Contains the absolute array index (starting at 0) of this CONSTANT-VALUE-MAPPING in the toplevel array divided by 8. It can be regarded as an address, hence tools are free to assume an order by it. The value is ignored for mapping constants used as initValues.
         ///		The Primitive Attribute index has no influence on the ordering of elements within the ReferrableSequences.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -506,7 +506,7 @@ namespace AR
                 m_DEST = value;
             }
         }
-        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get
@@ -530,7 +530,7 @@ namespace AR
     /// <summary>
     ///References to all CONSTANT-VALUE-MAPPINGs.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "CONSTANT-VALUE-MAPPING-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSTANT-VALUE-MAPPING-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONSTANT_VALUE_MAPPING_REFS : global::AUTOSAR_00048Lib.XmlCommonBase
     {
 
@@ -600,7 +600,7 @@ namespace AR
     /// <summary>
     ///References to all CONSTANT-VALUE-MAPPINGs.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "CONSTANT-VALUE-MAPPING-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSTANT-VALUE-MAPPING-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONSTANT_VALUE_MAPPING_REFSA : global::AUTOSAR_00048Lib.XmlCommonBase
     {
 
@@ -658,7 +658,7 @@ namespace AR
     /// <summary>
     ///References to all CONSTANT-VALUE-MAPPINGs.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "CONSTANT-VALUE-MAPPING-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSTANT-VALUE-MAPPING-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONSTANT_VALUE_MAPPING_REFSB : global::AUTOSAR_00048Lib.XmlCommonBase
     {
 
@@ -718,7 +718,7 @@ namespace AR
     /// <summary>
     ///References to all CONSTANT-VALUE-MAPPINGs.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "CONSTANT-VALUE-MAPPING-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSTANT-VALUE-MAPPING-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONSTANT_VALUE_MAPPING_REFSC : global::AUTOSAR_00048Lib.XmlCommonBase
     {
 

@@ -3,7 +3,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", 
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", 
     true, true, false)]
   // Container for elements of type 'CONTEXT-COMPONENT-REF'
   public class CONTEXT_COMPONENT_REFO : XmlCommonBase,  IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
@@ -64,7 +64,7 @@ namespace AR
     }
 
     
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string S
     {
@@ -83,7 +83,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string T
     {
@@ -103,7 +103,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1,null)]
     public string base_
     {
@@ -123,7 +123,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string BLUEPRINT_VALUE
     {
@@ -142,7 +142,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string INDEX
     {
@@ -170,8 +170,8 @@ namespace AR
     }
     
     
-      [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,
+      [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,
         "", "", "", "", -1, -1, -1)]
  	public string PrimitiveValue
 	{
@@ -197,7 +197,7 @@ namespace AR
 
   }
 
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "CONTEXT-COMPOSITION-REF", "http://autosar.org/schema/r4.0", 
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONTEXT-COMPOSITION-REF", "http://autosar.org/schema/r4.0", 
     true, true, false)]
   // Container for elements of type 'CONTEXT-COMPOSITION-REF'
   public class CONTEXT_COMPOSITION_REF : XmlCommonBase,  IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
@@ -258,7 +258,7 @@ namespace AR
     }
 
     
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string S
     {
@@ -277,7 +277,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string T
     {
@@ -297,7 +297,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1,null)]
     public string base_
     {
@@ -317,7 +317,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string BLUEPRINT_VALUE
     {
@@ -336,7 +336,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string INDEX
     {
@@ -364,8 +364,8 @@ namespace AR
     }
     
     
-      [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,
+      [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,
         "", "", "", "", -1, -1, -1)]
  	public string PrimitiveValue
 	{
@@ -391,7 +391,7 @@ namespace AR
 
   }
 
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "CONTEXT-COMPOSITION-REF", "http://autosar.org/schema/r4.0", 
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONTEXT-COMPOSITION-REF", "http://autosar.org/schema/r4.0", 
     true, true, false)]
   // Container for elements of type 'CONTEXT-COMPOSITION-REF'
   public class CONTEXT_COMPOSITION_REFA : XmlCommonBase,  IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
@@ -452,7 +452,7 @@ namespace AR
     }
 
     
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string S
     {
@@ -471,7 +471,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string T
     {
@@ -491,7 +491,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1,null)]
     public string base_
     {
@@ -511,7 +511,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string BLUEPRINT_VALUE
     {
@@ -530,7 +530,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string INDEX
     {
@@ -558,8 +558,8 @@ namespace AR
     }
     
     
-      [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,
+      [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,
         "", "", "", "", -1, -1, -1)]
  	public string PrimitiveValue
 	{
@@ -585,7 +585,7 @@ namespace AR
 
   }
 
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "CONTEXT-COMPOSITION-REF", "http://autosar.org/schema/r4.0", 
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONTEXT-COMPOSITION-REF", "http://autosar.org/schema/r4.0", 
     true, true, false)]
   // Container for elements of type 'CONTEXT-COMPOSITION-REF'
   public class CONTEXT_COMPOSITION_REFB : XmlCommonBase,  IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
@@ -646,7 +646,7 @@ namespace AR
     }
 
     
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string S
     {
@@ -665,7 +665,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string T
     {
@@ -685,7 +685,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1,null)]
     public string base_
     {
@@ -705,7 +705,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string BLUEPRINT_VALUE
     {
@@ -724,7 +724,7 @@ namespace AR
     }
 
             
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX",  "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
       "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1,null)]
     public string INDEX
     {
@@ -752,8 +752,8 @@ namespace AR
     }
     
     
-      [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,
+      [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,
         "", "", "", "", -1, -1, -1)]
  	public string PrimitiveValue
 	{

@@ -85,7 +85,7 @@ namespace AR {
     }
 
     // Gets or sets the S property.
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get {
         return m_S;
@@ -104,7 +104,7 @@ namespace AR {
     }
 
     // Gets or sets the T property.
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get {
         return m_T;
@@ -124,7 +124,7 @@ namespace AR {
     }
 
     // Gets or sets the BASE property.
-    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_ {
       get {
         return m_BASE;
@@ -143,7 +143,7 @@ namespace AR {
     }
 
     // Gets or sets the BLUEPRINT-VALUE property.
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE {
       get {
         return m_BLUEPRINT_VALUE;
@@ -160,7 +160,7 @@ namespace AR {
     }
 
     // Gets or sets the INDEX property.
-    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX {
       get {
         return m_INDEX;
@@ -192,7 +192,7 @@ namespace AR {
     }
 
     // Provides access to the primitive value of this instance - For internal use only
-    [PrimitiveValueInfo(Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue {
       get {
         return _primitiveValue;
@@ -301,7 +301,7 @@ namespace AR {
     }
 
     // Gets or sets the S property.
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get {
         return m_S;
@@ -318,7 +318,7 @@ namespace AR {
     }
 
     // Gets or sets the T property.
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get {
         return m_T;
@@ -337,7 +337,7 @@ namespace AR {
     }
 
     // Gets or sets the BASE property.
-    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_ {
       get {
         return m_BASE;
@@ -356,7 +356,7 @@ namespace AR {
     }
 
     // Gets or sets the BLUEPRINT-VALUE property.
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE {
       get {
         return m_BLUEPRINT_VALUE;
@@ -372,7 +372,7 @@ namespace AR {
     }
 
     // Gets or sets the INDEX property.
-    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX {
       get {
         return m_INDEX;
@@ -402,7 +402,7 @@ namespace AR {
     }
 
     // Provides access to the primitive value of this instance - For internal use only
-    [PrimitiveValueInfo(Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue {
       get {
         return _primitiveValue;
@@ -509,7 +509,7 @@ namespace AR {
     }
 
     // Gets or sets the S property.
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get {
         return m_S;
@@ -526,7 +526,7 @@ namespace AR {
     }
 
     // Gets or sets the T property.
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get {
         return m_T;
@@ -545,7 +545,7 @@ namespace AR {
     }
 
     // Gets or sets the BASE property.
-    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_ {
       get {
         return m_BASE;
@@ -564,7 +564,7 @@ namespace AR {
     }
 
     // Gets or sets the BLUEPRINT-VALUE property.
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE {
       get {
         return m_BLUEPRINT_VALUE;
@@ -580,7 +580,7 @@ namespace AR {
     }
 
     // Gets or sets the INDEX property.
-    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX {
       get {
         return m_INDEX;
@@ -610,7 +610,7 @@ namespace AR {
     }
 
     // Provides access to the primitive value of this instance - For internal use only
-    [PrimitiveValueInfo(Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue {
       get {
         return _primitiveValue;
@@ -789,7 +789,7 @@ namespace AR {
     }
 
     // Gets or sets the S property.
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get {
         return m_S;
@@ -806,7 +806,7 @@ namespace AR {
     }
 
     // Gets or sets the T property.
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get {
         return m_T;
@@ -825,7 +825,7 @@ namespace AR {
     }
 
     // Gets or sets the BASE property.
-    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_ {
       get {
         return m_BASE;
@@ -844,7 +844,7 @@ namespace AR {
     }
 
     // Gets or sets the BLUEPRINT-VALUE property.
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE {
       get {
         return m_BLUEPRINT_VALUE;
@@ -860,7 +860,7 @@ namespace AR {
     }
 
     // Gets or sets the INDEX property.
-    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX {
       get {
         return m_INDEX;
@@ -890,7 +890,7 @@ namespace AR {
     }
 
     // Provides access to the primitive value of this instance - For internal use only
-    [PrimitiveValueInfo(Conversions.ConversionType.String_To_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue {
       get {
         return _primitiveValue;

@@ -1,7 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -18,13 +18,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSMH m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSMV m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected BLUEPRINT_POLICYSBG m_BLUEPRINT_POLICYS;
 		protected string_ m_SHORT_NAME_PATTERN;
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -107,7 +107,7 @@ namespace AR
 			}
 			copy.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null) {
-				copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSMH)m_SHORT_NAME_FRAGMENTS.Clone();
+				copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			copy.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) {
@@ -131,7 +131,7 @@ namespace AR
 			}
 			copy.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null) {
-				copy.m_ANNOTATIONS = (ANNOTATIONSMV)m_ANNOTATIONS.Clone();
+				copy.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			copy.m_BLUEPRINT_POLICYS = null;
 			if (m_BLUEPRINT_POLICYS != null) {
@@ -299,7 +299,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSMH SHORT_NAME_FRAGMENTS 
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
 		{
 			get
 			{ 
@@ -413,7 +413,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSMV ANNOTATIONS 
+		public ANNOTATIONS ANNOTATIONS 
 		{
 			get
 			{ 
@@ -671,7 +671,7 @@ namespace AR
 	/// Choice group, so at most one of the three blueprint policy members holds a value at any
 	/// time.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "CUSTOM-CPP-IMPLEMENTATION-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class CUSTOM_CPP_IMPLEMENTATION_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group : XmlCommonBase
 	{
 		#region Cvar

@@ -1,8 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -12,7 +11,7 @@ namespace AR
 {
 ///<summary><p>Reference to <see cref="AR.DATA_ELEMENT_REF"/>. 
 /// </p></summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None, "DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class DATA_ELEMENT_REFH : XmlCommonBase, IREF
 {
 #region Constructors
@@ -111,7 +110,7 @@ protected override string TargetNamespace
     }
 }
 
-[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string S
 {
 	get
@@ -135,7 +134,7 @@ public string S
 	}
 }
 
-[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string T
 {
 	get
@@ -161,7 +160,7 @@ public string T
 	}
 }
 
-[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string base_
 {
 	get
@@ -186,7 +185,7 @@ public string base_
 	}
 }
 
-[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string BLUEPRINT_VALUE
 {
 	get
@@ -209,7 +208,7 @@ public string BLUEPRINT_VALUE
 	}
 }
 
-[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string INDEX
 {
 	get
@@ -253,7 +252,7 @@ public Enumerations.AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM DEST
 // Primitive Value
 
 
-[PrimitiveValueInfo(Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+[PrimitiveValueInfo(Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
 public string PrimitiveValue
 {
 	get
@@ -303,7 +302,7 @@ public override XmlObjectBase GetBase()
 
 ///<summary><p>Reference to <see cref="AR.DATA_ELEMENT_REF"/>. 
 /// </p></summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None, "DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class DATA_ELEMENT_REFI : XmlCommonBase, IREF
 {
 #region Constructors
@@ -388,7 +387,7 @@ protected override string TargetNamespace
     }
 }
 
-[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string S
 {
 	get
@@ -409,7 +408,7 @@ public string S
 	}
 }
 
-[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string T
 {
 	get
@@ -432,7 +431,7 @@ public string T
 	}
 }
 
-[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string base_
 {
 	get
@@ -454,7 +453,7 @@ public string base_
 	}
 }
 
-[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string BLUEPRINT_VALUE
 {
 	get
@@ -475,7 +474,7 @@ public string BLUEPRINT_VALUE
 	}
 }
 
-[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string INDEX
 {
 	get
@@ -513,7 +512,7 @@ public Enumerations.AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM DEST
 // Primitive Value
 
 
-[PrimitiveValueInfo(Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+[PrimitiveValueInfo(Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
 public string PrimitiveValue
 {
 	get
@@ -556,7 +555,7 @@ public override XmlObjectBase GetBase()
 
 ///<summary><p>Reference to <see cref="AR.DATA_ELEMENT_REF"/>. 
 /// </p></summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None, "DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class DATA_ELEMENT_REFJ : XmlCommonBase, IREF
 {
 #region Constructors
@@ -642,7 +641,7 @@ protected override string TargetNamespace
     }
 }
 
-[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string S
 {
 	get
@@ -663,7 +662,7 @@ public string S
 	}
 }
 
-[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string T
 {
 	get
@@ -686,7 +685,7 @@ public string T
 	}
 }
 
-[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string base_
 {
 	get
@@ -708,7 +707,7 @@ public string base_
 	}
 }
 
-[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string BLUEPRINT_VALUE
 {
 	get
@@ -729,7 +728,7 @@ public string BLUEPRINT_VALUE
 	}
 }
 
-[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string INDEX
 {
 	get
@@ -767,7 +766,7 @@ public Enumerations.PERSISTENCY_DATA_ELEMENT__SUBTYPES_ENUM DEST
 // Primitive Value
 
 
-[PrimitiveValueInfo(Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+[PrimitiveValueInfo(Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
 public string PrimitiveValue
 {
 	get
@@ -810,7 +809,7 @@ public override XmlObjectBase GetBase()
 
 ///<summary><p>Reference to <see cref="AR.DATA_ELEMENT_REF"/>. 
 /// </p></summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None, "DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class DATA_ELEMENT_REFK : XmlCommonBase, IREF
 {
 #region Constructors
@@ -895,7 +894,7 @@ protected override string TargetNamespace
     }
 }
 
-[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string S
 {
 	get
@@ -916,7 +915,7 @@ public string S
 	}
 }
 
-[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string T
 {
 	get
@@ -939,7 +938,7 @@ public string T
 	}
 }
 
-[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string base_
 {
 	get
@@ -961,7 +960,7 @@ public string base_
 	}
 }
 
-[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string BLUEPRINT_VALUE
 {
 	get
@@ -982,7 +981,7 @@ public string BLUEPRINT_VALUE
 	}
 }
 
-[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
+[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null )]
 public string INDEX
 {
 	get
@@ -1020,7 +1019,7 @@ public Enumerations.AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM DEST
 // Primitive Value
 
 
-[PrimitiveValueInfo(Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+[PrimitiveValueInfo(Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
 public string PrimitiveValue
 {
 	get

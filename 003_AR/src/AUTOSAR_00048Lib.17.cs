@@ -3,20 +3,19 @@ namespace AR
   using System;
   using System.Xml.Serialization;
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Exceptions;
-  using LiquidTechnologies.Runtime.Conversions;
-  using LiquidTechnologies.Runtime.WhitespaceUtils;
+  using static LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.WhitespaceUtils;
   using AUTOSAR_00048Lib;
 
   /**
   * A class of simple type Enumeration.
   */
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGroup, XmlObjectBase.XmlElementType.Sequence, "DEFAULT-VALUE-APPLICATION-STRATEGY-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEFAULT-VALUE-APPLICATION-STRATEGY-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
   public partial class DEFAULT_VALUE_APPLICATION_STRATEGY_ENUM: XmlCommonBase
   {
     protected string m_S;
     /// <summary>The S Attribute</summary>
-   [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S
     {
       get
@@ -40,7 +39,7 @@ namespace AR
 
     protected string m_T;
     /// <summary>The T Attribute</summary>
-   [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
       get
@@ -70,7 +69,7 @@ namespace AR
 
     protected string _primitiveValue;
     /// <summary>The enumeration value of the instance</summary>
-    [PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+    [PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
     public string PrimitiveValue
     {
       get
@@ -149,7 +148,7 @@ namespace AR
   /**
   * A class representing the DEFAULT-VALUE-ELEMENT element.
   */
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGroup, XmlObjectBase.XmlElementType.Sequence, "DEFAULT-VALUE-ELEMENT", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEFAULT-VALUE-ELEMENT", "http://autosar.org/schema/r4.0", true, false, false)]
   public partial class DEFAULT_VALUE_ELEMENT: XmlCommonBase
   {
     #region Attributes
@@ -157,7 +156,7 @@ namespace AR
     /// <summary>
     /// The S Attribute.
     /// </summary>
-   [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S
     {
       get
@@ -180,7 +179,7 @@ namespace AR
     /// <summary>
     /// The T Attribute.
     /// </summary>
-   [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
       get
@@ -328,7 +327,7 @@ namespace AR
   /**
   * A class representing the DEFAULT-VALUE-ELEMENTS element.
   */
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGroup, XmlObjectBase.XmlElementType.Sequence, "DEFAULT-VALUE-ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEFAULT-VALUE-ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
   public partial class DEFAULT_VALUE_ELEMENTS: XmlCommonBase
   {
     #region Collections
@@ -406,7 +405,7 @@ namespace AR
   /**
   * A class representing the DEFAULT-VLAN-REF element.
   */
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGroup, XmlObjectBase.XmlElementType.Sequence, "DEFAULT-VLAN-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEFAULT-VLAN-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public partial class DEFAULT_VLAN_REF: XmlCommonBase, IREF
   {
     #region Attributes
@@ -414,7 +413,7 @@ namespace AR
     /// <summary>
     /// The S Attribute.
     /// </summary>
-   [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S
     {
       get
@@ -437,7 +436,7 @@ namespace AR
     /// <summary>
     /// The T Attribute.
     /// </summary>
-   [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
       get
@@ -466,7 +465,7 @@ namespace AR
     ///              Refers to the package
     ///            
     /// </summary>
-   [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
     public string base_
     {
       get
@@ -495,7 +494,7 @@ namespace AR
     /// <summary>
     /// The BLUEPRINT_VALUE Attribute.
     /// </summary>
-   [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -521,7 +520,7 @@ namespace AR
     ///              sets the order of reference if more than one reference are present.
     ///            
     /// </summary>
-   [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string INDEX
     {
       get
@@ -577,7 +576,7 @@ namespace AR
     /// passes, "Pkg//Chan" and "1Pkg" fail. Unlike the attribute setters there is no null branch,
     /// so null reaches both calls.
     /// </summary>
-    [PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceRule.Collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+    [PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceRule.Collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
     public string PrimitiveValue
     {
       get
@@ -670,7 +669,7 @@ namespace AR
   /**
   * A class representing the DEFERRING-FID-REF element.
   */
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGroup, XmlObjectBase.XmlElementType.Sequence, "DEFERRING-FID-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEFERRING-FID-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public partial class DEFERRING_FID_REF: XmlCommonBase, IREF
   {
     #region Attributes
@@ -678,7 +677,7 @@ namespace AR
     /// <summary>
     /// The S Attribute.
     /// </summary>
-   [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S
     {
       get
@@ -701,7 +700,7 @@ namespace AR
     /// <summary>
     /// The T Attribute.
     /// </summary>
-   [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
       get
@@ -731,7 +730,7 @@ namespace AR
     ///              Refers to the package
     ///            
     /// </summary>
-   [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
     public string base_
     {
       get
@@ -759,7 +758,7 @@ namespace AR
     /// <summary>
     /// The BLUEPRINT_VALUE Attribute.
     /// </summary>
-   [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -785,7 +784,7 @@ namespace AR
     ///              sets the order of reference if more than one reference are present.
     ///            
     /// </summary>
-   [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.String, null, WhitespaceRule.Collapse, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+   [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string INDEX
     {
       get
@@ -837,7 +836,7 @@ namespace AR
     /// check, then store. For example "/Fids/Fid2" is accepted and "/Fids/2Fid" is rejected. Null
     /// is not short-circuited here.
     /// </summary>
-    [PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceRule.Collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+    [PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceRule.Collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
     public string PrimitiveValue
     {
       get
@@ -929,7 +928,7 @@ namespace AR
   /**
   * A class representing the DEFERRING-FID-REFS element.
   */
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGroup, XmlObjectBase.XmlElementType.Sequence, "DEFERRING-FID-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEFERRING-FID-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public partial class DEFERRING_FID_REFS: XmlCommonBase
   {
     #region Collections

@@ -12,20 +12,20 @@ namespace AR
 	/// annotations), a variation point, the aging cycles and a threshold. The S, T and UUID
 	/// attributes sit beside them.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.seqCls, XmlObjectBase.XmlElementType.complexType, "DIAGNOSTIC-AGING", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-AGING", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_AGING : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSPA m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSOI m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected AGING_CYCLES m_AGING_CYCLES;
 		protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_THRESHOLD;
@@ -88,7 +88,7 @@ namespace AR
 			}
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (null != m_SHORT_NAME_FRAGMENTS){
-				newObject.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSPA)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			newObject.m_LONG_NAME = null;
 			if (null != m_LONG_NAME){
@@ -112,7 +112,7 @@ namespace AR
 			}
 			newObject.m_ANNOTATIONS = null;
 			if (null != m_ANNOTATIONS){
-				newObject.m_ANNOTATIONS = (AR.ANNOTATIONSOI)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
+				newObject.m_ANNOTATIONS = (AR.ANNOTATIONS)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
 			}
 			newObject.m_VARIATION_POINT = null;
 			if (null != m_VARIATION_POINT){
@@ -196,7 +196,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -218,7 +218,7 @@ namespace AR
 			}
 		}
 		
-		public AR.SHORT_NAME_FRAGMENTSPA SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -238,7 +238,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -258,7 +258,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -276,7 +276,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -294,7 +294,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -312,7 +312,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -330,7 +330,7 @@ namespace AR
 			}
 		}
 		
-		public AR.ANNOTATIONSOI ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -347,7 +347,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -566,7 +566,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSB_UB m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -627,7 +627,7 @@ namespace AR
 			}
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (null != m_SHORT_NAME_FRAGMENTS){
-				newObject.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSB_UB)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			newObject.m_LONG_NAME = null;
 			if (null != m_LONG_NAME){
@@ -730,7 +730,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -748,7 +748,7 @@ namespace AR
 			}
 		}
 		
-		public AR.SHORT_NAME_FRAGMENTSB_UB SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -765,7 +765,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -783,7 +783,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -801,7 +801,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -819,7 +819,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -837,7 +837,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -872,7 +872,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.complexType, typeof(AR.VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -10,7 +10,7 @@ using AUTOSAR_00048Lib;
 /// <summary>
 /// DIAGNOSTIC-OPERATION-CYCLE-PORT-MAPPING
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
 "DIAGNOSTIC-OPERATION-CYCLE-PORT-MAPPING",  "http://autosar.org/schema/r4.0",
  true, false, false)]
 public class DIAGNOSTIC_OPERATION_CYCLE_PORT_MAPPING : XmlCommonBase
@@ -26,7 +26,7 @@ protected string m_UUID;
 /// optional, with null meaning the element is left out.
 /// </summary>
 protected IDENTIFIER         m_SHORT_NAME;
-protected SHORT_NAME_FRAGMENTSWK         m_SHORT_NAME_FRAGMENTS;
+protected SHORT_NAME_FRAGMENTS         m_SHORT_NAME_FRAGMENTS;
 protected MULTILANGUAGE_LONG_NAME         m_LONG_NAME;
 protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH         m_DESC;
 protected CATEGORY_STRING         m_CATEGORY;
@@ -102,7 +102,7 @@ copy.m_SHORT_NAME = null;
 // source and edits to one never show up in the other.
 if ((Object) m_SHORT_NAME != null ) { copy.m_SHORT_NAME = (IDENTIFIER)( (XmlObjectBase) m_SHORT_NAME).Clone();}
 copy.m_SHORT_NAME_FRAGMENTS = null;
-if ((Object) m_SHORT_NAME_FRAGMENTS != null ) { copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSWK)( (XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();}
+if ((Object) m_SHORT_NAME_FRAGMENTS != null ) { copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)( (XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();}
 copy.m_LONG_NAME = null;
 if ((Object) m_LONG_NAME != null ) { copy.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)( (XmlObjectBase) m_LONG_NAME).Clone();}
 copy.m_DESC = null;
@@ -139,61 +139,61 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 /// <summary>
 /// S
 /// </summary>
-[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1,null)]
+[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1,null)]
 public string S { get { return m_S;} set { if (value == null) { m_S = null; return ;} value = WhitespaceUtils.Preserve(value); m_S = value ; return ;}  }
 
 /// <summary>
 /// T
 /// </summary>
-[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1,  "", "", "", "", -1, -1, -1,null)]
+[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1,  "", "", "", "", -1, -1, -1,null)]
 public string T { get { return m_T;} set { if (value == null) { m_T = null; return ;}  CheckAttributeRestriction(1, value); value = WhitespaceUtils.Preserve(value); m_T = value ; return ;}  }
 
 /// <summary>
 /// UUID
 /// </summary>
-[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1,null)]
+[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1,null)]
 public string UUID { get { return m_UUID;} set { if (value == null) { m_UUID = null; return ;} value = WhitespaceUtils.Preserve(value); m_UUID = value ; return ;}  }
 
 /// <summary>
 /// SHORT-NAME Identifiable.shortName This specifies an identifying shortName for the Identifiable. It needs to be unique within its context and is intended for humans but even more for technical reference. Constraints
 /// checkPackageableElement shortName shall be ......
 /// </summary>
-[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 public IDENTIFIER  SHORT_NAME { get{ return m_SHORT_NAME;} set { Throw_IfPropertyIsNull(value, "SHORT_NAME") ;if (value != null) SetElementName(value, "SHORT-NAME" ); m_SHORT_NAME=value;}}
 
 /// <summary>
 /// SHORT-NAME-FRAGMENTS Identifiable.shortNameFragment The ShortNameFragments of this Identifiable. This is an ordered collection of ShortNameFragments that all together form the Identifiable's ShortName (in the given order). Using a sequence of ShortNameFragments is the standardized way to keep all elements of one software unit together, even when allowing variation due to derivation at a middle layer.
 /// </summary>
-public SHORT_NAME_FRAGMENTSWK  SHORT_NAME_FRAGMENTS { get{ return m_SHORT_NAME_FRAGMENTS;} set {if (value == null) { m_SHORT_NAME_FRAGMENTS = null; return ;} SetElementName(value, "SHORT-NAME-FRAGMENTS" ); m_SHORT_NAME_FRAGMENTS=value;}}
+public SHORT_NAME_FRAGMENTS  SHORT_NAME_FRAGMENTS { get{ return m_SHORT_NAME_FRAGMENTS;} set {if (value == null) { m_SHORT_NAME_FRAGMENTS = null; return ;} SetElementName(value, "SHORT-NAME-FRAGMENTS" ); m_SHORT_NAME_FRAGMENTS=value;}}
 
 /// <summary>
 /// LONG-NAME Identifiable.longName This specifies a longName for the Identifiable. <p/> It is similar to the shortName. However, it is usually longer and has the goal to be more descriptive and human understandable and readable. This is the name that the end-user could see when working with a tool. Tags:xml.name=LONG-NAME
 /// </summary>
-[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 public MULTILANGUAGE_LONG_NAME  LONG_NAME { get{ return m_LONG_NAME;} set {if (value == null) { m_LONG_NAME = null; return ;} SetElementName(value, "LONG-NAME" ); m_LONG_NAME=value;}}
 
 /// <summary>
 /// DESC Describable.desc It is possible to attach a Desc (an abbreviation for description to a describable element. It is multi-language support and can be used for documentation and roundtrip purposes
 /// </summary>
-[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  DESC { get{ return m_DESC;} set {if (value == null) { m_DESC = null; return ;} SetElementName(value, "DESC" ); m_DESC=value;}}
 
 /// <summary>
 /// CATEGORY Describable.category This maps to the identifiable category. Among other things, the category allows the distinction between validatable and non- validatable packageable elements. The category is stored as one of possibly many tags in the XML.
 /// </summary>
-[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 public CATEGORY_STRING  CATEGORY { get{ return m_CATEGORY;} set {if (value == null) { m_CATEGORY = null; return ;} SetElementName(value, "CATEGORY" ); m_CATEGORY=value;}}
 
 /// <summary>
 /// ADMIN-DATA An Admin Data element is a general container that is used to attach additional information to the individual M2 elements, but which is not directly related to the description of the software. The additional information can originate from management, the traditional data exchange process that is based on Diagnostic Extract Template (DET) specification or that is originating from data synchronization between different tool vendors.
 /// </summary>
-[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 public ADMIN_DATA  ADMIN_DATA { get{ return m_ADMIN_DATA;} set {if (value == null) { m_ADMIN_DATA = null; return ;} SetElementName(value, "ADMIN-DATA" ); m_ADMIN_DATA=value;}}
 
 /// <summary>
 /// INTRODUCTION The introduction of a container can be described in an optional DOCUMENTATION-BLOCK.
 /// </summary>
-[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 public DOCUMENTATION_BLOCK  INTRODUCTION { get{ return m_INTRODUCTION;} set {if (value == null) { m_INTRODUCTION = null; return ;} SetElementName(value, "INTRODUCTION" ); m_INTRODUCTION=value;}}
 
 /// <summary>
@@ -204,7 +204,7 @@ public ANNOTATIONSVK  ANNOTATIONS { get{ return m_ANNOTATIONS;} set {if (value =
 /// <summary>
 /// VARIATION-POINT RefineableElement.variationPoint This adds the capability that the 3we can have different paths in the refinement chain depending on the value of configuration parameters. The variation point can be on different layers and more than one variation point can be inserted into the refinement chain. Also each leaf element referenced by the variation point can have the capability to be further modified with a own variation point. <p/> The attribute is optional.
 /// </summary>
-[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 public VARIATION_POINT  VARIATION_POINT { get{ return m_VARIATION_POINT;} set {if (value == null) { m_VARIATION_POINT = null; return ;} SetElementName(value, "VARIATION-POINT" ); m_VARIATION_POINT=value;}}
 
 /// <summary>
@@ -250,7 +250,7 @@ public override XmlObjectBase GetBase(){ return this;}
 /// A typed reference to an operation cycle. Besides the attributes it has a text value, the path
 /// such as /Pkg/Cycle1, checked against the path pattern on its PrimitiveValue.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
 "DIAGNOSTIC-OPERATION-CYCLE-REF",  "http://autosar.org/schema/r4.0",
  true, true, false)]
 public class DIAGNOSTIC_OPERATION_CYCLE_REF : XmlCommonBase, IREF
@@ -322,31 +322,31 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 /// <summary>
 /// S
 /// </summary>
-[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1,null)]
+[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1,null)]
 public string S { get { return m_S;} set { if (value == null) { m_S = null; return ;} value = WhitespaceUtils.Preserve(value); m_S = value ; return ;}  }
 
 /// <summary>
 /// T
 /// </summary>
-[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1,  "", "", "", "", -1, -1, -1,null)]
+[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1,  "", "", "", "", -1, -1, -1,null)]
 public string T { get { return m_T;} set { if (value == null) { m_T = null; return ;}  CheckAttributeRestriction(1, value); value = WhitespaceUtils.Preserve(value); m_T = value ; return ;}  }
 
 /// <summary>
 /// BASE
 /// </summary>
-[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128,  "", "", "", "", -1, -1, -1,null)]
+[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128,  "", "", "", "", -1, -1, -1,null)]
 public string base_ { get { return m_BASE;} set { if (value == null) { m_BASE = null; return ;}  CheckAttributeRestriction(2, value); value = WhitespaceUtils.Preserve(value); m_BASE = value ; return ;}  }
 
 /// <summary>
 /// BLUEPRINT-VALUE
 /// </summary>
-[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1,null)]
+[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,  "", "", "", "", -1, -1, -1,null)]
 public string BLUEPRINT_VALUE { get { return m_BLUEPRINT_VALUE;} set { if (value == null) { m_BLUEPRINT_VALUE = null; return ;} value = WhitespaceUtils.Preserve(value); m_BLUEPRINT_VALUE = value ; return ;}  }
 
 /// <summary>
 /// INDEX
 /// </summary>
-[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1,  "", "", "", "", -1, -1, -1,null)]
+[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1,  "", "", "", "", -1, -1, -1,null)]
 public string INDEX { get { return m_INDEX;} set { if (value == null) { m_INDEX = null; return ;}  CheckAttributeRestriction(4, value); value = WhitespaceUtils.Preserve(value); m_INDEX = value ; return ;}  }
 
 /// <summary>
@@ -358,7 +358,7 @@ public Enumerations.DIAGNOSTIC_OPERATION_CYCLE__SUBTYPES_ENUM DEST { get { retur
 /// <summary>
 /// Primitive value
 /// </summary>
-[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,  -1, "", "", "", "", -1, -1, -1)]
+[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,  -1, "", "", "", "", -1, -1, -1)]
 public string PrimitiveValue { get { return _primitiveValue;} set { value = WhitespaceUtils.Preserve(value); CheckPrimitiveRestriction(value); _primitiveValue = value ;}}
 /// <summary>
 /// Must stay the same URI as TargetNamespace and the class attribute so the reference element lands

@@ -5,7 +5,7 @@ namespace AR{
 	/// below repeat this body and change only the type name, so an edit made here does not carry
 	/// over to them.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_KA : AUTOSAR_00048Lib.XmlCommonBase {
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace AR{
 		/// Read-only, and returns the live collection. Entries added or removed through it change
 		/// this object, but callers cannot swap in another collection.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -102,7 +102,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_LA : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -142,7 +142,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -163,7 +163,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_MA : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -203,7 +203,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -224,7 +224,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_N : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -264,7 +264,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -285,7 +285,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_O : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -325,7 +325,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -346,7 +346,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_P : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -386,7 +386,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -407,7 +407,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_Q : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -447,7 +447,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -468,7 +468,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_R : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -508,7 +508,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -529,7 +529,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_S : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -569,7 +569,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -590,7 +590,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_T : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -630,7 +630,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -651,7 +651,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_U : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -691,7 +691,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -712,7 +712,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_V : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -752,7 +752,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -773,7 +773,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_W : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -813,7 +813,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				
@@ -834,7 +834,7 @@ namespace AR{
 	/// Same ANNOTATIONS binding and members as ANNOTATIONSB_KA under its own type name. An edit
 	/// there does not carry over here.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSB_X : AUTOSAR_00048Lib.XmlCommonBase {
 
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> m_ANNOTATION;
@@ -874,7 +874,7 @@ namespace AR{
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ANNOTATION> ANNOTATION                            { 
 			get { 
 				

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 ////////////////////////////////////////////////
 // Namespace is  AR
@@ -13,7 +12,7 @@ namespace AR
 	/// Schema name: DO-IP-ROUTING-ACTIVATION-CONFIRMATION-NEEDS
 	/// <para>Schema location: .</para>
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Global,"DO-IP-ROUTING-ACTIVATION-CONFIRMATION-NEEDS","http://autosar.org/schema/r4.0",true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"DO-IP-ROUTING-ACTIVATION-CONFIRMATION-NEEDS","http://autosar.org/schema/r4.0",true, false, false)]
 	public partial class DO_IP_ROUTING_ACTIVATION_CONFIRMATION_NEEDS : XmlCommonBase
 	{
 		#region Fields
@@ -29,7 +28,7 @@ namespace AR
 		
 		protected IDENTIFIER m_SHORT_NAME;
 		
-		protected SHORT_NAME_FRAGMENTSBdA m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		
@@ -41,7 +40,7 @@ namespace AR
 		
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 		
-		protected ANNOTATIONSBcZ m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		
 		protected POSITIVE_INTEGER m_DATA_LENGTH_REQUEST;
 		
@@ -122,7 +121,7 @@ namespace AR
 				destObj.m_SHORT_NAME = (IDENTIFIER)((XmlObjectBase)(m_SHORT_NAME)).Clone();
 			destObj.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
-				destObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBdA)((XmlObjectBase)(m_SHORT_NAME_FRAGMENTS)).Clone();
+				destObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)(m_SHORT_NAME_FRAGMENTS)).Clone();
 			destObj.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
 				destObj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)((XmlObjectBase)(m_LONG_NAME)).Clone();
@@ -140,7 +139,7 @@ namespace AR
 				destObj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)((XmlObjectBase)(m_INTRODUCTION)).Clone();
 			destObj.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
-				destObj.m_ANNOTATIONS = (ANNOTATIONSBcZ)((XmlObjectBase)(m_ANNOTATIONS)).Clone();
+				destObj.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)(m_ANNOTATIONS)).Clone();
 			destObj.m_DATA_LENGTH_REQUEST = null;
 			if (this.m_DATA_LENGTH_REQUEST != null)
 				destObj.m_DATA_LENGTH_REQUEST = (POSITIVE_INTEGER)((XmlObjectBase)(m_DATA_LENGTH_REQUEST)).Clone();
@@ -167,7 +166,7 @@ namespace AR
 
 		#region S
 
-		[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
@@ -198,7 +197,7 @@ namespace AR
 		/// T takes a date with an optional time and zone. For example "2020-01-31" and
 		/// "2020-01-31T08:15:00Z" or "2020-01-31T08:15:00+02:00" match, but "2020-1-31" does not.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
@@ -229,7 +228,7 @@ namespace AR
 
 		#region UUID
 
-		[AttributeInfoPrimitiveAttribute("UUID","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("UUID","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string UUID
 		{
@@ -261,7 +260,7 @@ namespace AR
 
 		#region SHORT_NAME
 
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.None,typeof(IDENTIFIER),false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER),false)]
 		public  IDENTIFIER SHORT_NAME
 		{
 			get
@@ -282,8 +281,8 @@ namespace AR
 		
 		#region SHORT_NAME_FRAGMENTS
 
-		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.None,typeof(SHORT_NAME_FRAGMENTSBdA))]
-		public SHORT_NAME_FRAGMENTSBdA SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -307,7 +306,7 @@ namespace AR
 		
 		#region LONG_NAME
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.None,typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -329,7 +328,7 @@ namespace AR
 		
 		#region DESC
 
-		[ElementInfoSeqClsOptAttribute("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.None,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -351,7 +350,7 @@ namespace AR
 		
 		#region CATEGORY
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.None,typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -373,7 +372,7 @@ namespace AR
 		
 		#region ADMIN_DATA
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.None,typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -395,7 +394,7 @@ namespace AR
 		
 		#region INTRODUCTION
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.None,typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -417,8 +416,8 @@ namespace AR
 		
 		#region ANNOTATIONS
 
-		[ElementInfoSeqClsOptAttribute("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.None,typeof(ANNOTATIONSBcZ))]
-		public ANNOTATIONSBcZ ANNOTATIONS
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -443,7 +442,7 @@ namespace AR
 		/// DATA-LENGTH-REQUEST and DATA-LENGTH-RESPONSE share the POSITIVE_INTEGER type. Only the
 		/// element name set in each setter tells them apart.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("DATA-LENGTH-REQUEST","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.None,typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOptAttribute("DATA-LENGTH-REQUEST","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER DATA_LENGTH_REQUEST
 		{
 			get
@@ -465,7 +464,7 @@ namespace AR
 		
 		#region DATA_LENGTH_RESPONSE
 
-		[ElementInfoSeqClsOptAttribute("DATA-LENGTH-RESPONSE","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.None,typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOptAttribute("DATA-LENGTH-RESPONSE","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER DATA_LENGTH_RESPONSE
 		{
 			get
@@ -487,7 +486,7 @@ namespace AR
 		
 		#region ROUTING_ACTIVATION_TYPE
 
-		[ElementInfoSeqClsOptAttribute("ROUTING-ACTIVATION-TYPE","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.None,typeof(NMTOKEN_STRING))]
+		[ElementInfoSeqClsOptAttribute("ROUTING-ACTIVATION-TYPE","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(NMTOKEN_STRING))]
 		public NMTOKEN_STRING ROUTING_ACTIVATION_TYPE
 		{
 			get
@@ -535,7 +534,7 @@ namespace AR
 	/// Schema name: DO-IP-SOURCE-ADDRESS-REF
 	/// <para>Schema location: .</para>
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Global,"DO-IP-SOURCE-ADDRESS-REF","http://autosar.org/schema/r4.0",true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"DO-IP-SOURCE-ADDRESS-REF","http://autosar.org/schema/r4.0",true, true, false)]
 	public partial class DO_IP_SOURCE_ADDRESS_REF : XmlCommonBase, IREF
 	{
 		#region Fields
@@ -636,7 +635,7 @@ namespace AR
 
 		#region S
 
-		[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
@@ -663,7 +662,7 @@ namespace AR
 
 		#region T
 
-		[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
@@ -696,7 +695,7 @@ namespace AR
 		/// BASE must start with a letter, may continue with letters, digits and underscores, and is
 		/// at most 128 characters long. For example "ArPkg_1" passes and "1Pkg" fails.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_
 		{
@@ -727,7 +726,7 @@ namespace AR
 
 		#region BLUEPRINT_VALUE
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
@@ -758,7 +757,7 @@ namespace AR
 		/// INDEX accepts decimal, hex, binary or octal text. For example "0", "+12", "0x1F",
 		/// "0b101" and "017" match, while "-3" and "08" do not.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{
@@ -815,7 +814,7 @@ namespace AR
 		/// segment starts with a letter and is at most 128 characters. For example "/Pkg/Addr_1"
 		/// and "Addr" match, but "/Pkg//Addr" and "/1Pkg" do not.
 		/// </summary>
-		[PrimitiveValueInfoAttribute(ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
+		[PrimitiveValueInfoAttribute(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
 			-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
@@ -862,7 +861,7 @@ namespace AR
 	/// Schema name: DO-IP-SOURCE-ADDRESS-REF
 	/// <para>Schema location: .</para>
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Global,"DO-IP-SOURCE-ADDRESS-REF","http://autosar.org/schema/r4.0",true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"DO-IP-SOURCE-ADDRESS-REF","http://autosar.org/schema/r4.0",true, true, false)]
 	public partial class DO_IP_SOURCE_ADDRESS_REFA : XmlCommonBase, IREF
 	{
 		#region Fields
@@ -953,7 +952,7 @@ namespace AR
 
 		#region S
 
-		[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
@@ -980,7 +979,7 @@ namespace AR
 
 		#region T
 
-		[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
@@ -1009,7 +1008,7 @@ namespace AR
 
 		#region base_
 
-		[AttributeInfoPrimitiveAttribute("BASE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_
 		{
@@ -1038,7 +1037,7 @@ namespace AR
 
 		#region BLUEPRINT_VALUE
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
@@ -1065,7 +1064,7 @@ namespace AR
 
 		#region INDEX
 
-		[AttributeInfoPrimitiveAttribute("INDEX","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,
+		[AttributeInfoPrimitiveAttribute("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
 			"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{
@@ -1119,7 +1118,7 @@ namespace AR
 		#endregion //Attributes
 
 		#region PrimitiveValue
-		[PrimitiveValueInfoAttribute(ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
+		[PrimitiveValueInfoAttribute(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
 			-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{

@@ -1,7 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -262,7 +262,7 @@ namespace AR
 	/// Class to represent the '<c>ECUC_DESTINATION_URI_POLICY_Seq_CONTAINERS_Group</c>' element of the '<c>http://autosar.org/schema/r4.0</c>' schema as an abstract grouping.
 	/// <para>The class representing the anonymous group of the (root) element '<c>ECUC-DESTINATION-URI-POLICY</c>' of the '<c>http://autosar.org/schema/r4.0</c>' schema.</para>
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "ECUC-DESTINATION-URI-POLICY_Seq_CONTAINERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECUC-DESTINATION-URI-POLICY_Seq_CONTAINERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class ECUC_DESTINATION_URI_POLICY_Seq_CONTAINERS_Group : XmlCommonBase
 	{
 		#region local-members
@@ -400,7 +400,7 @@ namespace AR
 	/// Class to represent the '<c>ECUC_DESTINATION_URI_POLICY_Seq_PARAMETERS_Group</c>' element of the '<c>http://autosar.org/schema/r4.0</c>' schema as an abstract grouping.
 	/// <para>The class representing the anonymous group of the (root) element '<c>ECUC-DESTINATION-URI-POLICY</c>' of the '<c>http://autosar.org/schema/r4.0</c>' schema.</para>
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "ECUC-DESTINATION-URI-POLICY_Seq_PARAMETERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECUC-DESTINATION-URI-POLICY_Seq_PARAMETERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class ECUC_DESTINATION_URI_POLICY_Seq_PARAMETERS_Group : XmlCommonBase
 	{
 		#region local-members

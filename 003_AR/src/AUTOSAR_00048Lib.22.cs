@@ -3,7 +3,7 @@ namespace AR {
     using LiquidTechnologies.Runtime;
     
     
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassType, "ECUC-MULTILINE-STRING-PARAM-DEF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-MULTILINE-STRING-PARAM-DEF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECUC_MULTILINE_STRING_PARAM_DEF_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected string m_S;
@@ -74,7 +74,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return this.m_S;
@@ -90,7 +90,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return this.m_T;
@@ -167,7 +167,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;
@@ -194,7 +194,7 @@ namespace AR {
         }
     }
     
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassType, "ECUC-MULTILINE-STRING-PARAM-DEF-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-MULTILINE-STRING-PARAM-DEF-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected AUTOSAR_00048Lib.XmlObjectCollection<ECUC_MULTILINE_STRING_PARAM_DEF_CONDITIONAL> m_ECUC_MULTILINE_STRING_PARAM_DEF_CONDITIONAL;
@@ -245,7 +245,7 @@ namespace AR {
         }
     }
     
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassType, "ECUC-MULTIPLICITY-CONFIGURATION-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-MULTIPLICITY-CONFIGURATION-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECUC_MULTIPLICITY_CONFIGURATION_CLASS : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected string m_S;
@@ -295,7 +295,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return this.m_S;
@@ -311,7 +311,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return this.m_T;
@@ -369,7 +369,7 @@ namespace AR {
         }
     }
     
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassType, "ECUC-NUMERICAL-PARAM-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-NUMERICAL-PARAM-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECUC_NUMERICAL_PARAM_VALUE : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected string m_S;
@@ -447,7 +447,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return this.m_S;
@@ -463,7 +463,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return this.m_T;
@@ -540,7 +540,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;
@@ -582,7 +582,7 @@ namespace AR {
         }
     }
     
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassType, "ECU-COMM-PORT-INSTANCES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-COMM-PORT-INSTANCES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECU_COMM_PORT_INSTANCES : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected AUTOSAR_00048Lib.XmlObjectCollection<LIN_COMMUNICATION_CONNECTOR_SeqC_ECU_COMM_PORT_INSTANCES_Group> m_LIN_COMMUNICATION_CONNECTOR_SeqC_ECU_COMM_PORT_INSTANCES_Group;
@@ -633,7 +633,7 @@ namespace AR {
         }
     }
     
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassType, "ECU-COMM-PORT-INSTANCES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-COMM-PORT-INSTANCES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECU_COMM_PORT_INSTANCESA : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected AUTOSAR_00048Lib.XmlObjectCollection<ETHERNET_COMMUNICATION_CONNECTOR_SeqC_ECU_COMM_PORT_INSTANCES_Group> m_ETHERNET_COMMUNICATION_CONNECTOR_SeqC_ECU_COMM_PORT_INSTANCES_Group;

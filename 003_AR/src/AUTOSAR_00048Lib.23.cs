@@ -16,7 +16,7 @@ namespace AR
 	/// <summary>
 	/// Definition of the ENABLE_CONDITIONS element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Other, "ENABLE-CONDITIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENABLE-CONDITIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ENABLE_CONDITIONS : XmlCommonBase
 	{
 		protected XmlObjectCollection<DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONAL> m_DIAGNOSTIC_ENABLE_CONDITION_REF_CONDITIONAL;
@@ -95,7 +95,7 @@ namespace AR
 	/// <summary>
 	/// Definition of the ENCAPSULATED_ENTRY_REF element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Other, "ENCAPSULATED-ENTRY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENCAPSULATED-ENTRY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ENCAPSULATED_ENTRY_REF : XmlCommonBase, IREF
 	{
 		protected string m_S;
@@ -170,7 +170,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("S", @"",
-		true, Conversions.ConversionType.ctSTRING, null,
+		true, Conversions.ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1
 		, @"", @"", @"", @"",
 		-1, -1, -1, null)]
@@ -193,7 +193,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("T", @"",
-		true, Conversions.ConversionType.ctSTRING, null,
+		true, Conversions.ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1
 		, @"", @"", @"", @"",
 		-1, -1, -1, null)]
@@ -218,7 +218,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("BASE", @"",
-		true, Conversions.ConversionType.ctSTRING, null,
+		true, Conversions.ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128
 		, @"", @"", @"", @"",
 		-1, -1, -1, null)]
@@ -242,7 +242,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"",
-		true, Conversions.ConversionType.ctSTRING, null,
+		true, Conversions.ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1
 		, @"", @"", @"", @"",
 		-1, -1, -1, null)]
@@ -263,7 +263,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("INDEX", @"",
-		true, Conversions.ConversionType.ctSTRING, null,
+		true, Conversions.ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1
 		, @"", @"", @"", @"",
 		-1, -1, -1, null)]
@@ -297,7 +297,7 @@ namespace AR
 			}
 		}
 
-		[PrimitiveValueInfo(Conversions.ConversionType.ctSTRING, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1
 		, @"", @"", @"", @"",
 		-1, -1, -1)]
 		public string PrimitiveValue
@@ -334,7 +334,7 @@ namespace AR
 	/// <summary>
 	/// Definition of the ENCRYPTION_REF element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Other, "ENCRYPTION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENCRYPTION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ENCRYPTION_REF : XmlCommonBase, IREF
 	{
 		protected string m_S;
@@ -402,7 +402,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("S", @"",
-		true, Conversions.ConversionType.ctSTRING, null,
+		true, Conversions.ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1
 		, @"", @"", @"", @"",
 		-1, -1, -1, null)]
@@ -423,7 +423,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("T", @"",
-		true, Conversions.ConversionType.ctSTRING, null,
+		true, Conversions.ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1
 		, @"", @"", @"", @"",
 		-1, -1, -1, null)]
@@ -447,7 +447,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("BASE", @"",
-		true, Conversions.ConversionType.ctSTRING, null,
+		true, Conversions.ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128
 		, @"", @"", @"", @"",
 		-1, -1, -1, null)]
@@ -470,7 +470,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"",
-		true, Conversions.ConversionType.ctSTRING, null,
+		true, Conversions.ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1
 		, @"", @"", @"", @"",
 		-1, -1, -1, null)]
@@ -491,7 +491,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("INDEX", @"",
-		true, Conversions.ConversionType.ctSTRING, null,
+		true, Conversions.ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1
 		, @"", @"", @"", @"",
 		-1, -1, -1, null)]
@@ -523,7 +523,7 @@ namespace AR
 			}
 		}
 
-		[PrimitiveValueInfo(Conversions.ConversionType.ctSTRING, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1
 		, @"", @"", @"", @"",
 		-1, -1, -1)]
 		public string PrimitiveValue

@@ -61,7 +61,7 @@ namespace AR {
             // the member's own type.
             if (m_SHORT_NAME != null) NewTree.m_SHORT_NAME=(IDENTIFIER)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME).Clone();
             NewTree.m_SHORT_NAME_FRAGMENTS=null;
-            if (m_SHORT_NAME_FRAGMENTS != null) NewTree.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSSU)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+            if (m_SHORT_NAME_FRAGMENTS != null) NewTree.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
             NewTree.m_LONG_NAME = null;
             if (m_LONG_NAME != null) NewTree.m_LONG_NAME=(MULTILANGUAGE_LONG_NAME)((LiquidTechnologies.Runtime.XmlObjectBase)m_LONG_NAME).Clone();
             NewTree.m_DESC = null;
@@ -73,7 +73,7 @@ namespace AR {
             NewTree.m_INTRODUCTION = null;
             if (m_INTRODUCTION != null) NewTree.m_INTRODUCTION=(DOCUMENTATION_BLOCK)((LiquidTechnologies.Runtime.XmlObjectBase)m_INTRODUCTION).Clone();
             NewTree.m_ANNOTATIONS=null;
-            if (m_ANNOTATIONS != null) NewTree.m_ANNOTATIONS=(ANNOTATIONSRZ)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
+            if (m_ANNOTATIONS != null) NewTree.m_ANNOTATIONS=(ANNOTATIONS)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
             NewTree.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null) NewTree.m_VARIATION_POINT=(VARIATION_POINT)((LiquidTechnologies.Runtime.XmlObjectBase)m_VARIATION_POINT).Clone();
             NewTree.m_ETHERNET_CLUSTER_VARIANTS=null;
@@ -93,7 +93,7 @@ namespace AR {
         /// </summary>
         protected string m_S;
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return m_S;
@@ -116,7 +116,7 @@ namespace AR {
         /// two-digit month and a two-digit day. An optional time part may follow: T, then hh:mm:ss,
         /// then either Z or a +hh:mm or -hh:mm offset.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return m_T;
@@ -134,7 +134,7 @@ namespace AR {
 
         protected string m_UUID;
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
         public string UUID {
             get {
                 return m_UUID;
@@ -180,13 +180,13 @@ namespace AR {
             }
         }
 
-        protected SHORT_NAME_FRAGMENTSSU m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         /// <summary>
         /// This member has no element-info attribute, unlike its neighbours. It is still cloned and
         /// renamed like the others.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSSU SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return m_SHORT_NAME_FRAGMENTS;
             }
@@ -271,9 +271,9 @@ namespace AR {
 			}
         }
 
-        protected ANNOTATIONSRZ m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
-        public ANNOTATIONSRZ ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return m_ANNOTATIONS;
             }
@@ -408,7 +408,7 @@ namespace AR {
 
         protected string m_S;
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return m_S;
@@ -426,7 +426,7 @@ namespace AR {
         /// <summary>
         /// Same date and time pattern rule as ETHERNET_CLUSTER.T.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return m_T;

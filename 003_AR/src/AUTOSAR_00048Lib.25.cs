@@ -3,7 +3,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Compositor,XmlObjectBase.XmlElementType.Unset,"EVENT-REF",@"http://autosar.org/schema/r4.0",true,true,false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"EVENT-REF",@"http://autosar.org/schema/r4.0",true,true,false)]
     public class EVENT_REFR : XmlCommonBase, IREF
     {
         #region Private Members
@@ -80,7 +80,7 @@ namespace AR
         
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-        [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
         public string S
         {
             get { return m_S; }
@@ -100,7 +100,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
         public string T
         {
             get { return m_T; }
@@ -121,7 +121,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
         public string base_
         {
             get { return m_BASE; }
@@ -140,7 +140,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
         public string BLUEPRINT_VALUE
         {
             get { return m_BLUEPRINT_VALUE; }
@@ -157,7 +157,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
         public string INDEX
         {
             get { return m_INDEX; }
@@ -190,7 +190,7 @@ namespace AR
         }
         
         // Primitive Element Value property
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }
@@ -225,7 +225,7 @@ namespace AR
         #endregion XmlObjectInterface Methods
     }
     
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Compositor,XmlObjectBase.XmlElementType.Unset,"EVENT-REFS",@"http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"EVENT-REFS",@"http://autosar.org/schema/r4.0",true,false,false)]
     public class EVENT_REFS : XmlCommonBase
     {
         #region Private Members
@@ -303,7 +303,7 @@ namespace AR
         #endregion XmlObjectInterface Methods
     }
     
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Compositor,XmlObjectBase.XmlElementType.Unset,"EVENT-REFS",@"http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"EVENT-REFS",@"http://autosar.org/schema/r4.0",true,false,false)]
     public class EVENT_REFSA : XmlCommonBase
     {
         #region Private Members
@@ -375,7 +375,7 @@ namespace AR
         #endregion XmlObjectInterface Methods
     }
     
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Compositor,XmlObjectBase.XmlElementType.Unset,"EVENT-REFS",@"http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"EVENT-REFS",@"http://autosar.org/schema/r4.0",true,false,false)]
     public class EVENT_REFSB : XmlCommonBase
     {
         #region Private Members
@@ -447,7 +447,7 @@ namespace AR
         #endregion XmlObjectInterface Methods
     }
     
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Compositor,XmlObjectBase.XmlElementType.Unset,"EVENT-REF",@"http://autosar.org/schema/r4.0",true,true,false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"EVENT-REF",@"http://autosar.org/schema/r4.0",true,true,false)]
     public class EVENT_REFT : XmlCommonBase, IREF
     {
         #region Private Members
@@ -511,7 +511,7 @@ namespace AR
         
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-        [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
         public string S
         {
             get { return m_S; }
@@ -527,7 +527,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
         public string T
         {
             get { return m_T; }
@@ -545,7 +545,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
         public string base_
         {
             get { return m_BASE; }
@@ -563,7 +563,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
         public string BLUEPRINT_VALUE
         {
             get { return m_BLUEPRINT_VALUE; }
@@ -579,7 +579,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
         public string INDEX
         {
             get { return m_INDEX; }
@@ -608,7 +608,7 @@ namespace AR
         }
         
         // Primitive Element Value property
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }
@@ -640,7 +640,7 @@ namespace AR
         #endregion XmlObjectInterface Methods
     }
     
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Compositor,XmlObjectBase.XmlElementType.Unset,"EVENT-REF",@"http://autosar.org/schema/r4.0",true,true,false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"EVENT-REF",@"http://autosar.org/schema/r4.0",true,true,false)]
     public class EVENT_REFU : XmlCommonBase, IREF
     {
         #region Private Members
@@ -704,7 +704,7 @@ namespace AR
         
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-        [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
         public string S
         {
             get { return m_S; }
@@ -720,7 +720,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
         public string T
         {
             get { return m_T; }
@@ -738,7 +738,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
         public string base_
         {
             get { return m_BASE; }
@@ -756,7 +756,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
         public string BLUEPRINT_VALUE
         {
             get { return m_BLUEPRINT_VALUE; }
@@ -772,7 +772,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
         public string INDEX
         {
             get { return m_INDEX; }
@@ -801,7 +801,7 @@ namespace AR
         }
         
         // Primitive Element Value property
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XS_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }
@@ -834,7 +834,7 @@ namespace AR
     }
     
     ///<summary>Container aggregating several event definition elements.</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Compositor,XmlObjectBase.XmlElementType.Unset,"EVENTS",@"http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"EVENTS",@"http://autosar.org/schema/r4.0",true,false,false)]
     public class EVENTS : XmlCommonBase
     {
         #region Private Members

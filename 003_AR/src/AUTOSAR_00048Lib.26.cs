@@ -95,7 +95,7 @@ namespace AR
 			xmlObj.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				xmlObj.m_ANNOTATIONS = (AR.ANNOTATIONSSB)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
+				xmlObj.m_ANNOTATIONS = (AR.ANNOTATIONS)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
 			}
 			xmlObj.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
@@ -352,7 +352,7 @@ namespace AR
 			}
 		}
 
-		public AR.ANNOTATIONSSB ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -481,7 +481,7 @@ namespace AR
 		protected AR.CATEGORY_STRING m_CATEGORY;
 		protected AR.ADMIN_DATA m_ADMIN_DATA;
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected AR.ANNOTATIONSSB m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 		protected AR.VARIATION_POINT m_VARIATION_POINT;
 		protected AR.boolean_ m_HAS_DYNAMIC_LENGTH;
 		protected AR.INTEGER m_LENGTH;

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// INFRASTRUCTURE SERVICES
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown,XmlObjectBase.XmlElementType.Element,@"INFRASTRUCTURE-SERVICES",@"http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,@"INFRASTRUCTURE-SERVICES",@"http://autosar.org/schema/r4.0",true,false,false)]
 	public class INFRASTRUCTURE_SERVICES: XmlCommonBase
 	{
 		protected string	m_S;
@@ -81,7 +81,7 @@ namespace AR
 		/// <summary>
 		/// S
 		/// </summary>
-		[AttributeInfoPrimitive(@"S",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"S",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string S
 		{
 			get { return m_S; }
@@ -101,7 +101,7 @@ namespace AR
 		/// <summary>
 		/// T
 		/// </summary>
-		[AttributeInfoPrimitive(@"T",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"T",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T; }
@@ -199,7 +199,7 @@ namespace AR
 	/// <summary>
 	/// INHIBITING FID REF
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown,XmlObjectBase.XmlElementType.Element,@"INHIBITING-FID-REF",@"http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,@"INHIBITING-FID-REF",@"http://autosar.org/schema/r4.0",true,true,false)]
 	public class INHIBITING_FID_REF: XmlCommonBase, IREF
 	{
 		protected string	m_S;
@@ -271,7 +271,7 @@ namespace AR
 		/// <summary>
 		/// S
 		/// </summary>
-		[AttributeInfoPrimitive(@"S",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"S",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string S
 		{
 			get { return m_S; }
@@ -289,7 +289,7 @@ namespace AR
 		/// <summary>
 		/// T
 		/// </summary>
-		[AttributeInfoPrimitive(@"T",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"T",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T; }
@@ -308,7 +308,7 @@ namespace AR
 		/// <summary>
 		/// BASE
 		/// </summary>
-		[AttributeInfoPrimitive(@"BASE",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"BASE",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -329,7 +329,7 @@ namespace AR
 		/// <summary>
 		/// BLUEPRINT-VALUE
 		/// </summary>
-		[AttributeInfoPrimitive(@"BLUEPRINT-VALUE",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"BLUEPRINT-VALUE",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -349,7 +349,7 @@ namespace AR
 		/// <summary>
 		/// INDEX
 		/// </summary>
-		[AttributeInfoPrimitive(@"INDEX",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"INDEX",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -384,7 +384,7 @@ namespace AR
 		/// <summary>
 		/// Primitive Value as string
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get
@@ -421,7 +421,7 @@ namespace AR
 	/// <summary>
 	/// INHIBITING SECONDARY FID REF
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown,XmlObjectBase.XmlElementType.Element,@"INHIBITING-SECONDARY-FID-REF",@"http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,@"INHIBITING-SECONDARY-FID-REF",@"http://autosar.org/schema/r4.0",true,true,false)]
 	public class INHIBITING_SECONDARY_FID_REF: XmlCommonBase, IREF
 	{
 		protected string	m_S;
@@ -487,7 +487,7 @@ namespace AR
 		/// <summary>
 		/// S
 		/// </summary>
-		[AttributeInfoPrimitive(@"S",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"S",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string S
 		{
 			get { return m_S; }
@@ -505,7 +505,7 @@ namespace AR
 		/// <summary>
 		/// T
 		/// </summary>
-		[AttributeInfoPrimitive(@"T",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"T",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T; }
@@ -525,7 +525,7 @@ namespace AR
 		/// <summary>
 		/// BASE
 		/// </summary>
-		[AttributeInfoPrimitive(@"BASE",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"BASE",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -546,7 +546,7 @@ namespace AR
 		/// <summary>
 		/// BLUEPRINT-VALUE
 		/// </summary>
-		[AttributeInfoPrimitive(@"BLUEPRINT-VALUE",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"BLUEPRINT-VALUE",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -564,7 +564,7 @@ namespace AR
 		/// <summary>
 		/// INDEX
 		/// </summary>
-		[AttributeInfoPrimitive(@"INDEX",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"INDEX",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -596,7 +596,7 @@ namespace AR
 		/// <summary>
 		/// Primitive Value as string
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get
@@ -628,7 +628,7 @@ namespace AR
 	/// <summary>
 	/// INHIBITING SECONDARY FID REFS
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown,XmlObjectBase.XmlElementType.Element,@"INHIBITING-SECONDARY-FID-REFS",@"http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,@"INHIBITING-SECONDARY-FID-REFS",@"http://autosar.org/schema/r4.0",true,false,false)]
 	public class INHIBITING_SECONDARY_FID_REFS: XmlCommonBase
 	{
 		protected XmlObjectCollection<INHIBITING_SECONDARY_FID_REF>	m_INHIBITING_SECONDARY_FID_REF;
@@ -697,7 +697,7 @@ namespace AR
 	/// <summary>
 	/// INHIBITION SOURCE REF
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown,XmlObjectBase.XmlElementType.Element,@"INHIBITION-SOURCE-REF",@"http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,@"INHIBITION-SOURCE-REF",@"http://autosar.org/schema/r4.0",true,true,false)]
 	public class INHIBITION_SOURCE_REF: XmlCommonBase, IREF
 	{
 		protected string	m_S;
@@ -765,7 +765,7 @@ namespace AR
 		/// <summary>
 		/// S
 		/// </summary>
-		[AttributeInfoPrimitive(@"S",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"S",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string S
 		{
 			get { return m_S; }
@@ -783,7 +783,7 @@ namespace AR
 		/// <summary>
 		/// T
 		/// </summary>
-		[AttributeInfoPrimitive(@"T",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"T",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T; }
@@ -803,7 +803,7 @@ namespace AR
 		/// <summary>
 		/// BASE
 		/// </summary>
-		[AttributeInfoPrimitive(@"BASE",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"BASE",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -824,7 +824,7 @@ namespace AR
 		/// <summary>
 		/// BLUEPRINT-VALUE
 		/// </summary>
-		[AttributeInfoPrimitive(@"BLUEPRINT-VALUE",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"BLUEPRINT-VALUE",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -842,7 +842,7 @@ namespace AR
 		/// <summary>
 		/// INDEX
 		/// </summary>
-		[AttributeInfoPrimitive(@"INDEX",@"",true,Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+		[AttributeInfoPrimitive(@"INDEX",@"",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -874,7 +874,7 @@ namespace AR
 		/// <summary>
 		/// Primitive Value as string
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.TypeString,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get

@@ -10,7 +10,7 @@ namespace AR
     /// plus the frame ports, frame reference, PDU triggerings, variation point, identifier and
     /// checksum type.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "LIN-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIN-FRAME-TRIGGERING", "http://autosar.org/schema/r4.0", true, false, false)]
     public class LIN_FRAME_TRIGGERING : XmlCommonBase
     {
         #region Construction
@@ -538,7 +538,7 @@ namespace AR
     /// Describes one LINKER element: the same identifiable header, plus the name, options, vendor
     /// and version, all held as string_ elements.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "LINKER", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LINKER", "http://autosar.org/schema/r4.0", true, false, false)]
     public class LINKER : XmlCommonBase
     {
         #region Construction
@@ -596,7 +596,7 @@ namespace AR
 
             obj.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
-                obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaL)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 
 
             obj.m_LONG_NAME = null;
@@ -626,7 +626,7 @@ namespace AR
 
             obj.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
-                obj.m_ANNOTATIONS = (ANNOTATIONSB_JE)this.m_ANNOTATIONS.Clone();
+                obj.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 
 
             obj.m_NAME = null;
@@ -737,7 +737,7 @@ namespace AR
         }
 
 
-        public SHORT_NAME_FRAGMENTSBaL SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -844,7 +844,7 @@ namespace AR
         }
 
 
-        public ANNOTATIONSB_JE ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set
@@ -954,7 +954,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSBaL m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -966,7 +966,7 @@ namespace AR
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        protected ANNOTATIONSB_JE m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         protected string_ m_NAME;
 
@@ -982,7 +982,7 @@ namespace AR
     /// <summary>
     /// Container element that holds any number of LINKER children in the r4.0 namespace.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "LINKERS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LINKERS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class LINKERS : XmlCommonBase
     {
         #region Construction

@@ -1,11 +1,11 @@
 using System;
 using System.Xml.Schema;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 
 namespace AR {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT_TYPE, XmlObjectBase.XmlElementType.contentDontCare, "MASTER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MASTER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class MASTER_REF : XmlCommonBase, IREF{
 		protected string m_S ;
 		protected string m_T ;
@@ -96,7 +96,7 @@ namespace AR {
 		[AttributeInfoPrimitive("S", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        "", // pattern
@@ -128,7 +128,7 @@ namespace AR {
 		[AttributeInfoPrimitive("T", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", // pattern
@@ -165,7 +165,7 @@ namespace AR {
 		[AttributeInfoPrimitive("BASE", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        @"[a-zA-Z][a-zA-Z0-9_]*", // pattern
@@ -201,7 +201,7 @@ namespace AR {
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        "", // pattern
@@ -233,7 +233,7 @@ namespace AR {
 		[AttributeInfoPrimitive("INDEX", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", // pattern
@@ -284,7 +284,7 @@ namespace AR {
 		/// <summary>
 		/// Primitive value getter/setter
 		/// </summary>
-		[PrimitiveValueInfoAttribute(ConversionType.String, // Datatype
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, // Datatype
 		                             null, // Fixed
 		                             WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                             @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", // pattern
@@ -328,7 +328,7 @@ namespace AR {
 		}
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT_TYPE, XmlObjectBase.XmlElementType.contentDontCare, "MASTER-TO-SLAVE-EVENT-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MASTER-TO-SLAVE-EVENT-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MASTER_TO_SLAVE_EVENT_MAPPINGS : XmlCommonBase{
 		/// <summary>
 		/// MASTER_TO_SLAVE_EVENT_MAPPINGS constructor. Called by external code. This constructor gives the xml element 
@@ -415,7 +415,7 @@ namespace AR {
 		}
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT_TYPE, XmlObjectBase.XmlElementType.contentDontCare, "MATCHING-CRITERION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MATCHING-CRITERION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class MATCHING_CRITERION_REF : XmlCommonBase, IREF{
 		protected string m_S ;
 		protected string m_T ;
@@ -496,7 +496,7 @@ namespace AR {
 		[AttributeInfoPrimitive("S", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        "", // pattern
@@ -528,7 +528,7 @@ namespace AR {
 		[AttributeInfoPrimitive("T", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", // pattern
@@ -561,7 +561,7 @@ namespace AR {
 		[AttributeInfoPrimitive("BASE", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        @"[a-zA-Z][a-zA-Z0-9_]*", // pattern
@@ -596,7 +596,7 @@ namespace AR {
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        "", // pattern
@@ -628,7 +628,7 @@ namespace AR {
 		[AttributeInfoPrimitive("INDEX", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", // pattern
@@ -676,7 +676,7 @@ namespace AR {
 		/// <summary>
 		/// Primitive value getter/setter
 		/// </summary>
-		[PrimitiveValueInfoAttribute(ConversionType.String, // Datatype
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, // Datatype
 		                             null, // Fixed
 		                             WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                             @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", // pattern
@@ -717,7 +717,7 @@ namespace AR {
 		}
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT_TYPE, XmlObjectBase.XmlElementType.contentDontCare, "MAX-COMM-MODE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MAX-COMM-MODE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MAX_COMM_MODE_ENUM : XmlCommonBase{
 		protected string m_S ;
 		protected string m_T ;
@@ -784,7 +784,7 @@ namespace AR {
 		[AttributeInfoPrimitive("S", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        "", // pattern
@@ -816,7 +816,7 @@ namespace AR {
 		[AttributeInfoPrimitive("T", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", // pattern
@@ -845,7 +845,7 @@ namespace AR {
 		/// <summary>
 		/// Primitive value getter/setter
 		/// </summary>
-		[PrimitiveValueInfoAttribute(ConversionType.String, // Datatype
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, // Datatype
 		                             null, // Fixed
 		                             WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                             @"", // pattern
@@ -886,7 +886,7 @@ namespace AR {
 		}
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT_TYPE, XmlObjectBase.XmlElementType.contentDontCare, "MAXIMUM-DISTANCES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MAXIMUM-DISTANCES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MAXIMUM_DISTANCES : XmlCommonBase{
 		/// <summary>
 		/// MAXIMUM_DISTANCES constructor. Called by external code. This constructor gives the xml element 
@@ -972,7 +972,7 @@ namespace AR {
 		}
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT_TYPE, XmlObjectBase.XmlElementType.contentDontCare, "MAXIMUM-MESSAGE-LENGTH-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MAXIMUM-MESSAGE-LENGTH-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MAXIMUM_MESSAGE_LENGTH_TYPE : XmlCommonBase{
 		protected string m_S ;
 		protected string m_T ;
@@ -1039,7 +1039,7 @@ namespace AR {
 		[AttributeInfoPrimitive("S", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        "", // pattern
@@ -1071,7 +1071,7 @@ namespace AR {
 		[AttributeInfoPrimitive("T", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", // pattern
@@ -1100,7 +1100,7 @@ namespace AR {
 		/// <summary>
 		/// Primitive value getter/setter
 		/// </summary>
-		[PrimitiveValueInfoAttribute(ConversionType.String, // Datatype
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, // Datatype
 		                             null, // Fixed
 		                             WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                             @"", // pattern
@@ -1140,7 +1140,7 @@ namespace AR {
 		}
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT_TYPE, XmlObjectBase.XmlElementType.contentDontCare, "MC-DATA-ACCESS-DETAILS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MC-DATA-ACCESS-DETAILS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MC_DATA_ACCESS_DETAILS : XmlCommonBase{
 		protected string m_S ;
 		protected string m_T ;
@@ -1219,7 +1219,7 @@ namespace AR {
 		[AttributeInfoPrimitive("S", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        "", // pattern
@@ -1251,7 +1251,7 @@ namespace AR {
 		[AttributeInfoPrimitive("T", // Attribute name
 		                        "", // Default value
 		                        true, // Is optional
-		                        ConversionType.String, //Data type
+		                        ConversionType.type_string, //Data type
 		                        null, // Fixed
 		                        WhitespaceUtils.WhitespaceRule.Preserve, // Compile time whitespace adjustment
 		                        @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", // pattern

@@ -155,7 +155,7 @@ namespace AR
     
     protected global::AR.IDENTIFIER m_SHORT_NAME;
     
-    protected global::AR.SHORT_NAME_FRAGMENTSBC m_SHORT_NAME_FRAGMENTS;
+    protected global::AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
     protected global::AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -205,7 +205,7 @@ namespace AR
       }
     }
     
-    public global::AR.SHORT_NAME_FRAGMENTSBC SHORT_NAME_FRAGMENTS
+    public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -526,7 +526,7 @@ namespace AR
 
       if (null != m_SHORT_NAME_FRAGMENTS)
       {
-        o.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTSBC)(m_SHORT_NAME_FRAGMENTS.Clone());
+        o.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone());
       }
       
       o.m_LONG_NAME = null;

@@ -1,6 +1,6 @@
 namespace AR
 {
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NOT_APPLICABLE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, "MULTICAST-SECURE-COM-PROPS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MULTICAST-SECURE-COM-PROPS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class MULTICAST_SECURE_COM_PROPS_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		protected System.String m_S;
@@ -51,7 +51,7 @@ namespace AR
 		protected override System.String TargetNamespace {get {return ("http://autosar.org/schema/r4.0");}}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S 
 		{
 			get { return this.m_S; }
@@ -65,7 +65,7 @@ namespace AR
 		}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T 
 		{
 			get { return this.m_T; }
@@ -86,7 +86,7 @@ namespace AR
 		/// <summary>
 		/// BASE must start with a letter and holds at most 128 characters, for example Base_1.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public System.String base_ 
 		{
 			get { return this.m_BASE; }
@@ -104,7 +104,7 @@ namespace AR
 		}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String BLUEPRINT_VALUE 
 		{
 			get { return this.m_BLUEPRINT_VALUE; }
@@ -123,7 +123,7 @@ namespace AR
 		/// leading 0, for example 42, +42, 0x2A, 0b101010 or 052; the value is kept as text and
 		/// never converted here.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String INDEX 
 		{
 			get { return this.m_INDEX; }
@@ -151,7 +151,7 @@ namespace AR
 		/// most 128 characters long, with an optional leading slash for an absolute path, for
 		/// example /Pkg/Props or Props.
 		/// </summary>
-		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String PrimitiveValue 
 		{
 			get {return this._primitiveValue;}
@@ -171,7 +171,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {return (this);}
 	}
 	
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NOT_APPLICABLE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, "MULTIDIMENSIONAL-TIME", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MULTIDIMENSIONAL-TIME", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MULTIDIMENSIONAL_TIME : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;
@@ -215,7 +215,7 @@ namespace AR
 		protected override System.String TargetNamespace {get {return ("http://autosar.org/schema/r4.0");}}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S 
 		{
 			get { return this.m_S; }
@@ -229,7 +229,7 @@ namespace AR
 		}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T 
 		{
 			get { return this.m_T; }
@@ -244,7 +244,7 @@ namespace AR
 		}
 		
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CSE-CODE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, typeof(AR.CSE_CODE_TYPE_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CSE-CODE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CSE_CODE_TYPE_STRING))]
 		public AR.CSE_CODE_TYPE_STRING CSE_CODE 
 		{
 			get { return this.m_CSE_CODE; }
@@ -260,7 +260,7 @@ namespace AR
 		}
 		
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CSE-CODE-FACTOR", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, typeof(AR.INTEGER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CSE-CODE-FACTOR", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.INTEGER))]
 		public AR.INTEGER CSE_CODE_FACTOR 
 		{
 			get { return this.m_CSE_CODE_FACTOR; }
@@ -279,7 +279,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {return (this);}
 	}
 	
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NOT_APPLICABLE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, "MULTILANGUAGE-LONG-NAME", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MULTILANGUAGE-LONG-NAME", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MULTILANGUAGE_LONG_NAME : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;
@@ -314,7 +314,7 @@ namespace AR
 		protected override System.String TargetNamespace {get {return ("http://autosar.org/schema/r4.0");}}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S 
 		{
 			get { return this.m_S; }
@@ -328,7 +328,7 @@ namespace AR
 		}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T 
 		{
 			get { return this.m_T; }
@@ -354,7 +354,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {return (this);}
 	}
 	
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NOT_APPLICABLE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MULTI-LANGUAGE-OVERVIEW-PARAGRAPH", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MULTI_LANGUAGE_OVERVIEW_PARAGRAPH : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;
@@ -385,7 +385,7 @@ namespace AR
 		protected override System.String TargetNamespace {get {return ("http://autosar.org/schema/r4.0");}}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S 
 		{
 			get { return this.m_S; }
@@ -399,7 +399,7 @@ namespace AR
 		}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T 
 		{
 			get { return this.m_T; }
@@ -421,7 +421,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {return (this);}
 	}
 	
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NOT_APPLICABLE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, "MULTI-LANGUAGE-PARAGRAPH", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MULTI-LANGUAGE-PARAGRAPH", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MULTI_LANGUAGE_PARAGRAPH : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;
@@ -480,7 +480,7 @@ namespace AR
 		protected override System.String TargetNamespace {get {return ("http://autosar.org/schema/r4.0");}}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S 
 		{
 			get { return this.m_S; }
@@ -494,7 +494,7 @@ namespace AR
 		}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T 
 		{
 			get { return this.m_T; }
@@ -509,7 +509,7 @@ namespace AR
 		}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SI", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SI", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String SI 
 		{
 			get { return this.m_SI; }
@@ -530,7 +530,7 @@ namespace AR
 		/// VIEW must start with a letter, may also contain hyphens and holds at most 32 characters,
 		/// for example print-view.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("VIEW", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_-]*", -1, 32, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("VIEW", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_-]*", -1, 32, "", "", "", "", -1, -1, -1, null)]
 		public System.String VIEW 
 		{
 			get { return this.m_VIEW; }
@@ -563,7 +563,7 @@ namespace AR
 		}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("HELP-ENTRY", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("HELP-ENTRY", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String HELP_ENTRY 
 		{
 			get { return this.m_HELP_ENTRY; }
@@ -579,7 +579,7 @@ namespace AR
 		
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.L_PARAGRAPH> L_1 {get {return (this.m_L_1);}}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, typeof(AR.VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT 
 		{
 			get { return this.m_VARIATION_POINT; }
@@ -600,7 +600,7 @@ namespace AR
 		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {return (this);}
 	}
 	
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NOT_APPLICABLE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NONE, "MULTI-LANGUAGE-PLAIN-TEXT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MULTI-LANGUAGE-PLAIN-TEXT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MULTI_LANGUAGE_PLAIN_TEXT : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;
@@ -635,7 +635,7 @@ namespace AR
 		protected override System.String TargetNamespace {get {return ("http://autosar.org/schema/r4.0");}}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S 
 		{
 			get { return this.m_S; }
@@ -649,7 +649,7 @@ namespace AR
 		}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T 
 		{
 			get { return this.m_T; }

@@ -36,7 +36,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSB_MD m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected AUTOSAR_PARAMETER_REF m_ACCESSED_PARAMETER;
         protected SW_DATA_DEF_PROPS m_SW_DATA_DEF_PROPS;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -140,7 +140,7 @@ namespace AR
                 t.m_INTRODUCTION = (AR.DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
             t.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
-                t.m_ANNOTATIONS = (AR.ANNOTATIONSB_MD)m_ANNOTATIONS.Clone();
+                t.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
             t.m_ACCESSED_PARAMETER = null;
             if (m_ACCESSED_PARAMETER != null)
                 t.m_ACCESSED_PARAMETER = (AR.AUTOSAR_PARAMETER_REF)m_ACCESSED_PARAMETER.Clone();
@@ -439,7 +439,7 @@ namespace AR
         #endregion
 
         #region Element ANNOTATIONS
-        public ANNOTATIONSB_MD ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set

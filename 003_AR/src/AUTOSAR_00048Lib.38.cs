@@ -5,7 +5,7 @@ namespace AR
 	/// exactly one of twelve value specification kinds. The choice is kept exclusive by the
 	/// property setters and ClearChoice.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Placeholder, "PARAMETER-DATA-PROTOTYPE_SeqE_INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "PARAMETER-DATA-PROTOTYPE_SeqE_INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class PARAMETER_DATA_PROTOTYPE_SeqE_INIT_VALUE_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION m_APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION;
@@ -172,7 +172,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, typeof(APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION))]
 		public  APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION
 		{
 			get
@@ -202,7 +202,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, typeof(APPLICATION_RULE_BASED_VALUE_SPECIFICATION))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_RULE_BASED_VALUE_SPECIFICATION))]
 		public  APPLICATION_RULE_BASED_VALUE_SPECIFICATION APPLICATION_RULE_BASED_VALUE_SPECIFICATION
 		{
 			get
@@ -226,7 +226,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, typeof(APPLICATION_VALUE_SPECIFICATION))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_VALUE_SPECIFICATION))]
 		public  APPLICATION_VALUE_SPECIFICATION APPLICATION_VALUE_SPECIFICATION
 		{
 			get
@@ -250,7 +250,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, typeof(ARRAY_VALUE_SPECIFICATION))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ARRAY_VALUE_SPECIFICATION))]
 		public  ARRAY_VALUE_SPECIFICATION ARRAY_VALUE_SPECIFICATION
 		{
 			get
@@ -274,7 +274,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, typeof(COMPOSITE_RULE_BASED_VALUE_SPECIFICATION))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPOSITE_RULE_BASED_VALUE_SPECIFICATION))]
 		public  COMPOSITE_RULE_BASED_VALUE_SPECIFICATION COMPOSITE_RULE_BASED_VALUE_SPECIFICATION
 		{
 			get
@@ -298,7 +298,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("CONSTANT-REFERENCE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, typeof(CONSTANT_REFERENCE))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("CONSTANT-REFERENCE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONSTANT_REFERENCE))]
 		public  CONSTANT_REFERENCE CONSTANT_REFERENCE
 		{
 			get
@@ -322,7 +322,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, typeof(NOT_AVAILABLE_VALUE_SPECIFICATION))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NOT_AVAILABLE_VALUE_SPECIFICATION))]
 		public  NOT_AVAILABLE_VALUE_SPECIFICATION NOT_AVAILABLE_VALUE_SPECIFICATION
 		{
 			get
@@ -346,7 +346,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, typeof(NUMERICAL_RULE_BASED_VALUE_SPECIFICATION))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_RULE_BASED_VALUE_SPECIFICATION))]
 		public  NUMERICAL_RULE_BASED_VALUE_SPECIFICATION NUMERICAL_RULE_BASED_VALUE_SPECIFICATION
 		{
 			get
@@ -370,7 +370,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, typeof(NUMERICAL_VALUE_SPECIFICATION))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_VALUE_SPECIFICATION))]
 		public  NUMERICAL_VALUE_SPECIFICATION NUMERICAL_VALUE_SPECIFICATION
 		{
 			get
@@ -394,7 +394,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, typeof(RECORD_VALUE_SPECIFICATION))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(RECORD_VALUE_SPECIFICATION))]
 		public  RECORD_VALUE_SPECIFICATION RECORD_VALUE_SPECIFICATION
 		{
 			get
@@ -418,7 +418,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, typeof(REFERENCE_VALUE_SPECIFICATION))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(REFERENCE_VALUE_SPECIFICATION))]
 		public  REFERENCE_VALUE_SPECIFICATION REFERENCE_VALUE_SPECIFICATION
 		{
 			get
@@ -442,7 +442,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, typeof(TEXT_VALUE_SPECIFICATION))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TEXT_VALUE_SPECIFICATION))]
 		public  TEXT_VALUE_SPECIFICATION TEXT_VALUE_SPECIFICATION
 		{
 			get
@@ -502,7 +502,7 @@ namespace AR
 	/// parameter through a port prototype reference, a root data prototype reference, zero or more
 	/// context data prototype references and a target data prototype reference.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Complex, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject, "PARAMETER-IN-ATOMIC-SWC-TYPE-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PARAMETER-IN-ATOMIC-SWC-TYPE-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -588,7 +588,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.GYear, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
 		public  string S
 		{
 			get
@@ -611,7 +611,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.GYear, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
 		public  string T
 		{
 			get
@@ -687,7 +687,7 @@ namespace AR
 		/// Read-only, because the collection is owned by this object from Init onward. Changes to
 		/// the contents go through the returned collection.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SimpleObject)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("CONTEXT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public  AUTOSAR_00048Lib.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFA> CONTEXT_DATA_PROTOTYPE_REF
 		{
 			get

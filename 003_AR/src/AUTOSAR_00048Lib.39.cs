@@ -8,7 +8,7 @@ namespace AR
 	/// strings or an enum, so the clone below copies them field by field; strings are immutable, so
 	/// sharing them between original and copy is harmless.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "PARTITION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PARTITION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class PARTITION_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
 		protected System.String m_S;
@@ -66,7 +66,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 		
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
 		{
 			get { return m_S; }
@@ -88,7 +88,7 @@ namespace AR
 		/// T accepts a date alone, or a date followed by a time and either Z or a signed hh:mm
 		/// offset; fractional seconds are not matched.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
 		{
 			get { return m_T; }
@@ -113,7 +113,7 @@ namespace AR
 		/// <summary>
 		/// BASE must start with a letter and continue with letters, digits or underscores.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public System.String base_
 		{
 			get { return m_BASE; }
@@ -135,7 +135,7 @@ namespace AR
 				}
 			}
 		}
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -158,7 +158,7 @@ namespace AR
 		/// literal, for example "0", "+12", "0x1F", "0b101" or "017"; a minus sign or a leading
 		/// zero before a decimal digit 8 or 9 is rejected.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String INDEX
 		{
 			get { return m_INDEX; }
@@ -195,7 +195,7 @@ namespace AR
 		/// segment a letter followed by up to 127 letters, digits or underscores, so 128 characters
 		/// at most per segment; "/Pkg/Part_1" and "Part1" pass, "/1Pkg" does not.
 		/// </summary>
-		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -223,7 +223,7 @@ namespace AR
 	/// <summary>
 	/// List of partitions; the collection allows zero entries and no upper bound.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "PARTITIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PARTITIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PARTITIONS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.ECU_PARTITION> m_ECU_PARTITION;
@@ -277,7 +277,7 @@ namespace AR
 	}
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "PARTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PARTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PARTS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.DIAGNOSTIC_ENV_CONDITION_FORMULA_Seq_PARTS_Group> m_DIAGNOSTIC_ENV_CONDITION_FORMULA_Seq_PARTS_Group;
@@ -337,7 +337,7 @@ namespace AR
 	/// of diagnostic condition groups; the parent's property type, not the name, decides which
 	/// class is used.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "PARTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PARTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PARTSA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.SOFTWARE_ACTIVATION_DEPENDENCY_FORMULA_Seq_PARTS_Group> m_SOFTWARE_ACTIVATION_DEPENDENCY_FORMULA_Seq_PARTS_Group;
@@ -394,20 +394,20 @@ namespace AR
 	/// Pass-through connector. SHORT-NAME is the only mandatory child; every other child element
 	/// and attribute starts out null and is omitted on output until set.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "PASS-THROUGH-SW-CONNECTOR", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PASS-THROUGH-SW-CONNECTOR", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PASS_THROUGH_SW_CONNECTOR : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;
 		protected System.String m_T;
 		protected System.String m_UUID;
 		protected AR.IDENTIFIER m_SHORT_NAME;
-		protected AR.SHORT_NAME_FRAGMENTSFI m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected AR.CATEGORY_STRING m_CATEGORY;
 		protected AR.ADMIN_DATA m_ADMIN_DATA;
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected AR.ANNOTATIONSFC m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 		protected AR.MAPPING_REF m_MAPPING_REF;
 		protected AR.VARIATION_POINT m_VARIATION_POINT;
 		protected AR.PROVIDED_OUTER_PORT_REF m_PROVIDED_OUTER_PORT_REF;
@@ -464,7 +464,7 @@ namespace AR
 			c.m_SHORT_NAME_FRAGMENTS = 					    null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				c.m_SHORT_NAME_FRAGMENTS = 					    (AR.SHORT_NAME_FRAGMENTSFI)m_SHORT_NAME_FRAGMENTS.Clone();
+				c.m_SHORT_NAME_FRAGMENTS = 					    (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			c.m_LONG_NAME = 					    null;
 			if (m_LONG_NAME != null)
@@ -494,7 +494,7 @@ namespace AR
 			c.m_ANNOTATIONS = 					    null;
 			if (m_ANNOTATIONS != null)
 			{
-				c.m_ANNOTATIONS = 					    (AR.ANNOTATIONSFC)m_ANNOTATIONS.Clone();
+				c.m_ANNOTATIONS = 					    (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			c.m_MAPPING_REF = 					    null;
 			if (m_MAPPING_REF != null)
@@ -524,7 +524,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 		
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
 		{
 			get { return m_S; }
@@ -542,7 +542,7 @@ namespace AR
 				}
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
 		{
 			get { return m_T; }
@@ -564,7 +564,7 @@ namespace AR
 				}
 			}
 		}
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String UUID
 		{
 			get { return m_UUID; }
@@ -583,14 +583,14 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(AR.IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME 
 		{
 			get { return m_SHORT_NAME;}
 			set
 			{
 				// Null throws here, so the null test that follows only ever sees a non-null value.
-				Throw_IfPropertyIsNull<AR.IDENTIFIER>(value, "SHORT_NAME");
+				Throw_IfPropertyIsNull(value, "SHORT_NAME");
 				if (value != null)
 				{
 					// Renames the assigned object so it is written as SHORT-NAME whatever name it
@@ -602,7 +602,7 @@ namespace AR
 			}
 		}
 		
-		public AR.SHORT_NAME_FRAGMENTSFI SHORT_NAME_FRAGMENTS 
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
 		{
 			get { return m_SHORT_NAME_FRAGMENTS;}
 			set
@@ -619,7 +619,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME 
 		{
 			get { return m_LONG_NAME;}
@@ -635,7 +635,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 		{
 			get { return m_DESC;}
@@ -651,7 +651,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY 
 		{
 			get { return m_CATEGORY;}
@@ -667,7 +667,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA 
 		{
 			get { return m_ADMIN_DATA;}
@@ -683,7 +683,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION 
 		{
 			get { return m_INTRODUCTION;}
@@ -699,7 +699,7 @@ namespace AR
 			}
 		}
 		
-		public AR.ANNOTATIONSFC ANNOTATIONS 
+		public AR.ANNOTATIONS ANNOTATIONS 
 		{
 			get { return m_ANNOTATIONS;}
 			set
@@ -729,7 +729,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT 
 		{
 			get { return m_VARIATION_POINT;}

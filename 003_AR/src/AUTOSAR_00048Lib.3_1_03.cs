@@ -382,7 +382,7 @@ public class RAW_DATA_STREAM_GRANT_DESIGN: AUTOSAR_00048Lib.XmlCommonBase
  protected CATEGORY_STRING m_CATEGORY;
  protected ADMIN_DATA m_ADMIN_DATA;
  protected DOCUMENTATION_BLOCK m_INTRODUCTION;
- protected ANNOTATIONSUP m_ANNOTATIONS;
+ protected ANNOTATIONS m_ANNOTATIONS;
  protected VARIATION_POINT m_VARIATION_POINT;
  protected PROCESS_DESIGN_REFE m_PROCESS_DESIGN_REF;
  protected RAW_DATA_STREAM_REF m_RAW_DATA_STREAM_REF;
@@ -458,7 +458,7 @@ public class RAW_DATA_STREAM_GRANT_DESIGN: AUTOSAR_00048Lib.XmlCommonBase
   o.m_ANNOTATIONS=null;
   if(m_ANNOTATIONS != null)
   {
-   o.m_ANNOTATIONS=(ANNOTATIONSUP)(((LiquidTechnologies.Runtime.XmlObjectBase) m_ANNOTATIONS).Clone());
+   o.m_ANNOTATIONS=(ANNOTATIONS)(((LiquidTechnologies.Runtime.XmlObjectBase) m_ANNOTATIONS).Clone());
   }
   o.m_VARIATION_POINT=null;
   if(m_VARIATION_POINT != null)
@@ -619,7 +619,7 @@ public class RAW_DATA_STREAM_GRANT_DESIGN: AUTOSAR_00048Lib.XmlCommonBase
  /// The annotation container type differs from the deployment class's. Null clears it, and a value
  /// is renamed to ANNOTATIONS and stored as given.
  /// </summary>
- public ANNOTATIONSUP ANNOTATIONS {
+ public ANNOTATIONS ANNOTATIONS {
   get{return m_ANNOTATIONS;}
   set{
    if(value == null)

@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSD : XmlCommonBase
 	{
 		/// <summary>
@@ -76,7 +76,7 @@ namespace AR
 		/// Maps the property to repeated ANNOTATION child elements; the URI here has to match the
 		/// one given to the collection in Init.
 		/// </summary>
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -100,7 +100,7 @@ namespace AR
 	// end class ANNOTATIONSD
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDA : XmlCommonBase
 	{
 		/// <summary>
@@ -140,7 +140,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -157,7 +157,7 @@ namespace AR
 	// end class ANNOTATIONSDA
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDB : XmlCommonBase
 	{
 		/// <summary>
@@ -197,7 +197,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -214,7 +214,7 @@ namespace AR
 	// end class ANNOTATIONSDB
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDC : XmlCommonBase
 	{
 		/// <summary>
@@ -254,7 +254,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -271,7 +271,7 @@ namespace AR
 	// end class ANNOTATIONSDC
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDD : XmlCommonBase
 	{
 		/// <summary>
@@ -311,7 +311,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -328,7 +328,7 @@ namespace AR
 	// end class ANNOTATIONSDD
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDE : XmlCommonBase
 	{
 		/// <summary>
@@ -368,7 +368,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -385,7 +385,7 @@ namespace AR
 	// end class ANNOTATIONSDE
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDF : XmlCommonBase
 	{
 		/// <summary>
@@ -425,7 +425,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -442,7 +442,7 @@ namespace AR
 	// end class ANNOTATIONSDF
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDG : XmlCommonBase
 	{
 		/// <summary>
@@ -482,7 +482,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -499,7 +499,7 @@ namespace AR
 	// end class ANNOTATIONSDG
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDH : XmlCommonBase
 	{
 		/// <summary>
@@ -539,7 +539,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -556,7 +556,7 @@ namespace AR
 	// end class ANNOTATIONSDH
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDI : XmlCommonBase
 	{
 		/// <summary>
@@ -596,7 +596,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -613,7 +613,7 @@ namespace AR
 	// end class ANNOTATIONSDI
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDJ : XmlCommonBase
 	{
 		/// <summary>
@@ -653,7 +653,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -670,7 +670,7 @@ namespace AR
 	// end class ANNOTATIONSDJ
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDK : XmlCommonBase
 	{
 		/// <summary>
@@ -710,7 +710,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -727,7 +727,7 @@ namespace AR
 	// end class ANNOTATIONSDK
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDL : XmlCommonBase
 	{
 		/// <summary>
@@ -767,7 +767,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }
@@ -784,7 +784,7 @@ namespace AR
 	// end class ANNOTATIONSDL
 
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSDM : XmlCommonBase
 	{
 		/// <summary>
@@ -824,7 +824,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{ 
 			get {return m_ANNOTATION; }

@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
 
 namespace AR { /// PERSISTENCY-DATA-REQUIRED-COM-SPEC_Seq_INIT-VALUE_Group
   /// The abstract intial value for the user in cases where persistency is not in use.

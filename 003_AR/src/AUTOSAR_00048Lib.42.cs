@@ -5,8 +5,8 @@ namespace AR
 /// A reaction element with a mandatory short name, optional descriptive children and an optional
 /// reaction code.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Tagged
-					, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence
+					, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element
 					, "POSSIBLE-ERROR-REACTION"
 					, "http://autosar.org/schema/r4.0"
 					, true
@@ -18,13 +18,13 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 	protected string m_T;
 	protected string m_UUID;
 	protected IDENTIFIER m_SHORT_NAME;
-	protected SHORT_NAME_FRAGMENTSKE m_SHORT_NAME_FRAGMENTS;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 	protected CATEGORY_STRING m_CATEGORY;
 	protected ADMIN_DATA m_ADMIN_DATA;
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-	protected ANNOTATIONSKT m_ANNOTATIONS;
+	protected ANNOTATIONS m_ANNOTATIONS;
 	protected POSITIVE_INTEGER m_REACTION_CODE;
 	//Tagged
 	public POSSIBLE_ERROR_REACTION() 
@@ -82,7 +82,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 		_val.m_SHORT_NAME_FRAGMENTS = null;
 		if (m_SHORT_NAME_FRAGMENTS != null)
 		{
-			_val.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSKE)m_SHORT_NAME_FRAGMENTS.Clone();
+			_val.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 		_val.m_LONG_NAME = null;
 		if (m_LONG_NAME != null)
@@ -112,7 +112,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 		_val.m_ANNOTATIONS = null;
 		if (m_ANNOTATIONS != null)
 		{
-			_val.m_ANNOTATIONS = (ANNOTATIONSKT)m_ANNOTATIONS.Clone();
+			_val.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 		}
 		_val.m_REACTION_CODE = null;
 		if (m_REACTION_CODE != null)
@@ -131,7 +131,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 	}
 	
 	
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TYPE_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "","","","", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "","","","", -1, -1, -1, null)]
 	public string S
 	{
 		get { return m_S; }
@@ -150,7 +150,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 	/// T accepts a date alone ("2020-01-31") or a date with a time and either "Z" or a signed
 	/// offset ("2020-01-31T12:00:00+01:00").
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TYPE_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "","","","", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "","","","", -1, -1, -1, null)]
 	public string T
 	{
 		get { return m_T; }
@@ -168,7 +168,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 
 	
 	
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TYPE_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "","","","", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "","","","", -1, -1, -1, null)]
 	public string UUID
 	{
 		get { return m_UUID; }
@@ -183,7 +183,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 
 	
 	
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete, typeof(IDENTIFIER), false)]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 	public IDENTIFIER SHORT_NAME
 	{
 		get { return m_SHORT_NAME; }
@@ -201,7 +201,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 	}
 	
 
-	public SHORT_NAME_FRAGMENTSKE SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get { return m_SHORT_NAME_FRAGMENTS; }
 		set 
@@ -216,7 +216,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 
 	
 	
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete, typeof(MULTILANGUAGE_LONG_NAME))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get { return m_LONG_NAME; }
@@ -231,7 +231,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 
 	
 	
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get { return m_DESC; }
@@ -246,7 +246,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 
 	
 	
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete, typeof(CATEGORY_STRING))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 		get { return m_CATEGORY; }
@@ -261,7 +261,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 
 	
 	
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete, typeof(ADMIN_DATA))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		get { return m_ADMIN_DATA; }
@@ -276,7 +276,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 
 	
 	
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete, typeof(DOCUMENTATION_BLOCK))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get { return m_INTRODUCTION; }
@@ -290,7 +290,7 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 	}
 	
 
-	public ANNOTATIONSKT ANNOTATIONS
+	public ANNOTATIONS ANNOTATIONS
 	{
 		get { return m_ANNOTATIONS; }
 		set 
@@ -329,8 +329,8 @@ public class POSSIBLE_ERROR_REACTION : AUTOSAR_00048Lib.XmlCommonBase
 namespace AR
 {
 
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Tagged
-					, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence
+					, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element
 					, "POSSIBLE-ERROR-REACTIONS"
 					, "http://autosar.org/schema/r4.0"
 					, true
@@ -385,7 +385,7 @@ public class POSSIBLE_ERROR_REACTIONS : AUTOSAR_00048Lib.XmlCommonBase
 	/// The collection has only a getter. Callers change its contents rather than replacing the
 	/// collection.
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoArrayClsMndAttribute("POSSIBLE-ERROR-REACTION", "http://autosar.org/schema/r4.0" , 0, -1, false, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete, typeof(POSSIBLE_ERROR_REACTION))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("POSSIBLE-ERROR-REACTION", "http://autosar.org/schema/r4.0" , 0, -1, false, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSSIBLE_ERROR_REACTION))]
 	public AUTOSAR_00048Lib.XmlObjectCollection<POSSIBLE_ERROR_REACTION> POSSIBLE_ERROR_REACTION
 	{
 		get { return m_POSSIBLE_ERROR_REACTION; }
@@ -409,8 +409,8 @@ namespace AR
 /// A text reference to an application error. Unlike the other classes, this one carries a path as
 /// its element text.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Tagged
-					, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence
+					, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element
 					, "POSSIBLE-ERROR-REF"
 					, "http://autosar.org/schema/r4.0"
 					, true
@@ -482,7 +482,7 @@ public class POSSIBLE_ERROR_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	}
 	
 	
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TYPE_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "","","","", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "","","","", -1, -1, -1, null)]
 	public string S
 	{
 		get { return m_S; }
@@ -497,7 +497,7 @@ public class POSSIBLE_ERROR_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF
 
 	
 	
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TYPE_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "","","","", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "","","","", -1, -1, -1, null)]
 	public string T
 	{
 		get { return m_T; }
@@ -517,7 +517,7 @@ public class POSSIBLE_ERROR_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	/// BASE must start with a letter and hold at most 128 characters, so "Pkg_1" is accepted and
 	/// "1Pkg" is rejected.
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TYPE_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "","","","", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "","","","", -1, -1, -1, null)]
 	public string base_
 	{
 		get { return m_BASE; }
@@ -533,7 +533,7 @@ public class POSSIBLE_ERROR_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF
 
 	
 	
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TYPE_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "","","","", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "","","","", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 		get { return m_BLUEPRINT_VALUE; }
@@ -552,7 +552,7 @@ public class POSSIBLE_ERROR_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	/// INDEX accepts decimal, hex ("0x1F"), binary ("0b101") and leading-zero octal ("017") forms.
 	/// A plain "0" is matched by its own alternative.
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TYPE_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "","","","", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "","","","", -1, -1, -1, null)]
 	public string INDEX
 	{
 		get { return m_INDEX; }
@@ -586,7 +586,7 @@ public class POSSIBLE_ERROR_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	/// that start with a letter and hold at most 128 characters each, for example "/Pkg/Err_1". The
 	/// setter has no null branch, so null goes straight into Preserve.
 	/// </summary>
-	[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.TYPE_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "","","","", -1, -1, -1)]
+	[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "","","","", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get
@@ -615,8 +615,8 @@ public class POSSIBLE_ERROR_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF
 namespace AR
 {
 
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Tagged
-					, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence
+					, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element
 					, "POSSIBLE-ERROR-REFS"
 					, "http://autosar.org/schema/r4.0"
 					, true
@@ -667,7 +667,7 @@ public class POSSIBLE_ERROR_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	}
 	
 	
-	[LiquidTechnologies.Runtime.ElementInfoArrayClsMndAttribute("POSSIBLE-ERROR-REF", "http://autosar.org/schema/r4.0" , 0, -1, false, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete, typeof(POSSIBLE_ERROR_REF))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("POSSIBLE-ERROR-REF", "http://autosar.org/schema/r4.0" , 0, -1, false, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSSIBLE_ERROR_REF))]
 	public AUTOSAR_00048Lib.XmlObjectCollection<POSSIBLE_ERROR_REF> POSSIBLE_ERROR_REF
 	{
 		get { return m_POSSIBLE_ERROR_REF; }
@@ -687,8 +687,8 @@ public class POSSIBLE_ERROR_REFS : AUTOSAR_00048Lib.XmlCommonBase
 namespace AR
 {
 
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Tagged
-					, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence
+					, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element
 					, "POSSIBLE-ERRORS"
 					, "http://autosar.org/schema/r4.0"
 					, true
@@ -739,7 +739,7 @@ public class POSSIBLE_ERRORS : AUTOSAR_00048Lib.XmlCommonBase
 	}
 	
 	
-	[LiquidTechnologies.Runtime.ElementInfoArrayClsMndAttribute("APPLICATION-ERROR", "http://autosar.org/schema/r4.0" , 0, -1, false, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Concrete, typeof(APPLICATION_ERROR))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("APPLICATION-ERROR", "http://autosar.org/schema/r4.0" , 0, -1, false, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_ERROR))]
 	public AUTOSAR_00048Lib.XmlObjectCollection<APPLICATION_ERROR> APPLICATION_ERROR
 	{
 		get { return m_APPLICATION_ERROR; }

@@ -3,7 +3,7 @@ namespace AR
    ///<summary>
    ///XML wrapper for the XSD complex type  PROCESS_TO_MACHINE_MAPPING_SET
    ///</summary>
-   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,@"PROCESS-TO-MACHINE-MAPPING-SET",@"http://autosar.org/schema/r4.0",true,false,false)]
+   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,@"PROCESS-TO-MACHINE-MAPPING-SET",@"http://autosar.org/schema/r4.0",true,false,false)]
 
    public class PROCESS_TO_MACHINE_MAPPING_SET : AUTOSAR_00048Lib.XmlCommonBase
    {
@@ -81,7 +81,7 @@ namespace AR
          // this object's tree unchanged.
          if (m_SHORT_NAME != null)retVal.m_SHORT_NAME=(IDENTIFIER)m_SHORT_NAME.Clone();
          retVal.m_SHORT_NAME_FRAGMENTS = null;
-         if (m_SHORT_NAME_FRAGMENTS != null)retVal.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSB_AC)m_SHORT_NAME_FRAGMENTS.Clone();
+         if (m_SHORT_NAME_FRAGMENTS != null)retVal.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
          retVal.m_LONG_NAME = null;
          if (m_LONG_NAME != null)retVal.m_LONG_NAME=(MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
          retVal.m_DESC = null;
@@ -116,7 +116,7 @@ namespace AR
       #region Class Attribute Properties
       /// <summary>Direct access to the attribute member</summary>
       /// <remarks>Use this property instead of the member variable directly</remarks>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 
       public string S
       {
@@ -132,7 +132,7 @@ namespace AR
       }
       /// <summary>Direct access to the attribute member</summary>
       /// <remarks>Use this property instead of the member variable directly</remarks>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 
       public string T
       {
@@ -152,7 +152,7 @@ namespace AR
       }
       /// <summary>Direct access to the attribute member</summary>
       /// <remarks>Use this property instead of the member variable directly</remarks>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 
       public string UUID
       {
@@ -173,7 +173,7 @@ namespace AR
       /// Use this in preference to the member directly
       /// Acts as a typed wrapper over the underlying XML element member
       /// </remarks>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SHORT-NAME",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(IDENTIFIER),false)]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SHORT-NAME",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER),false)]
 
       public IDENTIFIER SHORT_NAME
       {
@@ -197,7 +197,7 @@ namespace AR
       /// Use this in preference to the member directly
       /// Acts as a typed wrapper over the underlying XML element member
       /// </remarks>
-      public SHORT_NAME_FRAGMENTSB_AC SHORT_NAME_FRAGMENTS
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
          get {return m_SHORT_NAME_FRAGMENTS;}
          set 
@@ -220,7 +220,7 @@ namespace AR
       /// Use this in preference to the member directly
       /// Acts as a typed wrapper over the underlying XML element member
       /// </remarks>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(MULTILANGUAGE_LONG_NAME))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
 
       public MULTILANGUAGE_LONG_NAME LONG_NAME
       {
@@ -240,7 +240,7 @@ namespace AR
       /// Use this in preference to the member directly
       /// Acts as a typed wrapper over the underlying XML element member
       /// </remarks>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
@@ -260,7 +260,7 @@ namespace AR
       /// Use this in preference to the member directly
       /// Acts as a typed wrapper over the underlying XML element member
       /// </remarks>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"CATEGORY",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(CATEGORY_STRING))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"CATEGORY",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))]
 
       public CATEGORY_STRING CATEGORY
       {
@@ -280,7 +280,7 @@ namespace AR
       /// Use this in preference to the member directly
       /// Acts as a typed wrapper over the underlying XML element member
       /// </remarks>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(ADMIN_DATA))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
 
       public ADMIN_DATA ADMIN_DATA
       {
@@ -300,7 +300,7 @@ namespace AR
       /// Use this in preference to the member directly
       /// Acts as a typed wrapper over the underlying XML element member
       /// </remarks>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"INTRODUCTION",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(DOCUMENTATION_BLOCK))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"INTRODUCTION",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
 
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
@@ -338,7 +338,7 @@ namespace AR
       /// Use this in preference to the member directly
       /// Acts as a typed wrapper over the underlying XML element member
       /// </remarks>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VARIATION-POINT",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(VARIATION_POINT))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VARIATION-POINT",@"http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(VARIATION_POINT))]
 
       public VARIATION_POINT VARIATION_POINT
       {
@@ -374,7 +374,7 @@ namespace AR
       protected string m_T;
       protected string m_UUID;
       protected IDENTIFIER m_SHORT_NAME;
-      protected SHORT_NAME_FRAGMENTSB_AC m_SHORT_NAME_FRAGMENTS;
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
       protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
       protected CATEGORY_STRING m_CATEGORY;
@@ -401,7 +401,7 @@ namespace AR
    ///<summary>
    ///XML wrapper for the XSD complex type  PROGRAMMINGLANGUAGE_ENUM
    ///</summary>
-   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,@"PROGRAMMINGLANGUAGE-ENUM",@"http://autosar.org/schema/r4.0",true,false,false)]
+   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,@"PROGRAMMINGLANGUAGE-ENUM",@"http://autosar.org/schema/r4.0",true,false,false)]
 
    public class PROGRAMMINGLANGUAGE_ENUM : AUTOSAR_00048Lib.XmlCommonBase
    {
@@ -461,7 +461,7 @@ namespace AR
       #region Class Attribute Properties
       /// <summary>Direct access to the attribute member</summary>
       /// <remarks>Use this property instead of the member variable directly</remarks>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 
       public string S
       {
@@ -475,7 +475,7 @@ namespace AR
       }
       /// <summary>Direct access to the attribute member</summary>
       /// <remarks>Use this property instead of the member variable directly</remarks>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,@"",@"",@"",@"",-1,-1,-1,null)]
 
       public string T
       {
@@ -493,7 +493,7 @@ namespace AR
       /// <summary>
       /// Provides access to the primitive value of the simple complex type
       /// </summary>
-      [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
+      [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"",-1,-1,@"",@"",@"",@"",-1,-1,-1)]
 
       public string PrimitiveValue
       {
@@ -528,7 +528,7 @@ namespace AR
    ///<summary>
    ///XML wrapper for the XSD complex type  PROPERTYS
    ///</summary>
-   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,@"PROPERTYS",@"http://autosar.org/schema/r4.0",true,false,false)]
+   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,@"PROPERTYS",@"http://autosar.org/schema/r4.0",true,false,false)]
 
    public class PROPERTYS : AUTOSAR_00048Lib.XmlCommonBase
    {
@@ -612,7 +612,7 @@ namespace AR
    ///<summary>
    ///XML wrapper for the XSD complex type  PROVIDED_CLIENT_SERVER_ENTRYS
    ///</summary>
-   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,@"PROVIDED-CLIENT-SERVER-ENTRYS",@"http://autosar.org/schema/r4.0",true,false,false)]
+   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,@"PROVIDED-CLIENT-SERVER-ENTRYS",@"http://autosar.org/schema/r4.0",true,false,false)]
 
    public class PROVIDED_CLIENT_SERVER_ENTRYS : AUTOSAR_00048Lib.XmlCommonBase
    {
@@ -691,7 +691,7 @@ namespace AR
    ///<summary>
    ///XML wrapper for the XSD complex type  PROVIDED_COM_SPECS
    ///</summary>
-   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,@"PROVIDED-COM-SPECS",@"http://autosar.org/schema/r4.0",true,false,false)]
+   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,@"PROVIDED-COM-SPECS",@"http://autosar.org/schema/r4.0",true,false,false)]
 
    public class PROVIDED_COM_SPECS : AUTOSAR_00048Lib.XmlCommonBase
    {
@@ -770,7 +770,7 @@ namespace AR
    ///<summary>
    ///XML wrapper for the XSD complex type  PROVIDED_COM_SPECSA
    ///</summary>
-   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,@"PROVIDED-COM-SPECS",@"http://autosar.org/schema/r4.0",true,false,false)]
+   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,@"PROVIDED-COM-SPECS",@"http://autosar.org/schema/r4.0",true,false,false)]
 
    public class PROVIDED_COM_SPECSA : AUTOSAR_00048Lib.XmlCommonBase
    {

@@ -3,9 +3,9 @@ using System;
 
 using LiquidTechnologies.Runtime;
 
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
-using LiquidTechnologies.Runtime.WhitespaceUtils;
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 
 
 using Enumerations = AUTOSAR_00048Lib.Enumerations;
@@ -59,7 +59,7 @@ namespace AR
             this.m_INDEX = null;
             // DEST never holds null, because it is an enum; a fresh reference points at the base
             // subtype until it is set.
-            this.m_DEST = AUTOSAR_00048Lib.Enumerations.VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM.VARIABLEMinusDATAMinusPROTOTYPE;
+            this.m_DEST = global::AR.Enumerations.VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM.VARIABLEMinusDATAMinusPROTOTYPE;
             // The path starts out empty and is not checked here, so a new object does not match
             // the path pattern until PrimitiveValue is assigned.
             this._primitiveValue = "";            
@@ -101,7 +101,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the XML Attribute S
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.InvariantString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String S
         {
             get { return this.m_S; }
@@ -127,7 +127,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the XML Attribute T
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.InvariantString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String T
         {
             get { return this.m_T; }
@@ -157,7 +157,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the XML Attribute BASE
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.InvariantString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String base_
         {
             get { return this.m_BASE; }
@@ -186,7 +186,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the XML Attribute BLUEPRINT_VALUE
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.InvariantString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String BLUEPRINT_VALUE
         {
             get { return this.m_BLUEPRINT_VALUE; }
@@ -210,7 +210,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the XML Attribute INDEX
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.InvariantString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String INDEX
         {
             get { return this.m_INDEX; }
@@ -239,19 +239,19 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the XML Attribute DEST
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST", @"", typeof(AUTOSAR_00048Lib.Enumerations), "VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUMFromString", "VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUMToString", null)]
+        [LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST", @"", typeof(global::AR.Enumerations), "VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUMFromString", "VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUMToString", null)]
         public Enumerations.VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM DEST
         {
             get { return this.m_DEST; }
             set { this.m_DEST = value; }
         }
-        protected AUTOSAR_00048Lib.Enumerations.VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
+        protected global::AR.Enumerations.VARIABLE_DATA_PROTOTYPE__SUBTYPES_ENUM m_DEST;
 
         
         /// <summary>
         ///  Gets or sets the primitive value of this XML object
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.InvariantString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String PrimitiveValue
         {
             get { return _primitiveValue; }
@@ -370,7 +370,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the XML Attribute S
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.InvariantString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String S
         {
             get { return this.m_S; }
@@ -394,7 +394,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the XML Attribute T
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.InvariantString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String T
         {
             get { return this.m_T; }
@@ -566,7 +566,7 @@ namespace AR
 					 obj.m_SHORT_NAME_FRAGMENTS = null;
 					if(this.m_SHORT_NAME_FRAGMENTS != null)
 					{
-						obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSNW)this.m_SHORT_NAME_FRAGMENTS.Clone();
+						obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 					}
 					
 					 obj.m_LONG_NAME = null;
@@ -655,7 +655,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the XML Attribute S
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.InvariantString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String S
         {
             get { return this.m_S; }
@@ -679,7 +679,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the XML Attribute T
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.InvariantString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String T
         {
             get { return this.m_T; }
@@ -706,7 +706,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the XML Attribute UUID
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.InvariantString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String UUID
         {
             get { return this.m_UUID; }
@@ -731,7 +731,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the element at line 42150 of the schema
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Verbose, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get { return this.m_SHORT_NAME; }
@@ -758,7 +758,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the element at line 42153 of the schema
         /// </summary>
-        public SHORT_NAME_FRAGMENTSNW SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return this.m_SHORT_NAME_FRAGMENTS; }
             set
@@ -776,13 +776,13 @@ namespace AR
                 return;
             }
         }
-        protected SHORT_NAME_FRAGMENTSNW m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 
         /// <summary>
         /// Gets or sets the value of the element at line 42155 of the schema
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Verbose, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return this.m_LONG_NAME; }
@@ -807,7 +807,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the element at line 42156 of the schema
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Verbose, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return this.m_DESC; }
@@ -832,7 +832,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the element at line 42157 of the schema
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Verbose, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get { return this.m_CATEGORY; }
@@ -857,7 +857,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the element at line 42159 of the schema
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Verbose, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return this.m_ADMIN_DATA; }
@@ -882,7 +882,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the element at line 42160 of the schema
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Verbose, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return this.m_INTRODUCTION; }
@@ -931,7 +931,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the element at line 42170 of the schema
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("HARDWARE-CONFIGURATION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Verbose, typeof(HARDWARE_CONFIGURATION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("HARDWARE-CONFIGURATION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(HARDWARE_CONFIGURATION))]
         public HARDWARE_CONFIGURATION HARDWARE_CONFIGURATION
         {
             get { return this.m_HARDWARE_CONFIGURATION; }
@@ -980,7 +980,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the element at line 42174 of the schema
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SOFTWARE-CONTEXT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Verbose, typeof(SOFTWARE_CONTEXT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SOFTWARE-CONTEXT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SOFTWARE_CONTEXT))]
         public SOFTWARE_CONTEXT SOFTWARE_CONTEXT
         {
             get { return this.m_SOFTWARE_CONTEXT; }
@@ -1005,7 +1005,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the element at line 42175 of the schema
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Verbose, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get { return this.m_VARIATION_POINT; }

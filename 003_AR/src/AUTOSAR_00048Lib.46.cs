@@ -20,7 +20,7 @@ namespace AR
 	protected CATEGORY_STRING m_CATEGORY;
 	protected ADMIN_DATA m_ADMIN_DATA;
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-	protected ANNOTATIONSSK m_ANNOTATIONS;
+	protected ANNOTATIONS m_ANNOTATIONS;
 	protected POSITIVE_INTEGER m_MAX_SERVICE_POINT_ID;
 	protected POSITIVE_INTEGER m_MIN_SERVICE_POINT_ID;
 	protected C_IDENTIFIER m_SERVICE_POINT_SYMBOL_POST;
@@ -39,9 +39,9 @@ namespace AR
 	/// attributes are shared because strings are immutable. The clone is built with this instance's
 	/// element name, not the default, so a profile read under another tag keeps that tag.
 	/// </summary>
-	public override System.Object Clone() { RPT_PROFILE clone = new RPT_PROFILE(_elementName); clone.m_S = m_S; clone.m_T = m_T; clone.m_UUID = m_UUID; clone.m_SHORT_NAME = null; if ((m_SHORT_NAME != null)) { clone.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); } clone.m_SHORT_NAME_FRAGMENTS = null; if ((m_SHORT_NAME_FRAGMENTS != null)) { clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSTF)m_SHORT_NAME_FRAGMENTS.Clone(); } clone.m_LONG_NAME = null; if ((m_LONG_NAME != null)) { clone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); } clone.m_DESC = null; if ((m_DESC != null)) { clone.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)m_DESC.Clone(); } clone.m_CATEGORY = null; if ((m_CATEGORY != null)) { clone.m_CATEGORY = (CATEGORY_STRING)m_CATEGORY.Clone(); } clone.m_ADMIN_DATA = null; if ((m_ADMIN_DATA != null)) { clone.m_ADMIN_DATA = (ADMIN_DATA)m_ADMIN_DATA.Clone(); } clone.m_INTRODUCTION = null; if ((m_INTRODUCTION != null)) { clone.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone(); } clone.m_ANNOTATIONS = null; if ((m_ANNOTATIONS != null)) { clone.m_ANNOTATIONS = (ANNOTATIONSSK)m_ANNOTATIONS.Clone(); } clone.m_MAX_SERVICE_POINT_ID = null; if ((m_MAX_SERVICE_POINT_ID != null)) { clone.m_MAX_SERVICE_POINT_ID = (POSITIVE_INTEGER)m_MAX_SERVICE_POINT_ID.Clone(); } clone.m_MIN_SERVICE_POINT_ID = null; if ((m_MIN_SERVICE_POINT_ID != null)) { clone.m_MIN_SERVICE_POINT_ID = (POSITIVE_INTEGER)m_MIN_SERVICE_POINT_ID.Clone(); } clone.m_SERVICE_POINT_SYMBOL_POST = null; if ((m_SERVICE_POINT_SYMBOL_POST != null)) { clone.m_SERVICE_POINT_SYMBOL_POST = (C_IDENTIFIER)m_SERVICE_POINT_SYMBOL_POST.Clone(); } clone.m_SERVICE_POINT_SYMBOL_PRE = null; if ((m_SERVICE_POINT_SYMBOL_PRE != null)) { clone.m_SERVICE_POINT_SYMBOL_PRE = (C_IDENTIFIER)m_SERVICE_POINT_SYMBOL_PRE.Clone(); } clone.m_STIM_ENABLER = null; if ((m_STIM_ENABLER != null)) { clone.m_STIM_ENABLER = (RPT_ENABLER_IMPL_TYPE_ENUM)m_STIM_ENABLER.Clone(); } return clone; }
+	public override System.Object Clone() { RPT_PROFILE clone = new RPT_PROFILE(_elementName); clone.m_S = m_S; clone.m_T = m_T; clone.m_UUID = m_UUID; clone.m_SHORT_NAME = null; if ((m_SHORT_NAME != null)) { clone.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); } clone.m_SHORT_NAME_FRAGMENTS = null; if ((m_SHORT_NAME_FRAGMENTS != null)) { clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSTF)m_SHORT_NAME_FRAGMENTS.Clone(); } clone.m_LONG_NAME = null; if ((m_LONG_NAME != null)) { clone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); } clone.m_DESC = null; if ((m_DESC != null)) { clone.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)m_DESC.Clone(); } clone.m_CATEGORY = null; if ((m_CATEGORY != null)) { clone.m_CATEGORY = (CATEGORY_STRING)m_CATEGORY.Clone(); } clone.m_ADMIN_DATA = null; if ((m_ADMIN_DATA != null)) { clone.m_ADMIN_DATA = (ADMIN_DATA)m_ADMIN_DATA.Clone(); } clone.m_INTRODUCTION = null; if ((m_INTRODUCTION != null)) { clone.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone(); } clone.m_ANNOTATIONS = null; if ((m_ANNOTATIONS != null)) { clone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone(); } clone.m_MAX_SERVICE_POINT_ID = null; if ((m_MAX_SERVICE_POINT_ID != null)) { clone.m_MAX_SERVICE_POINT_ID = (POSITIVE_INTEGER)m_MAX_SERVICE_POINT_ID.Clone(); } clone.m_MIN_SERVICE_POINT_ID = null; if ((m_MIN_SERVICE_POINT_ID != null)) { clone.m_MIN_SERVICE_POINT_ID = (POSITIVE_INTEGER)m_MIN_SERVICE_POINT_ID.Clone(); } clone.m_SERVICE_POINT_SYMBOL_POST = null; if ((m_SERVICE_POINT_SYMBOL_POST != null)) { clone.m_SERVICE_POINT_SYMBOL_POST = (C_IDENTIFIER)m_SERVICE_POINT_SYMBOL_POST.Clone(); } clone.m_SERVICE_POINT_SYMBOL_PRE = null; if ((m_SERVICE_POINT_SYMBOL_PRE != null)) { clone.m_SERVICE_POINT_SYMBOL_PRE = (C_IDENTIFIER)m_SERVICE_POINT_SYMBOL_PRE.Clone(); } clone.m_STIM_ENABLER = null; if ((m_STIM_ENABLER != null)) { clone.m_STIM_ENABLER = (RPT_ENABLER_IMPL_TYPE_ENUM)m_STIM_ENABLER.Clone(); } return clone; }
 	
-	[AttributeInfoPrimitiveAttribute("S", "", true, (Conversions.ConversionType.XSD_STRING), null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("S", "", true, (Conversions.ConversionType.type_string), null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		
@@ -60,7 +60,7 @@ namespace AR
 		}
 	}
 	
-	[AttributeInfoPrimitiveAttribute("T", "", true, (Conversions.ConversionType.XSD_STRING), null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("T", "", true, (Conversions.ConversionType.type_string), null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		
@@ -81,7 +81,7 @@ namespace AR
 		}
 	}
 	
-	[AttributeInfoPrimitiveAttribute("UUID", "", true, (Conversions.ConversionType.XSD_STRING), null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("UUID", "", true, (Conversions.ConversionType.type_string), null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string UUID
 	{
 		
@@ -98,7 +98,7 @@ namespace AR
 		}
 	}
 	
-	[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(IDENTIFIER), false)]
+	[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 	public IDENTIFIER SHORT_NAME
 	{
 		
@@ -142,7 +142,7 @@ namespace AR
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(MULTILANGUAGE_LONG_NAME))]
+	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		
@@ -159,7 +159,7 @@ namespace AR
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		
@@ -176,7 +176,7 @@ namespace AR
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(CATEGORY_STRING))]
+	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 		
@@ -193,7 +193,7 @@ namespace AR
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(ADMIN_DATA))]
+	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		
@@ -210,7 +210,7 @@ namespace AR
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		
@@ -227,7 +227,7 @@ namespace AR
 		}
 	}
 	
-	public ANNOTATIONSSK ANNOTATIONS
+	public ANNOTATIONS ANNOTATIONS
 	{
 		
 		get
@@ -356,7 +356,7 @@ public class RPT_PROFILES : AUTOSAR_00048Lib.XmlCommonBase
 	/// The collection has no upper bound, shown by -1, so any number of RPT-PROFILE entries,
 	/// including none, can be held. Each item is written with the RPT-PROFILE tag.
 	/// </summary>
-	protected override void Init() { AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0; m_RPT_PROFILE = new AUTOSAR_00048Lib.XmlObjectCollection<RPT_PROFILE>("RPT-PROFILE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, -1, false); }
+	protected override void Init() { AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0; m_RPT_PROFILE = new AUTOSAR_00048Lib.XmlObjectCollection<RPT_PROFILE>("RPT-PROFILE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, -1, false); }
 	/// <summary>
 	/// Each profile is cloned one by one in the same order, so the copy shares no entries with this
 	/// list.
@@ -398,7 +398,7 @@ public class RPT_READS : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// The list is unbounded, like the profile list. An empty list is valid.
 	/// </summary>
-	protected override void Init() { AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0; m_ROLE_BASED_MC_DATA_ASSIGNMENT = new AUTOSAR_00048Lib.XmlObjectCollection<ROLE_BASED_MC_DATA_ASSIGNMENT>("ROLE-BASED-MC-DATA-ASSIGNMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, -1, false); }
+	protected override void Init() { AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0; m_ROLE_BASED_MC_DATA_ASSIGNMENT = new AUTOSAR_00048Lib.XmlObjectCollection<ROLE_BASED_MC_DATA_ASSIGNMENT>("ROLE-BASED-MC-DATA-ASSIGNMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, -1, false); }
 	/// <summary>
 	/// Each assignment is copied in order, so the clone is independent of this list.
 	/// </summary>

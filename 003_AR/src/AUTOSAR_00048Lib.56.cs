@@ -2,7 +2,7 @@ using System;
 using System.Xml.Schema;
 using System.CodeDom;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -77,7 +77,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -100,7 +100,7 @@ namespace AR
 		/// The pattern requires a date of the form yyyy-mm-dd, optionally followed by a time that
 		/// must carry a zone.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -123,7 +123,7 @@ namespace AR
 			}
 		}
 
-		[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -156,13 +156,13 @@ namespace AR
 		protected string m_T = null;		/* dateTime */
 		protected string m_UUID = null;		/* string */
 		protected IDENTIFIER m_SHORT_NAME;		/* AR.IDENTIFIER */
-		protected SHORT_NAME_FRAGMENTSSR m_SHORT_NAME_FRAGMENTS = null;		/* AR.SHORT_NAME_FRAGMENTSSR */
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;		/* AR.SHORT_NAME_FRAGMENTSSR */
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;		/* AR.MULTILANGUAGE_LONG_NAME */
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;		/* AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH */
 		protected CATEGORY_STRING m_CATEGORY = null;		/* AR.CATEGORY_STRING */
 		protected ADMIN_DATA m_ADMIN_DATA = null;		/* AR.ADMIN_DATA */
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;		/* AR.DOCUMENTATION_BLOCK */
-		protected ANNOTATIONSRW m_ANNOTATIONS = null;		/* AR.ANNOTATIONSRW */
+		protected ANNOTATIONS m_ANNOTATIONS = null;		/* AR.ANNOTATIONSRW */
 		protected VARIATION_POINT m_VARIATION_POINT = null;		/* AR.VARIATION_POINT */
 		protected BLUEPRINT_POLICYSCR m_BLUEPRINT_POLICYS = null;		/* AR.BLUEPRINT_POLICYSCR */
 		protected string_ m_SHORT_NAME_PATTERN = null;		/* AR.string_ */
@@ -238,7 +238,7 @@ namespace AR
 				ret.m_SHORT_NAME = (AR.IDENTIFIER) m_SHORT_NAME.Clone();
 			ret.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				ret.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSSR) m_SHORT_NAME_FRAGMENTS.Clone();
+				ret.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			ret.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
 				ret.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
@@ -256,7 +256,7 @@ namespace AR
 				ret.m_INTRODUCTION = (AR.DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
 			ret.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
-				ret.m_ANNOTATIONS = (AR.ANNOTATIONSRW) m_ANNOTATIONS.Clone();
+				ret.m_ANNOTATIONS = (AR.ANNOTATIONS) m_ANNOTATIONS.Clone();
 			ret.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
 				ret.m_VARIATION_POINT = (AR.VARIATION_POINT) m_VARIATION_POINT.Clone();
@@ -292,7 +292,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -309,7 +309,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -330,7 +330,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -347,7 +347,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NameSpaceDefault, typeof(AR.IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -357,7 +357,7 @@ namespace AR
 		}
 
 
-		public AR.SHORT_NAME_FRAGMENTSSR SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			// Every optional child setter renames the assigned object to this child's XML element
@@ -367,7 +367,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NameSpaceDefault, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -375,7 +375,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NameSpaceDefault, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -383,7 +383,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NameSpaceDefault, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -391,7 +391,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NameSpaceDefault, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -399,7 +399,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NameSpaceDefault, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -407,14 +407,14 @@ namespace AR
 		}
 
 
-		public AR.ANNOTATIONSRW ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set { if (value == null) { m_ANNOTATIONS = null; return; }SetElementName(value, "ANNOTATIONS");  m_ANNOTATIONS = value; }
 		}
 
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NameSpaceDefault, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }
@@ -429,7 +429,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NameSpaceDefault, typeof(AR.string_))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.string_))]
 		public AR.string_ SHORT_NAME_PATTERN
 		{
 			get { return m_SHORT_NAME_PATTERN; }
@@ -569,7 +569,7 @@ namespace AR
 		}
 
 
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NameSpaceDefault, typeof(AR.BLUEPRINT_POLICY_LIST))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICY_LIST))]
 		public AR.BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
 		{
 			get { return m_BLUEPRINT_POLICY_LIST; }
@@ -579,14 +579,14 @@ namespace AR
 			set { ClearChoice(value == null ? "" : "BLUEPRINT_POLICY_LIST");if (value == null) { m_BLUEPRINT_POLICY_LIST = null; return; }SetElementName(value, "BLUEPRINT-POLICY-LIST");  m_BLUEPRINT_POLICY_LIST = value; }
 		}
 
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NameSpaceDefault, typeof(AR.BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICY_NOT_MODIFIABLE))]
 		public AR.BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
 		{
 			get { return m_BLUEPRINT_POLICY_NOT_MODIFIABLE; }
 			set { ClearChoice(value == null ? "" : "BLUEPRINT_POLICY_NOT_MODIFIABLE");if (value == null) { m_BLUEPRINT_POLICY_NOT_MODIFIABLE = null; return; }SetElementName(value, "BLUEPRINT-POLICY-NOT-MODIFIABLE");  m_BLUEPRINT_POLICY_NOT_MODIFIABLE = value; }
 		}
 
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NameSpaceDefault, typeof(AR.BLUEPRINT_POLICY_SINGLE))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICY_SINGLE))]
 		public AR.BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
 		{
 			get { return m_BLUEPRINT_POLICY_SINGLE; }

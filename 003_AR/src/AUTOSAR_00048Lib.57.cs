@@ -90,7 +90,7 @@ namespace AR {
         
         protected AR.IDENTIFIER m_SHORT_NAME;
         
-        protected AR.SHORT_NAME_FRAGMENTSBeC m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -102,7 +102,7 @@ namespace AR {
         
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        protected AR.ANNOTATIONSBdZ m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         
         protected AR.COMM_CONTROLLER_REFE m_COMM_CONTROLLER_REF;
         
@@ -138,13 +138,13 @@ namespace AR {
             // A new connector gets an identifier already named SHORT-NAME, so the mandatory
             // element is present before any value is assigned.
             this.m_SHORT_NAME = new AR.IDENTIFIER("SHORT-NAME");
-            this.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSBeC)(null));
+            this.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(null));
             this.m_LONG_NAME = ((AR.MULTILANGUAGE_LONG_NAME)(null));
             this.m_DESC = ((AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)(null));
             this.m_CATEGORY = ((AR.CATEGORY_STRING)(null));
             this.m_ADMIN_DATA = ((AR.ADMIN_DATA)(null));
             this.m_INTRODUCTION = ((AR.DOCUMENTATION_BLOCK)(null));
-            this.m_ANNOTATIONS = ((AR.ANNOTATIONSBdZ)(null));
+            this.m_ANNOTATIONS = ((AR.ANNOTATIONS)(null));
             this.m_COMM_CONTROLLER_REF = ((AR.COMM_CONTROLLER_REFE)(null));
             this.m_CREATE_ECU_WAKEUP_SOURCE = ((AR.boolean_)(null));
             this.m_ECU_COMM_PORT_INSTANCES = ((AR.ECU_COMM_PORT_INSTANCESE)(null));
@@ -168,9 +168,9 @@ namespace AR {
             if ((this.m_SHORT_NAME != null)) {
                 b.m_SHORT_NAME = ((AR.IDENTIFIER)(this.m_SHORT_NAME.Clone()));
             }
-            b.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSBeC)(null));
+            b.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(null));
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-                b.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSBeC)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                b.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             b.m_LONG_NAME = ((AR.MULTILANGUAGE_LONG_NAME)(null));
             if ((this.m_LONG_NAME != null)) {
@@ -192,9 +192,9 @@ namespace AR {
             if ((this.m_INTRODUCTION != null)) {
                 b.m_INTRODUCTION = ((AR.DOCUMENTATION_BLOCK)(this.m_INTRODUCTION.Clone()));
             }
-            b.m_ANNOTATIONS = ((AR.ANNOTATIONSBdZ)(null));
+            b.m_ANNOTATIONS = ((AR.ANNOTATIONS)(null));
             if ((this.m_ANNOTATIONS != null)) {
-                b.m_ANNOTATIONS = ((AR.ANNOTATIONSBdZ)(this.m_ANNOTATIONS.Clone()));
+                b.m_ANNOTATIONS = ((AR.ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
             }
             b.m_COMM_CONTROLLER_REF = ((AR.COMM_CONTROLLER_REFE)(null));
             if ((this.m_COMM_CONTROLLER_REF != null)) {
@@ -225,7 +225,7 @@ namespace AR {
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XSD_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public System.String S {
             get {
                 return this.m_S;
@@ -242,7 +242,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XSD_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public System.String T {
             get {
                 return this.m_T;
@@ -262,7 +262,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.XSD_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public System.String UUID {
             get {
                 return this.m_UUID;
@@ -278,7 +278,7 @@ namespace AR {
             }
         }
 
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME {
             get {
                 return this.m_SHORT_NAME;
@@ -297,13 +297,13 @@ namespace AR {
             }
         }
         
-        public AR.SHORT_NAME_FRAGMENTSBeC SHORT_NAME_FRAGMENTS {
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }
             set {
                 if ((value == null)) {
-                    this.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSBeC)(null));
+                    this.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(null));
                     return;
                 }
                 // The child is renamed so it serializes as SHORT-NAME-FRAGMENTS. The same applies
@@ -313,7 +313,7 @@ namespace AR {
             }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return this.m_LONG_NAME;
@@ -328,7 +328,7 @@ namespace AR {
             }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return this.m_DESC;
@@ -343,7 +343,7 @@ namespace AR {
             }
         }
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY {
             get {
                 return this.m_CATEGORY;
@@ -358,7 +358,7 @@ namespace AR {
             }
         }
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA {
             get {
                 return this.m_ADMIN_DATA;
@@ -373,7 +373,7 @@ namespace AR {
             }
         }
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return this.m_INTRODUCTION;
@@ -388,13 +388,13 @@ namespace AR {
             }
         }
         
-        public AR.ANNOTATIONSBdZ ANNOTATIONS {
+        public AR.ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
             }
             set {
                 if ((value == null)) {
-                    this.m_ANNOTATIONS = ((AR.ANNOTATIONSBdZ)(null));
+                    this.m_ANNOTATIONS = ((AR.ANNOTATIONS)(null));
                     return;
                 }
                 this.SetElementName(value, "ANNOTATIONS");
@@ -458,7 +458,7 @@ namespace AR {
             }
         }
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;

@@ -8,20 +8,20 @@ namespace AR
 	/// <summary>
 	/// Represents the element ASSEMBLY-SW-CONNECTOR in the schema.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Element, "ASSEMBLY-SW-CONNECTOR", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ASSEMBLY-SW-CONNECTOR", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ASSEMBLY_SW_CONNECTOR : XmlCommonBase
 	{
 		protected String m_S;
 		protected String m_T;
 		protected String m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSSE m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSRJ m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected MAPPING_REFA m_MAPPING_REF;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected P_PORT_IN_COMPOSITION_INSTANCE_REF m_PROVIDER_IREF;
@@ -84,7 +84,7 @@ namespace AR
 			else
 				copy.m_SHORT_NAME = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSE) m_SHORT_NAME_FRAGMENTS.Clone();
+				copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			else
 				copy.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_LONG_NAME != null)
@@ -108,7 +108,7 @@ namespace AR
 			else
 				copy.m_INTRODUCTION = null;
 			if (m_ANNOTATIONS != null)
-				copy.m_ANNOTATIONS = (ANNOTATIONSRJ) m_ANNOTATIONS.Clone();
+				copy.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			else
 				copy.m_ANNOTATIONS = null;
 			if (m_MAPPING_REF != null)
@@ -138,7 +138,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the S attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
 			get { return m_S; }
@@ -159,7 +159,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the T attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
 		{
 			get { return m_T; }
@@ -181,7 +181,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the UUID attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String UUID
 		{
 			get { return m_UUID; }
@@ -218,7 +218,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the element SHORT-NAME-FRAGMENTS.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSSE SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -333,7 +333,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the element ANNOTATIONS.
 		/// </summary>
-		public ANNOTATIONSRJ ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set
@@ -442,7 +442,7 @@ namespace AR
 	/// <summary>
 	/// Represents the element ASSERTIONS in the schema.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Element, "ASSERTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ASSERTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ASSERTIONS : XmlCommonBase
 	{
 		protected XmlObjectCollection<FM_FEATURE_MAP_ASSERTION> m_FM_FEATURE_MAP_ASSERTION;
@@ -518,7 +518,7 @@ namespace AR
 	/// <summary>
 	/// Represents the element ASSIGNED-CONTROLLER-REF in the schema.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Element, "ASSIGNED-CONTROLLER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ASSIGNED-CONTROLLER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ASSIGNED_CONTROLLER_REF : XmlCommonBase, AR.IREF
 	{
 		protected String m_S;
@@ -586,7 +586,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the S attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
 			get { return m_S; }
@@ -605,7 +605,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the T attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
 		{
 			get { return m_T; }
@@ -628,7 +628,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the BASE attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public String base_
 		{
 			get { return m_BASE; }
@@ -651,7 +651,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the BLUEPRINT-VALUE attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -670,7 +670,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the INDEX attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String INDEX
 		{
 			get { return m_INDEX; }
@@ -703,7 +703,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the primitive value of the element "ASSIGNED-CONTROLLER-REF".
 		/// </summary>
-			[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+			[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -739,7 +739,7 @@ namespace AR
 	/// <summary>
 	/// Represents the element ASSIGNED-CONTROLLER-REF in the schema.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Element, "ASSIGNED-CONTROLLER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ASSIGNED-CONTROLLER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ASSIGNED_CONTROLLER_REFA : XmlCommonBase, AR.IREF
 	{
 		protected String m_S;
@@ -804,7 +804,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the S attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
 			get { return m_S; }
@@ -823,7 +823,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the T attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
 		{
 			get { return m_T; }
@@ -845,7 +845,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the BASE attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public String base_
 		{
 			get { return m_BASE; }
@@ -867,7 +867,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the BLUEPRINT-VALUE attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -886,7 +886,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the INDEX attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String INDEX
 		{
 			get { return m_INDEX; }
@@ -918,7 +918,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the primitive value of the element "ASSIGNED-CONTROLLER-REF".
 		/// </summary>
-			[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+			[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -5,13 +5,11 @@ namespace AR
 {
 	using AUTOSAR_00048Lib;
 	using Conversions=LiquidTechnologies.Runtime.Conversions;
-	using ConvErr=Conversions.ConversionError;
-	using Mapping=LiquidTechnologies.Runtime.Mapping;
 	
 	/// <summary>
 	/// Represents the &lt;BEHAVIOR-REF&gt; element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ConcreteElement,XmlObjectBase.XmlElementType.Element,"BEHAVIOR-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"BEHAVIOR-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public  class BEHAVIOR_REFC : XmlCommonBase, IREF, XmlObjectInterface
 	{
 		// Attribute member variables
@@ -74,7 +72,7 @@ namespace AR
 			m_INDEX = null;
 			// DEST is a value-type enum, so it always has a value and cannot be null. It starts as
 			// the internal-behaviour subtype.
-			m_DEST = AUTOSAR_00048Lib.Enumerations.SWC_INTERNAL_BEHAVIOR__SUBTYPES_ENUM.SWCMinusINTERNALMinusBEHAVIOR;
+			m_DEST = global::AR.Enumerations.SWC_INTERNAL_BEHAVIOR__SUBTYPES_ENUM.SWCMinusINTERNALMinusBEHAVIOR;
 			
 			// The element text starts as "" rather than null. Note that "" does not match the
 			// PrimitiveValue pattern, but Init sets the field directly and so never runs that
@@ -118,7 +116,7 @@ namespace AR
 		/// <summary>
 		/// Attribute Info 
 		/// </summary>
-		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,@"",-1L,-1L,"","","","",-1L,-1L,-1L)]
+		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1L,-1L,"","","","",-1L,-1L,-1L)]
 		public string S
 		{
 			get 
@@ -143,7 +141,7 @@ namespace AR
 		/// <summary>
 		/// Attribute Info 
 		/// </summary>
-		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L)]
+		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L)]
 		public string T
 		{
 			get 
@@ -171,7 +169,7 @@ namespace AR
 		/// <summary>
 		/// Attribute Info 
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1L,128L,"","","","",-1L,-1L,-1L)]
+		[AttributeInfoPrimitive("BASE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1L,128L,"","","","",-1L,-1L,-1L)]
 		public string base_
 		{
 			get 
@@ -198,7 +196,7 @@ namespace AR
 		/// <summary>
 		/// Attribute Info 
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,@"",-1L,-1L,"","","","",-1L,-1L,-1L)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1L,-1L,"","","","",-1L,-1L,-1L)]
 		public string BLUEPRINT_VALUE
 		{
 			get 
@@ -223,7 +221,7 @@ namespace AR
 		/// <summary>
 		/// Attribute Info 
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1L,-1L,"","","","",-1L,-1L,-1L)]
+		[AttributeInfoPrimitive("INDEX","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1L,-1L,"","","","",-1L,-1L,-1L)]
 		public string INDEX
 		{
 			get 
@@ -268,7 +266,7 @@ namespace AR
 		/// Primitive value accessor. Use this property to determine or set the primitive value of:<br/>
 		///BEHAVIOR_REFC
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1L,-1L,"","","","",-1L,-1L,-1L)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1L,-1L,"","","","",-1L,-1L,-1L)]
 		public string PrimitiveValue
 		{
 			get 
@@ -310,7 +308,7 @@ namespace AR
 	/// <summary>
 	/// Represents the &lt;BINDING-TIME-ENUM&gt; element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ConcreteElement,XmlObjectBase.XmlElementType.Element,"BINDING-TIME-ENUM","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"BINDING-TIME-ENUM","http://autosar.org/schema/r4.0",true,false,false)]
 	public  class BINDING_TIME_ENUM : XmlCommonBase
 	{
 		// Attribute member variables
@@ -388,7 +386,7 @@ namespace AR
 		/// <summary>
 		/// Attribute Info 
 		/// </summary>
-		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,@"",-1L,-1L,"","","","",-1L,-1L,-1L)]
+		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1L,-1L,"","","","",-1L,-1L,-1L)]
 		public string S
 		{
 			get 
@@ -413,7 +411,7 @@ namespace AR
 		/// <summary>
 		/// Attribute Info 
 		/// </summary>
-		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L)]
+		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L)]
 		public string T
 		{
 			get 
@@ -439,7 +437,7 @@ namespace AR
 		/// Primitive value accessor. Use this property to determine or set the primitive value of:<br/>
 		///BINDING_TIME_ENUM
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,@"",-1L,-1L,"","","","",-1L,-1L,-1L)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1L,-1L,"","","","",-1L,-1L,-1L)]
 		public string PrimitiveValue
 		{
 			get 
@@ -480,7 +478,7 @@ namespace AR
 	/// <summary>
 	/// Represents the &lt;BLACKLISTED-VERSIONS&gt; element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ConcreteElement,XmlObjectBase.XmlElementType.Element,"BLACKLISTED-VERSIONS","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"BLACKLISTED-VERSIONS","http://autosar.org/schema/r4.0",true,false,false)]
 	public  class BLACKLISTED_VERSIONS : XmlCommonBase
 	{
 		
@@ -585,7 +583,7 @@ namespace AR
 	/// <summary>
 	/// Represents the &lt;BLACKLISTED-VERSIONS&gt; element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ConcreteElement,XmlObjectBase.XmlElementType.Element,"BLACKLISTED-VERSIONS","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"BLACKLISTED-VERSIONS","http://autosar.org/schema/r4.0",true,false,false)]
 	public  class BLACKLISTED_VERSIONSA : XmlCommonBase
 	{
 		
@@ -690,7 +688,7 @@ namespace AR
 	/// <summary>
 	/// Represents the &lt;BLACKLISTED-VERSIONS&gt; element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ConcreteElement,XmlObjectBase.XmlElementType.Element,"BLACKLISTED-VERSIONS","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"BLACKLISTED-VERSIONS","http://autosar.org/schema/r4.0",true,false,false)]
 	public  class BLACKLISTED_VERSIONSB : XmlCommonBase
 	{
 		
@@ -794,7 +792,7 @@ namespace AR
 	/// <summary>
 	/// Represents the &lt;BLUEPRINT-FORMULA&gt; element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ConcreteElement,XmlObjectBase.XmlElementType.Element,"BLUEPRINT-FORMULA","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"BLUEPRINT-FORMULA","http://autosar.org/schema/r4.0",true,false,false)]
 	public  class BLUEPRINT_FORMULA : XmlCommonBase
 	{
 		// Attribute member variables
@@ -885,7 +883,7 @@ namespace AR
 		/// <summary>
 		/// Attribute Info 
 		/// </summary>
-		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,@"",-1L,-1L,"","","","",-1L,-1L,-1L)]
+		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1L,-1L,"","","","",-1L,-1L,-1L)]
 		public string S
 		{
 			get 
@@ -910,7 +908,7 @@ namespace AR
 		/// <summary>
 		/// Attribute Info 
 		/// </summary>
-		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L)]
+		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L)]
 		public string T
 		{
 			get 
@@ -951,7 +949,7 @@ namespace AR
 		/// Primitive value accessor. Use this property to determine or set the primitive value of:<br/>
 		///BLUEPRINT_FORMULA
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,@"",-1L,-1L,"","","","",-1L,-1L,-1L)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"",-1L,-1L,"","","","",-1L,-1L,-1L)]
 		public string PrimitiveValue
 		{
 			get 
@@ -986,7 +984,7 @@ namespace AR
 	/// <summary>
 	/// Represents the &lt;BLUEPRINT-FORMULA_Group&gt; element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ChoiceGroup,XmlObjectBase.XmlElementType.ReferenceToGroup,"BLUEPRINT-FORMULA_Group","http://autosar.org/schema/r4.0",false,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.PseudoElement,"BLUEPRINT-FORMULA_Group","http://autosar.org/schema/r4.0",false,false,false)]
     public class BLUEPRINT_FORMULA_Group : XmlCommonBase
     {
         // Semi-private accessors for all the choice options in this group
@@ -1182,7 +1180,7 @@ namespace AR
 	/// <summary>
 	/// Represents the &lt;BLUEPRINT-FORMULA_Group_Choice&gt; element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ChoiceGroup,XmlObjectBase.XmlElementType.ReferenceToGroup,"BLUEPRINT-FORMULA_Group_Choice","http://autosar.org/schema/r4.0",false,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.PseudoElement,"BLUEPRINT-FORMULA_Group_Choice","http://autosar.org/schema/r4.0",false,false,false)]
 	public class BLUEPRINT_FORMULA_Group_Choice : XmlCommonBase
 	{
         

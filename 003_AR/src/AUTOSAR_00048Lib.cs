@@ -627,23 +627,6 @@ public enum BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT__SUBTYPES_ENUM
 /// <summary>
 /// Defines method for handling RTE termination and restart
 /// </summary>
-public enum HANDLE_TERMINATION_AND_RESTART_ENUM__SIMPLE
-		{
-
-		/// <summary>
-		/// RTE can be terminated but not restarted again
-		/// </summary>
-			CANMinusBEMinusTERMINATED,
-
-		/// <summary>
-		/// RTE can be terminated and restarted again
-		/// </summary>
-			CANMinusBEMinusTERMINATEDMinusANDMinusRESTARTED,
-		/// <summary>
-		/// RTE shutdown not supported
-		/// </summary>
-			NOMinusSUPPORT
-	    }
 	    /// <summary>
 	    /// Converts a HANDLE_TERMINATION_AND_RESTART_ENUM__SIMPLE instance into a string.
 	    /// </summary>

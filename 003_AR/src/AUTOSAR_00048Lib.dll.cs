@@ -1,14 +1,11 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Enumerators;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.Widening;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 
 namespace AR
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NORMAL, XmlObjectBase.XmlElementType.Complex, "REQUIRED-COM-SPECS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-COM-SPECS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class REQUIRED_COM_SPECSB : XmlCommonBase
     {
         public REQUIRED_COM_SPECSB()
@@ -91,7 +88,7 @@ namespace AR
 }
 namespace AR
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NORMAL, XmlObjectBase.XmlElementType.Complex, "REQUIRED-DATAS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-DATAS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class REQUIRED_DATAS : XmlCommonBase
     {
         public REQUIRED_DATAS()
@@ -162,7 +159,7 @@ namespace AR
 }
 namespace AR
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NORMAL, XmlObjectBase.XmlElementType.Complex, "REQUIRED-ENTRYS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-ENTRYS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class REQUIRED_ENTRYS : XmlCommonBase
     {
         public REQUIRED_ENTRYS()
@@ -235,7 +232,7 @@ namespace AR
 }
 namespace AR
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NORMAL, XmlObjectBase.XmlElementType.Complex, "REQUIRED-ENVIRONMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-ENVIRONMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class REQUIRED_ENVIRONMENT_REF : XmlCommonBase, IREF, XmlObjectInterface, ICloneable
     {
         public REQUIRED_ENVIRONMENT_REF()
@@ -315,7 +312,7 @@ namespace AR
 
         }
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -338,7 +335,7 @@ namespace AR
         /// time and a zone, e.g. "2000-01-01" or "2000-01-01T08:30:00+02:00". A time without a zone
         /// does not match.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -362,7 +359,7 @@ namespace AR
         /// BASE must start with a letter and then hold letters, digits or underscores, up to 128
         /// characters. "Pkg_1" passes, while "1Pkg" and "Pkg-1" fail.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -378,7 +375,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -398,7 +395,7 @@ namespace AR
         /// INDEX takes decimal without a leading zero, hex, binary or octal text: "0", "+12",
         /// "0x1F", "0b101" and "017" pass. A minus sign is not allowed, so "-1" fails.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -438,7 +435,7 @@ namespace AR
         /// "/". Each segment starts with a letter and has 1 to 128 characters. "/Pkg/Elem" and
         /// "Elem" pass; "Pkg//Elem" and "/Pkg/" fail.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get
@@ -472,7 +469,7 @@ namespace AR
 }
 namespace AR
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NORMAL, XmlObjectBase.XmlElementType.Complex, "REQUIRED-EVENT-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-EVENT-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class REQUIRED_EVENT_GROUPS : XmlCommonBase
     {
         public REQUIRED_EVENT_GROUPS()
@@ -542,7 +539,7 @@ namespace AR
 }
 namespace AR
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NORMAL, XmlObjectBase.XmlElementType.Complex, "REQUIRED-FIBEX-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-FIBEX-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class REQUIRED_FIBEX_ELEMENT_REF : XmlCommonBase, IREF, XmlObjectInterface, ICloneable
     {
         public REQUIRED_FIBEX_ELEMENT_REF()
@@ -620,7 +617,7 @@ namespace AR
 
         }
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -640,7 +637,7 @@ namespace AR
         /// This follows the same date pattern as REQUIRED_ENVIRONMENT_REF.T: a date with an
         /// optional time and zone.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -659,7 +656,7 @@ namespace AR
         /// <summary>
         /// BASE is up to 128 characters: a letter first, then letters, digits or underscores.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -675,7 +672,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -695,7 +692,7 @@ namespace AR
         /// INDEX takes the same number forms as REQUIRED_ENVIRONMENT_REF.INDEX. A minus sign is not
         /// allowed.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -728,7 +725,7 @@ namespace AR
         /// This uses the same path pattern as REQUIRED_ENVIRONMENT_REF: "/"-separated segments of 1
         /// to 128 characters, each starting with a letter.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get
@@ -761,7 +758,7 @@ namespace AR
 }
 namespace AR
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NORMAL, XmlObjectBase.XmlElementType.Complex, "REQUIRED-FIBEX-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-FIBEX-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class REQUIRED_FIBEX_ELEMENT_REFS : XmlCommonBase
     {
         public REQUIRED_FIBEX_ELEMENT_REFS()
@@ -834,7 +831,7 @@ namespace AR
 }
 namespace AR
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NORMAL, XmlObjectBase.XmlElementType.Complex, "REQUIRED-GENERATOR-TOOLS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-GENERATOR-TOOLS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class REQUIRED_GENERATOR_TOOLS : XmlCommonBase
     {
         public REQUIRED_GENERATOR_TOOLS()

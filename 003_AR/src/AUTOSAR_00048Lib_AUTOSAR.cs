@@ -1,19 +1,18 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.UnderlyingTypes;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 [System.CodeDom.Compiler.GeneratedCodeAttribute("LiquidXML Studio 4.0", "10.0.43218.0")]
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.NotApplicable, "DATA-RECEIVE-ERROR-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-RECEIVE-ERROR-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 {
 	#region Attributes
 
 	protected string m_S;
-	[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -35,7 +34,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected string m_T;
-	[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -58,7 +57,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected string m_UUID;
-	[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string UUID
 	{
 		get
@@ -83,7 +82,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	#region Elements
 
 	protected IDENTIFIER m_SHORT_NAME;
-	[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(IDENTIFIER), false)]
+	[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 	public IDENTIFIER SHORT_NAME
 	{
 		get
@@ -101,9 +100,9 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 		}
 	}
 
-	protected SHORT_NAME_FRAGMENTSNI m_SHORT_NAME_FRAGMENTS;
-	[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(SHORT_NAME_FRAGMENTSNI))]
-	public SHORT_NAME_FRAGMENTSNI SHORT_NAME_FRAGMENTS
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+	[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get
 		{
@@ -124,7 +123,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-	[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(MULTILANGUAGE_LONG_NAME))]
+	[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get
@@ -146,7 +145,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-	[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get
@@ -168,7 +167,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected CATEGORY_STRING m_CATEGORY;
-	[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(CATEGORY_STRING))]
+	[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 		get
@@ -190,7 +189,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected ADMIN_DATA m_ADMIN_DATA;
-	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(ADMIN_DATA))]
+	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		get
@@ -212,7 +211,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get
@@ -234,7 +233,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected ANNOTATIONSNU m_ANNOTATIONS;
-	[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(ANNOTATIONSNU))]
+	[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSNU))]
 	public ANNOTATIONSNU ANNOTATIONS
 	{
 		get
@@ -256,7 +255,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected ACTIVATION_REASON_REPRESENTATION_REFI m_ACTIVATION_REASON_REPRESENTATION_REF;
-	[ElementInfoSeqClsOpt("ACTIVATION-REASON-REPRESENTATION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(ACTIVATION_REASON_REPRESENTATION_REFI))]
+	[ElementInfoSeqClsOpt("ACTIVATION-REASON-REPRESENTATION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ACTIVATION_REASON_REPRESENTATION_REFI))]
 	public ACTIVATION_REASON_REPRESENTATION_REFI ACTIVATION_REASON_REPRESENTATION_REF
 	{
 		get
@@ -278,7 +277,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected DISABLED_MODE_IREFSF m_DISABLED_MODE_IREFS;
-	[ElementInfoSeqClsOpt("DISABLED-MODE-IREFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(DISABLED_MODE_IREFSF))]
+	[ElementInfoSeqClsOpt("DISABLED-MODE-IREFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DISABLED_MODE_IREFSF))]
 	public DISABLED_MODE_IREFSF DISABLED_MODE_IREFS
 	{
 		get
@@ -300,7 +299,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected START_ON_EVENT_REFF m_START_ON_EVENT_REF;
-	[ElementInfoSeqClsOpt("START-ON-EVENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(START_ON_EVENT_REFF))]
+	[ElementInfoSeqClsOpt("START-ON-EVENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(START_ON_EVENT_REFF))]
 	public START_ON_EVENT_REFF START_ON_EVENT_REF
 	{
 		get
@@ -322,7 +321,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected VARIATION_POINT m_VARIATION_POINT;
-	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(VARIATION_POINT))]
+	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 		get
@@ -344,7 +343,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 	}
 
 	protected R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF m_DATA_IREF;
-	[ElementInfoSeqClsReq("DATA-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotApplicable, typeof(R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF))]
+	[ElementInfoSeqClsMnd("DATA-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF))]
 	public R_VARIABLE_IN_ATOMIC_SWC_INSTANCE_REF DATA_IREF
 	{
 		get
@@ -419,7 +418,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 		retVal.m_SHORT_NAME_FRAGMENTS = null;
 		if(m_SHORT_NAME_FRAGMENTS != null)
 		{
-			retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSNI) m_SHORT_NAME_FRAGMENTS.Clone();
+			retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 		retVal.m_LONG_NAME = null;
 		if(m_LONG_NAME != null)
@@ -509,7 +508,7 @@ public class DATA_RECEIVE_ERROR_EVENT : XmlCommonBase
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("LiquidXML Studio 4.0", "10.0.43218.0")]
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.NotApplicable, "DATA-RECEIVE-POINT-BY-ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-RECEIVE-POINT-BY-ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DATA_RECEIVE_POINT_BY_ARGUMENTS : XmlCommonBase
 {
 	#region Elements
@@ -588,7 +587,7 @@ public class DATA_RECEIVE_POINT_BY_ARGUMENTS : XmlCommonBase
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("LiquidXML Studio 4.0", "10.0.43218.0")]
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.NotApplicable, "DATA-RECEIVE-POINT-BY-VALUES", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-RECEIVE-POINT-BY-VALUES", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DATA_RECEIVE_POINT_BY_VALUES : XmlCommonBase
 {
 	#region Elements
@@ -667,7 +666,7 @@ public class DATA_RECEIVE_POINT_BY_VALUES : XmlCommonBase
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("LiquidXML Studio 4.0", "10.0.43218.0")]
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.NotApplicable, "DATA-RECEIVE-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-RECEIVE-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DATA_RECEIVE_POINTS : XmlCommonBase
 {
 	#region Elements
@@ -746,7 +745,7 @@ public class DATA_RECEIVE_POINTS : XmlCommonBase
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("LiquidXML Studio 4.0", "10.0.43218.0")]
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.NotApplicable, "DATA-RECEIVE-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-RECEIVE-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DATA_RECEIVE_POINTSA : XmlCommonBase
 {
 	#region Elements
@@ -825,7 +824,7 @@ public class DATA_RECEIVE_POINTSA : XmlCommonBase
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("LiquidXML Studio 4.0", "10.0.43218.0")]
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.NotApplicable, "DATA-RECEIVE-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-RECEIVE-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DATA_RECEIVE_POINTSB : XmlCommonBase
 {
 	#region Elements

@@ -3,8 +3,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Primitives;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -18,7 +17,7 @@ namespace AR
 /***************************************************************************************************
   Class Name: DOCUMENT_ELEMENT_SCOPE - DOCUMENT-ELEMENT-SCOPE
 ***************************************************************************************************/
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XE_sequence, XmlObjectBase.XmlElementType.ET_complex, "DOCUMENT-ELEMENT-SCOPE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DOCUMENT-ELEMENT-SCOPE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DOCUMENT_ELEMENT_SCOPE : XmlCommonBase
     {
         /// <summary>
@@ -30,13 +29,13 @@ namespace AR
         protected string m_UUID;
       
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSXT m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSWU m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected string_ m_ALTERNATIVE_NAME;
         protected boolean_ m_IN_SCOPE;
         protected CUSTOM_DOCUMENT_ELEMENT_REF m_CUSTOM_DOCUMENT_ELEMENT_REF;
@@ -121,7 +120,7 @@ namespace AR
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
                 newObject.m_SHORT_NAME_FRAGMENTS = 
-                (SHORT_NAME_FRAGMENTSXT) m_SHORT_NAME_FRAGMENTS.Clone();
+                (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
             
             newObject.m_LONG_NAME = null ;
@@ -163,7 +162,7 @@ namespace AR
             
             if (m_ANNOTATIONS != null)
             {
-                newObject.m_ANNOTATIONS = (ANNOTATIONSWU) m_ANNOTATIONS.Clone();
+                newObject.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             }
             
             newObject.m_ALTERNATIVE_NAME = null ;
@@ -214,7 +213,7 @@ namespace AR
 /***************************************************************************************************
  Name: S type: xsd:string
 ***************************************************************************************************/
-        [AttributeInfoPrimitive("S", "", true, ConversionType.ct_String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -239,7 +238,7 @@ namespace AR
 /***************************************************************************************************
  Name: T type: xsd:string
 ***************************************************************************************************/
-        [AttributeInfoPrimitive("T", "", true, ConversionType.ct_String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, 
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, 
         "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
@@ -268,7 +267,7 @@ namespace AR
 /***************************************************************************************************
  Name: UUID type: xsd:string
 ***************************************************************************************************/
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.ct_String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -288,7 +287,7 @@ namespace AR
             }
         }
         #region SHORT_NAME
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -319,7 +318,7 @@ namespace AR
         /// rule: null clears the child, and anything else is renamed to its fixed tag before it is
         /// stored.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSXT SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -341,7 +340,7 @@ namespace AR
         }
 
         #region LONG_NAME
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -367,7 +366,7 @@ namespace AR
         #endregion
 
         #region DESC
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -391,7 +390,7 @@ namespace AR
         #endregion
 
         #region CATEGORY
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -415,7 +414,7 @@ namespace AR
         #endregion
 
         #region ADMIN_DATA
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -439,7 +438,7 @@ namespace AR
         #endregion
 
         #region INTRODUCTION
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -461,7 +460,7 @@ namespace AR
         }
 
         #endregion      
-        public ANNOTATIONSWU ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -483,7 +482,7 @@ namespace AR
         /// ALTERNATIVE-NAME and IN-SCOPE wrap their primitive values in string_ and boolean_
         /// objects, so null, meaning the element is absent, differs from an empty string or false.
         /// </summary>
-        [ElementInfoSeqClsOpt("ALTERNATIVE-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(string_))]
+        [ElementInfoSeqClsOpt("ALTERNATIVE-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
         public string_ ALTERNATIVE_NAME
         {
             get
@@ -504,7 +503,7 @@ namespace AR
 
         }
 
-        [ElementInfoSeqClsOpt("IN-SCOPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(boolean_))]
+        [ElementInfoSeqClsOpt("IN-SCOPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
         public boolean_ IN_SCOPE
         {
             get
@@ -576,7 +575,7 @@ namespace AR
 /***************************************************************************************************
   Class Name: DOCUMENT_ELEMENT_SCOPES - DOCUMENT-ELEMENT-SCOPES
 ***************************************************************************************************/
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XE_sequence, XmlObjectBase.XmlElementType.ET_complex, "DOCUMENT-ELEMENT-SCOPES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DOCUMENT-ELEMENT-SCOPES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DOCUMENT_ELEMENT_SCOPES : XmlCommonBase
     {
         /// <summary>
@@ -648,7 +647,7 @@ namespace AR
 /***************************************************************************************************
   Class Name: DO_IP_ACTIVATION_LINE_NEEDS - DO-IP-ACTIVATION-LINE-NEEDS
 ***************************************************************************************************/
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XE_sequence, XmlObjectBase.XmlElementType.ET_complex, "DO-IP-ACTIVATION-LINE-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DO-IP-ACTIVATION-LINE-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DO_IP_ACTIVATION_LINE_NEEDS : XmlCommonBase
     {
         protected string m_S;
@@ -667,7 +666,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSBcW m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         public      DO_IP_ACTIVATION_LINE_NEEDS() 
         {
             _elementName = "DO-IP-ACTIVATION-LINE-NEEDS";
@@ -768,7 +767,7 @@ namespace AR
             
             if (m_ANNOTATIONS != null)
             {
-                newObject.m_ANNOTATIONS = (ANNOTATIONSBcW) m_ANNOTATIONS.Clone();
+                newObject.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             }
             
             return newObject;
@@ -786,7 +785,7 @@ namespace AR
 /***************************************************************************************************
  Name: S type: xsd:string
 ***************************************************************************************************/
-        [AttributeInfoPrimitive("S", "", true, ConversionType.ct_String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -808,7 +807,7 @@ namespace AR
 /***************************************************************************************************
  Name: T type: xsd:string
 ***************************************************************************************************/
-        [AttributeInfoPrimitive("T", "", true, ConversionType.ct_String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, 
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, 
         "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
@@ -834,7 +833,7 @@ namespace AR
 /***************************************************************************************************
  Name: UUID type: xsd:string
 ***************************************************************************************************/
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.ct_String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -854,7 +853,7 @@ namespace AR
             }
         }
         #region SHORT_NAME
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -895,7 +894,7 @@ namespace AR
         }
 
         #region LONG_NAME
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -919,7 +918,7 @@ namespace AR
         #endregion
 
         #region DESC
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -943,7 +942,7 @@ namespace AR
         #endregion
 
         #region CATEGORY
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -967,7 +966,7 @@ namespace AR
         #endregion
 
         #region ADMIN_DATA
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -991,7 +990,7 @@ namespace AR
         #endregion
 
         #region INTRODUCTION
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_complex, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -1013,7 +1012,7 @@ namespace AR
         }
 
         #endregion      
-        public ANNOTATIONSBcW ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -410,7 +410,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSDT m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected DESIGN_REFA m_DESIGN_REF;
 		protected ETHERNET_RAW_DATA_STREAM_MAPPING_REF m_ETHERNET_RAW_DATA_STREAM_MAPPING_REF;
@@ -512,7 +512,7 @@ namespace AR
 			t.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				t.m_ANNOTATIONS = (ANNOTATIONSDT)m_ANNOTATIONS.Clone();
+				t.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			t.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
@@ -773,7 +773,7 @@ namespace AR
 		}
 		
 		
-		public ANNOTATIONSDT ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -15,7 +15,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSOV m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -85,7 +85,7 @@ namespace AR
             _x.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                _x.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSOV)((XmlObjectBase)(this.m_SHORT_NAME_FRAGMENTS)).Clone();
+                _x.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)((XmlObjectBase)(this.m_SHORT_NAME_FRAGMENTS)).Clone();
             }
             _x.m_LONG_NAME = null;
             if (this.m_LONG_NAME != null)
@@ -156,7 +156,7 @@ namespace AR
         /// <summary>
         /// Readable identifier of the object. Must be unique within its namespace.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string S
         {
             get
@@ -182,7 +182,7 @@ namespace AR
         /// <summary>
         /// Timestamp of last change of the whole AUTOSAR File. This timestamp applies to the AUTOSAR (sub-)model contained in this AUTOSAR File and is for example considered in version control management systems.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T
         {
@@ -205,7 +205,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string UUID
         {
             get
@@ -224,7 +224,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_seqElt, typeof(AR.IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -243,7 +243,7 @@ namespace AR
             }
         }
 
-        public SHORT_NAME_FRAGMENTSOV SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -263,7 +263,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_seqElt, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -282,7 +282,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_seqElt, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -301,7 +301,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_seqElt, typeof(AR.CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -323,7 +323,7 @@ namespace AR
         /// <summary>
         /// ADMIN-DATA may be defined individually for each model element but it is not allowed to define ADMIN-DATA elements in any of the Variants associated with a VariationPoint.
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_seqElt, typeof(AR.ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -345,7 +345,7 @@ namespace AR
         /// <summary>
         /// Additional documentation about this element in the context of its usage. The documentation part is targeted at human readers. SPECIFIC ATTRIBUTES - Attribute "AUTOSAR-Release" is deprecated.    
         /// </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_seqElt, typeof(AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -388,7 +388,7 @@ namespace AR
         /// <summary>
         /// This superclass is used for all configuration elements that are configurable. However, to support usages where it is intended to be used directly it is not declared as "abstract".
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_seqElt, typeof(AR.VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -569,7 +569,7 @@ namespace AR
         /// <summary>
         /// Readable identifier of the object. Must be unique within its namespace.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string S
         {
             get
@@ -591,7 +591,7 @@ namespace AR
         /// <summary>
         /// Timestamp of last change of the whole AUTOSAR File. This timestamp applies to the AUTOSAR (sub-)model contained in this AUTOSAR File and is for example considered in version control management systems.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T
         {
@@ -612,7 +612,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+        [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "[a-zA-Z][a-zA-Z0-9_]*"
             , -1, 128, "", "", "", "", -1, -1, -1, null
             )]
@@ -637,7 +637,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -660,7 +660,7 @@ namespace AR
         /// INDEX accepts decimal, hex, binary or octal integer text. For example "0", "+12",
         /// "0x1F", "0b101" and "017" all match, while "+0" and "08" do not.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+        [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
         public string INDEX
         {
@@ -703,7 +703,7 @@ namespace AR
         /// digits or underscores, with an optional leading slash. For example "/Pkg/SdCfg" and
         /// "SdCfg" match, but "/Pkg/" with a trailing slash does not.
         /// </summary>
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
         public string PrimitiveValue
         {
@@ -790,7 +790,7 @@ namespace AR
         /// <summary>
         /// Readable identifier of the object. Must be unique within its namespace.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string S
         {
             get
@@ -812,7 +812,7 @@ namespace AR
         /// <summary>
         /// Timestamp of last change of the whole AUTOSAR File. This timestamp applies to the AUTOSAR (sub-)model contained in this AUTOSAR File and is for example considered in version control management systems.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T
         {
@@ -856,7 +856,7 @@ namespace AR
         /// <summary>
         /// This superclass is used for all configuration elements that are configurable. However, to support usages where it is intended to be used directly it is not declared as "abstract".
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_seqElt, typeof(AR.VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

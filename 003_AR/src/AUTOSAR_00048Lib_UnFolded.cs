@@ -73,7 +73,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -102,7 +102,7 @@ namespace AR
 		/// Description: UTC TIME-STAMP of the last modification of an object
 		/// Must be in Xsd.DateTime Format
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -132,7 +132,7 @@ namespace AR
 		/// <summary>
 		/// Description: Ref value to the root of a RefTypeTree(within one Description)
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", @"", @"", @"", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -158,7 +158,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -184,7 +184,7 @@ namespace AR
 		/// <summary>
 		/// Description: Defines an index for ordering containers.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -232,7 +232,7 @@ namespace AR
 		/// Gets/Sets the String representation of TP_SDU_REFE as a string
 		/// Note: This should only be used if this type has not element content
 		/// </summary>
-		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", @"", @"", @"", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", @"", @"", @"", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
@@ -461,7 +461,7 @@ namespace AR
 
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSBeT m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -473,7 +473,7 @@ namespace AR
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		protected ANNOTATIONSBdQ m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 		protected TRACE_REFSM m_TRACE_REFS;
 
@@ -558,7 +558,7 @@ namespace AR
 			result.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				result.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBeT) m_SHORT_NAME_FRAGMENTS.Clone();
+				result.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			result.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -588,7 +588,7 @@ namespace AR
 			result.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				result.m_ANNOTATIONS = (ANNOTATIONSBdQ) m_ANNOTATIONS.Clone();
+				result.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			}
 			result.m_TRACE_REFS = null;
 			if (m_TRACE_REFS != null)
@@ -614,7 +614,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -643,7 +643,7 @@ namespace AR
 		/// Description: UTC TIME-STAMP of the last modification of an object
 		/// Must be in Xsd.DateTime Format
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -678,7 +678,7 @@ namespace AR
 		/// normal attribute. The uniqueness of the UUID has to be guaranteed by the
 		/// creating tool by using normal UUID algorithms.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -703,7 +703,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SI", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SI", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
 		public string SI
 		{
 			get
@@ -731,7 +731,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("VIEW", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("VIEW", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", @"", @"", @"", -1, -1, -1, null)]
 		public string VIEW
 		{
 			get
@@ -797,7 +797,7 @@ namespace AR
 		/// Description: The Short name is a string holding the identification of a model-
 		/// element.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -829,7 +829,7 @@ namespace AR
 		/// Stereotypes: atpSplitable;
 		/// Splitkey: shortName
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSBeT SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -856,7 +856,7 @@ namespace AR
 		/// multi language content
 		/// (used for overview lists for example)
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -882,7 +882,7 @@ namespace AR
 		/// multi language content
 		/// (used for overview lists for example)
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -906,7 +906,7 @@ namespace AR
 		/// <summary>
 		/// Description: Category describes a classification or group of a model element.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -930,7 +930,7 @@ namespace AR
 		/// <summary>
 		/// Description: Administrative information for the documentation.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -955,7 +955,7 @@ namespace AR
 		/// Description: Introduction into and global description of the topic and its
 		/// aim.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -979,7 +979,7 @@ namespace AR
 		/// <summary>
 		/// Description: Used to hold metadata in documentation elements.
 		/// </summary>
-		public ANNOTATIONSBdQ ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

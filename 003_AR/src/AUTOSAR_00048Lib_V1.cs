@@ -10,7 +10,7 @@ namespace AR
     /// sequence group. ANNOTATIONSCM through ANNOTATIONSCZ repeat this body member for member, so a
     /// change here must be copied to all fourteen classes.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCL : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -111,7 +111,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCM, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCM : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -180,7 +180,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCO, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCO : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -249,7 +249,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCP, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCP : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -318,7 +318,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCQ, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCQ : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -387,7 +387,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCR, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCR : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -456,7 +456,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCS, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCS : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -523,7 +523,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCT, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCT : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -590,7 +590,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCU, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCU : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -657,7 +657,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCV, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCV : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -724,7 +724,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCW, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCW : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -791,7 +791,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCX, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCX : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -858,7 +858,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCY, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCY : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;
@@ -925,7 +925,7 @@ namespace AR
     /// Mirrors ANNOTATIONSCL member for member. Its Clone constructs ANNOTATIONSCZ, so a copy keeps
     /// this type, and it keeps the source's element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSCZ : XmlCommonBase
     {
         protected XmlObjectCollection<ANNOTATION> m_ANNOTATION;

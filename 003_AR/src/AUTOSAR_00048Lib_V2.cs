@@ -60,13 +60,13 @@ protected string m_S;
 protected string m_T;
 protected string m_UUID;
 protected IDENTIFIER m_SHORT_NAME;
-protected SHORT_NAME_FRAGMENTSBbH m_SHORT_NAME_FRAGMENTS;
+protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 protected CATEGORY_STRING m_CATEGORY;
 protected ADMIN_DATA m_ADMIN_DATA;
 protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-protected ANNOTATIONSBaG m_ANNOTATIONS;
+protected ANNOTATIONS m_ANNOTATIONS;
 protected MODE_IN_MACHINE_INSTANCE_REF m_REQUESTED_MODE_IREF;
 #region Constructors
 
@@ -105,7 +105,7 @@ cl.m_UUID = m_UUID;
 cl.m_SHORT_NAME = null;
 if (m_SHORT_NAME != null) { cl.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); } 
 cl.m_SHORT_NAME_FRAGMENTS = null;
-if (m_SHORT_NAME_FRAGMENTS!= null) { cl.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbH)m_SHORT_NAME_FRAGMENTS.Clone(); } 
+if (m_SHORT_NAME_FRAGMENTS!= null) { cl.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); } 
 cl.m_LONG_NAME = null;
 if (m_LONG_NAME != null) { cl.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); } 
 cl.m_DESC = null;
@@ -117,7 +117,7 @@ if (m_ADMIN_DATA != null) { cl.m_ADMIN_DATA = (ADMIN_DATA)m_ADMIN_DATA.Clone(); 
 cl.m_INTRODUCTION = null;
 if (m_INTRODUCTION != null) { cl.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone(); } 
 cl.m_ANNOTATIONS = null;
-if (m_ANNOTATIONS!= null) { cl.m_ANNOTATIONS = (ANNOTATIONSBaG)m_ANNOTATIONS.Clone(); } 
+if (m_ANNOTATIONS!= null) { cl.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone(); } 
 cl.m_REQUESTED_MODE_IREF = null;
 if (m_REQUESTED_MODE_IREF != null) { cl.m_REQUESTED_MODE_IREF = (MODE_IN_MACHINE_INSTANCE_REF)m_REQUESTED_MODE_IREF.Clone(); } 
 return cl;
@@ -170,7 +170,7 @@ set { Throw_IfPropertyIsNull(value,"SHORT_NAME"); if(value!=null) { SetElementNa
 #endregion
 
 #region Element SHORT-NAME-FRAGMENTS
-public SHORT_NAME_FRAGMENTSBbH SHORT_NAME_FRAGMENTS
+public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 {
 get { return m_SHORT_NAME_FRAGMENTS; } 
 // As in the other optional element setters, null removes the element. A non-null value is renamed
@@ -225,7 +225,7 @@ set { if (value == null) { m_INTRODUCTION = null; return; } SetElementName(value
 #endregion
 
 #region Element ANNOTATIONS
-public ANNOTATIONSBaG ANNOTATIONS
+public ANNOTATIONS ANNOTATIONS
 {
 get { return m_ANNOTATIONS; } 
 set { if (value == null) { m_ANNOTATIONS = null; return; } SetElementName(value,"ANNOTATIONS"); m_ANNOTATIONS = value; } 

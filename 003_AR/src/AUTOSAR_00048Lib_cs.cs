@@ -539,7 +539,7 @@ namespace AR
     /// Bounds of 0 and 65535 are declared here for SHORT-NAME-FRAGMENTS, yet the property holds a
     /// single object; the list itself lives inside that object.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqUnbClsAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(AR.SHORT_NAME_FRAGMENTSGM), (uint)0, (uint)65535)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(AR.SHORT_NAME_FRAGMENTSGM), (uint)0, (uint)65535)]
     public AR.SHORT_NAME_FRAGMENTSGM SHORT_NAME_FRAGMENTS
     {
       get

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
 
-using AUTOSAR_00048Lib = AR;
 
 namespace AR {
 	  // Element 'SHORT-NAME-FRAGMENTS'
@@ -16,7 +15,7 @@ namespace AR {
 		/// This class creates the fragment list in Init and never reassigns it, so it is not null
 		/// after construction. Subclasses can still replace it through this protected field.
 		/// </summary>
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -48,7 +47,7 @@ namespace AR {
 			// Child elements are handled as SHORT-NAME-FRAGMENT under the r4.0 schema namespace.
 			// The list starts empty, so an element with no fragments gives an empty collection,
 			// not null.
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -58,12 +57,12 @@ namespace AR {
 		/// and the fragment list are carried over here.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCM oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCM(this._elementName);
+			global::AR.SHORT_NAME_FRAGMENTSCM oClone = new global::AR.SHORT_NAME_FRAGMENTSCM(this._elementName);
 			// The clone's constructor already ran Init, so its list exists and is empty before
 			// fragments are added. An empty source yields an empty copy.
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -84,7 +83,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Returns the live list, not a copy, so adding or removing through it changes this
 			// element directly. There is no setter.
@@ -123,7 +122,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -144,7 +143,7 @@ namespace AR {
 			// Writes 0 to the static Registration.iRegistrationIndicator on every construction,
 			// clones included.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -153,10 +152,10 @@ namespace AR {
 		/// shares no fragments with this one.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCO oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCO(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSCO oClone = new global::AR.SHORT_NAME_FRAGMENTSCO(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -173,7 +172,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Live list, not null after construction; changes through it alter this element.
 			get
@@ -207,7 +206,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -228,7 +227,7 @@ namespace AR {
 			// Every construction, clones included, sets the shared static
 			// Registration.iRegistrationIndicator to 0.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -237,10 +236,10 @@ namespace AR {
 		/// original order.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCP oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCP(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSCP oClone = new global::AR.SHORT_NAME_FRAGMENTSCP(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -257,7 +256,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// The same list instance is returned each time, so edits through it change this
 			// element.
@@ -292,7 +291,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -313,7 +312,7 @@ namespace AR {
 			// Writes 0 to the static Registration.iRegistrationIndicator each time an instance or
 			// clone is built.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -322,10 +321,10 @@ namespace AR {
 		/// share no fragments.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCQ oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCQ(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSCQ oClone = new global::AR.SHORT_NAME_FRAGMENTSCQ(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -342,7 +341,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Live list, never replaced by this class after Init; edits through it change this
 			// element.
@@ -377,7 +376,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -398,7 +397,7 @@ namespace AR {
 			// Sets the shared static Registration.iRegistrationIndicator to 0 on every
 			// construction.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -407,10 +406,10 @@ namespace AR {
 		/// empty list clones to an empty list.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCR oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCR(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSCR oClone = new global::AR.SHORT_NAME_FRAGMENTSCR(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -427,7 +426,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Returns the live list rather than a copy.
 			get
@@ -461,7 +460,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -482,7 +481,7 @@ namespace AR {
 			// Every construction, clones included, writes 0 to the static
 			// Registration.iRegistrationIndicator.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -491,10 +490,10 @@ namespace AR {
 		/// between original and clone.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCS oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCS(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSCS oClone = new global::AR.SHORT_NAME_FRAGMENTSCS(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -511,7 +510,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Edits through this list change this element directly.
 			get
@@ -545,7 +544,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -566,7 +565,7 @@ namespace AR {
 			// Writes 0 to the shared static Registration.iRegistrationIndicator each time an
 			// instance is built.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -575,10 +574,10 @@ namespace AR {
 		/// order.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCT oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCT(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSCT oClone = new global::AR.SHORT_NAME_FRAGMENTSCT(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -595,7 +594,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Live list, not null after construction.
 			get
@@ -629,7 +628,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -650,7 +649,7 @@ namespace AR {
 			// Every construction resets the static Registration.iRegistrationIndicator to 0,
 			// clones included.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -658,10 +657,10 @@ namespace AR {
 		/// Deep copy: same element name, fresh clones of each fragment, same order.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCU oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCU(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSCU oClone = new global::AR.SHORT_NAME_FRAGMENTSCU(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -678,7 +677,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Returns the list itself, so changes through it alter this element.
 			get
@@ -712,7 +711,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -733,7 +732,7 @@ namespace AR {
 			// Writes 0 to the shared static Registration.iRegistrationIndicator on each
 			// construction.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -741,10 +740,10 @@ namespace AR {
 		/// The clone shares no fragments with this object; the name and order are kept.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCV oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCV(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSCV oClone = new global::AR.SHORT_NAME_FRAGMENTSCV(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -761,7 +760,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Live list; there is no setter to replace it.
 			get
@@ -795,7 +794,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -816,7 +815,7 @@ namespace AR {
 			// Sets the static Registration.iRegistrationIndicator to 0 whenever an instance or
 			// clone is built.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -825,10 +824,10 @@ namespace AR {
 		/// gives an empty copy.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCW oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCW(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSCW oClone = new global::AR.SHORT_NAME_FRAGMENTSCW(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -845,7 +844,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Returns the live list, not a copy.
 			get
@@ -879,7 +878,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -900,7 +899,7 @@ namespace AR {
 			// Every construction writes 0 to the shared static
 			// Registration.iRegistrationIndicator.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -908,10 +907,10 @@ namespace AR {
 		/// The copy keeps the element name and owns its own fragment clones, in the original order.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCX oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCX(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSCX oClone = new global::AR.SHORT_NAME_FRAGMENTSCX(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -928,7 +927,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Changes through this list alter this element directly.
 			get
@@ -962,7 +961,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -983,7 +982,7 @@ namespace AR {
 			// Writes 0 to the static Registration.iRegistrationIndicator on each construction,
 			// clones included.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -992,10 +991,10 @@ namespace AR {
 		/// original.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCY oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCY(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSCY oClone = new global::AR.SHORT_NAME_FRAGMENTSCY(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -1012,7 +1011,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Live list, not null after construction.
 			get
@@ -1046,7 +1045,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -1066,7 +1065,7 @@ namespace AR {
 		{
 			// Each construction sets the shared static Registration.iRegistrationIndicator to 0.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -1075,10 +1074,10 @@ namespace AR {
 		/// fragment.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCZ oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSCZ(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSCZ oClone = new global::AR.SHORT_NAME_FRAGMENTSCZ(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -1095,7 +1094,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Returns the list itself; edits through it change this element.
 			get
@@ -1129,7 +1128,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -1150,7 +1149,7 @@ namespace AR {
 			// Writes 0 to the static Registration.iRegistrationIndicator every time an instance or
 			// clone is built.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -1158,10 +1157,10 @@ namespace AR {
 		/// Deep copy under the same element name; fragments are cloned in order and not shared.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSD oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSD(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSD oClone = new global::AR.SHORT_NAME_FRAGMENTSD(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -1178,7 +1177,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Live list with no setter; changes through it alter this element.
 			get
@@ -1212,7 +1211,7 @@ namespace AR {
 		#region Protected Class Members
 
 
-		protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
+		protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
 
 		#endregion
 
@@ -1233,7 +1232,7 @@ namespace AR {
 			// Every construction, clones included, writes 0 to the shared static
 			// Registration.iRegistrationIndicator.
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
-			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
+			this.m_SHORT_NAME_FRAGMENT = new AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT>("SHORT-NAME-FRAGMENT", @"http://autosar.org/schema/r4.0", 0, -1, false);
 		}
 
 
@@ -1242,10 +1241,10 @@ namespace AR {
 		/// original order.
 		/// </summary>
 		public override object Clone() {
-			AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSDA oClone = new AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSDA(this._elementName);
-			foreach(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
+			global::AR.SHORT_NAME_FRAGMENTSDA oClone = new global::AR.SHORT_NAME_FRAGMENTSDA(this._elementName);
+			foreach(global::AR.SHORT_NAME_FRAGMENT oObj in this.m_SHORT_NAME_FRAGMENT)
 			{
-				oClone.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)((AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT)(oObj)).Clone());
+				oClone.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)((global::AR.SHORT_NAME_FRAGMENT)(oObj)).Clone());
 			}
 			return oClone;
 		}
@@ -1262,7 +1261,7 @@ namespace AR {
 		}
 
 		// Element SHORT-NAME-FRAGMENT
-		public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
+		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT
 		{
 			// Returns the live list, not a copy.
 			get

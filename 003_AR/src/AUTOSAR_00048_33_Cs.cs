@@ -2,21 +2,21 @@ namespace AR
 {
     using System;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
 
     /// <summary>
     /// Binding for the read-data-by-identifier service element: one mandatory SHORT-NAME, the
     /// common naming, description, admin and annotation children, and references to an access
     /// permission, a data identifier and a read class.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-READ-DATA-BY-IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-READ-DATA-BY-IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S = null;
         protected string m_T = null;
         protected string m_UUID = null;
         protected IDENTIFIER m_SHORT_NAME = null;
-        protected SHORT_NAME_FRAGMENTSB_MD m_SHORT_NAME_FRAGMENTS = null;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
         protected CATEGORY_STRING m_CATEGORY = null;
@@ -88,7 +88,7 @@ namespace AR
             t.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                t.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_MD)m_SHORT_NAME_FRAGMENTS.Clone();
+                t.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             t.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -151,7 +151,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -178,7 +178,7 @@ namespace AR
         /// The pattern here is the restriction checked by index 1 in the setter; changing one
         /// without the other makes the setter and the attribute metadata disagree.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -205,7 +205,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID
         {
             get
@@ -226,7 +226,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -247,8 +247,8 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(SHORT_NAME_FRAGMENTSB_MD))]
-        public SHORT_NAME_FRAGMENTSB_MD SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -272,7 +272,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -293,7 +293,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -314,7 +314,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -335,7 +335,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -356,7 +356,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -377,7 +377,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ANNOTATIONSB_LC))]
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSB_LC))]
         public ANNOTATIONSB_LC ANNOTATIONS
         {
             get
@@ -398,7 +398,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -419,7 +419,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ACCESS_PERMISSION_REFCE))]
+        [ElementInfoSeqClsOpt("ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ACCESS_PERMISSION_REFCE))]
         public ACCESS_PERMISSION_REFCE ACCESS_PERMISSION_REF
         {
             get
@@ -440,7 +440,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("DATA-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DATA_IDENTIFIER_REFF))]
+        [ElementInfoSeqClsOpt("DATA-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DATA_IDENTIFIER_REFF))]
         public DATA_IDENTIFIER_REFF DATA_IDENTIFIER_REF
         {
             get
@@ -461,7 +461,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("READ-CLASS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(READ_CLASS_REFA))]
+        [ElementInfoSeqClsOpt("READ-CLASS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(READ_CLASS_REFA))]
         public READ_CLASS_REFA READ_CLASS_REF
         {
             get
@@ -504,7 +504,7 @@ namespace AR
     /// service itself, plus an access permission reference, its validity setting and a maximum
     /// count for MAX-DID-TO-READ.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-READ-DATA-BY-IDENTIFIER-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-READ-DATA-BY-IDENTIFIER-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_READ_DATA_BY_IDENTIFIER_CLASS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S = null;
@@ -517,7 +517,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY = null;
         protected ADMIN_DATA m_ADMIN_DATA = null;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-        protected ANNOTATIONSFL m_ANNOTATIONS = null;
+        protected ANNOTATIONS m_ANNOTATIONS = null;
         protected VARIATION_POINT m_VARIATION_POINT = null;
         protected ACCESS_PERMISSION_REFG m_ACCESS_PERMISSION_REF = null;
         protected DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM m_ACCESS_PERMISSION_VALIDITY = null;
@@ -613,7 +613,7 @@ namespace AR
             t.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                t.m_ANNOTATIONS = (ANNOTATIONSFL)m_ANNOTATIONS.Clone();
+                t.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             t.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -646,7 +646,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -673,7 +673,7 @@ namespace AR
         /// The pattern here is the restriction checked by index 1 in the setter; changing one
         /// without the other makes the setter and the attribute metadata disagree.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -700,7 +700,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID
         {
             get
@@ -721,7 +721,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -742,7 +742,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(SHORT_NAME_FRAGMENTSGS))]
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSGS))]
         public SHORT_NAME_FRAGMENTSGS SHORT_NAME_FRAGMENTS
         {
             get
@@ -767,7 +767,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -788,7 +788,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -809,7 +809,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -830,7 +830,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -851,7 +851,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -872,8 +872,8 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ANNOTATIONSFL))]
-        public ANNOTATIONSFL ANNOTATIONS
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -893,7 +893,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -914,7 +914,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ACCESS_PERMISSION_REFG))]
+        [ElementInfoSeqClsOpt("ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ACCESS_PERMISSION_REFG))]
         public ACCESS_PERMISSION_REFG ACCESS_PERMISSION_REF
         {
             get
@@ -935,7 +935,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("ACCESS-PERMISSION-VALIDITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM))]
+        [ElementInfoSeqClsOpt("ACCESS-PERMISSION-VALIDITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM))]
         public DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM ACCESS_PERMISSION_VALIDITY
         {
             get
@@ -956,7 +956,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("MAX-DID-TO-READ", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("MAX-DID-TO-READ", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER MAX_DID_TO_READ
         {
             get

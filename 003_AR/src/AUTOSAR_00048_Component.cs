@@ -366,7 +366,7 @@ namespace AR
 		}
 
 		protected CONTEXT_P_PORT_REFC m_CONTEXT_P_PORT_REF;
-		[ElementInfoSeqClsAttribute("CONTEXT-P-PORT-REF", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)(0), typeof(AR.CONTEXT_P_PORT_REFC))]
+		[ElementInfoSeqClsOpt("CONTEXT-P-PORT-REF", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)(0), typeof(AR.CONTEXT_P_PORT_REFC))]
 		public CONTEXT_P_PORT_REFC CONTEXT_P_PORT_REF 
 		{
 			get { return m_CONTEXT_P_PORT_REF; }
@@ -388,7 +388,7 @@ namespace AR
 		}
 
 		protected TARGET_PROVIDED_OPERATION_REF m_TARGET_PROVIDED_OPERATION_REF;
-		[ElementInfoSeqClsAttribute("TARGET-PROVIDED-OPERATION-REF", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)(0), typeof(AR.TARGET_PROVIDED_OPERATION_REF))]
+		[ElementInfoSeqClsOpt("TARGET-PROVIDED-OPERATION-REF", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)(0), typeof(AR.TARGET_PROVIDED_OPERATION_REF))]
 		public TARGET_PROVIDED_OPERATION_REF TARGET_PROVIDED_OPERATION_REF 
 		{
 			get { return m_TARGET_PROVIDED_OPERATION_REF; }

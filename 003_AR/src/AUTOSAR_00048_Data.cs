@@ -5,7 +5,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
 	//*********************************************************************************************
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Nested, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class AUDIENCESU : XmlCommonBase
 	{
 		// Class elements
@@ -74,7 +74,7 @@ namespace AR
 	}
 
 	//*********************************************************************************************
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Nested, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class AUDIENCESV : XmlCommonBase
 	{
 		// Class elements
@@ -134,7 +134,7 @@ namespace AR
 	}
 
 	//*********************************************************************************************
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Nested, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class AUDIENCESW : XmlCommonBase
 	{
 		// Class elements
@@ -194,7 +194,7 @@ namespace AR
 	}
 
 	//*********************************************************************************************
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Nested, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class AUDIENCESX : XmlCommonBase
 	{
 		// Class elements
@@ -254,7 +254,7 @@ namespace AR
 	}
 
 	//*********************************************************************************************
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Nested, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class AUDIENCESY : XmlCommonBase
 	{
 		// Class elements
@@ -314,7 +314,7 @@ namespace AR
 	}
 
 	//*********************************************************************************************
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Nested, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUDIENCES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class AUDIENCESZ : XmlCommonBase
 	{
 		// Class elements
@@ -374,7 +374,7 @@ namespace AR
 	}
 
 	//*********************************************************************************************
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Nested, "AUTHENTICATION-PROPS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUTHENTICATION-PROPS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class AUTHENTICATION_PROPS_REF : XmlCommonBase, IREF
 	{
 		// Class attributes
@@ -443,7 +443,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive( "S", "", true,
-			Conversions.ConversionType.String, null,
+			Conversions.ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
@@ -467,7 +467,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive( "T", "", true,
-			Conversions.ConversionType.String, null,
+			Conversions.ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
@@ -495,7 +495,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive( "BASE", "", true,
-			Conversions.ConversionType.String, null,
+			Conversions.ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",
 			-1, 128, "", "", "", "", -1, -1, -1, null)]
 		public System.String base_
@@ -520,7 +520,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true,
-			Conversions.ConversionType.String, null,
+			Conversions.ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String BLUEPRINT_VALUE
@@ -542,7 +542,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive( "INDEX", "", true,
-			Conversions.ConversionType.String, null,
+			Conversions.ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String INDEX
@@ -581,7 +581,7 @@ namespace AR
 		
 		// Primitive value property
 		[PrimitiveValueInfo(
-			Conversions.ConversionType.String, null,
+			Conversions.ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
 			-1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String PrimitiveValue
@@ -612,7 +612,7 @@ namespace AR
 	}
 
 	//*********************************************************************************************
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Nested, "AUTHENTICATION-PROPSS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUTHENTICATION-PROPSS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class AUTHENTICATION_PROPSS : XmlCommonBase
 	{
 		// Class elements
@@ -674,7 +674,7 @@ namespace AR
 	}
 
 	//*********************************************************************************************
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Nested, "AUTHENTICATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUTHENTICATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class AUTHENTICATION_REF : XmlCommonBase, IREF
 	{
 		// Class attributes
@@ -736,7 +736,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive( "S", "", true,
-			Conversions.ConversionType.String, null,
+			Conversions.ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
@@ -758,7 +758,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive( "T", "", true,
-			Conversions.ConversionType.String, null,
+			Conversions.ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
@@ -783,7 +783,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive( "BASE", "", true,
-			Conversions.ConversionType.String, null,
+			Conversions.ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",
 			-1, 128, "", "", "", "", -1, -1, -1, null)]
 		public System.String base_
@@ -808,7 +808,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true,
-			Conversions.ConversionType.String, null,
+			Conversions.ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String BLUEPRINT_VALUE
@@ -830,7 +830,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive( "INDEX", "", true,
-			Conversions.ConversionType.String, null,
+			Conversions.ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String INDEX
@@ -869,7 +869,7 @@ namespace AR
 		
 		// Primitive value property
 		[PrimitiveValueInfo(
-			Conversions.ConversionType.String, null,
+			Conversions.ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
 			-1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String PrimitiveValue

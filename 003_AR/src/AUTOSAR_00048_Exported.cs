@@ -3,7 +3,7 @@ namespace AR
     /// <summary>
     /// There are no comments for DIAGNOSTIC-CLEAR-CONDITION-PORT-MAPPING in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, "DIAGNOSTIC-CLEAR-CONDITION-PORT-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CLEAR-CONDITION-PORT-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_CLEAR_CONDITION_PORT_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -14,7 +14,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSZ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -111,7 +111,7 @@ namespace AR
             result.m_SHORT_NAME_FRAGMENTS = null;
             if ((null != this.m_SHORT_NAME_FRAGMENTS))
             {
-                result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSZ)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             result.m_LONG_NAME = null;
             if ((null != this.m_LONG_NAME))
@@ -177,7 +177,7 @@ namespace AR
         /// <summary>
         /// Attribute S, an xsd:string whose whitespace is preserved as given.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -(1), -(1), "", "", "", "", -(1), -(1), -(1), null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -(1), -(1), "", "", "", "", -(1), -(1), -(1), null)]
         public string S
         {
             get
@@ -202,7 +202,7 @@ namespace AR
         /// two-digit month and day, optionally followed by T, hh:mm:ss, and either Z or a signed
         /// hh:mm offset.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -(1), -(1), "", "", "", "", -(1), -(1), -(1), null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -(1), -(1), "", "", "", "", -(1), -(1), -(1), null)]
         public string T
         {
             get
@@ -229,7 +229,7 @@ namespace AR
         /// <summary>
         /// Attribute UUID is stored as given, with whitespace preserved and no format check.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -(1), -(1), "", "", "", "", -(1), -(1), -(1), null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -(1), -(1), "", "", "", "", -(1), -(1), -(1), null)]
         public string UUID
         {
             get
@@ -251,7 +251,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element SHORT-NAME in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd(@"SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd(@"SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             // The schema marks SHORT-NAME as mandatory.
@@ -277,7 +277,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element SHORT_NAME_FRAGMENTS in the schema.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSZ SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -301,7 +301,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element LONG-NAME in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -323,7 +323,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element DESC in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -345,7 +345,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element CATEGORY in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -367,7 +367,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element ADMIN_DATA in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -389,7 +389,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element INTRODUCTION in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -432,7 +432,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element VARIATION_POINT in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -542,7 +542,7 @@ namespace AR
     /// <summary>
     /// There are no comments for DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, "DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CLEAR-DIAGNOSTIC-INFORMATION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_CLEAR_DIAGNOSTIC_INFORMATION : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -553,7 +553,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSYJ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -639,7 +639,7 @@ namespace AR
             result.m_SHORT_NAME_FRAGMENTS = null;
             if ((null != this.m_SHORT_NAME_FRAGMENTS))
             {
-                result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSYJ)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             result.m_LONG_NAME = null;
             if ((null != this.m_LONG_NAME))
@@ -697,7 +697,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -(1), -(1), "", "", "", "", -(1), -(1), -(1), null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -(1), -(1), "", "", "", "", -(1), -(1), -(1), null)]
         public string S
         {
             get
@@ -720,7 +720,7 @@ namespace AR
         /// T must match a date with an optional time and either a Z or a ±hh:mm offset. Null clears
         /// it without the check.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -(1), -(1), "", "", "", "", -(1), -(1), -(1), null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -(1), -(1), "", "", "", "", -(1), -(1), -(1), null)]
         public string T
         {
             get
@@ -742,7 +742,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -(1), -(1), "", "", "", "", -(1), -(1), -(1), null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -(1), -(1), "", "", "", "", -(1), -(1), -(1), null)]
         public string UUID
         {
             get
@@ -764,7 +764,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element SHORT-NAME in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd(@"SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd(@"SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -789,7 +789,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element SHORT_NAME_FRAGMENTS in the schema.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSYJ SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -810,7 +810,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element LONG-NAME in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -832,7 +832,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element DESC in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -854,7 +854,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element CATEGORY in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -876,7 +876,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element ADMIN_DATA in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -898,7 +898,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element INTRODUCTION in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -941,7 +941,7 @@ namespace AR
         /// <summary>
         /// There are no comments for Element VARIATION_POINT in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -1,7 +1,7 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {  
@@ -10,7 +10,7 @@ namespace AR
 		/// holds the kind of type it targets, and S, T, BASE, BLUEPRINT-VALUE and INDEX are
 		/// optional attributes.
 		/// </summary>
-		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.Normal, "APPLICATION-DATA-TYPE-REF", @"http://autosar.org/schema/r4.0", true, true, false)] 
+		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-DATA-TYPE-REF", @"http://autosar.org/schema/r4.0", true, true, false)] 
 		public class APPLICATION_DATA_TYPE_REF : XmlCommonBase, IREF
 		{
 			protected System.String m_S;
@@ -79,7 +79,7 @@ namespace AR
 
 
 			protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-			[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public System.String S
 			{
 				get 
@@ -104,7 +104,7 @@ namespace AR
 			/// Accepts a date alone, or a date with a time and a zone such as
 			/// "2001-02-03T04:05:06Z" or "+01:00"; a time without a zone does not match.
 			/// </summary>
-			[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public System.String T
 			{
 				get 
@@ -129,7 +129,7 @@ namespace AR
 					this.m_T = value;
 				}
 			}
-			[AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 			public System.String base_
 			{
 				get 
@@ -151,7 +151,7 @@ namespace AR
 					this.m_BASE = value;
 				}
 			}
-			[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public System.String BLUEPRINT_VALUE
 			{
 				get 
@@ -170,7 +170,7 @@ namespace AR
 					this.m_BLUEPRINT_VALUE = value;
 				}
 			}
-			[AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public System.String INDEX
 			{
 				get 
@@ -209,7 +209,7 @@ namespace AR
 			}
 
 
-			[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+			[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 			public System.String PrimitiveValue
 			{
 				get
@@ -250,7 +250,7 @@ namespace AR
 		/// Has the same element name, namespace, members and checks as APPLICATION_DATA_TYPE_REF. A
 		/// change made to one class has to be repeated in the other to keep them alike.
 		/// </summary>
-		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.Normal, "APPLICATION-DATA-TYPE-REF", @"http://autosar.org/schema/r4.0", true, true, false)] 
+		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "APPLICATION-DATA-TYPE-REF", @"http://autosar.org/schema/r4.0", true, true, false)] 
 		public class APPLICATION_DATA_TYPE_REFA : XmlCommonBase, IREF
 		{
 			protected System.String m_S;
@@ -304,7 +304,7 @@ namespace AR
 
 
 			protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-			[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public System.String S
 			{
 				get 
@@ -323,7 +323,7 @@ namespace AR
 					this.m_S = value;
 				}
 			}
-			[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public System.String T
 			{
 				get 
@@ -343,7 +343,7 @@ namespace AR
 					this.m_T = value;
 				}
 			}
-			[AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 			public System.String base_
 			{
 				get 
@@ -363,7 +363,7 @@ namespace AR
 					this.m_BASE = value;
 				}
 			}
-			[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public System.String BLUEPRINT_VALUE
 			{
 				get 
@@ -382,7 +382,7 @@ namespace AR
 					this.m_BLUEPRINT_VALUE = value;
 				}
 			}
-			[AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public System.String INDEX
 			{
 				get 
@@ -417,7 +417,7 @@ namespace AR
 			}
 
 
-			[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+			[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 			public System.String PrimitiveValue
 			{
 				get

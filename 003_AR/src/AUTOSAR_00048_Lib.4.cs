@@ -7,7 +7,7 @@ public class N_PDU : AUTOSAR_00048Lib.XmlCommonBase
 	protected string m_T;
 	protected string m_UUID;
 	protected IDENTIFIER m_SHORT_NAME;
-	protected SHORT_NAME_FRAGMENTSQK m_SHORT_NAME_FRAGMENTS;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 	protected CATEGORY_STRING m_CATEGORY;
@@ -81,7 +81,7 @@ public class N_PDU : AUTOSAR_00048Lib.XmlCommonBase
 		newObj.m_SHORT_NAME_FRAGMENTS = null;
 		if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-			newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQK)m_SHORT_NAME_FRAGMENTS.Clone();
+			newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 		newObj.m_LONG_NAME = null;
@@ -253,7 +253,7 @@ public class N_PDU : AUTOSAR_00048Lib.XmlCommonBase
 			}
 		}
 
-	public SHORT_NAME_FRAGMENTSQK SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 		get{ return m_SHORT_NAME_FRAGMENTS; }
 		set

@@ -12,13 +12,13 @@ namespace AR
 		protected String m_T ;
 		protected String m_UUID ;
 		protected IDENTIFIER m_SHORT_NAME ;
-		protected SHORT_NAME_FRAGMENTSB_L m_SHORT_NAME_FRAGMENTS ;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS ;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME ;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC ;
 		protected CATEGORY_STRING m_CATEGORY ;
 		protected ADMIN_DATA m_ADMIN_DATA ;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION ;
-		protected ANNOTATIONSZJ m_ANNOTATIONS ;
+		protected ANNOTATIONS m_ANNOTATIONS ;
 		protected KEY_REF m_KEY_REF ;
 		#endregion // Definitions
 
@@ -86,7 +86,7 @@ namespace AR
 			cloneObject.m_SHORT_NAME_FRAGMENTS = null ;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				cloneObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_L)m_SHORT_NAME_FRAGMENTS.Clone( ) ;
+				cloneObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone( ) ;
 			}
 			cloneObject.m_LONG_NAME = null ;
 			if (m_LONG_NAME != null)
@@ -116,7 +116,7 @@ namespace AR
 			cloneObject.m_ANNOTATIONS = null ;
 			if (m_ANNOTATIONS != null)
 			{
-				cloneObject.m_ANNOTATIONS = (ANNOTATIONSZJ)m_ANNOTATIONS.Clone( ) ;
+				cloneObject.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone( ) ;
 			}
 			cloneObject.m_KEY_REF = null ;
 			if (m_KEY_REF != null)
@@ -139,7 +139,7 @@ namespace AR
 		}
 
 		// attribute S
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
 			get
@@ -163,7 +163,7 @@ namespace AR
 		}
 
 		// attribute T
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
 		{
 			get
@@ -191,7 +191,7 @@ namespace AR
 		}
 
 		// attribute UUID
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String UUID
 		{
 			get
@@ -237,8 +237,8 @@ namespace AR
 		}
 
 		// element 'SHORT-NAME-FRAGMENTS'
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_L))]
-		public SHORT_NAME_FRAGMENTSB_L SHORT_NAME_FRAGMENTS
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -359,8 +359,8 @@ namespace AR
 		}
 
 		// element 'ANNOTATIONS'
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSZJ))]
-		public ANNOTATIONSZJ ANNOTATIONS
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -564,7 +564,7 @@ namespace AR
 		}
 
 		// attribute S
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
 			get
@@ -586,7 +586,7 @@ namespace AR
 		}
 
 		// attribute T
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
 		{
 			get
@@ -723,7 +723,7 @@ namespace AR
 		}
 
 		// attribute S
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
 			get
@@ -745,7 +745,7 @@ namespace AR
 		}
 
 		// attribute T
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
 		{
 			get
@@ -769,7 +769,7 @@ namespace AR
 		}
 
 		// value property
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public String PrimitiveValue
 		{
 			get

@@ -2,12 +2,12 @@ using System;
 using System.CodeDom.Compiler;
 using System.Reflection.Emit;
 
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
 
 namespace AR
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.ELEMENT,"CONTEXT-DATA-PROTOTYPE-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"CONTEXT-DATA-PROTOTYPE-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class CONTEXT_DATA_PROTOTYPE_REFL : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	{
 		// Attributes
@@ -85,7 +85,7 @@ namespace AR
 		/// <summary>
 		/// "S" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
 		{
 			get { return m_S; }
@@ -105,7 +105,7 @@ namespace AR
 		/// <summary>
 		/// "T" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
 		{
 			get { return m_T; }
@@ -127,7 +127,7 @@ namespace AR
 		/// <summary>
 		/// "BASE" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public System.String base_
 		{
 			get { return m_BASE; }
@@ -149,7 +149,7 @@ namespace AR
 		/// <summary>
 		/// "BLUEPRINT_VALUE" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -169,7 +169,7 @@ namespace AR
 		/// <summary>
 		/// "INDEX" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String INDEX
 		{
 			get { return m_INDEX; }
@@ -204,7 +204,7 @@ namespace AR
 		/// The path is one or more names joined by "/" with an optional leading "/"; each name
 		/// starts with a letter and is at most 128 characters, for example "/Pkg/Comp/Port".
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.XmlString,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public System.String PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -236,7 +236,7 @@ namespace AR
 		#endregion
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.ELEMENT,"CONTEXT-DATA-PROTOTYPE-REFS","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"CONTEXT-DATA-PROTOTYPE-REFS","http://autosar.org/schema/r4.0",true,false,false)]
 	public class CONTEXT_DATA_PROTOTYPE_REFS : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 		// ChildElements
@@ -289,7 +289,7 @@ namespace AR
 		/// <summary>
 		/// "CONTEXT_DATA_PROTOTYPE_REF" Element
 		/// </summary>
-		[ElementInfoSeqClsCol("CONTEXT-DATA-PROTOTYPE-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ELEMENT)]
+		[ElementInfoSeqClsCol("CONTEXT-DATA-PROTOTYPE-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFI> CONTEXT_DATA_PROTOTYPE_REF
 		{
 			get
@@ -313,7 +313,7 @@ namespace AR
 		#endregion
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.ELEMENT,"CONTEXT-DATA-PROTOTYPE-REFS","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"CONTEXT-DATA-PROTOTYPE-REFS","http://autosar.org/schema/r4.0",true,false,false)]
 	public class CONTEXT_DATA_PROTOTYPE_REFSA : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 		// ChildElements
@@ -365,7 +365,7 @@ namespace AR
 		/// <summary>
 		/// "CONTEXT_DATA_PROTOTYPE_REF" Element
 		/// </summary>
-		[ElementInfoSeqClsCol("CONTEXT-DATA-PROTOTYPE-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ELEMENT)]
+		[ElementInfoSeqClsCol("CONTEXT-DATA-PROTOTYPE-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFJ> CONTEXT_DATA_PROTOTYPE_REF
 		{
 			get
@@ -389,7 +389,7 @@ namespace AR
 		#endregion
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.ELEMENT,"CONTEXT-DATA-PROTOTYPE-REFS","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"CONTEXT-DATA-PROTOTYPE-REFS","http://autosar.org/schema/r4.0",true,false,false)]
 	public class CONTEXT_DATA_PROTOTYPE_REFSB : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 		// ChildElements
@@ -439,7 +439,7 @@ namespace AR
 		/// <summary>
 		/// "CONTEXT_DATA_PROTOTYPE_REF" Element
 		/// </summary>
-		[ElementInfoSeqClsCol("CONTEXT-DATA-PROTOTYPE-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ELEMENT)]
+		[ElementInfoSeqClsCol("CONTEXT-DATA-PROTOTYPE-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_REFK> CONTEXT_DATA_PROTOTYPE_REF
 		{
 			get
@@ -463,7 +463,7 @@ namespace AR
 		#endregion
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.ELEMENT,"CONTEXT-ELEMENT-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"CONTEXT-ELEMENT-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class CONTEXT_ELEMENT_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	{
 		// Attributes
@@ -529,7 +529,7 @@ namespace AR
 		/// <summary>
 		/// "S" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
 		{
 			get { return m_S; }
@@ -549,7 +549,7 @@ namespace AR
 		/// <summary>
 		/// "T" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
 		{
 			get { return m_T; }
@@ -571,7 +571,7 @@ namespace AR
 		/// <summary>
 		/// "BASE" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public System.String base_
 		{
 			get { return m_BASE; }
@@ -593,7 +593,7 @@ namespace AR
 		/// <summary>
 		/// "BLUEPRINT_VALUE" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -613,7 +613,7 @@ namespace AR
 		/// <summary>
 		/// "INDEX" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String INDEX
 		{
 			get { return m_INDEX; }
@@ -644,7 +644,7 @@ namespace AR
 		#endregion
 
 		#region Primitive Value Property
-		[PrimitiveValueInfo(ConversionType.XmlString,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public System.String PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -676,7 +676,7 @@ namespace AR
 		#endregion
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.ELEMENT,"CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"CONTEXT-IMPLEMENTATION-DATA-ELEMENT-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class CONTEXT_IMPLEMENTATION_DATA_ELEMENT_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	{
 		// Attributes
@@ -744,7 +744,7 @@ namespace AR
 		/// <summary>
 		/// "S" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
 		{
 			get { return m_S; }
@@ -764,7 +764,7 @@ namespace AR
 		/// <summary>
 		/// "T" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
 		{
 			get { return m_T; }
@@ -786,7 +786,7 @@ namespace AR
 		/// <summary>
 		/// "BASE" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public System.String base_
 		{
 			get { return m_BASE; }
@@ -808,7 +808,7 @@ namespace AR
 		/// <summary>
 		/// "BLUEPRINT_VALUE" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -828,7 +828,7 @@ namespace AR
 		/// <summary>
 		/// "INDEX" Attribute
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String INDEX
 		{
 			get { return m_INDEX; }
@@ -859,7 +859,7 @@ namespace AR
 		#endregion
 
 		#region Primitive Value Property
-		[PrimitiveValueInfo(ConversionType.XmlString,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public System.String PrimitiveValue
 		{
 			get { return _primitiveValue; }

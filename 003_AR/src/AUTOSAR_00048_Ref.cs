@@ -9,7 +9,7 @@ using LiquidTechnologies.Runtime;
 		/// and has no child elements. The REFB, REFC and REFD classes below have exactly the same
 		/// members, so a change to one has to be copied to all four.
 		/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.PrimitiveOnly, "MANAGED-PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MANAGED-PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 		public class MANAGED_PHYSICAL_CHANNEL_REFA : AUTOSAR_00048Lib.XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IREF
 		{
 			#region INITIALISATION_CODE
@@ -81,7 +81,7 @@ using LiquidTechnologies.Runtime;
 			/// An empty pattern and -1 limits mean S takes any string without a check. Only null
 			/// clears it.
 			/// </summary>
-			[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string S
 			{
 				get
@@ -107,7 +107,7 @@ using LiquidTechnologies.Runtime;
 			/// followed by T, a time as hh:mm:ss, and then either Z or a signed hh:mm offset. A
 			/// bare date is accepted, but a time without a zone is not.
 			/// </summary>
-			[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string T
 			{
 				get
@@ -135,7 +135,7 @@ using LiquidTechnologies.Runtime;
 			/// BASE must start with a letter and then contain only letters, digits or underscores,
 			/// with a maximum length of 128.
 			/// </summary>
-			[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 			public string base_
 			{
 				get
@@ -155,7 +155,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_BLUEPRINT_VALUE;  //OPTATTR
-			[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string BLUEPRINT_VALUE
 			{
 				get
@@ -180,7 +180,7 @@ using LiquidTechnologies.Runtime;
 			/// "0x1F", "0b101" and "017" pass. "-1" and "08" fail, because no branch allows a sign
 			/// other than +, or a 0 followed by 8 or 9.
 			/// </summary>
-			[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string INDEX
 			{
 				get
@@ -225,7 +225,7 @@ using LiquidTechnologies.Runtime;
 			/// leading /. Each segment must start with a letter and is at most 128 characters long.
 			/// For example, "/Pkg/Chan_1" passes, while "Pkg//Chan" and "/1Chan" fail.
 			/// </summary>
-			[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+			[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 			public string PrimitiveValue
 			{
 				get { return _primitiveValue; }
@@ -266,7 +266,7 @@ using LiquidTechnologies.Runtime;
 		/// Same binding as MANAGED_PHYSICAL_CHANNEL_REFA. The attribute patterns, defaults and
 		/// clone rules described there apply here unchanged.
 		/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.PrimitiveOnly, "MANAGED-PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MANAGED-PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 		public class MANAGED_PHYSICAL_CHANNEL_REFB : AUTOSAR_00048Lib.XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IREF
 		{
 			#region INITIALISATION_CODE
@@ -322,7 +322,7 @@ using LiquidTechnologies.Runtime;
 			}
 			#region ATTRIBUTES
 			protected string m_S;  //OPTATTR
-			[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string S
 			{
 				get
@@ -341,7 +341,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_T;  //OPTATTR
-			[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string T
 			{
 				get
@@ -362,7 +362,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_BASE;  //OPTATTR
-			[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 			public string base_
 			{
 				get
@@ -384,7 +384,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_BLUEPRINT_VALUE;  //OPTATTR
-			[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string BLUEPRINT_VALUE
 			{
 				get
@@ -403,7 +403,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_INDEX;  //OPTATTR
-			[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string INDEX
 			{
 				get
@@ -441,7 +441,7 @@ using LiquidTechnologies.Runtime;
 			#endregion
 			#region PRIMITIVE_VALUE
 			protected string _primitiveValue;
-			[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+			[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 			public string PrimitiveValue
 			{
 				get { return _primitiveValue; }
@@ -476,7 +476,7 @@ using LiquidTechnologies.Runtime;
 		/// Same binding as MANAGED_PHYSICAL_CHANNEL_REFA. The attribute patterns, defaults and
 		/// clone rules described there apply here unchanged.
 		/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.PrimitiveOnly, "MANAGED-PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MANAGED-PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 		public class MANAGED_PHYSICAL_CHANNEL_REFC : AUTOSAR_00048Lib.XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IREF
 		{
 			#region INITIALISATION_CODE
@@ -532,7 +532,7 @@ using LiquidTechnologies.Runtime;
 			}
 			#region ATTRIBUTES
 			protected string m_S;  //OPTATTR
-			[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string S
 			{
 				get
@@ -551,7 +551,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_T;  //OPTATTR
-			[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string T
 			{
 				get
@@ -572,7 +572,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_BASE;  //OPTATTR
-			[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 			public string base_
 			{
 				get
@@ -594,7 +594,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_BLUEPRINT_VALUE;  //OPTATTR
-			[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string BLUEPRINT_VALUE
 			{
 				get
@@ -613,7 +613,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_INDEX;  //OPTATTR
-			[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string INDEX
 			{
 				get
@@ -651,7 +651,7 @@ using LiquidTechnologies.Runtime;
 			#endregion
 			#region PRIMITIVE_VALUE
 			protected string _primitiveValue;
-			[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+			[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 			public string PrimitiveValue
 			{
 				get { return _primitiveValue; }
@@ -686,7 +686,7 @@ using LiquidTechnologies.Runtime;
 		/// Same binding as MANAGED_PHYSICAL_CHANNEL_REFA. The attribute patterns, defaults and
 		/// clone rules described there apply here unchanged.
 		/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.PrimitiveOnly, "MANAGED-PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MANAGED-PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 		public class MANAGED_PHYSICAL_CHANNEL_REFD : AUTOSAR_00048Lib.XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IREF
 		{
 			#region INITIALISATION_CODE
@@ -742,7 +742,7 @@ using LiquidTechnologies.Runtime;
 			}
 			#region ATTRIBUTES
 			protected string m_S;  //OPTATTR
-			[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string S
 			{
 				get
@@ -761,7 +761,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_T;  //OPTATTR
-			[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string T
 			{
 				get
@@ -782,7 +782,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_BASE;  //OPTATTR
-			[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 			public string base_
 			{
 				get
@@ -804,7 +804,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_BLUEPRINT_VALUE;  //OPTATTR
-			[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string BLUEPRINT_VALUE
 			{
 				get
@@ -823,7 +823,7 @@ using LiquidTechnologies.Runtime;
 				}
 			}
 			protected string m_INDEX;  //OPTATTR
-			[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string INDEX
 			{
 				get
@@ -861,7 +861,7 @@ using LiquidTechnologies.Runtime;
 			#endregion
 			#region PRIMITIVE_VALUE
 			protected string _primitiveValue;
-			[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+			[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 			public string PrimitiveValue
 			{
 				get { return _primitiveValue; }

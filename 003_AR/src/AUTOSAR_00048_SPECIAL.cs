@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Validation;
 using AUTOSAR_00048Lib;
 
 

@@ -750,13 +750,13 @@ public class BLUEPRINT_MAPPING_SET : XmlCommonBase {
     ///<summary> Attribute 'UUID' variable.</summary>
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSWW m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSVW m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected BLUEPRINT_MAPS m_BLUEPRINT_MAPS;
 
@@ -832,7 +832,7 @@ public class BLUEPRINT_MAPPING_SET : XmlCommonBase {
         #region m_SHORT_NAME_FRAGMENTS
         c.m_SHORT_NAME_FRAGMENTS=null;
         if(m_SHORT_NAME_FRAGMENTS!=null) {
-            c.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSWW)(m_SHORT_NAME_FRAGMENTS.Clone());
+            c.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone());
         }
         #endregion 
 
@@ -874,7 +874,7 @@ public class BLUEPRINT_MAPPING_SET : XmlCommonBase {
         #region m_ANNOTATIONS
         c.m_ANNOTATIONS=null;
         if(m_ANNOTATIONS!=null) {
-            c.m_ANNOTATIONS=(ANNOTATIONSVW)(m_ANNOTATIONS.Clone());
+            c.m_ANNOTATIONS=(ANNOTATIONS)(m_ANNOTATIONS.Clone());
         }
         #endregion 
 
@@ -978,7 +978,7 @@ public class BLUEPRINT_MAPPING_SET : XmlCommonBase {
 
     ///<summary>Gets or sets  SHORT_NAME_FRAGMENTS.</summary>
     ///<value>(For optional elements/attributes) Set to null to indicate that this element is not in use.</value>
-    public SHORT_NAME_FRAGMENTSWW SHORT_NAME_FRAGMENTS {
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
         get {
             return m_SHORT_NAME_FRAGMENTS;        }
         set {
@@ -1075,7 +1075,7 @@ public class BLUEPRINT_MAPPING_SET : XmlCommonBase {
 
     ///<summary>Gets or sets  ANNOTATIONS.</summary>
     ///<value>(For optional elements/attributes) Set to null to indicate that this element is not in use.</value>
-    public ANNOTATIONSVW ANNOTATIONS {
+    public ANNOTATIONS ANNOTATIONS {
         get {
             return m_ANNOTATIONS;        }
         set {

@@ -1,7 +1,7 @@
 namespace AR
 {
 	// Element basic separate
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "DATA-PROTOTYPE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-PROTOTYPE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_PROTOTYPE_MAPPING:AUTOSAR_00048Lib.XmlCommonBase
 	{
 	    #region Base type members & Initialisation
@@ -122,7 +122,7 @@ namespace AR
         /// S has no pattern, so any non-null string is kept as given after Preserve. Null removes
         /// the attribute.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String|LiquidTechnologies.Runtime.Conversions.ConversionType.Meta, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveOnInput, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string|LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             // Fixed or an attribute, so accessing the value data field directly
@@ -149,7 +149,7 @@ namespace AR
         /// hh:mm:ss and a zone. The zone is "Z" or an offset such as "+02:00". A time without a
         /// zone does not match.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String|LiquidTechnologies.Runtime.Conversions.ConversionType.Meta, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveOnInput, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string|LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             // Fixed or an attribute, so accessing the value data field directly
@@ -316,7 +316,7 @@ namespace AR
     }
     
 	// Element primitive
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class DATA_PROTOTYPE_REF:AUTOSAR_00048Lib.XmlCommonBase, AR.IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
 	    #region Base type members & Initialisation
@@ -383,7 +383,7 @@ namespace AR
 
         #region Attribute & Element Access
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String|LiquidTechnologies.Runtime.Conversions.ConversionType.Meta, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveOnInput, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string|LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             // Fixed or an attribute, so accessing the value data field directly
@@ -405,7 +405,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String|LiquidTechnologies.Runtime.Conversions.ConversionType.Meta, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveOnInput, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string|LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             // Fixed or an attribute, so accessing the value data field directly
@@ -432,7 +432,7 @@ namespace AR
         /// BASE must start with a letter and then have only letters, digits or underscores, so
         /// "1abc" and "a-b" are rejected.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String|LiquidTechnologies.Runtime.Conversions.ConversionType.Meta, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveOnInput, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string|LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public System.String base_
         {
             // Fixed or an attribute, so accessing the value data field directly
@@ -458,7 +458,7 @@ namespace AR
         /// <summary>
         /// No pattern restriction applies, so unlike INDEX or BASE this setter performs no check.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String|LiquidTechnologies.Runtime.Conversions.ConversionType.Meta, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveOnInput, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string|LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String BLUEPRINT_VALUE
         {
             // Fixed or an attribute, so accessing the value data field directly
@@ -485,7 +485,7 @@ namespace AR
         /// "0x1F", binary such as "0b101" and octal such as "017". "08" matches none of these
         /// forms.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String|LiquidTechnologies.Runtime.Conversions.ConversionType.Meta, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveOnInput, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string|LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String INDEX
         {
             // Fixed or an attribute, so accessing the value data field directly
@@ -530,7 +530,7 @@ namespace AR
         /// starts with a letter and then has up to 127 letters, digits or underscores, for example
         /// "/Pkg/Sub/Elem" or "Elem". Empty segments such as "/Pkg//Elem" do not match.
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String|LiquidTechnologies.Runtime.Conversions.ConversionType.Meta, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveOnInput, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string|LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public System.String PrimitiveValue
         {
             get
@@ -563,7 +563,7 @@ namespace AR
     }
     
 	// Element basic separate
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_PROTOTYPE_REFA:AUTOSAR_00048Lib.XmlCommonBase
 	{
 	    #region Base type members & Initialisation
@@ -656,7 +656,7 @@ namespace AR
     }
     
 	// Element basic separate
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "DATA-PROTOTYPES", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-PROTOTYPES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_PROTOTYPES:AUTOSAR_00048Lib.XmlCommonBase
 	{
 	    #region Base type members & Initialisation
@@ -740,7 +740,7 @@ namespace AR
     }
     
 	// Element basic separate
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "DATA-PROTOTYPE-TRANSFORMATION-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-PROTOTYPE-TRANSFORMATION-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_PROTOTYPE_TRANSFORMATION_PROPS:AUTOSAR_00048Lib.XmlCommonBase
 	{
 	    #region Base type members & Initialisation
@@ -833,7 +833,7 @@ namespace AR
 
         #region Attribute & Element Access
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String|LiquidTechnologies.Runtime.Conversions.ConversionType.Meta, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveOnInput, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string|LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             // Fixed or an attribute, so accessing the value data field directly
@@ -855,7 +855,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String|LiquidTechnologies.Runtime.Conversions.ConversionType.Meta, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveOnInput, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string|LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             // Fixed or an attribute, so accessing the value data field directly

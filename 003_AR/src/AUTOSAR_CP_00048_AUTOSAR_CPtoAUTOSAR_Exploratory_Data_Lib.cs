@@ -6,7 +6,7 @@ namespace AR
     /// <para>Only non-atomic data types of a variable may be taken into account.</para>
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfo(
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Root,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
         LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "DATA-CONSTR-REF", 
         "http://autosar.org/schema/r4.0",
@@ -154,7 +154,7 @@ namespace AR
             "S",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "",
@@ -196,7 +196,7 @@ namespace AR
             "T",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -239,7 +239,7 @@ namespace AR
             "BASE",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "[a-zA-Z][a-zA-Z0-9_]*",
@@ -282,7 +282,7 @@ namespace AR
             "BLUEPRINT-VALUE",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "",
@@ -324,7 +324,7 @@ namespace AR
             "INDEX",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
@@ -392,7 +392,7 @@ namespace AR
 		/// can only contain a single primitive value.
         /// </summary>
         [LiquidTechnologies.Runtime.PrimitiveValueInfo(
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
         "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
@@ -438,7 +438,7 @@ namespace AR
     /// <para>Only non-atomic data types of a variable may be taken into account.</para>
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfo(
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Root,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
         LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "DATA-CONSTR-REF", 
         "http://autosar.org/schema/r4.0",
@@ -586,7 +586,7 @@ namespace AR
             "S",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "",
@@ -628,7 +628,7 @@ namespace AR
             "T",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -671,7 +671,7 @@ namespace AR
             "BASE",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "[a-zA-Z][a-zA-Z0-9_]*",
@@ -714,7 +714,7 @@ namespace AR
             "BLUEPRINT-VALUE",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "",
@@ -756,7 +756,7 @@ namespace AR
             "INDEX",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
@@ -824,7 +824,7 @@ namespace AR
 		/// can only contain a single primitive value.
         /// </summary>
         [LiquidTechnologies.Runtime.PrimitiveValueInfo(
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
         "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
@@ -869,7 +869,7 @@ namespace AR
     /// Collects various rules describing aspects of the variable value of a<see cref="DataConstr"/>, .
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfo(
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Root,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
         LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "DATA-CONSTR-RULE", 
         "http://autosar.org/schema/r4.0",
@@ -1027,7 +1027,7 @@ namespace AR
             "S",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "",
@@ -1069,7 +1069,7 @@ namespace AR
             "T",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -1206,7 +1206,7 @@ namespace AR
     /// A data constraint may consist of several constraint rules which needs to be checked in addition to ensure that the value is valid.
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfo(
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Root,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
         LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "DATA-CONSTR-RULES", 
         "http://autosar.org/schema/r4.0",
@@ -1342,7 +1342,7 @@ namespace AR
     /// A row in a data dump table (one single frame).
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfo(
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Root,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
         LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "DATA-DUMP-ENTRY", 
         "http://autosar.org/schema/r4.0",
@@ -1542,7 +1542,7 @@ namespace AR
             "S",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "",
@@ -1584,7 +1584,7 @@ namespace AR
             "T",
             "",
 			true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",

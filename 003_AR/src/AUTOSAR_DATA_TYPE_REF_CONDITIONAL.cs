@@ -1,15 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPathNodes;
-using LiquidTechnologies.Runtime.XmlObjectModel;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
   /// <summary>
   /// Concrete class representing element 'AUTOSAR-DATA-TYPE-REF-CONDITIONAL' in the namespace 'http://autosar.org/schema/r4.0'
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.NotDefined, "AUTOSAR-DATA-TYPE-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUTOSAR-DATA-TYPE-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
   public class AUTOSAR_DATA_TYPE_REF_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase
   {    
     /// <summary>
@@ -141,7 +139,7 @@ namespace AR
 
                 #region Properties
           /// <summary>Get or set the AUTOSAR_DATA_TYPE_REF property</summary>
-          [ElementInfoSeqClsMnd("AUTOSAR-DATA-TYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(AUTOSAR_DATA_TYPE_REF), false)]
+          [ElementInfoSeqClsMnd("AUTOSAR-DATA-TYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_DATA_TYPE_REF), false)]
           public AUTOSAR_DATA_TYPE_REF AUTOSAR_DATA_TYPE_REF 
           {
             get
@@ -165,7 +163,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the VARIATION_POINT property</summary>
-          [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(VARIATION_POINT))]
+          [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
           public VARIATION_POINT VARIATION_POINT 
           {
             get

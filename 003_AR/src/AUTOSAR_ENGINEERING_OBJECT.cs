@@ -1,15 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPathNodes;
-using LiquidTechnologies.Runtime.XmlObjectModel;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
   /// <summary>
   /// Concrete class representing element 'AUTOSAR-ENGINEERING-OBJECT' in the namespace 'http://autosar.org/schema/r4.0'
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.NotDefined, "AUTOSAR-ENGINEERING-OBJECT", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUTOSAR-ENGINEERING-OBJECT", "http://autosar.org/schema/r4.0", true, false, false)]
   public class AUTOSAR_ENGINEERING_OBJECT : AUTOSAR_00048Lib.XmlCommonBase
   {    
     /// <summary>
@@ -155,7 +153,7 @@ namespace AR
 
                 #region Properties
           /// <summary>Get or set the SHORT_LABEL property</summary>
-          [ElementInfoSeqClsMnd("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(NMTOKEN_STRING), false)]
+          [ElementInfoSeqClsMnd("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NMTOKEN_STRING), false)]
           public NMTOKEN_STRING SHORT_LABEL 
           {
             get
@@ -180,7 +178,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the CATEGORY property</summary>
-          [ElementInfoSeqClsMnd("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(NMTOKEN_STRING), false)]
+          [ElementInfoSeqClsMnd("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NMTOKEN_STRING), false)]
           public NMTOKEN_STRING CATEGORY 
           {
             get
@@ -202,7 +200,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the REVISION_LABELS property</summary>
-          [ElementInfoSeqClsOpt("REVISION-LABELS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(REVISION_LABELSB))]
+          [ElementInfoSeqClsOpt("REVISION-LABELS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(REVISION_LABELSB))]
           public REVISION_LABELSB REVISION_LABELS 
           {
             get
@@ -224,7 +222,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the DOMAIN property</summary>
-          [ElementInfoSeqClsOpt("DOMAIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(NMTOKEN_STRING))]
+          [ElementInfoSeqClsOpt("DOMAIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NMTOKEN_STRING))]
           public NMTOKEN_STRING DOMAIN 
           {
             get

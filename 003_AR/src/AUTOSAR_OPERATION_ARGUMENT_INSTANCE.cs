@@ -1,15 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPathNodes;
-using LiquidTechnologies.Runtime.XmlObjectModel;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
   /// <summary>
   /// Concrete class representing element 'AUTOSAR-OPERATION-ARGUMENT-INSTANCE' in the namespace 'http://autosar.org/schema/r4.0'
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.NotDefined, "AUTOSAR-OPERATION-ARGUMENT-INSTANCE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUTOSAR-OPERATION-ARGUMENT-INSTANCE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class AUTOSAR_OPERATION_ARGUMENT_INSTANCE : AUTOSAR_00048Lib.XmlCommonBase
   {    
     /// <summary>
@@ -239,7 +237,7 @@ namespace AR
 
                 #region Properties
           /// <summary>Get or set the SHORT_NAME property</summary>
-          [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(IDENTIFIER), false)]
+          [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
           public IDENTIFIER SHORT_NAME 
           {
             get
@@ -264,7 +262,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the SHORT_NAME_FRAGMENTS property</summary>
-          [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(SHORT_NAME_FRAGMENTSB_MA))]
+          [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_MA))]
           public SHORT_NAME_FRAGMENTSB_MA SHORT_NAME_FRAGMENTS 
           {
             get
@@ -286,7 +284,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the LONG_NAME property</summary>
-          [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(MULTILANGUAGE_LONG_NAME))]
+          [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
           public MULTILANGUAGE_LONG_NAME LONG_NAME 
           {
             get
@@ -307,7 +305,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the DESC property</summary>
-          [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+          [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
           public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
           {
             get
@@ -329,7 +327,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the CATEGORY property</summary>
-          [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(CATEGORY_STRING))]
+          [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
           public CATEGORY_STRING CATEGORY 
           {
             get
@@ -350,7 +348,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the ADMIN_DATA property</summary>
-          [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(ADMIN_DATA))]
+          [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
           public ADMIN_DATA ADMIN_DATA 
           {
             get
@@ -371,7 +369,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the INTRODUCTION property</summary>
-          [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(DOCUMENTATION_BLOCK))]
+          [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
           public DOCUMENTATION_BLOCK INTRODUCTION 
           {
             get
@@ -392,7 +390,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the ANNOTATIONS property</summary>
-          [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(ANNOTATIONSB_K))]
+          [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSB_K))]
           public ANNOTATIONSB_K ANNOTATIONS 
           {
             get
@@ -413,7 +411,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the OPERATION_ARGUMENT_INSTANCE_IREF property</summary>
-          [ElementInfoSeqClsOpt("OPERATION-ARGUMENT-INSTANCE-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF))]
+          [ElementInfoSeqClsOpt("OPERATION-ARGUMENT-INSTANCE-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF))]
           public OPERATION_ARGUMENT_IN_COMPONENT_INSTANCE_REF OPERATION_ARGUMENT_INSTANCE_IREF 
           {
             get
@@ -436,7 +434,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the VARIATION_POINT property</summary>
-          [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(VARIATION_POINT))]
+          [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
           public VARIATION_POINT VARIATION_POINT 
           {
             get

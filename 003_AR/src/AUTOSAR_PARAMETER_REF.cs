@@ -1,15 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPathNodes;
-using LiquidTechnologies.Runtime.XmlObjectModel;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
   /// <summary>
   /// Concrete class representing element 'AUTOSAR-PARAMETER-REF' in the namespace 'http://autosar.org/schema/r4.0'
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.NotDefined, "AUTOSAR-PARAMETER-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUTOSAR-PARAMETER-REF", "http://autosar.org/schema/r4.0", true, false, false)]
   public class AUTOSAR_PARAMETER_REF : AUTOSAR_00048Lib.XmlCommonBase
   {    
     /// <summary>
@@ -136,7 +134,7 @@ namespace AR
 
                 #region Properties
           /// <summary>Get or set the AUTOSAR_PARAMETER_IREF property</summary>
-          [ElementInfoSeqClsMnd("AUTOSAR-PARAMETER-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF), false)]
+          [ElementInfoSeqClsMnd("AUTOSAR-PARAMETER-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF), false)]
           public PARAMETER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF AUTOSAR_PARAMETER_IREF 
           {
             get
@@ -160,7 +158,7 @@ namespace AR
             }
           }
               /// <summary>Get or set the LOCAL_PARAMETER_REF property</summary>
-          [ElementInfoSeqClsOpt("LOCAL-PARAMETER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotDefined, typeof(LOCAL_PARAMETER_REF))]
+          [ElementInfoSeqClsOpt("LOCAL-PARAMETER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(LOCAL_PARAMETER_REF))]
           public LOCAL_PARAMETER_REF LOCAL_PARAMETER_REF 
           {
             get

@@ -3,7 +3,7 @@ using AUTOSAR_00048Lib ;
 
 namespace AR {
 // COUPLING-PORT-FIFO------------------------------------------------------------------
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceWithNonNamespacedChildElements, "COUPLING-PORT-FIFO", "http://autosar.org/schema/r4.0", true, false, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COUPLING-PORT-FIFO", "http://autosar.org/schema/r4.0", true, false, false)]
   public class COUPLING_PORT_FIFO : AUTOSAR_00048Lib.XmlCommonBase {
  
     protected override void Init() {
@@ -21,7 +21,7 @@ namespace AR {
                   // Child elements are deep-cloned, so editing the copy never changes the
                   // original. Null children stay null. The string attributes are shared, which is
                   // harmless because strings are immutable.
-                  X.m_S = m_S ;       X.m_T = m_T ;       X.m_UUID = m_UUID ;      X.m_SHORT_NAME = null ;      if (m_SHORT_NAME != null) X.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone() ;      X.m_SHORT_NAME_FRAGMENTS = null ;      if (m_SHORT_NAME_FRAGMENTS != null) X.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFC) m_SHORT_NAME_FRAGMENTS.Clone() ;      X.m_LONG_NAME = null ;      if (m_LONG_NAME != null) X.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone() ;      X.m_DESC = null ;      if (m_DESC != null) X.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) m_DESC.Clone() ;      X.m_CATEGORY = null ;      if (m_CATEGORY != null) X.m_CATEGORY = (CATEGORY_STRING) m_CATEGORY.Clone() ;      X.m_ADMIN_DATA = null ;      if (m_ADMIN_DATA != null) X.m_ADMIN_DATA = (ADMIN_DATA) m_ADMIN_DATA.Clone() ;      X.m_INTRODUCTION = null ;      if (m_INTRODUCTION != null) X.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone() ;      X.m_ANNOTATIONS = null ;      if (m_ANNOTATIONS != null) X.m_ANNOTATIONS = (ANNOTATIONSFW) m_ANNOTATIONS.Clone() ;      X.m_ASSIGNED_TRAFFIC_CLASSS = null ;      if (m_ASSIGNED_TRAFFIC_CLASSS != null) X.m_ASSIGNED_TRAFFIC_CLASSS = (ASSIGNED_TRAFFIC_CLASSS) m_ASSIGNED_TRAFFIC_CLASSS.Clone() ;      X.m_MINIMUM_FIFO_LENGTH = null ;      if (m_MINIMUM_FIFO_LENGTH != null) X.m_MINIMUM_FIFO_LENGTH = (POSITIVE_INTEGER) m_MINIMUM_FIFO_LENGTH.Clone() ;
+                  X.m_S = m_S ;       X.m_T = m_T ;       X.m_UUID = m_UUID ;      X.m_SHORT_NAME = null ;      if (m_SHORT_NAME != null) X.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone() ;      X.m_SHORT_NAME_FRAGMENTS = null ;      if (m_SHORT_NAME_FRAGMENTS != null) X.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone() ;      X.m_LONG_NAME = null ;      if (m_LONG_NAME != null) X.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone() ;      X.m_DESC = null ;      if (m_DESC != null) X.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) m_DESC.Clone() ;      X.m_CATEGORY = null ;      if (m_CATEGORY != null) X.m_CATEGORY = (CATEGORY_STRING) m_CATEGORY.Clone() ;      X.m_ADMIN_DATA = null ;      if (m_ADMIN_DATA != null) X.m_ADMIN_DATA = (ADMIN_DATA) m_ADMIN_DATA.Clone() ;      X.m_INTRODUCTION = null ;      if (m_INTRODUCTION != null) X.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone() ;      X.m_ANNOTATIONS = null ;      if (m_ANNOTATIONS != null) X.m_ANNOTATIONS = (ANNOTATIONSFW) m_ANNOTATIONS.Clone() ;      X.m_ASSIGNED_TRAFFIC_CLASSS = null ;      if (m_ASSIGNED_TRAFFIC_CLASSS != null) X.m_ASSIGNED_TRAFFIC_CLASSS = (ASSIGNED_TRAFFIC_CLASSS) m_ASSIGNED_TRAFFIC_CLASSS.Clone() ;      X.m_MINIMUM_FIFO_LENGTH = null ;      if (m_MINIMUM_FIFO_LENGTH != null) X.m_MINIMUM_FIFO_LENGTH = (POSITIVE_INTEGER) m_MINIMUM_FIFO_LENGTH.Clone() ;
       return (X) ;
     }   
 
@@ -42,7 +42,7 @@ namespace AR {
   
     // Properties     
   
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S { 
       get {return m_S ; } 
       // S is stored as given, with whitespace preserved and no pattern check. Null clears the
@@ -53,7 +53,7 @@ namespace AR {
     }
     protected string m_S ;
 
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T { 
       get {return m_T ; } 
       // The restriction check runs before the value is stored, so a malformed T throws and the
@@ -65,7 +65,7 @@ namespace AR {
     }
     protected string m_T ;
 
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID { 
       get {return m_UUID ; } 
       // The UUID is not validated, only stored with whitespace preserved. Null removes it.
@@ -75,7 +75,7 @@ namespace AR {
     }
     protected string m_UUID ;
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceWithNonNamespacedChildElements, typeof(IDENTIFIER), false)]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public  IDENTIFIER SHORT_NAME {
       get {return m_SHORT_NAME ; } 
       // SHORT-NAME is mandatory, so assigning null throws instead of clearing the element. Init
@@ -86,42 +86,42 @@ namespace AR {
   protected IDENTIFIER m_SHORT_NAME ;  
 
     
-  public SHORT_NAME_FRAGMENTSFC SHORT_NAME_FRAGMENTS {
+  public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
     get {return m_SHORT_NAME_FRAGMENTS ; }
     // Optional child, renamed on assignment. Null removes it from the output.
     set {if (value == null) {m_SHORT_NAME_FRAGMENTS = null ; return ;}  SetElementName(value, "SHORT-NAME-FRAGMENTS") ;  m_SHORT_NAME_FRAGMENTS = value ;    }
   }
-  protected SHORT_NAME_FRAGMENTSFC m_SHORT_NAME_FRAGMENTS ;  
+  protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS ;  
     
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceWithNonNamespacedChildElements, typeof(MULTILANGUAGE_LONG_NAME))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public  MULTILANGUAGE_LONG_NAME LONG_NAME {
       get {return m_LONG_NAME ; }
       set {if (value == null) {m_LONG_NAME = null ; return ;}  SetElementName(value, "LONG-NAME") ;  m_LONG_NAME = value ;    }
   }
   protected MULTILANGUAGE_LONG_NAME m_LONG_NAME ;  
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceWithNonNamespacedChildElements, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public  MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
       get {return m_DESC ; }
       set {if (value == null) {m_DESC = null ; return ;}  SetElementName(value, "DESC") ;  m_DESC = value ;    }
   }
   protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC ;  
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceWithNonNamespacedChildElements, typeof(CATEGORY_STRING))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public  CATEGORY_STRING CATEGORY {
       get {return m_CATEGORY ; }
       set {if (value == null) {m_CATEGORY = null ; return ;}  SetElementName(value, "CATEGORY") ;  m_CATEGORY = value ;    }
   }
   protected CATEGORY_STRING m_CATEGORY ;  
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceWithNonNamespacedChildElements, typeof(ADMIN_DATA))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public  ADMIN_DATA ADMIN_DATA {
       get {return m_ADMIN_DATA ; }
       set {if (value == null) {m_ADMIN_DATA = null ; return ;}  SetElementName(value, "ADMIN-DATA") ;  m_ADMIN_DATA = value ;    }
   }
   protected ADMIN_DATA m_ADMIN_DATA ;  
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceWithNonNamespacedChildElements, typeof(DOCUMENTATION_BLOCK))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public  DOCUMENTATION_BLOCK INTRODUCTION {
       get {return m_INTRODUCTION ; }
       set {if (value == null) {m_INTRODUCTION = null ; return ;}  SetElementName(value, "INTRODUCTION") ;  m_INTRODUCTION = value ;    }
@@ -173,7 +173,7 @@ namespace AR {
     }
   }
 // COUPLING-PORT-RATE-POLICY------------------------------------------------------------------
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceWithNonNamespacedChildElements, "COUPLING-PORT-RATE-POLICY", "http://autosar.org/schema/r4.0", true, false, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COUPLING-PORT-RATE-POLICY", "http://autosar.org/schema/r4.0", true, false, false)]
   public class COUPLING_PORT_RATE_POLICY : AUTOSAR_00048Lib.XmlCommonBase {
  
     protected override void Init() {
@@ -202,7 +202,7 @@ namespace AR {
   
     // Properties     
   
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S { 
       get {return m_S ; } 
       set {if (value == null) {m_S = null ; return ;}  value = WhitespaceUtils.Preserve(value) ; m_S = value ;
@@ -211,7 +211,7 @@ namespace AR {
     }
     protected string m_S ;
 
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T { 
       get {return m_T ; } 
       // Same T rule as in COUPLING-PORT-FIFO: a date, optionally followed by a time with a zone,
@@ -240,7 +240,7 @@ namespace AR {
   }
   protected COUPLING_PORT_RATE_POLICY_ACTION_ENUM m_POLICY_ACTION ;  
     
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PRIORITY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceWithNonNamespacedChildElements, typeof(POSITIVE_INTEGER))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PRIORITY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public  POSITIVE_INTEGER PRIORITY {
       get {return m_PRIORITY ; }
       set {if (value == null) {m_PRIORITY = null ; return ;}  SetElementName(value, "PRIORITY") ;  m_PRIORITY = value ;    }
@@ -274,7 +274,7 @@ namespace AR {
     }
   }
 // COUPLING-PORT-RATE-POLICY-ACTION-ENUM------------------------------------------------------------------
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceWithNonNamespacedChildElements, "COUPLING-PORT-RATE-POLICY-ACTION-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COUPLING-PORT-RATE-POLICY-ACTION-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
   public class COUPLING_PORT_RATE_POLICY_ACTION_ENUM : AUTOSAR_00048Lib.XmlCommonBase {
  
     protected override void Init() {
@@ -302,7 +302,7 @@ namespace AR {
   
     // Properties     
   
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S { 
       get {return m_S ; } 
       set {if (value == null) {m_S = null ; return ;}  value = WhitespaceUtils.Preserve(value) ; m_S = value ;
@@ -311,7 +311,7 @@ namespace AR {
     }
     protected string m_S ;
 
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T { 
       get {return m_T ; } 
       // Same T rule: a date, optionally followed by a time with a zone, checked before storing.
@@ -321,7 +321,7 @@ namespace AR {
     }
     protected string m_T ;
 
-     [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+     [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
      public string PrimitiveValue {
        get {return _primitiveValue ; }
        // Unlike the reference path, this text is stored with no pattern check, so any string is
@@ -342,7 +342,7 @@ namespace AR {
     }
   }
 // COUPLING-PORT-REF------------------------------------------------------------------
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Standard, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceWithNonNamespacedChildElements, "COUPLING-PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COUPLING-PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class COUPLING_PORT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF {
  
     protected override void Init() {
@@ -376,7 +376,7 @@ namespace AR {
   
     // Properties     
   
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S { 
       get {return m_S ; } 
       set {if (value == null) {m_S = null ; return ;}  value = WhitespaceUtils.Preserve(value) ; m_S = value ;
@@ -385,7 +385,7 @@ namespace AR {
     }
     protected string m_S ;
 
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T { 
       get {return m_T ; } 
       // Same T rule: a date, optionally followed by a time with a zone, checked before storing.
@@ -395,7 +395,7 @@ namespace AR {
     }
     protected string m_T ;
 
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_ { 
       get {return m_BASE ; } 
       set {if (value == null) {m_BASE = null ; return ;} CheckAttributeRestriction(2, value) ;  value = WhitespaceUtils.Preserve(value) ; m_BASE = value ;
@@ -404,7 +404,7 @@ namespace AR {
     }
     protected string m_BASE ;
 
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE { 
       get {return m_BLUEPRINT_VALUE ; } 
       // BLUEPRINT-VALUE is free text with no restriction. Null removes the attribute.
@@ -414,7 +414,7 @@ namespace AR {
     }
     protected string m_BLUEPRINT_VALUE ;
 
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX { 
       get {return m_INDEX ; } 
       // INDEX accepts plain decimal ("0", "42", "+42"), hex ("0x1F"), binary ("0b101") or octal
@@ -437,7 +437,7 @@ namespace AR {
     protected Enumerations.COUPLING_PORT__SUBTYPES_ENUM m_DEST ;
     
 
-     [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+     [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
      public string PrimitiveValue {
        get {return _primitiveValue ; }
        // The value is normalised first and only then checked, so the pattern sees exactly what

@@ -101,7 +101,7 @@ namespace AR
 
 
         // Properties
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
         {
             get
@@ -127,7 +127,7 @@ namespace AR
 
         }
 
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
         {
             get
@@ -171,7 +171,7 @@ namespace AR
 
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String BLUEPRINT_VALUE
         {
             get
@@ -197,7 +197,7 @@ namespace AR
 
         }
 
-        [ElementInfoPrimitiveOpt("SD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [ElementInfoSeqPrimOpt("SD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public String SD
         {
             get
@@ -223,7 +223,7 @@ namespace AR
 
         }
 
-        [ElementInfoPrimitiveOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [ElementInfoSeqPrimOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public String SHORT_LABEL
         {
             get
@@ -256,7 +256,7 @@ namespace AR
         /// The choice group repeats 0 to unbounded times, and each entry holds either a
         /// SYSC-STRING-REF or a SYSC-REF.
         /// </summary>
-        [ElementInfoGroupChoiceSeq("NUMERICAL-VALUE-VARIATION-POINT_Group_Choice_Choice", "SYSC-STRING-REF", "SYSC-REF", "NUMERICAL-VALUE-VARIATION-POINT_Group_Choice_Choice", "http://autosar.org/schema/r4.0", 0, typeof(NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice), 0, -1)]
+        [ElementInfoSeqClsCol("NUMERICAL-VALUE-VARIATION-POINT_Group_Choice_Choice", "SYSC-STRING-REF", "SYSC-REF", "NUMERICAL-VALUE-VARIATION-POINT_Group_Choice_Choice", "http://autosar.org/schema/r4.0", 0, typeof(NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice), 0, -1)]
         public AUTOSAR_00048Lib.XmlObjectCollection<NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice> NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice
         {
             get
@@ -267,7 +267,7 @@ namespace AR
             // No set - Element has max occurrence greater than 1
         }
 
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public String PrimitiveValue
         {
             get
@@ -304,7 +304,7 @@ namespace AR
     /// <summary>
     /// Element NUMERICAL-VALUE-VARIATION-POINT_Group_Choice_Choice
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "NUMERICAL-VALUE-VARIATION-POINT_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "NUMERICAL-VALUE-VARIATION-POINT_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
     public class NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected SYSC_STRING_REF m_SYSC_STRING_REF = null;
@@ -386,7 +386,7 @@ namespace AR
 
 
         // Properties
-        [ElementInfoCompOpt("SYSC-STRING-REF", "SYSC-STRING-REF", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Group, typeof(SYSC_STRING_REF))]
+        [ElementInfoSeqClsOpt("SYSC-STRING-REF", "SYSC-STRING-REF", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PseudoElement, typeof(SYSC_STRING_REF))]
         public SYSC_STRING_REF SYSC_STRING_REF
         {
             get
@@ -415,7 +415,7 @@ namespace AR
 
         }
 
-        [ElementInfoCompOpt("SYSC-REF", "SYSC-REF", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Group, typeof(SYSC_REF))]
+        [ElementInfoSeqClsOpt("SYSC-REF", "SYSC-REF", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PseudoElement, typeof(SYSC_REF))]
         public SYSC_REF SYSC_REF
         {
             get
@@ -590,7 +590,7 @@ namespace AR
 
 
         // Properties
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
         {
             get
@@ -616,7 +616,7 @@ namespace AR
 
         }
 
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
         {
             get
@@ -645,7 +645,7 @@ namespace AR
 
         }
 
-        [ElementInfoCompOpt("BITFIELD-TEXT-TABLE-MASK-NV-BLOCK-DESCRIPTOR", "BITFIELD-TEXT-TABLE-MASK-NV-BLOCK-DESCRIPTOR", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("BITFIELD-TEXT-TABLE-MASK-NV-BLOCK-DESCRIPTOR", "BITFIELD-TEXT-TABLE-MASK-NV-BLOCK-DESCRIPTOR", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER BITFIELD_TEXT_TABLE_MASK_NV_BLOCK_DESCRIPTOR
         {
             get
@@ -670,7 +670,7 @@ namespace AR
 
         }
 
-        [ElementInfoCompOpt("BITFIELD-TEXT-TABLE-MASK-PORT-PROTOTYPE", "BITFIELD-TEXT-TABLE-MASK-PORT-PROTOTYPE", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("BITFIELD-TEXT-TABLE-MASK-PORT-PROTOTYPE", "BITFIELD-TEXT-TABLE-MASK-PORT-PROTOTYPE", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER BITFIELD_TEXT_TABLE_MASK_PORT_PROTOTYPE
         {
             get
@@ -692,7 +692,7 @@ namespace AR
 
         }
 
-        [ElementInfoCompOpt("NV-RAM-BLOCK-ELEMENT", "NV-RAM-BLOCK-ELEMENT", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_VARIABLE_REF))]
+        [ElementInfoSeqClsOpt("NV-RAM-BLOCK-ELEMENT", "NV-RAM-BLOCK-ELEMENT", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_VARIABLE_REF))]
         public AUTOSAR_VARIABLE_REF NV_RAM_BLOCK_ELEMENT
         {
             get
@@ -717,7 +717,7 @@ namespace AR
 
         }
 
-        [ElementInfoCompOpt("READ-NV-DATA", "READ-NV-DATA", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_VARIABLE_REF))]
+        [ElementInfoSeqClsOpt("READ-NV-DATA", "READ-NV-DATA", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_VARIABLE_REF))]
         public AUTOSAR_VARIABLE_REF READ_NV_DATA
         {
             get
@@ -739,7 +739,7 @@ namespace AR
 
         }
 
-        [ElementInfoCompOpt("WRITTEN-NV-DATA", "WRITTEN-NV-DATA", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_VARIABLE_REF))]
+        [ElementInfoSeqClsOpt("WRITTEN-NV-DATA", "WRITTEN-NV-DATA", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_VARIABLE_REF))]
         public AUTOSAR_VARIABLE_REF WRITTEN_NV_DATA
         {
             get
@@ -761,7 +761,7 @@ namespace AR
 
         }
 
-        [ElementInfoCompOpt("WRITTEN-READ-NV-DATA", "WRITTEN-READ-NV-DATA", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_VARIABLE_REF))]
+        [ElementInfoSeqClsOpt("WRITTEN-READ-NV-DATA", "WRITTEN-READ-NV-DATA", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_VARIABLE_REF))]
         public AUTOSAR_VARIABLE_REF WRITTEN_READ_NV_DATA
         {
             get
@@ -883,7 +883,7 @@ namespace AR
 
 
         // Properties
-        [ElementInfoListSeqCls("NV-BLOCK-DATA-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NV_BLOCK_DATA_MAPPING), 0, -1)]
+        [ElementInfoSeqClsCol("NV-BLOCK-DATA-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NV_BLOCK_DATA_MAPPING), 0, -1)]
         public AUTOSAR_00048Lib.XmlObjectCollection<NV_BLOCK_DATA_MAPPING> NV_BLOCK_DATA_MAPPING
         {
             get
@@ -966,7 +966,7 @@ namespace AR
 
 
         // Properties
-        [ElementInfoListSeqCls("NV-BLOCK-DATA-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NV_BLOCK_DATA_MAPPING), 0, -1)]
+        [ElementInfoSeqClsCol("NV-BLOCK-DATA-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NV_BLOCK_DATA_MAPPING), 0, -1)]
         public AUTOSAR_00048Lib.XmlObjectCollection<NV_BLOCK_DATA_MAPPING> NV_BLOCK_DATA_MAPPING
         {
             get

@@ -16,7 +16,7 @@ namespace AR
 		
 		protected IDENTIFIER m_SHORT_NAME;
 		
-		protected SHORT_NAME_FRAGMENTSYC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		
@@ -95,7 +95,7 @@ namespace AR
 			obj.m_SHORT_NAME_FRAGMENTS = null;
 			if ((this.m_SHORT_NAME_FRAGMENTS != null))
 			{
-				obj.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSYC)(((AUTOSAR_00048Lib.XmlCommonBase)(this.m_SHORT_NAME_FRAGMENTS)).Clone()));
+				obj.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(((AUTOSAR_00048Lib.XmlCommonBase)(this.m_SHORT_NAME_FRAGMENTS)).Clone()));
 			}
 			obj.m_LONG_NAME = null;
 			if ((this.m_LONG_NAME != null))
@@ -243,7 +243,7 @@ namespace AR
 		/// This property and the others without an element attribute still rename the value on set,
 		/// so it is always written under the tag this class expects.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSYC SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

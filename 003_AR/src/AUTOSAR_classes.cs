@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Net.Cache;
 
 #pragma warning disable 0108 // hides inherited members
@@ -13,7 +13,7 @@ namespace AR
 /// Sequence class which maps to xml schema sequence 'PDU-TRIGGERINGS'.
 ///</summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-			XmlObjectBase.XmlElementType.NormalElement,
+			XmlObjectBase.XmlElementType.Element,
 			"PDU-TRIGGERINGS",
 			"http://autosar.org/schema/r4.0",
 			true,
@@ -117,7 +117,7 @@ public class PDU_TRIGGERINGSJ: AUTOSAR_00048Lib.XmlCommonBase
 /// Sequence class which maps to xml schema sequence 'PER-INSTANCE-MEMORY'.
 ///</summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-			XmlObjectBase.XmlElementType.NormalElement,
+			XmlObjectBase.XmlElementType.Element,
 			"PER-INSTANCE-MEMORY",
 			"http://autosar.org/schema/r4.0",
 			true,
@@ -132,7 +132,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 	protected String m_T;
 	protected String m_UUID;
 	protected global::AR.IDENTIFIER m_SHORT_NAME;
-	protected global::AR.SHORT_NAME_FRAGMENTSFW m_SHORT_NAME_FRAGMENTS;
+	protected global::AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected global::AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 	protected global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 	protected global::AR.CATEGORY_STRING m_CATEGORY;
@@ -204,7 +204,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 		clonedObject.m_SHORT_NAME_FRAGMENTS = null;
 		if (null != this.m_SHORT_NAME_FRAGMENTS)
 		{
-			clonedObject.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTSFW)m_SHORT_NAME_FRAGMENTS.Clone();
+			clonedObject.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 		clonedObject.m_LONG_NAME = null;
 		if (null != this.m_LONG_NAME)
@@ -279,7 +279,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 
 	#region XML Attribute S
 
-	[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String S
 	{
 		get { return m_S; }
@@ -306,7 +306,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 	#endregion
 	#region XML Attribute T
 
-	[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String T
 	{
 		get { return m_T; }
@@ -331,7 +331,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 	#endregion
 	#region XML Attribute UUID
 
-	[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String UUID
 	{
 		get { return m_UUID; }
@@ -356,7 +356,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 
 	[ElementInfoSeqClsMnd("SHORT-NAME",
 				"http://autosar.org/schema/r4.0",
-				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NormalElement,
+				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 				typeof(AR.IDENTIFIER),
 				false)]
 	public global::AR.IDENTIFIER SHORT_NAME
@@ -378,7 +378,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 	}
 	#endregion
 	#region XML Element SHORT-NAME-FRAGMENTS
-	public global::AR.SHORT_NAME_FRAGMENTSFW SHORT_NAME_FRAGMENTS
+	public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get { return m_SHORT_NAME_FRAGMENTS; }
 		set {
@@ -399,7 +399,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 
 	[ElementInfoSeqClsOpt("LONG-NAME",
 				"http://autosar.org/schema/r4.0",
-				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NormalElement,
+				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 				typeof(AR.MULTILANGUAGE_LONG_NAME))]
 	public global::AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
@@ -419,7 +419,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 
 	[ElementInfoSeqClsOpt("DESC",
 				"http://autosar.org/schema/r4.0",
-				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NormalElement,
+				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 				typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
@@ -439,7 +439,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 
 	[ElementInfoSeqClsOpt("CATEGORY",
 				"http://autosar.org/schema/r4.0",
-				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NormalElement,
+				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 				typeof(AR.CATEGORY_STRING))]
 	public global::AR.CATEGORY_STRING CATEGORY
 	{
@@ -459,7 +459,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 
 	[ElementInfoSeqClsOpt("ADMIN-DATA",
 				"http://autosar.org/schema/r4.0",
-				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NormalElement,
+				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 				typeof(AR.ADMIN_DATA))]
 	public global::AR.ADMIN_DATA ADMIN_DATA
 	{
@@ -479,7 +479,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 
 	[ElementInfoSeqClsOpt("INTRODUCTION",
 				"http://autosar.org/schema/r4.0",
-				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NormalElement,
+				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 				typeof(AR.DOCUMENTATION_BLOCK))]
 	public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
 	{
@@ -529,7 +529,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 
 	[ElementInfoSeqClsOpt("SW-DATA-DEF-PROPS",
 				"http://autosar.org/schema/r4.0",
-				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NormalElement,
+				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 				typeof(AR.SW_DATA_DEF_PROPS))]
 	public global::AR.SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS
 	{
@@ -579,7 +579,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 
 	[ElementInfoSeqClsOpt("VARIATION-POINT",
 				"http://autosar.org/schema/r4.0",
-				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NormalElement,
+				LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 				typeof(AR.VARIATION_POINT))]
 	public global::AR.VARIATION_POINT VARIATION_POINT
 	{
@@ -616,7 +616,7 @@ public class PER_INSTANCE_MEMORY: AUTOSAR_00048Lib.XmlCommonBase
 /// Sequence class which maps to xml schema sequence 'PER-INSTANCE-MEMORY-REF'.
 ///</summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-			XmlObjectBase.XmlElementType.NormalElement,
+			XmlObjectBase.XmlElementType.Element,
 			"PER-INSTANCE-MEMORY-REF",
 			"http://autosar.org/schema/r4.0",
 			true,
@@ -699,7 +699,7 @@ public class PER_INSTANCE_MEMORY_REF: AUTOSAR_00048Lib.XmlCommonBase, global::AR
 
 	#region XML Attribute S
 
-	[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String S
 	{
 		get { return m_S; }
@@ -727,7 +727,7 @@ public class PER_INSTANCE_MEMORY_REF: AUTOSAR_00048Lib.XmlCommonBase, global::AR
 	/// time part with hours, minutes and seconds, which then needs 'Z' or a +hh:mm or -hh:mm
 	/// offset. A time with no zone does not match.
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String T
 	{
 		get { return m_T; }
@@ -755,7 +755,7 @@ public class PER_INSTANCE_MEMORY_REF: AUTOSAR_00048Lib.XmlCommonBase, global::AR
 	/// <summary>
 	/// The property is named base_, not BASE, while the XML attribute keeps the name BASE.
 	/// </summary>
-	[AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public String base_
 	{
 		get { return m_BASE; }
@@ -781,7 +781,7 @@ public class PER_INSTANCE_MEMORY_REF: AUTOSAR_00048Lib.XmlCommonBase, global::AR
 	#endregion
 	#region XML Attribute BLUEPRINT-VALUE
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String BLUEPRINT_VALUE
 	{
 		get { return m_BLUEPRINT_VALUE; }
@@ -808,7 +808,7 @@ public class PER_INSTANCE_MEMORY_REF: AUTOSAR_00048Lib.XmlCommonBase, global::AR
 	/// INDEX is kept as the text that was given, not as a number, so "0x10" and "16" stay different
 	/// strings even though they name the same index.
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String INDEX
 	{
 		get { return m_INDEX; }
@@ -851,7 +851,7 @@ public class PER_INSTANCE_MEMORY_REF: AUTOSAR_00048Lib.XmlCommonBase, global::AR
 	/// Each segment starts with a letter, then holds up to 127 letters, digits or underscores, so
 	/// 128 characters at most. "/Pkg/Mem_1" and "Mem1" match; "/1Pkg" and "Pkg//Mem" do not.
 	/// </summary>
-	[PrimitiveValueInfo(ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfo(ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public String PrimitiveValue
 	{
 		get { return _primitiveValue; }
@@ -889,7 +889,7 @@ public class PER_INSTANCE_MEMORY_REF: AUTOSAR_00048Lib.XmlCommonBase, global::AR
 /// Sequence class which maps to xml schema sequence 'PER-INSTANCE-MEMORYS'.
 ///</summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-			XmlObjectBase.XmlElementType.NormalElement,
+			XmlObjectBase.XmlElementType.Element,
 			"PER-INSTANCE-MEMORYS",
 			"http://autosar.org/schema/r4.0",
 			true,

@@ -10,7 +10,7 @@ namespace AR
     /// A reference element whose text content is a slash-separated path and whose attributes
     /// describe where and how it points to a hardware element.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.ELEMENT, @"PROVIDED-MEMORY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"PROVIDED-MEMORY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class PROVIDED_MEMORY_REF : XmlCommonBase, IREF, System.ICloneable
     {
         protected string m_S;
@@ -77,7 +77,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -98,7 +98,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", @"", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", @"", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -121,7 +121,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", @"", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", @"", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -144,7 +144,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -163,7 +163,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", @"", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", @"", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -199,7 +199,7 @@ namespace AR
             }
         }
 
-        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", @"", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", @"", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get
@@ -239,7 +239,7 @@ namespace AR
     /// An instance reference built from a chain of context references ending in the target method;
     /// each child element is optional and the component context list may be empty.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.ELEMENT, @"PROVIDED-METHOD-IN-EXECUTABLE-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"PROVIDED-METHOD-IN-EXECUTABLE-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PROVIDED_METHOD_IN_EXECUTABLE_INSTANCE_REF : XmlCommonBase
     {
         protected string m_S;
@@ -316,7 +316,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -335,7 +335,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", @"", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", @"", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -442,7 +442,7 @@ namespace AR
     /// Same layout as the memory reference, but DEST names a kind of mode declaration group
     /// prototype.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.ELEMENT, @"PROVIDED-MODE-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"PROVIDED-MODE-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class PROVIDED_MODE_GROUP_REF : XmlCommonBase, IREF, System.ICloneable
     {
         protected string m_S;
@@ -501,7 +501,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -520,7 +520,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", @"", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", @"", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -540,7 +540,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", @"", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", @"", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -562,7 +562,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", @"", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -581,7 +581,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", @"", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", @"", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -616,7 +616,7 @@ namespace AR
             }
         }
 
-        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", @"", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", @"", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get
@@ -651,7 +651,7 @@ namespace AR
     /// <summary>
     /// A container holding any number of mode declaration group prototypes in document order.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.ELEMENT, @"PROVIDED-MODE-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"PROVIDED-MODE-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PROVIDED_MODE_GROUPS : XmlCommonBase
     {
         protected XmlObjectCollection<MODE_DECLARATION_GROUP_PROTOTYPE> m_MODE_DECLARATION_GROUP_PROTOTYPE;

@@ -10,7 +10,7 @@ namespace AR
 	///To identify a signal belonging to a signal-port-set
 	/// </summary>
 	[LiquidTechnologies.Runtime.XmlObjectInfo(
-		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.UnknownType, 
+		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, 
 		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, 
 		"I-SIGNAL-PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class I_SIGNAL_PORT_REF : XmlCommonBase, IREF
@@ -104,8 +104,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"S", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -125,8 +125,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"T", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -152,8 +152,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"BASE", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -178,8 +178,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"BLUEPRINT-VALUE", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -197,8 +197,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"INDEX", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -234,8 +234,8 @@ namespace AR
 		/// Get/Set the primitive value of this xml object
 		///</summary>
 		[LiquidTechnologies.Runtime.PrimitiveValueInfo(
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -267,7 +267,7 @@ namespace AR
 	///To identify one or more signal.
 	/// </summary>
 	[LiquidTechnologies.Runtime.XmlObjectInfo(
-		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.UnknownType, 
+		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, 
 		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, 
 		"I-SIGNAL-PORT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class I_SIGNAL_PORT_REFS : XmlCommonBase
@@ -355,7 +355,7 @@ namespace AR
 	///the specified valid value range
 	/// </summary>
 	[LiquidTechnologies.Runtime.XmlObjectInfo(
-		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.UnknownType, 
+		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, 
 		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, 
 		"I-SIGNAL-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class I_SIGNAL_PROPS : XmlCommonBase
@@ -430,8 +430,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"S", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -449,8 +449,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"T", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -506,7 +506,7 @@ namespace AR
 	///To identify a signal belonging to a signal-port-set
 	/// </summary>
 	[LiquidTechnologies.Runtime.XmlObjectInfo(
-		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.UnknownType, 
+		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, 
 		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, 
 		"I-SIGNAL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class I_SIGNAL_REF : XmlCommonBase, IREF
@@ -597,8 +597,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"S", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -616,8 +616,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"T", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -639,8 +639,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"BASE", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -662,8 +662,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"BLUEPRINT-VALUE", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -681,8 +681,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"INDEX", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -716,8 +716,8 @@ namespace AR
 		/// Get/Set the primitive value of this xml object
 		///</summary>
 		[LiquidTechnologies.Runtime.PrimitiveValueInfo(
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -749,7 +749,7 @@ namespace AR
 	///To identify a signal belonging to a signal-port-set
 	/// </summary>
 	[LiquidTechnologies.Runtime.XmlObjectInfo(
-		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.UnknownType, 
+		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, 
 		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, 
 		"I-SIGNAL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class I_SIGNAL_REFA : XmlCommonBase, IREF
@@ -842,8 +842,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"S", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -861,8 +861,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"T", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -883,8 +883,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"BASE", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -905,8 +905,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"BLUEPRINT-VALUE", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -924,8 +924,8 @@ namespace AR
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(
 			"INDEX", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -957,8 +957,8 @@ namespace AR
 		/// Get/Set the primitive value of this xml object
 		///</summary>
 		[LiquidTechnologies.Runtime.PrimitiveValueInfo(
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -8,7 +8,7 @@ namespace AR
 	/// ANNOTATIONS classes in this file have the same body, attribute and namespace, so a change
 	/// made here has to be repeated in each of them.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSFQ : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -85,7 +85,7 @@ namespace AR
 		/// The property has a getter only. Callers add and remove items through the returned live
 		/// collection, but cannot replace the collection.
 		/// </summary>
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -102,7 +102,7 @@ namespace AR
 	/// Same binding as ANNOTATIONSFQ: the ANNOTATIONS element in the r4.0 namespace, holding a
 	/// deep-copied ANNOTATION list.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSFR : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -144,7 +144,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -158,7 +158,7 @@ namespace AR
 	/// Same binding as ANNOTATIONSFQ, with an identical body; edits must be mirrored across these
 	/// classes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -201,7 +201,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -215,7 +215,7 @@ namespace AR
 	/// Same binding as ANNOTATIONSFQ: an ANNOTATIONS element in the r4.0 namespace with an
 	/// ANNOTATION list.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSFT : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -258,7 +258,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -272,7 +272,7 @@ namespace AR
 	/// Same binding and body as ANNOTATIONSFQ. Keep the namespace in the attribute, Init and both
 	/// namespace properties equal.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSFU : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -315,7 +315,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -329,7 +329,7 @@ namespace AR
 	/// Same binding as ANNOTATIONSFQ, with an identical body; edits must be mirrored across these
 	/// classes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSFV : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -372,7 +372,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -386,7 +386,7 @@ namespace AR
 	/// Same binding as ANNOTATIONSFQ: an ANNOTATIONS element in the r4.0 namespace with an
 	/// ANNOTATION list.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSFW : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -429,7 +429,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -443,7 +443,7 @@ namespace AR
 	/// Same binding and body as ANNOTATIONSFQ. Keep the namespace in the attribute, Init and both
 	/// namespace properties equal.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSFX : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -486,7 +486,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -500,7 +500,7 @@ namespace AR
 	/// Same binding as ANNOTATIONSFQ, with an identical body; edits must be mirrored across these
 	/// classes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSFY : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -543,7 +543,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -557,7 +557,7 @@ namespace AR
 	/// Same binding as ANNOTATIONSFQ: an ANNOTATIONS element in the r4.0 namespace with an
 	/// ANNOTATION list.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSFZ : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -600,7 +600,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -614,7 +614,7 @@ namespace AR
 	/// Same binding and body as ANNOTATIONSFQ. Keep the namespace in the attribute, Init and both
 	/// namespace properties equal.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSG : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -657,7 +657,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -671,7 +671,7 @@ namespace AR
 	/// Same binding as ANNOTATIONSFQ, with an identical body; edits must be mirrored across these
 	/// classes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSGA : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -714,7 +714,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -728,7 +728,7 @@ namespace AR
 	/// Same binding as ANNOTATIONSFQ: an ANNOTATIONS element in the r4.0 namespace with an
 	/// ANNOTATION list.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSGB : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -771,7 +771,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -785,7 +785,7 @@ namespace AR
 	/// Same binding and body as ANNOTATIONSFQ. Keep the namespace in the attribute, Init and both
 	/// namespace properties equal.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Default, XmlObjectBase.XmlElementType.Named, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSGC : AUTOSAR_00048Lib.XmlCommonBase
 	{
     	#region instance variables and initialization
@@ -828,7 +828,7 @@ namespace AR
 		#endregion
 		
 		#region member classes
-		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Named)]
+		[ElementInfoSeqClsCol("ANNOTATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION { get { return m_ANNOTATION; } }
 		#endregion
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }

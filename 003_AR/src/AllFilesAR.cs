@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for DISABLED_IN_MODE_IREFS_f_Type_DISABLED-IN-MODE-IREFS_f_ElementProperties in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(GroupType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, ElementType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, ElementName="DISABLED-IN-MODE-IREFS", ElementNamespace="http://autosar.org/schema/r4.0", IsItemsProperty=true, IsTemplatedItemsProperty=false, IsAbstract=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-IN-MODE-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DISABLED_IN_MODE_IREFSF : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -73,7 +73,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for DISABLED_IN_MODE_IREFS_g_Type_DISABLED-IN-MODE-IREFS_g_ElementProperties in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(GroupType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, ElementType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, ElementName="DISABLED-IN-MODE-IREFS", ElementNamespace="http://autosar.org/schema/r4.0", IsItemsProperty=true, IsTemplatedItemsProperty=false, IsAbstract=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-IN-MODE-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DISABLED_IN_MODE_IREFSG : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF> m_DISABLED_IN_MODE_IREF;
@@ -110,7 +110,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for DISABLED_IN_MODE_IREFS_h_Type_DISABLED-IN-MODE-IREFS_h_ElementProperties in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(GroupType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, ElementType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, ElementName="DISABLED-IN-MODE-IREFS", ElementNamespace="http://autosar.org/schema/r4.0", IsItemsProperty=true, IsTemplatedItemsProperty=false, IsAbstract=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-IN-MODE-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DISABLED_IN_MODE_IREFSH : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF> m_DISABLED_IN_MODE_IREF;
@@ -146,7 +146,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for DISABLED_IN_MODE_IREFS_i_Type_DISABLED-IN-MODE-IREFS_i_ElementProperties in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(GroupType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, ElementType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, ElementName="DISABLED-IN-MODE-IREFS", ElementNamespace="http://autosar.org/schema/r4.0", IsItemsProperty=true, IsTemplatedItemsProperty=false, IsAbstract=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-IN-MODE-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DISABLED_IN_MODE_IREFSI : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF> m_DISABLED_IN_MODE_IREF;
@@ -180,7 +180,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for DISABLED_MODE_IREFS_Type_DISABLED-MODE-IREFS_ElementProperties in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(GroupType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, ElementType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, ElementName="DISABLED-MODE-IREFS", ElementNamespace="http://autosar.org/schema/r4.0", IsItemsProperty=true, IsTemplatedItemsProperty=false, IsAbstract=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-MODE-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DISABLED_MODE_IREFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -231,7 +231,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for DISABLED_MODE_IREFS_a_Type_DISABLED-MODE-IREFS_a_ElementProperties in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(GroupType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, ElementType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, ElementName="DISABLED-MODE-IREFS", ElementNamespace="http://autosar.org/schema/r4.0", IsItemsProperty=true, IsTemplatedItemsProperty=false, IsAbstract=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-MODE-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DISABLED_MODE_IREFSA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
@@ -264,7 +264,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for DISABLED_MODE_IREFS_b_Type_DISABLED-MODE-IREFS_b_ElementProperties in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(GroupType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, ElementType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, ElementName="DISABLED-MODE-IREFS", ElementNamespace="http://autosar.org/schema/r4.0", IsItemsProperty=true, IsTemplatedItemsProperty=false, IsAbstract=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-MODE-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DISABLED_MODE_IREFSB : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
@@ -297,7 +297,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for DISABLED_MODE_IREFS_c_Type_DISABLED-MODE-IREFS_c_ElementProperties in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(GroupType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, ElementType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, ElementName="DISABLED-MODE-IREFS", ElementNamespace="http://autosar.org/schema/r4.0", IsItemsProperty=true, IsTemplatedItemsProperty=false, IsAbstract=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-MODE-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DISABLED_MODE_IREFSC : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
@@ -330,7 +330,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for DISABLED_MODE_IREFS_d_Type_DISABLED-MODE-IREFS_d_ElementProperties in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(GroupType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, ElementType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, ElementName="DISABLED-MODE-IREFS", ElementNamespace="http://autosar.org/schema/r4.0", IsItemsProperty=true, IsTemplatedItemsProperty=false, IsAbstract=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-MODE-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DISABLED_MODE_IREFSD : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
@@ -363,7 +363,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for DISABLED_MODE_IREFS_e_Type_DISABLED-MODE-IREFS_e_ElementProperties in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(GroupType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, ElementType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, ElementName="DISABLED-MODE-IREFS", ElementNamespace="http://autosar.org/schema/r4.0", IsItemsProperty=true, IsTemplatedItemsProperty=false, IsAbstract=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-MODE-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DISABLED_MODE_IREFSE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
@@ -396,7 +396,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for DISABLED_MODE_IREFS_f_Type_DISABLED-MODE-IREFS_f_ElementProperties in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(GroupType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, ElementType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, ElementName="DISABLED-MODE-IREFS", ElementNamespace="http://autosar.org/schema/r4.0", IsItemsProperty=true, IsTemplatedItemsProperty=false, IsAbstract=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-MODE-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DISABLED_MODE_IREFSF : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;
@@ -429,7 +429,7 @@ namespace AR
 	/// <summary>
 	/// There are no comments for DISABLED_MODE_IREFS_g_Type_DISABLED-MODE-IREFS_g_ElementProperties in the schema.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(GroupType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, ElementType=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, ElementName="DISABLED-MODE-IREFS", ElementNamespace="http://autosar.org/schema/r4.0", IsItemsProperty=true, IsTemplatedItemsProperty=false, IsAbstract=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-MODE-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DISABLED_MODE_IREFSG : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.R_MODE_IN_ATOMIC_SWC_INSTANCE_REF> m_DISABLED_MODE_IREF;

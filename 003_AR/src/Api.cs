@@ -608,7 +608,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[ElementInfoSeq("BUILD-ACTION-MANIFEST-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", typeof(BUILD_ACTION_MANIFEST_REF_CONDITIONAL), 0, -1, false)]
+		[ElementInfoSeqClsCol("BUILD-ACTION-MANIFEST-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", typeof(BUILD_ACTION_MANIFEST_REF_CONDITIONAL), 0, -1, false)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<BUILD_ACTION_MANIFEST_REF_CONDITIONAL> BUILD_ACTION_MANIFEST_REF_CONDITIONAL
 		{
 			// Read-only property: callers change the list through the collection itself, since the
@@ -681,7 +681,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[ElementInfoSeq("BUILD-ACTION-MANIFEST-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", typeof(BUILD_ACTION_MANIFEST_REF_CONDITIONAL), 0, -1, false)]
+		[ElementInfoSeqClsCol("BUILD-ACTION-MANIFEST-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", typeof(BUILD_ACTION_MANIFEST_REF_CONDITIONAL), 0, -1, false)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<BUILD_ACTION_MANIFEST_REF_CONDITIONAL> BUILD_ACTION_MANIFEST_REF_CONDITIONAL
 		{
 			get { return m_BUILD_ACTION_MANIFEST_REF_CONDITIONAL; }
@@ -755,7 +755,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[ElementInfoSeq("BUILD-ACTION", "http://autosar.org/schema/r4.0", typeof(BUILD_ACTION), 0, -1, false)]
+		[ElementInfoSeqClsCol("BUILD-ACTION", "http://autosar.org/schema/r4.0", typeof(BUILD_ACTION), 0, -1, false)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<BUILD_ACTION> BUILD_ACTION
 		{
 			get { return m_BUILD_ACTION; }

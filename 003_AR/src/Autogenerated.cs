@@ -35,7 +35,7 @@ namespace AR
 		protected CATEGORY_STRING	m_CATEGORY             	= null;
 		protected ADMIN_DATA	m_ADMIN_DATA           	= null;
 		protected DOCUMENTATION_BLOCK	m_INTRODUCTION         	= null;
-		protected ANNOTATIONSSY	m_ANNOTATIONS          	= null;
+		protected ANNOTATIONS	m_ANNOTATIONS          	= null;
 
 
 		#endregion
@@ -114,7 +114,7 @@ namespace AR
 			ret.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				ret.m_ANNOTATIONS = (AR.ANNOTATIONSSY)(m_ANNOTATIONS.Clone());
+				ret.m_ANNOTATIONS = (AR.ANNOTATIONS)(m_ANNOTATIONS.Clone());
 			}
 			return ret;
 		}
@@ -147,7 +147,7 @@ namespace AR
 		///  
 		/// Attribute "S" of primitive type "string".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", // preserve
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", // preserve
 			"", "", "", -1, -1, -1, // preserve
 			null)]
 		public string S
@@ -178,7 +178,7 @@ namespace AR
 		///  
 		/// Attribute "T" of primitive type "string".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", // preserve
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", // preserve
 			"", "", "", -1, -1, -1, // preserve
 			null)]
 		public string T
@@ -212,7 +212,7 @@ namespace AR
 		///  
 		/// Attribute "UUID" of primitive type "string".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", // preserve
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", // preserve
 			"", "", "", -1, -1, -1, // preserve
 			null)]
 		public string UUID
@@ -242,7 +242,7 @@ namespace AR
 		///  
 		/// Element "SHORT-NAME" of type "AR:IDENTIFIER".
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -275,7 +275,7 @@ namespace AR
 		///  
 		/// Element "SHORT-NAME-FRAGMENTS" of type "AR:SHORT-NAME-FRAGMENTS".
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt2Attribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.SHORT_NAME_FRAGMENTSTS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSTS))]
 		public AR.SHORT_NAME_FRAGMENTSTS SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -305,7 +305,7 @@ namespace AR
 		///  
 		/// Element "LONG-NAME" of type "AR:MULTILANGUAGE-LONG-NAME".
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -335,7 +335,7 @@ namespace AR
 		///  
 		/// Element "DESC" of type "AR:MULTI-LANGUAGE-OVERVIEW-PARAGRAPH".
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -365,7 +365,7 @@ namespace AR
 		///  
 		/// Element "CATEGORY" of type "AR:CATEGORY-STRING".
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -395,7 +395,7 @@ namespace AR
 		///  
 		/// Element "ADMIN-DATA" of type "AR:ADMIN-DATA".
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -425,7 +425,7 @@ namespace AR
 		///  
 		/// Element "INTRODUCTION" of type "AR:DOCUMENTATION-BLOCK".
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -455,8 +455,8 @@ namespace AR
 		///  
 		/// Element "ANNOTATIONS" of type "AR:ANNOTATIONS".
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt2Attribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(AR.ANNOTATIONSSY))]
-		public AR.ANNOTATIONSSY ANNOTATIONS
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -525,7 +525,7 @@ namespace AR
 		protected string	m_S                    	= null;
 		protected string	m_T                    	= null;
 		protected string	m_BLUEPRINT_VALUE      	= null;
-		protected AA.Enumerations.Space?	m_Space                	= null;
+		protected global::TALRETRA.Enumerations.Space?	m_Space                	= null;
 		protected string _primitiveValue;
 
 		#endregion
@@ -540,7 +540,7 @@ namespace AR
 			m_BLUEPRINT_VALUE = null;
 			// xml:space defaults to preserve, so verbatim text keeps its spaces and line breaks
 			// when written out.
-			m_Space = AA.Enumerations.Space.Preserve;
+			m_Space = global::TALRETRA.Enumerations.Space.Preserve;
 			// The primitive value starts as an empty string rather than null, so reading it before
 			// any assignment returns "".
 			_primitiveValue = "";
@@ -590,7 +590,7 @@ namespace AR
 		///  
 		/// Attribute "S" of primitive type "string".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", // preserve
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", // preserve
 			"", "", "", -1, -1, -1, // preserve
 			null)]
 		public string S
@@ -620,7 +620,7 @@ namespace AR
 		///  
 		/// Attribute "T" of primitive type "string".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", // preserve
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", // preserve
 			"", "", "", -1, -1, -1, // preserve
 			null)]
 		public string T
@@ -653,7 +653,7 @@ namespace AR
 		///  
 		/// Attribute "BLUEPRINT_VALUE" of primitive type "string".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", // preserve
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", // preserve
 			"", "", "", -1, -1, -1, // preserve
 			null)]
 		public string BLUEPRINT_VALUE
@@ -683,8 +683,8 @@ namespace AR
 		///  
 		/// Attribute "Space" of type "Enumerations:Space".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("space", "http://www.w3.org/XML/1998/namespace", true, typeof(AA.Enumerations), "SpaceFromString", "SpaceToString", "preserve")]
-		public AA.Enumerations.Space?						Space
+		[LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("space", "http://www.w3.org/XML/1998/namespace", true, typeof(global::TALRETRA.Enumerations), "SpaceFromString", "SpaceToString", "preserve")]
+		public global::TALRETRA.Enumerations.Space?						Space
 		{
 			get
 			{
@@ -707,7 +707,7 @@ namespace AR
 		///  
 		/// Primtive value of element of type "string" with simpleContent.
 		/// </summary>
-		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", // preserve
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", // preserve
 			"", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
@@ -778,7 +778,7 @@ namespace AR
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 
 			// Init the XmlObjects...
-			m_VERIFY_IREF = new AUTOSAR_00048Lib.XmlObjectCollection<MODE_IN_MACHINE_INSTANCE_REF>("VERIFY-IREF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, -1, false);
+			m_VERIFY_IREF = new AUTOSAR_00048Lib.XmlObjectCollection<MODE_IN_MACHINE_INSTANCE_REF>("VERIFY-IREF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, -1, false);
 			// Init the Elements...
 		}
 
@@ -951,7 +951,7 @@ namespace AR
 		///  
 		/// Attribute "S" of primitive type "string".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", // preserve
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", // preserve
 			"", "", "", -1, -1, -1, // preserve
 			null)]
 		public string S
@@ -981,7 +981,7 @@ namespace AR
 		///  
 		/// Attribute "T" of primitive type "string".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", // preserve
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", // preserve
 			"", "", "", -1, -1, -1, // preserve
 			null)]
 		public string T
@@ -1014,7 +1014,7 @@ namespace AR
 		///  
 		/// Attribute "BASE" of primitive type "string".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", // preserve
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", // preserve
 			"", "", "", -1, -1, -1, // preserve
 			null)]
 		public string base_
@@ -1048,7 +1048,7 @@ namespace AR
 		///  
 		/// Attribute "BLUEPRINT_VALUE" of primitive type "string".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", // preserve
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", // preserve
 			"", "", "", -1, -1, -1, // preserve
 			null)]
 		public string BLUEPRINT_VALUE
@@ -1078,7 +1078,7 @@ namespace AR
 		///  
 		/// Attribute "INDEX" of primitive type "string".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", // preserve
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", // preserve
 			"", "", "", -1, -1, -1, // preserve
 			null)]
 		public string INDEX
@@ -1136,7 +1136,7 @@ namespace AR
 		///  
 		/// Primitive value of element of simple type "AR:IDENTIFIER" (string).
 		/// </summary>
-		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", // preserve
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", // preserve
 			"", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
@@ -1210,7 +1210,7 @@ namespace AR
 			AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 
 			// Init the XmlObjects...
-			m_VERIFY_REF = new AUTOSAR_00048Lib.XmlObjectCollection<AR.VERIFY_REF>("VERIFY-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, -1, false);
+			m_VERIFY_REF = new AUTOSAR_00048Lib.XmlObjectCollection<AR.VERIFY_REF>("VERIFY-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, -1, false);
 			// Init the Elements...
 		}
 

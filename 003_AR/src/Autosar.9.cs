@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -89,7 +89,7 @@ namespace AR // AUTOSAR
 			objectToBeCloned.m_SHORT_NAME_FRAGMENTS = null;
             if(this.m_SHORT_NAME_FRAGMENTS != null)
             {
-				objectToBeCloned.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbA)this.m_SHORT_NAME_FRAGMENTS.Clone ();
+				objectToBeCloned.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone ();
             }
 			
 			objectToBeCloned.m_LONG_NAME = null;
@@ -194,7 +194,7 @@ namespace AR // AUTOSAR
 			}
 		}
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string S
 		{
             get
@@ -218,7 +218,7 @@ namespace AR // AUTOSAR
 		}
 
 
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string T
 		{
             get
@@ -245,7 +245,7 @@ namespace AR // AUTOSAR
 		}
 
 
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string UUID
 		{
             get
@@ -296,7 +296,7 @@ namespace AR // AUTOSAR
 		/// Unlike LONG-NAME and the others, this property carries no element info attribute. It is
 		/// still renamed on set and copied in Clone.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSBbA SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -664,7 +664,7 @@ namespace AR // AUTOSAR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBbA m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -686,7 +686,7 @@ namespace AR // AUTOSAR
 	/// A choice group holding one of three blueprint policy kinds. ChoiceSelectedElement names the
 	/// one that is set, or is empty when none is.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "IMPLEMENTATION-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "IMPLEMENTATION-DATA-TYPE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class IMPLEMENTATION_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group : XmlCommonBase
 	{
 		public IMPLEMENTATION_DATA_TYPE_SeqC_BLUEPRINT_POLICYS_Group()

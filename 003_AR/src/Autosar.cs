@@ -3,14 +3,12 @@ namespace AR
 	using System.Xml.Schema;
 	using System.Security.Cryptography;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Validation;
-	using LiquidTechnologies.Runtime.DotNet;
 	using AUTOSAR_00048Lib;
 
 	#region Declared Types
 
 	#region AR
-	public class Enumerations
+	public partial class Enumerations
 	{
 		/// <summary>
 		/// Each ...A enum and its __SIMPLE twin list the same members with the same numbers. Keep
@@ -245,7 +243,7 @@ namespace AR
 	#endregion AR
 
 	#region AUTOSAR_00048
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Regular, "ABSOLUTELY-SCHEDULED-TIMINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ABSOLUTELY-SCHEDULED-TIMINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ABSOLUTELY_SCHEDULED_TIMINGS : XmlCommonBase
 	{
 		#region Private Members
@@ -309,7 +307,7 @@ namespace AR
 		/// TTCAN-ABSOLUTELY-SCHEDULED-TIMING child in the r4.0 namespace. It must match the names
 		/// passed to the collection in Init.
 		/// </summary>
-		[ElementInfoSeqClsCol("TTCAN-ABSOLUTELY-SCHEDULED-TIMING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular)]
+		[ElementInfoSeqClsCol("TTCAN-ABSOLUTELY-SCHEDULED-TIMING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<TTCAN_ABSOLUTELY_SCHEDULED_TIMING> TTCAN_ABSOLUTELY_SCHEDULED_TIMING
 		{
 			get { return m_TTCAN_ABSOLUTELY_SCHEDULED_TIMING;	}
@@ -333,7 +331,7 @@ namespace AR
 	/// ABSOLUTELY_SCHEDULED_TIMINGS but holds FlexRay timings instead of TTCAN ones. The trailing A
 	/// tells the two C# types apart.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Regular, "ABSOLUTELY-SCHEDULED-TIMINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ABSOLUTELY-SCHEDULED-TIMINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ABSOLUTELY_SCHEDULED_TIMINGSA : XmlCommonBase
 	{
 		#region Private Members
@@ -380,7 +378,7 @@ namespace AR
 			get {return "http://autosar.org/schema/r4.0";}
 		}
 
-		[ElementInfoSeqClsCol("FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular)]
+		[ElementInfoSeqClsCol("FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING> FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING
 		{
 			get { return m_FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING;	}
@@ -399,7 +397,7 @@ namespace AR
 	#endregion AUTOSAR_00048
 
 	#region AUTOSAR_00048
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Regular, "ABSOLUTE-TOLERANCE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ABSOLUTE-TOLERANCE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ABSOLUTE_TOLERANCE : XmlCommonBase
 	{
 		#region Private Members
@@ -459,7 +457,7 @@ namespace AR
 			get {return "http://autosar.org/schema/r4.0";}
 		}
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.ReplaceTabsLineFeedsAndCarriageReturns, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S;	}
@@ -477,7 +475,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.ReplaceTabsLineFeedsAndCarriageReturns, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T;	}
@@ -500,7 +498,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ABSOLUTE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(TIME_VALUE))]
+		[ElementInfoSeqClsOpt("ABSOLUTE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
 		public TIME_VALUE ABSOLUTE
 		{
 			get { return m_ABSOLUTE; }

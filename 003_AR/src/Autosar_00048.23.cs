@@ -12,7 +12,7 @@ namespace AR
 
 
     /// <summary> Interface class for the xs:element CONTEXT-SW-COMPONENT-PROTOTYPE-REF of type CONTEXT_SW_COMPONENT_PROTOTYPE_REFI.</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "CONTEXT-SW-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-SW-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class CONTEXT_SW_COMPONENT_PROTOTYPE_REFI : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, System.ICloneable
     {
       protected string m_S;
@@ -81,7 +81,7 @@ namespace AR
       }
 
       /// <summary>Gets or sets the value of the S attribute. .</summary>
-      [AttributeInfoPrimitive("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string S
       {
         get 
@@ -104,7 +104,7 @@ namespace AR
         }
       }
       /// <summary>Gets or sets the value of the T attribute. .</summary>
-      [AttributeInfoPrimitive("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string T
       {
         get 
@@ -134,7 +134,7 @@ namespace AR
         }
       }
       /// <summary>Gets or sets the value of the BASE attribute. .</summary>
-      [AttributeInfoPrimitive("BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
       public string base_
       {
         get 
@@ -160,7 +160,7 @@ namespace AR
         }
       }
       /// <summary>Gets or sets the value of the BLUEPRINT-VALUE attribute. .</summary>
-      [AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string BLUEPRINT_VALUE
       {
         get 
@@ -181,7 +181,7 @@ namespace AR
         }
       }
       /// <summary>Gets or sets the value of the INDEX attribute.</summary>
-      [AttributeInfoPrimitive("INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string INDEX
       {
         get 
@@ -225,7 +225,7 @@ namespace AR
 
 
       /// <summary>Gets or sets the value of the primitive object.</summary>
-      [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+      [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
       public string PrimitiveValue
       {
         get
@@ -254,7 +254,7 @@ namespace AR
     }
 
     /// <summary> Xml Object representing the xs:element CONTEXT-SWC-PROTOTYPE-REF of type CONTEXT_SWC_PROTOTYPE_REF.</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "CONTEXT-SWC-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-SWC-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class CONTEXT_SWC_PROTOTYPE_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, System.ICloneable
     {
       protected string m_S;
@@ -314,7 +314,7 @@ namespace AR
       }
 
       /// <summary>Gets or sets the value of the S attribute. .</summary>
-      [AttributeInfoPrimitive("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string S
       {
         get 
@@ -335,7 +335,7 @@ namespace AR
         }
       }
       /// <summary>Gets or sets the value of the T attribute. .</summary>
-      [AttributeInfoPrimitive("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string T
       {
         get 
@@ -361,7 +361,7 @@ namespace AR
         }
       }
       /// <summary>Gets or sets the value of the BASE attribute. .</summary>
-      [AttributeInfoPrimitive("BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
       public string base_
       {
         get 
@@ -386,7 +386,7 @@ namespace AR
         }
       }
       /// <summary>Gets or sets the value of the BLUEPRINT-VALUE attribute. .</summary>
-      [AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string BLUEPRINT_VALUE
       {
         get 
@@ -407,7 +407,7 @@ namespace AR
         }
       }
       /// <summary>Gets or sets the value of the INDEX attribute.</summary>
-      [AttributeInfoPrimitive("INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string INDEX
       {
         get 
@@ -449,7 +449,7 @@ namespace AR
 
 
       /// <summary>Gets or sets the value of the primitive object.</summary>
-      [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+      [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
       public string PrimitiveValue
       {
         get
@@ -471,7 +471,7 @@ namespace AR
     }
 
     /// <summary> Xml Object representing the xs:element CONTEXT-SWC-PROTOTYPE-REFS of type CONTEXT_SWC_PROTOTYPE_REFS.</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "CONTEXT-SWC-PROTOTYPE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-SWC-PROTOTYPE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONTEXT_SWC_PROTOTYPE_REFS : AUTOSAR_00048Lib.XmlCommonBase
     {
       protected AUTOSAR_00048Lib.XmlObjectCollection<CONTEXT_SWC_PROTOTYPE_REF> m_CONTEXT_SWC_PROTOTYPE_REF;
@@ -530,7 +530,7 @@ namespace AR
     }
 
     /// <summary> Interface class for the xs:element CONTROL-CONSUMED-EVENT-GROUP-REF of type CONTROL_CONSUMED_EVENT_GROUP_REF.</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "CONTROL-CONSUMED-EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTROL-CONSUMED-EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class CONTROL_CONSUMED_EVENT_GROUP_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, System.ICloneable
     {
       protected string m_S;
@@ -590,7 +590,7 @@ namespace AR
       }
 
       /// <summary>Gets or sets the value of the S attribute. .</summary>
-      [AttributeInfoPrimitive("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string S
       {
         get 
@@ -611,7 +611,7 @@ namespace AR
         }
       }
       /// <summary>Gets or sets the value of the T attribute. .</summary>
-      [AttributeInfoPrimitive("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string T
       {
         get 
@@ -635,7 +635,7 @@ namespace AR
         }
       }
       /// <summary>Gets or sets the value of the BASE attribute. .</summary>
-      [AttributeInfoPrimitive("BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
       public string base_
       {
         get 
@@ -659,7 +659,7 @@ namespace AR
         }
       }
       /// <summary>Gets or sets the value of the BLUEPRINT-VALUE attribute. .</summary>
-      [AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string BLUEPRINT_VALUE
       {
         get 
@@ -680,7 +680,7 @@ namespace AR
         }
       }
       /// <summary>Gets or sets the value of the INDEX attribute.</summary>
-      [AttributeInfoPrimitive("INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string INDEX
       {
         get 
@@ -722,7 +722,7 @@ namespace AR
 
 
       /// <summary>Gets or sets the value of the primitive object.</summary>
-      [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XSLatin1, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+      [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
       public string PrimitiveValue
       {
         get
@@ -744,7 +744,7 @@ namespace AR
     }
 
     /// <summary> Xml Object representing the xs:element CONTROL-CONSUMED-EVENT-GROUP-REFS of type CONTROL_CONSUMED_EVENT_GROUP_REFS.</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "CONTROL-CONSUMED-EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTROL-CONSUMED-EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONTROL_CONSUMED_EVENT_GROUP_REFS : AUTOSAR_00048Lib.XmlCommonBase
     {
       protected AUTOSAR_00048Lib.XmlObjectCollection<CONTROL_CONSUMED_EVENT_GROUP_REF> m_CONTROL_CONSUMED_EVENT_GROUP_REF;
@@ -797,7 +797,7 @@ namespace AR
     }
 
     /// <summary> Xml Object representing the xs:element CONTROL-ENABLE-MASK-BITS of type CONTROL_ENABLE_MASK_BITS.</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "CONTROL-ENABLE-MASK-BITS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTROL-ENABLE-MASK-BITS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONTROL_ENABLE_MASK_BITS : AUTOSAR_00048Lib.XmlCommonBase
     {
       protected AUTOSAR_00048Lib.XmlObjectCollection<DIAGNOSTIC_CONTROL_ENABLE_MASK_BIT> m_DIAGNOSTIC_CONTROL_ENABLE_MASK_BIT;

@@ -15,7 +15,7 @@ namespace AR
       protected string m_UUID;
       protected IDENTIFIER m_SHORT_NAME /* #IsMandatory()  */ ;
 
-      protected SHORT_NAME_FRAGMENTSDE m_SHORT_NAME_FRAGMENTS;
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
       protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
       protected CATEGORY_STRING m_CATEGORY;
@@ -23,7 +23,7 @@ namespace AR
 
       protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-      protected ANNOTATIONSDY m_ANNOTATIONS;
+      protected ANNOTATIONS m_ANNOTATIONS;
 
       protected VARIATION_POINT m_VARIATION_POINT;
       protected BUILD_TYPE_ENUM m_BUILD_TYPE;
@@ -99,7 +99,7 @@ namespace AR
          clone.m_SHORT_NAME = null;
          if (m_SHORT_NAME != null) clone.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone();
          clone.m_SHORT_NAME_FRAGMENTS = null;
-         if (m_SHORT_NAME_FRAGMENTS != null) clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSDE) m_SHORT_NAME_FRAGMENTS.Clone();
+         if (m_SHORT_NAME_FRAGMENTS != null) clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
          clone.m_LONG_NAME = null;
          if (m_LONG_NAME != null) clone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
          clone.m_DESC = null;
@@ -111,7 +111,7 @@ namespace AR
          clone.m_INTRODUCTION = null;
          if (m_INTRODUCTION != null) clone.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
          clone.m_ANNOTATIONS = null;
-         if (m_ANNOTATIONS != null) clone.m_ANNOTATIONS = (ANNOTATIONSDY) m_ANNOTATIONS.Clone();
+         if (m_ANNOTATIONS != null) clone.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
          clone.m_VARIATION_POINT = null;
          if (m_VARIATION_POINT != null) clone.m_VARIATION_POINT = (VARIATION_POINT) m_VARIATION_POINT.Clone();
          clone.m_BUILD_TYPE = null;
@@ -252,7 +252,7 @@ namespace AR
       }
 
 
-      public SHORT_NAME_FRAGMENTSDE SHORT_NAME_FRAGMENTS
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
          get
          {
@@ -408,7 +408,7 @@ namespace AR
       }
 
 
-      public ANNOTATIONSDY ANNOTATIONS
+      public ANNOTATIONS ANNOTATIONS
       {
          get
          {

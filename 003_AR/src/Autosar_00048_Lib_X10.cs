@@ -89,7 +89,7 @@ namespace AR
     protected override string TargetNamespace { 
 		  get { return "http://autosar.org/schema/r4.0"; }
     }
-        [AttributeInfoPrimitive("S", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
+        [AttributeInfoPrimitive("S", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
         public String S 
         { 
             get 
@@ -111,7 +111,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public String T 
         { 
             get 
@@ -136,7 +136,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BASE", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"")]
+        [AttributeInfoPrimitive("BASE", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"")]
         public String base_ 
         { 
             get 
@@ -160,7 +160,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
         public String BLUEPRINT_VALUE 
         { 
             get 
@@ -180,7 +180,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("INDEX", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+        [AttributeInfoPrimitive("INDEX", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
         public String INDEX 
         { 
             get 
@@ -226,7 +226,7 @@ namespace AR
       /// The raw text value of the element as found in the XML. This contains all the whitespace
       /// exactly as found in the XML.
       /// </summary>
-      [ PrimitiveValueInfo(Conversions.ConversionType.DataTypeXSDString,null,WhitespaceUtils.WhitespaceRule.Preserve,
+      [ PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
         "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
       public String PrimitiveValue
       {
@@ -474,7 +474,7 @@ namespace AR
     protected override string TargetNamespace { 
 		  get { return "http://autosar.org/schema/r4.0"; }
     }
-        [AttributeInfoPrimitive("S", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
+        [AttributeInfoPrimitive("S", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
         public String S 
         { 
             get 
@@ -494,7 +494,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public String T 
         { 
             get 
@@ -517,7 +517,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BASE", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"")]
+        [AttributeInfoPrimitive("BASE", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"")]
         public String base_ 
         { 
             get 
@@ -538,7 +538,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
         public String BLUEPRINT_VALUE 
         { 
             get 
@@ -558,7 +558,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("INDEX", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+        [AttributeInfoPrimitive("INDEX", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
         public String INDEX 
         { 
             get 
@@ -598,7 +598,7 @@ namespace AR
       /// The raw text value of the element as found in the XML. This contains all the whitespace
       /// exactly as found in the XML.
       /// </summary>
-      [ PrimitiveValueInfo(Conversions.ConversionType.DataTypeXSDString,null,WhitespaceUtils.WhitespaceRule.Preserve,
+      [ PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
         "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
       public String PrimitiveValue
       {
@@ -764,7 +764,7 @@ namespace AR
     protected override string TargetNamespace { 
 		  get { return "http://autosar.org/schema/r4.0"; }
     }
-        [AttributeInfoPrimitive("S", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
+        [AttributeInfoPrimitive("S", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
         public String S 
         { 
             get 
@@ -784,7 +784,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public String T 
         { 
             get 
@@ -807,7 +807,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BASE", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"")]
+        [AttributeInfoPrimitive("BASE", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"")]
         public String base_ 
         { 
             get 
@@ -828,7 +828,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"")]
         public String BLUEPRINT_VALUE 
         { 
             get 
@@ -848,7 +848,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("INDEX", "", true,Conversions.ConversionType.DataTypeXSDString, null, WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+        [AttributeInfoPrimitive("INDEX", "", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
         public String INDEX 
         { 
             get 
@@ -888,7 +888,7 @@ namespace AR
       /// The raw text value of the element as found in the XML. This contains all the whitespace
       /// exactly as found in the XML.
       /// </summary>
-      [ PrimitiveValueInfo(Conversions.ConversionType.DataTypeXSDString,null,WhitespaceUtils.WhitespaceRule.Preserve,
+      [ PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,
         "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
       public String PrimitiveValue
       {

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 using Enumerations=AUTOSAR_00048Lib.Enumerations;
 
@@ -9,7 +9,7 @@ namespace AR {
 	/// Has the same BASE-REF binding, with DEST typed to the system subtypes enumeration just as in
 	/// BASE_REFB. It is a separate type, so instances of the two classes are not interchangeable.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"BASE-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"BASE-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class BASE_REFC:AUTOSAR_00048Lib.XmlCommonBase,IREF,XmlObjectInterface,System.ICloneable {
 			protected string m_S;
 			protected string m_T;
@@ -69,7 +69,7 @@ namespace AR {
 			/// S attribute.
 			/// </summary>
 	
-			[AttributeInfoPrimitive("S","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 			public string S {
 				get {
 					return m_S;
@@ -91,7 +91,7 @@ namespace AR {
 			/// T attribute.
 			/// </summary>
 	
-			[AttributeInfoPrimitive("T","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 			public string T {
 				get {
 					return m_T;
@@ -114,7 +114,7 @@ namespace AR {
 			/// BASE attribute.
 			/// </summary>
 	
-			[AttributeInfoPrimitive("BASE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitive("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 			public string base_ {
 				get {
 					return m_BASE;
@@ -138,7 +138,7 @@ namespace AR {
 			/// BLUEPRINT_VALUE attribute.
 			/// </summary>
 	
-			[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 			public string BLUEPRINT_VALUE {
 				get {
 					return m_BLUEPRINT_VALUE;
@@ -158,7 +158,7 @@ namespace AR {
 			/// INDEX attribute.
 			/// </summary>
 	
-			[AttributeInfoPrimitive("INDEX","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitive("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 			public string INDEX {
 				get {
 					return m_INDEX;
@@ -195,7 +195,7 @@ namespace AR {
 			/// <summary>
 			/// Gets and sets the primitive value of the element. Valid to use if the element is 'primitive'. Ie. Only contains a simple data type (eg. string /int /double /boolean /base64Binary /hexBinary /anyURI /duration /dateTime /time /date /gYearMonth /gYear /gMonthDay /gDay /gMonth /integer /long /decimal /float /double), restricted (regular expression, pattern, min inclusive, min exclusive, max inclusive or max exclusive) or list of simple data types .
 			/// </summary>
-			[PrimitiveValueInfo(ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+			[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 			public string PrimitiveValue {
 				get {
 					return _primitiveValue;

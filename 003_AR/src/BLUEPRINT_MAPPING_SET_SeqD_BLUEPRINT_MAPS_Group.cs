@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Either a BlueprintMapping, a PortInterfaceBlueprintMapping or a PortPrototypeBlueprintMapping.; Consists of an alternative grouping of XML Elements
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.Group, "BLUEPRINT-MAPPING-SET_SeqD_BLUEPRINT-MAPS_Group", "http://autosar.org/schema/r4.0",false,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.PseudoElement, "BLUEPRINT-MAPPING-SET_SeqD_BLUEPRINT-MAPS_Group", "http://autosar.org/schema/r4.0",false,false,false)]
 	public class BLUEPRINT_MAPPING_SET_SeqD_BLUEPRINT_MAPS_Group : XmlCommonBase
 	{
 		#region Member Variables

@@ -45,7 +45,7 @@ namespace AR
 			// Each group is cloned and added in order, so the copy shares no entries with the
 			// source and an empty list yields an empty copy.
 			foreach (KEYWORD_SET_SeqD_BLUEPRINT_POLICYS_Group element in (m_KEYWORD_SET_SeqD_BLUEPRINT_POLICYS_Group as XmlTemplatedCollectionBase<KEYWORD_SET_SeqD_BLUEPRINT_POLICYS_Group>))
-			((_BLUEPRINT_POLICYSB.m_KEYWORD_SET_SeqD_BLUEPRINT_POLICYS_Group as XmlTemplatedCollectionBase<KEYWORD_SET_SeqD_BLUEPRINT_POLICYS_Group>).Add(element.Clone() as KEYWORD_SET_SeqD_BLUEPRINT_POLICYS_Group));
+			(_BLUEPRINT_POLICYSB.m_KEYWORD_SET_SeqD_BLUEPRINT_POLICYS_Group as XmlTemplatedCollectionBase<KEYWORD_SET_SeqD_BLUEPRINT_POLICYS_Group>).Add(element.Clone() as KEYWORD_SET_SeqD_BLUEPRINT_POLICYS_Group);
 			return _BLUEPRINT_POLICYSB;
 		}
 		

@@ -42,7 +42,7 @@ namespace AR
 			// Clones every group in order into the new list, so changes to the copy's entries do
 			// not reach the original; an empty source gives an empty copy.
 			foreach (ALIAS_NAME_SET_SeqD_BLUEPRINT_POLICYS_Group element in (m_ALIAS_NAME_SET_SeqD_BLUEPRINT_POLICYS_Group as XmlTemplatedCollectionBase<ALIAS_NAME_SET_SeqD_BLUEPRINT_POLICYS_Group>))
-			((_BLUEPRINT_POLICYSBB.m_ALIAS_NAME_SET_SeqD_BLUEPRINT_POLICYS_Group as XmlTemplatedCollectionBase<ALIAS_NAME_SET_SeqD_BLUEPRINT_POLICYS_Group>).Add(element.Clone() as ALIAS_NAME_SET_SeqD_BLUEPRINT_POLICYS_Group));
+			(_BLUEPRINT_POLICYSBB.m_ALIAS_NAME_SET_SeqD_BLUEPRINT_POLICYS_Group as XmlTemplatedCollectionBase<ALIAS_NAME_SET_SeqD_BLUEPRINT_POLICYS_Group>).Add(element.Clone() as ALIAS_NAME_SET_SeqD_BLUEPRINT_POLICYS_Group);
 			return _BLUEPRINT_POLICYSBB;
 		}
 		

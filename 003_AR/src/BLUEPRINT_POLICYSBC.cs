@@ -45,7 +45,7 @@ namespace AR
 			// Each entry is cloned individually and appended in source order, giving a deep copy;
 			// with no entries the loop adds nothing.
 			foreach (NV_DATA_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group element in (m_NV_DATA_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group as XmlTemplatedCollectionBase<NV_DATA_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group>))
-			((_BLUEPRINT_POLICYSBC.m_NV_DATA_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group as XmlTemplatedCollectionBase<NV_DATA_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group>).Add(element.Clone() as NV_DATA_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group));
+			(_BLUEPRINT_POLICYSBC.m_NV_DATA_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group as XmlTemplatedCollectionBase<NV_DATA_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group>).Add(element.Clone() as NV_DATA_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group);
 			return _BLUEPRINT_POLICYSBC;
 		}
 		

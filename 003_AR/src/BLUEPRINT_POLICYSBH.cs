@@ -42,7 +42,7 @@ namespace AR
 			// Clones each group and adds it in order for a deep copy; an empty list produces an
 			// empty copy.
 			foreach (AR_PACKAGE_SeqC_BLUEPRINT_POLICYS_Group element in (m_AR_PACKAGE_SeqC_BLUEPRINT_POLICYS_Group as XmlTemplatedCollectionBase<AR_PACKAGE_SeqC_BLUEPRINT_POLICYS_Group>))
-			((_BLUEPRINT_POLICYSBH.m_AR_PACKAGE_SeqC_BLUEPRINT_POLICYS_Group as XmlTemplatedCollectionBase<AR_PACKAGE_SeqC_BLUEPRINT_POLICYS_Group>).Add(element.Clone() as AR_PACKAGE_SeqC_BLUEPRINT_POLICYS_Group));
+			(_BLUEPRINT_POLICYSBH.m_AR_PACKAGE_SeqC_BLUEPRINT_POLICYS_Group as XmlTemplatedCollectionBase<AR_PACKAGE_SeqC_BLUEPRINT_POLICYS_Group>).Add(element.Clone() as AR_PACKAGE_SeqC_BLUEPRINT_POLICYS_Group);
 			return _BLUEPRINT_POLICYSBH;
 		}
 		

@@ -29,7 +29,7 @@ namespace AR
       /// </summary>
       protected override void Init()
       {
-         AUTOSAR_00048Lib.Registration.iRegistrationIndicator = (uint) 0;
+         AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
          m_PARAMETER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group = (AUTOSAR_00048Lib.XmlObjectCollection<PARAMETER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group>) new AUTOSAR_00048Lib.XmlObjectCollection<PARAMETER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group>("PARAMETER-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "", 0, -1, true );
       }
       #endregion // Constructors

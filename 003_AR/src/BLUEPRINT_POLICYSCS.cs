@@ -8,7 +8,7 @@ namespace AR
 	/// Maps the BLUEPRINT-POLICYS choice element in the r4.0 namespace, whose entries are
 	/// diagnostic routine generic interface policy groups.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlChoiceGroup, XmlObjectBase.XmlElementType.XmlElement, "BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BLUEPRINT_POLICYSCS : XmlCommonBase
 	{
 

@@ -9,7 +9,7 @@ namespace AR
 	/// Several classes map to BLUEPRINT-POLICYS; this one holds the groups for trigger interface
 	/// mappings.
 	/// </summary>
-	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.NotSet, XmlObjectBase.XmlElementType.Normal, "BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BLUEPRINT_POLICYSJ : XmlCommonBase
 	{
 		#region attribute groups

@@ -9,7 +9,7 @@ namespace AR
 	/// One of several classes for BLUEPRINT-POLICYS; this one holds the groups for C++
 	/// implementation data types.
 	/// </summary>
-	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.NotSet, XmlObjectBase.XmlElementType.Normal, "BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BLUEPRINT_POLICYSO : XmlCommonBase
 	{
 		#region attribute groups

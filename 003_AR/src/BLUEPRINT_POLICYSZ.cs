@@ -10,7 +10,7 @@ namespace AR
 	/// Maps the BLUEPRINT-POLICYS element; its only content is a repeating sequence group, so an
 	/// empty collection writes an element with no children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsReq, XmlObjectBase.XmlElementType.Element, "BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BLUEPRINT_POLICYSZ : XmlCommonBase
 	{
 		#region Private data

@@ -10,7 +10,7 @@ namespace AR
 	/// Maps this class to the BLUEPRINT-POLICY-SINGLE element in the r4.0 namespace, which the
 	/// runtime uses when reading and writing.
 	/// </summary>
-	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.NotSet, XmlObjectBase.XmlElementType.Normal, "BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BLUEPRINT_POLICY_SINGLE : XmlCommonBase
 	{
 		#region attribute groups
@@ -137,7 +137,7 @@ namespace AR
 		/// Short Name (shortName recommended to be the same as type)
 		///<pre> <b>Documentation:</b><br>This element is referred to as abbreviated name, short-name, as synonym for short-label, acronym, code, mnemonic, et cetera.<br><br>See [TPS_MANI_01080] for details.</pre>
 		///</summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string)null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string)null)]
 		public string S
 		{
 			get
@@ -161,7 +161,7 @@ namespace AR
 		/// Time stamp
 		///<pre> <b>Documentation:</b><br>The format is acc. to ISO 8601, i.e. pattern YYYY-MM-DDThh:mm:ss.</pre>
 		///</summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, (string)null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, (string)null)]
 		public string T
 		{
 			get

@@ -10,7 +10,7 @@ namespace AR
 	/// Maps a BLUEPRINT-REF element whose text content is the reference path and whose attributes
 	/// qualify it.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsReq, XmlObjectBase.XmlElementType.Element, "BLUEPRINT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BLUEPRINT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class BLUEPRINT_REF : XmlCommonBase, IREF
 	{
 		#region Private data
@@ -89,7 +89,7 @@ namespace AR
 		/// Attribute S.
 		/// </summary>
 		/// <value>S, optional.</value>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -111,7 +111,7 @@ namespace AR
 		/// Attribute T.
 		/// </summary>
 		/// <value>T, optional.</value>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -134,7 +134,7 @@ namespace AR
 		/// Attribute BASE.
 		/// </summary>
 		/// <value>BASE, optional.</value>
-		[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -157,7 +157,7 @@ namespace AR
 		/// Attribute BLUEPRINT_VALUE.
 		/// </summary>
 		/// <value>BLUEPRINT_VALUE, optional.</value>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -177,7 +177,7 @@ namespace AR
 		/// Attribute INDEX.
 		/// </summary>
 		/// <value>INDEX, optional.</value>
-		[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -212,7 +212,7 @@ namespace AR
 		/// Primitive value of the element. This must match the object model rules defined for this primitive value.
 		/// </summary>
 		/// <value>The primitive value.</value>
-		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L)]
+		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 			get

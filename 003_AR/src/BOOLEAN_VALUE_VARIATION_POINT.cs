@@ -10,7 +10,7 @@ namespace AR
 	/// Maps BOOLEAN-VALUE-VARIATION-POINT: mixed text content plus a repeating choice group and
 	/// several optional attributes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsReq, XmlObjectBase.XmlElementType.Element, "BOOLEAN-VALUE-VARIATION-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BOOLEAN-VALUE-VARIATION-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BOOLEAN_VALUE_VARIATION_POINT : XmlCommonBase
 	{
 		#region Private data
@@ -105,7 +105,7 @@ namespace AR
 		/// Attribute S.
 		/// </summary>
 		/// <value>S, optional.</value>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -125,7 +125,7 @@ namespace AR
 		/// Attribute T.
 		/// </summary>
 		/// <value>T, optional.</value>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -159,7 +159,7 @@ namespace AR
 		/// Attribute BLUEPRINT_VALUE.
 		/// </summary>
 		/// <value>BLUEPRINT_VALUE, optional.</value>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -230,7 +230,7 @@ namespace AR
 		/// Primitive value of the element. This must match the object model rules defined for this primitive value.
 		/// </summary>
 		/// <value>The primitive value.</value>
-		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L)]
+		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 			get

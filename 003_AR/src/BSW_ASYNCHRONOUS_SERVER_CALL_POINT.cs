@@ -10,7 +10,7 @@ namespace AR
 	/// Maps BSW-ASYNCHRONOUS-SERVER-CALL-POINT: a required SHORT-NAME followed by optional child
 	/// elements.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsReq, XmlObjectBase.XmlElementType.Element, "BSW-ASYNCHRONOUS-SERVER-CALL-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-ASYNCHRONOUS-SERVER-CALL-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BSW_ASYNCHRONOUS_SERVER_CALL_POINT : XmlCommonBase
 	{
 		#region Private data
@@ -21,7 +21,7 @@ namespace AR
 
 		#region Member properties
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSMC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected CONTEXT_LIMITATION_REFSE m_CONTEXT_LIMITATION_REFS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected CALLED_ENTRY_REFA m_CALLED_ENTRY_REF;
@@ -77,7 +77,7 @@ namespace AR
 				newObj.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 			newObj.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSMC)m_SHORT_NAME_FRAGMENTS.Clone();
+				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			newObj.m_CONTEXT_LIMITATION_REFS = null;
 			if (m_CONTEXT_LIMITATION_REFS != null)
 				newObj.m_CONTEXT_LIMITATION_REFS = (CONTEXT_LIMITATION_REFSE)m_CONTEXT_LIMITATION_REFS.Clone();
@@ -106,7 +106,7 @@ namespace AR
 		/// Attribute S.
 		/// </summary>
 		/// <value>S, optional.</value>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -126,7 +126,7 @@ namespace AR
 		/// Attribute T.
 		/// </summary>
 		/// <value>T, optional.</value>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -167,7 +167,7 @@ namespace AR
 		/// SHORT_NAME_FRAGMENTS (class property, minOccurs=0, maxOccurs=1).
 		/// </summary>
 		/// <value>SHORT_NAME_FRAGMENTS (SHORT_NAME_FRAGMENTSMC).</value>
-		public SHORT_NAME_FRAGMENTSMC SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set

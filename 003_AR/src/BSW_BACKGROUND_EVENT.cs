@@ -1,8 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Utils;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -10,7 +9,7 @@ namespace AR
     /// Binds the BSW-BACKGROUND-EVENT complex type in the r4.0 namespace; each child element is
     /// held in its own field and written with its schema element name.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.COMPLEXTYPE, XmlObjectBase.XmlElementType.STANDARD, "BSW-BACKGROUND-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-BACKGROUND-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class BSW_BACKGROUND_EVENT : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region PrivateData
@@ -28,7 +27,7 @@ namespace AR
         IDENTIFIER m_SHORT_NAME;
 
         protected
-        SHORT_NAME_FRAGMENTSB_FA m_SHORT_NAME_FRAGMENTS;
+        SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected
         MULTILANGUAGE_LONG_NAME m_LONG_NAME;
@@ -46,7 +45,7 @@ namespace AR
         DOCUMENTATION_BLOCK m_INTRODUCTION;
 
         protected
-        ANNOTATIONSB_D m_ANNOTATIONS;
+        ANNOTATIONS m_ANNOTATIONS;
 
         protected
         ACTIVATION_REASON_REPRESENTATION_REFP m_ACTIVATION_REASON_REPRESENTATION_REF;
@@ -142,7 +141,7 @@ namespace AR
             objectToCopy.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null) 
             {
-            objectToCopy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_FA)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+            objectToCopy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
             }
             objectToCopy.m_LONG_NAME = null;
             if (m_LONG_NAME != null) 
@@ -172,7 +171,7 @@ namespace AR
             objectToCopy.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null) 
             {
-            objectToCopy.m_ANNOTATIONS = (ANNOTATIONSB_D)((XmlObjectBase)m_ANNOTATIONS).Clone();
+            objectToCopy.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)m_ANNOTATIONS).Clone();
             }
             objectToCopy.m_ACTIVATION_REASON_REPRESENTATION_REF = null;
             if (m_ACTIVATION_REASON_REPRESENTATION_REF != null) 
@@ -214,7 +213,7 @@ namespace AR
 
         #region PublicMethods
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S 
         {
             get
@@ -241,7 +240,7 @@ namespace AR
         /// The pattern accepts a date with an optional time and zone, for example "2015-03-01" or
         /// "2015-03-01T12:00:00+01:00".
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T 
         {
             get
@@ -266,7 +265,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID 
         {
             get
@@ -290,7 +289,7 @@ namespace AR
         /// <summary>
         /// Mandatory element: the setter rejects null, unlike the optional children below.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME 
         {
             get
@@ -316,7 +315,7 @@ namespace AR
         /// Has no element-info attribute, unlike LONG-NAME or DESC; any serialisation order for it
         /// is not declared here.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSB_FA SHORT_NAME_FRAGMENTS 
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
         {
             get
             {
@@ -339,7 +338,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME 
         {
             get
@@ -359,7 +358,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
         {
             get
@@ -379,7 +378,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY 
         {
             get
@@ -399,7 +398,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA 
         {
             get
@@ -419,7 +418,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION 
         {
             get
@@ -440,7 +439,7 @@ namespace AR
         }
 
         
-        public ANNOTATIONSB_D ANNOTATIONS 
+        public ANNOTATIONS ANNOTATIONS 
         {
             get
             {
@@ -539,7 +538,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STANDARD, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT 
         {
             get

@@ -1,5 +1,4 @@
 using System;
-using How = LiquidTechnologies.Runtime.XmlObjectBase.MemberHow;
 using LiquidTechnologies.Runtime;
 
 
@@ -9,20 +8,20 @@ namespace AR   {
 	/// member attributes below. Reordering or renaming tags here changes what validates and what
 	/// gets written.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceClosed, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Regular, "BSW-CALLED-ENTITY", "http://autosar.org/schema/r4.0", true, false, false)]  
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BSW-CALLED-ENTITY", "http://autosar.org/schema/r4.0", true, false, false)]  
 	public class BSW_CALLED_ENTITY : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSSI m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSSO m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected ACTIVATION_REASONSA m_ACTIVATION_REASONS;
 		protected CAN_ENTER_EXCLUSIVE_AREA_REFSA m_CAN_ENTER_EXCLUSIVE_AREA_REFS;
 		protected EXCLUSIVE_AREA_NESTING_ORDER_REFSA m_EXCLUSIVE_AREA_NESTING_ORDER_REFS;
@@ -124,7 +123,7 @@ namespace AR   {
 			newObj.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSI)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			
 			newObj.m_LONG_NAME = null;
@@ -160,7 +159,7 @@ namespace AR   {
 			newObj.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				newObj.m_ANNOTATIONS = (ANNOTATIONSSO)this.m_ANNOTATIONS.Clone();
+				newObj.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			
 			newObj.m_ACTIVATION_REASONS = null;
@@ -297,7 +296,7 @@ namespace AR   {
 		/// This optional string attribute has no pattern or length limits. A null value removes it,
 		/// and any other value is kept with its whitespace preserved.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]  
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]  
 		public string S
 		{
 			get
@@ -326,7 +325,7 @@ namespace AR   {
 		/// hyphens. An optional time may follow, made of T plus hh:mm:ss. That time must end in
 		/// either Z or a signed hh:mm offset.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]  
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]  
 		public string T
 		{
 			get
@@ -357,7 +356,7 @@ namespace AR   {
 		/// <summary>
 		/// Optional and unrestricted, like S. Setting null removes the attribute from the output.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]  
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]  
 		public string UUID
 		{
 			get
@@ -382,7 +381,7 @@ namespace AR   {
 		/// <summary>
 		/// This attribute marks the element as mandatory in the closed sequence.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Regular, typeof(AR.IDENTIFIER), false)]  
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]  
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -409,7 +408,7 @@ namespace AR   {
 		}
     
     
-		public AR.SHORT_NAME_FRAGMENTSSI SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -432,7 +431,7 @@ namespace AR   {
 		}
     
     
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Regular, typeof(AR.MULTILANGUAGE_LONG_NAME))]  
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]  
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -454,7 +453,7 @@ namespace AR   {
 		}
     
     
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Regular, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]  
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]  
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -476,7 +475,7 @@ namespace AR   {
 		}
     
     
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Regular, typeof(AR.CATEGORY_STRING))]  
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]  
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -498,7 +497,7 @@ namespace AR   {
 		}
     
     
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Regular, typeof(AR.ADMIN_DATA))]  
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]  
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -520,7 +519,7 @@ namespace AR   {
 		}
     
     
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Regular, typeof(AR.DOCUMENTATION_BLOCK))]  
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]  
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -545,7 +544,7 @@ namespace AR   {
     
     
     
-		public AR.ANNOTATIONSSO ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -974,7 +973,7 @@ namespace AR   {
 		}
     
     
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Regular, typeof(AR.VARIATION_POINT))]  
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]  
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get

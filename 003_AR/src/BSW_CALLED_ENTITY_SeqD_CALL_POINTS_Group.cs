@@ -1,8 +1,7 @@
 using System;
 using System.Security.Permissions;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Net;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -10,7 +9,7 @@ namespace AR
 	/// <summary>
 	/// Class representing AUTOSAR BSW-CALLED-ENTITY_SeqD_CALL-POINTS_Group element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "BSW-CALLED-ENTITY_SeqD_CALL-POINTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "BSW-CALLED-ENTITY_SeqD_CALL-POINTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class  BSW_CALLED_ENTITY_SeqD_CALL_POINTS_Group : XmlCommonBase 
 	{
 		/// <summary>

@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "BSW-COMPOSITION-TIMING", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-COMPOSITION-TIMING", "http://autosar.org/schema/r4.0", true, false, false)]
     public partial class BSW_COMPOSITION_TIMING : XmlCommonBase
     {
         /// <summary>
@@ -171,7 +171,7 @@ namespace AR
         
         protected string m_S;
         
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
                    -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
@@ -195,7 +195,7 @@ namespace AR
         
         protected string m_T;
         
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
                    -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
@@ -222,7 +222,7 @@ namespace AR
         
         protected string m_UUID;
         
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
                    -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
@@ -246,7 +246,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
         
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -271,7 +271,7 @@ namespace AR
         
         protected SHORT_NAME_FRAGMENTSTJ m_SHORT_NAME_FRAGMENTS;
 
-        [ElementInfoSeqCls("SHORT-NAME-FRAGMENTS", "", XmlElementType.None, typeof(SHORT_NAME_FRAGMENTSTJ))]
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSTJ))]
         public SHORT_NAME_FRAGMENTSTJ SHORT_NAME_FRAGMENTS        
         {
             get
@@ -296,7 +296,7 @@ namespace AR
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -317,7 +317,7 @@ namespace AR
         
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -338,7 +338,7 @@ namespace AR
         
         protected CATEGORY_STRING m_CATEGORY;
         
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -359,7 +359,7 @@ namespace AR
 
         protected ADMIN_DATA m_ADMIN_DATA;
         
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -380,7 +380,7 @@ namespace AR
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -401,7 +401,7 @@ namespace AR
         
         protected ANNOTATIONSTO m_ANNOTATIONS;
         
-        [ElementInfoSeqCls("ANNOTATIONS", "", XmlElementType.None, typeof(ANNOTATIONSTO))]
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "", XmlElementType.Element, typeof(ANNOTATIONSTO))]
         public ANNOTATIONSTO ANNOTATIONS        
         {
             get
@@ -422,7 +422,7 @@ namespace AR
 
         protected VARIATION_POINT m_VARIATION_POINT;
         
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -443,7 +443,7 @@ namespace AR
         
         protected TIMING_CONDITIONSC m_TIMING_CONDITIONS;
         
-        [ElementInfoSeqCls("TIMING-CONDITIONS", "", XmlElementType.None, typeof(TIMING_CONDITIONSC))]
+        [ElementInfoSeqClsOpt("TIMING-CONDITIONS", "", XmlElementType.Element, typeof(TIMING_CONDITIONSC))]
         public TIMING_CONDITIONSC TIMING_CONDITIONS        
         {
             get
@@ -464,7 +464,7 @@ namespace AR
         
         protected TIMING_DESCRIPTIONSC m_TIMING_DESCRIPTIONS;
         
-        [ElementInfoSeqCls("TIMING-DESCRIPTIONS", "", XmlElementType.None, typeof(TIMING_DESCRIPTIONSC))]
+        [ElementInfoSeqClsOpt("TIMING-DESCRIPTIONS", "", XmlElementType.Element, typeof(TIMING_DESCRIPTIONSC))]
         public TIMING_DESCRIPTIONSC TIMING_DESCRIPTIONS        
         {
             get
@@ -485,7 +485,7 @@ namespace AR
         
         protected TIMING_GUARANTEESC m_TIMING_GUARANTEES;
         
-        [ElementInfoSeqCls("TIMING-GUARANTEES", "", XmlElementType.None, typeof(TIMING_GUARANTEESC))]
+        [ElementInfoSeqClsOpt("TIMING-GUARANTEES", "", XmlElementType.Element, typeof(TIMING_GUARANTEESC))]
         public TIMING_GUARANTEESC TIMING_GUARANTEES        
         {
             get
@@ -506,7 +506,7 @@ namespace AR
         
         protected TIMING_REQUIREMENTSC m_TIMING_REQUIREMENTS;
         
-        [ElementInfoSeqCls("TIMING-REQUIREMENTS", "", XmlElementType.None, typeof(TIMING_REQUIREMENTSC))]
+        [ElementInfoSeqClsOpt("TIMING-REQUIREMENTS", "", XmlElementType.Element, typeof(TIMING_REQUIREMENTSC))]
         public TIMING_REQUIREMENTSC TIMING_REQUIREMENTS        
         {
             get
@@ -527,7 +527,7 @@ namespace AR
         
         protected TIMING_EXTENSION_RESOURCE m_TIMING_RESOURCE;
         
-        [ElementInfoSeqCls("TIMING-RESOURCE", "", XmlElementType.None, typeof(TIMING_EXTENSION_RESOURCE))]
+        [ElementInfoSeqClsOpt("TIMING-RESOURCE", "", XmlElementType.Element, typeof(TIMING_EXTENSION_RESOURCE))]
         public TIMING_EXTENSION_RESOURCE TIMING_RESOURCE        
         {
             get
@@ -548,7 +548,7 @@ namespace AR
         
         protected IMPLEMENTATION_REFS m_IMPLEMENTATION_REFS;
         
-        [ElementInfoSeqCls("IMPLEMENTATION-REFS", "", XmlElementType.None, typeof(IMPLEMENTATION_REFS))]
+        [ElementInfoSeqClsOpt("IMPLEMENTATION-REFS", "", XmlElementType.Element, typeof(IMPLEMENTATION_REFS))]
         public IMPLEMENTATION_REFS IMPLEMENTATION_REFS        
         {
             get

@@ -4,7 +4,7 @@ namespace AR {
 /// Choice group for the AUTOSAR r4.0 schema: an instance holds at most one timing-description event
 /// or event chain. Which branch is set is tracked in _validElement.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "BSW-COMPOSITION-TIMING_SeqD_TIMING-DESCRIPTIONS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "BSW-COMPOSITION-TIMING_SeqD_TIMING-DESCRIPTIONS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 public class BSW_COMPOSITION_TIMING_SeqD_TIMING_DESCRIPTIONS_Group : AUTOSAR_00048Lib.XmlCommonBase {
    protected TD_EVENT_BSW_INTERNAL_BEHAVIOR m_TD_EVENT_BSW_INTERNAL_BEHAVIOR;
    protected TD_EVENT_BSW_MODE_DECLARATION m_TD_EVENT_BSW_MODE_DECLARATION;

@@ -4,7 +4,7 @@ namespace AR
 /// Marks the class as an XML schema choice group: exactly one of the timing-requirement elements
 /// below is expected when serialised.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "BSW-COMPOSITION-TIMING_SeqD_TIMING-REQUIREMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "BSW-COMPOSITION-TIMING_SeqD_TIMING-REQUIREMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 public class @BSW_COMPOSITION_TIMING_SeqD_TIMING_REQUIREMENTS_Group : AUTOSAR_00048Lib.XmlCommonBase
 {
 // Member Variable

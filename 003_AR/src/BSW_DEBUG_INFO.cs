@@ -21,7 +21,7 @@ namespace AR
         /// Most recent status of the referred model element.
         /// Default value: valid
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.SchemaToken, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
           get
@@ -52,7 +52,7 @@ namespace AR
         /// <summary>
         /// Timestamp of the most recent status change of the attribute.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.SchemaToken, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
           get
@@ -87,7 +87,7 @@ namespace AR
         /// <summary>
         /// Universally unique identifier of an identifiable object.
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.SchemaToken, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
           get
@@ -144,8 +144,8 @@ namespace AR
         /// <summary>
         /// Optional child; null means SHORT-NAME-FRAGMENTS is not written.
         /// </summary>
-        protected SHORT_NAME_FRAGMENTSNU m_SHORT_NAME_FRAGMENTS;
-        public SHORT_NAME_FRAGMENTSNU SHORT_NAME_FRAGMENTS
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
           get
           {
@@ -518,7 +518,7 @@ namespace AR
           c.m_SHORT_NAME_FRAGMENTS = null;
           if (m_SHORT_NAME_FRAGMENTS != null)
           {
-            c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSNU)m_SHORT_NAME_FRAGMENTS.Clone();
+            c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
           }
           c.m_LONG_NAME = null;
           if (m_LONG_NAME != null)

@@ -20,7 +20,7 @@ namespace AR
         /// Most recent status of the referred model element.
         /// Default value: valid
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.SchemaToken, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
           get
@@ -47,7 +47,7 @@ namespace AR
         /// <summary>
         /// Timestamp of the most recent status change of the attribute.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.SchemaToken, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
           get

@@ -17,7 +17,7 @@ namespace AR
         /// Most recent status of the referred model element.
         /// Default value: valid
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.SchemaToken, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
           get
@@ -45,7 +45,7 @@ namespace AR
         /// <summary>
         /// Timestamp of the most recent status change of the attribute.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.SchemaToken, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
           get
@@ -95,8 +95,8 @@ namespace AR
             m_SHORT_NAME = value;
           }
         }
-        protected SHORT_NAME_FRAGMENTSBaJ m_SHORT_NAME_FRAGMENTS;
-        public SHORT_NAME_FRAGMENTSBaJ SHORT_NAME_FRAGMENTS
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
           get
           {
@@ -199,7 +199,7 @@ namespace AR
           c.m_SHORT_NAME_FRAGMENTS = null;
           if (m_SHORT_NAME_FRAGMENTS != null)
           {
-            c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaJ)m_SHORT_NAME_FRAGMENTS.Clone();
+            c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
           }
           c.m_VARIATION_POINT = null;
           if (m_VARIATION_POINT != null)

@@ -6,7 +6,7 @@ namespace AR {
     /// Maps this class to the BSW-EXECUTION-CONTEXT element in the r4.0 namespace. The element
     /// carries only the S and T attributes and a string primitive value, with no child elements.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "BSW-EXECUTION-CONTEXT", "http://autosar.org/schema/r4.0", true)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BSW-EXECUTION-CONTEXT", "http://autosar.org/schema/r4.0", true)]
     public class BSW_EXECUTION_CONTEXT : AUTOSAR_00048Lib.XmlCommonBase {
         
         /// <summary>Element BSW-EXECUTION-CONTEXT.S\@ Attribute Information</summary>
@@ -57,7 +57,7 @@ namespace AR {
         }
         
         /// <summary>BSW_EXECUTION_CONTEXT.S - XML Attribute</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string S {
             get {
                 return m_S;
@@ -74,7 +74,7 @@ namespace AR {
         }
         
         /// <summary>BSW_EXECUTION_CONTEXT.T - XML Attribute</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string T {
             get {
                 return m_T;
@@ -94,7 +94,7 @@ namespace AR {
         }
 
         /// <summary>BSW_EXECUTION_CONTEXT - The value of the XmlObjectPrimitive</summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string PrimitiveValue {
             get {
                 return _primitiveValue;

@@ -6,7 +6,7 @@ namespace AR {
     /// Maps this class to the BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT element. It holds the S, T and
     /// UUID attributes plus a sequence of child elements, of which only SHORT-NAME is mandatory.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT", "http://autosar.org/schema/r4.0", true)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT", "http://autosar.org/schema/r4.0", true)]
     public class BSW_EXTERNAL_TRIGGER_OCCURRED_EVENT : AUTOSAR_00048Lib.XmlCommonBase {
         
         /// <summary>Element BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT.S\@ Attribute Information</summary>
@@ -22,7 +22,7 @@ namespace AR {
         protected IDENTIFIER m_SHORT_NAME;
         
         /// <summary>Element BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT.SHORT_NAME_FRAGMENTS Information</summary>
-        protected SHORT_NAME_FRAGMENTSBaM m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         /// <summary>Element BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT.LONG_NAME Information</summary>
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
@@ -40,7 +40,7 @@ namespace AR {
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         
         /// <summary>Element BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT.ANNOTATIONS Information</summary>
-        protected ANNOTATIONSB_KE m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         
         /// <summary>Element BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT.ACTIVATION_REASON_REPRESENTATION_REF Information</summary>
         protected ACTIVATION_REASON_REPRESENTATION_REFV m_ACTIVATION_REASON_REPRESENTATION_REF;
@@ -119,7 +119,7 @@ namespace AR {
             }
             x.m_SHORT_NAME_FRAGMENTS = null;
             if ((null != m_SHORT_NAME_FRAGMENTS)) {
-                x.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSBaM)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                x.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             x.m_LONG_NAME = null;
             if ((null != m_LONG_NAME)) {
@@ -143,7 +143,7 @@ namespace AR {
             }
             x.m_ANNOTATIONS = null;
             if ((null != m_ANNOTATIONS)) {
-                x.m_ANNOTATIONS = ((AR.ANNOTATIONSB_KE)(this.m_ANNOTATIONS.Clone()));
+                x.m_ANNOTATIONS = ((AR.ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
             }
             x.m_ACTIVATION_REASON_REPRESENTATION_REF = null;
             if ((null != m_ACTIVATION_REASON_REPRESENTATION_REF)) {
@@ -180,7 +180,7 @@ namespace AR {
         }
         
         /// <summary>BSW_EXTERNAL_TRIGGER_OCCURRED_EVENT.S - XML Attribute</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string S {
             get {
                 return m_S;
@@ -197,7 +197,7 @@ namespace AR {
         }
         
         /// <summary>BSW_EXTERNAL_TRIGGER_OCCURRED_EVENT.T - XML Attribute</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string T {
             get {
                 return m_T;
@@ -217,7 +217,7 @@ namespace AR {
         }
         
         /// <summary>BSW_EXTERNAL_TRIGGER_OCCURRED_EVENT.UUID - XML Attribute</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string UUID {
             get {
                 return m_UUID;
@@ -234,7 +234,7 @@ namespace AR {
         }
         
         /// <summary>BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT element property</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
             get {
                 return m_SHORT_NAME;
@@ -254,7 +254,7 @@ namespace AR {
         }
         
         /// <summary>BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT element property</summary>
-        public SHORT_NAME_FRAGMENTSBaM SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return m_SHORT_NAME_FRAGMENTS;
             }
@@ -274,7 +274,7 @@ namespace AR {
         }
         
         /// <summary>BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT element property</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return m_LONG_NAME;
@@ -291,7 +291,7 @@ namespace AR {
         }
         
         /// <summary>BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT element property</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return m_DESC;
@@ -308,7 +308,7 @@ namespace AR {
         }
         
         /// <summary>BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT element property</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get {
                 return m_CATEGORY;
@@ -325,7 +325,7 @@ namespace AR {
         }
         
         /// <summary>BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT element property</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return m_ADMIN_DATA;
@@ -342,7 +342,7 @@ namespace AR {
         }
         
         /// <summary>BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT element property</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return m_INTRODUCTION;
@@ -359,7 +359,7 @@ namespace AR {
         }
         
         /// <summary>BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT element property</summary>
-        public ANNOTATIONSB_KE ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return m_ANNOTATIONS;
             }
@@ -439,7 +439,7 @@ namespace AR {
         }
         
         /// <summary>BSW-EXTERNAL-TRIGGER-OCCURRED-EVENT element property</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return m_VARIATION_POINT;

@@ -96,7 +96,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String S {
             get {
                 return this.m_S;
@@ -118,7 +118,7 @@ namespace AR
         /// "2020-01-31T08:15:00Z" or "...T08:15:00+02:00". A time given without a zone does not
         /// match.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String T {
             get {
                 return this.m_T;
@@ -169,7 +169,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.SEQUENCE_TYPE, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;
@@ -261,7 +261,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String S {
             get {
                 return this.m_S;
@@ -276,7 +276,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String T {
             get {
                 return this.m_T;
@@ -322,7 +322,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.SEQUENCE_TYPE, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;
@@ -414,7 +414,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String S {
             get {
                 return this.m_S;
@@ -429,7 +429,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String T {
             get {
                 return this.m_T;
@@ -474,7 +474,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.SEQUENCE_TYPE, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;
@@ -568,7 +568,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String S {
             get {
                 return this.m_S;
@@ -583,7 +583,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String T {
             get {
                 return this.m_T;
@@ -629,7 +629,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.SEQUENCE_TYPE, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;
@@ -732,7 +732,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String S {
             get {
                 return this.m_S;
@@ -747,7 +747,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String T {
             get {
                 return this.m_T;
@@ -767,7 +767,7 @@ namespace AR
         /// BASE must start with a letter, followed by letters, digits or underscores, with a
         /// maximum length of 128. "Pkg_1" passes, "1Pkg" fails.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"BASE", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"BASE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1)]
         public String base_ {
             get {
                 return this.m_BASE;
@@ -785,7 +785,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String BLUEPRINT_VALUE {
             get {
                 return this.m_BLUEPRINT_VALUE;
@@ -805,7 +805,7 @@ namespace AR
         /// an optional leading plus and no leading zero (for example "+12"), hex "0x1F", binary
         /// "0b101", or octal with a leading zero ("017").
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String INDEX {
             get {
                 return this.m_INDEX;
@@ -841,7 +841,7 @@ namespace AR
         /// segments split by "/". Each segment starts with a letter and has at most 128 characters
         /// of letters, digits or underscores, so "/Pkg/Dep_1" passes and "Pkg//Dep" fails.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.STRING_TYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public String PrimitiveValue {
             get {
                 return this._primitiveValue;

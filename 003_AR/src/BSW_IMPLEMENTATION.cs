@@ -4,7 +4,7 @@ namespace AR
     ///<para>XSD Type Documentation</para>
     ///<para>XSD Base type. XSD Type of the abstract element Referrable&#xd;&#xd;[AUTOSAR COMPILER IMPLEMENTATION]. This class is the implementing class of &#xd;Referrable &#xd;LineNumber=15199 &#xd;TopPackage=Compiler/BswImplementation&#xd;SourceFile=Foundation/EcucCModelApi_BswModuleDescription/xsd/AUTOSAR_00048.xsd &#xd;ComplexType=BSW-IMPLEMENTATION&#xd;XML_Namespace=http://autosar.org/schema/r4.0</para>
     ///</summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "BSW-IMPLEMENTATION"
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BSW-IMPLEMENTATION"
         , "http://autosar.org/schema/r4.0", true)]
     public class BSW_IMPLEMENTATION : AUTOSAR_00048Lib.XmlCommonBase
     {
@@ -101,8 +101,8 @@ namespace AR
         ///<para>XSD Documentation</para>
         ///<para>S</para>
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Type_String, 
-            null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
+            null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", 
             "", "", "", -1, -1, -1, null)]
         public string S
         {
@@ -133,8 +133,8 @@ namespace AR
         ///<para>XSD Documentation</para>
         ///<para>T</para>
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Type_String, 
-            null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0" +
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
+            null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0" +
             "-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
@@ -170,8 +170,8 @@ namespace AR
         ///<para>XSD Documentation</para>
         ///<para>UUID</para>
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Type_String, 
-            null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
+            null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", 
             "", "", "", -1, -1, -1, null)]
         public string UUID
         {
@@ -202,7 +202,7 @@ namespace AR
         ///<para>XSD element in a sequence compositor. Implementation property for XSD element&#xd;&#xd;SHORT-NAME</para>
         ///<para>LineNumber=33362 &#xd;TopPackage=Common/AbstractIdentifiable&#xd;SourceFile=Foundation/BaseStructure/xsd/AUTOSAR_00048.xsd &#xd;acceptorMethod=_setSHORT_NAME</para>
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME
         {
             get
@@ -224,14 +224,14 @@ namespace AR
             }
         }
         /// <summary>The m_SHORT_NAME_FRAGMENTS property backing field.</summary>
-        protected AR.SHORT_NAME_FRAGMENTSNP m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         /// <summary>
         ///<para>XSD Documentation</para>
         ///<para>XSD element in a sequence compositor. Implementation property for XSD element&#xd;&#xd;SHORT-NAME-FRAGMENTS</para>
         ///<para>LineNumber=32213 &#xd;TopPackage=Common/AbstractIdentifiable&#xd;SourceFile=Foundation/BaseStructure/xsd/AUTOSAR_00048.xsd &#xd;acceptorMethod=_setSHORT_NAME_FRAGMENTS</para>
         ///</summary>
-        public AR.SHORT_NAME_FRAGMENTSNP SHORT_NAME_FRAGMENTS
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -262,7 +262,7 @@ namespace AR
         ///<para>XSD element in a sequence compositor. Implementation property for XSD element&#xd;&#xd;LONG-NAME</para>
         ///<para>LineNumber=33014 &#xd;TopPackage=Common/AbstractIdentifiable&#xd;SourceFile=Foundation/BaseStructure/xsd/AUTOSAR_00048.xsd &#xd;acceptorMethod=_setLONG_NAME</para>
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -293,7 +293,7 @@ namespace AR
         ///<para>XSD element in a sequence compositor. Implementation property for XSD element&#xd;&#xd;DESC</para>
         ///<para>LineNumber=33702 &#xd;TopPackage=Common/AbstractIdentifiable&#xd;SourceFile=Foundation/BaseStructure/xsd/AUTOSAR_00048.xsd &#xd;acceptorMethod=_setDESC</para>
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -321,7 +321,7 @@ namespace AR
         ///<para>XSD element in a sequence compositor. Implementation property for XSD element&#xd;&#xd;CATEGORY</para>
         ///<para>LineNumber=34073 &#xd;TopPackage=Common/AbstractIdentifiable&#xd;SourceFile=Foundation/BaseStructure/xsd/AUTOSAR_00048.xsd &#xd;acceptorMethod=_setCATEGORY</para>
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY
         {
             get
@@ -349,7 +349,7 @@ namespace AR
         ///<para>XSD element in a sequence compositor. Implementation property for XSD element&#xd;&#xd;ADMIN-DATA</para>
         ///<para>LineNumber=32629 &#xd;TopPackage=MetaData/Identifiable&#xd;SourceFile=Foundation/CommonStructure/xsd/AUTOSAR_00048.xsd &#xd;acceptorMethod=_setADMIN_DATA</para>
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA
         {
             get
@@ -377,7 +377,7 @@ namespace AR
         ///<para>XSD element in a sequence compositor. Implementation property for XSD element&#xd;&#xd;INTRODUCTION</para>
         ///<para>LineNumber=32943 &#xd;TopPackage=Common/Referrable&#xd;SourceFile=Foundation/BaseStructure/xsd/AUTOSAR_00048.xsd &#xd;acceptorMethod=_setINTRODUCTION</para>
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -432,7 +432,7 @@ namespace AR
         ///<para>XSD element in a sequence compositor. Implementation property for XSD element&#xd;&#xd;VARIATION-POINT</para>
         ///<para>LineNumber=31451 &#xd;TopPackage=DataConstraint/VariationPointProxy&#xd;SourceFile=Foundation/GenericStructure/General/xsd/AUTOSAR_00048.xsd &#xd;acceptorMethod=_setVARIATION_POINT</para>
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT
         {
             get
@@ -1112,7 +1112,7 @@ namespace AR
             newObject.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null))
             {
-                newObject.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSNP)(this.m_SHORT_NAME_FRAGMENTS).Clone());
+                newObject.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS).Clone());
             }
             newObject.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null))

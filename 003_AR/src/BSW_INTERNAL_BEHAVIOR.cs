@@ -6,7 +6,7 @@ namespace AR
     /// Namespace and TargetNamespace overrides. Serialisation and parsing look the element up by
     /// this pair.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Null, "BSW-INTERNAL-BEHAVIOR", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BSW-INTERNAL-BEHAVIOR", "http://autosar.org/schema/r4.0", true, false, false)]
     public class BSW_INTERNAL_BEHAVIOR : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -19,7 +19,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSCK m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected CONSTANT_MEMORYS m_CONSTANT_MEMORYS;
         protected CONSTANT_VALUE_MAPPING_REFS m_CONSTANT_VALUE_MAPPING_REFS;
         protected DATA_TYPE_MAPPING_REFS m_DATA_TYPE_MAPPING_REFS;
@@ -139,7 +139,7 @@ namespace AR
             b.m_INTRODUCTION = null;
             if (m_INTRODUCTION != null) { b.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone(); }
             b.m_ANNOTATIONS = null;
-            if (m_ANNOTATIONS != null) { b.m_ANNOTATIONS = (ANNOTATIONSCK)m_ANNOTATIONS.Clone(); }
+            if (m_ANNOTATIONS != null) { b.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone(); }
             b.m_CONSTANT_MEMORYS = null;
             if (m_CONSTANT_MEMORYS != null) { b.m_CONSTANT_MEMORYS = (CONSTANT_MEMORYS)m_CONSTANT_MEMORYS.Clone(); }
             b.m_CONSTANT_VALUE_MAPPING_REFS = null;
@@ -206,7 +206,7 @@ namespace AR
 
     
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringCDATA, null,
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 		        LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
@@ -223,7 +223,7 @@ namespace AR
                 m_S = value;
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringCDATA, null,
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 		        LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
@@ -241,7 +241,7 @@ namespace AR
                 m_T = value;
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringCDATA, null,
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 		        LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
@@ -254,7 +254,7 @@ namespace AR
                 m_UUID = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Null, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -284,7 +284,7 @@ namespace AR
                 m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Null, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -297,7 +297,7 @@ namespace AR
                 m_LONG_NAME = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Null, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -308,7 +308,7 @@ namespace AR
                 m_DESC = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Null, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -319,7 +319,7 @@ namespace AR
                 m_CATEGORY = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Null, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -330,7 +330,7 @@ namespace AR
                 m_ADMIN_DATA = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Null, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -341,7 +341,7 @@ namespace AR
                 m_INTRODUCTION = value;
             }
         }
-        public ANNOTATIONSCK ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set

@@ -8,7 +8,7 @@ namespace AR
     /// as an ordered sequence, so child elements are written in the order the properties are
     /// declared.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Seq, "BSW-INTERNAL-TRIGGERING-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-INTERNAL-TRIGGERING-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class BSW_INTERNAL_TRIGGERING_POINT : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Member Variables
@@ -30,7 +30,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSJH m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected SW_IMPL_POLICY_ENUM m_SW_IMPL_POLICY;
         protected VARIATION_POINT m_VARIATION_POINT;
         #endregion
@@ -130,7 +130,7 @@ namespace AR
             newObject.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                newObject.m_ANNOTATIONS = (ANNOTATIONSJH)m_ANNOTATIONS.Clone();
+                newObject.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             newObject.m_SW_IMPL_POLICY = null;
             if (m_SW_IMPL_POLICY != null)
@@ -154,7 +154,7 @@ namespace AR
                 return "http://autosar.org/schema/r4.0";
             }
         }
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
         "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string S
         {
@@ -177,7 +177,7 @@ namespace AR
         /// The pattern accepts a date with an optional time and a required zone, for example
         /// "2020-01-31" or "2020-01-31T08:00:00+02:00". A time without Z or an offset is rejected.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
         "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
         public string T
         {
@@ -202,7 +202,7 @@ namespace AR
                 m_T = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
         "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string UUID
         {
@@ -221,7 +221,7 @@ namespace AR
                 m_UUID = value;
             }
         }
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -261,7 +261,7 @@ namespace AR
                 m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -281,7 +281,7 @@ namespace AR
                 m_LONG_NAME = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -299,7 +299,7 @@ namespace AR
                 m_DESC = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -317,7 +317,7 @@ namespace AR
                 m_CATEGORY = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -335,7 +335,7 @@ namespace AR
                 m_ADMIN_DATA = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -357,7 +357,7 @@ namespace AR
         /// Like SHORT-NAME-FRAGMENTS, this property has no element metadata attribute. The setter
         /// forces the ANNOTATIONS tag.
         /// </summary>
-        public ANNOTATIONSJH ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -395,7 +395,7 @@ namespace AR
                 m_SW_IMPL_POLICY = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

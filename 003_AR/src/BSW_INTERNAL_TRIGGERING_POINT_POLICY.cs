@@ -7,7 +7,7 @@ namespace AR
     /// Maps to BSW-INTERNAL-TRIGGERING-POINT-POLICY in the r4.0 namespace as an ordered sequence.
     /// Every child is optional, so a newly made instance has no child elements.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Seq, "BSW-INTERNAL-TRIGGERING-POINT-POLICY", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-INTERNAL-TRIGGERING-POINT-POLICY", "http://autosar.org/schema/r4.0", true, false, false)]
     public class BSW_INTERNAL_TRIGGERING_POINT_POLICY : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Member Variables
@@ -88,7 +88,7 @@ namespace AR
                 return "http://autosar.org/schema/r4.0";
             }
         }
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
         "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string S
         {
@@ -107,7 +107,7 @@ namespace AR
                 m_S = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
         "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
         public string T
         {
@@ -167,7 +167,7 @@ namespace AR
                 m_BSW_INTERNAL_TRIGGERING_POINT_REF = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

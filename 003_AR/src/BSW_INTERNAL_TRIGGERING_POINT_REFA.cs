@@ -1,9 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -14,7 +12,7 @@ namespace AR
 	/// <para>LTMT C# File</para><para>Class representing type &lt;BSW-INTERNAL-TRIGGERING-POINT-REF http://autosar.org/schema/r4.0&gt;</para><para>XSD File: AUTOSAR_4-0-3-STRICT.xsd</para>
 	/// </summary>
 	///
-	[XmlObjectInfoAttribute(XmlElementGroupType.None, XmlElementType.Normal, "BSW-INTERNAL-TRIGGERING-POINT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "BSW-INTERNAL-TRIGGERING-POINT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class BSW_INTERNAL_TRIGGERING_POINT_REFA : XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, IREF
 	{
 
@@ -99,7 +97,7 @@ namespace AR
 			}
 		}
 
-        [AttributeInfoPrimitiveAttribute( "S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
         {
             get
@@ -117,7 +115,7 @@ namespace AR
                 m_S = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute( "T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
         {
             get
@@ -139,7 +137,7 @@ namespace AR
                 m_T = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute( "BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public String base_
         {
             get
@@ -160,7 +158,7 @@ namespace AR
                 m_BASE = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute( "BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String BLUEPRINT_VALUE
         {
             get
@@ -178,7 +176,7 @@ namespace AR
                 m_BLUEPRINT_VALUE = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute( "INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String INDEX
         {
             get
@@ -215,7 +213,7 @@ namespace AR
 		/// The path is one or more slash-separated segments, each a letter followed by at most 127
 		/// letters, digits or underscores, with an optional leading slash, e.g. "/Pkg/Trigger".
 		/// </summary>
-		[PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public String PrimitiveValue
 		{
 			get

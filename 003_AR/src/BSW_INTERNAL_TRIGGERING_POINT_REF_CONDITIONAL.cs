@@ -1,9 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -14,7 +12,7 @@ namespace AR
 	/// <para>LTMT C# File</para><para>Class representing type &lt;BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL http://autosar.org/schema/r4.0&gt;</para><para>XSD File: AUTOSAR_4-0-3-STRICT.xsd</para>
 	/// </summary>
 	///
-	[XmlObjectInfo( XmlElementGroupType.None, XmlElementType.Normal, "BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlElementGroupType.Sequence, XmlElementType.Element, "BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL : XmlCommonBase
 	{
 
@@ -92,7 +90,7 @@ namespace AR
 			}
 		}
 
-        [AttributeInfoPrimitiveAttribute( "S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
         {
             get
@@ -110,7 +108,7 @@ namespace AR
                 m_S = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute( "T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
         {
             get
@@ -154,7 +152,7 @@ namespace AR
 		}
   
 
-		[ElementInfoSeqClsOptAttribute( "VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute( "VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -1,9 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -14,7 +12,7 @@ namespace AR
 	/// <para>LTMT C# File</para><para>Class representing type &lt;BSW-INTERNAL-TRIGGER-OCCURRED-EVENT http://autosar.org/schema/r4.0&gt;</para><para>XSD File: AUTOSAR_4-0-3-STRICT.xsd</para>
 	/// </summary>
 	///
-	[XmlObjectInfo( XmlElementGroupType.None, XmlElementType.Normal, "BSW-INTERNAL-TRIGGER-OCCURRED-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo( XmlElementGroupType.Sequence, XmlElementType.Element, "BSW-INTERNAL-TRIGGER-OCCURRED-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BSW_INTERNAL_TRIGGER_OCCURRED_EVENT : XmlCommonBase
 	{
 
@@ -24,13 +22,13 @@ namespace AR
 		protected String m_T;
 		protected String m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSSG m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSRL m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected ACTIVATION_REASON_REPRESENTATION_REFL m_ACTIVATION_REASON_REPRESENTATION_REF;
 		protected CONTEXT_LIMITATION_REFSF m_CONTEXT_LIMITATION_REFS;
 		protected DISABLED_IN_MODE_IREFSC m_DISABLED_IN_MODE_IREFS;
@@ -105,7 +103,7 @@ namespace AR
 			make.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-			   make.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSG)m_SHORT_NAME_FRAGMENTS.Clone();
+			   make.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			make.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -135,7 +133,7 @@ namespace AR
 			make.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-			   make.m_ANNOTATIONS = (ANNOTATIONSRL)m_ANNOTATIONS.Clone();
+			   make.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			make.m_ACTIVATION_REASON_REPRESENTATION_REF = null;
 			if (m_ACTIVATION_REASON_REPRESENTATION_REF != null)
@@ -180,7 +178,7 @@ namespace AR
 			}
 		}
 
-        [AttributeInfoPrimitiveAttribute( "S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
         {
             get
@@ -198,7 +196,7 @@ namespace AR
                 m_S = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute( "T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
         {
             get
@@ -219,7 +217,7 @@ namespace AR
                 m_T = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute( "UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String UUID
         {
             get
@@ -239,7 +237,7 @@ namespace AR
         }
   
 
-		[ElementInfoSeqClsMndAttribute( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -260,7 +258,7 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
- 		public SHORT_NAME_FRAGMENTSSG SHORT_NAME_FRAGMENTS
+ 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -282,7 +280,7 @@ namespace AR
 		}
   
 
-		[ElementInfoSeqClsOptAttribute( "LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute( "LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -302,7 +300,7 @@ namespace AR
 		}
   
 
-		[ElementInfoSeqClsOptAttribute( "DESC", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute( "DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -322,7 +320,7 @@ namespace AR
 		}
   
 
-		[ElementInfoSeqClsOptAttribute( "CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute( "CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -342,7 +340,7 @@ namespace AR
 		}
   
 
-		[ElementInfoSeqClsOptAttribute( "ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute( "ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -362,7 +360,7 @@ namespace AR
 		}
   
 
-		[ElementInfoSeqClsOptAttribute( "INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute( "INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -380,7 +378,7 @@ namespace AR
 				m_INTRODUCTION = value;
 			}
 		}
- 		public ANNOTATIONSRL ANNOTATIONS
+ 		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -468,7 +466,7 @@ namespace AR
 		}
   
 
-		[ElementInfoSeqClsOptAttribute( "VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute( "VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

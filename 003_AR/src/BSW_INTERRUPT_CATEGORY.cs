@@ -10,7 +10,7 @@ namespace AR
 	/// - Allows allocation of interrupts according to the latency required. 
 	/// - Allows the choice of synchronisation mechanisms prior or after the actual interrupt handling.. Example: XYZ1 400-001 Category B&nbsp;can&nbsp;be&nbsp;used&nbsp;without&nbsp;disabling&nbsp;or&nbsp;suspending&nbsp;interrupts,&nbsp;while&nbsp;Category&nbsp;C&nbsp;can&nbsp;only be used with disabled interrupts because of the function or timing critical. In the case of Category B the decision to either suspend interrupts or not must be made to optimize the classification of the algorithm (C or B). If a specific algorithm cannot be designed without using interrupts, then Cat C might be chosen (if short enough)
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.kNotAGroupMember, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kNone, "BSW-INTERRUPT-CATEGORY", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BSW-INTERRUPT-CATEGORY", "http://autosar.org/schema/r4.0", true, false, false)]
 	#pragma warning disable 1591
 	public class BSW_INTERRUPT_CATEGORY : AUTOSAR_00048Lib.XmlCommonBase
 	{
@@ -57,7 +57,7 @@ namespace AR
 		{
 			get { return @"http://autosar.org/schema/r4.0"; }
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.kString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kWhitespacePreserveRule, @"", -1L, -1L, "", "", "", "", -1, -1L, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, "", "", "", "", -1, -1L, -1, null)]
 		public string S
 		{
 			get
@@ -76,7 +76,7 @@ namespace AR
 				this.m_S = value;
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.kString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kWhitespacePreserveRule, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1, -1L, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1, -1L, -1, null)]
 		public string T
 		{
 			get
@@ -98,7 +98,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.kString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kWhitespacePreserveRule, "", -1L, -1L, "", "", "", "", -1, -1L , -1)]
+		[global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1, -1L , -1)]
 		public string PrimitiveValue
 		{
 			get { return this._primitiveValue; }

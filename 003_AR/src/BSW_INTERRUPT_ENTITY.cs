@@ -7,7 +7,7 @@ namespace AR
 	/// plus the S, T and UUID attributes. Each child field is null when its element is absent,
 	/// except SHORT-NAME, which the schema marks as mandatory.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexType, "BSW-INTERRUPT-ENTITY", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-INTERRUPT-ENTITY", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BSW_INTERRUPT_ENTITY : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -20,7 +20,7 @@ namespace AR
 
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected AR.SHORT_NAME_FRAGMENTSQW m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -32,7 +32,7 @@ namespace AR
 
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		protected AR.ANNOTATIONSPD m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 
 		protected AR.ACTIVATION_REASONS m_ACTIVATION_REASONS;
 
@@ -161,7 +161,7 @@ namespace AR
 			target.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				target.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSQW)m_SHORT_NAME_FRAGMENTS.Clone();
+				target.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			target.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -191,7 +191,7 @@ namespace AR
 			target.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				target.m_ANNOTATIONS = (AR.ANNOTATIONSPD)m_ANNOTATIONS.Clone();
+				target.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			target.m_ACTIVATION_REASONS = null;
 			if (m_ACTIVATION_REASONS != null)
@@ -308,7 +308,7 @@ namespace AR
 		/// <summary>
 		/// S is an optional string attribute with no pattern, and its whitespace is kept as given.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Str, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S;}
@@ -334,7 +334,7 @@ namespace AR
 		/// hyphens. It may be followed by a time part of the form T, hh:mm:ss, and then either Z or
 		/// a signed hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Str, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T;}
@@ -359,7 +359,7 @@ namespace AR
 		/// UUID is stored as an unchecked string. No format is enforced here beyond whitespace
 		/// preservation.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Str, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID;}
@@ -380,7 +380,7 @@ namespace AR
 		/// SHORT-NAME is declared mandatory. The property attribute has no optional marker, unlike
 		/// every other child element of this class.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -404,8 +404,8 @@ namespace AR
 		/// element is left out. Any other value is first renamed to this property's tag and then
 		/// stored by reference, not copied.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.SHORT_NAME_FRAGMENTSQW) )]
-		public AR.SHORT_NAME_FRAGMENTSQW SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS) )]
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -425,7 +425,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.MULTILANGUAGE_LONG_NAME) )]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME) )]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -444,7 +444,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -463,7 +463,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.CATEGORY_STRING) )]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING) )]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -482,7 +482,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -501,7 +501,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.DOCUMENTATION_BLOCK) )]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK) )]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -520,8 +520,8 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.ANNOTATIONSPD))]
-		public AR.ANNOTATIONSPD ANNOTATIONS
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -539,7 +539,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ACTIVATION-REASONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.ACTIVATION_REASONS))]
+		[ElementInfoSeqClsOptAttribute("ACTIVATION-REASONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ACTIVATION_REASONS))]
 		public AR.ACTIVATION_REASONS ACTIVATION_REASONS
 		{
 			get
@@ -558,7 +558,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("CAN-ENTER-EXCLUSIVE-AREA-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.CAN_ENTER_EXCLUSIVE_AREA_REFS))]
+		[ElementInfoSeqClsOptAttribute("CAN-ENTER-EXCLUSIVE-AREA-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CAN_ENTER_EXCLUSIVE_AREA_REFS))]
 		public AR.CAN_ENTER_EXCLUSIVE_AREA_REFS CAN_ENTER_EXCLUSIVE_AREA_REFS
 		{
 			get
@@ -577,7 +577,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("EXCLUSIVE-AREA-NESTING-ORDER-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.EXCLUSIVE_AREA_NESTING_ORDER_REFS))]
+		[ElementInfoSeqClsOptAttribute("EXCLUSIVE-AREA-NESTING-ORDER-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.EXCLUSIVE_AREA_NESTING_ORDER_REFS))]
 		public AR.EXCLUSIVE_AREA_NESTING_ORDER_REFS EXCLUSIVE_AREA_NESTING_ORDER_REFS
 		{
 			get
@@ -600,7 +600,7 @@ namespace AR
 		/// MINIMUM-START-INTERVAL is stored as given, and no range or unit check is made in this
 		/// class.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("MINIMUM-START-INTERVAL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.TIME_VALUE) )]
+		[ElementInfoSeqClsOptAttribute("MINIMUM-START-INTERVAL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.TIME_VALUE) )]
 		public AR.TIME_VALUE MINIMUM_START_INTERVAL
 		{
 			get
@@ -623,7 +623,7 @@ namespace AR
 		/// REENTRANCY-LEVEL is held as an element object. Whether its value is allowed is left to
 		/// that type.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("REENTRANCY-LEVEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.REENTRANCY_LEVEL_ENUM))]
+		[ElementInfoSeqClsOptAttribute("REENTRANCY-LEVEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.REENTRANCY_LEVEL_ENUM))]
 		public AR.REENTRANCY_LEVEL_ENUM REENTRANCY_LEVEL
 		{
 			get
@@ -642,7 +642,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("RUNS-INSIDE-EXCLUSIVE-AREA-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.RUNS_INSIDE_EXCLUSIVE_AREA_REFS))]
+		[ElementInfoSeqClsOptAttribute("RUNS-INSIDE-EXCLUSIVE-AREA-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.RUNS_INSIDE_EXCLUSIVE_AREA_REFS))]
 		public AR.RUNS_INSIDE_EXCLUSIVE_AREA_REFS RUNS_INSIDE_EXCLUSIVE_AREA_REFS
 		{
 			get
@@ -661,7 +661,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("SW-ADDR-METHOD-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.SW_ADDR_METHOD_REF))]
+		[ElementInfoSeqClsOptAttribute("SW-ADDR-METHOD-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SW_ADDR_METHOD_REF))]
 		public AR.SW_ADDR_METHOD_REF SW_ADDR_METHOD_REF
 		{
 			get
@@ -680,7 +680,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ACCESSED-MODE-GROUPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.ACCESSED_MODE_GROUPS) )]
+		[ElementInfoSeqClsOptAttribute("ACCESSED-MODE-GROUPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ACCESSED_MODE_GROUPS) )]
 		public AR.ACCESSED_MODE_GROUPS ACCESSED_MODE_GROUPS
 		{
 			get
@@ -699,7 +699,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ACTIVATION-POINTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.ACTIVATION_POINTS) )]
+		[ElementInfoSeqClsOptAttribute("ACTIVATION-POINTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ACTIVATION_POINTS) )]
 		public AR.ACTIVATION_POINTS ACTIVATION_POINTS
 		{
 			get
@@ -718,7 +718,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("CALL-POINTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.CALL_POINTS) )]
+		[ElementInfoSeqClsOptAttribute("CALL-POINTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CALL_POINTS) )]
 		public AR.CALL_POINTS CALL_POINTS
 		{
 			get
@@ -737,7 +737,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("CALLED-ENTRYS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.CALLED_ENTRYS) )]
+		[ElementInfoSeqClsOptAttribute("CALLED-ENTRYS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CALLED_ENTRYS) )]
 		public AR.CALLED_ENTRYS CALLED_ENTRYS
 		{
 			get
@@ -756,7 +756,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("DATA-RECEIVE-POINTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.DATA_RECEIVE_POINTS) )]
+		[ElementInfoSeqClsOptAttribute("DATA-RECEIVE-POINTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DATA_RECEIVE_POINTS) )]
 		public AR.DATA_RECEIVE_POINTS DATA_RECEIVE_POINTS
 		{
 			get
@@ -775,7 +775,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("DATA-SEND-POINTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.DATA_SEND_POINTS) )]
+		[ElementInfoSeqClsOptAttribute("DATA-SEND-POINTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DATA_SEND_POINTS) )]
 		public AR.DATA_SEND_POINTS DATA_SEND_POINTS
 		{
 			get
@@ -794,7 +794,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("IMPLEMENTED-ENTRY-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.IMPLEMENTED_ENTRY_REF))]
+		[ElementInfoSeqClsOptAttribute("IMPLEMENTED-ENTRY-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IMPLEMENTED_ENTRY_REF))]
 		public AR.IMPLEMENTED_ENTRY_REF IMPLEMENTED_ENTRY_REF
 		{
 			get
@@ -813,7 +813,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ISSUED-TRIGGERS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.ISSUED_TRIGGERS) )]
+		[ElementInfoSeqClsOptAttribute("ISSUED-TRIGGERS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ISSUED_TRIGGERS) )]
 		public AR.ISSUED_TRIGGERS ISSUED_TRIGGERS
 		{
 			get
@@ -832,7 +832,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("MANAGED-MODE-GROUPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.MANAGED_MODE_GROUPS) )]
+		[ElementInfoSeqClsOptAttribute("MANAGED-MODE-GROUPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MANAGED_MODE_GROUPS) )]
 		public AR.MANAGED_MODE_GROUPS MANAGED_MODE_GROUPS
 		{
 			get
@@ -851,7 +851,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("SCHEDULER-NAME-PREFIX-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.SCHEDULER_NAME_PREFIX_REF))]
+		[ElementInfoSeqClsOptAttribute("SCHEDULER-NAME-PREFIX-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SCHEDULER_NAME_PREFIX_REF))]
 		public AR.SCHEDULER_NAME_PREFIX_REF SCHEDULER_NAME_PREFIX_REF
 		{
 			get
@@ -870,7 +870,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.VARIATION_POINT) )]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT) )]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -893,7 +893,7 @@ namespace AR
 		/// The interrupt category is its own element type. This class only stores it and renames
 		/// it.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("INTERRUPT-CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.BSW_INTERRUPT_CATEGORY))]
+		[ElementInfoSeqClsOptAttribute("INTERRUPT-CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.BSW_INTERRUPT_CATEGORY))]
 		public AR.BSW_INTERRUPT_CATEGORY INTERRUPT_CATEGORY
 		{
 			get
@@ -917,7 +917,7 @@ namespace AR
 		/// and renamed like the other children, and unlike the S, T and UUID attributes it is not
 		/// shared.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("INTERRUPT-SOURCE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.string_))]
+		[ElementInfoSeqClsOptAttribute("INTERRUPT-SOURCE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.string_))]
 		public AR.string_ INTERRUPT_SOURCE
 		{
 			get

@@ -7,7 +7,7 @@ namespace AR
   /// A choice group holds at most one of the four call points; the setters enforce this by clearing
   /// all four before storing one.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "BSW-INTERRUPT-ENTITY_SeqD_CALL-POINTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "BSW-INTERRUPT-ENTITY_SeqD_CALL-POINTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class BSW_INTERRUPT_ENTITY_SeqD_CALL_POINTS_Group : AUTOSAR_00048Lib.XmlCommonBase
   {
     #region Properties

@@ -22,7 +22,7 @@ namespace AR
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSJC m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
 
     #endregion Properties
     #region Constructors
@@ -127,7 +127,7 @@ namespace AR
       cloned.m_ANNOTATIONS=null;
       if (m_ANNOTATIONS != null)
       {
-        cloned.m_ANNOTATIONS=(ANNOTATIONSJC)m_ANNOTATIONS.Clone();
+        cloned.m_ANNOTATIONS=(ANNOTATIONS)m_ANNOTATIONS.Clone();
       } //End of if not null block
 
       return cloned;
@@ -143,7 +143,7 @@ namespace AR
     /// <summary>
     /// The S attribute
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
     -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
@@ -168,7 +168,7 @@ namespace AR
     /// <summary>
     /// The T attribute
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
     -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
@@ -195,7 +195,7 @@ namespace AR
     /// <summary>
     /// The UUID attribute
     /// </summary>
-    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
     -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
@@ -381,7 +381,7 @@ namespace AR
     /// The ANNOTATIONS element
     /// </summary>
     /// <returns>The value of or a reference to the ANNOTATIONS element</returns>
-    public ANNOTATIONSJC ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get { return m_ANNOTATIONS; }
       set

@@ -93,7 +93,7 @@ namespace AR
     /// <summary>
     /// The S attribute
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
     -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
@@ -116,7 +116,7 @@ namespace AR
     /// <summary>
     /// The T attribute
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
     -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
@@ -140,7 +140,7 @@ namespace AR
     /// <summary>
     /// The BASE attribute
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", 
+    [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", 
     -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_
     {
@@ -166,7 +166,7 @@ namespace AR
     /// <summary>
     /// The BLUEPRINT_VALUE attribute
     /// </summary>
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
     -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE
     {
@@ -189,7 +189,7 @@ namespace AR
     /// <summary>
     /// The INDEX attribute
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
+    [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
     -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX
     {
@@ -227,7 +227,7 @@ namespace AR
     /// This sets the primitive value of this element
     /// </summary>
     /// <returns>The value held by this element as a string</returns>
-    [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
     -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {

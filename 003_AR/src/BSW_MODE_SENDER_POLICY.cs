@@ -6,7 +6,7 @@ namespace AR
 
 	using LiquidTechnologies;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	#region XmlObj BSW-MODE-SENDER-POLICY
 	/// <summary>

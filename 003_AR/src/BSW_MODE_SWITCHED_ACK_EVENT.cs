@@ -6,7 +6,7 @@ namespace AR
 
 	using LiquidTechnologies;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	#region XmlObj BSW-MODE-SWITCHED-ACK-EVENT
 	/// <summary>
@@ -91,7 +91,7 @@ namespace AR
 			}
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBJ)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			if (m_LONG_NAME != null)
 			{
@@ -246,8 +246,8 @@ namespace AR
 			}
 		}
 		
-		protected SHORT_NAME_FRAGMENTSBJ m_SHORT_NAME_FRAGMENTS;
-		public SHORT_NAME_FRAGMENTSBJ SHORT_NAME_FRAGMENTS
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 		 	get { return m_SHORT_NAME_FRAGMENTS; }
 			set

@@ -2,15 +2,14 @@ using System;
 using LiquidTechnologies.Runtime;
 using System.CodeDom.Compiler;
 using SCG = System.Collections.Generic;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.ErrorReporting;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
     /// <summary>
     /// Mapped to the abstract schema type BSW-MODE-SWITCH-EVENT in the r4.0 namespace. Members are
     /// listed in schema sequence order, so keep new fields in that order.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQ, XmlObjectBase.XmlElementType.CLS, "BSW-MODE-SWITCH-EVENT", "http://autosar.org/schema/r4.0", Abstract=true, Nillable=false, Mixed=false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-MODE-SWITCH-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class BSW_MODE_SWITCH_EVENT : AUTOSAR_00048Lib.XmlCommonBase {
         protected string m_S;    // store for the S property
         protected string m_T;    // store for the T property
@@ -22,7 +21,7 @@ namespace AR {
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSB_QC m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected ACTIVATION_REASON_REPRESENTATION_REFU m_ACTIVATION_REASON_REPRESENTATION_REF;
         protected CONTEXT_LIMITATION_REFSL m_CONTEXT_LIMITATION_REFS;
         protected DISABLED_IN_MODE_IREFSH m_DISABLED_IN_MODE_IREFS;
@@ -126,7 +125,7 @@ namespace AR {
             }
             x_target.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS!=null) {
-                x_target.m_ANNOTATIONS = ((ANNOTATIONSB_QC)this.m_ANNOTATIONS.Clone());
+                x_target.m_ANNOTATIONS = ((ANNOTATIONS)this.m_ANNOTATIONS.Clone());
             }
             x_target.m_ACTIVATION_REASON_REPRESENTATION_REF = null;
             if (this.m_ACTIVATION_REASON_REPRESENTATION_REF!=null) {
@@ -170,7 +169,7 @@ namespace AR {
         
         // Properties
         
-        [AttributeInfoPrimitive("S", "", true, ConversionType.XmlSchema_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
             // The S attribute has no pattern, so any non-null string is kept as given under the
             // Preserve whitespace rule.
@@ -194,7 +193,7 @@ namespace AR {
         /// Restricts T to a date such as 2015-03-01, optionally followed by a time with Z or an
         /// offset, for example 2015-03-01T12:30:00+02:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.XmlSchema_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return this.m_T;		// get this.m_T
@@ -213,7 +212,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.XmlSchema_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID {
             get {
                 return this.m_UUID;		// get this.m_UUID
@@ -233,7 +232,7 @@ namespace AR {
         /// SHORT-NAME is mandatory, which is why this setter, unlike the others, does not allow
         /// null.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME {
             get {
 				return this.m_SHORT_NAME;		// get this.m_SHORT_NAME
@@ -270,7 +269,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return this.m_LONG_NAME;		// get this.m_LONG_NAME
@@ -286,7 +285,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return this.m_DESC;		// get this.m_DESC
@@ -302,7 +301,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get {
                 return this.m_CATEGORY;		// get this.m_CATEGORY
@@ -318,7 +317,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return this.m_ADMIN_DATA;		// get this.m_ADMIN_DATA
@@ -334,7 +333,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return this.m_INTRODUCTION;		// get this.m_INTRODUCTION
@@ -350,7 +349,7 @@ namespace AR {
             }
         }
         
-        public ANNOTATIONSB_QC ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;		// get this.m_ANNOTATIONS
             }
@@ -425,7 +424,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;		// get this.m_VARIATION_POINT

@@ -2,20 +2,19 @@ using System;
 using LiquidTechnologies.Runtime;
 using System.CodeDom.Compiler;
 using SCG = System.Collections.Generic;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.ErrorReporting;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
     /// <summary>
     /// Mapped to the abstract schema type BSW-MODULE-CLIENT-SERVER-ENTRY. It has no UUID attribute,
     /// unlike BSW_MODE_SWITCH_EVENT.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQ, XmlObjectBase.XmlElementType.CLS, "BSW-MODULE-CLIENT-SERVER-ENTRY", "http://autosar.org/schema/r4.0", Abstract=true, Nillable=false, Mixed=false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-MODULE-CLIENT-SERVER-ENTRY", "http://autosar.org/schema/r4.0", true, false, false)]
     public class BSW_MODULE_CLIENT_SERVER_ENTRY : AUTOSAR_00048Lib.XmlCommonBase {
         protected string m_S;    // store for the S property
         protected string m_T;    // store for the T property
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSGD m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected ENCAPSULATED_ENTRY_REF m_ENCAPSULATED_ENTRY_REF;
         protected boolean_ m_IS_REENTRANT;
         protected boolean_ m_IS_SYNCHRONOUS;
@@ -69,7 +68,7 @@ namespace AR {
             }
             x_target.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS!=null) {
-                x_target.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSGD)this.m_SHORT_NAME_FRAGMENTS.Clone());
+                x_target.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone());
             }
             x_target.m_ENCAPSULATED_ENTRY_REF = null;
             if (this.m_ENCAPSULATED_ENTRY_REF!=null) {
@@ -99,7 +98,7 @@ namespace AR {
         
         // Properties
         
-        [AttributeInfoPrimitive("S", "", true, ConversionType.XmlSchema_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return this.m_S;		// get this.m_S
@@ -118,7 +117,7 @@ namespace AR {
         /// <summary>
         /// Same date or date-time pattern as the T attribute on BSW_MODE_SWITCH_EVENT.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.XmlSchema_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return this.m_T;		// get this.m_T
@@ -137,7 +136,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME {
             get {
 				return this.m_SHORT_NAME;		// get this.m_SHORT_NAME
@@ -152,7 +151,7 @@ namespace AR {
 			}
 		}
         
-        public SHORT_NAME_FRAGMENTSGD SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;		// get this.m_SHORT_NAME_FRAGMENTS
             }
@@ -218,7 +217,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;		// get this.m_VARIATION_POINT

@@ -3,7 +3,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Security.Permissions;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -26,7 +26,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSUT m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected POSITIVE_INTEGER m_TARGET_MODULE_ID;
 		protected TARGET_MODULE_REFS m_TARGET_MODULE_REFS;
 		protected REQUIRED_ENTRYS m_REQUIRED_ENTRYS;
@@ -111,7 +111,7 @@ namespace AR
 				newObject.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();
 			newObject.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
-				newObject.m_ANNOTATIONS = (ANNOTATIONSUT)this.m_ANNOTATIONS.Clone();
+				newObject.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			newObject.m_TARGET_MODULE_ID = null;
 			if (this.m_TARGET_MODULE_ID != null)
 				newObject.m_TARGET_MODULE_ID = (POSITIVE_INTEGER)this.m_TARGET_MODULE_ID.Clone();
@@ -336,7 +336,7 @@ namespace AR
 }
 		
 		/// <summary>This maps to the element named ANNOTATIONS and its local name is ANNOTATIONS</summary>
-		public ANNOTATIONSUT ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get {return this.m_ANNOTATIONS;}
 

@@ -15,7 +15,7 @@ namespace AR
       protected string m_T;
       protected string m_UUID;
       protected IDENTIFIER m_SHORT_NAME;
-      protected SHORT_NAME_FRAGMENTSB_EC m_SHORT_NAME_FRAGMENTS;
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
       protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
       protected CATEGORY_STRING m_CATEGORY;
@@ -120,7 +120,7 @@ namespace AR
          b.m_SHORT_NAME_FRAGMENTS = null;
          if (this.m_SHORT_NAME_FRAGMENTS != null)
          {
-            b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_EC)this.m_SHORT_NAME_FRAGMENTS.Clone();
+            b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
          }
          b.m_LONG_NAME = null;
          if (this.m_LONG_NAME != null)
@@ -355,7 +355,7 @@ namespace AR
       /// Unlike its neighbours, this property has no element-info attribute in this class. It still
       /// renames its child and still allows null to clear the field.
       /// </summary>
-      public SHORT_NAME_FRAGMENTSB_EC SHORT_NAME_FRAGMENTS
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
          get
          {

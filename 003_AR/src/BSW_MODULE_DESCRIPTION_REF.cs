@@ -2,8 +2,7 @@ using System;
 using System.Xml.Serialization;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XPath;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AR;
 namespace AR
 {

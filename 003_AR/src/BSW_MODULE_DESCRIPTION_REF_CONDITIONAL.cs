@@ -1,7 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net11;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -10,7 +8,7 @@ namespace AR
 	/// Maps the BSW-MODULE-DESCRIPTION-REF-CONDITIONAL element: a module description reference that
 	/// may carry a variation point.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ElementOnly, "BSW-MODULE-DESCRIPTION-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-MODULE-DESCRIPTION-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BSW_MODULE_DESCRIPTION_REF_CONDITIONAL : XmlCommonBase
 	{
 		protected string m_S;
@@ -78,7 +76,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -101,7 +99,7 @@ namespace AR
 		/// Optional timestamp: a date such as 2020-01-31, optionally followed by a time and either
 		/// Z or an offset, e.g. 2020-01-31T12:00:00+01:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -144,7 +142,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -1,15 +1,14 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 using AR;
 namespace AR
 {
     //XmlGroup ================================
     //Group name : BSW-MODULE-DESCRIPTION_SeqD_BLUEPRINT-POLICYS_Group
 
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "BSW-MODULE-DESCRIPTION_SeqD_BLUEPRINT-POLICYS_Group", @"http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "BSW-MODULE-DESCRIPTION_SeqD_BLUEPRINT-POLICYS_Group", @"http://autosar.org/schema/r4.0", false, false, false)]
     public class BSW_MODULE_DESCRIPTION_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase
     {
         #region Class Constructors

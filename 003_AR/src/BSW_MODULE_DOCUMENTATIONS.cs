@@ -1,7 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net11;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -9,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Maps BSW-MODULE-DOCUMENTATIONS: a list of SW-COMPONENT-DOCUMENTATION entries.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ElementOnly, "BSW-MODULE-DOCUMENTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-MODULE-DOCUMENTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BSW_MODULE_DOCUMENTATIONS : XmlCommonBase
 	{
 		protected XmlObjectCollection<SW_COMPONENT_DOCUMENTATION> m_SW_COMPONENT_DOCUMENTATION;

@@ -6,7 +6,7 @@ namespace AR {
    /// attribute or one child element, and the property attributes below drive how the runtime reads
    /// and writes them.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ComplexType, XmlObjectBase.XmlElementType.ComplexType, "BSW-MODULE-ENTRY", "http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-MODULE-ENTRY", "http://autosar.org/schema/r4.0", true, false, false)]
    public class BSW_MODULE_ENTRY:       AUTOSAR_00048Lib.XmlCommonBase
    {
       /// <summary>
@@ -259,7 +259,7 @@ namespace AR {
       /// The S attribute is free Unicode text whose whitespace is preserved. It has no pattern or
       /// length limits, so any non-null string is stored.
       /// </summary>
-      [AttributeInfoPrimitive(@"S", @"", true, Conversions.ConversionType.Unicode, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+      [AttributeInfoPrimitive(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
       public string S
       {
          get
@@ -289,7 +289,7 @@ namespace AR {
       /// T08:30:00Z or T08:30:00+02:00. Out of the patterns declared in this class, this is the
       /// only one.
       /// </summary>
-      [AttributeInfoPrimitive(@"T", @"", true, Conversions.ConversionType.Unicode, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+      [AttributeInfoPrimitive(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
       public string T
       {
          get
@@ -318,7 +318,7 @@ namespace AR {
       /// <summary>
       /// The UUID is stored as given with whitespace preserved. Its format is not checked here.
       /// </summary>
-      [AttributeInfoPrimitive(@"UUID", @"", true, Conversions.ConversionType.Unicode, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+      [AttributeInfoPrimitive(@"UUID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
       public string UUID
       {
          get
@@ -345,7 +345,7 @@ namespace AR {
       /// The trailing false, together with the Mnd form of the attribute, marks this as a required
       /// element in the sequence.
       /// </summary>
-      [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(IDENTIFIER), false)]
+      [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME
       {
          get
@@ -372,7 +372,7 @@ namespace AR {
       /// The optional element setters below all follow one rule. Null removes the element, and a
       /// non-null value is renamed to this tag and stored by reference.
       /// </summary>
-      [ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(SHORT_NAME_FRAGMENTSB_RA))]
+      [ElementInfoSeqClsOpt(@"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_RA))]
       public SHORT_NAME_FRAGMENTSB_RA SHORT_NAME_FRAGMENTS
       {
          get
@@ -395,7 +395,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME
       {
          get
@@ -418,7 +418,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
          get
@@ -441,7 +441,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(CATEGORY_STRING))]
+      [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
       {
          get
@@ -464,7 +464,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(ADMIN_DATA))]
+      [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA
       {
          get
@@ -487,7 +487,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
          get
@@ -510,7 +510,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(ANNOTATIONSB_O))]
+      [ElementInfoSeqClsOpt(@"ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSB_O))]
       public ANNOTATIONSB_O ANNOTATIONS
       {
          get
@@ -533,7 +533,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(VARIATION_POINT))]
+      [ElementInfoSeqClsOpt(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
       public VARIATION_POINT VARIATION_POINT
       {
          get
@@ -561,7 +561,7 @@ namespace AR {
       /// BSW_MODULE_ENTRY_SeqD_BLUEPRINT_POLICYS_Group that holds exactly one of the three policy
       /// kinds.
       /// </summary>
-      [ElementInfoSeqClsOpt(@"BLUEPRINT-POLICYS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(BLUEPRINT_POLICYSDV))]
+      [ElementInfoSeqClsOpt(@"BLUEPRINT-POLICYS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICYSDV))]
       public BLUEPRINT_POLICYSDV BLUEPRINT_POLICYS
       {
          get
@@ -584,7 +584,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"SHORT-NAME-PATTERN", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(string_))]
+      [ElementInfoSeqClsOpt(@"SHORT-NAME-PATTERN", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
       public string_ SHORT_NAME_PATTERN
       {
          get
@@ -607,7 +607,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"FUNCTION-PROTOTYPE-EMITTER", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(NMTOKEN_STRING))]
+      [ElementInfoSeqClsOpt(@"FUNCTION-PROTOTYPE-EMITTER", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NMTOKEN_STRING))]
       public NMTOKEN_STRING FUNCTION_PROTOTYPE_EMITTER
       {
          get
@@ -634,7 +634,7 @@ namespace AR {
       /// POSITIVE_INTEGER is a separate type from IDENTIFIER, so any range checking on the service
       /// id happens in that type and not in this setter.
       /// </summary>
-      [ElementInfoSeqClsOpt(@"SERVICE-ID", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(POSITIVE_INTEGER))]
+      [ElementInfoSeqClsOpt(@"SERVICE-ID", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
       public POSITIVE_INTEGER SERVICE_ID
       {
          get
@@ -661,7 +661,7 @@ namespace AR {
       /// ROLE uses the same IDENTIFIER type as SHORT-NAME. The setter renames the object, so
       /// reusing one IDENTIFIER instance for both properties would write it out under a single tag.
       /// </summary>
-      [ElementInfoSeqClsOpt(@"ROLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(IDENTIFIER))]
+      [ElementInfoSeqClsOpt(@"ROLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
       public IDENTIFIER ROLE
       {
          get
@@ -688,7 +688,7 @@ namespace AR {
       /// IS-REENTRANT and IS-SYNCHRONOUS are optional wrapped booleans. Null means the element is
       /// not written at all, which is different from writing false.
       /// </summary>
-      [ElementInfoSeqClsOpt(@"IS-REENTRANT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(boolean_))]
+      [ElementInfoSeqClsOpt(@"IS-REENTRANT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
       public boolean_ IS_REENTRANT
       {
          get
@@ -711,7 +711,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"IS-SYNCHRONOUS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(boolean_))]
+      [ElementInfoSeqClsOpt(@"IS-SYNCHRONOUS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
       public boolean_ IS_SYNCHRONOUS
       {
          get
@@ -734,7 +734,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"CALL-TYPE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(BSW_CALL_TYPE))]
+      [ElementInfoSeqClsOpt(@"CALL-TYPE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BSW_CALL_TYPE))]
       public BSW_CALL_TYPE CALL_TYPE
       {
          get
@@ -757,7 +757,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"EXECUTION-CONTEXT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(BSW_EXECUTION_CONTEXT))]
+      [ElementInfoSeqClsOpt(@"EXECUTION-CONTEXT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BSW_EXECUTION_CONTEXT))]
       public BSW_EXECUTION_CONTEXT EXECUTION_CONTEXT
       {
          get
@@ -780,7 +780,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"SW-SERVICE-IMPL-POLICY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(SW_SERVICE_IMPL_POLICY_ENUM))]
+      [ElementInfoSeqClsOpt(@"SW-SERVICE-IMPL-POLICY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SW_SERVICE_IMPL_POLICY_ENUM))]
       public SW_SERVICE_IMPL_POLICY_ENUM SW_SERVICE_IMPL_POLICY
       {
          get
@@ -803,7 +803,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"BSW-ENTRY-KIND", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(BSW_ENTRY_KIND_ENUM))]
+      [ElementInfoSeqClsOpt(@"BSW-ENTRY-KIND", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BSW_ENTRY_KIND_ENUM))]
       public BSW_ENTRY_KIND_ENUM BSW_ENTRY_KIND
       {
          get
@@ -826,7 +826,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"RETURN-TYPE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(SW_SERVICE_ARG))]
+      [ElementInfoSeqClsOpt(@"RETURN-TYPE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SW_SERVICE_ARG))]
       public SW_SERVICE_ARG RETURN_TYPE
       {
          get
@@ -849,7 +849,7 @@ namespace AR {
       }
 
 
-      [ElementInfoSeqClsOpt(@"ARGUMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(ARGUMENTSF))]
+      [ElementInfoSeqClsOpt(@"ARGUMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ARGUMENTSF))]
       public ARGUMENTSF ARGUMENTS
       {
          get

@@ -5,7 +5,7 @@ namespace AR {
    /// A choice group in which at most one of the three policy kinds is set at any time. The name of
    /// the one that is set is kept in _validElement.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ModelGroup, XmlObjectBase.XmlElementType.SequenceSimple, "BSW-MODULE-ENTRY_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "BSW-MODULE-ENTRY_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
    public class BSW_MODULE_ENTRY_SeqD_BLUEPRINT_POLICYS_Group:       AUTOSAR_00048Lib.XmlCommonBase
    {
       protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;
@@ -86,7 +86,7 @@ namespace AR {
       }
 
 
-      [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-LIST", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(BLUEPRINT_POLICY_LIST))]
+      [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-LIST", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
       public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
       {
          get
@@ -113,7 +113,7 @@ namespace AR {
       }
 
 
-      [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-NOT-MODIFIABLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+      [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-NOT-MODIFIABLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
       public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
       {
          get
@@ -137,7 +137,7 @@ namespace AR {
       }
 
 
-      [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-SINGLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(BLUEPRINT_POLICY_SINGLE))]
+      [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-SINGLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
       public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
       {
          get

@@ -81,7 +81,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[AttributeInfoPrimitiveAttribute("S","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("S","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string S
 		{
 			get { return m_S; }
@@ -102,7 +102,7 @@ namespace AR
 		/// T accepts a date with an optional time and zone. The form is four digits, dash, two,
 		/// dash, two, then optionally "T" hh:mm:ss followed by "Z" or a ±hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("T","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string T
 		{
 			get { return m_T; }
@@ -127,7 +127,7 @@ namespace AR
 		/// BASE must start with a letter, followed by letters, digits or underscores, with a
 		/// maximum length of 128. For example, "Pkg_1" passes and "1Pkg" fails.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"[a-zA-Z][a-zA-Z0-9_]*",( Int64 )(-1),( Int64 )(128),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("BASE","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",( Int64 )(-1),( Int64 )(128),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -147,7 +147,7 @@ namespace AR
 				} 
 		}
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -168,7 +168,7 @@ namespace AR
 		/// INDEX accepts a decimal, hex, binary or octal literal. For example, "0", "+12", "0x1F",
 		/// "0b101" and "017" pass, while "08" and "-1" fail.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("INDEX","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -200,7 +200,7 @@ namespace AR
 		/// The path is one or more segments separated by "/", with an optional leading "/". Each
 		/// segment starts with a letter and is at most 128 characters, e.g. "/Pkg/Mod_1".
 		/// </summary>
-		[PrimitiveValueInfoAttribute((LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1))]
+		[PrimitiveValueInfoAttribute((LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1))]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

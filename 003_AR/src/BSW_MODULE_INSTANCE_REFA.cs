@@ -68,7 +68,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[AttributeInfoPrimitiveAttribute("S","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("S","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string S
 		{
 			get { return m_S; }
@@ -88,7 +88,7 @@ namespace AR
 		/// <summary>
 		/// Optional date and time, as in BSW_MODULE_INSTANCE_REF.T.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("T","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string T
 		{
 			get { return m_T; }
@@ -111,7 +111,7 @@ namespace AR
 		/// <summary>
 		/// A letter first, then letters, digits or underscores, up to 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"[a-zA-Z][a-zA-Z0-9_]*",( Int64 )(-1),( Int64 )(128),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("BASE","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",( Int64 )(-1),( Int64 )(128),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -129,7 +129,7 @@ namespace AR
 				} 
 		}
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -149,7 +149,7 @@ namespace AR
 		/// <summary>
 		/// Decimal without a leading zero, or 0x hex, 0b binary, or octal with a leading 0.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("INDEX","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -180,7 +180,7 @@ namespace AR
 		/// A slash-separated path of identifiers, each segment 1 to 128 characters starting with a
 		/// letter.
 		/// </summary>
-		[PrimitiveValueInfoAttribute((LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1))]
+		[PrimitiveValueInfoAttribute((LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1))]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -23,13 +23,13 @@ namespace AR
 		/// never null after construction.
 		/// </summary>
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSPY m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSOG m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected TIMING_CONDITIONSB m_TIMING_CONDITIONS;
 		protected TIMING_DESCRIPTIONSB m_TIMING_DESCRIPTIONS;
@@ -98,7 +98,7 @@ namespace AR
 			ret.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPY)m_SHORT_NAME_FRAGMENTS.Clone();
+				ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			ret.m_LONG_NAME = null;
 			if(m_LONG_NAME != null)
@@ -128,7 +128,7 @@ namespace AR
 			ret.m_ANNOTATIONS = null;
 			if(m_ANNOTATIONS != null)
 			{
-				ret.m_ANNOTATIONS = (ANNOTATIONSOG)m_ANNOTATIONS.Clone();
+				ret.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			ret.m_VARIATION_POINT = null;
 			if(m_VARIATION_POINT != null)
@@ -173,7 +173,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[AttributeInfoPrimitiveAttribute("S","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("S","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string S
 		{
 			get { return m_S; }
@@ -194,7 +194,7 @@ namespace AR
 		/// T uses the same date/time pattern as in the reference classes. Null clears it without
 		/// validation.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("T","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string T
 		{
 			get { return m_T; }
@@ -215,7 +215,7 @@ namespace AR
 		/// <summary>
 		/// UUID has no pattern or length rule. Only whitespace handling is applied.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,"",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
+		[AttributeInfoPrimitiveAttribute("UUID","",true,(LiquidTechnologies.Runtime.Conversions.ConversionType)(23),(String)(null),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",( Int64 )(-1),( Int64 )(-1),"","","","",( Int64 )(-1),( Int64 )(-1),( Int64 )(-1),(String)(null))]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -256,7 +256,7 @@ namespace AR
 		/// This setter and the other optional element setters below treat null as removing the
 		/// child. Any other value is renamed to the tag it will occupy before it is stored.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSPY SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set 
@@ -269,7 +269,7 @@ namespace AR
 				// The object is stored, not copied. Later changes by the caller show up in this
 				// instance.
 				SetElementName(value,  "SHORT-NAME-FRAGMENTS" );
-				m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPY)(value); 
+				m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(value); 
 			}
 		}
 		[ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0",(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0),typeof(MULTILANGUAGE_LONG_NAME))]
@@ -353,7 +353,7 @@ namespace AR
 		/// Carries no element info attribute, unlike its neighbours. It is still renamed to
 		/// "ANNOTATIONS" on assignment.
 		/// </summary>
-		public ANNOTATIONSOG ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set 
@@ -364,7 +364,7 @@ namespace AR
 					return;
 				}
 				SetElementName(value,  "ANNOTATIONS" );
-				m_ANNOTATIONS = (ANNOTATIONSOG)(value); 
+				m_ANNOTATIONS = (ANNOTATIONS)(value); 
 			}
 		}
 		[ElementInfoSeqClsOptAttribute("VARIATION-POINT","http://autosar.org/schema/r4.0",(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0),typeof(VARIATION_POINT))]

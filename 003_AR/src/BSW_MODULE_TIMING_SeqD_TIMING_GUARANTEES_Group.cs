@@ -8,7 +8,7 @@ namespace AR
   /// Choice group: the schema allows exactly one of the twelve timing guarantee elements, and the
   /// setters keep that rule by clearing all the others.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.Group,"BSW-MODULE-TIMING_SeqD_TIMING-GUARANTEES_Group","http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.PseudoElement,"BSW-MODULE-TIMING_SeqD_TIMING-GUARANTEES_Group","http://autosar.org/schema/r4.0", false, false, false)]
   public class BSW_MODULE_TIMING_SeqD_TIMING_GUARANTEES_Group : XmlCommonBase
   {
     protected AGE_CONSTRAINT m_AGE_CONSTRAINT;

@@ -1,8 +1,7 @@
 using System;
 using System.Xml;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.ExpressionParsing;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -93,7 +92,7 @@ namespace AR
     /// <summary>
     ///  Property To access the S Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string S
     {
       get
@@ -118,7 +117,7 @@ namespace AR
     /// <summary>
     ///  Property To access the T Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
       get
@@ -146,7 +145,7 @@ namespace AR
     /// <summary>
     ///  Property To access the BASE Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
+    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
     public string base_
     {
       get
@@ -173,7 +172,7 @@ namespace AR
     /// <summary>
     ///  Property To access the BLUEPRINT_VALUE Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve)]
+    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -196,7 +195,7 @@ namespace AR
     /// <summary>
     ///  Property To access the INDEX Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
     public string INDEX
     {
       get
@@ -241,7 +240,7 @@ namespace AR
     /// <summary>
     /// Gets and sets the primitive value of the xml element 
     /// </summary>
-    [PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "")]
+    [PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "")]
     public string PrimitiveValue
     {
       get
@@ -348,7 +347,7 @@ namespace AR
     /// <summary>
     ///  Property To access the S Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string S
     {
       get
@@ -371,7 +370,7 @@ namespace AR
     /// <summary>
     ///  Property To access the T Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
       get
@@ -397,7 +396,7 @@ namespace AR
     /// <summary>
     ///  Property To access the BASE Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
+    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
     public string base_
     {
       get
@@ -423,7 +422,7 @@ namespace AR
     /// <summary>
     ///  Property To access the BLUEPRINT_VALUE Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve)]
+    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -446,7 +445,7 @@ namespace AR
     /// <summary>
     ///  Property To access the INDEX Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
     public string INDEX
     {
       get
@@ -488,7 +487,7 @@ namespace AR
     /// <summary>
     /// Gets and sets the primitive value of the xml element 
     /// </summary>
-    [PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "")]
+    [PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "")]
     public string PrimitiveValue
     {
       get
@@ -585,7 +584,7 @@ namespace AR
     /// <summary>
     ///  Property To access the S Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string S
     {
       get
@@ -608,7 +607,7 @@ namespace AR
     /// <summary>
     ///  Property To access the T Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
       get
@@ -633,7 +632,7 @@ namespace AR
     /// <summary>
     ///  Property To access the BASE Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
+    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
     public string base_
     {
       get
@@ -658,7 +657,7 @@ namespace AR
     /// <summary>
     ///  Property To access the BLUEPRINT_VALUE Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve)]
+    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -681,7 +680,7 @@ namespace AR
     /// <summary>
     ///  Property To access the INDEX Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
     public string INDEX
     {
       get
@@ -723,7 +722,7 @@ namespace AR
     /// <summary>
     /// Gets and sets the primitive value of the xml element 
     /// </summary>
-    [PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "")]
+    [PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "")]
     public string PrimitiveValue
     {
       get
@@ -819,7 +818,7 @@ namespace AR
     /// <summary>
     ///  Property To access the S Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string S
     {
       get
@@ -842,7 +841,7 @@ namespace AR
     /// <summary>
     ///  Property To access the T Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
       get
@@ -867,7 +866,7 @@ namespace AR
     /// <summary>
     ///  Property To access the BASE Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
+    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
     public string base_
     {
       get
@@ -892,7 +891,7 @@ namespace AR
     /// <summary>
     ///  Property To access the BLUEPRINT_VALUE Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve)]
+    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -915,7 +914,7 @@ namespace AR
     /// <summary>
     ///  Property To access the INDEX Attribute
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
     public string INDEX
     {
       get
@@ -957,7 +956,7 @@ namespace AR
     /// <summary>
     /// Gets and sets the primitive value of the xml element 
     /// </summary>
-    [PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "")]
+    [PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "")]
     public string PrimitiveValue
     {
       get

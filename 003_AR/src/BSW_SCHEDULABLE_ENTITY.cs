@@ -12,8 +12,8 @@ namespace AR
     /// 
     /// SchedulableEntity for main function.
     /// </summary>
-    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.eSequence,
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eChild,
+    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "BSW-SCHEDULABLE-ENTITY", "http://autosar.org/schema/r4.0", true, false, false)]
     public class BSW_SCHEDULABLE_ENTITY : XmlCommonBase
     {
@@ -31,7 +31,7 @@ namespace AR
         /// <summary>
         /// xml element SHORT_NAME_FRAGMENTS
         /// </summary>
-        protected SHORT_NAME_FRAGMENTSBaR m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         /// <summary>
         /// xml element LONG_NAME
@@ -61,7 +61,7 @@ namespace AR
         /// <summary>
         /// xml element ANNOTATIONS
         /// </summary>
-        protected ANNOTATIONSB_QD m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         /// <summary>
         /// xml element ACTIVATION_REASONS
@@ -249,7 +249,7 @@ namespace AR
             r.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                r.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaR)m_SHORT_NAME_FRAGMENTS.Clone();
+                r.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
 
             r.m_LONG_NAME = null;
@@ -285,7 +285,7 @@ namespace AR
             r.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                r.m_ANNOTATIONS = (ANNOTATIONSB_QD)m_ANNOTATIONS.Clone();
+                r.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
 
             r.m_ACTIVATION_REASONS = null;
@@ -421,8 +421,8 @@ namespace AR
         /// 
         /// This attribute is mandatory. That is it must be supplied when serialising XML.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ePrimitiveText,
-            null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve, "",
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string,
+            null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",
             -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
@@ -457,8 +457,8 @@ namespace AR
         /// 
         /// This attribute is mandatory. That is it must be supplied when serialising XML.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ePrimitiveText,
-            null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve,
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string,
+            null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
             -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
@@ -496,8 +496,8 @@ namespace AR
         /// 
         /// This attribute is mandatory. That is it must be supplied when serialising XML.
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.ePrimitiveText,
-            null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve, "",
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string,
+            null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",
             -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
@@ -527,7 +527,7 @@ namespace AR
         /// 
         /// This element is mandatory. That is it must be supplied when serialising XML.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eChild, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 
         public IDENTIFIER SHORT_NAME
         {
@@ -562,7 +562,7 @@ namespace AR
         /// This element is optional.
         /// 
         /// </summary>
-        public SHORT_NAME_FRAGMENTSBaR SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -593,7 +593,7 @@ namespace AR
         /// 
         /// This element is optional.
         /// </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eChild, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -619,7 +619,7 @@ namespace AR
         /// 
         /// This element is optional.
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eChild, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -645,7 +645,7 @@ namespace AR
         /// 
         /// This element is optional.
         /// </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eChild, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -671,7 +671,7 @@ namespace AR
         /// 
         /// This element is optional.
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eChild, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -697,7 +697,7 @@ namespace AR
         /// 
         /// This element is optional.
         /// </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eChild, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -724,7 +724,7 @@ namespace AR
         /// This element is optional.
         /// 
         /// </summary>
-        public ANNOTATIONSB_QD ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -1186,7 +1186,7 @@ namespace AR
         /// 
         /// This element is optional.
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eChild, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

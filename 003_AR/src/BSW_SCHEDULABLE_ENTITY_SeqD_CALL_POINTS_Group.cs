@@ -7,7 +7,7 @@ namespace AR
   /// Choice group: at most one of the four call-point members is set at a time, and _validElement
   /// names the one that is set, or is empty when none is.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "BSW-SCHEDULABLE-ENTITY_SeqD_CALL-POINTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "BSW-SCHEDULABLE-ENTITY_SeqD_CALL-POINTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class BSW_SCHEDULABLE_ENTITY_SeqD_CALL_POINTS_Group : XmlCommonBase
   {
     public BSW_SCHEDULABLE_ENTITY_SeqD_CALL_POINTS_Group()

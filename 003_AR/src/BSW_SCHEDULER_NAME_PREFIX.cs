@@ -52,7 +52,7 @@ namespace AR
       clone.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPV)m_SHORT_NAME_FRAGMENTS.Clone();
+        clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       }
 
       clone.m_SYMBOL = null;
@@ -137,7 +137,7 @@ namespace AR
       }
     }
 
-    public SHORT_NAME_FRAGMENTSPV SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -204,7 +204,7 @@ namespace AR
     protected string m_S;
     protected string m_T;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSPV m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected C_IDENTIFIER m_SYMBOL;
     protected VARIATION_POINT m_VARIATION_POINT;
     #endregion

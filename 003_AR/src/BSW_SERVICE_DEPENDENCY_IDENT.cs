@@ -9,7 +9,7 @@ namespace AR
               /// with its children read and written as an ordered sequence in the order the element
               /// properties are declared.
               /// </summary>
-              [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.XmlElementTypeSequence, XmlObjectBase.XmlElementType.Cls, "BSW-SERVICE-DEPENDENCY-IDENT", "http://autosar.org/schema/r4.0", true, false, false )]
+              [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-SERVICE-DEPENDENCY-IDENT", "http://autosar.org/schema/r4.0", true, false, false )]
     public       	class BSW_SERVICE_DEPENDENCY_IDENT : XmlCommonBase
 	
     {
@@ -57,7 +57,7 @@ namespace AR
                         /// <summary>
                         /// Optional child without an element attribute, like SHORT_NAME_FRAGMENTS.
                         /// </summary>
-                        protected ANNOTATIONSBcQ m_ANNOTATIONS;
+                        protected ANNOTATIONS m_ANNOTATIONS;
 
     /// <summary>
     /// The default constructor. Sets all the inbuilt defaults
@@ -175,7 +175,7 @@ namespace AR
 		            
 		rval.m_ANNOTATIONS = null;
 		if (m_ANNOTATIONS != null) {
-			rval.m_ANNOTATIONS = (ANNOTATIONSBcQ)(m_ANNOTATIONS.Clone() as ANNOTATIONSBcQ);
+			rval.m_ANNOTATIONS = (ANNOTATIONS)(m_ANNOTATIONS.Clone() as ANNOTATIONS);
           	}
 		            
                 // Returned as object to satisfy the Clone override; callers cast it back to this
@@ -198,7 +198,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
 
     
     
-    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S { get { return(m_S); } set {if (value != null) { value = WhitespaceUtils.Preserve( value ); m_S = value; } else { m_S = null; } } }
     
         /// <summary>
@@ -210,7 +210,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
 
     
     
-    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T { get { return(m_T); } set {if (value != null) { CheckAttributeRestriction(1,value); value = WhitespaceUtils.Preserve( value ); m_T = value; } else { m_T = null; } } }
     
         /// <summary>
@@ -222,7 +222,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
 
     
     
-    [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID { get { return(m_UUID); } set {if (value != null) { value = WhitespaceUtils.Preserve( value ); m_UUID = value; } else { m_UUID = null; } } }
     
     
@@ -233,7 +233,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
                             /// SHORT_NAME element
             /// </value>
             
-    [ElementInfoSeqClsMnd( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof( IDENTIFIER ), false )]
+    [ElementInfoSeqClsMnd( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( IDENTIFIER ), false )]
      public IDENTIFIER SHORT_NAME
      { get { return m_SHORT_NAME; }
        // Null throws before anything is stored, so the mandatory SHORT-NAME can never be removed.
@@ -262,7 +262,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
                             /// LONG_NAME element
             /// </value>
             
-    [ElementInfoSeqClsOpt( "LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof( MULTILANGUAGE_LONG_NAME ) )]
+    [ElementInfoSeqClsOpt( "LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( MULTILANGUAGE_LONG_NAME ) )]
      public MULTILANGUAGE_LONG_NAME LONG_NAME
      { get { return m_LONG_NAME; }
        // Optional child: null removes it, and any other value is renamed to LONG-NAME before it is
@@ -278,7 +278,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
                             /// DESC element
             /// </value>
             
-    [ElementInfoSeqClsOpt( "DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof( MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ) )]
+    [ElementInfoSeqClsOpt( "DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ) )]
      public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
      { get { return m_DESC; }
        // Optional child: null removes it, and any other value is renamed to DESC.
@@ -293,7 +293,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
                             /// CATEGORY element
             /// </value>
             
-    [ElementInfoSeqClsOpt( "CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof( CATEGORY_STRING ) )]
+    [ElementInfoSeqClsOpt( "CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( CATEGORY_STRING ) )]
      public CATEGORY_STRING CATEGORY
      { get { return m_CATEGORY; }
        // Optional child: null removes it, and any other value is renamed to CATEGORY.
@@ -308,7 +308,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
                             /// ADMIN_DATA element
             /// </value>
             
-    [ElementInfoSeqClsOpt( "ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof( ADMIN_DATA ) )]
+    [ElementInfoSeqClsOpt( "ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( ADMIN_DATA ) )]
      public ADMIN_DATA ADMIN_DATA
      { get { return m_ADMIN_DATA; }
        // Optional child: null removes it, and any other value is renamed to ADMIN-DATA.
@@ -323,7 +323,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
                             /// INTRODUCTION element
             /// </value>
             
-    [ElementInfoSeqClsOpt( "INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof( DOCUMENTATION_BLOCK ) )]
+    [ElementInfoSeqClsOpt( "INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( DOCUMENTATION_BLOCK ) )]
      public DOCUMENTATION_BLOCK INTRODUCTION
      { get { return m_INTRODUCTION; }
        // Optional child: null removes it, and any other value is renamed to INTRODUCTION.
@@ -338,7 +338,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
                             /// ANNOTATIONS element
             /// </value>
             
-     public ANNOTATIONSBcQ ANNOTATIONS
+     public ANNOTATIONS ANNOTATIONS
      { get { return m_ANNOTATIONS; }
        // Optional child: null removes it, and any other value is renamed to ANNOTATIONS.
        set {  if(value==null) { m_ANNOTATIONS=null;}else { SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value; } } }

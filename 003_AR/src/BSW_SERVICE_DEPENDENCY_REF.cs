@@ -8,7 +8,7 @@ namespace AR
               /// A reference element whose text is a path, together with DEST naming the kind of
               /// object it points to.
               /// </summary>
-              [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.XmlElementTypeSequence, XmlObjectBase.XmlElementType.Cls, "BSW-SERVICE-DEPENDENCY-REF", "http://autosar.org/schema/r4.0", true, true, false )]
+              [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-SERVICE-DEPENDENCY-REF", "http://autosar.org/schema/r4.0", true, true, false )]
     public       	class BSW_SERVICE_DEPENDENCY_REF : XmlCommonBase, IREF
 	
     {
@@ -106,7 +106,7 @@ namespace AR
 
     
     
-    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S { get { return(m_S); } set {if (value != null) { value = WhitespaceUtils.Preserve( value ); m_S = value; } else { m_S = null; } } }
     
         /// <summary>
@@ -118,7 +118,7 @@ namespace AR
 
     
     
-    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T { get { return(m_T); } set {if (value != null) { CheckAttributeRestriction(1,value); value = WhitespaceUtils.Preserve( value ); m_T = value; } else { m_T = null; } } }
     
         /// <summary>
@@ -130,7 +130,7 @@ namespace AR
 
     
     
-    [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_ { get { return(m_BASE); } set {if (value != null) { CheckAttributeRestriction(2,value); value = WhitespaceUtils.Preserve( value ); m_BASE = value; } else { m_BASE = null; } } }
     
         /// <summary>
@@ -142,7 +142,7 @@ namespace AR
 
     
     
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE { get { return(m_BLUEPRINT_VALUE); } set {if (value != null) { value = WhitespaceUtils.Preserve( value ); m_BLUEPRINT_VALUE = value; } else { m_BLUEPRINT_VALUE = null; } } }
     
         /// <summary>
@@ -154,7 +154,7 @@ namespace AR
 
     
     
-    [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX { get { return(m_INDEX); } set {if (value != null) { CheckAttributeRestriction(4,value); value = WhitespaceUtils.Preserve( value ); m_INDEX = value; } else { m_INDEX = null; } } }
     
         /// <summary>
@@ -178,7 +178,7 @@ namespace AR
         
     
     
-        [PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
+        [PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
         public string PrimitiveValue
         {
             // Returns the stored path exactly as it was set, since whitespace is preserved.

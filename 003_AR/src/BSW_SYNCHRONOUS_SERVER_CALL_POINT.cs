@@ -8,7 +8,7 @@ namespace AR
               /// Maps the BSW-SYNCHRONOUS-SERVER-CALL-POINT element, with its children in declared
               /// sequence order.
               /// </summary>
-              [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.XmlElementTypeSequence, XmlObjectBase.XmlElementType.Cls, "BSW-SYNCHRONOUS-SERVER-CALL-POINT", "http://autosar.org/schema/r4.0", true, false, false )]
+              [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-SYNCHRONOUS-SERVER-CALL-POINT", "http://autosar.org/schema/r4.0", true, false, false )]
     public       	class BSW_SYNCHRONOUS_SERVER_CALL_POINT : XmlCommonBase
 	
     {
@@ -169,7 +169,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
 
     
     
-    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S { get { return(m_S); } set {if (value != null) { value = WhitespaceUtils.Preserve( value ); m_S = value; } else { m_S = null; } } }
     
         /// <summary>
@@ -181,7 +181,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
 
     
     
-    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T { get { return(m_T); } set {if (value != null) { CheckAttributeRestriction(1,value); value = WhitespaceUtils.Preserve( value ); m_T = value; } else { m_T = null; } } }
     
     
@@ -192,7 +192,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
                             /// SHORT_NAME element
             /// </value>
             
-    [ElementInfoSeqClsMnd( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof( IDENTIFIER ), false )]
+    [ElementInfoSeqClsMnd( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( IDENTIFIER ), false )]
      public IDENTIFIER SHORT_NAME
      { get { return m_SHORT_NAME; }
        // Null throws and is never stored. Any other value is renamed to SHORT-NAME before it is
@@ -232,7 +232,7 @@ protected override string TargetNamespace { get {  return( Namespace ); } }
                             /// VARIATION_POINT element
             /// </value>
             
-    [ElementInfoSeqClsOpt( "VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof( VARIATION_POINT ) )]
+    [ElementInfoSeqClsOpt( "VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( VARIATION_POINT ) )]
      public VARIATION_POINT VARIATION_POINT
      { get { return m_VARIATION_POINT; }
        // Null clears the child; any other value is renamed to VARIATION-POINT.

@@ -4,7 +4,7 @@ namespace AR {
 
     using AUTOSAR_00048Lib;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
 
     /// <summary>Represents the AUTOSAR schema complex type BSW-VARIABLE-ACCESS.</summary>
     ///<remarks>
@@ -72,7 +72,7 @@ namespace AR {
     /// <xsd:attributeGroup ref="ATPSTRUCTUREELEMENT"/>
     ///]]></code>
     ///</remarks>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "BSW-VARIABLE-ACCESS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BSW-VARIABLE-ACCESS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class BSW_VARIABLE_ACCESS: XmlCommonBase {
         
         #region Constructors...
@@ -183,7 +183,7 @@ namespace AR {
         ///</xsd:attribute>
         ///</code>
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.SNoEnc, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
 			get {
 				return m_S;
@@ -215,7 +215,7 @@ namespace AR {
         ///</xsd:attribute>
         ///</code>
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.SNoEnc, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
 			get {
 				return m_T;
@@ -249,7 +249,7 @@ namespace AR {
         ///</code>
         ///<br />
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
 			get {
 				return m_SHORT_NAME;
@@ -407,7 +407,7 @@ namespace AR {
         ///</xsd:element>
         ///</code>
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
 			get {
 				return m_VARIATION_POINT;

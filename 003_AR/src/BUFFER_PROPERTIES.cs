@@ -4,7 +4,7 @@ namespace AR {
 
     using AUTOSAR_00048Lib;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
 
     /// <summary>Represents the AUTOSAR schema complex type BUFFER-PROPERTIES.</summary>
     ///<remarks>
@@ -26,7 +26,7 @@ namespace AR {
     /// <xsd:attributeGroup ref="ATPSTRUCTUREELEMENT"/>
     ///]]></code>
     ///</remarks>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "BUFFER-PROPERTIES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BUFFER-PROPERTIES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class BUFFER_PROPERTIES: XmlCommonBase {
         
         #region Constructors...
@@ -117,7 +117,7 @@ namespace AR {
         ///</xsd:attribute>
         ///</code>
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.SNoEnc, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
 			get {
 				return m_S;
@@ -149,7 +149,7 @@ namespace AR {
         ///</xsd:attribute>
         ///</code>
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.SNoEnc, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
 			get {
 				return m_T;

@@ -40,7 +40,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSZP m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected BLUEPRINT_POLICYSDP m_BLUEPRINT_POLICYS;
 		protected string_ m_SHORT_NAME_PATTERN;
 		protected DELIVERY_ARTIFACTS m_DELIVERY_ARTIFACTS;
@@ -155,7 +155,7 @@ namespace AR
 			objTarget.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				objTarget.m_ANNOTATIONS = (ANNOTATIONSZP) m_ANNOTATIONS.Clone();
+				objTarget.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			} // if (this.m_ANNOTATIONS
 			objTarget.m_BLUEPRINT_POLICYS = null;
 			if (m_BLUEPRINT_POLICYS != null)
@@ -241,7 +241,7 @@ namespace AR
 		/// <para>This field is mandatory.</para>
 		/// </para>
 		/// </remarks>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1L, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1L, -1, -1, null)]
 		public string S
 		{
 			get
@@ -277,7 +277,7 @@ namespace AR
 		/// <para>This field is mandatory.</para>
 		/// </para>
 		/// </remarks>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1L, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1L, -1, -1, null)]
 		public string T
 		{
 			get
@@ -315,7 +315,7 @@ namespace AR
 		/// <para>This field is mandatory.</para>
 		/// </para>
 		/// </remarks>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1L, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1L, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -606,7 +606,7 @@ namespace AR
 		/// <para>This field is optional.</para>
 		/// </para>
 		/// </remarks>
-		public ANNOTATIONSZP ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

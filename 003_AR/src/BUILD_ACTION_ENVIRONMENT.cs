@@ -3,7 +3,7 @@ namespace AR
     //=========================================
     // Class: BUILD_ACTION_ENVIRONMENT
     //=========================================
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Complex, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "BUILD-ACTION-ENVIRONMENT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BUILD-ACTION-ENVIRONMENT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class BUILD_ACTION_ENVIRONMENT : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -74,7 +74,7 @@ namespace AR
           tempObj.m_CATEGORY = null ;   if(this.m_CATEGORY != null){ tempObj.m_CATEGORY = (CATEGORY_STRING)this.m_CATEGORY.Clone(); } 
           tempObj.m_ADMIN_DATA = null ;   if(this.m_ADMIN_DATA != null){ tempObj.m_ADMIN_DATA = (ADMIN_DATA)this.m_ADMIN_DATA.Clone(); } 
           tempObj.m_INTRODUCTION = null ;   if(this.m_INTRODUCTION != null){ tempObj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone(); } 
-          tempObj.m_ANNOTATIONS = null ;   if(this.m_ANNOTATIONS != null){ tempObj.m_ANNOTATIONS = (ANNOTATIONSIO)this.m_ANNOTATIONS.Clone(); } 
+          tempObj.m_ANNOTATIONS = null ;   if(this.m_ANNOTATIONS != null){ tempObj.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone(); } 
           tempObj.m_BLUEPRINT_POLICYS = null ;   if(this.m_BLUEPRINT_POLICYS != null){ tempObj.m_BLUEPRINT_POLICYS = (BLUEPRINT_POLICYSY)this.m_BLUEPRINT_POLICYS.Clone(); } 
           tempObj.m_SHORT_NAME_PATTERN = null ;   if(this.m_SHORT_NAME_PATTERN != null){ tempObj.m_SHORT_NAME_PATTERN = (string_)this.m_SHORT_NAME_PATTERN.Clone(); } 
           tempObj.m_SDGS = null ;   if(this.m_SDGS != null){ tempObj.m_SDGS = (SDGS)this.m_SDGS.Clone(); } 
@@ -164,7 +164,7 @@ namespace AR
         }
         
         protected IDENTIFIER m_SHORT_NAME;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -204,7 +204,7 @@ namespace AR
         }
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -221,7 +221,7 @@ namespace AR
         }
         
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -238,7 +238,7 @@ namespace AR
         }
         
         protected CATEGORY_STRING m_CATEGORY;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -255,7 +255,7 @@ namespace AR
         }
         
         protected ADMIN_DATA m_ADMIN_DATA;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -272,7 +272,7 @@ namespace AR
         }
         
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -288,8 +288,8 @@ namespace AR
             }
         }
         
-        protected ANNOTATIONSIO m_ANNOTATIONS;
-  	  	public ANNOTATIONSIO ANNOTATIONS
+        protected ANNOTATIONS m_ANNOTATIONS;
+  	  	public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set
@@ -321,7 +321,7 @@ namespace AR
         }
         
         protected string_ m_SHORT_NAME_PATTERN;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(string_))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(string_))]
         public string_ SHORT_NAME_PATTERN
         {
             get { return m_SHORT_NAME_PATTERN; }
@@ -354,7 +354,7 @@ namespace AR
         }
         
         protected VARIATION_POINT m_VARIATION_POINT;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get { return m_VARIATION_POINT; }

@@ -3,7 +3,7 @@ namespace AR
     //=========================================
     // Class: BUILD_ACTION_ENVIRONMENTS
     //=========================================
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Complex, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "BUILD-ACTION-ENVIRONMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BUILD-ACTION-ENVIRONMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class BUILD_ACTION_ENVIRONMENTS : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>

@@ -3,7 +3,7 @@ namespace AR
     //=========================================
     // Class: BUILD_ACTION_ENVIRONMENT_SeqC_BLUEPRINT_POLICYS_Group
     //=========================================
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)1, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Choice, "BUILD-ACTION-ENVIRONMENT_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)1, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "BUILD-ACTION-ENVIRONMENT_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class BUILD_ACTION_ENVIRONMENT_SeqC_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -74,7 +74,7 @@ namespace AR
         }
         
         protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;
-      [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BLUEPRINT_POLICY_LIST))]
+      [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
         public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
         {
             get { return m_BLUEPRINT_POLICY_LIST; }
@@ -94,7 +94,7 @@ namespace AR
         }
         
         protected BLUEPRINT_POLICY_NOT_MODIFIABLE m_BLUEPRINT_POLICY_NOT_MODIFIABLE;
-      [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+      [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
         public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
         {
             get { return m_BLUEPRINT_POLICY_NOT_MODIFIABLE; }
@@ -112,7 +112,7 @@ namespace AR
         }
         
         protected BLUEPRINT_POLICY_SINGLE m_BLUEPRINT_POLICY_SINGLE;
-      [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BLUEPRINT_POLICY_SINGLE))]
+      [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
         public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
         {
             get { return m_BLUEPRINT_POLICY_SINGLE; }

@@ -5,7 +5,7 @@ namespace AR
   /// <summary>
   /// Binds this class to the BUILD-ACTION-MANIFEST element in the r4.0 namespace.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Base, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Standard, "BUILD-ACTION-MANIFEST", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BUILD-ACTION-MANIFEST", "http://autosar.org/schema/r4.0", true, false, false)]
   public class BUILD_ACTION_MANIFEST : AUTOSAR_00048Lib.XmlCommonBase
   {
     /// <summary>
@@ -181,7 +181,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public System.String S
     {
       get
@@ -209,7 +209,7 @@ namespace AR
     /// T accepts a date such as 2021-06-30, optionally followed by a time with Z or an offset, for
     /// example 2021-06-30T23:59:59Z.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public System.String T
     {
       get
@@ -234,7 +234,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public System.String UUID
     {
       get
@@ -261,7 +261,7 @@ namespace AR
     /// SHORT-NAME is a mandatory element in the sequence. It is the only child whose setter refuses
     /// null.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Standard, typeof(AR.IDENTIFIER), false)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
     public AR.IDENTIFIER SHORT_NAME
     {
       get
@@ -311,7 +311,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Standard, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
     public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -335,7 +335,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Standard, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -361,7 +361,7 @@ namespace AR
     /// Here CATEGORY is a CATEGORY_STRING, while the IO element uses NMTOKEN_STRING for a child of
     /// the same name. The types are not interchangeable.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Standard, typeof(AR.CATEGORY_STRING))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
     public AR.CATEGORY_STRING CATEGORY
     {
       get
@@ -383,7 +383,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Standard, typeof(AR.ADMIN_DATA))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
     public AR.ADMIN_DATA ADMIN_DATA
     {
       get
@@ -405,7 +405,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Standard, typeof(AR.DOCUMENTATION_BLOCK))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
     public AR.DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -448,7 +448,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Standard, typeof(AR.VARIATION_POINT))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
     public AR.VARIATION_POINT VARIATION_POINT
     {
       get
@@ -495,7 +495,7 @@ namespace AR
     /// Only the AR.string_ wrapper is accepted here. Setting the pattern also renames that wrapper
     /// to SHORT-NAME-PATTERN.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Standard, typeof(AR.string_))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.string_))]
     public AR.string_ SHORT_NAME_PATTERN
     {
       get

@@ -11,7 +11,7 @@ namespace AR
 	/// <summary>This Class repesents the XmlObject  'BUILD-ACTION_SeqC_BLUEPRINT-POLICYS_Group'. Classid is 047.</summary>
 	/// <remarks>This object has a namespace of 'http://autosar.org/schema/r4.0' </remarks>
 	// Class AUTOSAR.BUILD_ACTION_SeqC_BLUEPRINT_POLICYS_Group
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ContentModel, "BUILD-ACTION_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "BUILD-ACTION_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class BUILD_ACTION_SeqC_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;

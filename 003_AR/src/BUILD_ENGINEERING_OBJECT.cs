@@ -1,7 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.DotNetConverters;
-using LiquidTechnologies.Runtime.ErrorEvents;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 
 namespace AR
@@ -11,7 +9,7 @@ namespace AR
 	/// of child elements, so the order of the properties below follows the order they take in the
 	/// XML.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "BUILD-ENGINEERING-OBJECT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BUILD-ENGINEERING-OBJECT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BUILD_ENGINEERING_OBJECT : AUTOSAR_00048Lib.XmlCommonBase
 	{
 
@@ -141,7 +139,7 @@ namespace AR
 		/// Optional string attribute S with whitespace kept as given; setting null removes the
 		/// attribute.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
 		public string S
 		{
 			get { return m_S; }
@@ -162,7 +160,7 @@ namespace AR
 		/// Attribute T must match a date of the form 2024-01-31, optionally followed by a time and
 		/// a zone, as in 2024-01-31T08:15:00Z or 2024-01-31T08:15:00+02:00.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
 		public string T
 		{
 			get { return m_T; }
@@ -186,7 +184,7 @@ namespace AR
 		/// SHORT-LABEL through INTENDED-FILENAME are declared as part of a required sequence, yet
 		/// their setters still accept null and simply clear the field.
 		/// </summary>
-		[ElementInfoSeqClsReq("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(NMTOKEN_STRING), false)]
+		[ElementInfoSeqClsMnd("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NMTOKEN_STRING), false)]
 		public NMTOKEN_STRING SHORT_LABEL
 		{
 			get { return m_SHORT_LABEL; }
@@ -205,7 +203,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsReq("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(NMTOKEN_STRING), false)]
+		[ElementInfoSeqClsMnd("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NMTOKEN_STRING), false)]
 		public NMTOKEN_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -222,7 +220,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsReq("REVISION-LABELS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(REVISION_LABELS), false)]
+		[ElementInfoSeqClsMnd("REVISION-LABELS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(REVISION_LABELS), false)]
 		public REVISION_LABELS REVISION_LABELS
 		{
 			get { return m_REVISION_LABELS; }
@@ -239,7 +237,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsReq("DOMAIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(NMTOKEN_STRING), false)]
+		[ElementInfoSeqClsMnd("DOMAIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NMTOKEN_STRING), false)]
 		public NMTOKEN_STRING DOMAIN
 		{
 			get { return m_DOMAIN; }
@@ -256,7 +254,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsReq("FILE-TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(NMTOKEN_STRING), false)]
+		[ElementInfoSeqClsMnd("FILE-TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NMTOKEN_STRING), false)]
 		public NMTOKEN_STRING FILE_TYPE
 		{
 			get { return m_FILE_TYPE; }
@@ -273,7 +271,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsReq("INTENDED-FILENAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(URI_STRING), false)]
+		[ElementInfoSeqClsMnd("INTENDED-FILENAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(URI_STRING), false)]
 		public URI_STRING INTENDED_FILENAME
 		{
 			get { return m_INTENDED_FILENAME; }
@@ -293,7 +291,7 @@ namespace AR
 		/// <summary>
 		/// PARENT-CATEGORY and the elements after it are optional; null clears them.
 		/// </summary>
-		[ElementInfoSeqClsOpt("PARENT-CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(NMTOKEN_STRING))]
+		[ElementInfoSeqClsOpt("PARENT-CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NMTOKEN_STRING))]
 		public NMTOKEN_STRING PARENT_CATEGORY
 		{
 			get { return m_PARENT_CATEGORY; }
@@ -310,7 +308,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsOpt("PARENT-SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(NMTOKEN_STRING))]
+		[ElementInfoSeqClsOpt("PARENT-SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NMTOKEN_STRING))]
 		public NMTOKEN_STRING PARENT_SHORT_LABEL
 		{
 			get { return m_PARENT_SHORT_LABEL; }
@@ -327,7 +325,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsOpt("SHORT-LABEL-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(REGULAR_EXPRESSION))]
+		[ElementInfoSeqClsOpt("SHORT-LABEL-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(REGULAR_EXPRESSION))]
 		public REGULAR_EXPRESSION SHORT_LABEL_PATTERN
 		{
 			get { return m_SHORT_LABEL_PATTERN; }
@@ -344,7 +342,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsOpt("FILE-TYPE-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(REGULAR_EXPRESSION))]
+		[ElementInfoSeqClsOpt("FILE-TYPE-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(REGULAR_EXPRESSION))]
 		public REGULAR_EXPRESSION FILE_TYPE_PATTERN
 		{
 			get { return m_FILE_TYPE_PATTERN; }

@@ -1,7 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.DotNetConverters;
-using LiquidTechnologies.Runtime.ErrorEvents;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 
 namespace AR
@@ -10,7 +8,7 @@ namespace AR
 	/// Binds this class to BULK-NV-DATA-DESCRIPTOR; the property order below follows the element's
 	/// sequence.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "BULK-NV-DATA-DESCRIPTOR", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BULK-NV-DATA-DESCRIPTOR", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BULK_NV_DATA_DESCRIPTOR : AUTOSAR_00048Lib.XmlCommonBase
 	{
 
@@ -18,13 +16,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSZK m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSYM m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIABLE_DATA_PROTOTYPE m_BULK_NV_BLOCK;
 		protected NV_BLOCK_DATA_MAPPINGS m_NV_BLOCK_DATA_MAPPINGS;
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -86,7 +84,7 @@ namespace AR
 			returnObject.m_SHORT_NAME_FRAGMENTS = null;
 			if ((m_SHORT_NAME_FRAGMENTS != null))
 			{
-                returnObject.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSZK)(m_SHORT_NAME_FRAGMENTS.Clone()));
+                returnObject.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone()));
 			}
 			returnObject.m_LONG_NAME = null;
 			if ((m_LONG_NAME != null))
@@ -116,7 +114,7 @@ namespace AR
 			returnObject.m_ANNOTATIONS = null;
 			if ((m_ANNOTATIONS != null))
 			{
-                returnObject.m_ANNOTATIONS = ((ANNOTATIONSYM)(m_ANNOTATIONS.Clone()));
+                returnObject.m_ANNOTATIONS = ((ANNOTATIONS)(m_ANNOTATIONS.Clone()));
 			}
 			returnObject.m_BULK_NV_BLOCK = null;
 			if ((m_BULK_NV_BLOCK != null))
@@ -141,7 +139,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
 		public string S
 		{
 			get { return m_S; }
@@ -161,7 +159,7 @@ namespace AR
 		/// <summary>
 		/// T must match a date with an optional time and zone, as in 2024-01-31T08:15:00+01:00.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
 		public string T
 		{
 			get { return m_T; }
@@ -183,7 +181,7 @@ namespace AR
 		/// <summary>
 		/// UUID is stored with whitespace kept as given, and no format is checked here.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -204,7 +202,7 @@ namespace AR
 		/// SHORT-NAME is mandatory, so its setter differs from the optional ones below: it does not
 		/// treat null as clearing the element.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -221,8 +219,8 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(SHORT_NAME_FRAGMENTSZK))]
-		public SHORT_NAME_FRAGMENTSZK SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -238,7 +236,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -255,7 +253,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -272,7 +270,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -289,7 +287,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -306,7 +304,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -327,8 +325,8 @@ namespace AR
 		/// ANNOTATIONS, BULK-NV-BLOCK and NV-BLOCK-DATA-MAPPINGS are declared as required, yet
 		/// their setters still accept null and simply clear the field.
 		/// </summary>
-		[ElementInfoSeqClsReq("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ANNOTATIONSYM), false)]
-		public ANNOTATIONSYM ANNOTATIONS
+		[ElementInfoSeqClsMnd("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS), false)]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set
@@ -344,7 +342,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsReq("BULK-NV-BLOCK", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIABLE_DATA_PROTOTYPE), false)]
+		[ElementInfoSeqClsMnd("BULK-NV-BLOCK", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIABLE_DATA_PROTOTYPE), false)]
 		public VARIABLE_DATA_PROTOTYPE BULK_NV_BLOCK
 		{
 			get { return m_BULK_NV_BLOCK; }
@@ -363,7 +361,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsReq("NV-BLOCK-DATA-MAPPINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(NV_BLOCK_DATA_MAPPINGS), false)]
+		[ElementInfoSeqClsMnd("NV-BLOCK-DATA-MAPPINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NV_BLOCK_DATA_MAPPINGS), false)]
 		public NV_BLOCK_DATA_MAPPINGS NV_BLOCK_DATA_MAPPINGS
 		{
 			get { return m_NV_BLOCK_DATA_MAPPINGS; }
@@ -380,7 +378,7 @@ namespace AR
 			}
 		}
 	
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

@@ -1,7 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.DotNetConverters;
-using LiquidTechnologies.Runtime.ErrorEvents;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,7 +7,7 @@ namespace AR
 	/// Binds this class to BULK-NV-DATA-DESCRIPTORS, a container holding any number of
 	/// BULK-NV-DATA-DESCRIPTOR children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "BULK-NV-DATA-DESCRIPTORS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BULK-NV-DATA-DESCRIPTORS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BULK_NV_DATA_DESCRIPTORS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 
@@ -60,7 +58,7 @@ namespace AR
 		/// Read-only: callers change the contents through the collection and cannot replace the
 		/// collection itself.
 		/// </summary>
-		[ElementInfoSeqClsMul("BULK-NV-DATA-DESCRIPTOR", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(BULK_NV_DATA_DESCRIPTOR), 0, -1, false)]
+		[ElementInfoSeqClsCol("BULK-NV-DATA-DESCRIPTOR", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BULK_NV_DATA_DESCRIPTOR), 0, -1, false)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<BULK_NV_DATA_DESCRIPTOR> BULK_NV_DATA_DESCRIPTOR
 		{
 			get { return m_BULK_NV_DATA_DESCRIPTOR; }

@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Implements: http://autosar.org/schema/r4.0:BUNDLED-CONNECTIONS
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "BUNDLED-CONNECTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BUNDLED-CONNECTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BUNDLED_CONNECTIONS: XmlCommonBase
 	{
 		/// <summary>

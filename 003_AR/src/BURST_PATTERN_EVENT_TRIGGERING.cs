@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Implements: http://autosar.org/schema/r4.0:BURST-PATTERN-EVENT-TRIGGERING
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "BURST-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BURST-PATTERN-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BURST_PATTERN_EVENT_TRIGGERING: XmlCommonBase
 	{
 		/// <summary>
@@ -20,7 +20,7 @@ namespace AR
 		/// Backing field for element http://autosar.org/schema/r4.0:SHORT-NAME.
 		/// </summary>
 		protected IDENTIFIER				m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSQF				m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS				m_SHORT_NAME_FRAGMENTS;
 		/// <summary>
 		/// Backing field for element http://autosar.org/schema/r4.0:LONG-NAME.
 		/// </summary>
@@ -41,7 +41,7 @@ namespace AR
 		/// Backing field for element http://autosar.org/schema/r4.0:INTRODUCTION.
 		/// </summary>
 		protected DOCUMENTATION_BLOCK				m_INTRODUCTION;
-		protected ANNOTATIONSPK				m_ANNOTATIONS;
+		protected ANNOTATIONS				m_ANNOTATIONS;
 		protected TRACE_REFSG				m_TRACE_REFS;
 		protected TIMING_CONDITION_REFF				m_TIMING_CONDITION_REF;
 		/// <summary>
@@ -114,7 +114,7 @@ namespace AR
 			inst.m_SHORT_NAME = null;
 			if(m_SHORT_NAME != null) { inst.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); }
 			inst.m_SHORT_NAME_FRAGMENTS = null;
-			if(m_SHORT_NAME_FRAGMENTS != null) { inst.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQF)m_SHORT_NAME_FRAGMENTS.Clone(); }
+			if(m_SHORT_NAME_FRAGMENTS != null) { inst.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
 			inst.m_LONG_NAME = null;
 			if(m_LONG_NAME != null) { inst.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
 			inst.m_DESC = null;
@@ -126,7 +126,7 @@ namespace AR
 			inst.m_INTRODUCTION = null;
 			if(m_INTRODUCTION != null) { inst.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone(); }
 			inst.m_ANNOTATIONS = null;
-			if(m_ANNOTATIONS != null) { inst.m_ANNOTATIONS = (ANNOTATIONSPK)m_ANNOTATIONS.Clone(); }
+			if(m_ANNOTATIONS != null) { inst.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone(); }
 			inst.m_TRACE_REFS = null;
 			if(m_TRACE_REFS != null) { inst.m_TRACE_REFS = (TRACE_REFSG)m_TRACE_REFS.Clone(); }
 			inst.m_TIMING_CONDITION_REF = null;
@@ -155,7 +155,7 @@ namespace AR
 		
 		#region Public Properties
 		
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get{ return m_S; }
@@ -172,7 +172,7 @@ namespace AR
 		/// T must match the date pattern in the attribute: a date such as 2000-01-31, optionally
 		/// followed by a time and either Z or an offset like +01:00.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get{ return m_T; }
@@ -190,7 +190,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get{ return m_UUID; }
@@ -206,46 +206,46 @@ namespace AR
 		/// <summary>
 		/// Represents element SHORT-NAME
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME { get { return m_SHORT_NAME; } set { Throw_IfPropertyIsNull(value, "SHORT_NAME"); if(value != null) { SetElementName(value, "SHORT-NAME"); }  m_SHORT_NAME = value;} }
 		
 		/// <summary>
 		/// Optional element setters share one rule: null clears the field, and any other value has
 		/// its element name overwritten to match this slot before it is stored.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSQF SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { if (value == null) { m_SHORT_NAME_FRAGMENTS = null; return; } SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS = value;} }
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { if (value == null) { m_SHORT_NAME_FRAGMENTS = null; return; } SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS = value;} }
 		
 		/// <summary>
 		/// Represents element LONG-NAME
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME { get { return m_LONG_NAME; } set { if (value == null) { m_LONG_NAME = null; return; } SetElementName(value, "LONG-NAME"); m_LONG_NAME = value;} }
 		
 		/// <summary>
 		/// Represents element DESC
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC { get { return m_DESC; } set { if (value == null) { m_DESC = null; return; } SetElementName(value, "DESC"); m_DESC = value;} }
 		
 		/// <summary>
 		/// Represents element CATEGORY
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY { get { return m_CATEGORY; } set { if (value == null) { m_CATEGORY = null; return; } SetElementName(value, "CATEGORY"); m_CATEGORY = value;} }
 		
 		/// <summary>
 		/// Represents element ADMIN-DATA
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA { get { return m_ADMIN_DATA; } set { if (value == null) { m_ADMIN_DATA = null; return; } SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value;} }
 		
 		/// <summary>
 		/// Represents element INTRODUCTION
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION { get { return m_INTRODUCTION; } set { if (value == null) { m_INTRODUCTION = null; return; } SetElementName(value, "INTRODUCTION"); m_INTRODUCTION = value;} }
 		
-		public ANNOTATIONSPK ANNOTATIONS { get { return m_ANNOTATIONS; } set { if (value == null) { m_ANNOTATIONS = null; return; } SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value;} }
+		public ANNOTATIONS ANNOTATIONS { get { return m_ANNOTATIONS; } set { if (value == null) { m_ANNOTATIONS = null; return; } SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value;} }
 		
 		public TRACE_REFSG TRACE_REFS { get { return m_TRACE_REFS; } set { if (value == null) { m_TRACE_REFS = null; return; } SetElementName(value, "TRACE-REFS"); m_TRACE_REFS = value;} }
 		
@@ -254,7 +254,7 @@ namespace AR
 		/// <summary>
 		/// Represents element VARIATION-POINT
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT { get { return m_VARIATION_POINT; } set { if (value == null) { m_VARIATION_POINT = null; return; } SetElementName(value, "VARIATION-POINT"); m_VARIATION_POINT = value;} }
 		
 		public EVENT_REFF EVENT_REF { get { return m_EVENT_REF; } set { if (value == null) { m_EVENT_REF = null; return; } SetElementName(value, "EVENT-REF"); m_EVENT_REF = value;} }

@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Implements: http://autosar.org/schema/r4.0:BUS-DEPENDENT-NM-ECUS
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "BUS-DEPENDENT-NM-ECUS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BUS-DEPENDENT-NM-ECUS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class BUS_DEPENDENT_NM_ECUS: XmlCommonBase
 	{
 		/// <summary>

@@ -9,14 +9,14 @@ namespace AR
 	/// It holds the three attributes S, T and UUID, plus a fixed sequence of child elements.
 	/// SHORT-NAME is the only child that has to be present.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "BUS-MIRROR-CHANNEL-MAPPING-USER-DEFINED", "http://autosar.org/schema/r4.0", true, false, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BUS-MIRROR-CHANNEL-MAPPING-USER-DEFINED", "http://autosar.org/schema/r4.0", true, false, false )]
 	public class BUS_MIRROR_CHANNEL_MAPPING_USER_DEFINED : XmlCommonBase
 	{
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBD m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -93,7 +93,7 @@ namespace AR
             newObj.m_SHORT_NAME_FRAGMENTS = null;
             if( m_SHORT_NAME_FRAGMENTS != null )
             {
-                newObj.m_SHORT_NAME_FRAGMENTS = ( SHORT_NAME_FRAGMENTSBD )m_SHORT_NAME_FRAGMENTS.Clone();
+                newObj.m_SHORT_NAME_FRAGMENTS = ( SHORT_NAME_FRAGMENTS )m_SHORT_NAME_FRAGMENTS.Clone();
             }
             newObj.m_LONG_NAME = null;
             if( m_LONG_NAME != null )
@@ -163,7 +163,7 @@ namespace AR
 
 		#region AttributeProperties
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.LITERAL, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public String S
         {
             get
@@ -188,7 +188,7 @@ namespace AR
         /// T only accepts a date, optionally followed by a time and a zone. For example
         /// "2020-01-31" and "2020-01-31T08:15:00+01:00" both pass, while "2020-1-31" fails.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.LITERAL, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
         public String T
         {
             get
@@ -212,7 +212,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.LITERAL, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public String UUID
         {
             get
@@ -237,7 +237,7 @@ namespace AR
         /// <summary>
         /// Mandatory child: the setter throws on null instead of clearing the element.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -260,7 +260,7 @@ namespace AR
         /// Optional children all follow one pattern: null clears the element, and any other value
         /// is renamed to this element's tag before it is stored.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSBD SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -277,7 +277,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -293,7 +293,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -309,7 +309,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -325,7 +325,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -341,7 +341,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -372,7 +372,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
         {
             get { return m_VARIATION_POINT; }

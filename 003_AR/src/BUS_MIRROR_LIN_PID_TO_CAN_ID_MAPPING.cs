@@ -8,7 +8,7 @@ namespace AR
 	/// Links a source LIN PID reference to the CAN identifier it is remapped to. Both children are
 	/// optional and start as null.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "BUS-MIRROR-LIN-PID-TO-CAN-ID-MAPPING", "http://autosar.org/schema/r4.0", true, false, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BUS-MIRROR-LIN-PID-TO-CAN-ID-MAPPING", "http://autosar.org/schema/r4.0", true, false, false )]
 	public class BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING : XmlCommonBase
 	{
         protected string m_S;
@@ -68,7 +68,7 @@ namespace AR
 
 		#region AttributeProperties
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.LITERAL, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public String S
         {
             get
@@ -93,7 +93,7 @@ namespace AR
         /// T uses the same date or date-time format rule as on the other types, and it is checked
         /// before the value is stored.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.LITERAL, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
         public String T
         {
             get

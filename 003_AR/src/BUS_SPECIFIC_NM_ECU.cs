@@ -7,7 +7,7 @@ namespace AR
 	/// Network management settings for one bus, held as a single optional group. This type has no
 	/// attributes of its own.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "BUS-SPECIFIC-NM-ECU", "http://autosar.org/schema/r4.0", true, false, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BUS-SPECIFIC-NM-ECU", "http://autosar.org/schema/r4.0", true, false, false )]
 	public class BUS_SPECIFIC_NM_ECU : XmlCommonBase
 	{
         protected NM_ECU_SeqC_BUS_SPECIFIC_NM_ECU_Group m_NM_ECU_SeqC_BUS_SPECIFIC_NM_ECU_Group;

@@ -8,7 +8,7 @@ namespace AR
 	/// A byte order value held as element text. The text is not restricted to a list of allowed
 	/// values here.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "BYTE-ORDER-ENUM", "http://autosar.org/schema/r4.0", true, false, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BYTE-ORDER-ENUM", "http://autosar.org/schema/r4.0", true, false, false )]
 	public class BYTE_ORDER_ENUM : XmlCommonBase
 	{
         protected string m_S;
@@ -55,7 +55,7 @@ namespace AR
 
 		#region AttributeProperties
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.LITERAL, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public String S
         {
             get
@@ -76,7 +76,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.LITERAL, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
         public String T
         {
             get
@@ -104,7 +104,7 @@ namespace AR
         /// This is the element's text content, not a child element. There is no null check here, so
         /// any null handling is left to WhitespaceUtils.Preserve.
         /// </summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.LITERAL, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public String PrimitiveValue
         {
             get { return _primitiveValue; }

@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Wrapper for a list of BYTE-VALUE integers.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "BYTE-VALUES", "http://autosar.org/schema/r4.0", true, false, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BYTE-VALUES", "http://autosar.org/schema/r4.0", true, false, false )]
 	public class BYTE_VALUES : XmlCommonBase
 	{
         protected XmlObjectCollection<INTEGER> m_BYTE_VALUE;

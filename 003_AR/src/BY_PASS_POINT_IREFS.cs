@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Wrapper for any number of BY-PASS-POINT-IREF entries: from zero up to no upper limit.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "BY-PASS-POINT-IREFS", "http://autosar.org/schema/r4.0", true, false, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BY-PASS-POINT-IREFS", "http://autosar.org/schema/r4.0", true, false, false )]
 	public class BY_PASS_POINT_IREFS : XmlCommonBase
 	{
         protected XmlObjectCollection<ANY_INSTANCE_REF> m_BY_PASS_POINT_IREF;

@@ -11,8 +11,6 @@ namespace AR
 	/// Binds the UNIT-GROUP-REF element of the r4.0 namespace; UNIT_GROUP_REFI below has the same
 	/// members and rules, so a change to one usually needs the same change in the other.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlBinding(Name="UNIT-GROUP-REF", Namespace="http://autosar.org/schema/r4.0", TypeName="UNIT_GROUP_REFH", UseGenericTypes=true, UseNullableTypes=true, VariableString="XmlProject1")]
-	[global::LiquidTechnologies.Runtime.MixedContentInfoAttribute((global::LiquidTechnologies.Runtime.MixedContentType)23, (string)null, (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, null, -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 	public class UNIT_GROUP_REFH : global::AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, ICloneable
 	{
 		#region attributes
@@ -217,8 +215,6 @@ namespace AR
 	/// Twin of UNIT_GROUP_REFH for the same element name and namespace, bound under its own type
 	/// name with identical fields and checks.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlBinding(Name="UNIT-GROUP-REF", Namespace="http://autosar.org/schema/r4.0", TypeName="UNIT_GROUP_REFI", UseGenericTypes=true, UseNullableTypes=true, VariableString="XmlProject1")]
-	[global::LiquidTechnologies.Runtime.MixedContentInfoAttribute((global::LiquidTechnologies.Runtime.MixedContentType)23, (string)null, (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)1, null, -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 	public class UNIT_GROUP_REFI : global::AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, ICloneable
 	{
 		#region attributes

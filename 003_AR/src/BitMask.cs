@@ -10,7 +10,7 @@ namespace AR
     /// TargetNamespace and Namespace, and all five must change together.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -99,7 +99,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -135,7 +135,7 @@ namespace AR
     /// Keep the namespace literal equal in all five places it appears.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -201,7 +201,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -230,7 +230,7 @@ namespace AR
     /// namespace literal must stay equal wherever it is repeated.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -296,7 +296,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -325,7 +325,7 @@ namespace AR
     /// namespace. All five namespace literals must stay equal.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -390,7 +390,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -419,7 +419,7 @@ namespace AR
     /// must match the collection, the property attribute, TargetNamespace and Namespace.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -485,7 +485,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -514,7 +514,7 @@ namespace AR
     /// literal must stay equal in all five places.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -579,7 +579,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -608,7 +608,7 @@ namespace AR
     /// literal must change together.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -673,7 +673,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -702,7 +702,7 @@ namespace AR
     /// namespace.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -767,7 +767,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -796,7 +796,7 @@ namespace AR
     /// collection, the property attribute and both namespace getters.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -860,7 +860,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -888,7 +888,7 @@ namespace AR
     /// Same shape as ANNOTATIONSNA, mapping ANNOTATIONS with ANNOTATION children.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -952,7 +952,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -980,7 +980,7 @@ namespace AR
     /// Same shape as ANNOTATIONSNA. Keep every repeat of the namespace literal equal.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -1045,7 +1045,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -1073,7 +1073,7 @@ namespace AR
     /// Same shape as ANNOTATIONSNA, mapping ANNOTATIONS in the r4.0 namespace.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -1138,7 +1138,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -1166,7 +1166,7 @@ namespace AR
     /// Same shape as ANNOTATIONSNA, with ANNOTATION children under ANNOTATIONS.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -1230,7 +1230,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -1259,7 +1259,7 @@ namespace AR
     /// together.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-                   XmlObjectBase.XmlElementType.Normal,
+                   XmlObjectBase.XmlElementType.Element,
                    "ANNOTATIONS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -1324,7 +1324,7 @@ namespace AR
 
         [ElementInfoSeqClsCol("ANNOTATION",
                               "http://autosar.org/schema/r4.0",
-                              XmlElementType.Normal)]
+                              XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get

@@ -3,7 +3,6 @@ namespace AR
 	using System;
 	using AUTOSAR_00048Lib;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Xml;
 	using System.Xml.Schema;
 
 	#region CALIBRATION-PARAMETER-VALUE-SET-REF
@@ -11,7 +10,7 @@ namespace AR
 	/// Maps to CALIBRATION-PARAMETER-VALUE-SET-REF. Apart from its attributes, the element carries
 	/// its own text content, the reference path held in PrimitiveValue.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "CALIBRATION-PARAMETER-VALUE-SET-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CALIBRATION-PARAMETER-VALUE-SET-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CALIBRATION_PARAMETER_VALUE_SET_REF : XmlCommonBase, IREF
 	{
 		protected string m_S;
@@ -75,7 +74,7 @@ namespace AR
 			}
 		}
 		#region S
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -97,7 +96,7 @@ namespace AR
 		#endregion
 
 		#region T
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -124,7 +123,7 @@ namespace AR
 		/// BASE must start with a letter, followed by letters, digits or underscores. The 128 in
 		/// the attribute is taken as the maximum length, so "Pkg_1" passes and "1Pkg" fails.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -147,7 +146,7 @@ namespace AR
 		#endregion
 
 		#region BLUEPRINT_VALUE
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -173,7 +172,7 @@ namespace AR
 		/// INDEX accepts decimal, hex, binary or octal text, for example "0", "+12", "0x1F",
 		/// "0b101" or "017". "012" is read as octal, and "-1" is rejected.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -200,7 +199,7 @@ namespace AR
 		/// DEST is converted to and from its XML text by the named functions in Enumerations. The
 		/// setter has no null case because an enum value always exists.
 		/// </summary>
-		[AttributeInfoEnum("DEST", "", typeof(AUTOSAR_00048Lib.Enumerations), "CALIBRATION_PARAMETER_VALUE_SET__SUBTYPES_ENUMFromString", "CALIBRATION_PARAMETER_VALUE_SET__SUBTYPES_ENUMToString", null)]
+		[AttributeInfoEnum("DEST", "", typeof(global::AR.Enumerations), "CALIBRATION_PARAMETER_VALUE_SET__SUBTYPES_ENUMFromString", "CALIBRATION_PARAMETER_VALUE_SET__SUBTYPES_ENUMToString", null)]
 		public Enumerations.CALIBRATION_PARAMETER_VALUE_SET__SUBTYPES_ENUM DEST
 		{
 			get
@@ -221,7 +220,7 @@ namespace AR
 		/// letters, digits or underscores. An optional leading "/" makes the path absolute, for
 		/// example "/Pkg/Set1". An empty string does not match this pattern.
 		/// </summary>
-		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

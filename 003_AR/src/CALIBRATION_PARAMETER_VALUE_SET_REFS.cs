@@ -2,13 +2,12 @@ namespace AR
 {
 	using AUTOSAR_00048Lib;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Xml;
 
 	#region CALIBRATION-PARAMETER-VALUE-SET-REFS
 	/// <summary>
 	/// Container element whose only content is a list of value-set references.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "CALIBRATION-PARAMETER-VALUE-SET-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CALIBRATION-PARAMETER-VALUE-SET-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CALIBRATION_PARAMETER_VALUE_SET_REFS : XmlCommonBase
 	{
 		protected XmlObjectCollection<CALIBRATION_PARAMETER_VALUE_SET_REF> m_CALIBRATION_PARAMETER_VALUE_SET_REF;

@@ -10,7 +10,7 @@ namespace AR
    /// appear in the XML. The flags at the end of the attribute are passed to the Liquid XML runtime
    /// as they stand.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, @"CALIBRATION-PARAMETER-VALUE_Seq_IMPL-INIT-VALUE_Group", @"http://autosar.org/schema/r4.0", false, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, @"CALIBRATION-PARAMETER-VALUE_Seq_IMPL-INIT-VALUE_Group", @"http://autosar.org/schema/r4.0", false, false, false)]
    public class CALIBRATION_PARAMETER_VALUE_Seq_IMPL_INIT_VALUE_Group : AUTOSAR_00048Lib.XmlCommonBase
    {
       /// <summary>

@@ -3,7 +3,6 @@ namespace AR
 	using System;
 	using AUTOSAR_00048Lib;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Xml;
 	using System.Xml.Schema;
 
 	#region CALLBACK-HEADER-REF
@@ -11,7 +10,7 @@ namespace AR
 	/// Maps to CALLBACK-HEADER-REF, a reference whose text content is a path and whose DEST
 	/// attribute names the subtype of the target.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "CALLBACK-HEADER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CALLBACK-HEADER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CALLBACK_HEADER_REF : XmlCommonBase, IREF
 	{
 		protected string m_S;
@@ -75,7 +74,7 @@ namespace AR
 			}
 		}
 		#region S
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -97,7 +96,7 @@ namespace AR
 		#endregion
 
 		#region T
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -124,7 +123,7 @@ namespace AR
 		/// BASE has the same rule as on the value-set reference: a leading letter, then letters,
 		/// digits or underscores, with 128 as the limit.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -147,7 +146,7 @@ namespace AR
 		#endregion
 
 		#region BLUEPRINT_VALUE
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -173,7 +172,7 @@ namespace AR
 		/// INDEX accepts decimal, hex, binary or octal forms. A leading "0" followed by digits is
 		/// read as octal, and a sign other than "+" fails.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -196,7 +195,7 @@ namespace AR
 		#endregion
 
 		#region DEST
-		[AttributeInfoEnum("DEST", "", typeof(AUTOSAR_00048Lib.Enumerations), "SERVICE_NEEDS__SUBTYPES_ENUMFromString", "SERVICE_NEEDS__SUBTYPES_ENUMToString", null)]
+		[AttributeInfoEnum("DEST", "", typeof(global::AR.Enumerations), "SERVICE_NEEDS__SUBTYPES_ENUMFromString", "SERVICE_NEEDS__SUBTYPES_ENUMToString", null)]
 		public Enumerations.SERVICE_NEEDS__SUBTYPES_ENUM DEST
 		{
 			get
@@ -217,7 +216,7 @@ namespace AR
 		/// optional leading "/". The value is checked after Preserve and is stored only if the
 		/// check passes.
 		/// </summary>
-		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -4,8 +4,8 @@
     //AR:CALLBACK_HEADER_REFS
     /// <summary><para>DEFINED IN AUTOSAR 4.2.2 : </para>Collection of references to header files declaring callback functions.</summary>
     [LiquidTechnologies.Runtime.XmlObjectInfo(
-    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Normal,
-    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,
+    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
     "CALLBACK-HEADER-REFS",
     "http://autosar.org/schema/r4.0", true, false, false)]
     public class CALLBACK_HEADER_REFS:AUTOSAR_00048Lib.XmlCommonBase

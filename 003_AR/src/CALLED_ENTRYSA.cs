@@ -4,8 +4,8 @@
     //AR:CALLED_ENTRYS
     /// <summary><para>DEFINED IN AUTOSAR 4.2.2 : </para></summary>
     [LiquidTechnologies.Runtime.XmlObjectInfo(
-    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Normal,
-    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,
+    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
     "CALLED-ENTRYS",
     "http://autosar.org/schema/r4.0", true, false, false)]
     public class CALLED_ENTRYSA:AUTOSAR_00048Lib.XmlCommonBase

@@ -8,8 +8,8 @@ namespace AR
     //AR:CALLED_ENTRY_REF
     /// <summary><para>DEFINED IN AUTOSAR 4.2.2 : </para></summary>
     [LiquidTechnologies.Runtime.XmlObjectInfo(
-    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Normal,
-    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,
+    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
     "CALLED-ENTRY-REF",
     "http://autosar.org/schema/r4.0", true, true, false)]
     public class CALLED_ENTRY_REFB:AUTOSAR_00048Lib.XmlCommonBase, AR.IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
@@ -132,7 +132,7 @@ namespace AR
             "S",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.System_String,//Type of string conversion.
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,//Type of string conversion.
             null,// No Min value .
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,//Whitespace rule
             "",//No regex
@@ -161,7 +161,7 @@ namespace AR
             "T",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.System_String,//Type of string conversion.
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,//Type of string conversion.
             null,// No Min value .
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,//Whitespace rule
             @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",//Regex
@@ -192,7 +192,7 @@ namespace AR
             "BASE",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.System_String,//Type of string conversion.
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,//Type of string conversion.
             null,// No Min value .
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,//Whitespace rule
             @"[a-zA-Z][a-zA-Z0-9_]*",//Regex
@@ -222,7 +222,7 @@ namespace AR
             "BLUEPRINT-VALUE",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.System_String,//Type of string conversion.
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,//Type of string conversion.
             null,// No Min value .
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,//Whitespace rule
             "",//No regex
@@ -249,7 +249,7 @@ namespace AR
             "INDEX",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.System_String,//Type of string conversion.
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,//Type of string conversion.
             null,// No Min value .
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,//Whitespace rule
             @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",//Regex
@@ -294,7 +294,7 @@ namespace AR
              #region Property PrimitiveValue for primitive value.
 
                 [LiquidTechnologies.Runtime.PrimitiveValueInfo(
-                LiquidTechnologies.Runtime.Conversions.ConversionType.System_String,
+                LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
                 null,//no minvalue
                 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
                 @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",

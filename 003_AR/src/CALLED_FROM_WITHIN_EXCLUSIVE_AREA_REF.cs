@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -122,7 +122,7 @@ namespace AR
 		//ATTRIBUTE ACCESSORS
 
         //S
-		[AttributeInfoPrimitive("S","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
 			get { return m_S; }
@@ -144,7 +144,7 @@ namespace AR
 			}
 		}
 		//T
-		[AttributeInfoPrimitive("T","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T; }
@@ -168,7 +168,7 @@ namespace AR
 			}
 		}
 		//BASE
-		[AttributeInfoPrimitive("BASE","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -191,7 +191,7 @@ namespace AR
 			}
 		}
 		//BLUEPRINT-VALUE
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -211,7 +211,7 @@ namespace AR
 			}
 		}
 		//INDEX
-		[AttributeInfoPrimitive("INDEX","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -253,7 +253,7 @@ namespace AR
 
 		//Text ACCESSOR
         //PrimitiveValue
-		[PrimitiveValueInfo(ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -390,7 +390,7 @@ namespace AR
 		//ATTRIBUTE ACCESSORS
 
         //S
-		[AttributeInfoPrimitive("S","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
 			get { return m_S; }
@@ -410,7 +410,7 @@ namespace AR
 			}
 		}
 		//T
-		[AttributeInfoPrimitive("T","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T; }
@@ -431,7 +431,7 @@ namespace AR
 			}
 		}
 		//BASE
-		[AttributeInfoPrimitive("BASE","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -452,7 +452,7 @@ namespace AR
 			}
 		}
 		//BLUEPRINT-VALUE
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -472,7 +472,7 @@ namespace AR
 			}
 		}
 		//INDEX
-		[AttributeInfoPrimitive("INDEX","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -512,7 +512,7 @@ namespace AR
 
 		//Text ACCESSOR
         //PrimitiveValue
-		[PrimitiveValueInfo(ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -646,7 +646,7 @@ namespace AR
 		//ATTRIBUTE ACCESSORS
 
         //S
-		[AttributeInfoPrimitive("S","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
 			get { return m_S; }
@@ -666,7 +666,7 @@ namespace AR
 			}
 		}
 		//T
-		[AttributeInfoPrimitive("T","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T; }
@@ -687,7 +687,7 @@ namespace AR
 			}
 		}
 		//BASE
-		[AttributeInfoPrimitive("BASE","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -708,7 +708,7 @@ namespace AR
 			}
 		}
 		//BLUEPRINT-VALUE
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -728,7 +728,7 @@ namespace AR
 			}
 		}
 		//INDEX
-		[AttributeInfoPrimitive("INDEX","",true,ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -768,7 +768,7 @@ namespace AR
 
 		//Text ACCESSOR
         //PrimitiveValue
-		[PrimitiveValueInfo(ConversionType.XsdToken,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

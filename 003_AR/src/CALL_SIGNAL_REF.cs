@@ -4,7 +4,7 @@ namespace AR
   using LiquidTechnologies.Runtime;
   using AUTOSAR_00048Lib;
   
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtElement, XmlObjectBase.XmlElementType.xetClass,"CALL-SIGNAL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"CALL-SIGNAL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class CALL_SIGNAL_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, ICloneable
   {
     protected string m_S;
@@ -67,7 +67,7 @@ namespace AR
     }
   	}
 
-    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -90,7 +90,7 @@ namespace AR
     /// T must be a date, optionally followed by a time with Z or an offset, for example 2010-01-31
     /// or 2010-01-31T12:00:00+01:00.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -116,7 +116,7 @@ namespace AR
     /// BASE is an identifier of at most 128 characters that starts with a letter, such as
     /// Signals_1.
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_
     {
       get
@@ -136,7 +136,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -158,7 +158,7 @@ namespace AR
     /// <summary>
     /// INDEX accepts decimal, hex, binary or octal forms, for example 12, +12, 0x1F, 0b101 or 017.
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX
     {
       get
@@ -199,7 +199,7 @@ namespace AR
     /// The text value is a path of identifiers, each 1 to 128 characters long and optionally
     /// starting with a slash, for example /Pkg/Sig1.
     /// </summary>
-    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get

@@ -7,7 +7,7 @@ namespace AR
   /// <summary>
   /// Same layout as CALL_SIGNAL_REF, but DEST names signal-triggering subtypes.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtElement, XmlObjectBase.XmlElementType.xetClass,"CALL-SIGNAL-TRIGGERING-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"CALL-SIGNAL-TRIGGERING-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class CALL_SIGNAL_TRIGGERING_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, ICloneable
   {
     protected string m_S;
@@ -65,7 +65,7 @@ namespace AR
     }
   	}
 
-    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -87,7 +87,7 @@ namespace AR
     /// <summary>
     /// The date part is required and the time part is optional, for example 2010-01-31T12:00:00Z.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -111,7 +111,7 @@ namespace AR
     /// <summary>
     /// BASE must start with a letter and be at most 128 characters long.
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_
     {
       get
@@ -131,7 +131,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -153,7 +153,7 @@ namespace AR
     /// <summary>
     /// INDEX allows 0, decimal, 0x hex, 0b binary, or octal with a leading 0, such as 017.
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX
     {
       get
@@ -191,7 +191,7 @@ namespace AR
     /// The text value is a slash-separated identifier path; each segment starts with a letter and
     /// is at most 128 characters.
     /// </summary>
-    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get

@@ -7,7 +7,7 @@ namespace AR
   /// This enum-like element keeps its text value as a plain string with no pattern, so any text is
   /// accepted.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtElement, XmlObjectBase.XmlElementType.xetClass,"CALPRM-AXIS-CATEGORY-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"CALPRM-AXIS-CATEGORY-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
   public class CALPRM_AXIS_CATEGORY_ENUM: AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S;
@@ -51,7 +51,7 @@ namespace AR
     }
   	}
 
-    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -73,7 +73,7 @@ namespace AR
     /// <summary>
     /// T is a date with an optional time and zone, for example 2010-01-31T08:30:00-05:00.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -95,7 +95,7 @@ namespace AR
     }
 	
 	
-    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get

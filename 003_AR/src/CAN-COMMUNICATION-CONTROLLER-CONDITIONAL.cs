@@ -7,7 +7,7 @@ namespace AR {
     /// One conditional entry inside CAN-COMMUNICATION-CONTROLLER-VARIANTS, with its own optional
     /// VARIATION-POINT.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.CompositeLevel, "CAN-COMMUNICATION-CONTROLLER-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CAN-COMMUNICATION-CONTROLLER-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CAN_COMMUNICATION_CONTROLLER_CONDITIONAL : XmlCommonBase {
         protected string m_S;
         protected string m_T;
@@ -65,7 +65,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1L, -1L, -1L, null)]
         public string S {
             get {
                 return this.m_S;
@@ -80,7 +80,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0" +
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0" +
             "-9]{2})))?", -1, -1, "", "", "", "", -1L, -1L, -1L, null)]
         public string T {
             get {
@@ -133,7 +133,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompositeLevel, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;

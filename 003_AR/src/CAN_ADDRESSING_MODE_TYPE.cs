@@ -6,7 +6,7 @@ namespace AR
   /// <summary>
   /// Same shape as CALPRM_AXIS_CATEGORY_ENUM, with no pattern on the text value.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtElement, XmlObjectBase.XmlElementType.xetClass,"CAN-ADDRESSING-MODE-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"CAN-ADDRESSING-MODE-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class CAN_ADDRESSING_MODE_TYPE: AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S;
@@ -50,7 +50,7 @@ namespace AR
     }
   	}
 
-    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -72,7 +72,7 @@ namespace AR
     /// <summary>
     /// T must be a date, optionally with a time and Z or an offset, for example 2010-01-31.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -94,7 +94,7 @@ namespace AR
     }
 	
 	
-    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get

@@ -1,5 +1,4 @@
 using AUTOSAR_00048Lib;
-using AUTOSAR_00048Lib.Utils;
 using System.Xml;
 using LiquidTechnologies.Runtime;
 namespace AR
@@ -8,7 +7,7 @@ namespace AR
 	/// A choice group: at most one of the six channel fields is set at a time, and
 	/// ChoiceSelectedElement names which one, or is empty when none is.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlChoiceElement, XmlObjectBase.XmlElementType.XmlComplexGroup, "CAN-CLUSTER-CONDITIONAL_Seq_PHYSICAL-CHANNELS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "CAN-CLUSTER-CONDITIONAL_Seq_PHYSICAL-CHANNELS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class CAN_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group : XmlCommonBase
 	{
 		#region Variables

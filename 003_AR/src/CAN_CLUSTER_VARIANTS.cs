@@ -1,11 +1,10 @@
 using AUTOSAR_00048Lib;
-using AUTOSAR_00048Lib.Utils;
 using System.Xml;
 using LiquidTechnologies.Runtime;
 namespace AR
 {
 	///<summary>CAN-CLUSTER-VARIANTS</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlAllElement, XmlObjectBase.XmlElementType.XmlComplexObject, "CAN-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CAN-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CAN_CLUSTER_VARIANTS : XmlCommonBase
 	{
 		#region Variables

@@ -19,7 +19,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSRB m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -124,7 +124,7 @@ namespace AR
 				copy.m_SHORT_NAME = (AR.IDENTIFIER)((AR.IDENTIFIER)m_SHORT_NAME).Clone();
 			copy.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				copy.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSRB)((AR.SHORT_NAME_FRAGMENTSRB)m_SHORT_NAME_FRAGMENTS).Clone();
+				copy.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)((AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS).Clone();
 			copy.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
 				copy.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)((AR.MULTILANGUAGE_LONG_NAME)m_LONG_NAME).Clone();
@@ -274,7 +274,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSRB SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -587,7 +587,7 @@ namespace AR
 	/// Holds exactly one of a frame port, an I-PDU port or an I-signal port. It is a pseudo
 	/// element, so it has no XML tag of its own and its chosen child is written in its place.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Pseudo, "CAN-COMMUNICATION-CONNECTOR_SeqC_ECU-COMM-PORT-INSTANCES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "CAN-COMMUNICATION-CONNECTOR_SeqC_ECU-COMM-PORT-INSTANCES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class CAN_COMMUNICATION_CONNECTOR_SeqC_ECU_COMM_PORT_INSTANCES_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Member Variables

@@ -8,7 +8,7 @@ namespace AR {
     /// one attribute or child element, and the property setters keep child element names in step
     /// with the XML they write.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.CompositeLevel, "CAN-COMMUNICATION-CONTROLLER", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CAN-COMMUNICATION-CONTROLLER", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CAN_COMMUNICATION_CONTROLLER : XmlCommonBase {
         /// <summary>
         /// Backing fields for the S, T and UUID attributes; null means the attribute is absent.
@@ -24,13 +24,13 @@ namespace AR {
         /// <summary>
         /// The remaining child elements are optional and stay null until assigned.
         /// </summary>
-        protected SHORT_NAME_FRAGMENTSKJ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSKX m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected CAN_COMMUNICATION_CONTROLLER_VARIANTS m_CAN_COMMUNICATION_CONTROLLER_VARIANTS;
         
@@ -88,7 +88,7 @@ namespace AR {
             }
             _tmpCast.m_SHORT_NAME_FRAGMENTS = null;
             if ((m_SHORT_NAME_FRAGMENTS != null)) {
-                _tmpCast.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSKJ)(m_SHORT_NAME_FRAGMENTS.Clone()));
+                _tmpCast.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             _tmpCast.m_LONG_NAME = null;
             if ((m_LONG_NAME != null)) {
@@ -112,7 +112,7 @@ namespace AR {
             }
             _tmpCast.m_ANNOTATIONS = null;
             if ((m_ANNOTATIONS != null)) {
-                _tmpCast.m_ANNOTATIONS = ((ANNOTATIONSKX)(m_ANNOTATIONS.Clone()));
+                _tmpCast.m_ANNOTATIONS = ((ANNOTATIONS)(m_ANNOTATIONS.Clone()));
             }
             _tmpCast.m_VARIATION_POINT = null;
             if ((m_VARIATION_POINT != null)) {
@@ -133,7 +133,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1L, -1L, -1L, null)]
         public string S {
             get {
                 return this.m_S;
@@ -154,7 +154,7 @@ namespace AR {
         /// T must be a date in yyyy-mm-dd form, optionally followed by a time and then Z or an hour
         /// offset, for example 2020-01-31 or 2020-01-31T08:00:00+01:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0" +
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0" +
             "-9]{2})))?", -1, -1, "", "", "", "", -1L, -1L, -1L, null)]
         public string T {
             get {
@@ -173,7 +173,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID {
             get {
                 return this.m_UUID;
@@ -188,7 +188,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompositeLevel, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
             get {
                 return this.m_SHORT_NAME;
@@ -210,7 +210,7 @@ namespace AR {
         /// This property has no element attribute; it still renames the assigned value to
         /// SHORT-NAME-FRAGMENTS.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSKJ SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }
@@ -226,7 +226,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompositeLevel, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return this.m_LONG_NAME;
@@ -241,7 +241,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompositeLevel, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return this.m_DESC;
@@ -256,7 +256,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompositeLevel, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get {
                 return this.m_CATEGORY;
@@ -271,7 +271,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompositeLevel, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return this.m_ADMIN_DATA;
@@ -286,7 +286,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompositeLevel, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return this.m_INTRODUCTION;
@@ -305,7 +305,7 @@ namespace AR {
         /// Like SHORT_NAME_FRAGMENTS, carries no element attribute but is renamed to ANNOTATIONS on
         /// assignment.
         /// </summary>
-        public ANNOTATIONSKX ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
             }
@@ -319,7 +319,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompositeLevel, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;

@@ -6,7 +6,7 @@ namespace AR {
     /// <summary>
     /// Container for any number of conditional controller entries.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.CompositeLevel, "CAN-COMMUNICATION-CONTROLLER-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CAN-COMMUNICATION-CONTROLLER-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CAN_COMMUNICATION_CONTROLLER_VARIANTS : XmlCommonBase {
         protected XmlObjectCollection<CAN_COMMUNICATION_CONTROLLER_CONDITIONAL> m_CAN_COMMUNICATION_CONTROLLER_CONDITIONAL;
         

@@ -6,7 +6,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Localised, XmlObjectBase.XmlElementType.Normal, "CAN-CONTROLLER-ATTRIBUTES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CAN-CONTROLLER-ATTRIBUTES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CAN_CONTROLLER_ATTRIBUTESA : XmlCommonBase
     {
         protected TTCAN_COMMUNICATION_CONTROLLER_CONDITIONAL_SeqA_CAN_CONTROLLER_ATTRIBUTES_Group m_TTCAN_COMMUNICATION_CONTROLLER_CONDITIONAL_SeqA_CAN_CONTROLLER_ATTRIBUTES_Group;

@@ -7,7 +7,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Localised, XmlObjectBase.XmlElementType.Normal, "CAN-CONTROLLER-CONFIGURATION-REQUIREMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CAN-CONTROLLER-CONFIGURATION-REQUIREMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CAN_CONTROLLER_CONFIGURATION_REQUIREMENTS : XmlCommonBase
     {
         protected string m_S;
@@ -22,7 +22,7 @@ namespace AR
         protected float_ m_MIN_SYNC_JUMP_WIDTH;
 
         //no validation since this is not generic enough
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
                 get {
                     return m_S;
@@ -43,7 +43,7 @@ namespace AR
 
 
 
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
                 get {
                     return m_T;

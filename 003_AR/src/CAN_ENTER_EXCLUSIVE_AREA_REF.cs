@@ -76,7 +76,7 @@ namespace AR
 		/// <summary>
 		/// GetS/SetS gets or sets the value of the S attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("S","", true, Conversions.ConversionType.SchemaString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S","", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -100,7 +100,7 @@ namespace AR
 		/// <summary>
 		/// GetT/SetT gets or sets the value of the T attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("T","", true, Conversions.ConversionType.SchemaString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T","", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -125,7 +125,7 @@ namespace AR
 		/// <summary>
 		/// GetBASE/SetBASE gets or sets the value of the BASE attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","", true, Conversions.ConversionType.SchemaString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE","", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -152,7 +152,7 @@ namespace AR
 		/// <summary>
 		/// GetBLUEPRINT_VALUE/SetBLUEPRINT_VALUE gets or sets the value of the BLUEPRINT-VALUE attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, Conversions.ConversionType.SchemaString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -176,7 +176,7 @@ namespace AR
 		/// <summary>
 		/// GetINDEX/SetINDEX gets or sets the value of the INDEX attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","", true, Conversions.ConversionType.SchemaString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX","", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -220,7 +220,7 @@ namespace AR
 		/// <summary>
 		/// GetPrimitiveValue/SetPrimitiveValue gets or sets the primitive value.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.SchemaString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -6,7 +6,7 @@ namespace AR {
     /// Maps to the CAN-ENTER-EXCLUSIVE-AREA-REFS element; its only content is a list of
     /// CAN-ENTER-EXCLUSIVE-AREA-REF children.
     /// </summary>
-    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "CAN-ENTER-EXCLUSIVE-AREA-REFS", "http://autosar.org/schema/r4.0")]
+    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CAN-ENTER-EXCLUSIVE-AREA-REFS", "http://autosar.org/schema/r4.0")]
     public class CAN_ENTER_EXCLUSIVE_AREA_REFSC : AUTOSAR_00048Lib.XmlCommonBase {
         
         /// <summary>

@@ -6,7 +6,7 @@ namespace AR {
     /// Maps to the CAN-FRAME element. SHORT-NAME is the only child that is always present; every
     /// other child and the S, T and UUID attributes start out null, meaning absent.
     /// </summary>
-    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "CAN-FRAME", "http://autosar.org/schema/r4.0")]
+    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CAN-FRAME", "http://autosar.org/schema/r4.0")]
     public class CAN_FRAME : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected string m_S;
@@ -17,7 +17,7 @@ namespace AR {
         
         protected IDENTIFIER m_SHORT_NAME;
         
-        protected SHORT_NAME_FRAGMENTSFK m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -29,7 +29,7 @@ namespace AR {
         
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        protected ANNOTATIONSFE m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         
         protected VARIATION_POINT m_VARIATION_POINT;
         
@@ -98,7 +98,7 @@ namespace AR {
             // Clone the SHORT-NAME-FRAGMENTS
             newCAN_FRAME.m_SHORT_NAME_FRAGMENTS = null;
             if ((m_SHORT_NAME_FRAGMENTS != null)) {
-                newCAN_FRAME.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSFK)(m_SHORT_NAME_FRAGMENTS.Clone()));
+                newCAN_FRAME.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             // Clone the LONG-NAME
             newCAN_FRAME.m_LONG_NAME = null;
@@ -128,7 +128,7 @@ namespace AR {
             // Clone the ANNOTATIONS
             newCAN_FRAME.m_ANNOTATIONS = null;
             if ((m_ANNOTATIONS != null)) {
-                newCAN_FRAME.m_ANNOTATIONS = ((ANNOTATIONSFE)(m_ANNOTATIONS.Clone()));
+                newCAN_FRAME.m_ANNOTATIONS = ((ANNOTATIONS)(m_ANNOTATIONS.Clone()));
             }
             // Clone the VARIATION-POINT
             newCAN_FRAME.m_VARIATION_POINT = null;
@@ -154,7 +154,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S {
             get {
                 return m_S;
@@ -175,7 +175,7 @@ namespace AR {
         /// T holds a date, optionally followed by a time with Z or a +hh:mm or -hh:mm offset, for
         /// example "2010-05-01" or "2010-05-01T12:30:00+02:00".
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T {
             get {
                 return m_T;
@@ -195,7 +195,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID {
             get {
                 return m_UUID;
@@ -216,7 +216,7 @@ namespace AR {
         /// Mandatory element: the setter rejects null, unlike the optional children below, which
         /// treat null as "absent".
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
         public IDENTIFIER SHORT_NAME {
             get {
                 return m_SHORT_NAME;
@@ -238,7 +238,7 @@ namespace AR {
         /// SHORT-NAME-FRAGMENTS before it is stored. The same pattern repeats for each optional
         /// child below.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSFK SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return m_SHORT_NAME_FRAGMENTS;
             }
@@ -254,7 +254,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return m_LONG_NAME;
@@ -271,7 +271,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return m_DESC;
@@ -288,7 +288,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get {
                 return m_CATEGORY;
@@ -305,7 +305,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return m_ADMIN_DATA;
@@ -322,7 +322,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return m_INTRODUCTION;
@@ -339,7 +339,7 @@ namespace AR {
             }
         }
         
-        public ANNOTATIONSFE ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return m_ANNOTATIONS;
             }
@@ -355,7 +355,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return m_VARIATION_POINT;

@@ -12,7 +12,7 @@ namespace AR
   /// element name and namespace here must match the strings in the constructor, TargetNamespace and
   /// Namespace, or reading and writing will disagree on the tag.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexElement, "CAN-NM-CLUSTER", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CAN-NM-CLUSTER", "http://autosar.org/schema/r4.0", true, false, false)]
   public class CAN_NM_CLUSTER : XmlCommonBase
   {
     /// <summary>
@@ -125,7 +125,7 @@ namespace AR
       clone.m_INTRODUCTION = null;
       if (m_INTRODUCTION != null) clone.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
       clone.m_ANNOTATIONS = null;
-      if (m_ANNOTATIONS != null) clone.m_ANNOTATIONS = (ANNOTATIONSBcO)m_ANNOTATIONS.Clone();
+      if (m_ANNOTATIONS != null) clone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
       clone.m_COMMUNICATION_CLUSTER_REF = null;
       if (m_COMMUNICATION_CLUSTER_REF != null) clone.m_COMMUNICATION_CLUSTER_REF = (COMMUNICATION_CLUSTER_REFM)m_COMMUNICATION_CLUSTER_REF.Clone();
       clone.m_NM_CHANNEL_ID = null;
@@ -218,7 +218,7 @@ namespace AR
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSBcO m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected COMMUNICATION_CLUSTER_REFM m_COMMUNICATION_CLUSTER_REF;
     protected POSITIVE_INTEGER m_NM_CHANNEL_ID;
     protected boolean_ m_NM_CHANNEL_SLEEP_MASTER;
@@ -248,7 +248,7 @@ namespace AR
     protected TIME_VALUE m_NM_WAIT_BUS_SLEEP_TIME;
 
     // Attribute Property Accessor Methods
-    [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1,  -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1,  -1, null)]
     public  string S
     {
       get
@@ -279,7 +279,7 @@ namespace AR
     /// hh:mm offset. A plain date passes, and so does a date with a time and "Z". A time without a
     /// zone does not match.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1,  -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1,  -1, null)]
     public  string T
     {
       get
@@ -306,7 +306,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1,  -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1,  -1, null)]
     public  string UUID
     {
       get
@@ -328,7 +328,7 @@ namespace AR
     }
 
     // Element Property Accessor Methods
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -349,7 +349,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(SHORT_NAME_FRAGMENTSBdP))]
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSBdP))]
     public SHORT_NAME_FRAGMENTSBdP SHORT_NAME_FRAGMENTS
     {
       get
@@ -376,7 +376,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -397,7 +397,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -418,7 +418,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -439,7 +439,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -460,7 +460,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -481,8 +481,8 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(ANNOTATIONSBcO))]
-    public ANNOTATIONSBcO ANNOTATIONS
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+    public ANNOTATIONS ANNOTATIONS
     {
       get
       {
@@ -502,7 +502,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("COMMUNICATION-CLUSTER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(COMMUNICATION_CLUSTER_REFM))]
+    [ElementInfoSeqClsOpt("COMMUNICATION-CLUSTER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COMMUNICATION_CLUSTER_REFM))]
     public COMMUNICATION_CLUSTER_REFM COMMUNICATION_CLUSTER_REF
     {
       get
@@ -527,7 +527,7 @@ namespace AR
     /// NM-CHANNEL-ID is a SimpleElement, so it holds a single text value. The ComplexElement
     /// children above, such as ADMIN-DATA or NM-NODES, carry nested content of their own.
     /// </summary>
-    [ElementInfoSeqClsMulAttribute("NM-CHANNEL-ID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(POSITIVE_INTEGER))]
+    [ElementInfoSeqClsOpt("NM-CHANNEL-ID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER NM_CHANNEL_ID
     {
       get
@@ -548,7 +548,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-CHANNEL-SLEEP-MASTER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(boolean_))]
+    [ElementInfoSeqClsOpt("NM-CHANNEL-SLEEP-MASTER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ NM_CHANNEL_SLEEP_MASTER
     {
       get
@@ -573,7 +573,7 @@ namespace AR
     /// NM-NODES is held as one NM_NODESD object. Whatever nodes it contains live inside that
     /// object, and this property replaces the whole object at once.
     /// </summary>
-    [ElementInfoSeqClsMulAttribute("NM-NODES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(NM_NODESD))]
+    [ElementInfoSeqClsOpt("NM-NODES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NM_NODESD))]
     public NM_NODESD NM_NODES
     {
       get
@@ -594,7 +594,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-NODE-DETECTION-ENABLED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(boolean_))]
+    [ElementInfoSeqClsOpt("NM-NODE-DETECTION-ENABLED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ NM_NODE_DETECTION_ENABLED
     {
       get
@@ -615,7 +615,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-NODE-ID-ENABLED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(boolean_))]
+    [ElementInfoSeqClsOpt("NM-NODE-ID-ENABLED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ NM_NODE_ID_ENABLED
     {
       get
@@ -636,7 +636,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-PNC-PARTICIPATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(boolean_))]
+    [ElementInfoSeqClsOpt("NM-PNC-PARTICIPATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ NM_PNC_PARTICIPATION
     {
       get
@@ -657,7 +657,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-REPEAT-MSG-IND-ENABLED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(boolean_))]
+    [ElementInfoSeqClsOpt("NM-REPEAT-MSG-IND-ENABLED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ NM_REPEAT_MSG_IND_ENABLED
     {
       get
@@ -678,7 +678,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-SYNCHRONIZING-NETWORK", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(boolean_))]
+    [ElementInfoSeqClsOpt("NM-SYNCHRONIZING-NETWORK", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ NM_SYNCHRONIZING_NETWORK
     {
       get
@@ -699,7 +699,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get
@@ -720,7 +720,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-BUSLOAD-REDUCTION-ACTIVE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(boolean_))]
+    [ElementInfoSeqClsOpt("NM-BUSLOAD-REDUCTION-ACTIVE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ NM_BUSLOAD_REDUCTION_ACTIVE
     {
       get
@@ -746,7 +746,7 @@ namespace AR
     /// NM-CBV-POSITION and NM-NID-POSITION. Keep the type in the attribute, the field and the Clone
     /// cast identical when changing one of them.
     /// </summary>
-    [ElementInfoSeqClsMulAttribute("NM-CAR-WAKE-UP-BIT-POSITION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(POSITIVE_INTEGER))]
+    [ElementInfoSeqClsOpt("NM-CAR-WAKE-UP-BIT-POSITION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER NM_CAR_WAKE_UP_BIT_POSITION
     {
       get
@@ -767,7 +767,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-CAR-WAKE-UP-FILTER-ENABLED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(boolean_))]
+    [ElementInfoSeqClsOpt("NM-CAR-WAKE-UP-FILTER-ENABLED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ NM_CAR_WAKE_UP_FILTER_ENABLED
     {
       get
@@ -788,7 +788,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-CAR-WAKE-UP-FILTER-NODE-ID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(POSITIVE_INTEGER))]
+    [ElementInfoSeqClsOpt("NM-CAR-WAKE-UP-FILTER-NODE-ID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER NM_CAR_WAKE_UP_FILTER_NODE_ID
     {
       get
@@ -809,7 +809,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-CAR-WAKE-UP-RX-ENABLED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(boolean_))]
+    [ElementInfoSeqClsOpt("NM-CAR-WAKE-UP-RX-ENABLED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ NM_CAR_WAKE_UP_RX_ENABLED
     {
       get
@@ -834,7 +834,7 @@ namespace AR
     /// NM-CBV-POSITION is typed INTEGER, not POSITIVE_INTEGER. This typed field does not rule out
     /// zero or a negative value, so any check has to come from INTEGER itself.
     /// </summary>
-    [ElementInfoSeqClsMulAttribute("NM-CBV-POSITION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(INTEGER))]
+    [ElementInfoSeqClsOpt("NM-CBV-POSITION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER))]
     public INTEGER NM_CBV_POSITION
     {
       get
@@ -855,7 +855,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-CHANNEL-ACTIVE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(boolean_))]
+    [ElementInfoSeqClsOpt("NM-CHANNEL-ACTIVE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ NM_CHANNEL_ACTIVE
     {
       get
@@ -880,7 +880,7 @@ namespace AR
     /// The timing elements share TIME_VALUE. Their unit and range come from that type, not from
     /// this class, which stores whatever object it is given.
     /// </summary>
-    [ElementInfoSeqClsMulAttribute("NM-IMMEDIATE-NM-CYCLE-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(TIME_VALUE))]
+    [ElementInfoSeqClsOpt("NM-IMMEDIATE-NM-CYCLE-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE NM_IMMEDIATE_NM_CYCLE_TIME
     {
       get
@@ -901,7 +901,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-IMMEDIATE-NM-TRANSMISSIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(POSITIVE_INTEGER))]
+    [ElementInfoSeqClsOpt("NM-IMMEDIATE-NM-TRANSMISSIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER NM_IMMEDIATE_NM_TRANSMISSIONS
     {
       get
@@ -922,7 +922,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-MESSAGE-TIMEOUT-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(TIME_VALUE))]
+    [ElementInfoSeqClsOpt("NM-MESSAGE-TIMEOUT-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE NM_MESSAGE_TIMEOUT_TIME
     {
       get
@@ -943,7 +943,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-MSG-CYCLE-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(TIME_VALUE))]
+    [ElementInfoSeqClsOpt("NM-MSG-CYCLE-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE NM_MSG_CYCLE_TIME
     {
       get
@@ -964,7 +964,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-NETWORK-TIMEOUT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(TIME_VALUE))]
+    [ElementInfoSeqClsOpt("NM-NETWORK-TIMEOUT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE NM_NETWORK_TIMEOUT
     {
       get
@@ -985,7 +985,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-NID-POSITION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(INTEGER))]
+    [ElementInfoSeqClsOpt("NM-NID-POSITION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER))]
     public INTEGER NM_NID_POSITION
     {
       get
@@ -1006,7 +1006,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-REMOTE-SLEEP-INDICATION-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(TIME_VALUE))]
+    [ElementInfoSeqClsOpt("NM-REMOTE-SLEEP-INDICATION-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE NM_REMOTE_SLEEP_INDICATION_TIME
     {
       get
@@ -1027,7 +1027,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-REPEAT-MESSAGE-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(TIME_VALUE))]
+    [ElementInfoSeqClsOpt("NM-REPEAT-MESSAGE-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE NM_REPEAT_MESSAGE_TIME
     {
       get
@@ -1052,7 +1052,7 @@ namespace AR
     /// NM-USER-DATA-LENGTH is an INTEGER like the position fields. This setter does not check it
     /// against any frame size.
     /// </summary>
-    [ElementInfoSeqClsMulAttribute("NM-USER-DATA-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(INTEGER))]
+    [ElementInfoSeqClsOpt("NM-USER-DATA-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER))]
     public INTEGER NM_USER_DATA_LENGTH
     {
       get
@@ -1073,7 +1073,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMulAttribute("NM-WAIT-BUS-SLEEP-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SimpleElement, typeof(TIME_VALUE))]
+    [ElementInfoSeqClsOpt("NM-WAIT-BUS-SLEEP-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE NM_WAIT_BUS_SLEEP_TIME
     {
       get

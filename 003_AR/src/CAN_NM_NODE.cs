@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.DataStore;
+using static LiquidTechnologies.Runtime.Conversions;
 
 #pragma warning disable 414, 649
 namespace AR
@@ -10,7 +9,7 @@ namespace AR
    /// Binds the CAN-NM-NODE element of the r4.0 namespace. Every child element is optional except
    /// SHORT-NAME, which is mandatory.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.WhitespacePreserve, "CAN-NM-NODE", "http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CAN-NM-NODE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CAN_NM_NODE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 
@@ -106,7 +105,7 @@ namespace AR
 			c.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null) 
 			{
-				c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQG)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			c.m_LONG_NAME = null;
@@ -142,7 +141,7 @@ namespace AR
 			c.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null) 
 			{
-				c.m_ANNOTATIONS = (ANNOTATIONSPL)this.m_ANNOTATIONS.Clone();
+				c.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 
 			c.m_CONTROLLER_REF = null;
@@ -264,7 +263,7 @@ namespace AR
 		/// Optional attribute S, stored exactly as given. WhitespaceRule.PreserveAll means no
 		/// trimming or collapsing.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, default(string), WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S 
 		{ 
 			get {return m_S;} 
@@ -291,7 +290,7 @@ namespace AR
 		/// two digits joined by dashes, optionally followed by T, a time as hh:mm:ss, and either Z
 		/// or a signed hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, default(string), WhitespaceUtils.WhitespaceRule.PreserveAll, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T 
 		{ 
 			get {return m_T;} 
@@ -317,7 +316,7 @@ namespace AR
 		/// <summary>
 		/// Optional attribute UUID. No format is imposed, and the text is kept verbatim.
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, default(string), WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID 
 		{ 
 			get {return m_UUID;} 
@@ -340,7 +339,7 @@ namespace AR
 		/// <summary>
 		/// Mandatory element. It cannot be cleared, unlike every other child here.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WhitespacePreserve, typeof(AR.IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{ 
 			get {return m_SHORT_NAME;} 
@@ -362,12 +361,12 @@ namespace AR
 		/// <summary>
 		/// Optional. Assigning null removes the element.
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSQG SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{ 
 			get {return m_SHORT_NAME_FRAGMENTS;} 
 			set
 			{ 
-				if (value is AR.SHORT_NAME_FRAGMENTSQG == false)
+				if (value is AR.SHORT_NAME_FRAGMENTS == false)
 				{
 					m_SHORT_NAME_FRAGMENTS = null;
 					return;
@@ -386,7 +385,7 @@ namespace AR
 		#endregion
 
 		#region LONG_NAME Element (s) 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WhitespacePreserve, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{ 
 			get {return m_LONG_NAME;} 
@@ -407,7 +406,7 @@ namespace AR
 		#endregion
 
 		#region DESC Element (s) 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WhitespacePreserve, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{ 
 			get {return m_DESC;} 
@@ -428,7 +427,7 @@ namespace AR
 		#endregion
 
 		#region CATEGORY Element (s) 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WhitespacePreserve, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{ 
 			get {return m_CATEGORY;} 
@@ -449,7 +448,7 @@ namespace AR
 		#endregion
 
 		#region ADMIN_DATA Element (s) 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WhitespacePreserve, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{ 
 			get {return m_ADMIN_DATA;} 
@@ -470,7 +469,7 @@ namespace AR
 		#endregion
 
 		#region INTRODUCTION Element (s) 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WhitespacePreserve, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{ 
 			get {return m_INTRODUCTION;} 
@@ -491,12 +490,12 @@ namespace AR
 		#endregion
 
 		#region ANNOTATIONS Element (s) 
-		public AR.ANNOTATIONSPL ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{ 
 			get {return m_ANNOTATIONS;} 
 			set
 			{ 
-				if (value is AR.ANNOTATIONSPL == false)
+				if (value is AR.ANNOTATIONS == false)
 				{
 					m_ANNOTATIONS = null;
 					return;
@@ -712,7 +711,7 @@ namespace AR
 		#endregion
 
 		#region VARIATION_POINT Element (s) 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WhitespacePreserve, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{ 
 			get {return m_VARIATION_POINT;} 
@@ -865,13 +864,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected AR.IDENTIFIER m_SHORT_NAME;
-		protected AR.SHORT_NAME_FRAGMENTSQG m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected AR.CATEGORY_STRING m_CATEGORY;
 		protected AR.ADMIN_DATA m_ADMIN_DATA;
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected AR.ANNOTATIONSPL m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 		protected AR.CONTROLLER_REFB m_CONTROLLER_REF;
 		protected AR.MACHINE_REFD m_MACHINE_REF;
 		protected AR.POSITIVE_INTEGER m_NM_COORD_CLUSTER;

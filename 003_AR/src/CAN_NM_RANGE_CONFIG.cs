@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.DataStore;
+using static LiquidTechnologies.Runtime.Conversions;
 
 #pragma warning disable 414, 649
 namespace AR
@@ -10,7 +9,7 @@ namespace AR
    /// Binds the CAN-NM-RANGE-CONFIG element of the r4.0 namespace. It holds two optional bounds,
    /// LOWER-CAN-ID and UPPER-CAN-ID.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.WhitespacePreserve, "CAN-NM-RANGE-CONFIG", "http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CAN-NM-RANGE-CONFIG", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CAN_NM_RANGE_CONFIG : AUTOSAR_00048Lib.XmlCommonBase
 	{
 
@@ -84,7 +83,7 @@ namespace AR
 		}
 
 		#region S Attribute (s) 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, default(string), WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S 
 		{ 
 			get {return m_S;} 
@@ -104,7 +103,7 @@ namespace AR
 		#endregion
 
 		#region T Attribute (s) 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, default(string), WhitespaceUtils.WhitespaceRule.PreserveAll, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T 
 		{ 
 			get {return m_T;} 

@@ -24,7 +24,7 @@ namespace AR {
         protected CATEGORY_STRING m_CATEGORY = null;
         protected ADMIN_DATA m_ADMIN_DATA = null;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-        protected ANNOTATIONSKJ m_ANNOTATIONS = null;
+        protected ANNOTATIONS m_ANNOTATIONS = null;
         protected INTEGER m_TP_ADDRESS = null;
         protected INTEGER m_TP_ADDRESS_EXTENSION_VALUE = null;
         protected VARIATION_POINT m_VARIATION_POINT = null;
@@ -106,7 +106,7 @@ namespace AR {
             }
             copy_of_this.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null) {
-                copy_of_this.m_ANNOTATIONS = (ANNOTATIONSKJ) this.m_ANNOTATIONS.Clone();
+                copy_of_this.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
             }
             copy_of_this.m_TP_ADDRESS = null;
             if (this.m_TP_ADDRESS != null) {
@@ -278,8 +278,8 @@ namespace AR {
                 this.m_INTRODUCTION = value;
             }
         }
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSKJ))]
-        public ANNOTATIONSKJ ANNOTATIONS {
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
             }

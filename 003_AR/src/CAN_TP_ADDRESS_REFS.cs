@@ -37,7 +37,7 @@ namespace AR {
                 return "http://autosar.org/schema/r4.0";
             }
         }
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqColl("CAN-TP-ADDRESS-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CAN_TP_ADDRESS_REF), 0, -1)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("CAN-TP-ADDRESS-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CAN_TP_ADDRESS_REF), 0, -1)]
         public global::AUTOSAR_00048Lib.XmlObjectCollection<CAN_TP_ADDRESS_REF> CAN_TP_ADDRESS_REF {
             get {
                 return this.m_CAN_TP_ADDRESS_REF;

@@ -7,7 +7,7 @@ namespace AR
 	/// Maps to the CAN-TP-CHANNEL element of the r4.0 schema; the attribute lists its child
 	/// elements as a sequence, so serialization order follows the field order below.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "CAN-TP-CHANNEL", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CAN-TP-CHANNEL", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CAN_TP_CHANNEL : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string  m_S;
@@ -20,7 +20,7 @@ namespace AR
 		protected CATEGORY_STRING  m_CATEGORY;
 		protected ADMIN_DATA  m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK  m_INTRODUCTION;
-		protected ANNOTATIONSBcV  m_ANNOTATIONS;
+		protected ANNOTATIONS  m_ANNOTATIONS;
 		protected POSITIVE_INTEGER  m_CHANNEL_ID;
 		protected CAN_TP_CHANNEL_MODE_TYPE  m_CHANNEL_MODE;
 		protected VARIATION_POINT  m_VARIATION_POINT;
@@ -115,7 +115,7 @@ namespace AR
 			retXmlObject.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				retXmlObject.m_ANNOTATIONS = (ANNOTATIONSBcV) ((XmlObjectBase) m_ANNOTATIONS).Clone();
+				retXmlObject.m_ANNOTATIONS = (ANNOTATIONS) ((XmlObjectBase) m_ANNOTATIONS).Clone();
 			}
 			retXmlObject.m_CHANNEL_ID = null;
 			if (m_CHANNEL_ID != null)
@@ -145,7 +145,7 @@ namespace AR
    		}
 
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.strType_preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			set
@@ -166,7 +166,7 @@ namespace AR
 		/// T accepts a date, optionally followed by a time with Z or a +hh:mm offset, for example
 		/// 2020-01-31 or 2020-01-31T12:00:00+01:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.strType_preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			set
@@ -187,7 +187,7 @@ namespace AR
 		} // END PROPERTY T
 
 
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.strType_preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			set
@@ -204,7 +204,7 @@ namespace AR
 		} // END PROPERTY UUID
 
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			set
@@ -228,7 +228,7 @@ namespace AR
 		/// SHORT-NAME-FRAGMENTS, ANNOTATIONS, CHANNEL-ID and CHANNEL-MODE are marked as choice
 		/// members, while the others are sequence members.
 		/// </summary>
-		[ElementInfoChoiceCls("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(SHORT_NAME_FRAGMENTSBdW))]
+		[ElementInfoChoiceClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSBdW))]
 		public SHORT_NAME_FRAGMENTSBdW SHORT_NAME_FRAGMENTS
 		{
 			set
@@ -247,7 +247,7 @@ namespace AR
 		} // END PROPERTY SHORT_NAME_FRAGMENTS
 
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			set
@@ -264,7 +264,7 @@ namespace AR
 		} // END PROPERTY LONG_NAME
 
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			set
@@ -281,7 +281,7 @@ namespace AR
 		} // END PROPERTY DESC
 
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			set
@@ -298,7 +298,7 @@ namespace AR
 		} // END PROPERTY CATEGORY
 
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			set
@@ -315,7 +315,7 @@ namespace AR
 		} // END PROPERTY ADMIN_DATA
 
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			set
@@ -332,8 +332,8 @@ namespace AR
 		} // END PROPERTY INTRODUCTION
 
 
-		[ElementInfoChoiceClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(ANNOTATIONSBcV))]
-		public ANNOTATIONSBcV ANNOTATIONS
+		[ElementInfoChoiceClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			set
 			{
@@ -353,7 +353,7 @@ namespace AR
 		/// CHANNEL-ID is stored as a POSITIVE_INTEGER child object, not as a number, and it is
 		/// cloned like any other child.
 		/// </summary>
-		[ElementInfoChoiceClsOpt("CHANNEL-ID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(POSITIVE_INTEGER))]
+		[ElementInfoChoiceClsOpt("CHANNEL-ID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER CHANNEL_ID
 		{
 			set
@@ -370,7 +370,7 @@ namespace AR
 		} // END PROPERTY CHANNEL_ID
 
 
-		[ElementInfoChoiceClsOpt("CHANNEL-MODE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(CAN_TP_CHANNEL_MODE_TYPE))]
+		[ElementInfoChoiceClsOpt("CHANNEL-MODE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CAN_TP_CHANNEL_MODE_TYPE))]
 		public CAN_TP_CHANNEL_MODE_TYPE CHANNEL_MODE
 		{
 			set
@@ -387,7 +387,7 @@ namespace AR
 		} // END PROPERTY CHANNEL_MODE
 
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			set

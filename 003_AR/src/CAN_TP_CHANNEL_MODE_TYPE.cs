@@ -7,7 +7,7 @@ namespace AR
 	/// Simple-content element: the channel mode value is held as text in PrimitiveValue, alongside
 	/// the S and T attributes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "CAN-TP-CHANNEL-MODE-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CAN-TP-CHANNEL-MODE-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CAN_TP_CHANNEL_MODE_TYPE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string  m_S;
@@ -54,7 +54,7 @@ namespace AR
    		}
 
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.strType_preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			set
@@ -71,7 +71,7 @@ namespace AR
 		} // END PROPERTY S
 
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.strType_preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			set
@@ -91,7 +91,7 @@ namespace AR
 		} // END PROPERTY T
 
 
-		[PrimitiveValueInfo(Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.strType_preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			set

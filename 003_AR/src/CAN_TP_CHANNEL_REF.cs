@@ -7,7 +7,7 @@ namespace AR
 	/// Reference element whose text is a path to a CAN-TP-CHANNEL; DEST names the kind of element
 	/// the path points to.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "CAN-TP-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CAN-TP-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CAN_TP_CHANNEL_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, System.ICloneable
 	{
 		protected string  m_S;
@@ -63,7 +63,7 @@ namespace AR
    		}
 
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.strType_preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			set
@@ -80,7 +80,7 @@ namespace AR
 		} // END PROPERTY S
 
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.strType_preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			set
@@ -102,7 +102,7 @@ namespace AR
 		/// Exposed as base_ because base is a C# keyword. The value must start with a letter,
 		/// contain only letters, digits and underscores, and be at most 128 characters long.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.strType_preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			set
@@ -122,7 +122,7 @@ namespace AR
 		} // END PROPERTY base_
 
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.strType_preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			set
@@ -143,7 +143,7 @@ namespace AR
 		/// INDEX accepts decimal such as 12 or +12, hex 0x1F, binary 0b101 or octal 017, all kept
 		/// as text. A plain 0 is allowed, but a leading zero followed by 8 or 9 is not.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.strType_preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			set
@@ -173,7 +173,7 @@ namespace AR
 		/// The path is one or more letter-led segments of at most 128 characters each, separated by
 		/// slashes, with an optional leading slash for an absolute path, for example /Pkg/Channel1.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.strType_preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			set

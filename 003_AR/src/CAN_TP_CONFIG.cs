@@ -6,7 +6,7 @@ using LT_V4Net_2013 = LiquidTechnologies.Runtime;
 
 namespace AR
 {
-    [LT_V4Net_2013.XmlObjectInfo(LT_V4Net_2013.XmlObjectBase.XmlElementGroupType.Sequence, LT_V4Net_2013.XmlObjectBase.XmlElementType.Class, "CAN-TP-CONFIG", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LT_V4Net_2013.XmlObjectInfo(LT_V4Net_2013.XmlObjectBase.XmlElementGroupType.Sequence, LT_V4Net_2013.XmlObjectBase.XmlElementType.Element, "CAN-TP-CONFIG", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CAN_TP_CONFIG : commonLib.XmlCommonBase
     {
         public CAN_TP_CONFIG() : base()
@@ -78,7 +78,7 @@ namespace AR
             newO.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                newO.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFL)m_SHORT_NAME_FRAGMENTS.Clone();
+                newO.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             
             newO.m_LONG_NAME = null;
@@ -111,7 +111,7 @@ namespace AR
             newO.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
             {
-                newO.m_ANNOTATIONS = (ANNOTATIONSFF)m_ANNOTATIONS.Clone();
+                newO.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             
             newO.m_VARIATION_POINT = null;
@@ -181,7 +181,7 @@ namespace AR
         #region BASIC PROPERTIES
         
         protected string m_S;
-        [LT_V4Net_2013.AttributeInfoPrimitive("S", "", true, LT_V4Net_2013.Conversions.ConversionType.String, null, LT_V4Net_2013.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LT_V4Net_2013.AttributeInfoPrimitive("S", "", true, LT_V4Net_2013.Conversions.ConversionType.type_string, null, LT_V4Net_2013.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -204,7 +204,7 @@ namespace AR
             }
         } 
         protected string m_T;
-        [LT_V4Net_2013.AttributeInfoPrimitive("T", "", true, LT_V4Net_2013.Conversions.ConversionType.String, null, LT_V4Net_2013.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LT_V4Net_2013.AttributeInfoPrimitive("T", "", true, LT_V4Net_2013.Conversions.ConversionType.type_string, null, LT_V4Net_2013.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -231,7 +231,7 @@ namespace AR
             }
         } 
         protected string m_UUID;
-        [LT_V4Net_2013.AttributeInfoPrimitive("UUID", "", true, LT_V4Net_2013.Conversions.ConversionType.String, null, LT_V4Net_2013.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LT_V4Net_2013.AttributeInfoPrimitive("UUID", "", true, LT_V4Net_2013.Conversions.ConversionType.type_string, null, LT_V4Net_2013.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -253,7 +253,7 @@ namespace AR
 
 
         protected IDENTIFIER m_SHORT_NAME;
-        [LT_V4Net_2013.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+        [LT_V4Net_2013.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -280,8 +280,8 @@ namespace AR
         /// carry no element info attribute here, unlike the neighbouring children; their setters
         /// still apply the tag name.
         /// </summary>
-        protected SHORT_NAME_FRAGMENTSFL m_SHORT_NAME_FRAGMENTS;
-        public SHORT_NAME_FRAGMENTSFL SHORT_NAME_FRAGMENTS
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -306,7 +306,7 @@ namespace AR
 
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-        [LT_V4Net_2013.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LT_V4Net_2013.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -326,7 +326,7 @@ namespace AR
             }
         }
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-        [LT_V4Net_2013.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LT_V4Net_2013.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -346,7 +346,7 @@ namespace AR
             }
         }
         protected CATEGORY_STRING m_CATEGORY;
-        [LT_V4Net_2013.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+        [LT_V4Net_2013.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -367,7 +367,7 @@ namespace AR
         }
 
         protected ADMIN_DATA m_ADMIN_DATA;
-        [LT_V4Net_2013.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+        [LT_V4Net_2013.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -387,7 +387,7 @@ namespace AR
             }
         }
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        [LT_V4Net_2013.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+        [LT_V4Net_2013.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -407,8 +407,8 @@ namespace AR
             }
         }
 
-        protected ANNOTATIONSFF m_ANNOTATIONS;
-        public ANNOTATIONSFF ANNOTATIONS
+        protected ANNOTATIONS m_ANNOTATIONS;
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -427,7 +427,7 @@ namespace AR
         }
 
         protected VARIATION_POINT m_VARIATION_POINT;
-        [LT_V4Net_2013.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+        [LT_V4Net_2013.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LT_V4Net_2013.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

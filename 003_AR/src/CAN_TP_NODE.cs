@@ -1,7 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 using AUTOSAR_00048Lib;
@@ -35,7 +35,7 @@ public class CAN_TP_NODE : XmlCommonBase
    protected CATEGORY_STRING  m_CATEGORY;    
    protected ADMIN_DATA  m_ADMIN_DATA;    
    protected DOCUMENTATION_BLOCK  m_INTRODUCTION;    
-   protected ANNOTATIONSBcY  m_ANNOTATIONS;    
+   protected ANNOTATIONS  m_ANNOTATIONS;    
    protected CONNECTOR_REFC  m_CONNECTOR_REF;    
    /// <summary>
    /// MAX-FC-WAIT, ST-MIN, TIMEOUT-AR and TIMEOUT-AS are held as schema wrapper objects rather than
@@ -205,7 +205,7 @@ public class CAN_TP_NODE : XmlCommonBase
         {
         
 
-      clone.m_ANNOTATIONS = (ANNOTATIONSBcY)m_ANNOTATIONS.Clone();
+      clone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
         }        else
         {
           clone.m_ANNOTATIONS = null;
@@ -547,7 +547,7 @@ public class CAN_TP_NODE : XmlCommonBase
     /// <summary>
     /// Sets or gets the value of the XML Child Element
     /// </summary>
-    public ANNOTATIONSBcY ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get 
       {

@@ -72,7 +72,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 		
-		[AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "",  -1, -1, "","","","",-1, -1, -1, null)]
+		[AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",  -1, -1, "","","","",-1, -1, -1, null)]
 		public string S
 		{
 			get { return this.m_S; }
@@ -84,7 +84,7 @@ namespace AR
 			}
 		} // eof property S
 		
-		[AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",  -1, -1, "","","","",-1, -1, -1, null)]
+		[AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",  -1, -1, "","","","",-1, -1, -1, null)]
 		public string T
 		{
 			get { return this.m_T; }

@@ -84,7 +84,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 		
-		[AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "",  -1, -1, "","","","",-1, -1, -1, null)]
+		[AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",  -1, -1, "","","","",-1, -1, -1, null)]
 		public string S
 		{
 			get { return this.m_S; }
@@ -96,7 +96,7 @@ namespace AR
 			}
 		} // eof property S
 		
-		[AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",  -1, -1, "","","","",-1, -1, -1, null)]
+		[AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",  -1, -1, "","","","",-1, -1, -1, null)]
 		public string T
 		{
 			get { return this.m_T; }
@@ -113,7 +113,7 @@ namespace AR
 		/// BASE has to start with a letter, can hold only letters, digits and underscores, and is
 		/// at most 128 characters long.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128,"","","","",-1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128,"","","","",-1, -1, -1, null)]
 		public string base_
 		{
 			get { return this.m_BASE; }
@@ -128,7 +128,7 @@ namespace AR
 			}
 		} // eof property base_
 		
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "",  -1, -1, "","","","",-1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",  -1, -1, "","","","",-1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return this.m_BLUEPRINT_VALUE; }
@@ -144,7 +144,7 @@ namespace AR
 		/// INDEX accepts decimal, hex, binary or octal: 7, +7, 0xA, 0b11 and 07 pass, but a leading
 		/// zero followed by 8 or 9 fails.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",  -1, -1, "","","","",-1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",  -1, -1, "","","","",-1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return this.m_INDEX; }
@@ -170,7 +170,7 @@ namespace AR
 		/// segment is a letter followed by up to 127 letters, digits or underscores, as in
 		/// /Cluster/ChA.
 		/// </summary>
-		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertString,  null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",  -1, -1, "","","","",-1, -1, -1)]
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",  -1, -1, "","","","",-1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return this._primitiveValue; }

@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// Maps a CHECKPOINTS element that holds a list of PHM-CHECKPOINT children.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlElementGroupType.XmlSequence, XmlElementType.Class, "CHECKPOINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "CHECKPOINTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CHECKPOINTS : AUTOSAR_00048Lib.XmlCommonBase
     {
 

@@ -8,7 +8,7 @@ namespace AR
     /// Uses the same CHECKPOINTS element name as the CHECKPOINTS class, but holds
     /// SUPERVISION-CHECKPOINT children instead, so the two types are not interchangeable.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlElementGroupType.XmlSequence, XmlElementType.Class, "CHECKPOINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "CHECKPOINTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CHECKPOINTSA : AUTOSAR_00048Lib.XmlCommonBase
     {
 

@@ -8,7 +8,7 @@ namespace AR
     /// Maps the CHECKPOINTSS element, a list of SUPERVISED-ENTITY-CHECKPOINT-NEEDS-REF-CONDITIONAL
     /// entries.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlElementGroupType.XmlSequence, XmlElementType.Class, "CHECKPOINTSS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "CHECKPOINTSS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CHECKPOINTSS : AUTOSAR_00048Lib.XmlCommonBase
     {
 

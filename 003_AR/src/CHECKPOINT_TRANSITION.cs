@@ -7,7 +7,7 @@ namespace AR
     /// Maps the CHECKPOINT-TRANSITION element: identity attributes, a mandatory SHORT-NAME,
     /// optional descriptive children, and SOURCE-REF and TARGET-REF.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlElementGroupType.XmlSequence, XmlElementType.Class, "CHECKPOINT-TRANSITION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "CHECKPOINT-TRANSITION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CHECKPOINT_TRANSITION : AUTOSAR_00048Lib.XmlCommonBase
     {
 
@@ -15,7 +15,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected AR.IDENTIFIER m_SHORT_NAME;
-		protected AR.SHORT_NAME_FRAGMENTSYI m_SHORT_NAME_FRAGMENTS = null;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
 		protected AR.CATEGORY_STRING m_CATEGORY = null;
@@ -66,7 +66,7 @@ namespace AR
           copy.m_SHORT_NAME_FRAGMENTS = null;
           if (m_SHORT_NAME_FRAGMENTS != null)
           {
-            copy.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSYI)m_SHORT_NAME_FRAGMENTS.Clone();
+            copy.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
           }
           copy.m_LONG_NAME = null;
           if (m_LONG_NAME != null)
@@ -117,7 +117,7 @@ namespace AR
           }
         }
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String_Schema, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get {
@@ -134,7 +134,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String_Schema, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get {
@@ -155,7 +155,7 @@ CheckAttributeRestriction(1, value);
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String_Schema, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string UUID
 		{
 			get {
@@ -172,7 +172,7 @@ CheckAttributeRestriction(1, value);
 			}
 		}
 
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get {
@@ -190,7 +190,7 @@ CheckAttributeRestriction(1, value);
 			}
 		}
 
-		public AR.SHORT_NAME_FRAGMENTSYI SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENTS;
@@ -208,7 +208,7 @@ CheckAttributeRestriction(1, value);
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get {
@@ -225,7 +225,7 @@ CheckAttributeRestriction(1, value);
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get {
@@ -242,7 +242,7 @@ CheckAttributeRestriction(1, value);
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get {
@@ -259,7 +259,7 @@ CheckAttributeRestriction(1, value);
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get {
@@ -276,7 +276,7 @@ CheckAttributeRestriction(1, value);
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get {

@@ -7,7 +7,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
     //AUTOSAR:CHOICES
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceOrChoice, XmlObjectBase.XmlElementType.Standard, "CHOICES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CHOICES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CHOICES : XmlCommonBase
     {
         /// <summary>

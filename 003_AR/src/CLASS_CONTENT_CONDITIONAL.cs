@@ -8,7 +8,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
     //AUTOSAR:CLASS-CONTENT-CONDITIONAL
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceOrChoice, XmlObjectBase.XmlElementType.Standard, "CLASS-CONTENT-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CLASS-CONTENT-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CLASS_CONTENT_CONDITIONAL : XmlCommonBase
     {
         protected string m_S;
@@ -19,13 +19,13 @@ namespace AR
         /// other child stays null until it is set.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBaO m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSB_NB m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected CONDITIONA m_CONDITION;
         protected ATTRIBUTE_TAILORINGS m_ATTRIBUTE_TAILORINGS;
         protected CONSTRAINT_TAILORINGSA m_CONSTRAINT_TAILORINGS;
@@ -69,7 +69,7 @@ namespace AR
             	cl.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone();
             cl.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
-            	cl.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaO)this.m_SHORT_NAME_FRAGMENTS.Clone();
+            	cl.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             cl.m_LONG_NAME = null;
             if (this.m_LONG_NAME != null)
             	cl.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
@@ -87,7 +87,7 @@ namespace AR
             	cl.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();
             cl.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
-            	cl.m_ANNOTATIONS = (ANNOTATIONSB_NB)this.m_ANNOTATIONS.Clone();
+            	cl.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
             cl.m_CONDITION = null;
             if (this.m_CONDITION != null)
             	cl.m_CONDITION = (CONDITIONA)this.m_CONDITION.Clone();
@@ -104,7 +104,7 @@ namespace AR
         }
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0";}}
         //S
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return this.m_S; }
@@ -116,7 +116,7 @@ namespace AR
             }
         }
         //T
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return this.m_T; }
@@ -128,7 +128,7 @@ namespace AR
             }
         }
         //UUID
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get { return this.m_UUID; }
@@ -140,7 +140,7 @@ namespace AR
             }
         }
         //SHORT-NAME
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get { return this.m_SHORT_NAME; }
@@ -149,7 +149,7 @@ namespace AR
             set{ Throw_IfPropertyIsNull(value, "SHORT_NAME"); if (value != null) {SetElementName(value,  "SHORT-NAME");}; this.m_SHORT_NAME = value; return;}
         }
         //SHORT-NAME-FRAGMENTS
-        public SHORT_NAME_FRAGMENTSBaO SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
            get { return this.m_SHORT_NAME_FRAGMENTS; }
             set
@@ -164,7 +164,7 @@ namespace AR
             }
         }
         //LONG-NAME
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return this.m_LONG_NAME; }
@@ -173,35 +173,35 @@ namespace AR
             set { if (value == null) {this.m_LONG_NAME = value; return;}; SetElementName(value, "LONG-NAME");this.m_LONG_NAME = value; return;  }
         }
         //DESC
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return this.m_DESC; }
             set { if (value == null) {this.m_DESC = value; return;}; SetElementName(value, "DESC");this.m_DESC = value; return;  }
         }
         //CATEGORY
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get { return this.m_CATEGORY; }
             set { if (value == null) {this.m_CATEGORY = value; return;}; SetElementName(value, "CATEGORY");this.m_CATEGORY = value; return;  }
         }
         //ADMIN-DATA
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return this.m_ADMIN_DATA; }
             set { if (value == null) {this.m_ADMIN_DATA = value; return;}; SetElementName(value, "ADMIN-DATA");this.m_ADMIN_DATA = value; return;  }
         }
         //INTRODUCTION
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return this.m_INTRODUCTION; }
             set { if (value == null) {this.m_INTRODUCTION = value; return;}; SetElementName(value, "INTRODUCTION");this.m_INTRODUCTION = value; return;  }
         }
         //ANNOTATIONS
-        public ANNOTATIONSB_NB ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
            get { return this.m_ANNOTATIONS; }
             set

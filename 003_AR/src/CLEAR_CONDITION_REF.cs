@@ -15,7 +15,7 @@ namespace AR
 	/// atp.StatusRevisionBegin=4.0.1<br/>
 	/// atp.StatusRevisionEnd=4.0.1
 	/// </remarks>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Concrete, "CLEAR-CONDITION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CLEAR-CONDITION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CLEAR_CONDITION_REF: XmlCommonBase, IREF, XmlObjectInterface
 	{
 		/// <summary>
@@ -23,7 +23,7 @@ namespace AR
 		/// distinct from one given as an empty string.
 		/// </summary>
 		protected string m_S = null;
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, null, -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, null, -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -49,7 +49,7 @@ namespace AR
 		/// T takes a date alone, or a date with a time and either Z or a signed offset, for example
 		/// 2000-01-31 or 2000-01-31T12:00:00+02:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -75,7 +75,7 @@ namespace AR
 		/// BASE must start with a letter, may go on with letters, digits or underscores, and is
 		/// capped at 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -97,7 +97,7 @@ namespace AR
 		}
 
 		protected string m_BLUEPRINT_VALUE = null;
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, null, -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, null, -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -121,7 +121,7 @@ namespace AR
 		/// INDEX can be 0, a decimal with an optional plus sign, hex with 0x, binary with 0b, or
 		/// octal with a leading 0, for example 0x1F.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -159,7 +159,7 @@ namespace AR
 		/// The path is one or more segments split by '/', with an optional leading '/'. Each
 		/// segment starts with a letter and is 1 to 128 characters, for example /Pkg/Cond_1.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

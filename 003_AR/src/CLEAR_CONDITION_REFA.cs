@@ -15,7 +15,7 @@ namespace AR
 	/// atp.StatusRevisionBegin=4.0.1<br/>
 	/// atp.StatusRevisionEnd=4.0.1
 	/// </remarks>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Concrete, "CLEAR-CONDITION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CLEAR-CONDITION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CLEAR_CONDITION_REFA: XmlCommonBase, IREF, XmlObjectInterface
 	{
 		/// <summary>
@@ -23,7 +23,7 @@ namespace AR
 		/// lists. Its default element name is also "CLEAR-CONDITION-REF".
 		/// </summary>
 		protected string m_S = null;
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, null, -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, null, -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -47,7 +47,7 @@ namespace AR
 		/// <summary>
 		/// T is a date, optionally with a time and a zone, for example 2000-01-31T12:00:00Z.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -72,7 +72,7 @@ namespace AR
 		/// <summary>
 		/// BASE is a letter followed by letters, digits or underscores, up to 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -94,7 +94,7 @@ namespace AR
 		}
 
 		protected string m_BLUEPRINT_VALUE = null;
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, null, -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, null, -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -117,7 +117,7 @@ namespace AR
 		/// <summary>
 		/// INDEX accepts decimal, 0x hex, 0b binary or leading-0 octal, for example 017.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -151,7 +151,7 @@ namespace AR
 		/// One or more slash-separated segments of 1 to 128 characters each, with an optional
 		/// leading slash.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -13,14 +13,14 @@ namespace AR
 	/// atp.StatusRevisionBegin=4.0.1<br/>
 	/// atp.StatusRevisionEnd=4.0.1
 	/// </remarks>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Concrete, "CLEAR-CONDITION-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CLEAR-CONDITION-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CLEAR_CONDITION_REFS: XmlCommonBase
 	{
 		/// <summary>
 		/// The list is created in Init and has no setter, so it is never null after construction.
 		/// </summary>
 		protected XmlObjectCollection<CLEAR_CONDITION_REFA> m_CLEAR_CONDITION_REF = null;
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Concrete, "CLEAR-CONDITION-REF-List", "http://autosar.org/schema/r4.0", "CLEAR-CONDITION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.ObjectType.Object, false, 0, -1, false, "", "", "", "", "", "", "", "")]
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CLEAR-CONDITION-REF-List", "http://autosar.org/schema/r4.0", "CLEAR-CONDITION-REF", "http://autosar.org/schema/r4.0", false, 0, -1, false, "", "", "", "", "", "", "", "")]
 		public XmlObjectCollection<CLEAR_CONDITION_REFA> CLEAR_CONDITION_REF
 		{
 			get { return m_CLEAR_CONDITION_REF; }

@@ -15,14 +15,14 @@ namespace AR
 	/// atp.StatusRevisionBegin=4.0.1<br/>
 	/// atp.StatusRevisionEnd=4.0.1
 	/// </remarks>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Concrete, "CLEAR-DIAGNOSTIC-INFORMATION-CLASS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CLEAR-DIAGNOSTIC-INFORMATION-CLASS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CLEAR_DIAGNOSTIC_INFORMATION_CLASS_REF: XmlCommonBase, IREF, XmlObjectInterface
 	{
 		/// <summary>
 		/// Null means the attribute is absent. It is kept apart from an empty string.
 		/// </summary>
 		protected string m_S = null;
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, null, -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, null, -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -47,7 +47,7 @@ namespace AR
 		/// T is a date with an optional time and zone, for example 2000-01-31 or
 		/// 2000-01-31T08:30:00-05:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -73,7 +73,7 @@ namespace AR
 		/// BASE is limited to 128 characters. It starts with a letter, then letters, digits or
 		/// underscores.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -95,7 +95,7 @@ namespace AR
 		}
 
 		protected string m_BLUEPRINT_VALUE = null;
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, null, -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, null, -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -118,7 +118,7 @@ namespace AR
 		/// <summary>
 		/// INDEX accepts 0, signed-positive decimal, 0x hex, 0b binary, or octal with a leading 0.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -156,7 +156,7 @@ namespace AR
 		/// The reference path is made of '/'-separated segments, each a letter then up to 127 more
 		/// letters, digits or underscores.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.DefaultToEmptyString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -101,7 +101,7 @@ namespace AR
         }
 
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
   -1,-1,"","","","",-1,-1,-1,null)]
         public string S
         {
@@ -120,7 +120,7 @@ namespace AR
                 m_S = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
   -1,-1,"","","","",-1,-1,-1,null)]
         public string T
         {
@@ -143,7 +143,7 @@ namespace AR
                 m_T = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",
   -1,128,"","","","",-1,-1,-1,null)]
         public string base_
         {
@@ -165,7 +165,7 @@ namespace AR
                 m_BASE = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
   -1,-1,"","","","",-1,-1,-1,null)]
         public string BLUEPRINT_VALUE
         {
@@ -184,7 +184,7 @@ namespace AR
                 m_BLUEPRINT_VALUE = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
   -1,-1,"","","","",-1,-1,-1,null)]
         public string INDEX
         {
@@ -223,7 +223,7 @@ namespace AR
         /// Path of identifiers separated by "/", with an optional leading "/" and each segment at
         /// most 128 characters, e.g. "/Pkg/Class".
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
   -1,-1,"","","","",-1,-1,-1)]
         public string PrimitiveValue
         {

@@ -79,7 +79,7 @@ namespace AR
         }
 
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
   -1,-1,"","","","",-1,-1,-1,null)]
         public string S
         {
@@ -98,7 +98,7 @@ namespace AR
                 m_S = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
   -1,-1,"","","","",-1,-1,-1,null)]
         public string T
         {
@@ -124,7 +124,7 @@ namespace AR
         /// The empty pattern means the text value gets no restriction check, so the setter stores
         /// any string it receives.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
   -1,-1,"","","","",-1,-1,-1)]
         public string PrimitiveValue
         {

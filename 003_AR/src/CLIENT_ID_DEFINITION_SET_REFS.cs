@@ -2,7 +2,7 @@ using System.Collections.ObjectModel;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -13,7 +13,7 @@ namespace AR
     ///     Used by some elements to collect references to CLIENT-ID-DEFINITION-SET configurations in
     /// a strict order.
     /// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.ElementType, "CLIENT-ID-DEFINITION-SET-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CLIENT-ID-DEFINITION-SET-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CLIENT_ID_DEFINITION_SET_REFS : XmlCommonBase
 	{
 		protected XmlObjectCollection<AR.CLIENT_ID_DEFINITION_SET_REF> m_CLIENT_ID_DEFINITION_SET_REF; 

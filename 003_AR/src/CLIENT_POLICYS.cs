@@ -2,7 +2,7 @@ using System.Collections.ObjectModel;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -14,7 +14,7 @@ namespace AR
     /// such that it is possible to add multiple client policy information to it.
     /// Tags:xml.sequenceOffset=80
     /// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.ElementType, "CLIENT-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CLIENT-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CLIENT_POLICYS : XmlCommonBase
 	{
 		protected XmlObjectCollection<AR.BSW_CLIENT_POLICY> m_BSW_CLIENT_POLICY; 

@@ -17,7 +17,7 @@ namespace AR
     /// </summary>
     protected System.String m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSIR m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -94,7 +94,7 @@ namespace AR
       theClone.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIR) m_SHORT_NAME_FRAGMENTS.Clone();
+        theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       }
       theClone.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -183,7 +183,7 @@ namespace AR
     }
     
     /// <summary>Xml attribute</summary>
-    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       set
@@ -203,7 +203,7 @@ namespace AR
     }
     
     /// <summary>Xml attribute</summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       set
@@ -226,7 +226,7 @@ namespace AR
     }
     
     /// <summary>Identifies an artifact in an unambiguous way.</summary>
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
       set
@@ -271,7 +271,7 @@ namespace AR
     }
     
     /// <summary>Xml element</summary>
-    public SHORT_NAME_FRAGMENTSIR SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       set
       {

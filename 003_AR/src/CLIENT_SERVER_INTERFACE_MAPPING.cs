@@ -6,7 +6,7 @@ namespace AR {
 	///<summary>
 	///This meta-class represents the ability to map two client server interfaces onto each other.<br/>    In many cases the developer finds similar, but not equal, client server interfaces, yet he wants<br/>    to connect client and server. In such a situation the client might of course adapt its port prototype<br/>    type to the type of the server port prototype. However, that is not always desired. In that situation,<br/>    a mapping of the client-server interface data types onto each other has to occur at design-time.
 	///</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.CLS, "CLIENT-SERVER-INTERFACE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CLIENT-SERVER-INTERFACE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CLIENT_SERVER_INTERFACE_MAPPING : XmlCommonBase {
 	
 		#region Setup the fields
@@ -18,7 +18,7 @@ namespace AR {
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSF m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -95,7 +95,7 @@ namespace AR {
 
 			c.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null) { 
-				c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSF)m_SHORT_NAME_FRAGMENTS.Clone();
+				c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			c.m_LONG_NAME = null;
@@ -168,7 +168,7 @@ namespace AR {
 	
 		///<summary>Represents the XML flatmap attribute 'S'.
 		///</summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S {
 			get { return m_S;}
 			set {
@@ -184,7 +184,7 @@ namespace AR {
 	
 		///<summary>Represents the XML flatmap attribute 'T'.
 		///</summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T {
 			get { return m_T;}
 			set {
@@ -205,7 +205,7 @@ namespace AR {
 	
 		///<summary>Represents the XML flatmap attribute 'UUID'.
 		///</summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string UUID {
 			get { return m_UUID;}
 			set {
@@ -223,7 +223,7 @@ namespace AR {
 		///<br/>
 		///<br/> Stereotypes: atpIdentityContributionSet
 		///</summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME {
 			get { return m_SHORT_NAME;}
 			set {
@@ -242,7 +242,7 @@ namespace AR {
 	
 		///<summary>Represents the XML flatmap element 'SHORT-NAME-FRAGMENTS'.
 		///</summary>
-		public SHORT_NAME_FRAGMENTSF SHORT_NAME_FRAGMENTS {
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get { return m_SHORT_NAME_FRAGMENTS;}
 			set {
 				if (value == null) { 
@@ -259,7 +259,7 @@ namespace AR {
 	
 		///<summary>Represents the XML flatmap element 'LONG-NAME'.
 		///</summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME {
 			get { return m_LONG_NAME;}
 			set {
@@ -277,7 +277,7 @@ namespace AR {
 		///<br/>
 		///<br/> Stereotypes: global
 		///</summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get { return m_DESC;}
 			set {
@@ -293,7 +293,7 @@ namespace AR {
 	
 		///<summary>Represents the XML flatmap element 'CATEGORY'.
 		///</summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY {
 			get { return m_CATEGORY;}
 			set {
@@ -311,7 +311,7 @@ namespace AR {
 		///<br/>
 		///<br/> Stereotypes: global
 		///</summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA {
 			get { return m_ADMIN_DATA;}
 			set {
@@ -329,7 +329,7 @@ namespace AR {
 		///<br/>
 		///<br/> Stereotypes: global
 		///</summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION {
 			get { return m_INTRODUCTION;}
 			set {
@@ -378,7 +378,7 @@ namespace AR {
 	
 		///<summary>Represents the XML flatmap element 'SHORT-NAME-PATTERN'.
 		///</summary>
-		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(string_))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
 		public string_ SHORT_NAME_PATTERN {
 			get { return m_SHORT_NAME_PATTERN;}
 			set {
@@ -394,7 +394,7 @@ namespace AR {
 	
 		///<summary>Represents the XML flatmap element 'VARIATION-POINT'.
 		///</summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT {
 			get { return m_VARIATION_POINT;}
 			set {

@@ -5,7 +5,7 @@ using AUTOSAR_00048Lib;
 namespace AR {
 	///<summary>Represents the XML flatmap group and the C#.NET choice group 'CLIENT-SERVER-INTERFACE-MAPPING_SeqC_BLUEPRINT-POLICYS_Group'.
 	///</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.CH, "CLIENT-SERVER-INTERFACE-MAPPING_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "CLIENT-SERVER-INTERFACE-MAPPING_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class CLIENT_SERVER_INTERFACE_MAPPING_SeqC_BLUEPRINT_POLICYS_Group : XmlCommonBase {
 	
 		#region Setup the fields
@@ -89,7 +89,7 @@ namespace AR {
 		///<br/>
 		///<br/> Stereotypes: atpSplitable
 		///</summary>
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(BLUEPRINT_POLICY_LIST))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
 		public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST {
 			get { return m_BLUEPRINT_POLICY_LIST;}
 			set {
@@ -108,7 +108,7 @@ namespace AR {
 	
 		///<summary>Represents the XML flatmap element 'BLUEPRINT-POLICY-NOT-MODIFIABLE'.
 		///</summary>
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
 		public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE {
 			get { return m_BLUEPRINT_POLICY_NOT_MODIFIABLE;}
 			set {
@@ -125,7 +125,7 @@ namespace AR {
 	
 		///<summary>Represents the XML flatmap element 'BLUEPRINT-POLICY-SINGLE'.
 		///</summary>
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLS, typeof(BLUEPRINT_POLICY_SINGLE))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
 		public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE {
 			get { return m_BLUEPRINT_POLICY_SINGLE;}
 			set {

@@ -5,7 +5,7 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {
   // Type definition for CLIENT-SERVER-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group.
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "CLIENT-SERVER-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "CLIENT-SERVER-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class CLIENT_SERVER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase
   {
     

@@ -16,7 +16,7 @@ namespace AR
         protected String m_UUID;
         
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBcQ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -94,7 +94,7 @@ namespace AR
             o_o.m_SHORT_NAME_FRAGMENTS = null;
             if( m_SHORT_NAME_FRAGMENTS != null )
             {
-                o_o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcQ) m_SHORT_NAME_FRAGMENTS.Clone();
+                o_o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
             o_o.m_LONG_NAME = null;
             if( m_LONG_NAME != null )
@@ -200,7 +200,7 @@ namespace AR
         /// Unlike its neighbours, this property carries no element attribute, yet its setter still
         /// stamps the value with the SHORT-NAME-FRAGMENTS element name.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSBcQ SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             // Setting a value renames it to SHORT-NAME-FRAGMENTS, so an object assigned here is

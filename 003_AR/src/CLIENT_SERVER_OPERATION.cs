@@ -1,20 +1,20 @@
 using AUTOSAR_00048Lib;
 namespace AR
 {
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "CLIENT-SERVER-OPERATION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CLIENT-SERVER-OPERATION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CLIENT_SERVER_OPERATION : XmlCommonBase
 	{
 		protected	string m_S;
 		protected	string m_T;
 		protected	string m_UUID;
 		protected	IDENTIFIER m_SHORT_NAME;
-		protected	SHORT_NAME_FRAGMENTSPC m_SHORT_NAME_FRAGMENTS;
+		protected	SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected	MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected	MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected	CATEGORY_STRING m_CATEGORY;
 		protected	ADMIN_DATA m_ADMIN_DATA;
 		protected	DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected	ANNOTATIONSOK m_ANNOTATIONS;
+		protected	ANNOTATIONS m_ANNOTATIONS;
 		protected	ARGUMENTSA m_ARGUMENTS;
 		protected	boolean_ m_DIAG_ARG_INTEGRITY;
 		protected	boolean_ m_FIRE_AND_FORGET;
@@ -83,7 +83,7 @@ namespace AR
 			clone.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPC)m_SHORT_NAME_FRAGMENTS.Clone();
+				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			clone.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -113,7 +113,7 @@ namespace AR
 			clone.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				clone.m_ANNOTATIONS = (ANNOTATIONSOK)m_ANNOTATIONS.Clone();
+				clone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			clone.m_ARGUMENTS = null;
 			if (m_ARGUMENTS != null)
@@ -158,7 +158,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Primitive_XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -175,7 +175,7 @@ namespace AR
 		/// The pattern accepts a date alone ("2020-01-31") or a date with time and a zone, either
 		/// "Z" or an offset, as in "2020-01-31T08:15:00+01:00"; a time with no zone does not match.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Primitive_XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -189,7 +189,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Primitive_XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -200,7 +200,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -215,7 +215,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSPC SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set {
@@ -227,7 +227,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -238,7 +238,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -249,7 +249,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -260,7 +260,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -271,7 +271,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -282,7 +282,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSOK ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set {
@@ -356,7 +356,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

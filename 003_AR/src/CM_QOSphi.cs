@@ -149,7 +149,7 @@ namespace AR
 		/// <summary>
 		/// Generated from the XML schema element &quot;SHORT-NAME-FRAGMENTS&quot;.
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSBaI SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
 			get
 			{
@@ -170,7 +170,7 @@ namespace AR
 				}
 			}
 		}
-		protected AR.SHORT_NAME_FRAGMENTSBaI m_SHORT_NAME_FRAGMENTS = null; // optional element 
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null; // optional element 
 
 		/// <summary>
 		/// Generated from the XML schema element &quot;LONG-NAME&quot;. Documentation from the schema is duplicated below
@@ -308,7 +308,7 @@ namespace AR
 		/// <summary>
 		/// Generated from the XML schema element &quot;ANNOTATIONS&quot;.
 		/// </summary>
-		public AR.ANNOTATIONSB_HE ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
         {
 			get
 			{
@@ -327,7 +327,7 @@ namespace AR
 				}
 			}
 		}
-		protected AR.ANNOTATIONSB_HE m_ANNOTATIONS = null; // optional element 
+		protected AR.ANNOTATIONS m_ANNOTATIONS = null; // optional element 
 
 		/// <summary>
 		/// Generated from the XML schema element &quot;CLIENT-SERVER-OPERATION-REF&quot;.
@@ -431,7 +431,7 @@ namespace AR
 			thisClone.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-			    thisClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaI)m_SHORT_NAME_FRAGMENTS.Clone();
+			    thisClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			
 			thisClone.m_LONG_NAME = null;
@@ -467,7 +467,7 @@ namespace AR
 			thisClone.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-			    thisClone.m_ANNOTATIONS = (ANNOTATIONSB_HE)m_ANNOTATIONS.Clone();
+			    thisClone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			
 			thisClone.m_CLIENT_SERVER_OPERATION_REF = null;

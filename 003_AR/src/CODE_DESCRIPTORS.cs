@@ -1,5 +1,5 @@
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.WhitespaceUtils;
+using static LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using LiquidTechnologies.Runtime;
 using System.Xml.Schema;
 
@@ -10,7 +10,7 @@ namespace AR
     /// in the order they were added.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-					XmlObjectBase.XmlElementType.Class,
+					XmlObjectBase.XmlElementType.Element,
 					"CODE-DESCRIPTORS",
 					@"http://autosar.org/schema/r4.0",
 					true, false, false

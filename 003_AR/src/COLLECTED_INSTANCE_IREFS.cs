@@ -1,5 +1,5 @@
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.WhitespaceUtils;
+using static LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using LiquidTechnologies.Runtime;
 using System.Xml.Schema;
 
@@ -10,7 +10,7 @@ namespace AR
     /// document order.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-					XmlObjectBase.XmlElementType.Class,
+					XmlObjectBase.XmlElementType.Element,
 					"COLLECTED-INSTANCE-IREFS",
 					@"http://autosar.org/schema/r4.0",
 					true, false, false

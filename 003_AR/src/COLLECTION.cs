@@ -1,5 +1,5 @@
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.WhitespaceUtils;
+using static LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using LiquidTechnologies.Runtime;
 using System.Xml.Schema;
 
@@ -10,7 +10,7 @@ namespace AR
     /// in which only SHORT-NAME is required.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-					XmlObjectBase.XmlElementType.Class,
+					XmlObjectBase.XmlElementType.Element,
 					"COLLECTION",
 					@"http://autosar.org/schema/r4.0",
 					true, false, false
@@ -23,7 +23,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSRA m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -107,7 +107,7 @@ namespace AR
             newObj.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRA)m_SHORT_NAME_FRAGMENTS.Clone();
+                newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             newObj.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -188,7 +188,7 @@ namespace AR
         [AttributeInfoPrimitive("S",
 										"",
 										true,
-										ConversionType.PlainString,
+										ConversionType.type_string,
 										null,
 										WhitespaceRule.Preserve,
 										"",
@@ -220,7 +220,7 @@ namespace AR
         [AttributeInfoPrimitive("T",
 										"",
 										true,
-										ConversionType.PlainString,
+										ConversionType.type_string,
 										null,
 										WhitespaceRule.Preserve,
 										"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -257,7 +257,7 @@ namespace AR
         [AttributeInfoPrimitive("UUID",
 										"",
 										true,
-										ConversionType.PlainString,
+										ConversionType.type_string,
 										null,
 										WhitespaceRule.Preserve,
 										"",
@@ -289,7 +289,7 @@ namespace AR
 
         [ElementInfoSeqClsMnd("SHORT-NAME",
                             "http://autosar.org/schema/r4.0",
-                            XmlObjectBase.XmlElementType.Class,
+                            XmlObjectBase.XmlElementType.Element,
 								typeof(IDENTIFIER),false
         )]
         public IDENTIFIER SHORT_NAME
@@ -314,7 +314,7 @@ namespace AR
 
 
 
-        public SHORT_NAME_FRAGMENTSRA SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -340,7 +340,7 @@ namespace AR
 
         [ElementInfoSeqClsOpt("LONG-NAME",
                             "http://autosar.org/schema/r4.0",
-                            XmlObjectBase.XmlElementType.Class,
+                            XmlObjectBase.XmlElementType.Element,
 								typeof(MULTILANGUAGE_LONG_NAME)
         )]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
@@ -365,7 +365,7 @@ namespace AR
 
         [ElementInfoSeqClsOpt("DESC",
                             "http://autosar.org/schema/r4.0",
-                            XmlObjectBase.XmlElementType.Class,
+                            XmlObjectBase.XmlElementType.Element,
 								typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
         )]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
@@ -390,7 +390,7 @@ namespace AR
 
         [ElementInfoSeqClsOpt("CATEGORY",
                             "http://autosar.org/schema/r4.0",
-                            XmlObjectBase.XmlElementType.Class,
+                            XmlObjectBase.XmlElementType.Element,
 								typeof(CATEGORY_STRING)
         )]
         public CATEGORY_STRING CATEGORY
@@ -415,7 +415,7 @@ namespace AR
 
         [ElementInfoSeqClsOpt("ADMIN-DATA",
                             "http://autosar.org/schema/r4.0",
-                            XmlObjectBase.XmlElementType.Class,
+                            XmlObjectBase.XmlElementType.Element,
 								typeof(ADMIN_DATA)
         )]
         public ADMIN_DATA ADMIN_DATA
@@ -440,7 +440,7 @@ namespace AR
 
         [ElementInfoSeqClsOpt("INTRODUCTION",
                             "http://autosar.org/schema/r4.0",
-                            XmlObjectBase.XmlElementType.Class,
+                            XmlObjectBase.XmlElementType.Element,
 								typeof(DOCUMENTATION_BLOCK)
         )]
         public DOCUMENTATION_BLOCK INTRODUCTION
@@ -485,7 +485,7 @@ namespace AR
 
         [ElementInfoSeqClsOpt("VARIATION-POINT",
                             "http://autosar.org/schema/r4.0",
-                            XmlObjectBase.XmlElementType.Class,
+                            XmlObjectBase.XmlElementType.Element,
 								typeof(VARIATION_POINT)
         )]
         public VARIATION_POINT VARIATION_POINT

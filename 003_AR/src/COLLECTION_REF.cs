@@ -1,6 +1,6 @@
 using System;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.WhitespaceUtils;
+using static LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using LiquidTechnologies.Runtime;
 using System.Xml.Schema;
 
@@ -11,7 +11,7 @@ namespace AR
     /// type of the target.
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-					XmlObjectBase.XmlElementType.Class,
+					XmlObjectBase.XmlElementType.Element,
 					"COLLECTION-REF",
 					@"http://autosar.org/schema/r4.0",
 					true, true, false
@@ -96,7 +96,7 @@ namespace AR
         [AttributeInfoPrimitive("S",
 										"",
 										true,
-										ConversionType.PlainString,
+										ConversionType.type_string,
 										null,
 										WhitespaceRule.Preserve,
 										"",
@@ -128,7 +128,7 @@ namespace AR
         [AttributeInfoPrimitive("T",
 										"",
 										true,
-										ConversionType.PlainString,
+										ConversionType.type_string,
 										null,
 										WhitespaceRule.Preserve,
 										"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -162,7 +162,7 @@ namespace AR
         [AttributeInfoPrimitive("BASE",
 										"",
 										true,
-										ConversionType.PlainString,
+										ConversionType.type_string,
 										null,
 										WhitespaceRule.Preserve,
 										"[a-zA-Z][a-zA-Z0-9_]*",
@@ -198,7 +198,7 @@ namespace AR
         [AttributeInfoPrimitive("BLUEPRINT-VALUE",
 										"",
 										true,
-										ConversionType.PlainString,
+										ConversionType.type_string,
 										null,
 										WhitespaceRule.Preserve,
 										"",
@@ -230,7 +230,7 @@ namespace AR
         [AttributeInfoPrimitive("INDEX",
 										"",
 										true,
-										ConversionType.PlainString,
+										ConversionType.type_string,
 										null,
 										WhitespaceRule.Preserve,
 										"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
@@ -277,7 +277,7 @@ namespace AR
         }
 		
 
-        [PrimitiveValueInfo(ConversionType.PlainString,
+        [PrimitiveValueInfo(ConversionType.type_string,
 										null,
 										WhitespaceRule.Preserve,
 										@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",

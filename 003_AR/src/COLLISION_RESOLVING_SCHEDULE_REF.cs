@@ -6,8 +6,8 @@ namespace AR
     /// Maps the COLLISION-RESOLVING-SCHEDULE-REF element; it is a reference that carries attributes
     /// plus a path string as its text content.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement,
-                    XmlObjectBase.XmlElementType.ElementReference,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+                    XmlObjectBase.XmlElementType.Element,
                     "COLLISION-RESOLVING-SCHEDULE-REF",
                     "http://autosar.org/schema/r4.0",true,true,false)]
     public class COLLISION_RESOLVING_SCHEDULE_REF : XmlCommonBase, IREF
@@ -72,7 +72,7 @@ namespace AR
 
         #region PUBLIC CLASS MEMBERS
 
-        [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
         public string S {
             get {
                 return m_S;            }
@@ -86,7 +86,7 @@ namespace AR
                 m_S = value;
             }}
 
-        [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
         public string T {
             get {
                 return m_T;            }
@@ -105,7 +105,7 @@ namespace AR
                 m_T = value;
             }}
 
-        [AttributeInfoPrimitive("BASE","",true,Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("BASE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
         public string base_ {
             get {
                 return m_BASE;            }
@@ -122,7 +122,7 @@ namespace AR
                 m_BASE = value;
             }}
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
         public string BLUEPRINT_VALUE {
             get {
                 return m_BLUEPRINT_VALUE;            }
@@ -136,7 +136,7 @@ namespace AR
                 m_BLUEPRINT_VALUE = value;
             }}
 
-        [AttributeInfoPrimitive("INDEX","",true,Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("INDEX","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
         public string INDEX {
             get {
                 return m_INDEX;            }
@@ -162,7 +162,7 @@ namespace AR
             set {           
                 m_DEST = value;
             }}
-        [PrimitiveValueInfo(Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }

@@ -7,8 +7,8 @@ namespace AR
     /// Maps the COLSPEC table column specification element; it has attributes only and no text
     /// content.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement,
-                    XmlObjectBase.XmlElementType.ElementReference,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+                    XmlObjectBase.XmlElementType.Element,
                     "COLSPEC",
                     "http://autosar.org/schema/r4.0",true,false,false)]
     public class COLSPEC : XmlCommonBase
@@ -76,7 +76,7 @@ namespace AR
 
         #region PUBLIC CLASS MEMBERS
 
-        [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
         public string S {
             get {
                 return m_S;            }
@@ -90,7 +90,7 @@ namespace AR
                 m_S = value;
             }}
 
-        [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
         public string T {
             get {
                 return m_T;            }
@@ -116,7 +116,7 @@ namespace AR
                 m_ALIGN = value;
             }}
 
-        [AttributeInfoPrimitive("COLNAME","",false,Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("COLNAME","",false,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
         public string COLNAME {
             get {
                 return m_COLNAME;            }
@@ -134,7 +134,7 @@ namespace AR
         /// COLNUM and COLWIDTH are free text here, not numbers; no pattern is checked, so 3 and 2*
         /// are both kept as written.
         /// </summary>
-        [AttributeInfoPrimitive("COLNUM","",false,Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("COLNUM","",false,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
         public string COLNUM {
             get {
                 return m_COLNUM;            }
@@ -148,7 +148,7 @@ namespace AR
                 m_COLNUM = value;
             }}
 
-        [AttributeInfoPrimitive("COLSEP","",false,Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,"[0-1]",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("COLSEP","",false,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[0-1]",-1,-1,"","","","",-1,-1,-1,null)]
         public string COLSEP {
             get {
                 return m_COLSEP;            }
@@ -165,7 +165,7 @@ namespace AR
                 m_COLSEP = value;
             }}
 
-        [AttributeInfoPrimitive("COLWIDTH","",false,Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,"",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("COLWIDTH","",false,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
         public string COLWIDTH {
             get {
                 return m_COLWIDTH;            }
@@ -179,7 +179,7 @@ namespace AR
                 m_COLWIDTH = value;
             }}
 
-        [AttributeInfoPrimitive("ROWSEP","",false,Conversions.ConversionType.XmlSchemaString,null,WhitespaceUtils.WhitespaceRule.PreserveAllWhiteSpace,"[0-1]",-1,-1,"","","","",-1,-1,-1,null)]
+        [AttributeInfoPrimitive("ROWSEP","",false,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[0-1]",-1,-1,"","","","",-1,-1,-1,null)]
         public string ROWSEP {
             get {
                 return m_ROWSEP;            }

@@ -1,8 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Net;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 #pragma warning disable 0108,1591
@@ -47,7 +46,7 @@ namespace AR
     /// <summary>
     /// XML Attribute 'S' (Group 'COMMON-ATTR-GROUP').
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
@@ -63,7 +62,7 @@ namespace AR
     /// <summary>
     /// XML Attribute 'T' (Group 'COMMON-ATTR-GROUP').
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {

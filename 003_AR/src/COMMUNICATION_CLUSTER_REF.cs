@@ -1,8 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Net;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 #pragma warning disable 0108,1591
@@ -68,7 +67,7 @@ namespace AR
     /// <summary>
     /// XML Attribute 'S' (Group 'COMMON-ATTR-GROUP').
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
@@ -84,7 +83,7 @@ namespace AR
     /// <summary>
     /// XML Attribute 'T' (Group 'COMMON-ATTR-GROUP').
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
@@ -101,7 +100,7 @@ namespace AR
     /// <summary>
     /// XML Attribute 'BASE' (Group 'IREF-BASE').
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
+    [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_
     {
@@ -120,7 +119,7 @@ namespace AR
     /// <summary>
     /// XML Attribute 'BLUEPRINT-VALUE' (Group 'IREF-BASE').
     /// </summary>
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE
     {
@@ -136,7 +135,7 @@ namespace AR
     /// <summary>
     /// XML Attribute 'INDEX' (Group 'IREF-BASE').
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
+    [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX
     {
@@ -167,7 +166,7 @@ namespace AR
     /// <summary>
     /// The text content of the element.
     /// </summary>
-    [PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
+    [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.AdvancedSettings;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -9,7 +8,7 @@ namespace AR
 	/// Maps this type to the COMMUNICATION-CLUSTER-REF element in the r4.0 namespace; the value is
 	/// text content and the remaining members are attributes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.RegularGroup, XmlObjectBase.XmlElementType.Primitive, "COMMUNICATION-CLUSTER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMMUNICATION-CLUSTER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class COMMUNICATION_CLUSTER_REFF : XmlCommonBase, IREF, XmlObjectInterface, ICloneable
 	{
   
@@ -86,7 +85,7 @@ namespace AR
 		/// Gets or sets the "S" attribute.
 		/// </summary>
 		[AttributeInfoPrimitiveAttribute("S", "", true,
-	         ConversionType.XmlStringToDotNetString,
+	         ConversionType.type_string,
 	         null,
 	         WhitespaceUtils.WhitespaceRule.Preserve,
 	         "")]
@@ -120,7 +119,7 @@ namespace AR
 		/// Gets or sets the "T" attribute.
 		/// </summary>
 		[AttributeInfoPrimitiveAttribute("T", "", true,
-	         ConversionType.XmlStringToDotNetString,
+	         ConversionType.type_string,
 	         null,
 	         WhitespaceUtils.WhitespaceRule.Preserve,
 	         "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
@@ -160,7 +159,7 @@ namespace AR
 		/// Gets or sets the "BASE" attribute.
 		/// </summary>
 		[AttributeInfoPrimitiveAttribute("BASE", "", true,
-	         ConversionType.XmlStringToDotNetString,
+	         ConversionType.type_string,
 	         null,
 	         WhitespaceUtils.WhitespaceRule.Preserve,
 	         "[a-zA-Z][a-zA-Z0-9_]*",
@@ -201,7 +200,7 @@ namespace AR
 		/// Gets or sets the "BLUEPRINT-VALUE" attribute.
 		/// </summary>
 		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true,
-	         ConversionType.XmlStringToDotNetString,
+	         ConversionType.type_string,
 	         null,
 	         WhitespaceUtils.WhitespaceRule.Preserve,
 	         "")]
@@ -235,7 +234,7 @@ namespace AR
 		/// Gets or sets the "INDEX" attribute.
 		/// </summary>
 		[AttributeInfoPrimitiveAttribute("INDEX", "", true,
-	         ConversionType.XmlStringToDotNetString,
+	         ConversionType.type_string,
 	         null,
 	         WhitespaceUtils.WhitespaceRule.Preserve,
 	         "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
@@ -292,7 +291,7 @@ namespace AR
         /// <summary>
         /// Gets the value content for this XmlObject (as a string).
         /// </summary>
-        [PrimitiveValueInfoAttribute(ConversionType.XmlStringToDotNetString,null, WhitespaceUtils.WhitespaceRule.Preserve,
+        [PrimitiveValueInfoAttribute(ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,
 	         "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
         public String PrimitiveValue
         {

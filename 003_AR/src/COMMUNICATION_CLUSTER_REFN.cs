@@ -1,10 +1,10 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 	// A reference to an CommunicationCluster [R4.0.3, TPS_SWCT_00106]
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexType, "COMMUNICATION-CLUSTER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMMUNICATION-CLUSTER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class COMMUNICATION_CLUSTER_REFN : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		#region Fields

@@ -1,11 +1,11 @@
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 	//  A collection of references to CommunicationCluster instances. [TPS_MANI_05070]
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexType, "COMMUNICATION-CLUSTER-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMMUNICATION-CLUSTER-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class COMMUNICATION_CLUSTER_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Fields

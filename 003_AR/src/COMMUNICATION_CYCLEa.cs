@@ -6,7 +6,7 @@ namespace AR
     /// <summary>
     /// There are no comments for COMMUNICATION-CYCLE in the schema.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotInAGroup, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotSet, "COMMUNICATION-CYCLE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMMUNICATION-CYCLE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMMUNICATION_CYCLEA : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace AR
     /// <summary>
     /// <para>Contains a list of communication controllers that are present on the ECU.</para>
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "COMM-CONTROLLERS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMM-CONTROLLERS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMM_CONTROLLERS : XmlCommonBase
     {
     

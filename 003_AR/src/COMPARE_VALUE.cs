@@ -7,7 +7,7 @@ namespace AR
 	///<para>'SCHEMA-NAME': 'DIAGNOSTIC-ENV-DATA-CONDITION'</para>
 	///</remarks>
 
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlElementGroupType.Unknown, XmlElementType.ElementOnly, "COMPARE-VALUE",@"http://autosar.org/schema/r4.0",true,false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "COMPARE-VALUE",@"http://autosar.org/schema/r4.0",true,false, false)]
 	public class COMPARE_VALUE  : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -66,7 +66,7 @@ namespace AR
 		/// The group is declared with occurrence 1 to 1, so exactly one is expected when the object
 		/// is serialized, even though it can be null in memory.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqGrpMultAttribute(@"DIAGNOSTIC-ENV-DATA-CONDITION-SeqA-COMPARE-VALUE-Group",1,1,1,-1,@"DIAGNOSTIC-ENV-DATA-CONDITION-SeqA-COMPARE-VALUE-Group",typeof(AR.DIAGNOSTIC_ENV_DATA_CONDITION_SeqA_COMPARE_VALUE_Group))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(@"DIAGNOSTIC-ENV-DATA-CONDITION-SeqA-COMPARE-VALUE-Group",1,1,1,-1,@"DIAGNOSTIC-ENV-DATA-CONDITION-SeqA-COMPARE-VALUE-Group",typeof(AR.DIAGNOSTIC_ENV_DATA_CONDITION_SeqA_COMPARE_VALUE_Group))]
 		[System.ComponentModel.TypeConverter(typeof(AUTOSAR_00048Lib.XmlNullableConverter))]
 		public DIAGNOSTIC_ENV_DATA_CONDITION_SeqA_COMPARE_VALUE_Group DIAGNOSTIC_ENV_DATA_CONDITION_SeqA_COMPARE_VALUE_Group 
 		{

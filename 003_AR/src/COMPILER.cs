@@ -10,7 +10,7 @@ namespace AR
 	///<para>'SCHEMA-NAME': 'COM-SPEC-DESIGN'</para>
 	///</remarks>
 
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlElementGroupType.Unknown, XmlElementType.ElementOnly, "COMPILER",@"http://autosar.org/schema/r4.0",true,false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "COMPILER",@"http://autosar.org/schema/r4.0",true,false, false)]
 	public class COMPILER  : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -21,7 +21,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBcU m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -102,7 +102,7 @@ namespace AR
 			oClone.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				oClone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBcU)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				oClone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			
 			oClone.m_LONG_NAME = null;
@@ -177,7 +177,7 @@ namespace AR
 		    get { return @"http://autosar.org/schema/r4.0"; }
 		}
 	    
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
 			set
@@ -199,7 +199,7 @@ namespace AR
 	   /// T accepts a date with an optional time and zone, for example 2021-06-05 or
 	   /// 2021-06-05T08:30:00Z, but not 2021-6-5.
 	   /// </summary>
-	   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+	   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			set
@@ -221,7 +221,7 @@ namespace AR
 			get { return m_T; }
 		}
 	    
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string UUID
 		{
 			set
@@ -242,7 +242,7 @@ namespace AR
 		/// <summary>
 		/// SHORT-NAME is mandatory in the schema sequence.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 		    get { return m_SHORT_NAME; }
@@ -257,9 +257,9 @@ namespace AR
 		        m_SHORT_NAME = value;
 		    }
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(SHORT_NAME_FRAGMENTSBcU))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 		[System.ComponentModel.TypeConverter(typeof(AUTOSAR_00048Lib.XmlNullableConverter))]
-		public SHORT_NAME_FRAGMENTSBcU SHORT_NAME_FRAGMENTS 
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
 		{
 		    get { return m_SHORT_NAME_FRAGMENTS; }
 
@@ -277,7 +277,7 @@ namespace AR
 		        m_SHORT_NAME_FRAGMENTS = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME 
 		{
 		    get { return m_LONG_NAME; }
@@ -294,7 +294,7 @@ namespace AR
 		        m_LONG_NAME = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 		{
 		    get { return m_DESC; }
@@ -311,7 +311,7 @@ namespace AR
 		        m_DESC = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY 
 		{
 		    get { return m_CATEGORY; }
@@ -328,7 +328,7 @@ namespace AR
 		        m_CATEGORY = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA 
 		{
 		    get { return m_ADMIN_DATA; }
@@ -345,7 +345,7 @@ namespace AR
 		        m_ADMIN_DATA = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION 
 		{
 		    get { return m_INTRODUCTION; }
@@ -362,7 +362,7 @@ namespace AR
 		        m_INTRODUCTION = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(ANNOTATIONSBbS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSBbS))]
 		[System.ComponentModel.TypeConverter(typeof(AUTOSAR_00048Lib.XmlNullableConverter))]
 		public ANNOTATIONSBbS ANNOTATIONS 
 		{
@@ -380,7 +380,7 @@ namespace AR
 		        m_ANNOTATIONS = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NAME", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(string_))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(string_))]
 		[System.ComponentModel.TypeConverter(typeof(AUTOSAR_00048Lib.XmlNullableConverter))]
 		public string_ NAME 
 		{
@@ -400,7 +400,7 @@ namespace AR
 		        m_NAME = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("OPTIONS", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(string_))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("OPTIONS", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(string_))]
 		[System.ComponentModel.TypeConverter(typeof(AUTOSAR_00048Lib.XmlNullableConverter))]
 		public string_ OPTIONS 
 		{
@@ -418,7 +418,7 @@ namespace AR
 		        m_OPTIONS = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VENDOR", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(string_))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VENDOR", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(string_))]
 		[System.ComponentModel.TypeConverter(typeof(AUTOSAR_00048Lib.XmlNullableConverter))]
 		public string_ VENDOR 
 		{
@@ -436,7 +436,7 @@ namespace AR
 		        m_VENDOR = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VERSION", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(string_))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VERSION", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(string_))]
 		[System.ComponentModel.TypeConverter(typeof(AUTOSAR_00048Lib.XmlNullableConverter))]
 		public string_ VERSION 
 		{

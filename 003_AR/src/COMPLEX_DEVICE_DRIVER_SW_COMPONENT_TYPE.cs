@@ -21,7 +21,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSB_D m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -115,7 +115,7 @@ namespace AR
             result.m_SHORT_NAME_FRAGMENTS = null;
             if(this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                result.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_D)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                result.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
             result.m_LONG_NAME = null;
             if(this.m_LONG_NAME != null)
@@ -320,7 +320,7 @@ namespace AR
 		        /// <summary>
         /// Gets or sets SHORT_NAME_FRAGMENTS
         /// </summary>
-        public SHORT_NAME_FRAGMENTSB_D SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
         	// Setting null removes the optional element; otherwise the value is renamed to
         	// SHORT-NAME-FRAGMENTS before it is stored. The same pattern holds for every optional

@@ -80,7 +80,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BLUEPRINT_POLICY_LIST))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
         public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST {
             get {
                 return this.m_BLUEPRINT_POLICY_LIST;
@@ -102,7 +102,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
         public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE {
             get {
                 return this.m_BLUEPRINT_POLICY_NOT_MODIFIABLE;
@@ -120,7 +120,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(BLUEPRINT_POLICY_SINGLE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
         public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE {
             get {
                 return this.m_BLUEPRINT_POLICY_SINGLE;

@@ -7,7 +7,7 @@ namespace AR {
     /// Choice group for ports: at most one of the P, PR and R port prototypes is held, and
     /// assigning one discards the others.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE_SeqE_PORTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE_SeqE_PORTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPE_SeqE_PORTS_Group : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected P_PORT_PROTOTYPE m_P_PORT_PROTOTYPE;
@@ -78,7 +78,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("P-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(P_PORT_PROTOTYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("P-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(P_PORT_PROTOTYPE))]
         public P_PORT_PROTOTYPE P_PORT_PROTOTYPE {
             get {
                 return this.m_P_PORT_PROTOTYPE;
@@ -100,7 +100,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("PR-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(PR_PORT_PROTOTYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("PR-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PR_PORT_PROTOTYPE))]
         public PR_PORT_PROTOTYPE PR_PORT_PROTOTYPE {
             get {
                 return this.m_PR_PORT_PROTOTYPE;
@@ -120,7 +120,7 @@ namespace AR {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("R-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(R_PORT_PROTOTYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("R-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(R_PORT_PROTOTYPE))]
         public R_PORT_PROTOTYPE R_PORT_PROTOTYPE {
             get {
                 return this.m_R_PORT_PROTOTYPE;

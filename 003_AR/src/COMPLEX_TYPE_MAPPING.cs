@@ -7,7 +7,7 @@ namespace AR {
     /// Sequence element COMPLEX-TYPE-MAPPING wrapping one sender-receiver record element mapping
     /// group. Several classes here share this element name and differ only in the group they wrap.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "COMPLEX-TYPE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPLEX-TYPE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMPLEX_TYPE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected SENDER_REC_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group m_SENDER_REC_RECORD_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group;

@@ -7,7 +7,7 @@ namespace AR {
     /// Same COMPLEX-TYPE-MAPPING element as the other variants, but this one wraps a client-server
     /// array element mapping group.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "COMPLEX-TYPE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPLEX-TYPE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMPLEX_TYPE_MAPPINGA : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected CLIENT_SERVER_ARRAY_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group m_CLIENT_SERVER_ARRAY_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group;

@@ -2,14 +2,14 @@ using System;
 using AUTOSAR_00048Lib;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 	/// <summary>
 	/// Holds the SW-COMPONENT-PROTOTYPE children of a composition in document order.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NONE), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT), "COMPONENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), "COMPONENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class COMPONENTS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.SW_COMPONENT_PROTOTYPE> m_SW_COMPONENT_PROTOTYPE;

@@ -9,7 +9,7 @@ namespace AR
     /// Maps the COMPONENT-CLUSTERING element of the r4.0 namespace. Every child is optional and
     /// starts out null, so a freshly constructed instance carries no attributes or child elements.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequenceElement, XmlObjectBase.XmlElementType.Standard, "COMPONENT-CLUSTERING", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPONENT-CLUSTERING", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMPONENT_CLUSTERING : XmlCommonBase // This class maps to XSD complexType 'COMPONENT-CLUSTERING'
     {
         protected String m_S;
@@ -80,7 +80,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
         {
             get
@@ -100,7 +100,7 @@ namespace AR
                 this.m_S = value;
             }
         }
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
         {
             get
@@ -122,7 +122,7 @@ namespace AR
                 this.m_T = value;
             }
         }
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -142,7 +142,7 @@ namespace AR
                 this.m_INTRODUCTION = value;
             }
         }
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -9,7 +9,7 @@ namespace AR
     /// Reference element whose text content is a path. Unlike the other types shown, it implements
     /// IREF and passes true as the second flag to XmlObjectInfo.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequenceElement, XmlObjectBase.XmlElementType.Standard, "COMPONENT-IMPLEMENTATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPONENT-IMPLEMENTATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class COMPONENT_IMPLEMENTATION_REF : XmlCommonBase, IREF // This class maps to XSD complexType 'COMPONENT-IMPLEMENTATION-REF'
     {
         protected String m_S;
@@ -74,7 +74,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
         {
             get
@@ -92,7 +92,7 @@ namespace AR
                 this.m_S = value;
             }
         }
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
         {
             get
@@ -116,7 +116,7 @@ namespace AR
         /// identifier starting with a letter, and the attribute info gives 128 as its last length
         /// bound, e.g. "Ab_1".
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public String base_
         {
             get
@@ -135,7 +135,7 @@ namespace AR
                 this.m_BASE = value;
             }
         }
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String BLUEPRINT_VALUE
         {
             get
@@ -158,7 +158,7 @@ namespace AR
         /// "0b101" or "017". A value like "08" is rejected because it matches neither decimal nor
         /// octal.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String INDEX
         {
             get
@@ -200,7 +200,7 @@ namespace AR
         /// separated by '/', with an optional leading '/'. For example "/Pkg/Impl1" and "Impl1"
         /// both match.
         /// </summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get { return this._primitiveValue; }

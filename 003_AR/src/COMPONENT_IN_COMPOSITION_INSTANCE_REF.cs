@@ -9,7 +9,7 @@ namespace AR
     /// Instance reference made of zero or more context component refs followed by one optional
     /// target component ref.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequenceElement, XmlObjectBase.XmlElementType.Standard, "COMPONENT-IN-COMPOSITION-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPONENT-IN-COMPOSITION-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMPONENT_IN_COMPOSITION_INSTANCE_REF : XmlCommonBase // This class maps to XSD complexType 'COMPONENT-IN-COMPOSITION-INSTANCE-REF'
     {
         protected String m_S;
@@ -68,7 +68,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
         {
             get
@@ -86,7 +86,7 @@ namespace AR
                 this.m_S = value;
             }
         }
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
         {
             get
@@ -107,7 +107,7 @@ namespace AR
                 this.m_T = value;
             }
         }
-        [ElementInfoSeqClsCol("CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard)]
+        [ElementInfoSeqClsCol("CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CONTEXT_COMPONENT_REFD> CONTEXT_COMPONENT_REF
         {
             get

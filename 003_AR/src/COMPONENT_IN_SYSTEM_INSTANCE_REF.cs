@@ -9,7 +9,7 @@ namespace AR
     /// Instance reference within a system: an optional context composition, an ordered list of
     /// context components, and an optional target component.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequenceElement, XmlObjectBase.XmlElementType.Standard, "COMPONENT-IN-SYSTEM-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPONENT-IN-SYSTEM-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMPONENT_IN_SYSTEM_INSTANCE_REF : XmlCommonBase // This class maps to XSD complexType 'COMPONENT-IN-SYSTEM-INSTANCE-REF'
     {
         protected String m_S;
@@ -71,7 +71,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
         {
             get
@@ -89,7 +89,7 @@ namespace AR
                 this.m_S = value;
             }
         }
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
         {
             get
@@ -108,7 +108,7 @@ namespace AR
                 this.m_T = value;
             }
         }
-        [ElementInfoSeqClsOpt("CONTEXT-COMPOSITION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard, typeof(CONTEXT_COMPOSITION_REFE))]
+        [ElementInfoSeqClsOpt("CONTEXT-COMPOSITION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CONTEXT_COMPOSITION_REFE))]
         public CONTEXT_COMPOSITION_REFE CONTEXT_COMPOSITION_REF
         {
             get
@@ -128,7 +128,7 @@ namespace AR
                 this.m_CONTEXT_COMPOSITION_REF = value;
             }
         }
-        [ElementInfoSeqClsCol("CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard)]
+        [ElementInfoSeqClsCol("CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CONTEXT_COMPONENT_REFM> CONTEXT_COMPONENT_REF
         {
             get

@@ -8,7 +8,7 @@ namespace AR
     /// Wrapper that holds any number of COMPONENT-IREF entries, each a
     /// COMPONENT_IN_SYSTEM_INSTANCE_REF. It has no attributes.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequenceElement, XmlObjectBase.XmlElementType.Standard, "COMPONENT-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPONENT-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMPONENT_IREFS : XmlCommonBase // This class maps to XSD complexType 'COMPONENT-IREFS'
     {
         protected XmlObjectCollection<COMPONENT_IN_SYSTEM_INSTANCE_REF> m_COMPONENT_IREF;
@@ -56,7 +56,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsCol("COMPONENT-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard)]
+        [ElementInfoSeqClsCol("COMPONENT-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<COMPONENT_IN_SYSTEM_INSTANCE_REF> COMPONENT_IREF
         {
             get

@@ -8,7 +8,7 @@ namespace AR
     /// This type maps the same COMPONENT-IREFS element and complexType as COMPONENT_IREFS, with
     /// identical members, but it is a separate type and the two cannot be assigned to each other.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlSequenceElement, XmlObjectBase.XmlElementType.Standard, "COMPONENT-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPONENT-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COMPONENT_IREFSA : XmlCommonBase // This class maps to XSD complexType 'COMPONENT-IREFS'
     {
         protected XmlObjectCollection<COMPONENT_IN_SYSTEM_INSTANCE_REF> m_COMPONENT_IREF;
@@ -54,7 +54,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsCol("COMPONENT-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standard)]
+        [ElementInfoSeqClsCol("COMPONENT-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<COMPONENT_IN_SYSTEM_INSTANCE_REF> COMPONENT_IREF
         {
             get

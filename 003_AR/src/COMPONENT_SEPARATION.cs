@@ -2,7 +2,7 @@ using System;
 using AUTOSAR_00048Lib;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -10,7 +10,7 @@ namespace AR
 	/// A rule, identified by S and T, that lists component instances which must be kept apart under
 	/// a mapping scope. Every child element is optional and starts as null.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NONE), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT), "COMPONENT-SEPARATION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), "COMPONENT-SEPARATION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class COMPONENT_SEPARATION : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;
@@ -73,7 +73,7 @@ namespace AR
 
 		// S
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
 		{
 			get { return m_S; }
@@ -92,7 +92,7 @@ namespace AR
 
 		// T
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
 		{
 			get { return m_T; }
@@ -114,7 +114,7 @@ namespace AR
 
 		// INTRODUCTION
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT), typeof(global::AR.DOCUMENTATION_BLOCK))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), typeof(global::AR.DOCUMENTATION_BLOCK))]
        	public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -135,7 +135,7 @@ namespace AR
 
 		// VARIATION-POINT
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT), typeof(global::AR.VARIATION_POINT))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), typeof(global::AR.VARIATION_POINT))]
        	public global::AR.VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

@@ -23,7 +23,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSDR m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected BLUEPRINT_POLICYSE m_BLUEPRINT_POLICYS;
 		protected string_ m_SHORT_NAME_PATTERN;
@@ -140,7 +140,7 @@ namespace AR
 			b.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				b.m_ANNOTATIONS = (ANNOTATIONSDR)(this.m_ANNOTATIONS.Clone());
+				b.m_ANNOTATIONS = (ANNOTATIONS)(this.m_ANNOTATIONS.Clone());
 			}
 			b.m_VARIATION_POINT = null;
 			if (this.m_VARIATION_POINT != null)
@@ -378,7 +378,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSDR ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set

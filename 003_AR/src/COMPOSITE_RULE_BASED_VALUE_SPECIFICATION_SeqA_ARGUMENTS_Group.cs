@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {
 	// Element 'COMPOSITE_RULE_BASED_VALUE_SPECIFICATION_SeqA_ARGUMENTS_Group'
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group,"COMPOSITE-RULE-BASED-VALUE-SPECIFICATION_SeqA_ARGUMENTS_Group","http://autosar.org/schema/r4.0",false,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement,"COMPOSITE-RULE-BASED-VALUE-SPECIFICATION_SeqA_ARGUMENTS_Group","http://autosar.org/schema/r4.0",false,false,false)]
 	public class COMPOSITE_RULE_BASED_VALUE_SPECIFICATION_SeqA_ARGUMENTS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// Contained elements

@@ -90,7 +90,7 @@ public class COMPOSITE_SERVICE_INTERFACE_REF : XmlCommonBase, IREF, XmlObjectInt
 
 	#region Attribute Properties
 
-	[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get { return m_S; }
@@ -110,7 +110,7 @@ public class COMPOSITE_SERVICE_INTERFACE_REF : XmlCommonBase, IREF, XmlObjectInt
 	/// T takes a date, optionally with a time and zone, e.g. "2020-01-31" or
 	/// "2020-01-31T12:00:00+01:00".
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get { return m_T; }
@@ -132,7 +132,7 @@ public class COMPOSITE_SERVICE_INTERFACE_REF : XmlCommonBase, IREF, XmlObjectInt
 	/// <summary>
 	/// BASE must start with a letter and be at most 128 characters.
 	/// </summary>
-	[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public string base_
 	{
 		get { return m_BASE; }
@@ -149,7 +149,7 @@ public class COMPOSITE_SERVICE_INTERFACE_REF : XmlCommonBase, IREF, XmlObjectInt
 		}
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 		get { return m_BLUEPRINT_VALUE; }
@@ -169,7 +169,7 @@ public class COMPOSITE_SERVICE_INTERFACE_REF : XmlCommonBase, IREF, XmlObjectInt
 	/// INDEX accepts decimal, hex (0x1F), binary (0b101) or octal (017) spellings, kept as text
 	/// without conversion.
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX
 	{
 		get { return m_INDEX; }
@@ -201,7 +201,7 @@ public class COMPOSITE_SERVICE_INTERFACE_REF : XmlCommonBase, IREF, XmlObjectInt
 	/// Each path segment starts with a letter and has up to 128 characters, e.g. "/Pkg/Iface"; a
 	/// leading slash is optional.
 	/// </summary>
-	[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get { return _primitiveValue; }

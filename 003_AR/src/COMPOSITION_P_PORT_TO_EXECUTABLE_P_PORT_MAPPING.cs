@@ -23,7 +23,7 @@ public class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING : XmlCommonBase
 	protected CATEGORY_STRING m_CATEGORY;
 	protected ADMIN_DATA m_ADMIN_DATA;
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-	protected ANNOTATIONSVX m_ANNOTATIONS;
+	protected ANNOTATIONS m_ANNOTATIONS;
 	protected VARIATION_POINT m_VARIATION_POINT;
 	protected PROCESS_DESIGN_REFF m_PROCESS_DESIGN_REF;
 	protected P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF m_EXECUTABLE_PROVIDED_PORT_IREF;
@@ -106,7 +106,7 @@ public class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING : XmlCommonBase
 			copy.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
 		copy.m_ANNOTATIONS = null;
 		if (m_ANNOTATIONS != null)
-			copy.m_ANNOTATIONS = (ANNOTATIONSVX)m_ANNOTATIONS.Clone();
+			copy.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 		copy.m_VARIATION_POINT = null;
 		if (m_VARIATION_POINT != null)
 			copy.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone();
@@ -133,7 +133,7 @@ public class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING : XmlCommonBase
 
 	#region Attribute Properties
 
-	[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get { return m_S; }
@@ -149,7 +149,7 @@ public class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING : XmlCommonBase
 		}
 	}
 
-	[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get { return m_T; }
@@ -166,7 +166,7 @@ public class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING : XmlCommonBase
 		}
 	}
 
-	[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string UUID
 	{
 		get { return m_UUID; }
@@ -304,7 +304,7 @@ public class COMPOSITION_P_PORT_TO_EXECUTABLE_P_PORT_MAPPING : XmlCommonBase
 		}
 	}
 
-	public ANNOTATIONSVX ANNOTATIONS
+	public ANNOTATIONS ANNOTATIONS
 	{
 		get { return m_ANNOTATIONS; }
 		set

@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime;
 /// <Summary>
 ///  Group class follows
 /// </Summary>
-[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.Choice, "COMPOSITION-SW-COMPONENT-TYPE_SeqE_PORTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "COMPOSITION-SW-COMPONENT-TYPE_SeqE_PORTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 public class COMPOSITION_SW_COMPONENT_TYPE_SeqE_PORTS_Group : AUTOSAR_00048Lib.XmlCommonBase
 {
 
@@ -163,7 +163,7 @@ public class COMPOSITION_SW_COMPONENT_TYPE_SeqE_PORTS_Group : AUTOSAR_00048Lib.X
   /// </summary>
   /// 
 	 
-  [ElementInfoChoiceClsOpt("P-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(P_PORT_PROTOTYPE))]
+  [ElementInfoChoiceClsOpt("P-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(P_PORT_PROTOTYPE))]
   public P_PORT_PROTOTYPE P_PORT_PROTOTYPE
   {
     get
@@ -196,7 +196,7 @@ public class COMPOSITION_SW_COMPONENT_TYPE_SeqE_PORTS_Group : AUTOSAR_00048Lib.X
   /// </summary>
   /// 
 	 
-  [ElementInfoChoiceClsOpt("PR-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(PR_PORT_PROTOTYPE))]
+  [ElementInfoChoiceClsOpt("PR-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(PR_PORT_PROTOTYPE))]
   public PR_PORT_PROTOTYPE PR_PORT_PROTOTYPE
   {
     get
@@ -225,7 +225,7 @@ public class COMPOSITION_SW_COMPONENT_TYPE_SeqE_PORTS_Group : AUTOSAR_00048Lib.X
   /// </summary>
   /// 
 	 
-  [ElementInfoChoiceClsOpt("R-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(R_PORT_PROTOTYPE))]
+  [ElementInfoChoiceClsOpt("R-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(R_PORT_PROTOTYPE))]
   public R_PORT_PROTOTYPE R_PORT_PROTOTYPE
   {
     get

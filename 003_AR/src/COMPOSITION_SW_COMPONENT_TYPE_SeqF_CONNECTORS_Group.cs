@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime;
 /// <Summary>
 ///  Group class follows
 /// </Summary>
-[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.Choice, "COMPOSITION-SW-COMPONENT-TYPE_SeqF_CONNECTORS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "COMPOSITION-SW-COMPONENT-TYPE_SeqF_CONNECTORS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 public class COMPOSITION_SW_COMPONENT_TYPE_SeqF_CONNECTORS_Group : AUTOSAR_00048Lib.XmlCommonBase
 {
 
@@ -162,7 +162,7 @@ public class COMPOSITION_SW_COMPONENT_TYPE_SeqF_CONNECTORS_Group : AUTOSAR_00048
   /// </summary>
   /// 
 	 
-  [ElementInfoChoiceClsOpt("ASSEMBLY-SW-CONNECTOR", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(ASSEMBLY_SW_CONNECTOR))]
+  [ElementInfoChoiceClsOpt("ASSEMBLY-SW-CONNECTOR", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ASSEMBLY_SW_CONNECTOR))]
   public ASSEMBLY_SW_CONNECTOR ASSEMBLY_SW_CONNECTOR
   {
     get
@@ -195,7 +195,7 @@ public class COMPOSITION_SW_COMPONENT_TYPE_SeqF_CONNECTORS_Group : AUTOSAR_00048
   /// </summary>
   /// 
 	 
-  [ElementInfoChoiceClsOpt("DELEGATION-SW-CONNECTOR", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(DELEGATION_SW_CONNECTOR))]
+  [ElementInfoChoiceClsOpt("DELEGATION-SW-CONNECTOR", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DELEGATION_SW_CONNECTOR))]
   public DELEGATION_SW_CONNECTOR DELEGATION_SW_CONNECTOR
   {
     get
@@ -224,7 +224,7 @@ public class COMPOSITION_SW_COMPONENT_TYPE_SeqF_CONNECTORS_Group : AUTOSAR_00048
   /// </summary>
   /// 
 	 
-  [ElementInfoChoiceClsOpt("PASS-THROUGH-SW-CONNECTOR", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(PASS_THROUGH_SW_CONNECTOR))]
+  [ElementInfoChoiceClsOpt("PASS-THROUGH-SW-CONNECTOR", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(PASS_THROUGH_SW_CONNECTOR))]
   public PASS_THROUGH_SW_CONNECTOR PASS_THROUGH_SW_CONNECTOR
   {
     get

@@ -7,7 +7,7 @@ using LiquidTechnologies.Runtime;
 /// <Summary>
 ///  COMPU class definition 
 /// </Summary>
-[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Normal, "COMPU", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "COMPU", "http://autosar.org/schema/r4.0", true, false, false)]
 public class COMPU : AUTOSAR_00048Lib.XmlCommonBase
 {
    
@@ -137,7 +137,7 @@ public class COMPU : AUTOSAR_00048Lib.XmlCommonBase
   }
 	
 	
-  [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+  [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
   public string S
   {
     get 
@@ -160,7 +160,7 @@ public class COMPU : AUTOSAR_00048Lib.XmlCommonBase
     }    	
   } 	
 	
-  [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+  [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
   public string T
   {
     get 

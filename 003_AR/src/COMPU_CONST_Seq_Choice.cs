@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime;
 /// <Summary>
 ///  COMPU_CONST_Seq_Choice Choice class follow
 /// </Summary>
-[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.Choice, "COMPU-CONST_Seq_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "COMPU-CONST_Seq_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
 public class COMPU_CONST_Seq_Choice : AUTOSAR_00048Lib.XmlCommonBase
 {
 
@@ -155,7 +155,7 @@ public class COMPU_CONST_Seq_Choice : AUTOSAR_00048Lib.XmlCommonBase
   /// </summary>
   /// 
 	 
-  [ElementInfoChoiceClsOpt("VT", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(COMPU_CONST_Seq_Choice_Seq))]
+  [ElementInfoChoiceClsOpt("VT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(COMPU_CONST_Seq_Choice_Seq))]
   public COMPU_CONST_Seq_Choice_Seq COMPU_CONST_Seq_Choice_Seq
   {
     get
@@ -185,7 +185,7 @@ public class COMPU_CONST_Seq_Choice : AUTOSAR_00048Lib.XmlCommonBase
   /// </summary>
   /// 
 	 
-  [ElementInfoChoiceClsOpt("V", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(COMPU_CONST_Seq_Choice_SeqA))]
+  [ElementInfoChoiceClsOpt("V", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(COMPU_CONST_Seq_Choice_SeqA))]
   public COMPU_CONST_Seq_Choice_SeqA COMPU_CONST_Seq_Choice_SeqA
   {
     get
@@ -214,7 +214,7 @@ public class COMPU_CONST_Seq_Choice : AUTOSAR_00048Lib.XmlCommonBase
   /// </summary>
   /// 
 	 
-  [ElementInfoChoiceClsOpt("VF", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(COMPU_CONST_Seq_Choice_SeqB))]
+  [ElementInfoChoiceClsOpt("VF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(COMPU_CONST_Seq_Choice_SeqB))]
   public COMPU_CONST_Seq_Choice_SeqB COMPU_CONST_Seq_Choice_SeqB
   {
     get

@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime;
 /// <Summary>
 ///  COMPU_CONST_Seq_Choice_Seq class definition 
 /// </Summary>
-[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Choice, "COMPU-CONST_Seq_Choice_Seq", "http://autosar.org/schema/r4.0", false, false, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.PseudoElement, "COMPU-CONST_Seq_Choice_Seq", "http://autosar.org/schema/r4.0", false, false, false)]
 public class COMPU_CONST_Seq_Choice_Seq : AUTOSAR_00048Lib.XmlCommonBase
 {
   

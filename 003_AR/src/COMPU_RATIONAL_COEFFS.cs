@@ -8,7 +8,7 @@ namespace AR
   /// Maps to the COMPU-RATIONAL-COEFFS element: optional S and T attributes plus a numerator and a
   /// denominator child, each of the same type and told apart only by element name.
   /// </summary>
-  [XmlObjectInfoAttribute ( XmlObjectBase.XmlElementGroupType.SEQUENCE,XmlObjectBase.XmlElementType.ELEMENT,"COMPU-RATIONAL-COEFFS"
+  [XmlObjectInfoAttribute ( XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"COMPU-RATIONAL-COEFFS"
 ,"http://autosar.org/schema/r4.0",true,false,false)]
 
   public class COMPU_RATIONAL_COEFFS : AUTOSAR_00048Lib.XmlCommonBase
@@ -71,8 +71,8 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitiveAttribute("S",   "",   true,LiquidTechnologies.Runtime.Conversions.ConversionType.NAMESPACE
-,    null,    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE)]
+    [AttributeInfoPrimitiveAttribute("S",   "",   true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+,    null,    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
     public string S
     {
       get
@@ -95,8 +95,8 @@ namespace AR
     /// T accepts a date as yyyy-mm-dd with an optional time and an optional Z or plus/minus hh:mm
     /// offset, for example 2000-01-31 or 2000-01-31T12:00:00+01:00.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T",   "",   true,LiquidTechnologies.Runtime.Conversions.ConversionType.NAMESPACE
-,    null,    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,
+    [AttributeInfoPrimitiveAttribute("T",   "",   true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+,    null,    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
     "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {

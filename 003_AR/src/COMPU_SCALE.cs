@@ -8,7 +8,7 @@ namespace AR
   /// Maps to one COMPU-SCALE entry: labels, a mask, limits and an inverse value, plus a choice
   /// between a constant and rational coefficients.
   /// </summary>
-  [XmlObjectInfoAttribute ( XmlObjectBase.XmlElementGroupType.SEQUENCE,XmlObjectBase.XmlElementType.ELEMENT,"COMPU-SCALE"
+  [XmlObjectInfoAttribute ( XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"COMPU-SCALE"
 ,"http://autosar.org/schema/r4.0",true,false,false)]
 
   public class COMPU_SCALE : AUTOSAR_00048Lib.XmlCommonBase
@@ -120,8 +120,8 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitiveAttribute("S",   "",   true,LiquidTechnologies.Runtime.Conversions.ConversionType.NAMESPACE
-,    null,    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE)]
+    [AttributeInfoPrimitiveAttribute("S",   "",   true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+,    null,    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
     public string S
     {
       get
@@ -140,8 +140,8 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitiveAttribute("T",   "",   true,LiquidTechnologies.Runtime.Conversions.ConversionType.NAMESPACE
-,    null,    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,
+    [AttributeInfoPrimitiveAttribute("T",   "",   true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+,    null,    LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
     "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
@@ -163,7 +163,7 @@ namespace AR
     }
 
     [ElementInfoSeqClsOptAttribute ( "SHORT-LABEL", "http://autosar.org/schema/r4.0",
-      XmlObjectBase.XmlElementType.ELEMENT, typeof ( IDENTIFIER))]
+      XmlObjectBase.XmlElementType.Element, typeof ( IDENTIFIER))]
     public IDENTIFIER SHORT_LABEL
     {
       get
@@ -203,7 +203,7 @@ namespace AR
     }
 
     [ElementInfoSeqClsOptAttribute ( "DESC", "http://autosar.org/schema/r4.0",
-      XmlObjectBase.XmlElementType.ELEMENT, typeof ( MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      XmlObjectBase.XmlElementType.Element, typeof ( MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -320,7 +320,7 @@ namespace AR
     }
 
     [ElementInfoSeqClsOptAttribute ( "VARIATION-POINT", "http://autosar.org/schema/r4.0",
-      XmlObjectBase.XmlElementType.ELEMENT, typeof ( VARIATION_POINT))]
+      XmlObjectBase.XmlElementType.Element, typeof ( VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get

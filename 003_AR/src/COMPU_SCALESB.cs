@@ -7,7 +7,7 @@ namespace AR
   /// <summary>
   /// Maps to the COMPU-SCALES element, which holds a list of COMPU-SCALE entries.
   /// </summary>
-  [XmlObjectInfoAttribute ( XmlObjectBase.XmlElementGroupType.SEQUENCE,XmlObjectBase.XmlElementType.ELEMENT,"COMPU-SCALES"
+  [XmlObjectInfoAttribute ( XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"COMPU-SCALES"
 ,"http://autosar.org/schema/r4.0",true,false,false)]
 
   public class COMPU_SCALESB : AUTOSAR_00048Lib.XmlCommonBase

@@ -8,7 +8,7 @@ namespace AR
   /// A choice group: at most one of the constant sequence or the rational-coefficients sequence is
   /// set at a time.
   /// </summary>
-  [XmlObjectInfoAttribute ( XmlObjectBase.XmlElementGroupType.CHOICE,XmlObjectBase.XmlElementType.SEQUENCE,"COMPU-SCALE_Seq_Choice"
+  [XmlObjectInfoAttribute ( XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.PseudoElement,"COMPU-SCALE_Seq_Choice"
 ,"http://autosar.org/schema/r4.0",false,false,false)]
 
   public class COMPU_SCALE_Seq_Choice : AUTOSAR_00048Lib.XmlCommonBase

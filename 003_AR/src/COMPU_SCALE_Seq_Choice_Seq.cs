@@ -8,7 +8,7 @@ namespace AR
   /// Sequence wrapper for the constant branch of the scale choice, holding a single optional
   /// COMPU-CONST element.
   /// </summary>
-  [XmlObjectInfoAttribute ( XmlObjectBase.XmlElementGroupType.SEQUENCE,XmlObjectBase.XmlElementType.SEQUENCE,"COMPU-SCALE_Seq_Choice_Seq"
+  [XmlObjectInfoAttribute ( XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.PseudoElement,"COMPU-SCALE_Seq_Choice_Seq"
 ,"http://autosar.org/schema/r4.0",false,false,false)]
 
   public class COMPU_SCALE_Seq_Choice_Seq : AUTOSAR_00048Lib.XmlCommonBase

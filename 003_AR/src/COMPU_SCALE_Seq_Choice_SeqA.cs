@@ -8,7 +8,7 @@ namespace AR
   /// Sequence wrapper for the rational branch of the scale choice, holding a single optional
   /// COMPU-RATIONAL-COEFFS element.
   /// </summary>
-  [XmlObjectInfoAttribute ( XmlObjectBase.XmlElementGroupType.SEQUENCE,XmlObjectBase.XmlElementType.SEQUENCE,"COMPU-SCALE_Seq_Choice_SeqA"
+  [XmlObjectInfoAttribute ( XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.PseudoElement,"COMPU-SCALE_Seq_Choice_SeqA"
 ,"http://autosar.org/schema/r4.0",false,false,false)]
 
   public class COMPU_SCALE_Seq_Choice_SeqA : AUTOSAR_00048Lib.XmlCommonBase

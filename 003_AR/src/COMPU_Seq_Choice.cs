@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime;
 /// <Summary>
 ///  COMPU_Seq_Choice Choice class follow
 /// </Summary>
-[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.Choice, "COMPU_Seq_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "COMPU_Seq_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
 public class COMPU_Seq_Choice : AUTOSAR_00048Lib.XmlCommonBase
 {
 
@@ -129,7 +129,7 @@ public class COMPU_Seq_Choice : AUTOSAR_00048Lib.XmlCommonBase
   /// </summary>
   /// 
 	 
-  [ElementInfoChoiceClsOpt("1COMPU-SCALES", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(COMPU_Seq_Choice_Seq))]
+  [ElementInfoChoiceClsOpt("1COMPU-SCALES", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(COMPU_Seq_Choice_Seq))]
   public COMPU_Seq_Choice_Seq COMPU_Seq_Choice_Seq
   {
     get

@@ -6,8 +6,8 @@ namespace AR
     /// Maps COM-BASED-SIGNAL-GROUP-TRANSFORMATIONS, a container holding only a list of conditional
     /// data transformation references.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement,
-                    XmlObjectBase.XmlElementType.ElementReference,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+                    XmlObjectBase.XmlElementType.Element,
                     "COM-BASED-SIGNAL-GROUP-TRANSFORMATIONS",
                     "http://autosar.org/schema/r4.0",true,false,false)]
     public class COM_BASED_SIGNAL_GROUP_TRANSFORMATIONS : XmlCommonBase

@@ -14,13 +14,13 @@ namespace AR
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSZJ m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSYL m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected DESIGN_REFG m_DESIGN_REF;
     protected SERVICE_DEPLOYMENT_REFB m_SERVICE_DEPLOYMENT_REF;
@@ -91,7 +91,7 @@ namespace AR
       theClone.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZJ) m_SHORT_NAME_FRAGMENTS.Clone();
+        theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       }
       theClone.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -121,7 +121,7 @@ namespace AR
       theClone.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null)
       {
-        theClone.m_ANNOTATIONS = (ANNOTATIONSYL) m_ANNOTATIONS.Clone();
+        theClone.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
       }
       theClone.m_VARIATION_POINT = null;
       if (m_VARIATION_POINT != null)
@@ -227,8 +227,8 @@ namespace AR
     /// <summary>
     /// Unlike most children here, this element is declared with an empty namespace string.
     /// </summary>
-    [ElementInfoSeqOpt("SHORT-NAME-FRAGMENTS", "", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSZJ))]
-    public SHORT_NAME_FRAGMENTSZJ SHORT_NAME_FRAGMENTS
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get { return m_SHORT_NAME_FRAGMENTS; }
       set 
@@ -325,8 +325,8 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSYL))]
-    public ANNOTATIONSYL ANNOTATIONS
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+    public ANNOTATIONS ANNOTATIONS
     {
       get { return m_ANNOTATIONS; }
       set 
@@ -357,7 +357,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqOpt("DESIGN-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DESIGN_REFG))]
+    [ElementInfoSeqClsOpt("DESIGN-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DESIGN_REFG))]
     public DESIGN_REFG DESIGN_REF
     {
       get { return m_DESIGN_REF; }
@@ -373,7 +373,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqOpt("SERVICE-DEPLOYMENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SERVICE_DEPLOYMENT_REFB))]
+    [ElementInfoSeqClsOpt("SERVICE-DEPLOYMENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SERVICE_DEPLOYMENT_REFB))]
     public SERVICE_DEPLOYMENT_REFB SERVICE_DEPLOYMENT_REF
     {
       get { return m_SERVICE_DEPLOYMENT_REF; }
@@ -389,7 +389,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqOpt("SERVICE-INSTANCE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SERVICE_INSTANCE_REFE))]
+    [ElementInfoSeqClsOpt("SERVICE-INSTANCE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SERVICE_INSTANCE_REFE))]
     public SERVICE_INSTANCE_REFE SERVICE_INSTANCE_REF
     {
       get { return m_SERVICE_INSTANCE_REF; }

@@ -14,13 +14,13 @@ namespace AR
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSRX m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSQD m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected PROCESS_DESIGN_REFD m_PROCESS_DESIGN_REF;
     protected EVENT_IN_EXECUTABLE_INSTANCE_REF m_EVENT_IREF;
@@ -84,7 +84,7 @@ namespace AR
       theClone.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRX) m_SHORT_NAME_FRAGMENTS.Clone();
+        theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       }
       theClone.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -114,7 +114,7 @@ namespace AR
       theClone.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null)
       {
-        theClone.m_ANNOTATIONS = (ANNOTATIONSQD) m_ANNOTATIONS.Clone();
+        theClone.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
       }
       theClone.m_VARIATION_POINT = null;
       if (m_VARIATION_POINT != null)
@@ -210,8 +210,8 @@ namespace AR
     /// <summary>
     /// This fragments element carries an empty namespace string, unlike the class-typed children.
     /// </summary>
-    [ElementInfoSeqOpt("SHORT-NAME-FRAGMENTS", "", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSRX))]
-    public SHORT_NAME_FRAGMENTSRX SHORT_NAME_FRAGMENTS
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get { return m_SHORT_NAME_FRAGMENTS; }
       set 
@@ -306,8 +306,8 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSQD))]
-    public ANNOTATIONSQD ANNOTATIONS
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+    public ANNOTATIONS ANNOTATIONS
     {
       get { return m_ANNOTATIONS; }
       set 
@@ -342,7 +342,7 @@ namespace AR
     /// The design form refers to a process design, where the deployed form refers to a service
     /// deployment and a service instance.
     /// </summary>
-    [ElementInfoSeqOpt("PROCESS-DESIGN-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PROCESS_DESIGN_REFD))]
+    [ElementInfoSeqClsOpt("PROCESS-DESIGN-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PROCESS_DESIGN_REFD))]
     public PROCESS_DESIGN_REFD PROCESS_DESIGN_REF
     {
       get { return m_PROCESS_DESIGN_REF; }
@@ -362,7 +362,7 @@ namespace AR
     /// The event reference is an instance reference stored under the EVENT-IREF tag, and the setter
     /// renames the object given to it to that tag.
     /// </summary>
-    [ElementInfoSeqOpt("EVENT-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(EVENT_IN_EXECUTABLE_INSTANCE_REF))]
+    [ElementInfoSeqClsOpt("EVENT-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(EVENT_IN_EXECUTABLE_INSTANCE_REF))]
     public EVENT_IN_EXECUTABLE_INSTANCE_REF EVENT_IREF
     {
       get { return m_EVENT_IREF; }

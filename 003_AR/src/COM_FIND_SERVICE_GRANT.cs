@@ -41,7 +41,7 @@ namespace AR
 		//<summary>
 		//Field to hold the value for element SHORT-NAME-FRAGMENTS.
 		//</summary>
-		protected SHORT_NAME_FRAGMENTSMP m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		//<summary>
 		//Field to hold the value for element LONG-NAME.
@@ -72,7 +72,7 @@ namespace AR
 		//<summary>
 		//Field to hold the value for element named ANNOTATIONS.
 		//</summary>
-		protected ANNOTATIONSLC m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 		//<summary>
 		//Field to hold the value for element VARIATION-POINT.
@@ -169,7 +169,7 @@ namespace AR
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSMP)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			newObject.m_LONG_NAME = null;
@@ -205,7 +205,7 @@ namespace AR
 			newObject.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				newObject.m_ANNOTATIONS = (ANNOTATIONSLC)this.m_ANNOTATIONS.Clone();
+				newObject.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 
 			newObject.m_VARIATION_POINT = null;
@@ -336,7 +336,7 @@ namespace AR
 		//<summary>
 		//Property for element SHORT-NAME-FRAGMENTS.
 		//</summary>
-		public SHORT_NAME_FRAGMENTSMP SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS;  }
 			set
@@ -458,7 +458,7 @@ namespace AR
 		//<summary>
 		//Property for element named ANNOTATIONS.
 		//</summary>
-		public ANNOTATIONSLC ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS;  }
 			set

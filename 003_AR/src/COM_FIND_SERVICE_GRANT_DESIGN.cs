@@ -41,7 +41,7 @@ namespace AR
 		//<summary>
 		//Field to hold the value for element SHORT-NAME-FRAGMENTS.
 		//</summary>
-		protected SHORT_NAME_FRAGMENTSNZ m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		//<summary>
 		//Field to hold the value for element LONG-NAME.
@@ -169,7 +169,7 @@ namespace AR
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSNZ)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			newObject.m_LONG_NAME = null;
@@ -336,7 +336,7 @@ namespace AR
 		//<summary>
 		//Property for element SHORT-NAME-FRAGMENTS.
 		//</summary>
-		public SHORT_NAME_FRAGMENTSNZ SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS;  }
 			set

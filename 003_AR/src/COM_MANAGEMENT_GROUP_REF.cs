@@ -4,7 +4,7 @@ namespace AR {
 	/// Serializable reference element whose text is a slash-separated path, with optional string
 	/// attributes and a DEST attribute that names the referenced element's type.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element_Normal, @"COM-MANAGEMENT-GROUP-REF", @"http://autosar.org/schema/r4.0", true, true, false) ]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"COM-MANAGEMENT-GROUP-REF", @"http://autosar.org/schema/r4.0", true, true, false) ]
 	public class COM_MANAGEMENT_GROUP_REF :  AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable {
 
 		// Constructors and Init
@@ -51,7 +51,7 @@ COM_MANAGEMENT_GROUP_REF retVal = new COM_MANAGEMENT_GROUP_REF( _elementName );
 
 		protected string m_S;
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null, 
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"", -1, -1, "", "", "", "", -1, -1, -1,
@@ -72,7 +72,7 @@ COM_MANAGEMENT_GROUP_REF retVal = new COM_MANAGEMENT_GROUP_REF( _elementName );
 
 		protected string m_T;
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null, 
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,
@@ -94,7 +94,7 @@ COM_MANAGEMENT_GROUP_REF retVal = new COM_MANAGEMENT_GROUP_REF( _elementName );
 
 		protected string m_BASE;
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "BASE", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null, 
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1,
@@ -116,7 +116,7 @@ COM_MANAGEMENT_GROUP_REF retVal = new COM_MANAGEMENT_GROUP_REF( _elementName );
 
 		protected string m_BLUEPRINT_VALUE;
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null, 
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"", -1, -1, "", "", "", "", -1, -1, -1,
@@ -135,7 +135,7 @@ COM_MANAGEMENT_GROUP_REF retVal = new COM_MANAGEMENT_GROUP_REF( _elementName );
 
 		protected string m_INDEX;
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "INDEX", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null, 
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1,
@@ -168,7 +168,7 @@ COM_MANAGEMENT_GROUP_REF retVal = new COM_MANAGEMENT_GROUP_REF( _elementName );
 		/// Defines the value of the XML object if the XML object has simple content.
 		/// </summary>
 		[LiquidTechnologies.Runtime.PrimitiveValueInfo(
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String, 
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
 			null, 
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 

@@ -4,7 +4,7 @@ namespace AR {
 	/// <summary>
 	/// Wrapper element that holds only a list of COM-MANAGEMENT-GROUP-REF children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element_Normal, @"COM-MANAGEMENT-GROUP-REFS", @"http://autosar.org/schema/r4.0", true, false, false) ]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"COM-MANAGEMENT-GROUP-REFS", @"http://autosar.org/schema/r4.0", true, false, false) ]
 	public class COM_MANAGEMENT_GROUP_REFS :  AUTOSAR_00048Lib.XmlCommonBase {
 
 		// Constructors and Init
@@ -36,7 +36,7 @@ COM_MANAGEMENT_GROUP_REFS retVal = new COM_MANAGEMENT_GROUP_REFS( _elementName )
 		/// <summary>
 		/// Collection of COM-MANAGEMENT-GROUP-REF. [0-infinite]
 		/// </summary>
-		[LiquidTechnologies.Runtime.CollectionInfo( "COM-MANAGEMENT-GROUP-REF", "http://autosar.org/schema/r4.0", 0, -1, false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol( "COM-MANAGEMENT-GROUP-REF", "http://autosar.org/schema/r4.0", 0, -1, false)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<COM_MANAGEMENT_GROUP_REF> COM_MANAGEMENT_GROUP_REF {
 			// There is no setter; callers change the contents of the list, never replace the list
 			// itself.

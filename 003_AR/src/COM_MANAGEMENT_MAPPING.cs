@@ -5,7 +5,7 @@ namespace AR {
 	/// Mapping that ties communication groups and port groups to physical channels; SHORT-NAME is
 	/// the only mandatory child.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element_Normal, @"COM-MANAGEMENT-MAPPING", @"http://autosar.org/schema/r4.0", true, false, false) ]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"COM-MANAGEMENT-MAPPING", @"http://autosar.org/schema/r4.0", true, false, false) ]
 	public class COM_MANAGEMENT_MAPPING :  AUTOSAR_00048Lib.XmlCommonBase {
 
 		// Constructors and Init
@@ -72,7 +72,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 			}
 			retVal.m_ANNOTATIONS = null;
 			if( m_ANNOTATIONS != null) {
-				retVal.m_ANNOTATIONS = (ANNOTATIONSMP) m_ANNOTATIONS.Clone();
+				retVal.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			}
 			retVal.m_COM_MANAGEMENT_GROUP_REFS = null;
 			if( m_COM_MANAGEMENT_GROUP_REFS != null) {
@@ -99,7 +99,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 
 		protected string m_S;
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null, 
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"", -1, -1, "", "", "", "", -1, -1, -1,
@@ -118,7 +118,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 
 		protected string m_T;
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null, 
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,
@@ -138,7 +138,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 
 		protected string m_UUID;
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "UUID", "", true, 
-			LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null, 
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"", -1, -1, "", "", "", "", -1, -1, -1,
@@ -156,7 +156,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 		}
 
 		protected IDENTIFIER m_SHORT_NAME;
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd( @"SHORT-NAME", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element_Normal, typeof(AR.IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd( @"SHORT-NAME", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public IDENTIFIER  SHORT_NAME { 
 			get { return m_SHORT_NAME;  }
 			set { 
@@ -186,7 +186,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 		}
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"LONG-NAME", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element_Normal, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"LONG-NAME", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME  LONG_NAME { 
 			get { return m_LONG_NAME;  }
 			set {
@@ -199,7 +199,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 		}
 
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"DESC", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element_Normal, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"DESC", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  DESC { 
 			get { return m_DESC;  }
 			set {
@@ -212,7 +212,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 		}
 
 		protected CATEGORY_STRING m_CATEGORY;
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"CATEGORY", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element_Normal, typeof(AR.CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"CATEGORY", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public CATEGORY_STRING  CATEGORY { 
 			get { return m_CATEGORY;  }
 			set {
@@ -225,7 +225,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 		}
 
 		protected ADMIN_DATA m_ADMIN_DATA;
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"ADMIN-DATA", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element_Normal, typeof(AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"ADMIN-DATA", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public ADMIN_DATA  ADMIN_DATA { 
 			get { return m_ADMIN_DATA;  }
 			set {
@@ -238,7 +238,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 		}
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"INTRODUCTION", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element_Normal, typeof(AR.DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"INTRODUCTION", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK  INTRODUCTION { 
 			get { return m_INTRODUCTION;  }
 			set {
@@ -250,8 +250,8 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 				m_INTRODUCTION = (DOCUMENTATION_BLOCK)value ; }
 		}
 
-		protected ANNOTATIONSMP m_ANNOTATIONS;
-		public ANNOTATIONSMP  ANNOTATIONS { 
+		protected ANNOTATIONS m_ANNOTATIONS;
+		public ANNOTATIONS  ANNOTATIONS { 
 			get { return m_ANNOTATIONS;  }
 			set {
 				if(value == null) {
@@ -259,7 +259,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 					return;
 				}
 				SetElementName(value, "ANNOTATIONS");
-				m_ANNOTATIONS = (ANNOTATIONSMP)value ; }
+				m_ANNOTATIONS = (ANNOTATIONS)value ; }
 		}
 
 		protected COM_MANAGEMENT_GROUP_REFS m_COM_MANAGEMENT_GROUP_REFS;
@@ -302,7 +302,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 		}
 
 		protected VARIATION_POINT m_VARIATION_POINT;
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"VARIATION-POINT", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element_Normal, typeof(AR.VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"VARIATION-POINT", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public VARIATION_POINT  VARIATION_POINT { 
 			get { return m_VARIATION_POINT;  }
 			set {

@@ -4,7 +4,7 @@ namespace AR {
 	/// <summary>
 	/// Wrapper element holding any number of COM-MANAGEMENT-MAPPING children, including none.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element_Normal, @"COM-MANAGEMENT-MAPPINGS", @"http://autosar.org/schema/r4.0", true, false, false) ]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"COM-MANAGEMENT-MAPPINGS", @"http://autosar.org/schema/r4.0", true, false, false) ]
 	public class COM_MANAGEMENT_MAPPINGS :  AUTOSAR_00048Lib.XmlCommonBase {
 
 		// Constructors and Init
@@ -36,7 +36,7 @@ COM_MANAGEMENT_MAPPINGS retVal = new COM_MANAGEMENT_MAPPINGS( _elementName );
 		/// <summary>
 		/// Collection of COM-MANAGEMENT-MAPPING. [0-infinite]
 		/// </summary>
-		[LiquidTechnologies.Runtime.CollectionInfo( "COM-MANAGEMENT-MAPPING", "http://autosar.org/schema/r4.0", 0, -1, false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol( "COM-MANAGEMENT-MAPPING", "http://autosar.org/schema/r4.0", 0, -1, false)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<COM_MANAGEMENT_MAPPING> COM_MANAGEMENT_MAPPING {
 			// Read-only property; the list is changed through its own methods and never swapped
 			// out.

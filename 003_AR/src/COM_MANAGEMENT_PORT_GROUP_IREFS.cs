@@ -5,7 +5,7 @@ namespace AR {
 	/// Wrapper element whose children are written as COM-MANAGEMENT-PORT-GROUP-IREF but are held as
 	/// PORT_GROUP_IN_SYSTEM_INSTANCE_REF objects.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element_Normal, @"COM-MANAGEMENT-PORT-GROUP-IREFS", @"http://autosar.org/schema/r4.0", true, false, false) ]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"COM-MANAGEMENT-PORT-GROUP-IREFS", @"http://autosar.org/schema/r4.0", true, false, false) ]
 	public class COM_MANAGEMENT_PORT_GROUP_IREFS :  AUTOSAR_00048Lib.XmlCommonBase {
 
 		// Constructors and Init
@@ -37,7 +37,7 @@ COM_MANAGEMENT_PORT_GROUP_IREFS retVal = new COM_MANAGEMENT_PORT_GROUP_IREFS( _e
 		/// <summary>
 		/// Collection of COM-MANAGEMENT-PORT-GROUP-IREF. [0-infinite]
 		/// </summary>
-		[LiquidTechnologies.Runtime.CollectionInfo( "COM-MANAGEMENT-PORT-GROUP-IREF", "http://autosar.org/schema/r4.0", 0, -1, false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol( "COM-MANAGEMENT-PORT-GROUP-IREF", "http://autosar.org/schema/r4.0", 0, -1, false)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<PORT_GROUP_IN_SYSTEM_INSTANCE_REF> COM_MANAGEMENT_PORT_GROUP_IREF {
 			// There is no setter; the collection made in Init stays the same object for the life
 			// of this wrapper.

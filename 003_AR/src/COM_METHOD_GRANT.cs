@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -11,7 +11,7 @@ namespace AR
     /// Maps the XML element COM-METHOD-GRANT in the r4.0 namespace onto this class as a sequence,
     /// so child elements are read and written in the order of the properties below.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElementGroupType_Sequence, XmlObjectBase.XmlElementType.XmlElementType_Element, "COM-METHOD-GRANT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COM-METHOD-GRANT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COM_METHOD_GRANT : XmlCommonBase
     {
         protected System.String m_S = null;
@@ -22,13 +22,13 @@ namespace AR
         /// null; every other child starts null and is only written when set.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
-        protected SHORT_NAME_FRAGMENTSZB m_SHORT_NAME_FRAGMENTS = null;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
         protected CATEGORY_STRING m_CATEGORY = null;
         protected ADMIN_DATA m_ADMIN_DATA = null;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-        protected ANNOTATIONSYD m_ANNOTATIONS = null;
+        protected ANNOTATIONS m_ANNOTATIONS = null;
         protected VARIATION_POINT m_VARIATION_POINT = null;
         protected DESIGN_REFF m_DESIGN_REF = null;
         protected SERVICE_DEPLOYMENT_REFA m_SERVICE_DEPLOYMENT_REF = null;
@@ -97,13 +97,13 @@ namespace AR
             // Each child is first set to null and then cloned only when the source holds one, so a
             // null child stays null in the copy instead of keeping the default that Init created.
             cloned_rootObject_.m_SHORT_NAME = null; if(this.m_SHORT_NAME != null){cloned_rootObject_.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone();}
-            cloned_rootObject_.m_SHORT_NAME_FRAGMENTS = null; if(this.m_SHORT_NAME_FRAGMENTS != null){cloned_rootObject_.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZB)this.m_SHORT_NAME_FRAGMENTS.Clone();}
+            cloned_rootObject_.m_SHORT_NAME_FRAGMENTS = null; if(this.m_SHORT_NAME_FRAGMENTS != null){cloned_rootObject_.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();}
             cloned_rootObject_.m_LONG_NAME = null; if(this.m_LONG_NAME != null){cloned_rootObject_.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();}
             cloned_rootObject_.m_DESC = null; if(this.m_DESC != null){cloned_rootObject_.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)this.m_DESC.Clone();}
             cloned_rootObject_.m_CATEGORY = null; if(this.m_CATEGORY != null){cloned_rootObject_.m_CATEGORY = (CATEGORY_STRING)this.m_CATEGORY.Clone();}
             cloned_rootObject_.m_ADMIN_DATA = null; if(this.m_ADMIN_DATA != null){cloned_rootObject_.m_ADMIN_DATA = (ADMIN_DATA)this.m_ADMIN_DATA.Clone();}
             cloned_rootObject_.m_INTRODUCTION = null; if(this.m_INTRODUCTION != null){cloned_rootObject_.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();}
-            cloned_rootObject_.m_ANNOTATIONS = null; if(this.m_ANNOTATIONS != null){cloned_rootObject_.m_ANNOTATIONS = (ANNOTATIONSYD)this.m_ANNOTATIONS.Clone();}
+            cloned_rootObject_.m_ANNOTATIONS = null; if(this.m_ANNOTATIONS != null){cloned_rootObject_.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();}
             cloned_rootObject_.m_VARIATION_POINT = null; if(this.m_VARIATION_POINT != null){cloned_rootObject_.m_VARIATION_POINT = (VARIATION_POINT)this.m_VARIATION_POINT.Clone();}
             
             // The three reference children are handled the same way as the naming and
@@ -129,7 +129,7 @@ namespace AR
         ///                                 </simpleType>
         ///                     </attribute>
         ///         </xmlMemberInfo>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Whitespace_Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get
@@ -165,7 +165,7 @@ namespace AR
         ///                                 </simpleType>
         ///                     </attribute>
         ///         </xmlMemberInfo>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Whitespace_Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get
@@ -202,7 +202,7 @@ namespace AR
         ///                                 </simpleType>
         ///                     </attribute>
         ///         </xmlMemberInfo>
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Whitespace_Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String UUID
         {
             get
@@ -229,7 +229,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="SHORT-NAME" type="IDENTIFIER"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -257,7 +257,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="SHORT-NAME-FRAGMENTS" minOccurs="0" type="SHORT-NAME-FRAGMENTS"/>
         ///         </xmlMemberInfo>
-        public SHORT_NAME_FRAGMENTSZB SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -285,7 +285,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="LONG-NAME" minOccurs="0" type="MULTILANGUAGE-LONG-NAME"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -310,7 +310,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="DESC" minOccurs="0" type="MULTI-LANGUAGE-OVERVIEW-PARAGRAPH"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -335,7 +335,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="CATEGORY" minOccurs="0" type="CATEGORY-STRING"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -360,7 +360,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="ADMIN-DATA" minOccurs="0" type="ADMIN-DATA"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -385,7 +385,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="INTRODUCTION" minOccurs="0" type="DOCUMENTATION-BLOCK"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -410,7 +410,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="ANNOTATIONS" minOccurs="0" type="ANNOTATIONS"/>
         ///         </xmlMemberInfo>
-        public ANNOTATIONSYD ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -434,7 +434,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="VARIATION-POINT" minOccurs="0" type="VARIATION-POINT"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

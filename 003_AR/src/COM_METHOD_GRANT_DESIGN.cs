@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -12,7 +12,7 @@ namespace AR
     /// the identity and documentation members of the grant, but holds a process design reference
     /// and a method instance reference instead of the deployment and instance references.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElementGroupType_Sequence, XmlObjectBase.XmlElementType.XmlElementType_Element, "COM-METHOD-GRANT-DESIGN", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COM-METHOD-GRANT-DESIGN", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COM_METHOD_GRANT_DESIGN : XmlCommonBase
     {
         protected System.String m_S = null;
@@ -23,7 +23,7 @@ namespace AR
         /// members start null.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
-        protected SHORT_NAME_FRAGMENTSYK m_SHORT_NAME_FRAGMENTS = null;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
         protected CATEGORY_STRING m_CATEGORY = null;
@@ -91,7 +91,7 @@ namespace AR
             // Each child is set to null first so that null in the source stays null in the copy,
             // overriding what Init created.
             cloned_rootObject_.m_SHORT_NAME = null; if(this.m_SHORT_NAME != null){cloned_rootObject_.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone();}
-            cloned_rootObject_.m_SHORT_NAME_FRAGMENTS = null; if(this.m_SHORT_NAME_FRAGMENTS != null){cloned_rootObject_.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYK)this.m_SHORT_NAME_FRAGMENTS.Clone();}
+            cloned_rootObject_.m_SHORT_NAME_FRAGMENTS = null; if(this.m_SHORT_NAME_FRAGMENTS != null){cloned_rootObject_.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();}
             cloned_rootObject_.m_LONG_NAME = null; if(this.m_LONG_NAME != null){cloned_rootObject_.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();}
             cloned_rootObject_.m_DESC = null; if(this.m_DESC != null){cloned_rootObject_.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)this.m_DESC.Clone();}
             cloned_rootObject_.m_CATEGORY = null; if(this.m_CATEGORY != null){cloned_rootObject_.m_CATEGORY = (CATEGORY_STRING)this.m_CATEGORY.Clone();}
@@ -121,7 +121,7 @@ namespace AR
         ///                                 </simpleType>
         ///                     </attribute>
         ///         </xmlMemberInfo>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Whitespace_Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get
@@ -154,7 +154,7 @@ namespace AR
         ///                                 </simpleType>
         ///                     </attribute>
         ///         </xmlMemberInfo>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Whitespace_Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get
@@ -189,7 +189,7 @@ namespace AR
         ///                                 </simpleType>
         ///                     </attribute>
         ///         </xmlMemberInfo>
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Whitespace_Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String UUID
         {
             get
@@ -215,7 +215,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="SHORT-NAME" type="IDENTIFIER"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -243,7 +243,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="SHORT-NAME-FRAGMENTS" minOccurs="0" type="SHORT-NAME-FRAGMENTS"/>
         ///         </xmlMemberInfo>
-        public SHORT_NAME_FRAGMENTSYK SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -267,7 +267,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="LONG-NAME" minOccurs="0" type="MULTILANGUAGE-LONG-NAME"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -292,7 +292,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="DESC" minOccurs="0" type="MULTI-LANGUAGE-OVERVIEW-PARAGRAPH"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -317,7 +317,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="CATEGORY" minOccurs="0" type="CATEGORY-STRING"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -342,7 +342,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="ADMIN-DATA" minOccurs="0" type="ADMIN-DATA"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -367,7 +367,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="INTRODUCTION" minOccurs="0" type="DOCUMENTATION-BLOCK"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -416,7 +416,7 @@ namespace AR
         /// <xmlMemberInfo>
         ///             <element name="VARIATION-POINT" minOccurs="0" type="VARIATION-POINT"/>
         ///         </xmlMemberInfo>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

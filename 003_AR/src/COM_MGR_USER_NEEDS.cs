@@ -1,8 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Net;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 #pragma warning disable 0108,1591
@@ -20,7 +19,7 @@ namespace AR
     protected string      m_T;
     protected string      m_UUID;
     protected IDENTIFIER  m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSB_DD  m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC;
     protected CATEGORY_STRING  m_CATEGORY;
@@ -70,7 +69,7 @@ namespace AR
       _newObject.m_SHORT_NAME = null;
       if (m_SHORT_NAME != null) { _newObject.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); }
       _newObject.m_SHORT_NAME_FRAGMENTS = null;
-      if (m_SHORT_NAME_FRAGMENTS != null) { _newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_DD)m_SHORT_NAME_FRAGMENTS.Clone(); }
+      if (m_SHORT_NAME_FRAGMENTS != null) { _newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
       _newObject.m_LONG_NAME = null;
       if (m_LONG_NAME != null) { _newObject.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
       _newObject.m_DESC = null;
@@ -93,7 +92,7 @@ namespace AR
     /// <summary>
     /// XML Attribute 'S' (Group 'COMMON-ATTR-GROUP').
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
@@ -110,7 +109,7 @@ namespace AR
     /// <summary>
     /// XML Attribute 'T' (Group 'COMMON-ATTR-GROUP').
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
@@ -129,7 +128,7 @@ namespace AR
     /// <summary>
     /// XML Attribute 'UUID' (Group 'COMMON-ATTR-GROUP').
     /// </summary>
-    [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
+    [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
@@ -163,7 +162,7 @@ namespace AR
     /// <summary>
     /// XML Element 'SHORT-NAME-FRAGMENTS'.
     /// </summary>
-    public SHORT_NAME_FRAGMENTSB_DD  SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS  SHORT_NAME_FRAGMENTS
     {
       get { return m_SHORT_NAME_FRAGMENTS; }
       set

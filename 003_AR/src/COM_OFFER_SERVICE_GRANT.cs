@@ -6,7 +6,7 @@ namespace AR
     /// <summary>
     /// There are no comments for COM-OFFER-SERVICE-GRANT in the schema.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotInAGroup, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotSet, "COM-OFFER-SERVICE-GRANT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COM-OFFER-SERVICE-GRANT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class COM_OFFER_SERVICE_GRANT : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -16,7 +16,7 @@ namespace AR
         /// SHORT-NAME is mandatory: Init always creates it and its setter rejects null.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSNX m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -96,7 +96,7 @@ namespace AR
 
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSNX)(this.m_SHORT_NAME_FRAGMENTS as global::LiquidTechnologies.Runtime.XmlObjectBase).Clone();
+                obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS as global::LiquidTechnologies.Runtime.XmlObjectBase).Clone();
             }
             obj.m_LONG_NAME = null;
 
@@ -170,7 +170,7 @@ namespace AR
 
 
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -192,7 +192,7 @@ namespace AR
         }
 
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -215,7 +215,7 @@ namespace AR
         }
 
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -240,7 +240,7 @@ namespace AR
         /// <summary>
         /// There are no comments for SHORT-NAME in the schema.
         /// </summary>
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotSet, typeof(global::AR.IDENTIFIER), false)]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -263,7 +263,7 @@ namespace AR
             }
         }
 
-        public SHORT_NAME_FRAGMENTSNX SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -282,11 +282,11 @@ namespace AR
                 // Renaming changes the passed-in object itself, so sharing one instance between
                 // two parents would give it a single name.
                 SetElementName(value as global::LiquidTechnologies.Runtime.XmlObjectBase, "SHORT-NAME-FRAGMENTS");
-                m_SHORT_NAME_FRAGMENTS = value as SHORT_NAME_FRAGMENTSNX;
+                m_SHORT_NAME_FRAGMENTS = value as SHORT_NAME_FRAGMENTS;
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotSet, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -306,7 +306,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotSet, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -326,7 +326,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotSet, typeof(global::AR.CATEGORY_STRING))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -346,7 +346,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotSet, typeof(global::AR.ADMIN_DATA))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -366,7 +366,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotSet, typeof(global::AR.DOCUMENTATION_BLOCK))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -410,7 +410,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotSet, typeof(global::AR.VARIATION_POINT))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

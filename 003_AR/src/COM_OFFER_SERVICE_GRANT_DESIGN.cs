@@ -8,20 +8,20 @@ namespace AR
 	/// is the only mandatory child, and every other child element and the S, T and UUID attributes
 	/// may be left null.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlElementGroupType.Unknown, XmlElementType.ElementOnly, "COM-OFFER-SERVICE-GRANT-DESIGN",@"http://autosar.org/schema/r4.0",true,false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "COM-OFFER-SERVICE-GRANT-DESIGN",@"http://autosar.org/schema/r4.0",true,false, false)]
 	public class COM_OFFER_SERVICE_GRANT_DESIGN  : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSPZ m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSOH m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected PROCESS_DESIGN_REFC m_PROCESS_DESIGN_REF;
 		protected P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF m_PROVIDED_SERVICE_PORT_IREF;
@@ -100,7 +100,7 @@ namespace AR
 			oClone.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				oClone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSPZ)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				oClone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			
 			oClone.m_LONG_NAME = null;
@@ -136,7 +136,7 @@ namespace AR
 			oClone.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				oClone.m_ANNOTATIONS = (AR.ANNOTATIONSOH)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
+				oClone.m_ANNOTATIONS = (AR.ANNOTATIONS)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
 			}
 			
 			oClone.m_VARIATION_POINT = null;
@@ -171,7 +171,7 @@ namespace AR
 		/// S is an optional plain string attribute with no pattern check, and its whitespace is
 		/// kept as given.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
 			set
@@ -194,7 +194,7 @@ namespace AR
 	   /// T must be a date, optionally followed by a time with Z or an offset. For example
 	   /// 2020-01-31 and 2020-01-31T12:00:00+01:00 both pass, but 2020-1-31 fails.
 	   /// </summary>
-	   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+	   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			set
@@ -216,7 +216,7 @@ namespace AR
 			get { return m_T; }
 		}
 	    
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID",@"",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string UUID
 		{
 			set
@@ -237,7 +237,7 @@ namespace AR
 		/// <summary>
 		/// SHORT-NAME is mandatory in the schema sequence.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 		    get { return m_SHORT_NAME; }
@@ -258,9 +258,9 @@ namespace AR
 		/// This and the following optional children share one rule: null removes the element, and
 		/// any other value is renamed to the expected tag before it is stored.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(SHORT_NAME_FRAGMENTSPZ))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 		[System.ComponentModel.TypeConverter(typeof(AUTOSAR_00048Lib.XmlNullableConverter))]
-		public SHORT_NAME_FRAGMENTSPZ SHORT_NAME_FRAGMENTS 
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
 		{
 		    get { return m_SHORT_NAME_FRAGMENTS; }
 
@@ -278,7 +278,7 @@ namespace AR
 		        m_SHORT_NAME_FRAGMENTS = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME 
 		{
 		    get { return m_LONG_NAME; }
@@ -295,7 +295,7 @@ namespace AR
 		        m_LONG_NAME = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 		{
 		    get { return m_DESC; }
@@ -312,7 +312,7 @@ namespace AR
 		        m_DESC = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY 
 		{
 		    get { return m_CATEGORY; }
@@ -329,7 +329,7 @@ namespace AR
 		        m_CATEGORY = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA 
 		{
 		    get { return m_ADMIN_DATA; }
@@ -346,7 +346,7 @@ namespace AR
 		        m_ADMIN_DATA = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION 
 		{
 		    get { return m_INTRODUCTION; }
@@ -363,9 +363,9 @@ namespace AR
 		        m_INTRODUCTION = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(ANNOTATIONSOH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS))]
 		[System.ComponentModel.TypeConverter(typeof(AUTOSAR_00048Lib.XmlNullableConverter))]
-		public ANNOTATIONSOH ANNOTATIONS 
+		public ANNOTATIONS ANNOTATIONS 
 		{
 		    get { return m_ANNOTATIONS; }
 
@@ -381,7 +381,7 @@ namespace AR
 		        m_ANNOTATIONS = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT 
 		{
 		    get { return m_VARIATION_POINT; }
@@ -398,7 +398,7 @@ namespace AR
 		        m_VARIATION_POINT = value;
 		    }
 		}	    
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PROCESS-DESIGN-REF", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(PROCESS_DESIGN_REFC))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PROCESS-DESIGN-REF", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(PROCESS_DESIGN_REFC))]
 		[System.ComponentModel.TypeConverter(typeof(AUTOSAR_00048Lib.XmlNullableConverter))]
 		public PROCESS_DESIGN_REFC PROCESS_DESIGN_REF 
 		{
@@ -420,7 +420,7 @@ namespace AR
 		/// The provided service port instance reference is optional like the other children and
 		/// follows the same null and rename rules.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PROVIDED-SERVICE-PORT-IREF", @"http://autosar.org/schema/r4.0", XmlElementType.ElementOnly, typeof(P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PROVIDED-SERVICE-PORT-IREF", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF))]
 		[System.ComponentModel.TypeConverter(typeof(AUTOSAR_00048Lib.XmlNullableConverter))]
 		public P_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF PROVIDED_SERVICE_PORT_IREF 
 		{

@@ -20,7 +20,7 @@ namespace AR
         /// <returns>
         /// Value of attribute S
         /// </returns>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -54,7 +54,7 @@ namespace AR
         /// <returns>
         /// Value of attribute T
         /// </returns>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -94,7 +94,7 @@ namespace AR
         /// <returns>
         /// Value of attribute UUID
         /// </returns>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -359,7 +359,7 @@ namespace AR
         /// <returns>
         /// Value of property ANNOTATIONS
         /// </returns>
-        public ANNOTATIONSDN ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -378,7 +378,7 @@ namespace AR
                 m_ANNOTATIONS = value;
             }
         }
-        protected ANNOTATIONSDN m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         /// <summary>
         /// RxNameOf: "ALTERNATIVE_NAME"
         /// RxName: "ALTERNATIVE-NAME"
@@ -676,7 +676,7 @@ namespace AR
             rVal.m_ANNOTATIONS = null;
             if (((m_ANNOTATIONS != null)))
             {
-                rVal.m_ANNOTATIONS = ((AR.ANNOTATIONSDN)(m_ANNOTATIONS.Clone()));
+                rVal.m_ANNOTATIONS = ((AR.ANNOTATIONS)(m_ANNOTATIONS.Clone()));
             }
             rVal.m_ALTERNATIVE_NAME = null;
             if (((m_ALTERNATIVE_NAME != null)))

@@ -3,9 +3,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Schema;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.SchemaProviders.Xsd;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -18,7 +16,7 @@ namespace AR
 	/// order of the fields below.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-      XmlObjectBase.XmlElementType.Local,
+      XmlObjectBase.XmlElementType.Element,
       "CONCRETE-PATTERN-EVENT-TRIGGERING",
       "http://autosar.org/schema/r4.0", /* m_targetNS */
       true)]
@@ -36,13 +34,13 @@ namespace AR
 		/// object already holds an empty SHORT-NAME.
 		/// </summary>
 		protected IDENTIFIER   m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSOM   m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS   m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME   m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH   m_DESC;
 		protected CATEGORY_STRING              m_CATEGORY;
 		protected ADMIN_DATA                   m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK          m_INTRODUCTION;
-		protected ANNOTATIONSOW                m_ANNOTATIONS;
+		protected ANNOTATIONS                m_ANNOTATIONS;
 		protected TRACE_REFSF                  m_TRACE_REFS;
 		protected TIMING_CONDITION_REFE   m_TIMING_CONDITION_REF;
 		protected VARIATION_POINT         m_VARIATION_POINT;
@@ -120,7 +118,7 @@ namespace AR
 			cloned_CONCRETE_PATTERN_EVENT_TRIGGERING.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				cloned_CONCRETE_PATTERN_EVENT_TRIGGERING.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSOM)m_SHORT_NAME_FRAGMENTS.Clone();
+				cloned_CONCRETE_PATTERN_EVENT_TRIGGERING.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			cloned_CONCRETE_PATTERN_EVENT_TRIGGERING.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -150,7 +148,7 @@ namespace AR
 			cloned_CONCRETE_PATTERN_EVENT_TRIGGERING.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				cloned_CONCRETE_PATTERN_EVENT_TRIGGERING.m_ANNOTATIONS = (ANNOTATIONSOW)m_ANNOTATIONS.Clone();
+				cloned_CONCRETE_PATTERN_EVENT_TRIGGERING.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			cloned_CONCRETE_PATTERN_EVENT_TRIGGERING.m_TRACE_REFS = null;
 			if (m_TRACE_REFS != null)
@@ -203,8 +201,8 @@ namespace AR
         [AttributeInfoPrimitive("S", /* Attribute name */
 		"",      /* Attribute description */
 		true,      /* Is Required Property  */ 
-		Conversions.ConversionType.String, /* Schema Ptype */
-		WhitespaceUtils.WhitespaceRule.preserve     /* Whitespace */
+		Conversions.ConversionType.type_string, /* Schema Ptype */
+		WhitespaceUtils.WhitespaceRule.Preserve     /* Whitespace */
 		)]
 		public string S
 		{
@@ -235,9 +233,9 @@ namespace AR
 		[AttributeInfoPrimitive("T", /* Attribute name */
 		"",      /* Attribute description */
 		true,      /* Is Required Property  */ 
-		Conversions.ConversionType.String, /* Schema Ptype */
-		WhitespaceUtils.WhitespaceRule.preserve,     /* Whitespace */
-		Pattern="([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"
+		Conversions.ConversionType.type_string, /* Schema Ptype */
+		WhitespaceUtils.WhitespaceRule.Preserve,     /* Whitespace */
+		"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"
 		)]
 		public string T
 		{
@@ -267,8 +265,8 @@ namespace AR
 		[AttributeInfoPrimitive("UUID", /* Attribute name */
 		"",      /* Attribute description */
 		true,      /* Is Required Property  */ 
-		Conversions.ConversionType.String, /* Schema Ptype */
-		WhitespaceUtils.WhitespaceRule.preserve     /* Whitespace */
+		Conversions.ConversionType.type_string, /* Schema Ptype */
+		WhitespaceUtils.WhitespaceRule.Preserve     /* Whitespace */
 		)]
 		public string UUID
 		{
@@ -295,7 +293,7 @@ namespace AR
 
 		[ElementInfoSeqClsMnd("SHORT-NAME", /* Name */
 		"http://autosar.org/schema/r4.0",       /* Target Namespace */
-		XmlObjectBase.XmlElementType.Local,
+		XmlObjectBase.XmlElementType.Element,
 		typeof(AR.IDENTIFIER))]
 
 
@@ -326,7 +324,7 @@ namespace AR
 
 
 
-		public AR.SHORT_NAME_FRAGMENTSOM SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get 
 			{
@@ -352,7 +350,7 @@ namespace AR
 
 		[ElementInfoSeqClsOpt("LONG-NAME", /* Name */
 		"http://autosar.org/schema/r4.0",       /* Target Namespace */
-		XmlObjectBase.XmlElementType.Local,
+		XmlObjectBase.XmlElementType.Element,
 		typeof(AR.MULTILANGUAGE_LONG_NAME))]
 
 
@@ -383,7 +381,7 @@ namespace AR
 
 		[ElementInfoSeqClsOpt("DESC", /* Name */
 		"http://autosar.org/schema/r4.0",       /* Target Namespace */
-		XmlObjectBase.XmlElementType.Local,
+		XmlObjectBase.XmlElementType.Element,
 		typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 
 
@@ -414,7 +412,7 @@ namespace AR
 
 		[ElementInfoSeqClsOpt("CATEGORY", /* Name */
 		"http://autosar.org/schema/r4.0",       /* Target Namespace */
-		XmlObjectBase.XmlElementType.Local,
+		XmlObjectBase.XmlElementType.Element,
 		typeof(AR.CATEGORY_STRING))]
 
 
@@ -445,7 +443,7 @@ namespace AR
 
 		[ElementInfoSeqClsOpt("ADMIN-DATA", /* Name */
 		"http://autosar.org/schema/r4.0",       /* Target Namespace */
-		XmlObjectBase.XmlElementType.Local,
+		XmlObjectBase.XmlElementType.Element,
 		typeof(AR.ADMIN_DATA))]
 
 
@@ -476,7 +474,7 @@ namespace AR
 
 		[ElementInfoSeqClsOpt("INTRODUCTION", /* Name */
 		"http://autosar.org/schema/r4.0",       /* Target Namespace */
-		XmlObjectBase.XmlElementType.Local,
+		XmlObjectBase.XmlElementType.Element,
 		typeof(AR.DOCUMENTATION_BLOCK))]
 
 
@@ -509,7 +507,7 @@ namespace AR
 
 
 
-		public AR.ANNOTATIONSOW ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get 
 			{
@@ -578,7 +576,7 @@ namespace AR
 
 		[ElementInfoSeqClsOpt("VARIATION-POINT", /* Name */
 		"http://autosar.org/schema/r4.0",       /* Target Namespace */
-		XmlObjectBase.XmlElementType.Local,
+		XmlObjectBase.XmlElementType.Element,
 		typeof(AR.VARIATION_POINT))]
 
 

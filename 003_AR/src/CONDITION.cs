@@ -2,9 +2,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Schema;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.SchemaProviders.Xsd;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -16,7 +14,7 @@ namespace AR
 	/// the group holds.
 	/// </summary>
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-      XmlObjectBase.XmlElementType.Local,
+      XmlObjectBase.XmlElementType.Element,
       "CONDITION",
       "http://autosar.org/schema/r4.0", /* m_targetNS */
       true)]

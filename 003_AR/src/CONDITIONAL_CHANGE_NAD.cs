@@ -6,7 +6,7 @@ namespace AR
 	/// Binds this class to the CONDITIONAL-CHANGE-NAD element in the r4.0 schema namespace; the
 	/// element name given here must match the one set in the default constructor.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ELEMENT, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "CONDITIONAL-CHANGE-NAD", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONDITIONAL-CHANGE-NAD", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CONDITIONAL_CHANGE_NAD : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		
@@ -154,7 +154,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.NON_EMPTY_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -179,7 +179,7 @@ namespace AR
 		/// The pattern accepts a date alone, such as 2010-05-01, or a date and time with Z or a
 		/// ±hh:mm offset, such as 2010-05-01T12:00:00+02:00.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.NON_EMPTY_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})" +
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})" +
 			")" +
 			")?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
@@ -205,7 +205,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -229,7 +229,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DELAY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(TIME_VALUE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DELAY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
 		public TIME_VALUE DELAY
 		{
 			get
@@ -250,7 +250,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("POSITION-IN-TABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, typeof(INTEGER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("POSITION-IN-TABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(INTEGER))]
 		public INTEGER POSITION_IN_TABLE
 		{
 			get

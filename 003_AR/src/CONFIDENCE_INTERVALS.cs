@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// Container for any number of CONFIDENCE-INTERVAL children, from zero upward.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ELEMENT, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "CONFIDENCE-INTERVALS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONFIDENCE-INTERVALS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CONFIDENCE_INTERVALS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		

@@ -1,10 +1,8 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Exceptions;
+using static LiquidTechnologies.Runtime.Conversions;
 
-using ValidationEventArgs = LiquidTechnologies.Runtime.ValidationEventArgs;
 
 
 
@@ -98,7 +96,7 @@ namespace AR
         #endregion
         #region Attribute S
 
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string)]
         public string S
         {
             get
@@ -126,7 +124,7 @@ namespace AR
         /// T takes a date like 2024-01-31 with an optional time such as T12:00:00Z or
         /// T12:00:00+02:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String,  "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string,  "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T
         {
             get
@@ -157,7 +155,7 @@ namespace AR
         /// BASE must start with a letter and can contain letters, digits and underscore, up to 128
         /// characters.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, ConversionType.String,  "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
+        [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string,  "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
         public string base_
         {
             get
@@ -182,7 +180,7 @@ namespace AR
 
         #region Attribute BLUEPRINT_VALUE
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -210,7 +208,7 @@ namespace AR
         /// INDEX is accepted as decimal ("0", "+12"), hex ("0x1F"), binary ("0b101") or octal
         /// ("017"); "-1" and "012a" fail.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.String,  "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string,  "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
         public string INDEX
         {
             get
@@ -262,7 +260,7 @@ namespace AR
         /// The path is one or more segments joined by "/" with an optional leading "/", as in
         /// "/Pkg/Conn1". Each segment starts with a letter and is at most 128 characters.
         /// </summary>
-        [PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,   "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
+        [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,   "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
         public string PrimitiveValue
         {
             get

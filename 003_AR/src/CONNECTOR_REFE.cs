@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -85,7 +85,7 @@ namespace AR
 				 return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType._string, null, WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			set
@@ -109,7 +109,7 @@ namespace AR
 		/// Accepts a date such as 2020-01-31, with an optional time that ends in Z or an offset
 		/// such as +01:00.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType._string, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			set
@@ -135,7 +135,7 @@ namespace AR
 		/// <summary>
 		/// Must start with a letter and is limited to 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType._string, null, WhitespaceUtils.WhitespaceRule.preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			set
@@ -158,7 +158,7 @@ namespace AR
 				return m_BASE;
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType._string, null, WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			set
@@ -182,7 +182,7 @@ namespace AR
 		/// Accepts decimal without a leading zero, hex with 0x, binary with 0b, or octal with a
 		/// leading 0, so "08" fails.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType._string, null, WhitespaceUtils.WhitespaceRule.preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			set
@@ -219,7 +219,7 @@ namespace AR
 		/// A path of one or more segments separated by slashes, with an optional leading slash;
 		/// each segment starts with a letter and has at most 128 characters.
 		/// </summary>
-		[PrimitiveValueInfoAttribute(ConversionType._string, null, WhitespaceUtils.WhitespaceRule.preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			// Unlike the attribute setters, this has no null branch, and whitespace is handled

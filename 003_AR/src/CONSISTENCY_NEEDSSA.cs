@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 using AUTOSAR_00048Lib;
 namespace AR
 {
-    [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "CONSISTENCY-NEEDSS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONSISTENCY-NEEDSS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONSISTENCY_NEEDSSA : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>

@@ -3,7 +3,7 @@ namespace AR
     /// <summary>
     /// Choice group: at most one of the three policy elements may be set at a time.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.CHOICE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GROUP, "CONSISTENCY-NEEDS_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "CONSISTENCY-NEEDS_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class CONSISTENCY_NEEDS_SeqC_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         public CONSISTENCY_NEEDS_SeqC_BLUEPRINT_POLICYS_Group() {_elementName = "CONSISTENCY-NEEDS_SeqC_BLUEPRINT-POLICYS_Group" ; Init(); }
@@ -56,7 +56,7 @@ namespace AR
           protected string _validElement;
 
         //Public Element Properties. Getters and Setters
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.BLUEPRINT_POLICY_LIST))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICY_LIST))]
         public AR.BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
         { 
           get 
@@ -75,7 +75,7 @@ namespace AR
           }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICY_NOT_MODIFIABLE))]
         public AR.BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
         { 
           get 
@@ -91,7 +91,7 @@ namespace AR
           }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS, typeof(AR.BLUEPRINT_POLICY_SINGLE))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICY_SINGLE))]
         public AR.BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
         { 
           get 

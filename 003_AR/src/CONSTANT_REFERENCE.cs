@@ -10,8 +10,8 @@ namespace AR
   /// XmlObjectInfoAttribute ties this class to the CONSTANT-REFERENCE element in the r4.0
   /// namespace.
   /// </summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CT_SEQUENCE,
-                          XmlObjectBase.XmlElementType.XELEMENT, 
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,
+                          XmlObjectBase.XmlElementType.Element, 
                            "CONSTANT-REFERENCE",
                            "http://autosar.org/schema/r4.0",
                           true,false,
@@ -146,7 +146,7 @@ namespace AR
     [AttributeInfoPrimitiveAttribute("S",
          "",
          true,
-         Conversions.ConversionType.CtString,
+         Conversions.ConversionType.type_string,
 		 null,		// No conversion object so select defaults :- Default conversion class, Default whitespace rule, empty facets 
          WhitespaceUtils.WhitespaceRule.Preserve,
          "", -1, -1, "", "", "", "", -1, -1, -1, null )]
@@ -172,7 +172,7 @@ namespace AR
     [AttributeInfoPrimitiveAttribute("T",
          "",
          true,
-         Conversions.ConversionType.CtString,
+         Conversions.ConversionType.type_string,
 		 null,		// No conversion object so select defaults :- Default conversion class, Default whitespace rule, empty facets 
          WhitespaceUtils.WhitespaceRule.Preserve,
          "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
@@ -205,7 +205,7 @@ namespace AR
     /// <summary>
     /// Property wrapper around the XSD element SHORT_LABEL/>
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("SHORT-LABEL", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.XELEMENT, typeof(IDENTIFIER))]                                      
+    [ElementInfoSeqClsOptAttribute("SHORT-LABEL", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]                                      
     public IDENTIFIER SHORT_LABEL
     {
       get
@@ -230,7 +230,7 @@ namespace AR
     /// <summary>
     /// Property wrapper around the XSD element VARIATION_POINT/>
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.XELEMENT, typeof(VARIATION_POINT))]                                      
+    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]                                      
     public VARIATION_POINT VARIATION_POINT
     {
       get

@@ -9,8 +9,8 @@ namespace AR
   /// XmlObjectInfoAttribute ties this class to the CONSTANT-SPECIFICATION element in the r4.0
   /// namespace. The flag values are read by the runtime.
   /// </summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CT_SEQUENCE,
-                          XmlObjectBase.XmlElementType.XELEMENT, 
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,
+                          XmlObjectBase.XmlElementType.Element, 
                            "CONSTANT-SPECIFICATION",
                            "http://autosar.org/schema/r4.0",
                           true,false,
@@ -195,7 +195,7 @@ namespace AR
     [AttributeInfoPrimitiveAttribute("S",
          "",
          true,
-         Conversions.ConversionType.CtString,
+         Conversions.ConversionType.type_string,
 		 null,		// No conversion object so select defaults :- Default conversion class, Default whitespace rule, empty facets 
          WhitespaceUtils.WhitespaceRule.Preserve,
          "", -1, -1, "", "", "", "", -1, -1, -1, null )]
@@ -219,7 +219,7 @@ namespace AR
     [AttributeInfoPrimitiveAttribute("T",
          "",
          true,
-         Conversions.ConversionType.CtString,
+         Conversions.ConversionType.type_string,
 		 null,		// No conversion object so select defaults :- Default conversion class, Default whitespace rule, empty facets 
          WhitespaceUtils.WhitespaceRule.Preserve,
          "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
@@ -251,7 +251,7 @@ namespace AR
     [AttributeInfoPrimitiveAttribute("UUID",
          "",
          true,
-         Conversions.ConversionType.CtString,
+         Conversions.ConversionType.type_string,
 		 null,		// No conversion object so select defaults :- Default conversion class, Default whitespace rule, empty facets 
          WhitespaceUtils.WhitespaceRule.Preserve,
          "", -1, -1, "", "", "", "", -1, -1, -1, null )]
@@ -275,7 +275,7 @@ namespace AR
     /// <summary>
     /// Property wrapper around the XSD element SHORT_NAME/>
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.XELEMENT, typeof(IDENTIFIER), false)]                                      
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]                                      
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -323,7 +323,7 @@ namespace AR
     /// <summary>
     /// Property wrapper around the XSD element LONG_NAME/>
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.XELEMENT, typeof(MULTILANGUAGE_LONG_NAME))]                                      
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]                                      
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -348,7 +348,7 @@ namespace AR
     /// <summary>
     /// Property wrapper around the XSD element DESC/>
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.XELEMENT, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]                                      
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]                                      
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -371,7 +371,7 @@ namespace AR
     /// <summary>
     /// Property wrapper around the XSD element CATEGORY/>
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.XELEMENT, typeof(CATEGORY_STRING))]                                      
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]                                      
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -394,7 +394,7 @@ namespace AR
     /// <summary>
     /// Property wrapper around the XSD element ADMIN_DATA/>
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.XELEMENT, typeof(ADMIN_DATA))]                                      
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]                                      
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -417,7 +417,7 @@ namespace AR
     /// <summary>
     /// Property wrapper around the XSD element INTRODUCTION/>
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.XELEMENT, typeof(DOCUMENTATION_BLOCK))]                                      
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]                                      
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -463,7 +463,7 @@ namespace AR
     /// <summary>
     /// Property wrapper around the XSD element VARIATION_POINT/>
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.XELEMENT, typeof(VARIATION_POINT))]                                      
+    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]                                      
     public VARIATION_POINT VARIATION_POINT
     {
       get

@@ -28,7 +28,7 @@ namespace AR {
         
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        protected ANNOTATIONSUR m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         
         protected VARIATION_POINT m_VARIATION_POINT;
         
@@ -113,7 +113,7 @@ namespace AR {
             }
             b.m_ANNOTATIONS = null;
             if ((m_ANNOTATIONS != null)) {
-                b.m_ANNOTATIONS = ((ANNOTATIONSUR)(((LiquidTechnologies.Runtime.XmlObjectBase)(m_ANNOTATIONS)).Clone()));
+                b.m_ANNOTATIONS = ((ANNOTATIONS)(((LiquidTechnologies.Runtime.XmlObjectBase)(m_ANNOTATIONS)).Clone()));
             }
             b.m_VARIATION_POINT = null;
             if ((m_VARIATION_POINT != null)) {
@@ -307,7 +307,7 @@ namespace AR {
         /// ANNOTATIONS carries no element-info attribute, as with SHORT_NAME_FRAGMENTS and
         /// MAPPINGS.
         /// </summary>
-        public ANNOTATIONSUR ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return m_ANNOTATIONS;
             }

@@ -1,7 +1,7 @@
 namespace AR{
 
 	// CONSTANT-SPECIFICATION_SeqD_VALUE-SPEC_Group
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "CONSTANT-SPECIFICATION_SeqD_VALUE-SPEC_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "CONSTANT-SPECIFICATION_SeqD_VALUE-SPEC_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class CONSTANT_SPECIFICATION_SeqD_VALUE_SPEC_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 

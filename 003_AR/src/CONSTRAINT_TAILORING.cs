@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 
 
@@ -32,7 +32,7 @@ namespace AR
     protected System.String  m_T;
     protected System.String  m_UUID;
     protected AR.IDENTIFIER  m_SHORT_NAME;
-    protected AR.SHORT_NAME_FRAGMENTSBF  m_SHORT_NAME_FRAGMENTS;
+    protected AR.SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
     protected AR.MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
     protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC;
     protected AR.CATEGORY_STRING  m_CATEGORY;
@@ -111,7 +111,7 @@ namespace AR
       result.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        result.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBF)m_SHORT_NAME_FRAGMENTS.Clone();	
+        result.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();	
       }
       result.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -255,8 +255,8 @@ namespace AR
 
 
     /// <commonName>SHORT-NAME-FRAGMENTS</commonName>
-    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSBF))]
-    public AR.SHORT_NAME_FRAGMENTSBF SHORT_NAME_FRAGMENTS // Property
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+    public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS // Property
     {
       get
       {

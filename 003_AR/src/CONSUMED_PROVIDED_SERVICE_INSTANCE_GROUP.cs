@@ -17,7 +17,7 @@ namespace AR
         /// is then left out of the output.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSGC m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -77,7 +77,7 @@ namespace AR
             o.m_SHORT_NAME = null;
             if (m_SHORT_NAME != null) o.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone();
             o.m_SHORT_NAME_FRAGMENTS = null;
-            if (m_SHORT_NAME_FRAGMENTS != null) o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSGC)this.m_SHORT_NAME_FRAGMENTS.Clone();
+            if (m_SHORT_NAME_FRAGMENTS != null) o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             o.m_LONG_NAME = null;
             if (m_LONG_NAME != null) o.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
             o.m_DESC = null;
@@ -179,7 +179,7 @@ namespace AR
         /// No element metadata is attached here, unlike LONG-NAME and the other optional children,
         /// so this property is not bound the same way.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSGC SHORT_NAME_FRAGMENTS 
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
         { 
             get { return m_SHORT_NAME_FRAGMENTS; } 
             set 

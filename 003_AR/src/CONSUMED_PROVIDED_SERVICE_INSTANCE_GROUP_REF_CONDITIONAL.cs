@@ -16,7 +16,7 @@ namespace AR
   /// 
   /// </summary>
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NotAnElement, "CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP-REF-CONDITIONAL",
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP-REF-CONDITIONAL",
      "http://autosar.org/schema/r4.0", true, false, false)]
 
   public class CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF_CONDITIONAL : XmlCommonBase
@@ -114,7 +114,7 @@ namespace AR
       ///
       /// </summary>
      
-      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.UTF8String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, 
+      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, 
           "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public  string  S
       {
@@ -152,7 +152,7 @@ namespace AR
       ///
       /// </summary>
      
-      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.UTF8String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, 
+      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, 
           "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public  string  T
       {
@@ -217,7 +217,7 @@ namespace AR
       ///
       /// </summary>
       
-      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotAnElement, typeof(VARIATION_POINT))]
+      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
       public VARIATION_POINT VARIATION_POINT 
       {
         get

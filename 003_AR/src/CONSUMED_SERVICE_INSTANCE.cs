@@ -12,7 +12,7 @@ namespace AR
 	/// The attribute binds this class to the CONSUMED-SERVICE-INSTANCE element in the r4.0
 	/// namespace, with its children kept as a sequence.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.BaseElement,
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,
 	"CONSUMED-SERVICE-INSTANCE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONSUMED_SERVICE_INSTANCE : XmlCommonBase
     {
@@ -310,7 +310,7 @@ namespace AR
 		/// *** TYPE: xs:string ***
 		/// </summary>
 		[AttributeInfoPrimitive("S", "", true,
-		Conv.ConversionType.String,
+		Conv.ConversionType.type_string,
 		null,
 		WhitespaceUtils.WhitespaceRule.Preserve, "",
 		-1L,
@@ -340,7 +340,7 @@ namespace AR
 		/// *** TYPE: xs:string ***
 		/// </summary>
 		[AttributeInfoPrimitive("T", "", true,
-		Conv.ConversionType.String,
+		Conv.ConversionType.type_string,
 		null,
 		WhitespaceUtils.WhitespaceRule.Preserve,
 		@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L,
@@ -373,7 +373,7 @@ namespace AR
 		/// *** TYPE: xs:string ***
 		/// </summary>
 		[AttributeInfoPrimitive("UUID", "", true,
-		Conv.ConversionType.String,
+		Conv.ConversionType.type_string,
 		null,
 		WhitespaceUtils.WhitespaceRule.Preserve, "",
 		-1L,
@@ -400,7 +400,7 @@ namespace AR
 		/// <summary>
 		/// *** ELEMENT: SHORT-NAME : IDENTIFIER ***
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.BaseElement, typeof(IDENTIFIER),
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER),
         false)]
         public IDENTIFIER SHORT_NAME
 		{
@@ -446,7 +446,7 @@ namespace AR
 		/// *** ELEMENT: LONG-NAME : MULTILANGUAGE-LONG-NAME ***
 		/// *** TYPE: MULTILANGUAGE-LONG-NAME ***
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.BaseElement, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			set
@@ -468,7 +468,7 @@ namespace AR
 		/// *** ELEMENT: DESC : MULTI-LANGUAGE-OVERVIEW-PARAGRAPH ***
 		/// *** TYPE: MULTI-LANGUAGE-OVERVIEW-PARAGRAPH ***
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.BaseElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			set
@@ -490,7 +490,7 @@ namespace AR
 		/// *** ELEMENT: CATEGORY : CATEGORY-STRING ***
 		/// *** TYPE: CATEGORY-STRING ***
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.BaseElement, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
 		{
 			set
@@ -512,7 +512,7 @@ namespace AR
 		/// *** ELEMENT: ADMIN-DATA : ADMIN-DATA ***
 		/// *** TYPE: ADMIN-DATA ***
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.BaseElement, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			set
@@ -534,7 +534,7 @@ namespace AR
 		/// *** ELEMENT: INTRODUCTION : DOCUMENTATION-BLOCK ***
 		/// *** TYPE: DOCUMENTATION-BLOCK ***
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.BaseElement, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			set
@@ -658,7 +658,7 @@ namespace AR
         /// <summary>
         /// Element VARIATION_POINT, Type VARIATION_POINT
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.BaseElement, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             set

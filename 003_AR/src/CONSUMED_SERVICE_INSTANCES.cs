@@ -9,7 +9,7 @@ namespace AR
     /// <summary>
     /// List of conditional consumed service instance references; zero or more entries are allowed.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.NONE, "CONSUMED-SERVICE-INSTANCES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSUMED-SERVICE-INSTANCES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONSUMED_SERVICE_INSTANCES : XmlCommonBase
     {
         public CONSUMED_SERVICE_INSTANCES() {

@@ -10,7 +10,7 @@ namespace AR
     /// Writes the same element name as CONSUMED_SERVICE_INSTANCES, but holds instances directly
     /// instead of conditional references.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.NONE, "CONSUMED-SERVICE-INSTANCES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSUMED-SERVICE-INSTANCES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONSUMED_SERVICE_INSTANCESA : XmlCommonBase
     {
         public CONSUMED_SERVICE_INSTANCESA() {

@@ -10,7 +10,7 @@ namespace AR
     /// Reference to a consumed service instance: the text content is the target path, and the
     /// attributes qualify it.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.NONE, "CONSUMED-SERVICE-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSUMED-SERVICE-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class CONSUMED_SERVICE_INSTANCE_REF : XmlCommonBase, IREF
     {
         public CONSUMED_SERVICE_INSTANCE_REF() {

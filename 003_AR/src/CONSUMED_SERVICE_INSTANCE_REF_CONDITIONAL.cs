@@ -9,7 +9,7 @@ namespace AR
     /// <summary>
     /// Wraps one consumed service instance reference together with an optional variation point.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.NONE, "CONSUMED-SERVICE-INSTANCE-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONSUMED-SERVICE-INSTANCE-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONSUMED_SERVICE_INSTANCE_REF_CONDITIONAL : XmlCommonBase
     {
         public CONSUMED_SERVICE_INSTANCE_REF_CONDITIONAL() {
@@ -115,7 +115,7 @@ namespace AR
 
         protected VARIATION_POINT m_VARIATION_POINT;
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NONE, typeof(AR.VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;

@@ -10,7 +10,7 @@ namespace AR
     /// Reference to a contained element, with the same attributes and path rules as the consumed
     /// service instance reference.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.NONE, "CONTAINED-AR-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTAINED-AR-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class CONTAINED_AR_ELEMENT_REF : XmlCommonBase, IREF
     {
         public CONTAINED_AR_ELEMENT_REF() {

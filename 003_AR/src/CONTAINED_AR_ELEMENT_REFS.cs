@@ -9,7 +9,7 @@ namespace AR
     /// <summary>
     /// List of contained element references; the list may be empty and has no maximum size.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.NONE, "CONTAINED-AR-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTAINED-AR-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CONTAINED_AR_ELEMENT_REFS : XmlCommonBase
     {
         public CONTAINED_AR_ELEMENT_REFS() {

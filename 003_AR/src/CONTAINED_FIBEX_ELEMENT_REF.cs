@@ -6,7 +6,7 @@ namespace AR
   /// XML binding for one reference element: attributes S, T, BASE, BLUEPRINT-VALUE, INDEX and DEST
   /// plus a path string as the element's text value.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Optional , "CONTAINED-FIBEX-ELEMENT-REF" , "http://autosar.org/schema/r4.0" , true , true , false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , "CONTAINED-FIBEX-ELEMENT-REF" , "http://autosar.org/schema/r4.0" , true , true , false)]
   public class CONTAINED_FIBEX_ELEMENT_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF , LiquidTechnologies.Runtime.XmlObjectInterface , System.ICloneable
   {
     protected string m_S;
@@ -63,7 +63,7 @@ namespace AR
       }
     }
     // Attributes
-    [AttributeInfoPrimitive("S", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("S", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string S
     {
       get
@@ -87,7 +87,7 @@ namespace AR
     /// T must match a date with an optional time and zone, e.g. "2015-03-01" or
     /// "2015-03-01T10:20:30+01:00".
     /// </summary>
-    [AttributeInfoPrimitive("T", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("T", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string T
     {
       get
@@ -112,7 +112,7 @@ namespace AR
     /// BASE must start with a letter, continue with letters, digits or underscores, and is capped
     /// at 128 characters.
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("BASE", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string base_
     {
       get
@@ -131,7 +131,7 @@ namespace AR
           m_BASE = null;
       }
     }
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -153,7 +153,7 @@ namespace AR
     /// INDEX is kept as text but must be decimal, hex (0x1F), binary (0b101) or octal (017); "+5"
     /// passes, "05" only as octal.
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("INDEX", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string INDEX
     {
       get
@@ -186,7 +186,7 @@ namespace AR
       }
     }
     // Value
-    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
     public string PrimitiveValue
     {
       get

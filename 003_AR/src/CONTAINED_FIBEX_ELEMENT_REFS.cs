@@ -5,7 +5,7 @@ namespace AR
   /// <summary>
   /// Wrapper holding any number of contained references, with no lower or upper bound.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Optional , "CONTAINED-FIBEX-ELEMENT-REFS" , "http://autosar.org/schema/r4.0" , true , false , false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , "CONTAINED-FIBEX-ELEMENT-REFS" , "http://autosar.org/schema/r4.0" , true , false , false)]
   public class CONTAINED_FIBEX_ELEMENT_REFS : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected AUTOSAR_00048Lib.XmlObjectCollection<CONTAINED_FIBEX_ELEMENT_REF> m_CONTAINED_FIBEX_ELEMENT_REF;
@@ -47,7 +47,7 @@ namespace AR
       }
     }
     // Contained Elements
-    [ElementInfoSeqCollArray(XmlObjectBase.XmlElementType.Array, 0, -1, "CONTAINED-FIBEX-ELEMENT-REF" ,  typeof(CONTAINED_FIBEX_ELEMENT_REF), "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Optional)]
+    [ElementInfoSeqClsCol(XmlObjectBase.XmlElementType.Element, 0, -1, "CONTAINED-FIBEX-ELEMENT-REF" ,  typeof(CONTAINED_FIBEX_ELEMENT_REF), "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element)]
     public AUTOSAR_00048Lib.XmlObjectCollection<CONTAINED_FIBEX_ELEMENT_REF> CONTAINED_FIBEX_ELEMENT_REF
     {
       get

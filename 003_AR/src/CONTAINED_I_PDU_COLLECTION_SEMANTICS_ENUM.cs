@@ -6,7 +6,7 @@ namespace AR
   /// Element with S and T attributes and a free text value; the value carries no pattern or
   /// enumeration check in this class.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Optional , "CONTAINED-I-PDU-COLLECTION-SEMANTICS-ENUM" , "http://autosar.org/schema/r4.0" , true , false , false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , "CONTAINED-I-PDU-COLLECTION-SEMANTICS-ENUM" , "http://autosar.org/schema/r4.0" , true , false , false)]
   public class CONTAINED_I_PDU_COLLECTION_SEMANTICS_ENUM : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S;
@@ -45,7 +45,7 @@ namespace AR
       }
     }
     // Attributes
-    [AttributeInfoPrimitive("S", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("S", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string S
     {
       get
@@ -63,7 +63,7 @@ namespace AR
           m_S = null;
       }
     }
-    [AttributeInfoPrimitive("T", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("T", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string T
     {
       get
@@ -85,7 +85,7 @@ namespace AR
       }
     }
     // Value
-    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "" , (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "" , (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
     public string PrimitiveValue
     {
       get

@@ -5,7 +5,7 @@ namespace AR
   /// <summary>
   /// Properties of one contained data unit; every child element is optional and starts as null.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Optional , "CONTAINED-I-PDU-PROPS" , "http://autosar.org/schema/r4.0" , true , false , false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , "CONTAINED-I-PDU-PROPS" , "http://autosar.org/schema/r4.0" , true , false , false)]
   public class CONTAINED_I_PDU_PROPS : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S;
@@ -106,7 +106,7 @@ namespace AR
       }
     }
     // Attributes
-    [AttributeInfoPrimitive("S", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("S", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string S
     {
       get
@@ -124,7 +124,7 @@ namespace AR
           m_S = null;
       }
     }
-    [AttributeInfoPrimitive("T", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("T", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string T
     {
       get
@@ -219,7 +219,7 @@ namespace AR
     /// <summary>
     /// Of the child slots, only PRIORITY carries element metadata in this class.
     /// </summary>
-    [ElementInfoSeqClsOpt("PRIORITY", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Optional, typeof(AR.POSITIVE_INTEGER))]
+    [ElementInfoSeqClsOpt("PRIORITY", "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
     public POSITIVE_INTEGER PRIORITY
     {
       get

@@ -6,7 +6,7 @@ namespace AR
   /// Reference to a signal group; same layout as the frame element reference except for the DEST
   /// enum type.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Optional , "CONTAINED-I-SIGNAL-I-PDU-GROUP-REF" , "http://autosar.org/schema/r4.0" , true , true , false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , "CONTAINED-I-SIGNAL-I-PDU-GROUP-REF" , "http://autosar.org/schema/r4.0" , true , true , false)]
   public class CONTAINED_I_SIGNAL_I_PDU_GROUP_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF , LiquidTechnologies.Runtime.XmlObjectInterface , System.ICloneable
   {
     protected string m_S;
@@ -53,7 +53,7 @@ namespace AR
       }
     }
     // Attributes
-    [AttributeInfoPrimitive("S", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("S", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string S
     {
       get
@@ -71,7 +71,7 @@ namespace AR
           m_S = null;
       }
     }
-    [AttributeInfoPrimitive("T", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("T", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string T
     {
       get
@@ -94,7 +94,7 @@ namespace AR
     /// <summary>
     /// BASE: a letter first, then letters, digits or underscores, at most 128 characters.
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("BASE", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (long)-1, (long)128, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string base_
     {
       get
@@ -113,7 +113,7 @@ namespace AR
           m_BASE = null;
       }
     }
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -135,7 +135,7 @@ namespace AR
     /// INDEX accepts "0", signed-free decimal like "12" or "+12", hex "0xA", binary "0b11" or octal
     /// "07".
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
+    [AttributeInfoPrimitive("INDEX", "" , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (string)null)]
     public string INDEX
     {
       get
@@ -167,7 +167,7 @@ namespace AR
       }
     }
     // Value
-    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
+    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , (string)null , WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1)]
     public string PrimitiveValue
     {
       get

@@ -2,9 +2,7 @@ using System;
 using AUTOSAR_00048Lib;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Utils;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -12,7 +10,7 @@ namespace AR
 	/// Element name and namespace in this attribute must match the constructors and the Namespace
 	/// properties, or reading and writing will disagree on the tag.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.Default, "CONTAINED-PACKAGE-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTAINED-PACKAGE-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CONTAINED_PACKAGE_ELEMENT_REF : AUTOSAR_00048Lib.XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, IREF
 	{
 	     protected string m_S;
@@ -87,7 +85,7 @@ namespace AR
 		/// <summary>
 		/// S has no pattern, so its setter runs no restriction check.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
@@ -113,7 +111,7 @@ namespace AR
 		/// The pattern takes a date, or a date with a time and either Z or an offset. Examples:
 		/// "YYYY-MM-DD", or "YYYY-MM-DDThh:mm:ss+hh:mm".
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
@@ -140,7 +138,7 @@ namespace AR
 		/// The name must start with a letter and be followed by letters, digits or underscores. The
 		/// attribute also carries a length limit of 128.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
 			-1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
@@ -161,7 +159,7 @@ namespace AR
 			}
 		} 
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
@@ -185,7 +183,7 @@ namespace AR
 		/// The pattern allows decimal ("0", "+12"), hex ("0x1F"), binary ("0b101") or octal ("017")
 		/// forms. A negative value such as "-1" is rejected.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
@@ -229,7 +227,7 @@ namespace AR
 		/// segment is a letter followed by up to 127 more characters, so 128 at most. Example:
 		/// "/Pkg/Elem".
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
 			-1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue 
 		{

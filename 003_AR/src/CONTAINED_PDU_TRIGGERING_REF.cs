@@ -2,9 +2,7 @@ using System;
 using AUTOSAR_00048Lib;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Utils;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -12,7 +10,7 @@ namespace AR
 	/// Element name and namespace in this attribute must match the constructors and the Namespace
 	/// properties, or reading and writing will disagree on the tag.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.Default, "CONTAINED-PDU-TRIGGERING-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTAINED-PDU-TRIGGERING-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CONTAINED_PDU_TRIGGERING_REF : AUTOSAR_00048Lib.XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, IREF
 	{
 	     protected string m_S;
@@ -79,7 +77,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
@@ -103,7 +101,7 @@ namespace AR
 		/// The pattern takes a date, optionally followed by a time with Z or an offset, for example
 		/// "YYYY-MM-DDThh:mm:ssZ".
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
@@ -129,7 +127,7 @@ namespace AR
 		/// The name must start with a letter and be followed by letters, digits or underscores. The
 		/// attribute also carries a length limit of 128.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
 			-1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
@@ -150,7 +148,7 @@ namespace AR
 			}
 		} 
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
@@ -174,7 +172,7 @@ namespace AR
 		/// Decimal, hex, binary and octal forms are accepted ("0", "+7", "0xFF", "0b1", "07").
 		/// Negative values are not.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
@@ -214,7 +212,7 @@ namespace AR
 		/// The path has one or more segments separated by "/", with an optional leading "/". Each
 		/// segment is at most 128 characters and starts with a letter.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
 			-1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue 
 		{

@@ -2,9 +2,7 @@ using System;
 using AUTOSAR_00048Lib;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Utils;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -12,7 +10,7 @@ namespace AR
 	/// Element name and namespace in this attribute must match the constructors and the Namespace
 	/// properties, or reading and writing will disagree on the tag.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.Default, "CONTAINED-PDU-TRIGGERING-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTAINED-PDU-TRIGGERING-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CONTAINED_PDU_TRIGGERING_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>

@@ -2,9 +2,7 @@ using System;
 using AUTOSAR_00048Lib;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Net40;
-using LiquidTechnologies.Runtime.Utils;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -12,7 +10,7 @@ namespace AR
 	/// Element name and namespace in this attribute must match the constructors and the Namespace
 	/// properties, or reading and writing will disagree on the tag.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.Default, "CONTAINED-PROCESS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTAINED-PROCESS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CONTAINED_PROCESS_REF : AUTOSAR_00048Lib.XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, IREF
 	{
 	     protected string m_S;
@@ -80,7 +78,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
@@ -103,7 +101,7 @@ namespace AR
 		/// <summary>
 		/// The pattern takes a date alone, or a date with hh:mm:ss plus Z or a signed hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
@@ -130,7 +128,7 @@ namespace AR
 		/// The name must start with a letter and be followed by letters, digits or underscores. The
 		/// attribute also carries a length limit of 128.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
 			-1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
@@ -151,7 +149,7 @@ namespace AR
 			}
 		} 
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
@@ -175,7 +173,7 @@ namespace AR
 		/// Decimal, hex ("0x"), binary ("0b") and leading-zero octal forms are accepted. A leading
 		/// "-" is rejected.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
@@ -215,7 +213,7 @@ namespace AR
 		/// The path has one or more segments separated by "/", with an optional leading "/". Each
 		/// segment is a letter followed by up to 127 letters, digits or underscores.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
 			-1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue 
 		{

@@ -7,7 +7,7 @@ namespace AR
    /// Binds one CONTAINED-PROCESS-REF element: the text content is a slash-separated reference
    /// path, and the attributes S, T, BASE, BLUEPRINT-VALUE, INDEX and DEST qualify it.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SCHEMA, XmlObjectBase.XmlElementType.ELEMENT, "CONTAINED-PROCESS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTAINED-PROCESS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
    public class CONTAINED_PROCESS_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF
    {
      protected string m_S;
@@ -73,7 +73,7 @@ namespace AR
          return "http://autosar.org/schema/r4.0";
        }
      }
-      [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CONVERSION_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string S
       {
         get { return m_S; }
@@ -91,7 +91,7 @@ namespace AR
           m_S = value;
         }
       }
-      [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CONVERSION_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string T
       {
         get { return m_T; }
@@ -115,7 +115,7 @@ namespace AR
       /// BASE must start with a letter, then letters, digits or underscores, at most 128
       /// characters.
       /// </summary>
-      [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CONVERSION_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
       public string base_
       {
         get { return m_BASE; }
@@ -132,7 +132,7 @@ namespace AR
           m_BASE = value;
         }
       }
-      [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CONVERSION_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string BLUEPRINT_VALUE
       {
         get { return m_BLUEPRINT_VALUE; }
@@ -152,7 +152,7 @@ namespace AR
       /// INDEX is kept as a string but must look like an integer literal: decimal "0" or "+12", hex
       /// "0x1F", binary "0b101" or octal "017".
       /// </summary>
-      [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CONVERSION_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string INDEX
       {
         get { return m_INDEX; }
@@ -181,7 +181,7 @@ namespace AR
       /// A path such as "/Pkg/Proc" or "Proc": optional leading slash, each segment starting with a
       /// letter and holding 1 to 128 characters.
       /// </summary>
-      [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.CONVERSION_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+      [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
       public string PrimitiveValue
       {
          get { return _primitiveValue; }

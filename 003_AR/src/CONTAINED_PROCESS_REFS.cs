@@ -6,7 +6,7 @@ namespace AR
    /// <summary>
    /// Container for any number of CONTAINED-PROCESS-REF children, typed as CONTAINED_PROCESS_REF.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SCHEMA, XmlObjectBase.XmlElementType.ELEMENT, "CONTAINED-PROCESS-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTAINED-PROCESS-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
    public class CONTAINED_PROCESS_REFS : AUTOSAR_00048Lib.XmlCommonBase
    {
      protected AUTOSAR_00048Lib.XmlObjectCollection<CONTAINED_PROCESS_REF> m_CONTAINED_PROCESS_REF;

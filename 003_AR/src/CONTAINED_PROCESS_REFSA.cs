@@ -7,7 +7,7 @@ namespace AR
    /// Same element name as CONTAINED_PROCESS_REFS, but the children are typed as
    /// CONTAINED_PROCESS_REFA.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SCHEMA, XmlObjectBase.XmlElementType.ELEMENT, "CONTAINED-PROCESS-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTAINED-PROCESS-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
    public class CONTAINED_PROCESS_REFSA : AUTOSAR_00048Lib.XmlCommonBase
    {
      protected AUTOSAR_00048Lib.XmlObjectCollection<CONTAINED_PROCESS_REFA> m_CONTAINED_PROCESS_REF;

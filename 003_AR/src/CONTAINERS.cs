@@ -56,7 +56,7 @@ namespace AR
 			}
 		}
 
-		[XmlCollectionInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "ECUC-DESTINATION-URI-POLICY_Seq.CONTAINERS.Group", "http://autosar.org/schema/r4.0", 0L, -1L, null, true)]
+		[ElementInfoSeqClsCol((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "ECUC-DESTINATION-URI-POLICY_Seq.CONTAINERS.Group", "http://autosar.org/schema/r4.0", 0L, -1L, null, true)]
 		public XmlObjectCollection<ECUC_DESTINATION_URI_POLICY_Seq_CONTAINERS_Group> ECUC_DESTINATION_URI_POLICY_Seq_CONTAINERS_Group
 		{
 			get

@@ -53,7 +53,7 @@ namespace AR
 			}
 		}
 
-		[XmlCollectionInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "ECUC-CONTAINER-VALUE", "http://autosar.org/schema/r4.0", 0L, -1L, null, false)]
+		[ElementInfoSeqClsCol((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "ECUC-CONTAINER-VALUE", "http://autosar.org/schema/r4.0", 0L, -1L, null, false)]
 		public XmlObjectCollection<ECUC_CONTAINER_VALUE> ECUC_CONTAINER_VALUE
 		{
 			get

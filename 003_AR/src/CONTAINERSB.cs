@@ -52,7 +52,7 @@ namespace AR
 			}
 		}
 
-		[XmlCollectionInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "ECUC-MODULE-DEF_SeqF.CONTAINERS.Group", "http://autosar.org/schema/r4.0", 0L, -1L, null, true)]
+		[ElementInfoSeqClsCol((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "ECUC-MODULE-DEF_SeqF.CONTAINERS.Group", "http://autosar.org/schema/r4.0", 0L, -1L, null, true)]
 		public XmlObjectCollection<ECUC_MODULE_DEF_SeqF_CONTAINERS_Group> ECUC_MODULE_DEF_SeqF_CONTAINERS_Group
 		{
 			get

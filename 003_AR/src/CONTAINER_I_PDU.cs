@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -9,7 +9,7 @@ namespace AR
   /// Typed wrapper for one CONTAINER-I-PDU element in the r4.0 namespace; every child element is
   /// held as its own typed object and may be null except SHORT-NAME, which Init always creates.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Basic, XmlObjectBase.XmlElementType.NoRestrictions, "CONTAINER-I-PDU", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTAINER-I-PDU", "http://autosar.org/schema/r4.0", true, false, false)]
   public class CONTAINER_I_PDU : XmlCommonBase
   {
     public CONTAINER_I_PDU()
@@ -251,7 +251,7 @@ namespace AR
     /// Optional string attribute kept with whitespace preserved; it carries no pattern, so any text
     /// is accepted.
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S
     {
       get
@@ -276,7 +276,7 @@ namespace AR
     /// optionally followed by a time and either Z or a signed offset, for example
     /// 2020-01-31T08:00:00+01:00.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
       get
@@ -298,7 +298,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string UUID
     {
       get
@@ -321,7 +321,7 @@ namespace AR
     /// Mandatory child: the setter rejects null, and a non-null value is renamed to SHORT-NAME
     /// whatever tag it had before.
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NoRestrictions, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -363,7 +363,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NoRestrictions, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -385,7 +385,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NoRestrictions, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -404,7 +404,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NoRestrictions, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -423,7 +423,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NoRestrictions, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -442,7 +442,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NoRestrictions, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -479,7 +479,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NoRestrictions, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get

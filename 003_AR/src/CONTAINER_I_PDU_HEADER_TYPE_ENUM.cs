@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -9,7 +9,7 @@ namespace AR
   /// Wrapper for the HEADER-TYPE value: one text value plus the optional S and T attributes, with
   /// no child elements.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Basic, XmlObjectBase.XmlElementType.NoRestrictions, "CONTAINER-I-PDU-HEADER-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTAINER-I-PDU-HEADER-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
   public class CONTAINER_I_PDU_HEADER_TYPE_ENUM : XmlCommonBase
   {
     public CONTAINER_I_PDU_HEADER_TYPE_ENUM()
@@ -60,7 +60,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S
     {
       get
@@ -79,7 +79,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
       get
@@ -101,7 +101,7 @@ namespace AR
       }
     }
 
-    [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
     public string PrimitiveValue
     {
       get

@@ -8,14 +8,14 @@ namespace AR
 	
 	// CONTEXT_COMPONENT_PROTOTYPE_REF
 	
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XELG_SEQUENCE, XmlObjectBase.XmlElementType.XELT_ELEMENT, "CONTEXT-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
-	public class CONTEXT_COMPONENT_PROTOTYPE_REFC : AUTOSAR_00048Lib.XmlCommonBase, AUTOSAR_00048Lib.IREF
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	public class CONTEXT_COMPONENT_PROTOTYPE_REFC : AUTOSAR_00048Lib.XmlCommonBase, global::AR.IREF
 	{
 		/// <summary>
 		/// S and BLUEPRINT-VALUE have no pattern, so their setters only apply the whitespace rule
 		/// and never call CheckAttributeRestriction.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.CT_SIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S		// true // string
 		{
 			get { return this.m_S; }
@@ -36,7 +36,7 @@ namespace AR
 		protected string m_S = null;
 		
 		
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.CT_SIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T		// true // DateTime
 		{
 			get { return this.m_T; }
@@ -59,7 +59,7 @@ namespace AR
 		protected string m_T = null;
 		
 		
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.CT_SIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_		// true // string
 		{
 			get { return this.m_BASE; }
@@ -81,7 +81,7 @@ namespace AR
 		protected string m_BASE = null;
 		
 		
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.CT_SIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE		// true // string
 		{
 			get { return this.m_BLUEPRINT_VALUE; }
@@ -100,7 +100,7 @@ namespace AR
 		protected string m_BLUEPRINT_VALUE = null;
 		
 		
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.CT_SIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX		// true // unsignedLong
 		{
 			get { return this.m_INDEX; }
@@ -189,7 +189,7 @@ namespace AR
 		
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } } // The declared namespace for this element
 		
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.CT_SIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue		// true // string
 		{
 			get

@@ -21,7 +21,7 @@ namespace AR
 			m_INDEX = null;
 			// DEST is an enum and cannot be null. This C++ implementation data type kind is the
 			// default until it is set.
-			m_DEST = global::Enumerations.CPP_IMPLEMENTATION_DATA_TYPE_CONTEXT_TARGET__SUBTYPES_ENUM.CPPMinusIMPLEMENTATIONMinusDATAMinusTYPE;
+			m_DEST = global::AR.Enumerations.CPP_IMPLEMENTATION_DATA_TYPE_CONTEXT_TARGET__SUBTYPES_ENUM.CPPMinusIMPLEMENTATIONMinusDATAMinusTYPE;
 			_primitiveValue = @"";
 		}
 		public CONTEXT_DATA_PROTOTYPE_REFI() : base()
@@ -142,9 +142,9 @@ namespace AR
 				m_INDEX = value;
 			}
 		}
-		protected global::Enumerations.CPP_IMPLEMENTATION_DATA_TYPE_CONTEXT_TARGET__SUBTYPES_ENUM m_DEST;
-		[global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::Enumerations), "CPP_IMPLEMENTATION_DATA_TYPE_CONTEXT_TARGET__SUBTYPES_ENUMFromString", "CPP_IMPLEMENTATION_DATA_TYPE_CONTEXT_TARGET__SUBTYPES_ENUMToString", null)]
-		public global::Enumerations.CPP_IMPLEMENTATION_DATA_TYPE_CONTEXT_TARGET__SUBTYPES_ENUM DEST
+		protected global::AR.Enumerations.CPP_IMPLEMENTATION_DATA_TYPE_CONTEXT_TARGET__SUBTYPES_ENUM m_DEST;
+		[global::LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::AR.Enumerations), "CPP_IMPLEMENTATION_DATA_TYPE_CONTEXT_TARGET__SUBTYPES_ENUMFromString", "CPP_IMPLEMENTATION_DATA_TYPE_CONTEXT_TARGET__SUBTYPES_ENUMToString", null)]
+		public global::AR.Enumerations.CPP_IMPLEMENTATION_DATA_TYPE_CONTEXT_TARGET__SUBTYPES_ENUM DEST
 		{
 			get { return m_DEST;}
 			set { m_DEST = value; }

@@ -1,14 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Xml;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
 	/// <summary>
 	/// Maps the element CONTEXT-LIMITATION-REF in the r4.0 namespace. Holds a path as its text
 	/// value plus optional attributes S, T, BASE, BLUEPRINT-VALUE, INDEX and a DEST enum.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None,"CONTEXT-LIMITATION-REF","http://autosar.org/schema/r4.0", true, true,  false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"CONTEXT-LIMITATION-REF","http://autosar.org/schema/r4.0", true, true,  false)]
 	public class CONTEXT_LIMITATION_REFL : AUTOSAR_00048Lib.XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, IREF, System.ICloneable
 	{	
 		public CONTEXT_LIMITATION_REFL()
@@ -60,7 +59,7 @@ namespace AR
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		
 		protected string m_S;
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","", true, ConversionType.ptString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get
@@ -86,7 +85,7 @@ namespace AR
 		/// T accepts a date "2020-01-31", optionally followed by "T12:00:00" and then "Z" or an
 		/// offset such as "+02:00".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","", true, ConversionType.ptString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get
@@ -113,7 +112,7 @@ namespace AR
 		/// BASE must start with a letter and contain only letters, digits or underscores. The 128
 		/// in the attribute is the upper length bound.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE","", true, ConversionType.ptString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string base_
 		{
 			get
@@ -136,7 +135,7 @@ namespace AR
 		} // BASE
 		
 		protected string m_BLUEPRINT_VALUE;
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.ptString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -162,7 +161,7 @@ namespace AR
 		/// INDEX accepts decimal "0" or "+12", hex "0x1F", binary "0b101" or octal "017". The value
 		/// is stored as text, not parsed.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX","", true, ConversionType.ptString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
 			get
@@ -208,7 +207,7 @@ namespace AR
 		/// '/'. Each segment is a letter followed by at most 127 letters, digits or underscores,
 		/// for example "/Pkg/Sub_1".
 		/// </summary>
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo(ConversionType.ptString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 			get

@@ -1,7 +1,7 @@
 #region Namespace imports
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 #endregion
 
 namespace AR
@@ -10,7 +10,7 @@ namespace AR
 	/// <summary>
 	/// TagName: CONTEXT-P-PORT-REF
 	/// </summary>
-	[XmlObjectInfo(XmlElementGroupType.NotSequence, XmlElementType.SingleTag, "CONTEXT-P-PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "CONTEXT-P-PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CONTEXT_P_PORT_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		#region Private member variables
@@ -89,7 +89,7 @@ namespace AR
 		#endregion
 		
 		#region Object Model
-		[AttributeInfoPrimitive("S", "", true, ConversionType.StringXml, null, WhitespaceUtils.WhitespaceRule.AsIs, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string		S 
 		{
 			get{return m_S;}
@@ -105,7 +105,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.StringXml, null, WhitespaceUtils.WhitespaceRule.AsIs, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string		T 
 		{
 			get{return m_T;}
@@ -125,7 +125,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.StringXml, null, WhitespaceUtils.WhitespaceRule.AsIs, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string		base_ 
 		{
 			get{return m_BASE;}
@@ -145,7 +145,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.StringXml, null, WhitespaceUtils.WhitespaceRule.AsIs, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string		BLUEPRINT_VALUE 
 		{
 			get{return m_BLUEPRINT_VALUE;}
@@ -161,7 +161,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.StringXml, null, WhitespaceUtils.WhitespaceRule.AsIs, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string		INDEX 
 		{
 			get{return m_INDEX;}
@@ -186,7 +186,7 @@ namespace AR
 			get{return m_DEST;}
 			set{m_DEST = value;}
 		}
-		[PrimitiveValueInfo(ConversionType.StringXml, null, WhitespaceUtils.WhitespaceRule.AsIs, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -85,7 +85,7 @@ namespace AR
         /// <summary>
         /// S has no pattern, so its setter never calls CheckAttributeRestriction.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string S
         {
             get { return this.m_S; }
@@ -106,7 +106,7 @@ namespace AR
         /// T must look like YYYY-MM-DD, with an optional time part such as THH:MM:SSZ or
         /// THH:MM:SS+HH:MM.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string T
         {
             get { return this.m_T; }
@@ -130,7 +130,7 @@ namespace AR
         /// BASE must start with a letter, followed by letters, digits or underscores, up to 128
         /// characters.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"BASE", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"BASE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
         public string base_
         {
             get { return this.m_BASE; }
@@ -148,7 +148,7 @@ namespace AR
                 }
             }
         }
-        [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get { return this.m_BLUEPRINT_VALUE; }
@@ -169,7 +169,7 @@ namespace AR
         /// INDEX accepts decimal such as 0 or +12, hex 0x1F, binary 0b101, or octal 017. A leading
         /// zero followed by octal digits is read as octal, not decimal.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string INDEX
         {
             get { return this.m_INDEX; }
@@ -199,7 +199,7 @@ namespace AR
         /// The path is one or more segments separated by slashes, with an optional leading slash,
         /// as in /Pkg/Elem. Each segment is 1 to 128 characters: one letter plus up to 127 more.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

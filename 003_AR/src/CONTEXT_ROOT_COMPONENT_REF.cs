@@ -83,7 +83,7 @@ namespace AR
         /// <summary>
         /// S carries no pattern, so nothing is validated on set.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string S
         {
             get { return this.m_S; }
@@ -104,7 +104,7 @@ namespace AR
         /// T takes a date in the form YYYY-MM-DD, optionally followed by a time such as THH:MM:SS
         /// with Z or a ±HH:MM offset.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string T
         {
             get { return this.m_T; }
@@ -127,7 +127,7 @@ namespace AR
         /// <summary>
         /// BASE must be an identifier that starts with a letter, at most 128 characters.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"BASE", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"BASE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
         public string base_
         {
             get { return this.m_BASE; }
@@ -145,7 +145,7 @@ namespace AR
                 }
             }
         }
-        [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get { return this.m_BLUEPRINT_VALUE; }
@@ -166,7 +166,7 @@ namespace AR
         /// INDEX accepts, for example, 0, +7, 0xFF, 0b11 or 017. Numbers with a leading zero fall
         /// under the octal form.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string INDEX
         {
             get { return this.m_INDEX; }
@@ -196,7 +196,7 @@ namespace AR
         /// A slash-separated path with an optional leading slash, such as /A/B. Each segment is a
         /// letter followed by at most 127 identifier characters, so 128 at most.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

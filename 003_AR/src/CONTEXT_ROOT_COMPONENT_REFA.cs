@@ -83,7 +83,7 @@ namespace AR
         /// <summary>
         /// No pattern on S, so setting it only preserves whitespace.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string S
         {
             get { return this.m_S; }
@@ -104,7 +104,7 @@ namespace AR
         /// T must be a date in the form YYYY-MM-DD, optionally with a time in the form THH:MM:SS
         /// plus Z or an offset such as +02:00.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string T
         {
             get { return this.m_T; }
@@ -128,7 +128,7 @@ namespace AR
         /// BASE must be a letter followed by letters, digits or underscores, 128 characters at
         /// most.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"BASE", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"BASE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
         public string base_
         {
             get { return this.m_BASE; }
@@ -146,7 +146,7 @@ namespace AR
                 }
             }
         }
-        [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get { return this.m_BLUEPRINT_VALUE; }
@@ -167,7 +167,7 @@ namespace AR
         /// INDEX accepts decimal, hex (0x…), binary (0b…) or octal (0…). For example, 0x10 and 020
         /// both pass.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string INDEX
         {
             get { return this.m_INDEX; }
@@ -197,7 +197,7 @@ namespace AR
         /// The path must have segments that start with a letter and are at most 128 characters,
         /// separated by slashes, as in /Top/Sub.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.qString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

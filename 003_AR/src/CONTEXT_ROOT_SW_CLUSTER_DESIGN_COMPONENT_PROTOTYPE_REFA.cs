@@ -9,7 +9,7 @@ namespace AR
 	/// Maps the same cluster design component reference element as the class without suffix, with
 	/// identical fields and checks.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectGroupType:XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectType:XmlObjectBase.XmlElementType.Sequence, XmlName:"CONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF", NamespaceURI:"http://autosar.org/schema/r4.0", hasBlueprintPropertyInfo:true, hasClassRestriction:true, hasEventForwarding:false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-ROOT-SW-CLUSTER-DESIGN-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		public CONTEXT_ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE_REFA() : base()
@@ -69,7 +69,7 @@ namespace AR
 			}
 		}
 		protected string m_S;
-		[AttributeInfoPrimitiveAttribute(XmlName: "S", Description: "", Mandatory: true, Type: ConversionType.ppstring, ConversionMethod: null, WhitespaceRule: WhitespaceRule.preserve, RegexRestriction: "", LengthInChars: -1, LengthInBytes: -1, ParentClassName: "", DefaultValue: "", FixedValue: "", DefaultValueOriginal: "", MinLengthInChars: -1, MaxLengthInChars: -1, Blueprint_MaxLength: -1, BlueprintRegex: null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string  S
 		{
 			set
@@ -91,7 +91,7 @@ namespace AR
 		}
 
 		protected string m_T;
-		[AttributeInfoPrimitiveAttribute(XmlName: "T", Description: "", Mandatory: true, Type: ConversionType.ppstring, ConversionMethod: null, WhitespaceRule: WhitespaceRule.preserve, RegexRestriction: "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", LengthInChars: -1, LengthInBytes: -1, ParentClassName: "", DefaultValue: "", FixedValue: "", DefaultValueOriginal: "", MinLengthInChars: -1, MaxLengthInChars: -1, Blueprint_MaxLength: -1, BlueprintRegex: null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string  T
 		{
 			set
@@ -116,7 +116,7 @@ namespace AR
 		}
 
 		protected string m_BASE;
-		[AttributeInfoPrimitiveAttribute(XmlName: "BASE", Description: "", Mandatory: true, Type: ConversionType.ppstring, ConversionMethod: null, WhitespaceRule: WhitespaceRule.preserve, RegexRestriction: "[a-zA-Z][a-zA-Z0-9_]*", LengthInChars: -1, LengthInBytes: 128, ParentClassName: "", DefaultValue: "", FixedValue: "", DefaultValueOriginal: "", MinLengthInChars: -1, MaxLengthInChars: -1, Blueprint_MaxLength: -1, BlueprintRegex: null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string  base_
 		{
 			set
@@ -140,7 +140,7 @@ namespace AR
 		}
 
 		protected string m_BLUEPRINT_VALUE;
-		[AttributeInfoPrimitiveAttribute(XmlName: "BLUEPRINT-VALUE", Description: "", Mandatory: true, Type: ConversionType.ppstring, ConversionMethod: null, WhitespaceRule: WhitespaceRule.preserve, RegexRestriction: "", LengthInChars: -1, LengthInBytes: -1, ParentClassName: "", DefaultValue: "", FixedValue: "", DefaultValueOriginal: "", MinLengthInChars: -1, MaxLengthInChars: -1, Blueprint_MaxLength: -1, BlueprintRegex: null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string  BLUEPRINT_VALUE
 		{
 			set
@@ -162,7 +162,7 @@ namespace AR
 		}
 
 		protected string m_INDEX;
-		[AttributeInfoPrimitiveAttribute(XmlName: "INDEX", Description: "", Mandatory: true, Type: ConversionType.ppstring, ConversionMethod: null, WhitespaceRule: WhitespaceRule.preserve, RegexRestriction: "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", LengthInChars: -1, LengthInBytes: -1, ParentClassName: "", DefaultValue: "", FixedValue: "", DefaultValueOriginal: "", MinLengthInChars: -1, MaxLengthInChars: -1, Blueprint_MaxLength: -1, BlueprintRegex: null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string  INDEX
 		{
 			set
@@ -187,7 +187,7 @@ namespace AR
 		}
 
 		protected Enumerations.ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE__SUBTYPES_ENUM m_DEST;
-		[AttributeInfoEnumAttribute(XmlName: "DEST", Description: "", EnumClassType: typeof(Enumerations), FromStringMethodName: "ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE__SUBTYPES_ENUMFromString", ToStringMethodName: "ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE__SUBTYPES_ENUMToString", DefaultValue: null)]
+		[AttributeInfoEnumAttribute("DEST", "", typeof(Enumerations), "ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE__SUBTYPES_ENUMFromString", "ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE__SUBTYPES_ENUMToString", null)]
 		public Enumerations.ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE__SUBTYPES_ENUM DEST
 		{
 			set { m_DEST = value; }
@@ -195,7 +195,7 @@ namespace AR
 		}
 
 		protected string _primitiveValue = null;
-		[PrimitiveValueInfoAttribute(ConversionType.ppstring, null, WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string  PrimitiveValue
 		{
 			set

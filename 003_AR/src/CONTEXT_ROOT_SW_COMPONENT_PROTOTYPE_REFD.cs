@@ -11,7 +11,7 @@ namespace AR
 	//
 	// Object model class for "CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF" in namespace "http://autosar.org/schema/r4.0"
 	//
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.pcGroup, XmlObjectBase.XmlElementType.pcClass, "CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-ROOT-SW-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CONTEXT_ROOT_SW_COMPONENT_PROTOTYPE_REFD : XmlCommonBase, IREF, XmlObjectInterface, System.ICloneable
 	{
 		//
@@ -19,7 +19,7 @@ namespace AR
 		//
 
 		// Attributes
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ecSZ, null, WhitespaceUtils.WhitespaceRule.ecPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -27,7 +27,7 @@ namespace AR
 			set { if ( value != null ) { value = WhitespaceUtils.Preserve( value ); m_S = value; } else { m_S = null; } }
 		}
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ecSZ, null, WhitespaceUtils.WhitespaceRule.ecPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -37,7 +37,7 @@ namespace AR
 			set { if ( value != null ) { CheckAttributeRestriction( 1, value ); value = WhitespaceUtils.Preserve( value ); m_T = value; } else { m_T = null; } }
 		}
 
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.ecSZ, null, WhitespaceUtils.WhitespaceRule.ecPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -46,14 +46,14 @@ namespace AR
 			set { if ( value != null ) { CheckAttributeRestriction( 2, value ); value = WhitespaceUtils.Preserve( value ); m_BASE = value; } else { m_BASE = null; } }
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.ecSZ, null, WhitespaceUtils.WhitespaceRule.ecPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
 			set { if ( value != null ) { value = WhitespaceUtils.Preserve( value ); m_BLUEPRINT_VALUE = value; } else { m_BLUEPRINT_VALUE = null; } }
 		}
 
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.ecSZ, null, WhitespaceUtils.WhitespaceRule.ecPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -70,7 +70,7 @@ namespace AR
 			set { m_DEST = value; }
 		}
 
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.ecSZ, null, WhitespaceUtils.WhitespaceRule.ecPreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

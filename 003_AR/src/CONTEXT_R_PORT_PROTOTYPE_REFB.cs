@@ -12,7 +12,7 @@ namespace AR
 	// Content:      CONTEXT-R-PORT-PROTOTYPE-REF-Element-Information
 	// ContentModel: CONTEXT-R-PORT-PROTOTYPE-REF-Element-Information
 	// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "CONTEXT-R-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-R-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CONTEXT_R_PORT_PROTOTYPE_REFB : XmlCommonBase, IREF
 	{		
 		#region CONTEXT_R_PORT_PROTOTYPE_REFB Class Defines
@@ -40,7 +40,7 @@ namespace AR
 		// Type:     Localized to parent element [CONTEXT_R_PORT_PROTOTYPE_REFB]
 		// Use:      Optional
 		// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ST_String, null , WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -62,7 +62,7 @@ namespace AR
 		// Type:     Localized to parent element [CONTEXT_R_PORT_PROTOTYPE_REFB]
 		// Use:      Optional
 		// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ST_String, null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -89,7 +89,7 @@ namespace AR
 		// Type:     Localized to parent element [CONTEXT_R_PORT_PROTOTYPE_REFB]
 		// Use:      Optional
 		// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.ST_String, null , WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -115,7 +115,7 @@ namespace AR
 		// Type:     Localized to parent element [CONTEXT_R_PORT_PROTOTYPE_REFB]
 		// Use:      Optional
 		// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.ST_String, null , WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -137,7 +137,7 @@ namespace AR
 		// Type:     Localized to parent element [CONTEXT_R_PORT_PROTOTYPE_REFB]
 		// Use:      Optional
 		// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.ST_String, null , WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -163,7 +163,7 @@ namespace AR
 		// Type:     Localized to parent element [CONTEXT_R_PORT_PROTOTYPE_REFB]
 		// Use:      optional
 		// </summary>
-		[AttributeInfoEnumAttribute("DEST", "", (Type)typeof(Enumerations), "R_PORT_PROTOTYPE__SUBTYPES_ENUMFromString", "R_PORT_PROTOTYPE__SUBTYPES_ENUMToString", null)]
+		[AttributeInfoEnumAttribute("DEST", "", typeof(Enumerations), "R_PORT_PROTOTYPE__SUBTYPES_ENUMFromString", "R_PORT_PROTOTYPE__SUBTYPES_ENUMToString", null)]
 		public Enumerations.R_PORT_PROTOTYPE__SUBTYPES_ENUM DEST
 		{
 			get { return m_DEST; }
@@ -284,7 +284,7 @@ namespace AR
 		// ContentModel: CONTEXT-R-PORT-PROTOTYPE-REF-Element-Information
 		// </summary>
 		
-		[PrimitiveValueInfo( Conversions.ConversionType.ST_String, null , WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo( Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -1,6 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlBinding;
 using System.Xml.Serialization;
 namespace AR
 {

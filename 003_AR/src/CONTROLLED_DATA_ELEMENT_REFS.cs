@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlBinding;
 using System.Xml.Serialization;
 namespace AR
 {

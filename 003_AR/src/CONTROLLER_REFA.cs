@@ -1,12 +1,12 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
 	/// <summary>
 	/// Maps this class to the CONTROLLER-REF element in the r4.0 namespace; the two sibling classes
 	/// carry the same element name and members.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "CONTROLLER-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTROLLER-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class CONTROLLER_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		/// <summary>
@@ -47,7 +47,7 @@ namespace AR {
 
 protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		[AttributeInfoPrimitive("S","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
 		public string S
 		{
 			get	{ return m_S; }
@@ -67,7 +67,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		/// The pattern accepts a bare date such as 2020-01-31, or a date with time and a Z or
 		/// +hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
 		public string T
 		{
 			get	{ return m_T; }
@@ -91,7 +91,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		/// The value must start with a letter and then use only letters, digits and underscores;
 		/// 128 is the length limit set in the attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1)]
 		public string base_
 		{
 			get	{ return m_BASE; }
@@ -108,7 +108,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		}
 		protected string m_BASE;
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
 		public string BLUEPRINT_VALUE
 		{
 			get	{ return m_BLUEPRINT_VALUE; }
@@ -127,7 +127,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		/// <summary>
 		/// The pattern accepts decimal (0, +12), hex (0x1F), binary (0b101) or octal (017) forms.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1)]
 		public string INDEX
 		{
 			get	{ return m_INDEX; }
@@ -157,7 +157,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		/// The text must be one or more identifiers joined by '/', each up to 128 characters, with
 		/// an optional leading '/', for example /Pkg/Ctrl.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get	{ return _primitiveValue; }

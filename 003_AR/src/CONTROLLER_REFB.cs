@@ -1,11 +1,11 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
 	/// <summary>
 	/// Same element name, namespace and members as its two sibling classes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "CONTROLLER-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTROLLER-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class CONTROLLER_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		/// <summary>
@@ -46,7 +46,7 @@ namespace AR {
 
 protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		[AttributeInfoPrimitive("S","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
 		public string S
 		{
 			get	{ return m_S; }
@@ -66,7 +66,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		/// The pattern accepts a date such as 2020-01-31, optionally followed by a time with a Z or
 		/// +hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
 		public string T
 		{
 			get	{ return m_T; }
@@ -89,7 +89,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		/// The value must start with a letter, then only letters, digits and underscores, up to the
 		/// length of 128 set in the attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1)]
 		public string base_
 		{
 			get	{ return m_BASE; }
@@ -106,7 +106,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		}
 		protected string m_BASE;
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
 		public string BLUEPRINT_VALUE
 		{
 			get	{ return m_BLUEPRINT_VALUE; }
@@ -125,7 +125,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		/// <summary>
 		/// Accepts decimal (5, +5), hex (0x5), binary (0b101) or octal (05) spellings.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1)]
 		public string INDEX
 		{
 			get	{ return m_INDEX; }
@@ -155,7 +155,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		/// One or more '/'-joined identifiers of 1 to 128 characters each, with an optional leading
 		/// '/'.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get	{ return _primitiveValue; }

@@ -1,11 +1,11 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
 	/// <summary>
 	/// Same element name, namespace and members as its two sibling classes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "CONTROLLER-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTROLLER-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class CONTROLLER_REFC : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		/// <summary>
@@ -45,7 +45,7 @@ namespace AR {
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		[AttributeInfoPrimitive("S","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
 		public string S
 		{
 			get	{ return m_S; }
@@ -64,7 +64,7 @@ namespace AR {
 		/// <summary>
 		/// A date is required; the time and its zone (Z or +hh:mm) are optional.
 		/// </summary>
-		[AttributeInfoPrimitive("T","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
 		public string T
 		{
 			get	{ return m_T; }
@@ -87,7 +87,7 @@ namespace AR {
 		/// The name starts with a letter, continues with letters, digits or '_', and is capped at
 		/// 128 by the attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1)]
 		public string base_
 		{
 			get	{ return m_BASE; }
@@ -104,7 +104,7 @@ namespace AR {
 		}
 		protected string m_BASE;
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
 		public string BLUEPRINT_VALUE
 		{
 			get	{ return m_BLUEPRINT_VALUE; }
@@ -123,7 +123,7 @@ namespace AR {
 		/// <summary>
 		/// Accepts the decimal, 0x hex, 0b binary and leading-zero octal forms.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1)]
 		public string INDEX
 		{
 			get	{ return m_INDEX; }
@@ -152,7 +152,7 @@ namespace AR {
 		/// <summary>
 		/// A path of identifiers such as /A/B; each segment is at most 128 characters.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get	{ return _primitiveValue; }

@@ -1,12 +1,12 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
 	/// <summary>
 	/// Same shape as the controller references, but DEST is typed by the partial-network
 	/// mapping-identity subtypes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "CONTROL-PNC-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTROL-PNC-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class CONTROL_PNC_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		/// <summary>
@@ -48,7 +48,7 @@ namespace AR {
 
 protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		[AttributeInfoPrimitive("S","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
 		public string S
 		{
 			get	{ return m_S; }
@@ -67,7 +67,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		/// <summary>
 		/// A date, with an optional time and a Z or +hh:mm zone.
 		/// </summary>
-		[AttributeInfoPrimitive("T","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
 		public string T
 		{
 			get	{ return m_T; }
@@ -89,7 +89,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		/// <summary>
 		/// An identifier beginning with a letter; 128 is the length limit set in the attribute.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1)]
 		public string base_
 		{
 			get	{ return m_BASE; }
@@ -106,7 +106,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		}
 		protected string m_BASE;
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1)]
 		public string BLUEPRINT_VALUE
 		{
 			get	{ return m_BLUEPRINT_VALUE; }
@@ -125,7 +125,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		/// <summary>
 		/// Integer text in decimal, hex (0x), binary (0b) or octal (leading 0) form.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","",true,ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1)]
 		public string INDEX
 		{
 			get	{ return m_INDEX; }
@@ -154,7 +154,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 		/// <summary>
 		/// A '/'-separated path, for example /Pkg/Pnc1, with segments of at most 128 characters.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.PrimitiveList,null,WhitespaceUtils.WhitespaceRule.Collapse,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get	{ return _primitiveValue; }

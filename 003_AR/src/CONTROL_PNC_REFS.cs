@@ -1,11 +1,11 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
 	/// <summary>
 	/// A container element that holds only a repeated CONTROL-PNC-REF child.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "CONTROL-PNC-REFS","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTROL-PNC-REFS","http://autosar.org/schema/r4.0",true,false,false)]
 	public class CONTROL_PNC_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public CONTROL_PNC_REFS() { _elementName="CONTROL-PNC-REFS"; Init(); }

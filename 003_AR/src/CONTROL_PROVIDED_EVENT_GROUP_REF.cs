@@ -8,7 +8,7 @@ namespace AR
 /// An instance of this class represents the XML primitive  defined by the schema type 'CONTROL-PROVIDED-EVENT-GROUP-REF' with target namespace 'http://autosar.org/schema/r4.0'.
 /// This type supports reference semantics.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "CONTROL-PROVIDED-EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTROL-PROVIDED-EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class CONTROL_PROVIDED_EVENT_GROUP_REF : XmlCommonBase, IREF, XmlObjectInterface, System.ICloneable
 {
 /// <summary>

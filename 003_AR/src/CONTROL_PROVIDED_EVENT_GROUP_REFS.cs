@@ -7,7 +7,7 @@ namespace AR
 /// <summary>
 /// An instance of this class represents the XML element  defined by the schema type 'CONTROL-PROVIDED-EVENT-GROUP-REFS' with target namespace 'http://autosar.org/schema/r4.0'.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "CONTROL-PROVIDED-EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTROL-PROVIDED-EVENT-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class CONTROL_PROVIDED_EVENT_GROUP_REFS : XmlCommonBase
 {
 /// <summary>

@@ -7,7 +7,7 @@ namespace AR
 /// <summary>
 /// An instance of this class represents the XML element  defined by the schema type 'CORES-.61' with target namespace 'http://autosar.org/schema/r4.0'.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "CORES", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CORES", "http://autosar.org/schema/r4.0", true, false, false)]
 public class CORES : XmlCommonBase
 {
 /// <summary>

@@ -8,7 +8,7 @@ namespace AR
 /// An instance of this class represents the XML primitive  defined by the schema type 'COUPLED-CLUSTER-REF-.1224' with target namespace 'http://autosar.org/schema/r4.0'.
 /// This type supports reference semantics.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "COUPLED-CLUSTER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COUPLED-CLUSTER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class COUPLED_CLUSTER_REFA : XmlCommonBase, IREF, XmlObjectInterface, System.ICloneable
 {
 /// <summary>

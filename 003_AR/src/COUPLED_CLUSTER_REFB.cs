@@ -7,7 +7,7 @@ namespace AR {
 // ==============================================================================
 // COUPLED-CLUSTER-REF element
 // ==============================================================================
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "COUPLED-CLUSTER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COUPLED-CLUSTER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class COUPLED_CLUSTER_REFB : XmlCommonBase, IREF, global::LiquidTechnologies.Runtime.XmlObjectInterface, global::System.ICloneable
 {
   /// <summary>
@@ -66,7 +66,7 @@ public class COUPLED_CLUSTER_REFB : XmlCommonBase, IREF, global::LiquidTechnolog
   }
   #region Properties
   protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string S
   {
     get { return m_S; }
@@ -78,7 +78,7 @@ public class COUPLED_CLUSTER_REFB : XmlCommonBase, IREF, global::LiquidTechnolog
       m_S = value;
     }
   }
-  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string T
   {
     get { return m_T; }
@@ -93,7 +93,7 @@ public class COUPLED_CLUSTER_REFB : XmlCommonBase, IREF, global::LiquidTechnolog
       m_T = value;
     }
   }
-  [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
   public  string base_
   {
     get { return m_BASE; }
@@ -108,7 +108,7 @@ public class COUPLED_CLUSTER_REFB : XmlCommonBase, IREF, global::LiquidTechnolog
       m_BASE = value;
     }
   }
-  [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string BLUEPRINT_VALUE
   {
     get { return m_BLUEPRINT_VALUE; }
@@ -123,7 +123,7 @@ public class COUPLED_CLUSTER_REFB : XmlCommonBase, IREF, global::LiquidTechnolog
   /// The pattern allows "0", decimals such as "+5", hex such as "0x1F", binary such as "0b101" and
   /// octal such as "017".
   /// </summary>
-  [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string INDEX
   {
     get { return m_INDEX; }
@@ -147,7 +147,7 @@ public class COUPLED_CLUSTER_REFB : XmlCommonBase, IREF, global::LiquidTechnolog
   /// A path of slash-separated identifiers with an optional leading slash, each segment up to 128
   /// characters. "/Pkg/Cluster" is an example.
   /// </summary>
-  [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+  [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
   public string PrimitiveValue
   {
     get { return _primitiveValue; }

@@ -5,7 +5,7 @@ namespace AR {
 // ==========================================================================================
 // COUPLED-CLUSTER-REFS element, contains an unbounded list of COUPLED_CLUSTER_REFA
 // ==========================================================================================
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "COUPLED-CLUSTER-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COUPLED-CLUSTER-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class COUPLED_CLUSTER_REFSA : XmlCommonBase
 {
   /// <summary>

@@ -5,7 +5,7 @@ namespace AR {
 // ======================================================================
 // COUPLING-ELEMENT element, default structure
 // ======================================================================
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "COUPLING-ELEMENT", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COUPLING-ELEMENT", "http://autosar.org/schema/r4.0", true, false, false)]
 public class COUPLING_ELEMENT : XmlCommonBase
 {
   /// <summary>
@@ -104,7 +104,7 @@ public class COUPLING_ELEMENT : XmlCommonBase
   }
   #region Properties
   protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string S
   {
     get { return m_S; }
@@ -115,7 +115,7 @@ public class COUPLING_ELEMENT : XmlCommonBase
       m_S = value;
     }
   }
-  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string T
   {
     get { return m_T; }
@@ -127,7 +127,7 @@ public class COUPLING_ELEMENT : XmlCommonBase
       m_T = value;
     }
   }
-  [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public  string UUID
   {
     get { return m_UUID; }
@@ -138,7 +138,7 @@ public class COUPLING_ELEMENT : XmlCommonBase
       m_UUID = value;
     }
   }
-  [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+  [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
   public IDENTIFIER SHORT_NAME
   {
     get { return m_SHORT_NAME; }
@@ -158,7 +158,7 @@ public class COUPLING_ELEMENT : XmlCommonBase
       m_SHORT_NAME_FRAGMENTS = value;
     }
   }
-  [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+  [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
   public MULTILANGUAGE_LONG_NAME LONG_NAME
   {
     get { return m_LONG_NAME; }
@@ -166,25 +166,25 @@ public class COUPLING_ELEMENT : XmlCommonBase
     // overwritten before it is stored.
     set { if (value == null) { m_LONG_NAME = null; return; } SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; }
   }
-  [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+  [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
   public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
   {
     get { return m_DESC; }
     set { if (value == null) { m_DESC = null; return; } SetElementName(value, "DESC"); m_DESC = value; }
   }
-  [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+  [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
   public CATEGORY_STRING CATEGORY
   {
     get { return m_CATEGORY; }
     set { if (value == null) { m_CATEGORY = null; return; } SetElementName(value, "CATEGORY"); m_CATEGORY = value; }
   }
-  [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+  [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
   public ADMIN_DATA ADMIN_DATA
   {
     get { return m_ADMIN_DATA; }
     set { if (value == null) { m_ADMIN_DATA = null; return; } SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value; }
   }
-  [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+  [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
   public DOCUMENTATION_BLOCK INTRODUCTION
   {
     get { return m_INTRODUCTION; }
@@ -202,7 +202,7 @@ public class COUPLING_ELEMENT : XmlCommonBase
       m_ANNOTATIONS = value;
     }
   }
-  [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+  [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
   public VARIATION_POINT VARIATION_POINT
   {
     get { return m_VARIATION_POINT; }

@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// List wrapper for COUPLING-PORT children, holding zero or more ports in document order.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "COUPLING-PORTS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COUPLING-PORTS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class COUPLING_PORTS : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 		#region Fields
@@ -69,7 +69,7 @@ namespace AR
 		/// The collection has no setter: callers add to and remove from this one instance, and it
 		/// is never null.
 		/// </summary>
-		[ElementInfoSeqCls("COUPLING-PORT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(COUPLING_PORT), Min=0, Max=-1)]
+		[ElementInfoSeqClsCol("COUPLING-PORT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COUPLING_PORT), 0, -1)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<COUPLING_PORT> COUPLING_PORT
 		{
 			get

@@ -6,7 +6,7 @@ namespace AR
 	/// Has the same layout and element name as COUPLING_PORTS; both write the same COUPLING-PORTS
 	/// element.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "COUPLING-PORTS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COUPLING-PORTS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class COUPLING_PORTSA : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 		#region Fields
@@ -69,7 +69,7 @@ namespace AR
 		/// There is no setter; this collection is created in Init and stays the same instance for
 		/// the object's lifetime.
 		/// </summary>
-		[ElementInfoSeqCls("COUPLING-PORT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(COUPLING_PORT), Min=0, Max=-1)]
+		[ElementInfoSeqClsCol("COUPLING-PORT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COUPLING_PORT), 0, -1)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<COUPLING_PORT> COUPLING_PORT
 		{
 			get

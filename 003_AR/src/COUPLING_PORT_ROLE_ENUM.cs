@@ -7,7 +7,7 @@ namespace AR
 	/// Binds the COUPLING-PORT-ROLE-ENUM element: an optional S and T attribute plus the element's
 	/// text content, kept as a string.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "COUPLING-PORT-ROLE-ENUM", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COUPLING-PORT-ROLE-ENUM", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class COUPLING_PORT_ROLE_ENUM : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 		#region Fields

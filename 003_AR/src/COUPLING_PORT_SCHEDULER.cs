@@ -7,7 +7,7 @@ namespace AR
 	/// Binds COUPLING-PORT-SCHEDULER: S, T and UUID attributes, then child elements in schema
 	/// sequence order, of which only SHORT-NAME is mandatory.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "COUPLING-PORT-SCHEDULER", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COUPLING-PORT-SCHEDULER", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class COUPLING_PORT_SCHEDULER : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 		#region Fields
@@ -16,7 +16,7 @@ namespace AR
 		protected System.String m_T;
 		protected System.String m_UUID;
 		protected AR.IDENTIFIER m_SHORT_NAME;
-		protected AR.SHORT_NAME_FRAGMENTSBcS m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected AR.CATEGORY_STRING m_CATEGORY;
@@ -91,7 +91,7 @@ namespace AR
 
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newVal.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBcS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				newVal.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 
 			}
 			newVal.m_LONG_NAME = null;
@@ -232,7 +232,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -255,8 +255,8 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqCls("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.SHORT_NAME_FRAGMENTSBcS), Min=0)]
-		public AR.SHORT_NAME_FRAGMENTSBcS SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS), 0)]
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -279,7 +279,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -301,7 +301,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -323,7 +323,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -345,7 +345,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -367,7 +367,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -389,7 +389,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqCls("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.ANNOTATIONSBbQ), Min=0)]
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSBbQ), 0)]
 		public AR.ANNOTATIONSBbQ ANNOTATIONS
 		{
 			get
@@ -411,7 +411,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqCls("PORT-SCHEDULER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.ETHERNET_COUPLING_PORT_SCHEDULER_ENUM), Min=0)]
+		[ElementInfoSeqClsOpt("PORT-SCHEDULER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ETHERNET_COUPLING_PORT_SCHEDULER_ENUM), 0)]
 		public AR.ETHERNET_COUPLING_PORT_SCHEDULER_ENUM PORT_SCHEDULER
 		{
 			get
@@ -435,7 +435,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqCls("PREDECESSOR-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.PREDECESSOR_REFS), Min=0)]
+		[ElementInfoSeqClsOpt("PREDECESSOR-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.PREDECESSOR_REFS), 0)]
 		public AR.PREDECESSOR_REFS PREDECESSOR_REFS
 		{
 			get

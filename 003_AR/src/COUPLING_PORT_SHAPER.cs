@@ -4,7 +4,7 @@ namespace AR
 /// Maps the COUPLING-PORT-SHAPER element in the r4.0 namespace; the element name set in the
 /// constructor can be overridden so the same class serializes under a different tag when nested.
 /// </summary>
-[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NoGroup, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.DefaultForm, "COUPLING-PORT-SHAPER", "http://autosar.org/schema/r4.0", true, false, false)]
+[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COUPLING-PORT-SHAPER", "http://autosar.org/schema/r4.0", true, false, false)]
 public class COUPLING_PORT_SHAPER : global::AUTOSAR_00048Lib.XmlCommonBase
 {
 
@@ -189,7 +189,7 @@ public class COUPLING_PORT_SHAPER : global::AUTOSAR_00048Lib.XmlCommonBase
     /// <summary>
     /// Mandatory element: assigning null throws, so the name can be replaced but never removed.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.DefaultForm, typeof(IDENTIFIER), false)]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
         get
@@ -231,7 +231,7 @@ public class COUPLING_PORT_SHAPER : global::AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.DefaultForm, typeof(MULTILANGUAGE_LONG_NAME))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
         get
@@ -250,7 +250,7 @@ public class COUPLING_PORT_SHAPER : global::AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.DefaultForm, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
         get
@@ -269,7 +269,7 @@ public class COUPLING_PORT_SHAPER : global::AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.DefaultForm, typeof(CATEGORY_STRING))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
         get
@@ -288,7 +288,7 @@ public class COUPLING_PORT_SHAPER : global::AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.DefaultForm, typeof(ADMIN_DATA))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
         get
@@ -307,7 +307,7 @@ public class COUPLING_PORT_SHAPER : global::AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.DefaultForm, typeof(DOCUMENTATION_BLOCK))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
         get

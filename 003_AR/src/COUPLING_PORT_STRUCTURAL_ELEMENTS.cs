@@ -4,7 +4,7 @@ namespace AR
 /// Maps COUPLING-PORT-STRUCTURAL-ELEMENTS, a container that holds only a repeating group of
 /// coupling port details.
 /// </summary>
-[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NoGroup, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.DefaultForm, "COUPLING-PORT-STRUCTURAL-ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COUPLING-PORT-STRUCTURAL-ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class COUPLING_PORT_STRUCTURAL_ELEMENTS : global::AUTOSAR_00048Lib.XmlCommonBase
 {
 

@@ -4,7 +4,7 @@ namespace AR
 /// Maps COUPLING-PORT-TRAFFIC-CLASS-ASSIGNMENT, which links a set of priorities to one traffic
 /// class under a mandatory short name.
 /// </summary>
-[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NoGroup, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.DefaultForm, "COUPLING-PORT-TRAFFIC-CLASS-ASSIGNMENT", "http://autosar.org/schema/r4.0", true, false, false)]
+[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COUPLING-PORT-TRAFFIC-CLASS-ASSIGNMENT", "http://autosar.org/schema/r4.0", true, false, false)]
 public class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT : global::AUTOSAR_00048Lib.XmlCommonBase
 {
 
@@ -15,7 +15,7 @@ public class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT : global::AUTOSAR_00048Lib.X
     /// use the SHORT_NAME_FRAGMENTSG type.
     /// </summary>
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSG m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected PRIORITYS m_PRIORITYS;
     protected POSITIVE_INTEGER m_TRAFFIC_CLASS;
 
@@ -60,7 +60,7 @@ public class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT : global::AUTOSAR_00048Lib.X
             db.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
         db.m_SHORT_NAME_FRAGMENTS = null;
         if (m_SHORT_NAME_FRAGMENTS != null)
-            db.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSG)m_SHORT_NAME_FRAGMENTS.Clone();
+            db.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
         db.m_PRIORITYS = null;
         if (m_PRIORITYS != null)
             db.m_PRIORITYS = (PRIORITYS)m_PRIORITYS.Clone();
@@ -116,7 +116,7 @@ public class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT : global::AUTOSAR_00048Lib.X
         }
     }
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.DefaultForm, typeof(IDENTIFIER), false)]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
         get
@@ -133,7 +133,7 @@ public class COUPLING_PORT_TRAFFIC_CLASS_ASSIGNMENT : global::AUTOSAR_00048Lib.X
         }
     }
 
-    public SHORT_NAME_FRAGMENTSG SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
         get
         {

@@ -68,7 +68,7 @@ CPP_IMPLEMENTATION_DATA_TYPE_ELEMENT b = new CPP_IMPLEMENTATION_DATA_TYPE_ELEMEN
   }
  b.m_SHORT_NAME_FRAGMENTS = null;
   if (m_SHORT_NAME_FRAGMENTS != null) {
-   b.m_SHORT_NAME_FRAGMENTS =  (SHORT_NAME_FRAGMENTSBcM) m_SHORT_NAME_FRAGMENTS.Clone();
+   b.m_SHORT_NAME_FRAGMENTS =  (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
   }
  b.m_LONG_NAME = null;
   if (m_LONG_NAME != null) {
@@ -116,7 +116,7 @@ protected override string TargetNamespace { get { return "http://autosar.org/sch
 ///
 ///</summary>
 #endregion
-[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1,-1, null)]
+[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1,-1, null)]
 public string S {
 get { return m_S; }
 set {
@@ -136,7 +136,7 @@ protected string m_S ;
 ///<br/>see http://www.w3.org/TR/2002/WD-xmlschema-2-20020412/#built-in-datatypes for more info
 ///</summary>
 #endregion
-[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1,-1, null)]
+[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1,-1, null)]
 public string T {
 // S and UUID keep the value as given. Assigning null removes the attribute.
 get { return m_T; }
@@ -161,7 +161,7 @@ protected string m_T ;
 ///
 ///</summary>
 #endregion
-[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1,-1, null)]
+[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1,-1, null)]
 public string UUID {
 get { return m_UUID; }
 set {
@@ -203,7 +203,7 @@ protected IDENTIFIER m_SHORT_NAME ;
 /// see  <see cref="AR.SHORT_NAME_FRAGMENTSBcM">SHORT_NAME_FRAGMENTSBcM</see>
 ///</summary>
 #endregion
-public SHORT_NAME_FRAGMENTSBcM SHORT_NAME_FRAGMENTS {
+public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 get { return m_SHORT_NAME_FRAGMENTS; }
 set {
  if (value==null) {
@@ -214,7 +214,7 @@ set {
  m_SHORT_NAME_FRAGMENTS = value;
  }
 }
-protected SHORT_NAME_FRAGMENTSBcM m_SHORT_NAME_FRAGMENTS;
+protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 #region LONG_NAME JavaDoc
 ///<summary>
 ///A property containing the &lt;LONG_NAME&gt; element<para/>

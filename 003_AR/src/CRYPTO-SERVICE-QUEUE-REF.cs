@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// No documentation available for class CRYPTO-SERVICE-QUEUE-REF
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.kSequence, XmlObjectBase.XmlElementType.kNone, "CRYPTO-SERVICE-QUEUE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CRYPTO-SERVICE-QUEUE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CRYPTO_SERVICE_QUEUE_REF : XmlCommonBase, IREF
 	{
 		/// <summary>
@@ -71,7 +71,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute S
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
 		public string S
 		{
 			get
@@ -95,7 +95,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute T
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
 		public string T
 		{
 			get
@@ -122,7 +122,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute BASE
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, default(string))]
 		public string base_
 		{
 			get
@@ -149,7 +149,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute BLUEPRINT-VALUE
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -173,7 +173,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute INDEX
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
 		public string INDEX
 		{
 			get
@@ -218,7 +218,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for content CRYPTO-SERVICE-QUEUE-REF
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

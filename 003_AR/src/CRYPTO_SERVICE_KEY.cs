@@ -5,8 +5,8 @@ namespace AR
 	using LiquidTechnologies.Runtime;
 
 	// class CRYPTO_SERVICE_KEY
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementSequence,
-	                        XmlObjectBase.XmlElementType.ElementNode,
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,
+	                        XmlObjectBase.XmlElementType.Element,
 	                        "CRYPTO-SERVICE-KEY", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CRYPTO_SERVICE_KEY : AUTOSAR_00048Lib.XmlCommonBase
 	{
@@ -70,7 +70,7 @@ namespace AR
 			target.m_T = m_T;
 			target.m_UUID = m_UUID;
 			target.m_SHORT_NAME = (null == m_SHORT_NAME) ? null : (IDENTIFIER) ((XmlObjectBase) m_SHORT_NAME).Clone();
-			target.m_SHORT_NAME_FRAGMENTS = (null == m_SHORT_NAME_FRAGMENTS) ? null : (SHORT_NAME_FRAGMENTSYA) ((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
+			target.m_SHORT_NAME_FRAGMENTS = (null == m_SHORT_NAME_FRAGMENTS) ? null : (SHORT_NAME_FRAGMENTS) ((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
 			target.m_LONG_NAME = (null == m_LONG_NAME) ? null : (MULTILANGUAGE_LONG_NAME) ((XmlObjectBase) m_LONG_NAME).Clone();
 			target.m_DESC = (null == m_DESC) ? null : (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) ((XmlObjectBase) m_DESC).Clone();
 			target.m_CATEGORY = (null == m_CATEGORY) ? null : (CATEGORY_STRING) ((XmlObjectBase) m_CATEGORY).Clone();
@@ -99,7 +99,7 @@ namespace AR
 
 		// attribute 'S' - 'attObj'
 		[AttributeInfoPrimitiveAttribute("S", "", true,
-		                                 LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+		                                 LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 		                                 null, WhitespaceUtils.WhitespaceRule.Preserve,
 		                                 "", -1, -1,
 		                                 "", "", "", "", -1, -1, -1, null)]
@@ -127,7 +127,7 @@ namespace AR
 
 		// attribute 'T' - 'attObj'
 		[AttributeInfoPrimitiveAttribute("T", "", true,
-		                                 LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+		                                 LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 		                                 null, WhitespaceUtils.WhitespaceRule.Preserve,
 		                                 "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1,
 		                                 "", "", "", "", -1, -1, -1, null)]
@@ -158,7 +158,7 @@ namespace AR
 
 		// attribute 'UUID' - 'attObj'
 		[AttributeInfoPrimitiveAttribute("UUID", "", true,
-		                                 LiquidTechnologies.Runtime.Conversions.ConversionType.String,
+		                                 LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 		                                 null, WhitespaceUtils.WhitespaceRule.Preserve,
 		                                 "", -1, -1,
 		                                 "", "", "", "", -1, -1, -1, null)]
@@ -183,7 +183,7 @@ namespace AR
 
 
 		// element 'SHORT-NAME' - 'eleObj' - [1]
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.ElementNode, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			set
@@ -204,7 +204,7 @@ namespace AR
 
 
 		// element 'SHORT-NAME-FRAGMENTS' - 'eleObj' - [0..1]
-		public SHORT_NAME_FRAGMENTSYA SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			set
 			{
@@ -227,7 +227,7 @@ namespace AR
 
 
 		// element 'LONG-NAME' - 'eleObj' - [0..1]
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.ElementNode, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			set
@@ -249,7 +249,7 @@ namespace AR
 
 
 		// element 'DESC' - 'eleObj' - [0..1]
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.ElementNode, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			set
@@ -271,7 +271,7 @@ namespace AR
 
 
 		// element 'CATEGORY' - 'eleObj' - [0..1]
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.ElementNode, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			set
@@ -293,7 +293,7 @@ namespace AR
 
 
 		// element 'ADMIN-DATA' - 'eleObj' - [0..1]
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.ElementNode, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			set
@@ -315,7 +315,7 @@ namespace AR
 
 
 		// element 'INTRODUCTION' - 'eleObj' - [0..1]
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.ElementNode, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			set
@@ -358,7 +358,7 @@ namespace AR
 
 
 		// element 'VARIATION-POINT' - 'eleObj' - [0..1]
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.ElementNode, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			set
@@ -508,7 +508,7 @@ namespace AR
 		protected String           m_T;
 		protected String           m_UUID;
 		protected IDENTIFIER       m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSYA m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING  m_CATEGORY;

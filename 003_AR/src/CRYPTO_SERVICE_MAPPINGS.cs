@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
 using Conversions = LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.CCS;
 
 namespace AR
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
 using Conversions = LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.CCS;
 
 namespace AR
 {
@@ -21,7 +20,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBcR m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -91,7 +90,7 @@ namespace AR
 			oCRYPTO_SERVICE_NEEDS.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-			oCRYPTO_SERVICE_NEEDS.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcR)m_SHORT_NAME_FRAGMENTS.Clone();
+			oCRYPTO_SERVICE_NEEDS.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			oCRYPTO_SERVICE_NEEDS.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -244,7 +243,7 @@ namespace AR
 			}
 		}//EOP
 
-		public SHORT_NAME_FRAGMENTSBcR SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// No documentation available for class CS-TRANSFORMER-ERROR-REACTION-ENUM
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.kSequence, XmlObjectBase.XmlElementType.kNone, "CS-TRANSFORMER-ERROR-REACTION-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CS-TRANSFORMER-ERROR-REACTION-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CS_TRANSFORMER_ERROR_REACTION_ENUM : XmlCommonBase
 	{
 		protected string m_S;
@@ -54,7 +54,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute S
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
 		public string S
 		{
 			get
@@ -80,7 +80,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute T
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
 		public string T
 		{
 			get
@@ -107,7 +107,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for content CS-TRANSFORMER-ERROR-REACTION-ENUM
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// No documentation available for class CSE-CODE-TYPE-STRING
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.kSequence, XmlObjectBase.XmlElementType.kNone, "CSE-CODE-TYPE-STRING", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CSE-CODE-TYPE-STRING", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class CSE_CODE_TYPE_STRING : XmlCommonBase
 	{
 		/// <summary>
@@ -57,7 +57,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute S
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
 		public string S
 		{
 			get
@@ -81,7 +81,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute T
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
 		public string T
 		{
 			get

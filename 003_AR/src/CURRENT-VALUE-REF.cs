@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// No documentation available for class CURRENT-VALUE-REF
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.kSequence, XmlObjectBase.XmlElementType.kNone, "CURRENT-VALUE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CURRENT-VALUE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class CURRENT_VALUE_REF : XmlCommonBase, IREF
 	{
 		/// <summary>
@@ -67,7 +67,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute S
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
 		public string S
 		{
 			get
@@ -91,7 +91,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute T
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
 		public string T
 		{
 			get
@@ -118,7 +118,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute BASE
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, default(string))]
 		public string base_
 		{
 			get
@@ -145,7 +145,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute BLUEPRINT-VALUE
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -169,7 +169,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for attribute INDEX
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, default(string))]
 		public string INDEX
 		{
 			get
@@ -212,7 +212,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available for content CURRENT-VALUE-REF
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.kString, default(string), WhitespaceUtils.WhitespaceRule.kPreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -8,7 +8,7 @@ namespace AR
   /// Binds CUSTOM-DOCUMENT-ELEMENT-REF; its attributes and path rules match the other reference
   /// classes, and only the DEST enum differs.
   /// </summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XML_ELEMENT, XmlObjectBase.XmlElementType.COMPLEX_ELEMENT, @"CUSTOM-DOCUMENT-ELEMENT-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"CUSTOM-DOCUMENT-ELEMENT-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
    public class CUSTOM_DOCUMENT_ELEMENT_REF : XmlCommonBase, IREF
    {
       protected string m_S = null;
@@ -75,7 +75,7 @@ namespace AR
          get { return @"http://autosar.org/schema/r4.0"; }
       }
 
-       [AttributeInfoPrimitiveAttribute(@"S", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE_WHITESPACE, @"", -1L, -1L, "",
+       [AttributeInfoPrimitiveAttribute(@"S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, "",
  "", "", "", -1L, -1L, -1L, null)]
       public string S
       {
@@ -95,7 +95,7 @@ namespace AR
           }
       }
 
-       [AttributeInfoPrimitiveAttribute(@"T", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE_WHITESPACE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "",
+       [AttributeInfoPrimitiveAttribute(@"T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "",
  "", "", "", -1L, -1L, -1L, null)]
       public string T
       {
@@ -118,7 +118,7 @@ namespace AR
           }
       }
 
-       [AttributeInfoPrimitiveAttribute(@"BASE", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE_WHITESPACE, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "",
+       [AttributeInfoPrimitiveAttribute(@"BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "",
  "", "", "", -1L, -1L, -1L, null)]
       public string base_
       {
@@ -140,7 +140,7 @@ namespace AR
           }
       }
 
-       [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE_WHITESPACE, @"", -1L, -1L, "",
+       [AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, "",
  "", "", "", -1L, -1L, -1L, null)]
       public string BLUEPRINT_VALUE
       {
@@ -160,7 +160,7 @@ namespace AR
           }
       }
 
-       [AttributeInfoPrimitiveAttribute(@"INDEX", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE_WHITESPACE, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "",
+       [AttributeInfoPrimitiveAttribute(@"INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "",
  "", "", "", -1L, -1L, -1L, null)]
       public string INDEX
       {
@@ -197,7 +197,7 @@ namespace AR
           }
       }
 
-      [PrimitiveValueInfoAttribute(Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE_WHITESPACE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "",
+      [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "",
  "", "", "", -1L, -1L, -1L)]
       public string PrimitiveValue
       {

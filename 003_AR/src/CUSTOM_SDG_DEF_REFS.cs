@@ -8,7 +8,7 @@ namespace AR
   /// Holds a list of CUSTOM-SDG-DEF-REF children; it has no text value and no attributes of its
   /// own.
   /// </summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XML_ELEMENT, XmlObjectBase.XmlElementType.COMPLEX_ELEMENT, @"CUSTOM-SDG-DEF-REFS", @"http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"CUSTOM-SDG-DEF-REFS", @"http://autosar.org/schema/r4.0", true, false, false)]
    public class CUSTOM_SDG_DEF_REFS : XmlCommonBase
    {
       protected XmlObjectCollection<CUSTOM_SDG_DEF_REF> m_CUSTOM_SDG_DEF_REF = null;
@@ -56,7 +56,7 @@ namespace AR
       /// The collection is read-only as a property; callers edit its items rather than replacing
       /// the list.
       /// </summary>
-      [XmlObjectCollectionInfo(@"CUSTOM-SDG-DEF-REF", typeof(AR.CUSTOM_SDG_DEF_REF), @"http://autosar.org/schema/r4.0", 0, -1, 0, false)]
+      [ElementInfoSeqClsCol(@"CUSTOM-SDG-DEF-REF", typeof(AR.CUSTOM_SDG_DEF_REF), @"http://autosar.org/schema/r4.0", 0, -1, 0, false)]
       public XmlObjectCollection<CUSTOM_SDG_DEF_REF> CUSTOM_SDG_DEF_REF { get { return m_CUSTOM_SDG_DEF_REF; } }
 
 

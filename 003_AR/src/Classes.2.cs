@@ -7,7 +7,7 @@ namespace AR
   /// Schema choice group: it holds either end-to-end or user-defined transformation properties,
   /// never both. The setters enforce this through ClearChoice.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "QUEUED-RECEIVER-COM-SPEC_Seq_TRANSFORMATION-COM-SPEC-PROPSS_Group", "http://autosar.org/schema/r4.0",
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "QUEUED-RECEIVER-COM-SPEC_Seq_TRANSFORMATION-COM-SPEC-PROPSS_Group", "http://autosar.org/schema/r4.0",
       false, false, false)]
   public class QUEUED_RECEIVER_COM_SPEC_Seq_TRANSFORMATION_COM_SPEC_PROPSS_Group : AUTOSAR_00048Lib.XmlCommonBase
   {

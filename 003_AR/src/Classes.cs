@@ -1,14 +1,12 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.FileManagement;
-using LiquidTechnologies.Runtime.Source;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
 {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "AP-APPLICATION-ERROR-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AP-APPLICATION-ERROR-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class AP_APPLICATION_ERROR_REF : XmlCommonBase, IREF, XmlObjectInterface, ICloneable
   {
     public override object Clone()
@@ -65,7 +63,7 @@ namespace AR
       get { return "http://autosar.org/schema/r4.0"; }
     }
     protected string m_S;
-    [AttributeInfoPrimitiveAttribute("S", "",true,ConversionType.IdentityConversion,null,WhitespaceUtils.WhitespaceRule.Preserve,null, -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,null, -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get { return m_S; }
@@ -86,7 +84,7 @@ namespace AR
     /// T is a date in the form yyyy-mm-dd. It may be followed by a time of the form Thh:mm:ss,
     /// which then needs either 'Z' or a ±hh:mm offset. A time without a zone is rejected.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "",true,ConversionType.IdentityConversion,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get { return m_T; }
@@ -109,7 +107,7 @@ namespace AR
     /// BASE must start with a letter, may hold letters, digits and '_', and is at most 128
     /// characters long.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BASE", "",true,ConversionType.IdentityConversion,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("BASE", "",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_
     {
       get { return m_BASE; }
@@ -126,7 +124,7 @@ namespace AR
       }
     }
     protected string m_BLUEPRINT_VALUE;
-    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "",true,ConversionType.IdentityConversion,null,WhitespaceUtils.WhitespaceRule.Preserve,null, -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,null, -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE
     {
       get { return m_BLUEPRINT_VALUE; }
@@ -146,7 +144,7 @@ namespace AR
     /// INDEX accepts decimal ("0", "42", "+42"), hex ("0x1F"), binary ("0b101") or octal ("017"). A
     /// decimal of more than one digit cannot start with 0, because a leading 0 marks octal.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("INDEX", "",true,ConversionType.IdentityConversion,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("INDEX", "",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX
     {
       get { return m_INDEX; }
@@ -178,7 +176,7 @@ namespace AR
     /// segment starts with a letter and is 1 to 128 characters of letters, digits or '_'.
     /// "/Pkg/Errs" and "Errs" pass. "1Errs" and "Pkg//Errs" fail.
     /// </summary>
-    [PrimitiveValueInfo(ConversionType.IdentityConversion,null, WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get { return _primitiveValue; }
@@ -193,7 +191,7 @@ namespace AR
     public override XmlObjectBase GetBase() { return this; }
   }
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "AP-APPLICATION-ERROR-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AP-APPLICATION-ERROR-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class AP_APPLICATION_ERROR_REFS : XmlCommonBase
   {
     public override object Clone()
@@ -227,7 +225,7 @@ namespace AR
       get { return "http://autosar.org/schema/r4.0"; }
     }
     protected AUTOSAR_00048Lib.XmlObjectCollection<AR.AP_APPLICATION_ERROR_REF>m_AP_APPLICATION_ERROR_REF;
-    [ElementInfoSeqClsCol("AP-APPLICATION-ERROR-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+    [ElementInfoSeqClsCol("AP-APPLICATION-ERROR-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
     public AUTOSAR_00048Lib.XmlObjectCollection<AR.AP_APPLICATION_ERROR_REF> AP_APPLICATION_ERROR_REF
     {
       get { return m_AP_APPLICATION_ERROR_REF; }
@@ -236,7 +234,7 @@ namespace AR
     public override XmlObjectBase GetBase() { return this; }
   }
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "AP-APPLICATION-ERROR-SET", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AP-APPLICATION-ERROR-SET", "http://autosar.org/schema/r4.0", true, false, false)]
   public class AP_APPLICATION_ERROR_SET : XmlCommonBase
   {
     public override object Clone()
@@ -263,7 +261,7 @@ namespace AR
       bCloneObj.m_INTRODUCTION = null;
       if (m_INTRODUCTION != null) { bCloneObj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)(this.m_INTRODUCTION).Clone(); }
       bCloneObj.m_ANNOTATIONS = null;
-      if (m_ANNOTATIONS != null) { bCloneObj.m_ANNOTATIONS = (ANNOTATIONSCA)(this.m_ANNOTATIONS).Clone(); }
+      if (m_ANNOTATIONS != null) { bCloneObj.m_ANNOTATIONS = (ANNOTATIONS)(this.m_ANNOTATIONS).Clone(); }
       bCloneObj.m_VARIATION_POINT = null;
       if (m_VARIATION_POINT != null) { bCloneObj.m_VARIATION_POINT = (VARIATION_POINT)(this.m_VARIATION_POINT).Clone(); }
       bCloneObj.m_AP_APPLICATION_ERROR_REFS = null;
@@ -306,7 +304,7 @@ namespace AR
       get { return "http://autosar.org/schema/r4.0"; }
     }
     protected string m_S;
-    [AttributeInfoPrimitiveAttribute("S", "",true,ConversionType.IdentityConversion,null,WhitespaceUtils.WhitespaceRule.Preserve,null, -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,null, -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get { return m_S; }
@@ -322,7 +320,7 @@ namespace AR
       }
     }
     protected string m_T;
-    [AttributeInfoPrimitiveAttribute("T", "",true,ConversionType.IdentityConversion,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get { return m_T; }
@@ -339,7 +337,7 @@ namespace AR
       }
     }
     protected string m_UUID;
-    [AttributeInfoPrimitiveAttribute("UUID", "",true,ConversionType.IdentityConversion,null,WhitespaceUtils.WhitespaceRule.Preserve,null, -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,null, -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
       get { return m_UUID; }
@@ -355,7 +353,7 @@ namespace AR
       }
     }
     protected IDENTIFIER m_SHORT_NAME;
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(global::AR.IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
     public IDENTIFIER  SHORT_NAME
     {
       get { return m_SHORT_NAME; }
@@ -371,7 +369,7 @@ namespace AR
       }
     }
     protected SHORT_NAME_FRAGMENTSCF m_SHORT_NAME_FRAGMENTS;
-    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(global::AR.SHORT_NAME_FRAGMENTSCF))]
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.SHORT_NAME_FRAGMENTSCF))]
     public SHORT_NAME_FRAGMENTSCF  SHORT_NAME_FRAGMENTS
     {
       get { return m_SHORT_NAME_FRAGMENTS; }
@@ -385,7 +383,7 @@ namespace AR
       }
     }
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME  LONG_NAME
     {
       get { return m_LONG_NAME; }
@@ -397,7 +395,7 @@ namespace AR
       }
     }
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  DESC
     {
       get { return m_DESC; }
@@ -409,7 +407,7 @@ namespace AR
       }
     }
     protected CATEGORY_STRING m_CATEGORY;
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(global::AR.CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
     public CATEGORY_STRING  CATEGORY
     {
       get { return m_CATEGORY; }
@@ -421,7 +419,7 @@ namespace AR
       }
     }
     protected ADMIN_DATA m_ADMIN_DATA;
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(global::AR.ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
     public ADMIN_DATA  ADMIN_DATA
     {
       get { return m_ADMIN_DATA; }
@@ -433,7 +431,7 @@ namespace AR
       }
     }
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(global::AR.DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK  INTRODUCTION
     {
       get { return m_INTRODUCTION; }
@@ -444,9 +442,9 @@ namespace AR
         m_INTRODUCTION = value;
       }
     }
-    protected ANNOTATIONSCA m_ANNOTATIONS;
-    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(global::AR.ANNOTATIONSCA))]
-    public ANNOTATIONSCA  ANNOTATIONS
+    protected ANNOTATIONS m_ANNOTATIONS;
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ANNOTATIONS))]
+    public ANNOTATIONS  ANNOTATIONS
     {
       get { return m_ANNOTATIONS; }
       set 
@@ -457,7 +455,7 @@ namespace AR
       }
     }
     protected VARIATION_POINT m_VARIATION_POINT;
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(global::AR.VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.VARIATION_POINT))]
     public VARIATION_POINT  VARIATION_POINT
     {
       get { return m_VARIATION_POINT; }
@@ -469,7 +467,7 @@ namespace AR
       }
     }
     protected AP_APPLICATION_ERROR_REFS m_AP_APPLICATION_ERROR_REFS;
-    [ElementInfoSeqClsOpt("AP-APPLICATION-ERROR-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(global::AR.AP_APPLICATION_ERROR_REFS))]
+    [ElementInfoSeqClsOpt("AP-APPLICATION-ERROR-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.AP_APPLICATION_ERROR_REFS))]
     public AP_APPLICATION_ERROR_REFS  AP_APPLICATION_ERROR_REFS
     {
       get { return m_AP_APPLICATION_ERROR_REFS; }
@@ -486,7 +484,7 @@ namespace AR
     public override XmlObjectBase GetBase() { return this; }
   }
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "API-PRINCIPLE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "API-PRINCIPLE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
   public class API_PRINCIPLE_ENUM : XmlCommonBase
   {
     public override object Clone()
@@ -525,7 +523,7 @@ namespace AR
       get { return "http://autosar.org/schema/r4.0"; }
     }
     protected string m_S;
-    [AttributeInfoPrimitiveAttribute("S", "",true,ConversionType.IdentityConversion,null,WhitespaceUtils.WhitespaceRule.Preserve,null, -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,null, -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get { return m_S; }
@@ -541,7 +539,7 @@ namespace AR
       }
     }
     protected string m_T;
-    [AttributeInfoPrimitiveAttribute("T", "",true,ConversionType.IdentityConversion,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get { return m_T; }
@@ -563,7 +561,7 @@ namespace AR
     /// This text value has no pattern, so any string is accepted. Only Preserve is applied, leaving
     /// whitespace unchanged.
     /// </summary>
-    [PrimitiveValueInfo(ConversionType.IdentityConversion,null, WhitespaceUtils.WhitespaceRule.Preserve,null, -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,null, -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get { return _primitiveValue; }

@@ -6,7 +6,7 @@ namespace AR
 //
 // Define the ANNOTATIONSUZ complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSUZ : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -49,7 +49,7 @@ public class ANNOTATIONSUZ : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     // Returns the live list, not a copy. With no setter, callers change entries only by adding to
@@ -85,7 +85,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSV complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSV : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -120,7 +120,7 @@ public class ANNOTATIONSV : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }
@@ -147,7 +147,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSVA complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSVA : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -180,7 +180,7 @@ public class ANNOTATIONSVA : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }
@@ -207,7 +207,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSVB complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSVB : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -240,7 +240,7 @@ public class ANNOTATIONSVB : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }
@@ -267,7 +267,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSVC complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSVC : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -300,7 +300,7 @@ public class ANNOTATIONSVC : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }
@@ -327,7 +327,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSVD complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSVD : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -360,7 +360,7 @@ public class ANNOTATIONSVD : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }
@@ -387,7 +387,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSVE complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSVE : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -420,7 +420,7 @@ public class ANNOTATIONSVE : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }
@@ -447,7 +447,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSVF complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSVF : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -480,7 +480,7 @@ public class ANNOTATIONSVF : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }
@@ -507,7 +507,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSVG complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSVG : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -540,7 +540,7 @@ public class ANNOTATIONSVG : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }
@@ -567,7 +567,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSVH complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSVH : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -600,7 +600,7 @@ public class ANNOTATIONSVH : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }
@@ -627,7 +627,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSVI complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSVI : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -660,7 +660,7 @@ public class ANNOTATIONSVI : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }
@@ -687,7 +687,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSVJ complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSVJ : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -720,7 +720,7 @@ public class ANNOTATIONSVJ : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }
@@ -747,7 +747,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSVK complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSVK : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -780,7 +780,7 @@ public class ANNOTATIONSVK : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }
@@ -807,7 +807,7 @@ public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 //
 // Define the ANNOTATIONSVL complex xml class
 //
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Class, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false,
             false)]
 public class ANNOTATIONSVL : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -840,7 +840,7 @@ public class ANNOTATIONSVL : AUTOSAR_00048Lib.XmlCommonBase
     }
     protected override string TargetNamespace { get {  return "http://autosar.org/schema/r4.0";  } } // TargetNamespace
 
-[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class)]
+[ElementInfoSeqClsCol("ANNOTATION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<ANNOTATION> ANNOTATION
 {
     get { return this.m_ANNOTATION; }

@@ -2,7 +2,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotXmlElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotXmlElement, @"FLAT-MAP-ENTRY-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"FLAT-MAP-ENTRY-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
 public class FLAT_MAP_ENTRY_REFA : XmlCommonBase, IREF
 {
 	protected string m_S;
@@ -72,7 +72,7 @@ public class FLAT_MAP_ENTRY_REFA : XmlCommonBase, IREF
 	/// SubstitutionGroup=Referrable
 
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -98,7 +98,7 @@ public class FLAT_MAP_ENTRY_REFA : XmlCommonBase, IREF
 	/// SubstitutionGroup=TimeStamped
 
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -125,7 +125,7 @@ public class FLAT_MAP_ENTRY_REFA : XmlCommonBase, IREF
 	/// BASE must start with a letter and then use only letters, digits and '_', at most 128
 	/// characters long. For example "Pkg_1" passes, while "1Pkg" and "Pkg-1" fail.
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string base_
 	{
 		get
@@ -149,7 +149,7 @@ public class FLAT_MAP_ENTRY_REFA : XmlCommonBase, IREF
 		}
 	}
 	
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 		get
@@ -174,7 +174,7 @@ public class FLAT_MAP_ENTRY_REFA : XmlCommonBase, IREF
 	/// For example "0", "+12", "0x1F", "0b101" and "017" pass. "-1", "+0" and "08" fail, because
 	/// octal forms allow only the digits 0 to 7.
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string INDEX
 	{
 		get
@@ -223,7 +223,7 @@ public class FLAT_MAP_ENTRY_REFA : XmlCommonBase, IREF
 	/// When serializing instance of the class to XML, all values used must confirm to the regular expressions specified in the XML Schema union type.
 	/// Being a generic class, it is up to the user to ensure that the instance's primitive value used satisfies the XML union type.
 	/// </summary>
-	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get
@@ -256,7 +256,7 @@ public class FLAT_MAP_ENTRY_REFA : XmlCommonBase, IREF
 /// FLAT_MAP_ENTRY_REFS holds the A type, so a change to one must be repeated in the other to keep
 /// both lists alike.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotXmlElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotXmlElement, @"FLAT-MAP-ENTRY-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"FLAT-MAP-ENTRY-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
 public class FLAT_MAP_ENTRY_REFB : XmlCommonBase, IREF
 {
 	protected string m_S;
@@ -311,7 +311,7 @@ public class FLAT_MAP_ENTRY_REFB : XmlCommonBase, IREF
 	/// SubstitutionGroup=Referrable
 
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -335,7 +335,7 @@ public class FLAT_MAP_ENTRY_REFB : XmlCommonBase, IREF
 	/// SubstitutionGroup=TimeStamped
 
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -356,7 +356,7 @@ public class FLAT_MAP_ENTRY_REFB : XmlCommonBase, IREF
 		}
 	}
 	
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string base_
 	{
 		get
@@ -377,7 +377,7 @@ public class FLAT_MAP_ENTRY_REFB : XmlCommonBase, IREF
 		}
 	}
 	
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 		get
@@ -397,7 +397,7 @@ public class FLAT_MAP_ENTRY_REFB : XmlCommonBase, IREF
 		}
 	}
 	
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string INDEX
 	{
 		get
@@ -444,7 +444,7 @@ public class FLAT_MAP_ENTRY_REFB : XmlCommonBase, IREF
 	/// When serializing instance of the class to XML, all values used must confirm to the regular expressions specified in the XML Schema union type.
 	/// Being a generic class, it is up to the user to ensure that the instance's primitive value used satisfies the XML union type.
 	/// </summary>
-	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get
@@ -474,7 +474,7 @@ public class FLAT_MAP_ENTRY_REFB : XmlCommonBase, IREF
 /// List of flat map entry references, each written as a FLAT-MAP-ENTRY-REF child in the AUTOSAR
 /// namespace.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotXmlElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotXmlElement, @"FLAT-MAP-ENTRY-REFS", @"http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"FLAT-MAP-ENTRY-REFS", @"http://autosar.org/schema/r4.0", true, false, false)]
 public class FLAT_MAP_ENTRY_REFS : XmlCommonBase
 {
 	protected XmlObjectCollection<FLAT_MAP_ENTRY_REFA> m_FLAT_MAP_ENTRY_REF;
@@ -535,7 +535,7 @@ public class FLAT_MAP_ENTRY_REFS : XmlCommonBase
 /// <summary>
 /// Same as FLAT_MAP_ENTRY_REFS but holding FLAT_MAP_ENTRY_REFB items, under the same element name.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotXmlElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotXmlElement, @"FLAT-MAP-ENTRY-REFS", @"http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"FLAT-MAP-ENTRY-REFS", @"http://autosar.org/schema/r4.0", true, false, false)]
 public class FLAT_MAP_ENTRY_REFSA : XmlCommonBase
 {
 	protected XmlObjectCollection<FLAT_MAP_ENTRY_REFB> m_FLAT_MAP_ENTRY_REF;
@@ -595,7 +595,7 @@ public class FLAT_MAP_ENTRY_REFSA : XmlCommonBase
 /// Reference to a flat map. It has the same attributes and path rules as the entry references, but
 /// DEST takes the flat map subtypes.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotXmlElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotXmlElement, @"FLAT-MAP-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"FLAT-MAP-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
 public class FLAT_MAP_REF : XmlCommonBase, IREF
 {
 	protected string m_S;
@@ -654,7 +654,7 @@ public class FLAT_MAP_REF : XmlCommonBase, IREF
 	/// SubstitutionGroup=Referrable
 
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -678,7 +678,7 @@ public class FLAT_MAP_REF : XmlCommonBase, IREF
 	/// SubstitutionGroup=TimeStamped
 
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -699,7 +699,7 @@ public class FLAT_MAP_REF : XmlCommonBase, IREF
 		}
 	}
 	
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string base_
 	{
 		get
@@ -720,7 +720,7 @@ public class FLAT_MAP_REF : XmlCommonBase, IREF
 		}
 	}
 	
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 		get
@@ -740,7 +740,7 @@ public class FLAT_MAP_REF : XmlCommonBase, IREF
 		}
 	}
 	
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string INDEX
 	{
 		get
@@ -787,7 +787,7 @@ public class FLAT_MAP_REF : XmlCommonBase, IREF
 	/// When serializing instance of the class to XML, all values used must confirm to the regular expressions specified in the XML Schema union type.
 	/// Being a generic class, it is up to the user to ensure that the instance's primitive value used satisfies the XML union type.
 	/// </summary>
-	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+	[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get
@@ -818,7 +818,7 @@ public class FLAT_MAP_REF : XmlCommonBase, IREF
 /// slot ID. Both children are optional: null means the element is left out, and the constructor
 /// starts with both null.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotXmlElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotXmlElement, @"FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING", @"http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"FLEXRAY-ABSOLUTELY-SCHEDULED-TIMING", @"http://autosar.org/schema/r4.0", true, false, false)]
 public class FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING : XmlCommonBase
 {
 	protected string m_S;
@@ -880,7 +880,7 @@ public class FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING : XmlCommonBase
 	/// SubstitutionGroup=Referrable
 
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -904,7 +904,7 @@ public class FLEXRAY_ABSOLUTELY_SCHEDULED_TIMING : XmlCommonBase
 	/// SubstitutionGroup=TimeStamped
 
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string T
 	{
 		get

@@ -5,7 +5,7 @@ namespace AR
     /// <summary>
     /// This meta-class represents the ability to define a service primitive that represents a cryptographic function
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "CRYPTO-SERVICE-PRIMITIVE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CRYPTO-SERVICE-PRIMITIVE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CRYPTO_SERVICE_PRIMITIVE : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -16,7 +16,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSZO m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -28,7 +28,7 @@ namespace AR
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        protected ANNOTATIONSYO m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         protected VARIATION_POINT m_VARIATION_POINT;
 
@@ -98,7 +98,7 @@ namespace AR
             retVal.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) 
             {
-                retVal.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSZO)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                retVal.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             retVal.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) 
@@ -128,7 +128,7 @@ namespace AR
             retVal.m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null)) 
             {
-                retVal.m_ANNOTATIONS = ((ANNOTATIONSYO)(this.m_ANNOTATIONS.Clone()));
+                retVal.m_ANNOTATIONS = ((ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
             }
             retVal.m_VARIATION_POINT = null;
             if ((this.m_VARIATION_POINT != null)) 
@@ -161,7 +161,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S 
         {
             get 
@@ -185,7 +185,7 @@ namespace AR
         /// <summary>
         /// Date and Time when the model-element was created/updated. 
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T 
         {
             get 
@@ -213,7 +213,7 @@ namespace AR
         /// Attribute to hold a unique identifier for the element.  
         /// This identifier must be preserved between different versions of the same AUTOSAR file.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID 
         {
             get 
@@ -235,7 +235,7 @@ namespace AR
         /// <summary>
         /// Mandatory property to hold a unique identifier for the element within the defining context. 
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME 
         {
             get 
@@ -262,7 +262,7 @@ namespace AR
         /// Its main use is for publishing in a less space-demanding context, e.g. within diagnostics. It is optional in order to allow incremental addition of these identifiers in development, up to the point of conversion if necessary.  
         /// If the SHORT-NAME-FRAGMENTS identifier becomes the authoritative identifier, the SHORT-NAME shall be replaced with the identifier derived from the fragments.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSZO SHORT_NAME_FRAGMENTS 
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
         {
             get 
             {
@@ -286,7 +286,7 @@ namespace AR
         /// Optional property to hold a human readable namestring for the M1M element.  
         /// It should not be used for defining references and is localized.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME 
         {
             get 
@@ -309,7 +309,7 @@ namespace AR
         /// Optional property to hold a human readable description for the Element.  
         /// It is localized.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
         {
             get 
@@ -328,7 +328,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY 
         {
             get 
@@ -351,7 +351,7 @@ namespace AR
         /// This represents the possibility to refer to (and
         /// reference) an administrative data set.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA 
         {
             get 
@@ -374,7 +374,7 @@ namespace AR
         /// This represents the possibility to refer
         /// to a documentation block which collects introduction, rationale, and considerations.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION 
         {
             get 
@@ -397,7 +397,7 @@ namespace AR
         /// This represents the possibility
         /// to attach annotations to an identifiable object.
         /// </summary>
-        public ANNOTATIONSYO ANNOTATIONS 
+        public ANNOTATIONS ANNOTATIONS 
         {
             get 
             {
@@ -415,7 +415,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT 
         {
             get 
@@ -513,7 +513,7 @@ namespace AR
     /// <summary>
     /// This meta-class represents the ability to define a queue for requests of CryptoServicePrimitives
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "CRYPTO-SERVICE-QUEUE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CRYPTO-SERVICE-QUEUE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class CRYPTO_SERVICE_QUEUE : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -524,7 +524,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSI m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -597,7 +597,7 @@ namespace AR
             retVal.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) 
             {
-                retVal.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSI)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                retVal.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             retVal.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) 
@@ -652,7 +652,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S 
         {
             get 
@@ -675,7 +675,7 @@ namespace AR
         /// <summary>
         /// Date and Time when the model-element was created/updated. 
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T 
         {
             get 
@@ -701,7 +701,7 @@ namespace AR
         /// Attribute to hold a unique identifier for the element.  
         /// This identifier must be preserved between different versions of the same AUTOSAR file.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID 
         {
             get 
@@ -723,7 +723,7 @@ namespace AR
         /// <summary>
         /// Mandatory property to hold a unique identifier for the element within the defining context. 
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME 
         {
             get 
@@ -748,7 +748,7 @@ namespace AR
         /// Its main use is for publishing in a less space-demanding context, e.g. within diagnostics. It is optional in order to allow incremental addition of these identifiers in development, up to the point of conversion if necessary.  
         /// If the SHORT-NAME-FRAGMENTS identifier becomes the authoritative identifier, the SHORT-NAME shall be replaced with the identifier derived from the fragments.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSI SHORT_NAME_FRAGMENTS 
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
         {
             get 
             {
@@ -772,7 +772,7 @@ namespace AR
         /// Optional property to hold a human readable namestring for the M1M element.  
         /// It should not be used for defining references and is localized.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME 
         {
             get 
@@ -795,7 +795,7 @@ namespace AR
         /// Optional property to hold a human readable description for the Element.  
         /// It is localized.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
         {
             get 
@@ -814,7 +814,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY 
         {
             get 
@@ -837,7 +837,7 @@ namespace AR
         /// This represents the possibility to refer to (and
         /// reference) an administrative data set.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA 
         {
             get 
@@ -860,7 +860,7 @@ namespace AR
         /// This represents the possibility to refer
         /// to a documentation block which collects introduction, rationale, and considerations.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION 
         {
             get 
@@ -901,7 +901,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT 
         {
             get 

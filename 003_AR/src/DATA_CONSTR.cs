@@ -1,12 +1,12 @@
 using System;
 using System.Text.RegularExpressions;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 	// Item type for cm_complexTypeReference DATA_CONSTR
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.SimpleElement, "DATA-CONSTR", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-CONSTR", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_CONSTR : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -144,7 +144,7 @@ namespace AR
 		{
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
-		[AttributeInfoPrimitive ("S", "", true, ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -165,7 +165,7 @@ namespace AR
 		/// T is a date, optionally followed by a time with a zone, for example "2020-01-31" or
 		/// "2020-01-31T12:00:00+01:00". A time without Z or an offset does not match.
 		/// </summary>
-		[AttributeInfoPrimitive ("T", "", true, ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -185,7 +185,7 @@ namespace AR
 				}
 			}
 		}
-		[AttributeInfoPrimitive ("UUID", "", true, ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -444,7 +444,7 @@ namespace AR
 	// end of item type DATA_CONSTR
 
 	// Item type for cm_complexTypeReferenceGroup DATA_CONSTR_SeqD_BLUEPRINT-POLICYS_Group
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "DATA-CONSTR_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DATA-CONSTR_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class DATA_CONSTR_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;	// Choice element
@@ -593,7 +593,7 @@ clone._validElement = _validElement;
 	}
 	// end of item type DATA_CONSTR_SeqD_BLUEPRINT_POLICYS_Group
 
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.SimpleElement, "DATA-CONSTR-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-CONSTR-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class DATA_CONSTR_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		protected string m_S;
@@ -653,7 +653,7 @@ clone._validElement = _validElement;
 		{
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
-		[AttributeInfoPrimitive ("S", "", true, ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -670,7 +670,7 @@ clone._validElement = _validElement;
 				}
 			}
 		}
-		[AttributeInfoPrimitive ("T", "", true, ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -692,7 +692,7 @@ clone._validElement = _validElement;
 		/// BASE must start with a letter, and its length is capped at 128 by the max-length
 		/// argument.
 		/// </summary>
-		[AttributeInfoPrimitive ("BASE", "", true, ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -712,7 +712,7 @@ clone._validElement = _validElement;
 				}
 			}
 		}
-		[AttributeInfoPrimitive ("BLUEPRINT-VALUE", "", true, ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -734,7 +734,7 @@ clone._validElement = _validElement;
 		/// binary with 0b, or octal with a leading 0. For example "0x1F", "0b101", "017" and "+12"
 		/// all match, while "-3" does not.
 		/// </summary>
-		[AttributeInfoPrimitive ("INDEX", "", true, ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -767,7 +767,7 @@ clone._validElement = _validElement;
 		/// followed by at most 127 letters, digits or underscores, so 128 characters at most. For
 		/// example "/Pkg/Constr1" matches, while "/1Pkg" does not.
 		/// </summary>
-		[PrimitiveValueInfo (ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo (ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

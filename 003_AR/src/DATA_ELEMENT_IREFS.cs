@@ -14,7 +14,7 @@ namespace AR
 	/// Holds between zero and two data element instance references, bounded by the collection built
 	/// in Init; clones copy each entry deeply.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.XmlStandardElement, "DATA-ELEMENT-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-ELEMENT-IREFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_ELEMENT_IREFS : global::AUTOSAR_00048Lib.XmlCommonBase
     {
 

@@ -14,7 +14,7 @@ namespace AR
 	/// Same shape as DATA_ELEMENT_REF but DEST names the kind of AUTOSAR data prototype; it
 	/// serializes under the same element name.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.XmlStandardElement, "DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class DATA_ELEMENT_REFA : global::AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
 
@@ -84,7 +84,7 @@ namespace AR
 
 		#region ' Properties '
 
-		[AttributeInfoPrimitiveAttribute("S", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string S
 		{
 		    get { return m_S; }
@@ -105,7 +105,7 @@ namespace AR
 		/// T takes a date, optionally followed by a time and a Z or signed hh:mm offset, for
 		/// example 2020-01-31 or 2020-01-31T08:00:00+01:00.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string T
 		{
 		    get { return m_T; }
@@ -129,7 +129,7 @@ namespace AR
 		/// BASE must start with a letter, then letters, digits or underscores, up to 128
 		/// characters.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string base_
 		{
 		    get { return m_BASE; }
@@ -147,7 +147,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 		    get { return m_BLUEPRINT_VALUE; }
@@ -168,7 +168,7 @@ namespace AR
 		/// INDEX takes a decimal, hex, binary or octal integer, for example 12, +12, 0x1F, 0b101 or
 		/// 017.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string INDEX
 		{
 		    get { return m_INDEX; }
@@ -200,7 +200,7 @@ namespace AR
 
 		/// <summary>
 		/// Gets or sets the primitive value content of the standard element. DATA_ELEMENT_REF is a String. [Should adhere to: /?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*]</summary>
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{ 
 			get	{ return _primitiveValue; }

@@ -8,7 +8,7 @@ namespace AR
     /// Maps this class to the DATA-EXCHANGE-POINT element of the r4.0 namespace, whose children are
     /// read and written as an ordered sequence.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassDerived, "DATA-EXCHANGE-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-EXCHANGE-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DATA_EXCHANGE_POINT : AUTOSAR_00048Lib.XmlCommonBase
     {
         
@@ -31,7 +31,7 @@ namespace AR
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
         
-        protected SHORT_NAME_FRAGMENTSBaQ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -43,7 +43,7 @@ namespace AR
         
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        protected ANNOTATIONSB_PD m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         
         protected VARIATION_POINT m_VARIATION_POINT;
         
@@ -121,7 +121,7 @@ namespace AR
             target.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null))
             {
-                target.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSBaQ)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                target.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             target.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null))
@@ -151,7 +151,7 @@ namespace AR
             target.m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null))
             {
-                target.m_ANNOTATIONS = ((ANNOTATIONSB_PD)(this.m_ANNOTATIONS.Clone()));
+                target.m_ANNOTATIONS = ((ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
             }
             target.m_VARIATION_POINT = null;
             if ((this.m_VARIATION_POINT != null))
@@ -192,7 +192,7 @@ namespace AR
         /// <summary>
         /// The empty pattern argument means S takes any string; only whitespace is kept as given.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.RestrictedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.RetainWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -217,7 +217,7 @@ namespace AR
         /// T accepts a date such as 2020-01-31, optionally followed by a time and a zone, e.g.
         /// 2020-01-31T12:00:00Z or 2020-01-31T12:00:00+02:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.RestrictedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.RetainWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2" +
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2" +
             "})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
@@ -242,7 +242,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.RestrictedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.RetainWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -266,7 +266,7 @@ namespace AR
         /// <summary>
         /// Mandatory element: its attribute has no optional form, unlike the children that follow.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDerived, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -288,8 +288,8 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDerived, typeof(SHORT_NAME_FRAGMENTSBaQ))]
-        public SHORT_NAME_FRAGMENTSBaQ SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -311,7 +311,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDerived, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -332,7 +332,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDerived, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -353,7 +353,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDerived, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -374,7 +374,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDerived, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -395,7 +395,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDerived, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -420,7 +420,7 @@ namespace AR
         /// Unlike the properties above, this one and those after it carry no element attribute, yet
         /// the setter still gives the object this slot's tag.
         /// </summary>
-        public ANNOTATIONSB_PD ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -440,7 +440,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDerived, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// Maps the DATA-FILTER element; every child is optional and starts out null.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassDerived, "DATA-FILTER", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-FILTER", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DATA_FILTER : AUTOSAR_00048Lib.XmlCommonBase
     {
         
@@ -115,7 +115,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.RestrictedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.RetainWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -139,7 +139,7 @@ namespace AR
         /// <summary>
         /// Only T is checked against the date-time pattern; S accepts any string.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.RestrictedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.RetainWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2" +
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2" +
             "})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {

@@ -8,7 +8,7 @@ namespace AR
     /// Text-valued element whose content is the PrimitiveValue string, plus the optional S and T
     /// attributes.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassDerived, "DATA-FILTER-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-FILTER-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DATA_FILTER_TYPE_ENUM : AUTOSAR_00048Lib.XmlCommonBase
     {
         
@@ -62,7 +62,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.RestrictedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.RetainWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -86,7 +86,7 @@ namespace AR
         /// <summary>
         /// T must match the date-time pattern, e.g. 2021-06-01 or 2021-06-01T08:30:00-05:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.RestrictedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.RetainWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2" +
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2" +
             "})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
@@ -109,7 +109,7 @@ namespace AR
             }
         }
         
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.RestrictedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.RetainWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

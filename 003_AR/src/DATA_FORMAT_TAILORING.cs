@@ -7,7 +7,7 @@ namespace AR
    /// Maps the DATA-FORMAT-TAILORING element; S and T are optional attributes and both child lists
    /// are optional elements, so every field may be null.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.element, XmlObjectBase.XmlElementType.element, "DATA-FORMAT-TAILORING", "http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-FORMAT-TAILORING", "http://autosar.org/schema/r4.0", true, false, false)]
    public class DATA_FORMAT_TAILORING: XmlCommonBase
    {
       public DATA_FORMAT_TAILORING() 
@@ -62,7 +62,7 @@ namespace AR
 
       protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)] 
+      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)] 
       public string S 
       {
          get { return m_S; }
@@ -81,7 +81,7 @@ namespace AR
       /// T accepts a date alone or a date followed by a time and a zone, for example "2020-01-31"
       /// or "2020-01-31T08:15:00+02:00".
       /// </summary>
-      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)] 
+      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)] 
       public string T 
       {
          get { return m_T; }
@@ -101,7 +101,7 @@ namespace AR
              }
          }
       }
-      [ElementInfo(false, false, "CLASS-TAILORINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.element, typeof(CLASS_TAILORINGS))] 
+      [ElementInfoSeqClsOpt(false, false, "CLASS-TAILORINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CLASS_TAILORINGS))] 
       public CLASS_TAILORINGS CLASS_TAILORINGS
       {
          get { return m_CLASS_TAILORINGS; }
@@ -120,7 +120,7 @@ namespace AR
             }
          }
       }
-      [ElementInfo(false, false, "CONSTRAINT-TAILORINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.element, typeof(CONSTRAINT_TAILORINGS))] 
+      [ElementInfoSeqClsOpt(false, false, "CONSTRAINT-TAILORINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CONSTRAINT_TAILORINGS))] 
       public CONSTRAINT_TAILORINGS CONSTRAINT_TAILORINGS
       {
          get { return m_CONSTRAINT_TAILORINGS; }

@@ -7,7 +7,7 @@ namespace AR
    /// Models an XML choice in which at most one of ABSTRACT-CLASS-TAILORING and
    /// CONCRETE-CLASS-TAILORING is set.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.element, XmlObjectBase.XmlElementType.group, "DATA-FORMAT-TAILORING_Seq_CLASS-TAILORINGS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "DATA-FORMAT-TAILORING_Seq_CLASS-TAILORINGS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
    public class DATA_FORMAT_TAILORING_Seq_CLASS_TAILORINGS_Group: XmlCommonBase
    {
       public DATA_FORMAT_TAILORING_Seq_CLASS_TAILORINGS_Group() 
@@ -65,7 +65,7 @@ namespace AR
 
       protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-      [ElementInfoChoiceClsOpt("ABSTRACT-CLASS-TAILORING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.element, typeof(ABSTRACT_CLASS_TAILORING))] 
+      [ElementInfoChoiceClsOpt("ABSTRACT-CLASS-TAILORING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ABSTRACT_CLASS_TAILORING))] 
       public ABSTRACT_CLASS_TAILORING ABSTRACT_CLASS_TAILORING
       {
          get { return m_ABSTRACT_CLASS_TAILORING; }
@@ -85,7 +85,7 @@ namespace AR
             }
          }
       }
-      [ElementInfoChoiceClsOpt("CONCRETE-CLASS-TAILORING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.element, typeof(CONCRETE_CLASS_TAILORING))] 
+      [ElementInfoChoiceClsOpt("CONCRETE-CLASS-TAILORING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CONCRETE_CLASS_TAILORING))] 
       public CONCRETE_CLASS_TAILORING CONCRETE_CLASS_TAILORING
       {
          get { return m_CONCRETE_CLASS_TAILORING; }

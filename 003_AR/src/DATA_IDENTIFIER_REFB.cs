@@ -7,7 +7,7 @@ namespace AR
    /// Same element name and rules as DATA_IDENTIFIER_REF, but DEST takes the dynamic data
    /// identifier subtypes instead of the abstract ones.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.element, XmlObjectBase.XmlElementType.element, "DATA-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
    public class DATA_IDENTIFIER_REFB: XmlCommonBase, IREF
    {
       public DATA_IDENTIFIER_REFB() 
@@ -62,7 +62,7 @@ namespace AR
 
       protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)] 
+      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)] 
       public string S 
       {
          get { return m_S; }
@@ -77,7 +77,7 @@ namespace AR
              }
          }
       }
-      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)] 
+      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)] 
       public string T 
       {
          get { return m_T; }
@@ -99,7 +99,7 @@ namespace AR
       /// BASE must start with a letter and then hold only letters, digits or underscores, up to 128
       /// characters.
       /// </summary>
-      [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)] 
+      [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)] 
       public string base_ 
       {
          get { return m_BASE; }
@@ -118,7 +118,7 @@ namespace AR
              }
          }
       }
-      [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)] 
+      [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)] 
       public string BLUEPRINT_VALUE 
       {
          get { return m_BLUEPRINT_VALUE; }
@@ -137,7 +137,7 @@ namespace AR
       /// INDEX allows decimal without leading zeros (an optional plus), hex with 0x, binary with
       /// 0b, or octal with a leading 0, for example "0", "+12", "0x1F", "0b101", "017".
       /// </summary>
-      [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)] 
+      [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)] 
       public string INDEX 
       {
          get { return m_INDEX; }
@@ -170,7 +170,7 @@ namespace AR
       /// The path is made of segments separated by slashes, each starting with a letter and at most
       /// 128 characters long; a leading slash is optional, for example "/Pkg/Did_1".
       /// </summary>
-      [PrimitiveValueInfo(Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+      [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
       public string PrimitiveValue 
       {
           get { return _primitiveValue; }

@@ -2,13 +2,12 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using Enumerations = global::AR.Enumerations;
     
 
 	/// <summary>
 	/// An anonymous complex type used in the model
 	/// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CONCRETE, XmlObjectBase.XmlElementType.SINGLE, "DATA-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class DATA_IDENTIFIER_REFG : global::AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 	    /// <summary>
@@ -93,9 +92,9 @@ namespace AR
 		/// </summary>
         [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", 
 			true, // is attribute mandatory?
-			LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, // conversion type
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // conversion type
 			null, // default value
-			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, // whitespace rule
+			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespace rule
 			"", // pattern
 			-1, // min 
 			-1, // max 
@@ -135,9 +134,9 @@ namespace AR
 		/// </summary>
         [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", 
 			true, // is attribute mandatory?
-			LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, // conversion type
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // conversion type
 			null, // default value
-			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, // whitespace rule
+			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespace rule
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", // pattern
 			-1, // min 
 			-1, // max 
@@ -178,9 +177,9 @@ namespace AR
 		/// </summary>
         [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", 
 			true, // is attribute mandatory?
-			LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, // conversion type
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // conversion type
 			null, // default value
-			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, // whitespace rule
+			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespace rule
 			"[a-zA-Z][a-zA-Z0-9_]*", // pattern
 			-1, // min 
 			128, // max 
@@ -220,9 +219,9 @@ namespace AR
 		/// </summary>
         [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", 
 			true, // is attribute mandatory?
-			LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, // conversion type
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // conversion type
 			null, // default value
-			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, // whitespace rule
+			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespace rule
 			"", // pattern
 			-1, // min 
 			-1, // max 
@@ -260,9 +259,9 @@ namespace AR
 		/// </summary>
         [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", 
 			true, // is attribute mandatory?
-			LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, // conversion type
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // conversion type
 			null, // default value
-			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, // whitespace rule
+			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespace rule
 			"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", // pattern
 			-1, // min 
 			-1, // max 
@@ -317,9 +316,9 @@ namespace AR
 			}
         }
 		
-		[global::LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, // conversion type
+		[global::LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // conversion type
 			null, // default value
-			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, // whitespace rule
+			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespace rule
 			"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", // pattern
 			-1, // min 
 			-1, // max 

@@ -2,13 +2,12 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using Enumerations = global::AR.Enumerations;
     
 
 	/// <summary>
 	/// Class representing <see cref="DATA_IDENTIFIER_REFS"/>.
 	/// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CONCRETE, XmlObjectBase.XmlElementType.SINGLE, "DATA-IDENTIFIER-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-IDENTIFIER-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_IDENTIFIER_REFS : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 	    protected global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.DATA_IDENTIFIER_REFG> m_DATA_IDENTIFIER_REF; // DATA_IDENTIFIER_REF
@@ -68,7 +67,7 @@ namespace AR
 		/// <summary>
 		/// Element	DATA_IDENTIFIER_REF
 		/// </summary>
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("DATA-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SINGLE)]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("DATA-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.DATA_IDENTIFIER_REFG> DATA_IDENTIFIER_REF
         {
 			// The property has only a getter; callers change the contents of the collection rather

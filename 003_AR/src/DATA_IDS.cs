@@ -2,13 +2,12 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using Enumerations = global::AR.Enumerations;
     
 
 	/// <summary>
 	/// Class representing <see cref="DATA_IDS"/>.
 	/// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CONCRETE, XmlObjectBase.XmlElementType.SINGLE, "DATA-IDS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-IDS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_IDS : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 	    protected global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.POSITIVE_INTEGER> m_DATA_ID; // DATA_ID
@@ -68,7 +67,7 @@ namespace AR
 		/// <summary>
 		/// Element	DATA_ID
 		/// </summary>
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("DATA-ID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SINGLE)]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("DATA-ID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<POSITIVE_INTEGER> DATA_ID
         {
 			get

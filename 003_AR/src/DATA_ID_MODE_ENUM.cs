@@ -2,13 +2,12 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using Enumerations = global::AR.Enumerations;
     
 
 	/// <summary>
 	/// Class representing <see cref="DATA_ID_MODE_ENUM"/>.
 	/// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CONCRETE, XmlObjectBase.XmlElementType.SINGLE, "DATA-ID-MODE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-ID-MODE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_ID_MODE_ENUM : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 	    protected System.String m_S; // S
@@ -75,9 +74,9 @@ namespace AR
 		/// </summary>
         [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", 
 			true, // is attribute mandatory?
-			LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, // conversion type
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // conversion type
 			null, // default value
-			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, // whitespace rule
+			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespace rule
 			"", // pattern
 			-1, // min 
 			-1, // max 
@@ -115,9 +114,9 @@ namespace AR
 		/// </summary>
         [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", 
 			true, // is attribute mandatory?
-			LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, // conversion type
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // conversion type
 			null, // default value
-			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, // whitespace rule
+			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespace rule
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", // pattern
 			-1, // min 
 			-1, // max 
@@ -152,9 +151,9 @@ namespace AR
 			}
         }
 		
-		[global::LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, // conversion type
+		[global::LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // conversion type
 			null, // default value
-			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, // whitespace rule
+			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespace rule
 			"", // pattern
 			-1, // min 
 			-1, // max 

@@ -2,13 +2,12 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using Enumerations = global::AR.Enumerations;
     
 
 	/// <summary>
 	/// Class representing <see cref="DATA_MAPPINGS"/>.
 	/// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CONCRETE, XmlObjectBase.XmlElementType.SINGLE, "DATA-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_MAPPINGS : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 	    protected global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SYSTEM_MAPPING_SeqC_DATA_MAPPINGS_Group> m_SYSTEM_MAPPING_SeqC_DATA_MAPPINGS_Group; 

@@ -2,13 +2,12 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using Enumerations = global::AR.Enumerations;
     
 
 	/// <summary>
 	/// An anonymous complex type used in the model
 	/// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CONCRETE, XmlObjectBase.XmlElementType.SINGLE, "DATA-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_MAPPINGSA : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 	    protected global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.DATA_PROTOTYPE_MAPPING> m_DATA_PROTOTYPE_MAPPING; // DATA_PROTOTYPE_MAPPING
@@ -69,7 +68,7 @@ namespace AR
 		/// <summary>
 		/// Element	DATA_PROTOTYPE_MAPPING
 		/// </summary>
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("DATA-PROTOTYPE-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SINGLE)]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("DATA-PROTOTYPE-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<DATA_PROTOTYPE_MAPPING> DATA_PROTOTYPE_MAPPING
         {
 			get

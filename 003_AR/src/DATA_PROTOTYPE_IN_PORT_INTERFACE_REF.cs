@@ -8,7 +8,7 @@ namespace AR
   /// Maps the DATA-PROTOTYPE-IN-PORT-INTERFACE-REF element: attributes S and T, an optional TAG-ID
   /// child and a required DATA-PROTOTYPE-IREF child.
   /// </summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NotGrouped, XmlObjectBase.XmlElementType.ElementWithNoPartner, "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DATA_PROTOTYPE_IN_PORT_INTERFACE_REF : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S;
@@ -64,14 +64,14 @@ namespace AR
 
     protected override string TargetNamespace { get { return @"http://autosar.org/schema/r4.0"; } }
 
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S { get { return m_S; } set { if (value == null) { m_S = null; return; } value = WhitespaceUtils.Preserve(value); m_S = value; } }
 
     /// <summary>
     /// T must match the pattern of a date, optionally followed by a time with either Z or a +hh:mm
     /// or -hh:mm offset, for example 2020-01-31T12:00:00+01:00.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -96,7 +96,7 @@ namespace AR
       }
     }
 
-    [ElementInfo(0, -1, ElementInfo.ElementOccurrenceType.Optional, 1, "TAG-ID", XmlObjectBase.XmlElementType.ElementWithNoPartner, "http://autosar.org/schema/r4.0")]
+    [ElementInfoSeqClsOpt(0, -1, 1, "TAG-ID", XmlObjectBase.XmlElementType.Element, "http://autosar.org/schema/r4.0")]
     public POSITIVE_INTEGER TAG_ID
     {
       get
@@ -118,7 +118,7 @@ namespace AR
     }
 
 
-    [ElementInfo(1, 1, ElementInfo.ElementOccurrenceType.Required, 1, "DATA-PROTOTYPE-IREF", XmlObjectBase.XmlElementType.ElementWithNoPartner, "http://autosar.org/schema/r4.0")]
+    [ElementInfoSeqClsOpt(1, 1, 1, "DATA-PROTOTYPE-IREF", XmlObjectBase.XmlElementType.Element, "http://autosar.org/schema/r4.0")]
     public DATA_PROTOTYPE_IREF DATA_PROTOTYPE_IREF
     {
       get

@@ -76,7 +76,7 @@ namespace AR
 
     protected override string TargetNamespace { get { return @"http://autosar.org/schema/r4.0"; } }
 
-    [ElementInfoGroup(0, 1, ElementInfoGroup.ElementGroupOccurrenceType.Required, 1, "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF_SeqA_DATA-PROTOTYPE-IREF_Group_Seq", XmlObjectBase.XmlElementType.GroupOfElements, "http://autosar.org/schema/r4.0")]
+    [ElementInfoSeqClsOpt(0, 1, 1, "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF_SeqA_DATA-PROTOTYPE-IREF_Group_Seq", XmlObjectBase.XmlElementType.PseudoElement, "http://autosar.org/schema/r4.0")]
     public DATA_PROTOTYPE_IN_PORT_INTERFACE_REF_SeqA_DATA_PROTOTYPE_IREF_Group_Seq DATA_PROTOTYPE_IN_PORT_INTERFACE_REF_SeqA_DATA_PROTOTYPE_IREF_Group_Seq
     {
       get
@@ -97,7 +97,7 @@ namespace AR
       }
     }
 
-    [ElementInfoGroup(0, 1, ElementInfoGroup.ElementGroupOccurrenceType.Required, 1, "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF_SeqA_DATA-PROTOTYPE-IREF_Group_SeqA", XmlObjectBase.XmlElementType.GroupOfElements, "http://autosar.org/schema/r4.0")]
+    [ElementInfoSeqClsOpt(0, 1, 1, "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF_SeqA_DATA-PROTOTYPE-IREF_Group_SeqA", XmlObjectBase.XmlElementType.PseudoElement, "http://autosar.org/schema/r4.0")]
     public DATA_PROTOTYPE_IN_PORT_INTERFACE_REF_SeqA_DATA_PROTOTYPE_IREF_Group_SeqA DATA_PROTOTYPE_IN_PORT_INTERFACE_REF_SeqA_DATA_PROTOTYPE_IREF_Group_SeqA
     {
       get
@@ -115,7 +115,7 @@ namespace AR
       }
     }
 
-    [ElementInfoGroup(0, 1, ElementInfoGroup.ElementGroupOccurrenceType.Required, 1, "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF_SeqA_DATA-PROTOTYPE-IREF_Group_SeqB", XmlObjectBase.XmlElementType.GroupOfElements, "http://autosar.org/schema/r4.0")]
+    [ElementInfoSeqClsOpt(0, 1, 1, "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF_SeqA_DATA-PROTOTYPE-IREF_Group_SeqB", XmlObjectBase.XmlElementType.PseudoElement, "http://autosar.org/schema/r4.0")]
     public DATA_PROTOTYPE_IN_PORT_INTERFACE_REF_SeqA_DATA_PROTOTYPE_IREF_Group_SeqB DATA_PROTOTYPE_IN_PORT_INTERFACE_REF_SeqA_DATA_PROTOTYPE_IREF_Group_SeqB
     {
       get

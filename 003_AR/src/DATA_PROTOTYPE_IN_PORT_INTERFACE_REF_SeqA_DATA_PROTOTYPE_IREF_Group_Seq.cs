@@ -6,12 +6,12 @@ namespace AR
   /// Client-server branch: an optional root, any number of context references and a required target
   /// reference, kept in this order.
   /// </summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NotGrouped, XmlObjectBase.XmlElementType.GroupOfElements, "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF_SeqA_DATA-PROTOTYPE-IREF_Group_Seq", "http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF_SeqA_DATA-PROTOTYPE-IREF_Group_Seq", "http://autosar.org/schema/r4.0", false, false, false)]
   public class DATA_PROTOTYPE_IN_PORT_INTERFACE_REF_SeqA_DATA_PROTOTYPE_IREF_Group_Seq : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected ROOT_DATA_PROTOTYPE_IN_CS_REFA m_ROOT_DATA_PROTOTYPE_IN_CS_REF;
     protected XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_IN_CS_REFA> m_CONTEXT_DATA_PROTOTYPE_IN_CS_REF;
-    protected TARGET_DATA_PROTOTYPE_IN_CS_REFA m_TARGET_DATA_PROTOTYPE_IN_CS_REF;
+    protected TARGET_DATA_PROTOTYPE_IN_CS_REF m_TARGET_DATA_PROTOTYPE_IN_CS_REF;
 
     public DATA_PROTOTYPE_IN_PORT_INTERFACE_REF_SeqA_DATA_PROTOTYPE_IREF_Group_Seq()
     {
@@ -49,7 +49,7 @@ namespace AR
       if (m_ROOT_DATA_PROTOTYPE_IN_CS_REF != null) { target.m_ROOT_DATA_PROTOTYPE_IN_CS_REF = (ROOT_DATA_PROTOTYPE_IN_CS_REFA)m_ROOT_DATA_PROTOTYPE_IN_CS_REF.Clone(); }
       foreach (CONTEXT_DATA_PROTOTYPE_IN_CS_REFA x in m_CONTEXT_DATA_PROTOTYPE_IN_CS_REF) { target.m_CONTEXT_DATA_PROTOTYPE_IN_CS_REF.Add((CONTEXT_DATA_PROTOTYPE_IN_CS_REFA)x.Clone()); }
       target.m_TARGET_DATA_PROTOTYPE_IN_CS_REF = null;
-      if (m_TARGET_DATA_PROTOTYPE_IN_CS_REF != null) { target.m_TARGET_DATA_PROTOTYPE_IN_CS_REF = (TARGET_DATA_PROTOTYPE_IN_CS_REFA)m_TARGET_DATA_PROTOTYPE_IN_CS_REF.Clone(); }
+      if (m_TARGET_DATA_PROTOTYPE_IN_CS_REF != null) { target.m_TARGET_DATA_PROTOTYPE_IN_CS_REF = (TARGET_DATA_PROTOTYPE_IN_CS_REF)m_TARGET_DATA_PROTOTYPE_IN_CS_REF.Clone(); }
 
       return target;
 
@@ -57,7 +57,7 @@ namespace AR
 
     protected override string TargetNamespace { get { return @"http://autosar.org/schema/r4.0"; } }
 
-    [ElementInfo(0, 1, ElementInfo.ElementOccurrenceType.Optional, 1, "ROOT-DATA-PROTOTYPE-IN-CS-REF", XmlObjectBase.XmlElementType.ElementWithNoPartner, "http://autosar.org/schema/r4.0")]
+    [ElementInfoSeqClsOpt(0, 1, 1, "ROOT-DATA-PROTOTYPE-IN-CS-REF", XmlObjectBase.XmlElementType.Element, "http://autosar.org/schema/r4.0")]
     public ROOT_DATA_PROTOTYPE_IN_CS_REFA ROOT_DATA_PROTOTYPE_IN_CS_REF
     {
       get
@@ -82,7 +82,7 @@ namespace AR
     /// The collection has no setter. Callers add or remove entries in place, so the collection
     /// built in Init stays the one in use.
     /// </summary>
-    [ElementInfo(0, -1, ElementInfo.ElementOccurrenceType.Optional, 1, "CONTEXT-DATA-PROTOTYPE-IN-CS-REF", XmlObjectBase.XmlElementType.ElementWithNoPartner, "http://autosar.org/schema/r4.0")]
+    [ElementInfoSeqClsCol(0, -1, 1, "CONTEXT-DATA-PROTOTYPE-IN-CS-REF", XmlObjectBase.XmlElementType.Element, "http://autosar.org/schema/r4.0")]
     public XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_IN_CS_REFA> CONTEXT_DATA_PROTOTYPE_IN_CS_REF
     {
       get
@@ -91,8 +91,8 @@ namespace AR
       }
     }
 
-    [ElementInfo(0, 1, ElementInfo.ElementOccurrenceType.Required, 1, "TARGET-DATA-PROTOTYPE-IN-CS-REF", XmlObjectBase.XmlElementType.ElementWithNoPartner, "http://autosar.org/schema/r4.0")]
-    public TARGET_DATA_PROTOTYPE_IN_CS_REFA TARGET_DATA_PROTOTYPE_IN_CS_REF
+    [ElementInfoSeqClsOpt(0, 1, 1, "TARGET-DATA-PROTOTYPE-IN-CS-REF", XmlObjectBase.XmlElementType.Element, "http://autosar.org/schema/r4.0")]
+    public TARGET_DATA_PROTOTYPE_IN_CS_REF TARGET_DATA_PROTOTYPE_IN_CS_REF
     {
       get
       {

@@ -6,7 +6,7 @@ namespace AR
   /// Sender-receiver branch: an optional root, any number of context references and a required
   /// target reference, kept in this order.
   /// </summary>
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NotGrouped, XmlObjectBase.XmlElementType.GroupOfElements, "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF_SeqA_DATA-PROTOTYPE-IREF_Group_SeqA", "http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "DATA-PROTOTYPE-IN-PORT-INTERFACE-REF_SeqA_DATA-PROTOTYPE-IREF_Group_SeqA", "http://autosar.org/schema/r4.0", false, false, false)]
   public class DATA_PROTOTYPE_IN_PORT_INTERFACE_REF_SeqA_DATA_PROTOTYPE_IREF_Group_SeqA : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected ROOT_DATA_PROTOTYPE_IN_SR_REFA m_ROOT_DATA_PROTOTYPE_IN_SR_REF;
@@ -57,7 +57,7 @@ namespace AR
 
     protected override string TargetNamespace { get { return @"http://autosar.org/schema/r4.0"; } }
 
-    [ElementInfo(0, 1, ElementInfo.ElementOccurrenceType.Optional, 1, "ROOT-DATA-PROTOTYPE-IN-SR-REF", XmlObjectBase.XmlElementType.ElementWithNoPartner, "http://autosar.org/schema/r4.0")]
+    [ElementInfoSeqClsOpt(0, 1, 1, "ROOT-DATA-PROTOTYPE-IN-SR-REF", XmlObjectBase.XmlElementType.Element, "http://autosar.org/schema/r4.0")]
     public ROOT_DATA_PROTOTYPE_IN_SR_REFA ROOT_DATA_PROTOTYPE_IN_SR_REF
     {
       get
@@ -82,7 +82,7 @@ namespace AR
     /// The collection has no setter. Callers add or remove entries in place, so the collection
     /// built in Init stays the one in use.
     /// </summary>
-    [ElementInfo(0, -1, ElementInfo.ElementOccurrenceType.Optional, 1, "CONTEXT-DATA-PROTOTYPE-IN-SR-REF", XmlObjectBase.XmlElementType.ElementWithNoPartner, "http://autosar.org/schema/r4.0")]
+    [ElementInfoSeqClsCol(0, -1, 1, "CONTEXT-DATA-PROTOTYPE-IN-SR-REF", XmlObjectBase.XmlElementType.Element, "http://autosar.org/schema/r4.0")]
     public XmlObjectCollection<CONTEXT_DATA_PROTOTYPE_IN_SR_REFA> CONTEXT_DATA_PROTOTYPE_IN_SR_REF
     {
       get
@@ -91,7 +91,7 @@ namespace AR
       }
     }
 
-    [ElementInfo(0, 1, ElementInfo.ElementOccurrenceType.Required, 1, "TARGET-DATA-PROTOTYPE-IN-SR-REF", XmlObjectBase.XmlElementType.ElementWithNoPartner, "http://autosar.org/schema/r4.0")]
+    [ElementInfoSeqClsOpt(0, 1, 1, "TARGET-DATA-PROTOTYPE-IN-SR-REF", XmlObjectBase.XmlElementType.Element, "http://autosar.org/schema/r4.0")]
     public TARGET_DATA_PROTOTYPE_IN_SR_REFA TARGET_DATA_PROTOTYPE_IN_SR_REF
     {
       get

@@ -11,7 +11,7 @@ namespace AR
 	/// <summary>
 	///Class that represents the DATA-PROTOTYPE-TRANSFORMATION-PROPS_Seq_DATA-PROTOTYPE-REF_Group
 	/// </summary>
-	[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.Compositor, "DATA-PROTOTYPE-TRANSFORMATION-PROPS_Seq_DATA-PROTOTYPE-REF_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "DATA-PROTOTYPE-TRANSFORMATION-PROPS_Seq_DATA-PROTOTYPE-REF_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class DATA_PROTOTYPE_TRANSFORMATION_PROPS_Seq_DATA_PROTOTYPE_REF_Group : XmlCommonBase
 	{
 		

@@ -19,7 +19,7 @@ namespace AR
 
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSVC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -106,7 +106,7 @@ namespace AR
 			copy.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSVC)(object)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(object)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			copy.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -269,7 +269,7 @@ namespace AR
 		/// This property and the three reference properties below carry no element attribute,
 		/// unlike the others, yet their setters still give the assigned value its element name.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSVC SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

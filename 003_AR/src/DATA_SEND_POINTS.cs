@@ -3,7 +3,7 @@ namespace AR
 	/// <summary>
 	/// Maps a DATA-SEND-POINTS element that holds a list of BSW-VARIABLE-ACCESS children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, "DATA-SEND-POINTS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-SEND-POINTS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_SEND_POINTS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		
@@ -52,7 +52,7 @@ namespace AR
 		/// <summary>
 		/// BSW_VARIABLE_ACCESS Element
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoCollection("BSW-VARIABLE-ACCESS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(AR.BSW_VARIABLE_ACCESS), "BSW_VARIABLE_ACCESS", null, 1, -1)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("BSW-VARIABLE-ACCESS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BSW_VARIABLE_ACCESS), "BSW_VARIABLE_ACCESS", null, 1, -1)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.BSW_VARIABLE_ACCESS> BSW_VARIABLE_ACCESS
 		{
 			get

@@ -4,7 +4,7 @@ namespace AR
 	/// Uses the same element name and the same BSW-VARIABLE-ACCESS list as DATA_SEND_POINTS, kept
 	/// as a separate type.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, "DATA-SEND-POINTS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-SEND-POINTS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_SEND_POINTSA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		
@@ -52,7 +52,7 @@ namespace AR
 		/// <summary>
 		/// BSW_VARIABLE_ACCESS Element
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoCollection("BSW-VARIABLE-ACCESS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(AR.BSW_VARIABLE_ACCESS), "BSW_VARIABLE_ACCESS", null, 1, -1)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("BSW-VARIABLE-ACCESS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BSW_VARIABLE_ACCESS), "BSW_VARIABLE_ACCESS", null, 1, -1)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.BSW_VARIABLE_ACCESS> BSW_VARIABLE_ACCESS
 		{
 			get

@@ -4,7 +4,7 @@ namespace AR
 	/// This DATA-SEND-POINTS variant holds VARIABLE-ACCESS children instead of BSW-VARIABLE-ACCESS
 	/// children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, "DATA-SEND-POINTS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-SEND-POINTS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_SEND_POINTSB : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		
@@ -52,7 +52,7 @@ namespace AR
 		/// <summary>
 		/// VARIABLE_ACCESS Element
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoCollection("VARIABLE-ACCESS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassType, typeof(AR.VARIABLE_ACCESS), "VARIABLE_ACCESS", null, 1, -1)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("VARIABLE-ACCESS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIABLE_ACCESS), "VARIABLE_ACCESS", null, 1, -1)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.VARIABLE_ACCESS> VARIABLE_ACCESS
 		{
 			get

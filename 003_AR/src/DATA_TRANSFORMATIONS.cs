@@ -62,7 +62,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqCollReq("DATA-TRANSFORMATION", "http://autosar.org/schema/r4.0", 0, -1, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_TRANSFORMATION))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("DATA-TRANSFORMATION", "http://autosar.org/schema/r4.0", 0, -1, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_TRANSFORMATION))]
 
 		public XmlObjectCollection<DATA_TRANSFORMATION> DATA_TRANSFORMATION
 		{

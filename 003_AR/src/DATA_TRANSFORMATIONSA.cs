@@ -62,7 +62,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqCollReq("DATA-TRANSFORMATION-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", 0, -1, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_TRANSFORMATION_REF_CONDITIONAL))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("DATA-TRANSFORMATION-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", 0, -1, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_TRANSFORMATION_REF_CONDITIONAL))]
 
 		public XmlObjectCollection<DATA_TRANSFORMATION_REF_CONDITIONAL> DATA_TRANSFORMATION_REF_CONDITIONAL
 		{

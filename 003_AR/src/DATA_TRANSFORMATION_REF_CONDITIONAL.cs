@@ -134,7 +134,7 @@ namespace AR
 		}
 		
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsReq("DATA-TRANSFORMATION-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_TRANSFORMATION_REF))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("DATA-TRANSFORMATION-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_TRANSFORMATION_REF))]
 
 		public DATA_TRANSFORMATION_REF DATA_TRANSFORMATION_REF
 		{

@@ -10,7 +10,7 @@ namespace AR
 	/// and namespace here must stay in step with the strings used in the constructor and in
 	/// Namespace.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGrouping, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-MAPPING-SET-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-MAPPING-SET-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_TYPE_MAPPING_SET_REFS : XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.DATA_TYPE_MAPPING_SET_REF> m_DATA_TYPE_MAPPING_SET_REF;

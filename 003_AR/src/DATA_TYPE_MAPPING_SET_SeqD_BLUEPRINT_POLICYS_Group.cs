@@ -5,7 +5,7 @@ namespace AR
     /// <summary>
     /// A choice group: at most one of the three blueprint policy children is held at a time.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Mixed, "DATA-TYPE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group", @"http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group", @"http://autosar.org/schema/r4.0", false, false, false)]
     public class DATA_TYPE_MAPPING_SET_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Fields
@@ -109,7 +109,7 @@ namespace AR
         #region Sub-Elements
 
 
-        [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassOnly, typeof(BLUEPRINT_POLICY_LIST))]
+        [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
         public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
         {
             get
@@ -131,7 +131,7 @@ namespace AR
             }
         }
 
-        [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassOnly, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+        [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
         public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
         {
             get
@@ -151,7 +151,7 @@ namespace AR
             }
         }
 
-        [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassOnly, typeof(BLUEPRINT_POLICY_SINGLE))]
+        [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
         public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
         {
             get

@@ -9,7 +9,7 @@ namespace AR
 	/// Maps this class to the DATA-TYPE-MAPS element in the r4.0 namespace; it must agree with the
 	/// element name set in the constructor.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGrouping, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-MAPS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-MAPS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_TYPE_MAPS : XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.DATA_TYPE_MAP> m_DATA_TYPE_MAP;

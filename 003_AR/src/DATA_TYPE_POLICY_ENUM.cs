@@ -1,12 +1,12 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 #pragma warning disable 1591
 
 namespace AR
 {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGrouping, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-POLICY-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-POLICY-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_TYPE_POLICY_ENUM : XmlCommonBase
 	{
 		protected string m_S;
@@ -62,7 +62,7 @@ namespace AR
 		}
 		
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.WhitespaceCollapsedString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -83,7 +83,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("T", "", true, ConversionType.WhitespaceCollapsedString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -106,7 +106,7 @@ namespace AR
 			}
 		}
 
-		[PrimitiveValueInfo(ConversionType.WhitespaceCollapsedString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

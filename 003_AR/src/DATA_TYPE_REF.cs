@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 #pragma warning disable 1591
@@ -10,7 +10,7 @@ namespace AR
 	/// Unlike the list classes, this element carries text content, as the second true flag shows,
 	/// and it implements IREF so that it can be handled as a reference.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGrouping, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class DATA_TYPE_REF : XmlCommonBase, IREF
 	{
 		protected string m_S;
@@ -76,7 +76,7 @@ namespace AR
 		}
 		
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.WhitespaceCollapsedString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -95,7 +95,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("T", "", true, ConversionType.WhitespaceCollapsedString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -121,7 +121,7 @@ namespace AR
 		/// The property is named base_ because "base" is a C# keyword, while the XML attribute is
 		/// still BASE. Values must begin with a letter and are limited to 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.WhitespaceCollapsedString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -143,7 +143,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.WhitespaceCollapsedString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -166,7 +166,7 @@ namespace AR
 		/// INDEX accepts 0, decimals like "+12", hex like "0x1F", binary like "0b101", or octal
 		/// like "017". A leading zero followed by a digit is read as octal.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.WhitespaceCollapsedString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -206,7 +206,7 @@ namespace AR
 		/// 128 characters, joined by '/', with an optional leading '/'. For example, "/Pkg/Type" is
 		/// allowed.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.WhitespaceCollapsedString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

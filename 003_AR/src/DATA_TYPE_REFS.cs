@@ -9,7 +9,7 @@ namespace AR
 	/// Maps this class to the DATA-TYPE-REFS element; its entries are DATA_TYPE_REF objects, and
 	/// each one validates its own path.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGrouping, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_TYPE_REFS : XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.DATA_TYPE_REF> m_DATA_TYPE_REF;

@@ -9,7 +9,7 @@ namespace AR
 	/// The element name spells ACCESSS with three S's, and this must match the schema text exactly
 	/// for reading and writing to work.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGrouping, XmlObjectBase.XmlElementType.Element, "DATA-WRITE-ACCESSS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-WRITE-ACCESSS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DATA_WRITE_ACCESSS : XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.VARIABLE_ACCESS> m_VARIABLE_ACCESS;

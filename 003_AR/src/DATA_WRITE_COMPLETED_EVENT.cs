@@ -14,8 +14,8 @@ namespace	AR
 /// See  ElementRestrictionProperties
 /// Line (11813) File ("AUTOSAR_00048.xsd")
 ///</Summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None
-             , XmlObjectBase.XmlElementType.Normal
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence
+             , XmlObjectBase.XmlElementType.Element
              , "DATA-WRITE-COMPLETED-EVENT"
              , "http://autosar.org/schema/r4.0", true, false,  false)]
 public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
@@ -30,7 +30,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	protected		CATEGORY_STRING		m_CATEGORY;
 	protected		ADMIN_DATA		m_ADMIN_DATA;
 	protected		DOCUMENTATION_BLOCK		m_INTRODUCTION;
-	protected		ANNOTATIONSJY		m_ANNOTATIONS;
+	protected		ANNOTATIONS		m_ANNOTATIONS;
 	protected		ACTIVATION_REASON_REPRESENTATION_REFF		m_ACTIVATION_REASON_REPRESENTATION_REF;
 	protected		DISABLED_MODE_IREFSC		m_DISABLED_MODE_IREFS;
 	protected		START_ON_EVENT_REFC		m_START_ON_EVENT_REF;
@@ -121,7 +121,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 		if (m_ANNOTATIONS != null)
 		{
 			// deepcopy substructure
- 			newobj.m_ANNOTATIONS = (ANNOTATIONSJY)m_ANNOTATIONS.Clone();
+ 			newobj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 		}
 		newobj.m_ACTIVATION_REASON_REPRESENTATION_REF = null;
 		if (m_ACTIVATION_REASON_REPRESENTATION_REF != null)
@@ -162,7 +162,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 		[AttributeInfoPrimitive("S"
              , ""
              , true
-             , Conversions.ConversionType.String
+             , Conversions.ConversionType.type_string
              , null
              , WhitespaceUtils.WhitespaceRule.Preserve
              , ""
@@ -183,7 +183,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 		[AttributeInfoPrimitive("T"
              , ""
              , true
-             , Conversions.ConversionType.String
+             , Conversions.ConversionType.type_string
              , null
              , WhitespaceUtils.WhitespaceRule.Preserve
              , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"
@@ -205,7 +205,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 		[AttributeInfoPrimitive("UUID"
              , ""
              , true
-             , Conversions.ConversionType.String
+             , Conversions.ConversionType.type_string
              , null
              , WhitespaceUtils.WhitespaceRule.Preserve
              , ""
@@ -233,7 +233,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	/// </summary>
 	[ElementInfoSeqClsMnd("SHORT-NAME"
 	     , "http://autosar.org/schema/r4.0"
-	     ,XmlObjectBase.XmlElementType.Normal
+	     ,XmlObjectBase.XmlElementType.Element
 	     , typeof(IDENTIFIER)
 	     , false)]
 			public IDENTIFIER SHORT_NAME
@@ -274,7 +274,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	/// </summary>
 	[ElementInfoSeqClsOpt("LONG-NAME"
 	     , "http://autosar.org/schema/r4.0"
-	     ,XmlObjectBase.XmlElementType.Normal
+	     ,XmlObjectBase.XmlElementType.Element
 	     , typeof(MULTILANGUAGE_LONG_NAME))]
 			public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
@@ -295,7 +295,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	/// </summary>
 	[ElementInfoSeqClsOpt("DESC"
 	     , "http://autosar.org/schema/r4.0"
-	     ,XmlObjectBase.XmlElementType.Normal
+	     ,XmlObjectBase.XmlElementType.Element
 	     , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 			public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
@@ -316,7 +316,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	/// </summary>
 	[ElementInfoSeqClsOpt("CATEGORY"
 	     , "http://autosar.org/schema/r4.0"
-	     ,XmlObjectBase.XmlElementType.Normal
+	     ,XmlObjectBase.XmlElementType.Element
 	     , typeof(CATEGORY_STRING))]
 			public CATEGORY_STRING CATEGORY
 	{
@@ -337,7 +337,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	/// </summary>
 	[ElementInfoSeqClsOpt("ADMIN-DATA"
 	     , "http://autosar.org/schema/r4.0"
-	     ,XmlObjectBase.XmlElementType.Normal
+	     ,XmlObjectBase.XmlElementType.Element
 	     , typeof(ADMIN_DATA))]
 			public ADMIN_DATA ADMIN_DATA
 	{
@@ -358,7 +358,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	/// </summary>
 	[ElementInfoSeqClsOpt("INTRODUCTION"
 	     , "http://autosar.org/schema/r4.0"
-	     ,XmlObjectBase.XmlElementType.Normal
+	     ,XmlObjectBase.XmlElementType.Element
 	     , typeof(DOCUMENTATION_BLOCK))]
 			public DOCUMENTATION_BLOCK INTRODUCTION
 	{
@@ -376,7 +376,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	///  Line:11870
 	///  Property of CLS:AR.DATA-WRITE-COMPLETED-EVENT
 	/// </summary>
-			public ANNOTATIONSJY ANNOTATIONS
+			public ANNOTATIONS ANNOTATIONS
 	{
 		get { return m_ANNOTATIONS; }
 		set
@@ -443,7 +443,7 @@ public class DATA_WRITE_COMPLETED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	/// </summary>
 	[ElementInfoSeqClsOpt("VARIATION-POINT"
 	     , "http://autosar.org/schema/r4.0"
-	     ,XmlObjectBase.XmlElementType.Normal
+	     ,XmlObjectBase.XmlElementType.Element
 	     , typeof(VARIATION_POINT))]
 			public VARIATION_POINT VARIATION_POINT
 	{

@@ -13,8 +13,8 @@ namespace	AR
 /// See  ElementRestrictionProperties
 /// Line (11312) File ("AUTOSAR_00048.xsd")
 ///</Summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None
-             , XmlObjectBase.XmlElementType.Normal
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence
+             , XmlObjectBase.XmlElementType.Element
              , "DATE"
              , "http://autosar.org/schema/r4.0", true, false,  false)]
 public class DATE : AUTOSAR_00048Lib.XmlCommonBase
@@ -57,7 +57,7 @@ public class DATE : AUTOSAR_00048Lib.XmlCommonBase
 		[AttributeInfoPrimitive("S"
              , ""
              , true
-             , Conversions.ConversionType.String
+             , Conversions.ConversionType.type_string
              , null
              , WhitespaceUtils.WhitespaceRule.Preserve
              , ""
@@ -78,7 +78,7 @@ public class DATE : AUTOSAR_00048Lib.XmlCommonBase
 		[AttributeInfoPrimitive("T"
              , ""
              , true
-             , Conversions.ConversionType.String
+             , Conversions.ConversionType.type_string
              , null
              , WhitespaceUtils.WhitespaceRule.Preserve
              , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"

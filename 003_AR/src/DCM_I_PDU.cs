@@ -23,7 +23,7 @@ namespace AR
         /// or read.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSQI m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -122,7 +122,7 @@ namespace AR
             newObj.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQI)m_SHORT_NAME_FRAGMENTS.Clone();
+                newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             newObj.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -306,7 +306,7 @@ namespace AR
         /// Declared without serialization metadata here, unlike LONG-NAME and DESC; assigning null
         /// clears the child.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSQI SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {

@@ -22,13 +22,13 @@ namespace AR
         /// SHORT-NAME is the only mandatory child; the deployment-specific children start null.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBaK m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSB_IE m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected EVENT_REFO m_EVENT_REF;
         protected DDS_IDENTIFIER m_TOPIC_NAME;
         protected TRANSPORT_PROTOCOLSA m_TRANSPORT_PROTOCOLS;
@@ -107,7 +107,7 @@ namespace AR
             newObj.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaK)m_SHORT_NAME_FRAGMENTS.Clone();
+                newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             newObj.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -137,7 +137,7 @@ namespace AR
             newObj.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                newObj.m_ANNOTATIONS = (ANNOTATIONSB_IE)m_ANNOTATIONS.Clone();
+                newObj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             newObj.m_EVENT_REF = null;
             if (m_EVENT_REF != null)
@@ -261,7 +261,7 @@ namespace AR
             }
         }
 
-        public SHORT_NAME_FRAGMENTSBaK SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -377,7 +377,7 @@ namespace AR
         /// <summary>
         /// Optional annotations; assigning null removes the element.
         /// </summary>
-        public ANNOTATIONSB_IE ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

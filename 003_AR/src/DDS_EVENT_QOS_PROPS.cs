@@ -9,7 +9,7 @@ namespace AR
  /// Maps the DDS-EVENT-QOS-PROPS element in the r4.0 namespace as a sequence. Both attributes and
  /// both child elements are optional, so a fresh instance serializes with nothing set.
  /// </summary>
- [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.ELEMENT, "DDS-EVENT-QOS-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+ [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DDS-EVENT-QOS-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DDS_EVENT_QOS_PROPS : AUTOSAR_00048Lib.XmlCommonBase
   {
    // Attributes
@@ -89,7 +89,7 @@ namespace AR
     }
    // Attributes
 
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.STRING, default(string), WhitespaceUtils.WhitespaceRule.PRESERVE, "",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]
     public string S 
     {
       get 
@@ -117,7 +117,7 @@ namespace AR
     /// T must match a date with an optional time and zone, such as 2020-01-31 or
     /// 2020-01-31T08:30:00+02:00. A bare time, or a time with no zone, fails the check.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.STRING, default(string), WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
     public string T 
     {
       get 

@@ -9,7 +9,7 @@ namespace AR
  /// Maps DDS-FIELD-DEPLOYMENT. SHORT-NAME is the only mandatory child, and all other children start
  /// null.
  /// </summary>
- [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.ELEMENT, "DDS-FIELD-DEPLOYMENT", "http://autosar.org/schema/r4.0", true, false, false)]
+ [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DDS-FIELD-DEPLOYMENT", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DDS_FIELD_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase
   {
    // Attributes
@@ -34,7 +34,7 @@ namespace AR
 
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-    protected ANNOTATIONSUV m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
 
     protected FIELD_REFB m_FIELD_REF;
 
@@ -139,7 +139,7 @@ namespace AR
       outObj.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null) 
       {
-        outObj.m_ANNOTATIONS = (ANNOTATIONSUV)m_ANNOTATIONS.Clone(); 
+        outObj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone(); 
       }
       outObj.m_FIELD_REF = null;
       if (m_FIELD_REF != null) 
@@ -172,7 +172,7 @@ namespace AR
     }
    // Attributes
 
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.STRING, default(string), WhitespaceUtils.WhitespaceRule.PRESERVE, "",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]
     public string S 
     {
       get 
@@ -194,7 +194,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.STRING, default(string), WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
     public string T 
     {
       get 
@@ -219,7 +219,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.STRING, default(string), WhitespaceUtils.WhitespaceRule.PRESERVE, "",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]
     public string UUID 
     {
       get 
@@ -245,7 +245,7 @@ namespace AR
 
   
    // Sub Elements
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME 
     {
       get 
@@ -286,7 +286,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME 
     {
       get 
@@ -305,7 +305,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
     {
       get 
@@ -324,7 +324,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY 
     {
       get 
@@ -343,7 +343,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA 
     {
       get 
@@ -362,7 +362,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION 
     {
       get 
@@ -381,7 +381,7 @@ namespace AR
       }
     }
 
-    public ANNOTATIONSUV ANNOTATIONS 
+    public ANNOTATIONS ANNOTATIONS 
     {
       get 
       {

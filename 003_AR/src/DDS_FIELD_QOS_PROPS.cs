@@ -8,7 +8,7 @@ namespace AR
  /// <summary>
  /// Maps DDS-FIELD-QOS-PROPS. Both children are optional and start null.
  /// </summary>
- [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.ELEMENT, "DDS-FIELD-QOS-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+ [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DDS-FIELD-QOS-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DDS_FIELD_QOS_PROPS : AUTOSAR_00048Lib.XmlCommonBase
   {
    // Attributes
@@ -84,7 +84,7 @@ namespace AR
     }
    // Attributes
 
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.STRING, default(string), WhitespaceUtils.WhitespaceRule.PRESERVE, "",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]
     public string S 
     {
       get 
@@ -106,7 +106,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.STRING, default(string), WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
     public string T 
     {
       get 

@@ -9,7 +9,7 @@ namespace AR
  /// A simple-content element: it holds a text value plus the S and T attributes, and has no child
  /// elements.
  /// </summary>
- [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.ELEMENT, "DDS-IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
+ [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DDS-IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DDS_IDENTIFIER : AUTOSAR_00048Lib.XmlCommonBase
   {
    // Attributes
@@ -65,7 +65,7 @@ namespace AR
     }
    // Attributes
 
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.STRING, default(string), WhitespaceUtils.WhitespaceRule.PRESERVE, "",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]
     public string S 
     {
       get 
@@ -87,7 +87,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.STRING, default(string), WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
     public string T 
     {
       get 

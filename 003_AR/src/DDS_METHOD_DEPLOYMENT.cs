@@ -11,7 +11,7 @@ namespace AR
 	/// Serialises as the DDS-METHOD-DEPLOYMENT element in the r4.0 schema namespace. Child elements
 	/// follow the order of the fields below.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "DDS-METHOD-DEPLOYMENT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DDS-METHOD-DEPLOYMENT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DDS_METHOD_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -24,7 +24,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSIG m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected METHOD_REF m_METHOD_REF;
 		protected DDS_RPC_SERVICE_REF m_DDS_RPC_SERVICE_REF;
 		protected TRANSPORT_PROTOCOLS m_TRANSPORT_PROTOCOLS;
@@ -112,7 +112,7 @@ namespace AR
 			}
 			retVal.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null) {
-				retVal.m_ANNOTATIONS = (ANNOTATIONSIG)m_ANNOTATIONS.Clone();
+				retVal.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			retVal.m_METHOD_REF = null;
 			if (m_METHOD_REF != null) {
@@ -140,7 +140,7 @@ namespace AR
 		/// <summary>
 		/// S is a free string. Whitespace is preserved and no pattern applies.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string S
 		{
 			get 
@@ -164,7 +164,7 @@ namespace AR
 		/// may add T, then hh:mm:ss, then Z or a sign and hh:mm. A bare date is valid, but a time
 		/// without a zone is not.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string T
 		{
 			get 
@@ -187,7 +187,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string UUID
 		{
 			get 
@@ -208,7 +208,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the SHORT_NAME child element. This element cannot be null or empty, and must meet the 'ELEMENT_DECLARATION_SEQ_FIXED_MANDATORY' declaration.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -249,7 +249,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the LONG_NAME child element. This element can be null or empty, and must meet the 'ELEMENT_DECLARATION_SEQ_FIXED_OPTIONAL' declaration.
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -267,7 +267,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the DESC child element. This element can be null or empty, and must meet the 'ELEMENT_DECLARATION_SEQ_FIXED_OPTIONAL' declaration.
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -285,7 +285,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the CATEGORY child element. This element can be null or empty, and must meet the 'ELEMENT_DECLARATION_SEQ_FIXED_OPTIONAL' declaration.
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -303,7 +303,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the ADMIN_DATA child element. This element can be null or empty, and must meet the 'ELEMENT_DECLARATION_SEQ_FIXED_OPTIONAL' declaration.
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -321,7 +321,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the INTRODUCTION child element. This element can be null or empty, and must meet the 'ELEMENT_DECLARATION_SEQ_FIXED_OPTIONAL' declaration.
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -339,7 +339,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the ANNOTATIONS child element. This element can be null or empty.
 		/// </summary>
-		public ANNOTATIONSIG ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set 

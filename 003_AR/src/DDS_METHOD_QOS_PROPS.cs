@@ -11,7 +11,7 @@ namespace AR
 	/// Serialises as DDS-METHOD-QOS-PROPS in the r4.0 namespace. It pairs a QoS profile with a
 	/// method reference, and both children are optional.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "DDS-METHOD-QOS-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DDS-METHOD-QOS-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DDS_METHOD_QOS_PROPS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -71,7 +71,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string S
 		{
 			get 
@@ -93,7 +93,7 @@ namespace AR
 		/// T must match the same timestamp pattern as in DDS_METHOD_DEPLOYMENT: a date, optionally
 		/// followed by a time with Z or a signed hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string T
 		{
 			get 

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime;
 
 namespace AR
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Seq, "DDS-PROVIDED-SERVICE-INSTANCE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DDS-PROVIDED-SERVICE-INSTANCE", "http://autosar.org/schema/r4.0", true, false, false)]
 
 	public class DDS_PROVIDED_SERVICE_INSTANCE: AUTOSAR_00048Lib.XmlCommonBase
 	{
@@ -70,7 +70,7 @@ namespace AR
 			// therefore reaches the copy without triggering the setter's null check.
 			if (m_SHORT_NAME != null) { valueCopy.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone(); }
 			valueCopy.m_SHORT_NAME_FRAGMENTS = null;
-			if (m_SHORT_NAME_FRAGMENTS != null) { valueCopy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_IA) m_SHORT_NAME_FRAGMENTS.Clone(); }
+			if (m_SHORT_NAME_FRAGMENTS != null) { valueCopy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone(); }
 			valueCopy.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) { valueCopy.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone(); }
 			valueCopy.m_DESC = null;
@@ -82,7 +82,7 @@ namespace AR
 			valueCopy.m_INTRODUCTION = null;
 			if (m_INTRODUCTION != null) { valueCopy.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone(); }
 			valueCopy.m_ANNOTATIONS = null;
-			if (m_ANNOTATIONS != null) { valueCopy.m_ANNOTATIONS = (ANNOTATIONSB_G) m_ANNOTATIONS.Clone(); }
+			if (m_ANNOTATIONS != null) { valueCopy.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone(); }
 			valueCopy.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null) { valueCopy.m_VARIATION_POINT = (VARIATION_POINT) m_VARIATION_POINT.Clone(); }
 			valueCopy.m_E_2_E_EVENT_PROTECTION_PROPSS = null;
@@ -142,7 +142,7 @@ namespace AR
 			}
 		}
 		protected string m_S; // attr
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string S
 		{
 			get
@@ -159,7 +159,7 @@ namespace AR
 			}
 		}
 		protected string m_T; // attr
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string T
 		{
 			get
@@ -179,7 +179,7 @@ namespace AR
 			}
 		}
 		protected string m_UUID; // attr
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string UUID
 		{
 			get
@@ -194,7 +194,7 @@ namespace AR
 			}
 		}
 		protected IDENTIFIER m_SHORT_NAME;
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -212,8 +212,8 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
-		protected SHORT_NAME_FRAGMENTSB_IA m_SHORT_NAME_FRAGMENTS;
-		public SHORT_NAME_FRAGMENTSB_IA SHORT_NAME_FRAGMENTS
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -232,7 +232,7 @@ namespace AR
 			}
 		}
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -247,7 +247,7 @@ namespace AR
 			}
 		}
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -262,7 +262,7 @@ namespace AR
 			}
 		}
 		protected CATEGORY_STRING m_CATEGORY;
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -277,7 +277,7 @@ namespace AR
 			}
 		}
 		protected ADMIN_DATA m_ADMIN_DATA;
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -292,7 +292,7 @@ namespace AR
 			}
 		}
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -306,8 +306,8 @@ namespace AR
 				m_INTRODUCTION = value;
 			}
 		}
-		protected ANNOTATIONSB_G m_ANNOTATIONS;
-		public ANNOTATIONSB_G ANNOTATIONS
+		protected ANNOTATIONS m_ANNOTATIONS;
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -321,7 +321,7 @@ namespace AR
 			}
 		}
 		protected VARIATION_POINT m_VARIATION_POINT;
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Seq, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

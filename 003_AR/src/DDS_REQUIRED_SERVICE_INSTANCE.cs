@@ -1,7 +1,7 @@
 using System.Xml.Schema;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -11,20 +11,20 @@ namespace AR {
     /// This element contains the configuration for the required service
     /// instances provided by an Adaptive platform Application
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.NotSpecified, "DDS-REQUIRED-SERVICE-INSTANCE", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DDS-REQUIRED-SERVICE-INSTANCE", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class DDS_REQUIRED_SERVICE_INSTANCE: XmlCommonBase
     {
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSIC m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSIT m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected E_2_E_EVENT_PROTECTION_PROPSSA m_E_2_E_EVENT_PROTECTION_PROPSS;
         protected E_2_E_METHOD_PROTECTION_PROPSSA m_E_2_E_METHOD_PROTECTION_PROPSS;
@@ -109,7 +109,7 @@ namespace AR {
             c.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIC)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+                c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
             }
             c.m_LONG_NAME = null;
             if (this.m_LONG_NAME != null)
@@ -139,7 +139,7 @@ namespace AR {
             c.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
             {
-                c.m_ANNOTATIONS = (ANNOTATIONSIT)((XmlObjectBase)m_ANNOTATIONS).Clone();
+                c.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)m_ANNOTATIONS).Clone();
             }
             c.m_VARIATION_POINT = null;
             if (this.m_VARIATION_POINT != null)
@@ -223,7 +223,7 @@ namespace AR {
         /// Standard Autosar attribute. Any string of characters that doesn't contain restricted control characters (which aren't
         /// allowed in XML).
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S 
         {        
             get { return m_S; } 
@@ -243,7 +243,7 @@ namespace AR {
         /// <summary>
         /// Standard Autosar attribute, denotes whether this element was touched/edited by the creator of this file.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -268,7 +268,7 @@ namespace AR {
         /// merging, differencing, and for use as a target for the various reference types that are allowed cross USE-CASE
         /// boundaries.
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID 
         {        
             get { return m_UUID; } 
@@ -291,7 +291,7 @@ namespace AR {
         /// the AUTOSAR path.The rule for upper/ lowercase is: All SHORT-NAMEs in the model shall use exactly the same
         /// spelling, in terms of the upper and lowercase spelling of the names
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotSpecified, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         { 
             get { return m_SHORT_NAME; }
@@ -308,7 +308,7 @@ namespace AR {
         } // SHORT_NAME
         #endregion SHORT_NAME
         #region SHORT_NAME_FRAGMENTS
-        public SHORT_NAME_FRAGMENTSIC SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         { 
             get { return m_SHORT_NAME_FRAGMENTS; }
             set 
@@ -328,7 +328,7 @@ namespace AR {
         /// This is the LONG-NAME in plain text/UTF8 representation.
         /// Constraint: The attribute xml:space shall either not be set or be set to "preserve".
         /// </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotSpecified, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         { 
             get { return m_LONG_NAME; }
@@ -346,7 +346,7 @@ namespace AR {
         /// <summary>
         /// This represents an overview paragraph that explain the object in detail (if present).
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotSpecified, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         { 
             get { return m_DESC; }
@@ -365,7 +365,7 @@ namespace AR {
         /// given category. A client which is accessing an element of a certain category needs to know and to rely on the fact
         /// that the given element conforms to the specification of its category.
         /// </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotSpecified, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         { 
             get { return m_CATEGORY; }
@@ -383,7 +383,7 @@ namespace AR {
         /// AUTOSAR model file. For example it is stated which variants are currently being discussed and where changes have
         /// been made on a draft version of a model file.
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotSpecified, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         { 
             get { return m_ADMIN_DATA; }
@@ -399,7 +399,7 @@ namespace AR {
         /// <summary>
         /// This describes 'how to use' this element in a readers friendly form.
         /// </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotSpecified, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         { 
             get { return m_INTRODUCTION; }
@@ -412,7 +412,7 @@ namespace AR {
         } // INTRODUCTION
         #endregion INTRODUCTION
         #region ANNOTATIONS
-        public ANNOTATIONSIT ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         { 
             get { return m_ANNOTATIONS; }
             set 
@@ -427,7 +427,7 @@ namespace AR {
         /// <summary>
         /// Specifies if an element has a variation point.
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotSpecified, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         { 
             get { return m_VARIATION_POINT; }

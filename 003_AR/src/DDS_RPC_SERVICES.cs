@@ -8,7 +8,7 @@ namespace AR
    /// <summary>
    /// Wrapper element holding any number of DDS-RPC-SERVICE-DEPLOYMENT children in document order.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.WrapperElement, "DDS-RPC-SERVICES", "http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DDS-RPC-SERVICES", "http://autosar.org/schema/r4.0", true, false, false)]
    public class DDS_RPC_SERVICES : XmlCommonBase
    {
       protected XmlObjectCollection<DDS_RPC_SERVICE_DEPLOYMENT> m_DDS_RPC_SERVICE_DEPLOYMENT = null;

@@ -10,14 +10,14 @@ namespace AR
    /// elements plus string attributes; the order of the child properties follows the schema
    /// sequence used when reading and writing.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.WrapperElement, "DDS-RPC-SERVICE-DEPLOYMENT", "http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DDS-RPC-SERVICE-DEPLOYMENT", "http://autosar.org/schema/r4.0", true, false, false)]
    public class DDS_RPC_SERVICE_DEPLOYMENT : XmlCommonBase
    {
       protected String m_S = null;
       protected String m_T = null;
       protected String m_UUID = null;
       protected IDENTIFIER m_SHORT_NAME = null;
-      protected SHORT_NAME_FRAGMENTSOY m_SHORT_NAME_FRAGMENTS = null;
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
       protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
       protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
       protected CATEGORY_STRING m_CATEGORY = null;
@@ -78,7 +78,7 @@ namespace AR
          newObj.m_T = m_T; 
          newObj.m_UUID = m_UUID; 
          newObj.m_SHORT_NAME = ((m_SHORT_NAME == null) ? null : ((IDENTIFIER)m_SHORT_NAME.Clone()));
-         newObj.m_SHORT_NAME_FRAGMENTS = ((m_SHORT_NAME_FRAGMENTS == null) ? null : ((SHORT_NAME_FRAGMENTSOY)m_SHORT_NAME_FRAGMENTS.Clone()));
+         newObj.m_SHORT_NAME_FRAGMENTS = ((m_SHORT_NAME_FRAGMENTS == null) ? null : ((SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone()));
          newObj.m_LONG_NAME = ((m_LONG_NAME == null) ? null : ((MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone()));
          newObj.m_DESC = ((m_DESC == null) ? null : ((MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)m_DESC.Clone()));
          newObj.m_CATEGORY = ((m_CATEGORY == null) ? null : ((CATEGORY_STRING)m_CATEGORY.Clone()));
@@ -92,7 +92,7 @@ namespace AR
 
       protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public String S
       {
          get { return m_S; }
@@ -108,7 +108,7 @@ namespace AR
       /// T accepts a date such as 2020-01-31, optionally followed by a time with Z or a signed
       /// offset, for example 2020-01-31T08:15:00+02:00.
       /// </summary>
-      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public String T
       {
          get { return m_T; }
@@ -123,7 +123,7 @@ namespace AR
          }
       }
 
-      [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public String UUID
       {
          get { return m_UUID; }
@@ -139,7 +139,7 @@ namespace AR
       /// Mandatory child: assigning null throws instead of clearing, so the element always holds a
       /// SHORT-NAME.
       /// </summary>
-      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WrapperElement, typeof(IDENTIFIER), false)]
+      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME
       {
          get { return m_SHORT_NAME; }
@@ -152,7 +152,7 @@ namespace AR
       /// This property has no element-info attribute in this class, unlike LONG-NAME or DESC, so it
       /// is not described by the sequence metadata here.
       /// </summary>
-      public SHORT_NAME_FRAGMENTSOY SHORT_NAME_FRAGMENTS
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
          get { return m_SHORT_NAME_FRAGMENTS; }
          // Every optional child setter follows one rule: null clears the child, and any other
@@ -166,7 +166,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WrapperElement, typeof(MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME
       {
          get { return m_LONG_NAME; }
@@ -178,7 +178,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WrapperElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
          get { return m_DESC; }
@@ -190,7 +190,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WrapperElement, typeof(CATEGORY_STRING))]
+      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
       {
          get { return m_CATEGORY; }
@@ -202,7 +202,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WrapperElement, typeof(ADMIN_DATA))]
+      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA
       {
          get { return m_ADMIN_DATA; }
@@ -214,7 +214,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.WrapperElement, typeof(DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
          get { return m_INTRODUCTION; }

@@ -9,7 +9,7 @@ namespace AR
    /// A reference to a DDS RPC service deployment: its path text is held as the primitive value,
    /// and the attributes qualify it.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.WrapperElement, "DDS-RPC-SERVICE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DDS-RPC-SERVICE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
    public class DDS_RPC_SERVICE_REF : XmlCommonBase, IREF
    {
       protected String m_S = null;
@@ -64,7 +64,7 @@ namespace AR
 
       protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public String S
       {
          get { return m_S; }
@@ -76,7 +76,7 @@ namespace AR
          }
       }
 
-      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public String T
       {
          get { return m_T; }
@@ -93,7 +93,7 @@ namespace AR
       /// BASE must start with a letter, followed by letters, digits or underscores, up to 128
       /// characters. The property is named base_ because base is a C# keyword.
       /// </summary>
-      [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
       public String base_
       {
          get { return m_BASE; }
@@ -106,7 +106,7 @@ namespace AR
          }
       }
 
-      [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public String BLUEPRINT_VALUE
       {
          get { return m_BLUEPRINT_VALUE; }
@@ -122,7 +122,7 @@ namespace AR
       /// INDEX is kept as text but must look like an integer in decimal, hex (0x1F), binary (0b101)
       /// or octal (017). A leading plus sign is allowed only on non-zero decimal values.
       /// </summary>
-      [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public String INDEX
       {
          get { return m_INDEX; }
@@ -148,7 +148,7 @@ namespace AR
       /// The path consists of segments of 1 to 128 characters, each starting with a letter,
       /// separated by slashes, with an optional leading slash, for example /Pkg/Deploy_1.
       /// </summary>
-      [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+      [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
       public String PrimitiveValue
       {
          get { return _primitiveValue; }

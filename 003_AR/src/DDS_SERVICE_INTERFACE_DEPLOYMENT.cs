@@ -8,7 +8,7 @@ namespace AR {
     /// deployment information (differential to a standard serialization defined for
     /// each port interface).
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Unqualified, "DDS-SERVICE-INTERFACE-DEPLOYMENT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DDS-SERVICE-INTERFACE-DEPLOYMENT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DDS_SERVICE_INTERFACE_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
 		protected string m_S;
 		protected string m_T;
@@ -22,7 +22,7 @@ namespace AR {
         /// Used to create a short-label using a fragment stack of fragment-name and
         /// variation values
 		/// </summary>
-		protected SHORT_NAME_FRAGMENTSB_ZD m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		/// <summary>
         /// Multilanguage long name of element.
 		/// </summary>
@@ -144,7 +144,7 @@ namespace AR {
 			}
 			result.m_SHORT_NAME_FRAGMENTS = null;
 			if ((m_SHORT_NAME_FRAGMENTS != null)) {
-				result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSB_ZD)(m_SHORT_NAME_FRAGMENTS.Clone()));
+				result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone()));
 			}
 			result.m_LONG_NAME = null;
 			if ((m_LONG_NAME != null)) {
@@ -210,7 +210,7 @@ namespace AR {
 		/// <summary>
 		/// The S attribute is optional, and its whitespace is kept exactly as given.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S {
 			get {
 				return m_S;
@@ -232,7 +232,7 @@ namespace AR {
 		/// T must match the date pattern in this attribute, either a date alone or a date followed
 		/// by a time and a zone, for example "2020-01-31" or "2020-01-31T12:00:00Z".
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T {
 			get {
 				return m_T;
@@ -251,7 +251,7 @@ namespace AR {
 			}
 		}
 		
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID {
 			get {
 				return m_UUID;
@@ -267,7 +267,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME {
 			get {
 				return m_SHORT_NAME;
@@ -285,7 +285,7 @@ namespace AR {
 			}
 		}
 		
-		public SHORT_NAME_FRAGMENTSB_ZD SHORT_NAME_FRAGMENTS {
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return m_SHORT_NAME_FRAGMENTS;
 			}
@@ -300,7 +300,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME {
 			get {
 				return m_LONG_NAME;
@@ -318,7 +318,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get {
 				return m_DESC;
@@ -334,7 +334,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY {
 			get {
 				return m_CATEGORY;
@@ -350,7 +350,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA {
 			get {
 				return m_ADMIN_DATA;
@@ -366,7 +366,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION {
 			get {
 				return m_INTRODUCTION;
@@ -397,7 +397,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT {
 			get {
 				return m_VARIATION_POINT;

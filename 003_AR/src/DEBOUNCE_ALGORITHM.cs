@@ -7,7 +7,7 @@ namespace AR
 /// The DEBOUNCE-ALGORITHM element. Its only content is the debounce algorithm choice group, which
 /// is null when no algorithm is set.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NoGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedName, "DEBOUNCE-ALGORITHM", "http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DEBOUNCE-ALGORITHM", "http://autosar.org/schema/r4.0", true, false, false)]
 
 public class DEBOUNCE_ALGORITHM : AUTOSAR_00048Lib.XmlCommonBase {
 

@@ -16,7 +16,7 @@ public class DEFINITION_REFD : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	protected String m_BASE;
 	protected String m_BLUEPRINT_VALUE;
 	protected String m_INDEX;
-	protected Global::AR.Enumerations.ECUC_ABSTRACT_REFERENCE_DEF__SUBTYPES_ENUM m_DEST;
+	protected global::AR.Enumerations.ECUC_ABSTRACT_REFERENCE_DEF__SUBTYPES_ENUM m_DEST;
 	protected string _primitiveValue;
 
 	// Constructor
@@ -43,7 +43,7 @@ public class DEFINITION_REFD : AUTOSAR_00048Lib.XmlCommonBase, IREF
 		m_INDEX = null;
 		// DEST is a value type and cannot be null, so it starts at the first abstract reference
 		// subtype instead of "absent".
-		m_DEST = Global::AR.Enumerations.ECUC_ABSTRACT_REFERENCE_DEF__SUBTYPES_ENUM.ECUCMinusABSTRACTMinusEXTERNALMinusREFERENCEMinusDEF;
+		m_DEST = global::AR.Enumerations.ECUC_ABSTRACT_REFERENCE_DEF__SUBTYPES_ENUM.ECUCMinusABSTRACTMinusEXTERNALMinusREFERENCEMinusDEF;
 		// The element text starts empty, not null. PrimitiveValue's setter never assigns null
 		// here.
 		_primitiveValue = "";
@@ -74,7 +74,7 @@ public class DEFINITION_REFD : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	// Property for attribute 'S' (C# type String).
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String S
 	{
 		get
@@ -97,7 +97,7 @@ public class DEFINITION_REFD : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	// Property for attribute 'T' (C# type String).
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String T
 	{
 		get
@@ -121,7 +121,7 @@ public class DEFINITION_REFD : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	// Property for attribute 'BASE' (C# type String).
-	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public String base_
 	{
 		get
@@ -145,7 +145,7 @@ public class DEFINITION_REFD : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	// Property for attribute 'BLUEPRINT-VALUE' (C# type String).
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String BLUEPRINT_VALUE
 	{
 		get
@@ -166,7 +166,7 @@ public class DEFINITION_REFD : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	// Property for attribute 'INDEX' (C# type String).
-	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String INDEX
 	{
 		get
@@ -191,7 +191,7 @@ public class DEFINITION_REFD : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	
 	// Property for attribute 'DEST' (C# type Global::AR.Enumerations.ECUC_ABSTRACT_REFERENCE_DEF__SUBTYPES_ENUM).
 	[AttributeInfoEnum("DEST", "", typeof(Enumerations), "ECUC_ABSTRACT_REFERENCE_DEF__SUBTYPES_ENUMFromString", "ECUC_ABSTRACT_REFERENCE_DEF__SUBTYPES_ENUMToString", null)]
-	public Global::AR.Enumerations.ECUC_ABSTRACT_REFERENCE_DEF__SUBTYPES_ENUM DEST
+	public global::AR.Enumerations.ECUC_ABSTRACT_REFERENCE_DEF__SUBTYPES_ENUM DEST
 	{
 		get
 		{
@@ -205,7 +205,7 @@ public class DEFINITION_REFD : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	// Property for primitive restricted value (C# type String).
-	[PrimitiveValueInfo( Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfo( Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get

@@ -16,7 +16,7 @@ public class DEFINITION_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	protected String m_BASE;
 	protected String m_BLUEPRINT_VALUE;
 	protected String m_INDEX;
-	protected Global::AR.Enumerations.FM_ATTRIBUTE_DEF__SUBTYPES_ENUM m_DEST;
+	protected global::AR.Enumerations.FM_ATTRIBUTE_DEF__SUBTYPES_ENUM m_DEST;
 	protected string _primitiveValue;
 
 	// Constructor
@@ -42,7 +42,7 @@ public class DEFINITION_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 		m_BLUEPRINT_VALUE = null;
 		m_INDEX = null;
 		// DEST defaults to the FM attribute definition subtype because an enum cannot be null.
-		m_DEST = Global::AR.Enumerations.FM_ATTRIBUTE_DEF__SUBTYPES_ENUM.FMMinusATTRIBUTEMinusDEF;
+		m_DEST = global::AR.Enumerations.FM_ATTRIBUTE_DEF__SUBTYPES_ENUM.FMMinusATTRIBUTEMinusDEF;
 		// The element text starts empty, never null.
 		_primitiveValue = "";
 	}
@@ -71,7 +71,7 @@ public class DEFINITION_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	// Property for attribute 'S' (C# type String).
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String S
 	{
 		get
@@ -93,7 +93,7 @@ public class DEFINITION_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	// Property for attribute 'T' (C# type String).
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String T
 	{
 		get
@@ -117,7 +117,7 @@ public class DEFINITION_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	// Property for attribute 'BASE' (C# type String).
-	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public String base_
 	{
 		get
@@ -141,7 +141,7 @@ public class DEFINITION_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	// Property for attribute 'BLUEPRINT-VALUE' (C# type String).
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String BLUEPRINT_VALUE
 	{
 		get
@@ -162,7 +162,7 @@ public class DEFINITION_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	// Property for attribute 'INDEX' (C# type String).
-	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String INDEX
 	{
 		get
@@ -186,7 +186,7 @@ public class DEFINITION_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	
 	// Property for attribute 'DEST' (C# type Global::AR.Enumerations.FM_ATTRIBUTE_DEF__SUBTYPES_ENUM).
 	[AttributeInfoEnum("DEST", "", typeof(Enumerations), "FM_ATTRIBUTE_DEF__SUBTYPES_ENUMFromString", "FM_ATTRIBUTE_DEF__SUBTYPES_ENUMToString", null)]
-	public Global::AR.Enumerations.FM_ATTRIBUTE_DEF__SUBTYPES_ENUM DEST
+	public global::AR.Enumerations.FM_ATTRIBUTE_DEF__SUBTYPES_ENUM DEST
 	{
 		get
 		{
@@ -200,7 +200,7 @@ public class DEFINITION_REFG : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	}
 	
 	// Property for primitive restricted value (C# type String).
-	[PrimitiveValueInfo( Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfo( Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get

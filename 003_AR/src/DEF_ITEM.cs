@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// represents meta-class DefItem.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "DEF-ITEM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEF-ITEM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DEF_ITEM : XmlCommonBase
     {
         protected string m_S;
@@ -18,7 +18,7 @@ namespace AR
         protected System.Nullable<Enumerations.KEEP_WITH_PREVIOUS_ENUM__SIMPLE> m_KEEP_WITH_PREVIOUS;
         protected string m_HELP_ENTRY;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSOI m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected DOCUMENTATION_BLOCK m_DEF;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -82,7 +82,7 @@ namespace AR
             _clone.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null))
             {
-                _clone.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSOI)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                _clone.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             _clone.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null))
@@ -244,7 +244,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -266,8 +266,8 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(SHORT_NAME_FRAGMENTSOI))]
-        public SHORT_NAME_FRAGMENTSOI SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -287,7 +287,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -306,7 +306,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("DEF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("DEF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK DEF
         {
             get
@@ -325,7 +325,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

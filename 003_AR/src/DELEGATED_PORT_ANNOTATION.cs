@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// represents meta-class DelegatedPortAnnotation.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "DELEGATED-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DELEGATED-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DELEGATED_PORT_ANNOTATION : XmlCommonBase
     {
         protected string m_S;
@@ -130,7 +130,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LABEL
         {
             get
@@ -151,7 +151,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(string_))]
+        [ElementInfoSeqClsOptAttribute("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
         public string_ ANNOTATION_ORIGIN
         {
             get
@@ -170,7 +170,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("ANNOTATION-TEXT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("ANNOTATION-TEXT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK ANNOTATION_TEXT
         {
             get
@@ -189,7 +189,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("SIGNAL-FAN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(SIGNAL_FAN_ENUM))]
+        [ElementInfoSeqClsOptAttribute("SIGNAL-FAN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SIGNAL_FAN_ENUM))]
         public SIGNAL_FAN_ENUM SIGNAL_FAN
         {
             get

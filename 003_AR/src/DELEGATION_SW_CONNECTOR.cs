@@ -11,7 +11,7 @@ namespace AR
     /// Defines an element DELEGATION-SW-CONNECTOR of type DELEGATION_SW_CONNECTOR
     /// </summary>
     /// <xmlObjectInfo hasNamespace="false" mixed="false" objectGroupType="ElementClass"/>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementClass, XmlObjectBase.XmlElementType.ComplexType, "DELEGATION-SW-CONNECTOR", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DELEGATION-SW-CONNECTOR", "http://autosar.org/schema/r4.0", true, false, false)]
     public  class DELEGATION_SW_CONNECTOR : XmlCommonBase
      {
          
@@ -20,13 +20,13 @@ namespace AR
 	        protected System.String m_T;
 	        protected System.String m_UUID;
 	        protected AR.IDENTIFIER m_SHORT_NAME;
-	        protected AR.SHORT_NAME_FRAGMENTSBbS m_SHORT_NAME_FRAGMENTS;
+	        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	        protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 	        protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 	        protected AR.CATEGORY_STRING m_CATEGORY;
 	        protected AR.ADMIN_DATA m_ADMIN_DATA;
 	        protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-	        protected AR.ANNOTATIONSBaR m_ANNOTATIONS;
+	        protected AR.ANNOTATIONS m_ANNOTATIONS;
 	        protected AR.MAPPING_REFB m_MAPPING_REF;
 	        protected AR.VARIATION_POINT m_VARIATION_POINT;
 	        protected AR.INNER_PORT_IREF m_INNER_PORT_IREF;
@@ -92,7 +92,7 @@ namespace AR
 				retObj.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone();
 			
 			if(this.m_SHORT_NAME_FRAGMENTS != null)
-				retObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbS)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				retObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			
 			if(this.m_LONG_NAME != null)
 				retObj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
@@ -110,7 +110,7 @@ namespace AR
 				retObj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();
 			
 			if(this.m_ANNOTATIONS != null)
-				retObj.m_ANNOTATIONS = (ANNOTATIONSBaR)this.m_ANNOTATIONS.Clone();
+				retObj.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			
 			if(this.m_MAPPING_REF != null)
 				retObj.m_MAPPING_REF = (MAPPING_REFB)this.m_MAPPING_REF.Clone();
@@ -139,7 +139,7 @@ namespace AR
 	            /// Gets or Sets Attribute S
 	            /// </summary>
 		        /// <attributeInfo hasNamespace="false" required="true" type="StringAttribute"/>
-	            [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null , WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]             
+	            [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]             
 	            public System.String S
 		        {
 		            get { return m_S; }
@@ -166,7 +166,7 @@ namespace AR
 	            /// Gets or Sets Attribute T
 	            /// </summary>
 		        /// <attributeInfo hasNamespace="false" required="true" type="StringAttribute"/>
-	            [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null , WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]             
+	            [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]             
 	            public System.String T
 		        {
 		            get { return m_T; }
@@ -193,7 +193,7 @@ namespace AR
 	            /// Gets or Sets Attribute UUID
 	            /// </summary>
 		        /// <attributeInfo hasNamespace="false" required="true" type="StringAttribute"/>
-	            [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null , WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]             
+	            [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]             
 	            public System.String UUID
 		        {
 		            get { return m_UUID; }
@@ -221,7 +221,7 @@ namespace AR
 	            /// </summary>
 	            /// <elementInfo type="ElementDecl" minOccurs="1" maxOccurs="1" isNillable="false" />
 		        /// <sequenceMember>
-	            [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.IDENTIFIER), false)]
+	            [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 	            public AR.IDENTIFIER SHORT_NAME
 	            {
 	            	
@@ -242,7 +242,7 @@ namespace AR
 	            /// Gets or Sets Element SHORT-NAME-FRAGMENTS
 	            /// </summary>
 	            /// <elementInfo type="ElementDecl" minOccurs="0" maxOccurs="1" isNillable="false" />
-	            public AR.SHORT_NAME_FRAGMENTSBbS SHORT_NAME_FRAGMENTS
+	            public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	            {
 	            	
 	                get { return m_SHORT_NAME_FRAGMENTS; }
@@ -266,7 +266,7 @@ namespace AR
 	            /// </summary>
 	            /// <elementInfo type="ElementDecl" minOccurs="0" maxOccurs="1" isNillable="false" />
 		        /// <sequenceMember>
-	            [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+	            [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 	            public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 	            {
 	            	
@@ -291,7 +291,7 @@ namespace AR
 	            /// </summary>
 	            /// <elementInfo type="ElementDecl" minOccurs="0" maxOccurs="1" isNillable="false" />
 		        /// <sequenceMember>
-	            [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	            [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	            public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	            {
 	            	
@@ -316,7 +316,7 @@ namespace AR
 	            /// </summary>
 	            /// <elementInfo type="ElementDecl" minOccurs="0" maxOccurs="1" isNillable="false" />
 		        /// <sequenceMember>
-	            [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.CATEGORY_STRING))]
+	            [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 	            public AR.CATEGORY_STRING CATEGORY
 	            {
 	            	
@@ -341,7 +341,7 @@ namespace AR
 	            /// </summary>
 	            /// <elementInfo type="ElementDecl" minOccurs="0" maxOccurs="1" isNillable="false" />
 		        /// <sequenceMember>
-	            [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.ADMIN_DATA))]
+	            [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 	            public AR.ADMIN_DATA ADMIN_DATA
 	            {
 	            	
@@ -366,7 +366,7 @@ namespace AR
 	            /// </summary>
 	            /// <elementInfo type="ElementDecl" minOccurs="0" maxOccurs="1" isNillable="false" />
 		        /// <sequenceMember>
-	            [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.DOCUMENTATION_BLOCK))]
+	            [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 	            public AR.DOCUMENTATION_BLOCK INTRODUCTION
 	            {
 	            	
@@ -390,7 +390,7 @@ namespace AR
 	            /// Gets or Sets Element ANNOTATIONS
 	            /// </summary>
 	            /// <elementInfo type="ElementDecl" minOccurs="0" maxOccurs="1" isNillable="false" />
-	            public AR.ANNOTATIONSBaR ANNOTATIONS
+	            public AR.ANNOTATIONS ANNOTATIONS
 	            {
 	            	
 	                get { return m_ANNOTATIONS; }
@@ -437,7 +437,7 @@ namespace AR
 	            /// </summary>
 	            /// <elementInfo type="ElementDecl" minOccurs="0" maxOccurs="1" isNillable="false" />
 		        /// <sequenceMember>
-	            [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.VARIATION_POINT))]
+	            [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 	            public AR.VARIATION_POINT VARIATION_POINT
 	            {
 	            	

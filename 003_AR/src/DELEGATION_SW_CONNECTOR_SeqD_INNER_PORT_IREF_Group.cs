@@ -10,7 +10,7 @@ namespace AR
     /// Defines an anonymous type for element INNER-PORT-IREF of type DELEGATION_SW_CONNECTOR
     /// </summary>
     /// <xmlObjectInfo hasNamespace="false" mixed="false" objectGroupType="InnerObjectClass"/>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.InnerObjectClass, XmlObjectBase.XmlElementType.InnerGroup1, "DELEGATION-SW-CONNECTOR_SeqD_INNER-PORT-IREF_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DELEGATION-SW-CONNECTOR_SeqD_INNER-PORT-IREF_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public  class DELEGATION_SW_CONNECTOR_SeqD_INNER_PORT_IREF_Group : XmlCommonBase
      {
          

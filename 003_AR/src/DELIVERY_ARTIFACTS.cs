@@ -10,7 +10,7 @@ namespace AR
     /// Defines an element DELIVERY-ARTIFACTS of type DELIVERY_ARTIFACTS
     /// </summary>
     /// <xmlObjectInfo hasNamespace="false" mixed="false" objectGroupType="ElementClass"/>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementClass, XmlObjectBase.XmlElementType.ComplexType, "DELIVERY-ARTIFACTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DELIVERY-ARTIFACTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public  class DELIVERY_ARTIFACTS : XmlCommonBase
      {
          

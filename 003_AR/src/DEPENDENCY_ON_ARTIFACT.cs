@@ -1,6 +1,6 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 	
 namespace AR
@@ -9,12 +9,12 @@ namespace AR
 		    /// Maps the DEPENDENCY-ON-ARTIFACT element in the r4.0 namespace onto this class; its
 		    /// children form a sequence, so their order is fixed on write.
 		    /// </summary>
-		    [ XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ET_SEQUENCE, XmlObjectBase.XmlElementType.ET_NONE, "DEPENDENCY-ON-ARTIFACT", "http://autosar.org/schema/r4.0", true, false, false)]
+		    [ XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEPENDENCY-ON-ARTIFACT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DEPENDENCY_ON_ARTIFACT : XmlCommonBase
     
     {
 		// Properties
-  		 [ AttributeInfoPrimitive("S","", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "",-1,-1,"","","","",-1,-1,-1,null)]
+  		 [ AttributeInfoPrimitive("S","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]
 	public string S 
 	{ 
 		get 
@@ -38,7 +38,7 @@ namespace AR
   		 /// T accepts a date, optionally followed by a time and a zone, e.g. "2015-03-01" or
   		 /// "2015-03-01T10:20:30+01:00".
   		 /// </summary>
-  		 [ AttributeInfoPrimitive("T","", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+  		 [ AttributeInfoPrimitive("T","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 	public string T 
 	{ 
 		get 
@@ -61,7 +61,7 @@ namespace AR
 			}
 		}
 	}
-  		 [ AttributeInfoPrimitive("UUID","", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "",-1,-1,"","","","",-1,-1,-1,null)]
+  		 [ AttributeInfoPrimitive("UUID","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]
 	public string UUID 
 	{ 
 		get 
@@ -81,7 +81,7 @@ namespace AR
 			}
 		}
 	}
-  		 [ ElementInfoSeqClsMnd( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.ET_NONE, typeof(IDENTIFIER), false)]
+  		 [ ElementInfoSeqClsMnd( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 	public IDENTIFIER SHORT_NAME 
 	{ 
 		get 
@@ -124,7 +124,7 @@ namespace AR
   			m_SHORT_NAME_FRAGMENTS = value;
   		}
   	}
-  		 [ ElementInfoSeqClsOpt( "LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.ET_NONE, typeof(MULTILANGUAGE_LONG_NAME))]
+  		 [ ElementInfoSeqClsOpt( "LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME 
 	{ 
 		get 
@@ -142,7 +142,7 @@ namespace AR
   			m_LONG_NAME = value;
   		}
   	}
-  		 [ ElementInfoSeqClsOpt( "DESC", "http://autosar.org/schema/r4.0", XmlElementType.ET_NONE, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+  		 [ ElementInfoSeqClsOpt( "DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 	{ 
 		get 
@@ -160,7 +160,7 @@ namespace AR
   			m_DESC = value;
   		}
   	}
-  		 [ ElementInfoSeqClsOpt( "CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.ET_NONE, typeof(CATEGORY_STRING))]
+  		 [ ElementInfoSeqClsOpt( "CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY 
 	{ 
 		get 
@@ -178,7 +178,7 @@ namespace AR
   			m_CATEGORY = value;
   		}
   	}
-  		 [ ElementInfoSeqClsOpt( "ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.ET_NONE, typeof(ADMIN_DATA))]
+  		 [ ElementInfoSeqClsOpt( "ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA 
 	{ 
 		get 
@@ -196,7 +196,7 @@ namespace AR
   			m_ADMIN_DATA = value;
   		}
   	}
-  		 [ ElementInfoSeqClsOpt( "INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.ET_NONE, typeof(DOCUMENTATION_BLOCK))]
+  		 [ ElementInfoSeqClsOpt( "INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION 
 	{ 
 		get 
@@ -214,7 +214,7 @@ namespace AR
   			m_INTRODUCTION = value;
   		}
   	}
-  	public ANNOTATIONSFM ANNOTATIONS 
+  	public ANNOTATIONS ANNOTATIONS 
   	{ 
   		get 
   		{
@@ -265,7 +265,7 @@ namespace AR
   			m_USAGES = value;
   		}
   	}
-  		 [ ElementInfoSeqClsOpt( "VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.ET_NONE, typeof(VARIATION_POINT))]
+  		 [ ElementInfoSeqClsOpt( "VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT 
 	{ 
 		get 
@@ -423,7 +423,7 @@ namespace AR
 			 clone.m_ANNOTATIONS = null;
 				 if( m_ANNOTATIONS != null)
 			{
-			   clone.m_ANNOTATIONS = (ANNOTATIONSFM)m_ANNOTATIONS.Clone();
+			   clone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			}
 			
@@ -467,7 +467,7 @@ namespace AR
 			protected CATEGORY_STRING m_CATEGORY;
 			protected ADMIN_DATA m_ADMIN_DATA;
 			protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-			protected ANNOTATIONSFM m_ANNOTATIONS;
+			protected ANNOTATIONS m_ANNOTATIONS;
 			protected AUTOSAR_ENGINEERING_OBJECT m_ARTIFACT_DESCRIPTOR;
 			protected USAGES m_USAGES;
 			protected VARIATION_POINT m_VARIATION_POINT;

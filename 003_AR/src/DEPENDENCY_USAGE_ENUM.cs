@@ -1,6 +1,6 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 	
 	namespace AR
@@ -9,12 +9,12 @@ using AUTOSAR_00048Lib;
 		/// Element with text content plus the S and T attributes; the text is kept as a plain
 		/// string without a value check.
 		/// </summary>
-		[ XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ET_SEQUENCE, XmlObjectBase.XmlElementType.ET_NONE, "DEPENDENCY-USAGE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+		[ XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEPENDENCY-USAGE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DEPENDENCY_USAGE_ENUM : XmlCommonBase
 	{
 	
 			// Properties
-  		 [ AttributeInfoPrimitive("S","", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "",-1,-1,"","","","",-1,-1,-1,null)]
+  		 [ AttributeInfoPrimitive("S","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]
 	public string S 
 	{ 
 		get 
@@ -34,7 +34,7 @@ using AUTOSAR_00048Lib;
 			}
 		}
 	}
-  		 [ AttributeInfoPrimitive("T","", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+  		 [ AttributeInfoPrimitive("T","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 	public string T 
 	{ 
 		get 
@@ -58,7 +58,7 @@ using AUTOSAR_00048Lib;
 	}
 
 
-		 [ PrimitiveValueInfo( ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "",-1,-1,"","","","",-1,-1,-1)]
+		 [ PrimitiveValueInfo( ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1)]
 		public string  PrimitiveValue 
 		{ 
 			get 

@@ -1,6 +1,6 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -9,11 +9,11 @@ namespace AR
 	    /// Reference element: its text is a path and DEST names the target type; the class also
 	    /// implements IREF.
 	    /// </summary>
-	    [ XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ET_SEQUENCE, XmlObjectBase.XmlElementType.ET_NONE, "DEPENDENT-SOFTWARE-CLUSTER-DESIGN-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	    [ XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEPENDENT-SOFTWARE-CLUSTER-DESIGN-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class DEPENDENT_SOFTWARE_CLUSTER_DESIGN_REF : XmlCommonBase, IREF
     {
 		// Properties
-  		 [ AttributeInfoPrimitive("S","", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "",-1,-1,"","","","",-1,-1,-1,null)]
+  		 [ AttributeInfoPrimitive("S","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]
 	public string S 
 	{ 
 		get 
@@ -33,7 +33,7 @@ namespace AR
 			}
 		}
 	}
-  		 [ AttributeInfoPrimitive("T","", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+  		 [ AttributeInfoPrimitive("T","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 	public string T 
 	{ 
 		get 
@@ -58,7 +58,7 @@ namespace AR
   		 /// BASE must start with a letter, then letters, digits or underscores, at most 128
   		 /// characters, e.g. "Pkg_1".
   		 /// </summary>
-  		 [ AttributeInfoPrimitive("BASE","", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, @"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+  		 [ AttributeInfoPrimitive("BASE","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 	public string  base_ 
 	{ 
 		get 
@@ -80,7 +80,7 @@ namespace AR
 			}
 		}
 	}
-  		 [ AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "",-1,-1,"","","","",-1,-1,-1,null)]
+  		 [ AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]
 	public string  BLUEPRINT_VALUE 
 	{ 
 		get 
@@ -104,7 +104,7 @@ namespace AR
   		 /// INDEX accepts decimal with an optional plus sign, hex, binary or octal notation, e.g.
   		 /// "12", "+7", "0x1F", "0b101", "017"; a plain "0" matches the first branch.
   		 /// </summary>
-  		 [ AttributeInfoPrimitive("INDEX","", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+  		 [ AttributeInfoPrimitive("INDEX","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 	public string  INDEX 
 	{ 
 		get 
@@ -152,7 +152,7 @@ namespace AR
 		 /// The path is made of segments that start with a letter and run up to 128 characters,
 		 /// with an optional leading slash, e.g. "/Pkg/Cluster1" or "Cluster1".
 		 /// </summary>
-		 [ PrimitiveValueInfo( ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		 [ PrimitiveValueInfo( ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string  PrimitiveValue 
 		{ 
 			get 

@@ -1,6 +1,6 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 	
 namespace AR
@@ -9,7 +9,7 @@ namespace AR
 		    /// Container element that holds only a list of SOFTWARE-CLUSTER-DESIGN-DEPENDENCY
 		    /// children.
 		    /// </summary>
-		    [ XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ET_SEQUENCE, XmlObjectBase.XmlElementType.ET_NONE, "DEPENDS-ONS", "http://autosar.org/schema/r4.0", true, false, false)]
+		    [ XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEPENDS-ONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DEPENDS_ONS : XmlCommonBase
     
     {

@@ -6,7 +6,7 @@ namespace AR
 	/// Wrapper element holding only a list of blueprint references; unlike the single-reference
 	/// classes it implements no reference interface of its own.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Concrete, "DERIVED-FROM-BLUEPRINT-REFS", "http://autosar.org/schema/r4.0", true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DERIVED-FROM-BLUEPRINT-REFS", "http://autosar.org/schema/r4.0", true,false,false)]
 	public class DERIVED_FROM_BLUEPRINT_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{	
 		/// <summary>

@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Binds this class to the DERIVED-PORT-INTERFACE-REF element in the r4.0 namespace.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Concrete, "DERIVED-PORT-INTERFACE-REF", "http://autosar.org/schema/r4.0", true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DERIVED-PORT-INTERFACE-REF", "http://autosar.org/schema/r4.0", true,true,false)]
 	public class DERIVED_PORT_INTERFACE_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{	
 		/// <summary>
@@ -71,7 +71,7 @@ namespace AR
 		/// <summary>
         /// Mandatory Attribute S
         /// </summary>
-		[AttributeInfoPrimitive("S", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1L, -1L, "", "", "", "", -1L,-1L,-1L, null)]
+		[AttributeInfoPrimitive("S", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1L, -1L, "", "", "", "", -1L,-1L,-1L, null)]
 		public string S 
 		{
 			get{ return m_S;}
@@ -91,7 +91,7 @@ namespace AR
 		/// <summary>
         /// Mandatory Attribute T
         /// </summary>
-		[AttributeInfoPrimitive("T", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L,-1L,-1L, null)]
+		[AttributeInfoPrimitive("T", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L,-1L,-1L, null)]
 		public string T 
 		{
 			get{ return m_T;}
@@ -114,7 +114,7 @@ namespace AR
 		/// <summary>
         /// Mandatory Attribute base
         /// </summary>
-		[AttributeInfoPrimitive("BASE", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128, "", "", "", "", -1L,-1L,-1L, null)]
+		[AttributeInfoPrimitive("BASE", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128, "", "", "", "", -1L,-1L,-1L, null)]
 		public string base_ 
 		{
 			get{ return m_BASE;}
@@ -136,7 +136,7 @@ namespace AR
 		/// <summary>
         /// Mandatory Attribute BLUEPRINT-VALUE
         /// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, @"", -1L, -1L, "", "", "", "", -1L,-1L,-1L, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, @"", -1L, -1L, "", "", "", "", -1L,-1L,-1L, null)]
 		public string BLUEPRINT_VALUE 
 		{
 			get{ return m_BLUEPRINT_VALUE;}
@@ -155,7 +155,7 @@ namespace AR
 		/// <summary>
         /// Mandatory Attribute INDEX
         /// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L,-1L,-1L, null)]
+		[AttributeInfoPrimitive("INDEX", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L,-1L,-1L, null)]
 		public string INDEX 
 		{
 			get{ return m_INDEX;}
@@ -191,7 +191,7 @@ namespace AR
 		/// <summary>
         /// Mandatory Text Value
         /// </summary>
-		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue 
 		{
 			get{ return _primitiveValue;}

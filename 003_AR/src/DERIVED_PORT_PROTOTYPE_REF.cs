@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Exceptions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -12,7 +11,7 @@ namespace AR
 	/// and DEST go in attributes.
 	/// </summary>
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice,
-	XmlObjectBase.XmlElementType.NotOccurrenceSet, "DERIVED-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0",
+	XmlObjectBase.XmlElementType.Element, "DERIVED-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0",
 	true, true, false)]
 	public class DERIVED_PORT_PROTOTYPE_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
@@ -87,7 +86,7 @@ namespace AR
 		}
 
 		#region Properties
-		[AttributeInfoPrimitive("S","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("S","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  S { 
 			get { return m_S; } 
 			set {
@@ -104,7 +103,7 @@ namespace AR
 		/// T accepts a date alone, or a date followed by a time and either Z or a signed hh:mm
 		/// offset. A time with no zone suffix is rejected.
 		/// </summary>
-		[AttributeInfoPrimitive("T","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("T","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  T { 
 			get { return m_T; } 
 			set {
@@ -125,7 +124,7 @@ namespace AR
 		/// BASE must start with a letter, may contain only letters, digits and underscores, and may
 		/// be at most 128 characters long.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("BASE","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
 		public string  base_ { 
 			get { return m_BASE; } 
 			set {
@@ -139,7 +138,7 @@ namespace AR
 			} 
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  BLUEPRINT_VALUE { 
 			get { return m_BLUEPRINT_VALUE; } 
 			set {
@@ -156,7 +155,7 @@ namespace AR
 		/// INDEX accepts these forms: 0, decimal with an optional plus such as +12, hex such as
 		/// 0x1F, binary such as 0b101, or octal such as 017. A negative value such as -1 fails.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("INDEX","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  INDEX { 
 			get { return m_INDEX; } 
 			set {
@@ -187,7 +186,7 @@ namespace AR
 		/// characters, with an optional leading slash. /Pkg/Port and Pkg/Port pass, while Pkg//Port
 		/// and /1Pkg fail.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string PrimitiveValue { 
 			get { return _primitiveValue; } 
 			// Unlike the attribute setters, this one has no null branch, so the value always goes

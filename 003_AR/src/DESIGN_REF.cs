@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Exceptions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -10,7 +9,7 @@ namespace AR
 	/// Same layout as the other reference classes, but DEST is typed to process design kinds.
 	/// </summary>
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice,
-	XmlObjectBase.XmlElementType.NotOccurrenceSet, "DESIGN-REF", "http://autosar.org/schema/r4.0",
+	XmlObjectBase.XmlElementType.Element, "DESIGN-REF", "http://autosar.org/schema/r4.0",
 	true, true, false)]
 	public class DESIGN_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
@@ -85,7 +84,7 @@ namespace AR
 		}
 
 		#region Properties
-		[AttributeInfoPrimitive("S","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("S","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  S { 
 			get { return m_S; } 
 			set {
@@ -102,7 +101,7 @@ namespace AR
 		/// T is a date, optionally followed by a time that must end in Z or in a signed hh:mm
 		/// offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("T","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  T { 
 			get { return m_T; } 
 			set {
@@ -123,7 +122,7 @@ namespace AR
 		/// BASE is an identifier of at most 128 characters: a leading letter, then letters, digits
 		/// or underscores.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("BASE","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
 		public string  base_ { 
 			get { return m_BASE; } 
 			set {
@@ -137,7 +136,7 @@ namespace AR
 			} 
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  BLUEPRINT_VALUE { 
 			get { return m_BLUEPRINT_VALUE; } 
 			set {
@@ -154,7 +153,7 @@ namespace AR
 		/// INDEX may be plain 0, decimal like +7, hex like 0xFF, binary like 0b11, or octal like
 		/// 07. A sign other than plus is not accepted.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("INDEX","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  INDEX { 
 			get { return m_INDEX; } 
 			set {
@@ -184,7 +183,7 @@ namespace AR
 		/// Each path segment is 1 to 128 characters and starts with a letter. A leading slash is
 		/// optional, but an empty segment such as A//B is rejected.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string PrimitiveValue { 
 			get { return _primitiveValue; } 
 			set {

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Exceptions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -11,7 +10,7 @@ namespace AR
 	/// Pick this class by the target kind, not by the element name.
 	/// </summary>
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice,
-	XmlObjectBase.XmlElementType.NotOccurrenceSet, "DESIGN-REF", "http://autosar.org/schema/r4.0",
+	XmlObjectBase.XmlElementType.Element, "DESIGN-REF", "http://autosar.org/schema/r4.0",
 	true, true, false)]
 	public class DESIGN_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
@@ -85,7 +84,7 @@ namespace AR
 		}
 
 		#region Properties
-		[AttributeInfoPrimitive("S","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("S","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  S { 
 			get { return m_S; } 
 			set {
@@ -101,7 +100,7 @@ namespace AR
 		/// <summary>
 		/// T takes a date, optionally with a time that carries either Z or a signed hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("T","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  T { 
 			get { return m_T; } 
 			set {
@@ -122,7 +121,7 @@ namespace AR
 		/// BASE must begin with a letter, contain only letters, digits and underscores, and be no
 		/// longer than 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("BASE","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
 		public string  base_ { 
 			get { return m_BASE; } 
 			set {
@@ -136,7 +135,7 @@ namespace AR
 			} 
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  BLUEPRINT_VALUE { 
 			get { return m_BLUEPRINT_VALUE; } 
 			set {
@@ -153,7 +152,7 @@ namespace AR
 		/// INDEX accepts 0, decimal with an optional plus, hex with 0x, binary with 0b, or octal
 		/// with a leading 0. For example, +3, 0x1A, 0b10 and 012 all pass.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("INDEX","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  INDEX { 
 			get { return m_INDEX; } 
 			set {
@@ -184,7 +183,7 @@ namespace AR
 		/// 128 characters long. A leading slash marks an absolute path, and A/ with a trailing
 		/// slash fails.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string PrimitiveValue { 
 			get { return _primitiveValue; } 
 			set {

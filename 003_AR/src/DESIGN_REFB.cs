@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Exceptions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -12,7 +11,7 @@ namespace AR
 	/// apart.
 	/// </summary>
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice,
-	XmlObjectBase.XmlElementType.NotOccurrenceSet, "DESIGN-REF", "http://autosar.org/schema/r4.0",
+	XmlObjectBase.XmlElementType.Element, "DESIGN-REF", "http://autosar.org/schema/r4.0",
 	true, true, false)]
 	public class DESIGN_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
@@ -86,7 +85,7 @@ namespace AR
 		}
 
 		#region Properties
-		[AttributeInfoPrimitive("S","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("S","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  S { 
 			get { return m_S; } 
 			set {
@@ -102,7 +101,7 @@ namespace AR
 		/// <summary>
 		/// T is a date, with an optional time that must carry Z or a signed hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("T","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  T { 
 			get { return m_T; } 
 			set {
@@ -122,7 +121,7 @@ namespace AR
 		/// BASE is limited to 128 characters. It starts with a letter, followed by letters, digits
 		/// or underscores.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("BASE","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
 		public string  base_ { 
 			get { return m_BASE; } 
 			set {
@@ -136,7 +135,7 @@ namespace AR
 			} 
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  BLUEPRINT_VALUE { 
 			get { return m_BLUEPRINT_VALUE; } 
 			set {
@@ -153,7 +152,7 @@ namespace AR
 		/// INDEX takes 0, +5 or 5 in decimal, 0x2B in hex, 0b1 in binary, or 05 in octal. Anything
 		/// with a minus sign is refused.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("INDEX","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string  INDEX { 
 			get { return m_INDEX; } 
 			set {
@@ -183,7 +182,7 @@ namespace AR
 		/// The path is built from identifier segments of up to 128 characters, joined by single
 		/// slashes, with an optional leading slash. A/B and /A/B pass, while A/2B fails.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string PrimitiveValue { 
 			get { return _primitiveValue; } 
 			set {

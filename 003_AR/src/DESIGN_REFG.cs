@@ -14,7 +14,7 @@ namespace AR
 	/// COM_EVENT_GRANT_DESIGN__SUBTYPES_ENUM; another class maps the same element name with a
 	/// different DEST enum, so the class picked decides which DEST values parse.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DESIGN-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DESIGN-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class DESIGN_REFG : XmlCommonBase, IREF
 	{
 		#region Internal Variables
@@ -92,7 +92,7 @@ namespace AR
 
 		#region XmlAttribute -  Properties
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ctNCName, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -114,7 +114,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ctNCName, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -143,7 +143,7 @@ namespace AR
 		/// BASE must start with a letter, then letters, digits or underscores, at most 128
 		/// characters.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.ctNCName, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -166,7 +166,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.ctNCName, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -192,7 +192,7 @@ namespace AR
 		/// INDEX accepts decimal without a leading zero ("+12"), hex ("0x1F"), binary ("0b101") or
 		/// octal ("017"); "0" alone is decimal zero.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.ctNCName, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -235,7 +235,7 @@ namespace AR
 		/// The reference path: an optional leading slash, then slash-separated short names, each a
 		/// letter followed by up to 127 letters, digits or underscores, e.g. "/Pkg/Elem".
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.ctNCName, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -11,7 +11,7 @@ namespace AR
 	/// <summary>
 	/// Container element holding any number of DESIGN-REF children, each read as DESIGN_REFH.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DESIGN-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DESIGN-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DESIGN_REFS : XmlCommonBase
 	{
 		#region Internal Variables

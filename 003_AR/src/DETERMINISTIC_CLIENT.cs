@@ -16,7 +16,7 @@ namespace AR {
     /// scheduling behavior within AUTOSAR.
     /// 
     /// </summary>    
-    [XmlObjectInfo(LQTBaseClasses.XmlObjectBase.XmlElementGroupType.NoParent, LQTBaseClasses.XmlObjectBase.XmlElementType.NonArray, "DETERMINISTIC-CLIENT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(LQTBaseClasses.XmlObjectBase.XmlElementGroupType.Sequence, LQTBaseClasses.XmlObjectBase.XmlElementType.Element, "DETERMINISTIC-CLIENT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DETERMINISTIC_CLIENT : AUTOSAR_00048Lib.XmlCommonBase {
 
 
@@ -87,7 +87,7 @@ namespace AR {
             // the declared field type, so a clone of the wrong type would throw
             // InvalidCastException.
             if (m_SHORT_NAME_FRAGMENTS != null) {
-                oClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYU)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                oClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
             if (m_LONG_NAME != null) {
                 oClone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
@@ -132,7 +132,7 @@ namespace AR {
         /// Unrestricted string attribute: the pattern argument is empty, so the setter only applies
         /// whitespace preservation.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string S {
             get {
@@ -156,7 +156,7 @@ namespace AR {
         /// Pattern accepts a date of four-digit year, two-digit month and day, optionally followed
         /// by "T", hh:mm:ss and either "Z" or a signed hh:mm offset.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string T {
             get {
@@ -178,7 +178,7 @@ namespace AR {
         protected string m_UUID;
 
 
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string UUID {
             get {
@@ -203,7 +203,7 @@ namespace AR {
         /// human user.
         /// 
         /// </summary>        
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.NonArray, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 
         public IDENTIFIER SHORT_NAME {
             get {
@@ -220,10 +220,10 @@ namespace AR {
             }
         }
 
-        protected SHORT_NAME_FRAGMENTSYU m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 
-        public SHORT_NAME_FRAGMENTSYU SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return m_SHORT_NAME_FRAGMENTS;
             }
@@ -246,7 +246,7 @@ namespace AR {
         /// for presentation to a human user. It may for example be used for ECU
         /// extracts and system descriptions.
         /// </summary>        
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.NonArray, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
@@ -272,7 +272,7 @@ namespace AR {
         /// extracts and system descriptions.
         /// 
         /// </summary>        
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.NonArray, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
@@ -296,7 +296,7 @@ namespace AR {
         /// The category mechanism allows associating additional rules for
         /// consistency checks with such element.
         /// </summary>        
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.NonArray, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 
         public CATEGORY_STRING CATEGORY {
             get {
@@ -318,7 +318,7 @@ namespace AR {
         /// This represents the formalized administrative meta information for this
         /// Identfiable instance.
         /// </summary>        
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.NonArray, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 
         public ADMIN_DATA ADMIN_DATA {
             get {
@@ -337,7 +337,7 @@ namespace AR {
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.NonArray, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {
@@ -377,7 +377,7 @@ namespace AR {
         protected VARIATION_POINT m_VARIATION_POINT;
 
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.NonArray, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LQTBaseClasses.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 
         public VARIATION_POINT VARIATION_POINT {
             get {

@@ -17,7 +17,7 @@ namespace AR {
     /// Tags:atp.Splitkey=blueprintRef|destination|blueprintIndex
     /// 
     /// </summary>    
-    [XmlObjectInfo(LQTBaseClasses.XmlObjectBase.XmlElementGroupType.NoParent, LQTBaseClasses.XmlObjectBase.XmlElementType.NonArray, "DETERMINISTIC-CLIENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(LQTBaseClasses.XmlObjectBase.XmlElementGroupType.Sequence, LQTBaseClasses.XmlObjectBase.XmlElementType.Element, "DETERMINISTIC-CLIENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class DETERMINISTIC_CLIENT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF {
 
 
@@ -78,7 +78,7 @@ namespace AR {
         protected string m_S;
 
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string S {
             get {
@@ -97,7 +97,7 @@ namespace AR {
         protected string m_T;
 
 
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string T {
             get {
@@ -121,7 +121,7 @@ namespace AR {
         /// BASE must start with a letter, followed by letters, digits or underscores, e.g.
         /// "Base_1". The 128 in the attribute caps its length.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*" , -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*" , -1, 128, "", "", "", "", -1, -1, -1, null)]
 
         public string base_ {
             get {
@@ -143,7 +143,7 @@ namespace AR {
         protected string m_BLUEPRINT_VALUE;
 
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string BLUEPRINT_VALUE {
             get {
@@ -166,7 +166,7 @@ namespace AR {
         /// INDEX accepts decimal with optional "+" ("12", "+12"), hex ("0x1F"), binary ("0b101") or
         /// octal with a leading zero ("017"). A lone "0" is decimal.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string INDEX {
             get {
@@ -207,7 +207,7 @@ namespace AR {
         /// 
         /// </summary>        
 
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue {
             get {
                 return _primitiveValue;

@@ -16,7 +16,7 @@ namespace AR {
     /// only one element is allowed.
     /// 
     /// </summary>    
-    [XmlObjectInfo(LQTBaseClasses.XmlObjectBase.XmlElementGroupType.NoParent, LQTBaseClasses.XmlObjectBase.XmlElementType.NonArray, "DETERMINISTIC-CLIENT-RESOURCE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(LQTBaseClasses.XmlObjectBase.XmlElementGroupType.Sequence, LQTBaseClasses.XmlObjectBase.XmlElementType.Element, "DETERMINISTIC-CLIENT-RESOURCE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DETERMINISTIC_CLIENT_RESOURCE : AUTOSAR_00048Lib.XmlCommonBase {
 
 
@@ -83,7 +83,7 @@ namespace AR {
         protected string m_S;
 
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string S {
             get {
@@ -102,7 +102,7 @@ namespace AR {
         protected string m_T;
 
 
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LQTBaseClasses.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string T {
             get {

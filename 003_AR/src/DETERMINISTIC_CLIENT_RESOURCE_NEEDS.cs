@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime;
 
 namespace AR
 {
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.All_I, "DETERMINISTIC-CLIENT-RESOURCE-NEEDS", "http://autosar.org/schema/r4.0",true,false,false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DETERMINISTIC-CLIENT-RESOURCE-NEEDS", "http://autosar.org/schema/r4.0",true,false,false)]
 public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 {
 	protected string m_S;
@@ -16,7 +16,7 @@ public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 	protected global::AR.CATEGORY_STRING m_CATEGORY;
 	protected global::AR.ADMIN_DATA m_ADMIN_DATA;
 	protected global::AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-	protected global::AR.ANNOTATIONSDP m_ANNOTATIONS;
+	protected global::AR.ANNOTATIONS m_ANNOTATIONS;
 	protected global::AR.string_ m_HARDWARE_PLATFORM;
 	protected global::AR.DETERMINISTIC_CLIENT_RESOURCE m_INIT_RESOURCE;
 	protected global::AR.DETERMINISTIC_CLIENT_RESOURCE m_RUN_RESOURCE;
@@ -122,7 +122,7 @@ public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 		ret.m_ANNOTATIONS = null;
 		if(m_ANNOTATIONS != null)
 		{
-			ret.m_ANNOTATIONS = (global::AR.ANNOTATIONSDP) m_ANNOTATIONS.Clone();
+			ret.m_ANNOTATIONS = (global::AR.ANNOTATIONS) m_ANNOTATIONS.Clone();
 		}
 
 		ret.m_HARDWARE_PLATFORM = null;
@@ -155,7 +155,7 @@ public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Optional attribute kept exactly as given, with whitespace preserved.
 	/// </summary>
-	[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve)]
+	[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 	public string S
 	{
 		get { return m_S; }
@@ -175,7 +175,7 @@ public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 	/// T must match a date such as 2020-01-31, with an optional time and zone such as T08:15:00Z or
 	/// T08:15:00+02:00; a null value skips the check and clears the attribute.
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
+	[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
 	public string T
 	{
 		get { return m_T; }
@@ -196,7 +196,7 @@ public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 
-	[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve)]
+	[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 	public string UUID
 	{
 		get { return m_UUID; }
@@ -212,7 +212,7 @@ public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.IDENTIFIER), false)]
+	[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
 	public global::AR.IDENTIFIER SHORT_NAME
 	{
 		get{ return m_SHORT_NAME; }
@@ -247,7 +247,7 @@ public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
 	public global::AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get{ return m_LONG_NAME; }
@@ -266,7 +266,7 @@ public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get{ return m_DESC; }
@@ -285,7 +285,7 @@ public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.CATEGORY_STRING))]
+	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
 	public global::AR.CATEGORY_STRING CATEGORY
 	{
 		get{ return m_CATEGORY; }
@@ -304,7 +304,7 @@ public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.ADMIN_DATA))]
+	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
 	public global::AR.ADMIN_DATA ADMIN_DATA
 	{
 		get{ return m_ADMIN_DATA; }
@@ -323,7 +323,7 @@ public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
 	public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get{ return m_INTRODUCTION; }
@@ -342,7 +342,7 @@ public class DETERMINISTIC_CLIENT_RESOURCE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 
-	public global::AR.ANNOTATIONSDP ANNOTATIONS
+	public global::AR.ANNOTATIONS ANNOTATIONS
 	{
 		get{ return m_ANNOTATIONS; }
 

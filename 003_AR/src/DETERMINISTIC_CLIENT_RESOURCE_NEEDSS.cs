@@ -2,7 +2,7 @@ using LiquidTechnologies.Runtime;
 
 namespace AR
 {
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.All_I, "DETERMINISTIC-CLIENT-RESOURCE-NEEDSS", "http://autosar.org/schema/r4.0",true,false,false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DETERMINISTIC-CLIENT-RESOURCE-NEEDSS", "http://autosar.org/schema/r4.0",true,false,false)]
 public class DETERMINISTIC_CLIENT_RESOURCE_NEEDSS: AUTOSAR_00048Lib.XmlCommonBase
 {
 	protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.DETERMINISTIC_CLIENT_RESOURCE_NEEDS> m_DETERMINISTIC_CLIENT_RESOURCE_NEEDS;

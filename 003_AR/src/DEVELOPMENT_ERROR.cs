@@ -3,20 +3,20 @@ using LiquidTechnologies.Runtime;
 
 namespace AR
 {
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.All_I, "DEVELOPMENT-ERROR", "http://autosar.org/schema/r4.0",true,false,false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DEVELOPMENT-ERROR", "http://autosar.org/schema/r4.0",true,false,false)]
 public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 {
 	protected string m_S;
 	protected string m_T;
 	protected string m_UUID;
 	protected global::AR.IDENTIFIER m_SHORT_NAME;
-	protected global::AR.SHORT_NAME_FRAGMENTSQO m_SHORT_NAME_FRAGMENTS;
+	protected global::AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected global::AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 	protected global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 	protected global::AR.CATEGORY_STRING m_CATEGORY;
 	protected global::AR.ADMIN_DATA m_ADMIN_DATA;
 	protected global::AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-	protected global::AR.ANNOTATIONSPV m_ANNOTATIONS;
+	protected global::AR.ANNOTATIONS m_ANNOTATIONS;
 	protected global::AR.POSITIVE_INTEGER m_ID;
 	protected global::AR.VARIATION_POINT m_VARIATION_POINT;
 
@@ -81,7 +81,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		ret.m_SHORT_NAME_FRAGMENTS = null;
 		if(m_SHORT_NAME_FRAGMENTS != null)
 		{
-			ret.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTSQO) m_SHORT_NAME_FRAGMENTS.Clone();
+			ret.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 
 		ret.m_LONG_NAME = null;
@@ -117,7 +117,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		ret.m_ANNOTATIONS = null;
 		if(m_ANNOTATIONS != null)
 		{
-			ret.m_ANNOTATIONS = (global::AR.ANNOTATIONSPV) m_ANNOTATIONS.Clone();
+			ret.m_ANNOTATIONS = (global::AR.ANNOTATIONS) m_ANNOTATIONS.Clone();
 		}
 
 		ret.m_ID = null;
@@ -141,7 +141,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 
 	protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } } 
 
-	[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve)]
+	[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 	public string S
 	{
 		get { return m_S; }
@@ -161,7 +161,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 	/// T takes a date like 2020-01-31, optionally with a time and a zone such as T08:15:00Z; null
 	/// clears it without being checked.
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
+	[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
 	public string T
 	{
 		get { return m_T; }
@@ -181,7 +181,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 
-	[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve)]
+	[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 	public string UUID
 	{
 		get { return m_UUID; }
@@ -197,7 +197,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.IDENTIFIER), false)]
+	[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
 	public global::AR.IDENTIFIER SHORT_NAME
 	{
 		get{ return m_SHORT_NAME; }
@@ -212,7 +212,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 
-	public global::AR.SHORT_NAME_FRAGMENTSQO SHORT_NAME_FRAGMENTS
+	public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get{ return m_SHORT_NAME_FRAGMENTS; }
 
@@ -232,7 +232,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
 	public global::AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get{ return m_LONG_NAME; }
@@ -251,7 +251,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get{ return m_DESC; }
@@ -270,7 +270,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.CATEGORY_STRING))]
+	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
 	public global::AR.CATEGORY_STRING CATEGORY
 	{
 		get{ return m_CATEGORY; }
@@ -289,7 +289,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.ADMIN_DATA))]
+	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
 	public global::AR.ADMIN_DATA ADMIN_DATA
 	{
 		get{ return m_ADMIN_DATA; }
@@ -308,7 +308,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
 	public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get{ return m_INTRODUCTION; }
@@ -327,7 +327,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 
-	public global::AR.ANNOTATIONSPV ANNOTATIONS
+	public global::AR.ANNOTATIONS ANNOTATIONS
 	{
 		get{ return m_ANNOTATIONS; }
 
@@ -369,7 +369,7 @@ public class DEVELOPMENT_ERROR: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Optional; null removes the variation point from output.
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.All_I, typeof(global::AR.VARIATION_POINT))]
+	[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.VARIATION_POINT))]
 	public global::AR.VARIATION_POINT VARIATION_POINT
 	{
 		get{ return m_VARIATION_POINT; }

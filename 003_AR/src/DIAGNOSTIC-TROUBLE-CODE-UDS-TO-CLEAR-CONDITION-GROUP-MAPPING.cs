@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 
 namespace AR
@@ -25,7 +24,7 @@ namespace AR
 		protected CATEGORY_STRING	m_CATEGORY;
 		protected ADMIN_DATA	m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK	m_INTRODUCTION;
-		protected ANNOTATIONSHV	m_ANNOTATIONS;
+		protected ANNOTATIONS	m_ANNOTATIONS;
 		protected VARIATION_POINT	m_VARIATION_POINT;
 		protected CLEAR_CONDITION_GROUP_REF	m_CLEAR_CONDITION_GROUP_REF;
 		protected TROUBLE_CODE_UDS_REFA	m_TROUBLE_CODE_UDS_REF;
@@ -130,7 +129,7 @@ namespace AR
 			newObject.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				newObject.m_ANNOTATIONS = (ANNOTATIONSHV)m_ANNOTATIONS.Clone();
+				newObject.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			newObject.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
@@ -363,7 +362,7 @@ namespace AR
 				m_INTRODUCTION = value;
 			}
 		}
-		public ANNOTATIONSHV ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 
 namespace AR
@@ -18,7 +17,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER	m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSFG	m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME	m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH	m_DESC;
 		protected CATEGORY_STRING	m_CATEGORY;
@@ -96,7 +95,7 @@ namespace AR
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFG)m_SHORT_NAME_FRAGMENTS.Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			newObject.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -243,7 +242,7 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
-		public SHORT_NAME_FRAGMENTSFG SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

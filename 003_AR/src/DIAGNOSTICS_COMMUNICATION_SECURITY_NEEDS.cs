@@ -5,21 +5,21 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {
     ///<summary> Specifies the requirements of a DIAGNOSTICS COMMUNICATION SECURITY NEEDS. </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Empty, "DIAGNOSTICS-COMMUNICATION-SECURITY-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTICS-COMMUNICATION-SECURITY-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTICS_COMMUNICATION_SECURITY_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S = null;
         protected string m_T = null;
         protected string m_UUID = null;
         protected IDENTIFIER m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
-        protected SHORT_NAME_FRAGMENTSKB m_SHORT_NAME_FRAGMENTS = null;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
         protected CATEGORY_STRING m_CATEGORY = null;
         protected ADMIN_DATA m_ADMIN_DATA = null;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-        protected ANNOTATIONSKQ m_ANNOTATIONS = null;
-        protected AUDIENCESG m_AUDIENCES = null;
+        protected ANNOTATIONS m_ANNOTATIONS = null;
+        protected AUDIENCES m_AUDIENCES = null;
         protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT = null;
         protected POSITIVE_INTEGER m_SECURITY_ACCESS_LEVEL = null;
 
@@ -92,7 +92,7 @@ public override Object Clone()
  // cloned and cast back to its own type.
  obj.m_SHORT_NAME_FRAGMENTS = null;
  if (null != m_SHORT_NAME_FRAGMENTS)
-  obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSKB)(m_SHORT_NAME_FRAGMENTS.Clone());
+  obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone());
  obj.m_LONG_NAME = null;
  if (null != m_LONG_NAME)
   obj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)(m_LONG_NAME.Clone());
@@ -110,10 +110,10 @@ public override Object Clone()
   obj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)(m_INTRODUCTION.Clone());
  obj.m_ANNOTATIONS = null;
  if (null != m_ANNOTATIONS)
-  obj.m_ANNOTATIONS = (ANNOTATIONSKQ)(m_ANNOTATIONS.Clone());
+  obj.m_ANNOTATIONS = (ANNOTATIONS)(m_ANNOTATIONS.Clone());
  obj.m_AUDIENCES = null;
  if (null != m_AUDIENCES)
-  obj.m_AUDIENCES = (AUDIENCESG)(m_AUDIENCES.Clone());
+  obj.m_AUDIENCES = (AUDIENCES)(m_AUDIENCES.Clone());
  obj.m_DIAG_REQUIREMENT = null;
  if (null != m_DIAG_REQUIREMENT)
   obj.m_DIAG_REQUIREMENT = (DIAG_REQUIREMENT_ID_STRING)(m_DIAG_REQUIREMENT.Clone());
@@ -135,7 +135,7 @@ public override Object Clone()
         /// Gets or sets 'S' from the specified String.
         /// This is an attribute in the XML.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string S 
         {
             get { return m_S; }
@@ -156,7 +156,7 @@ public override Object Clone()
         /// Gets or sets 'T' from the specified String.
         /// This is an attribute in the XML.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T 
         {
             get { return m_T; }
@@ -182,7 +182,7 @@ public override Object Clone()
         /// Gets or sets 'UUID' from the specified String.
         /// This is an attribute in the XML.
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string UUID 
         {
             get { return m_UUID; }
@@ -201,7 +201,7 @@ public override Object Clone()
 
 
         ///<summary> Short name of the object. </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -221,7 +221,7 @@ public override Object Clone()
         }
 
         ///<summary> Provides an XML substitution construct that can be used to express short names in several variations at once. </summary>
-        public SHORT_NAME_FRAGMENTSKB SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set 
@@ -236,7 +236,7 @@ public override Object Clone()
         }
 
         ///<summary> Long name of the object as a multi-language text. NOTE: Not every language supports long names, so in extreme cases it might be NULL even if it is declared as being mandatory. </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -249,7 +249,7 @@ public override Object Clone()
         }
 
         ///<summary> Description of the object. It contains a first paragraph, which serves as a headline. </summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -262,7 +262,7 @@ public override Object Clone()
         }
 
         ///<summary> This category is a single line tag to characterize the object. No formatting is allowed. Example categories for timing descriptions include "MST", "NEL", "PHF", etc. The exact semantics must be defined by the respective document. NOTE: Can be typed tags, eg "CALCULATION_METHOD", "PROCESSING_CONDITIONS", "PORT_INTERFACE_ADMINISTRATION", "APPLICATION_UCMAPPING" </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -275,7 +275,7 @@ public override Object Clone()
         }
 
         ///<summary> Shall be only used at top-level elements in the Document </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -288,7 +288,7 @@ public override Object Clone()
         }
 
         ///<summary> Introduction of the element in documenation and all generated documents within the context of this element </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -300,7 +300,7 @@ public override Object Clone()
             }
         }
 
-        public ANNOTATIONSKQ ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set 
@@ -311,7 +311,7 @@ public override Object Clone()
             }
         }
 
-        public AUDIENCESG AUDIENCES
+        public AUDIENCES AUDIENCES
         {
             get { return m_AUDIENCES; }
             set 

@@ -9,7 +9,7 @@ namespace AR
     /// <remarks>
     ///Namespace: http://autosar.org/schema/r4.0
     /// </remarks>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexType, "DIAGNOSTIC-ACCESS-PERMISSION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-ACCESS-PERMISSION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_ACCESS_PERMISSION : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -89,7 +89,7 @@ namespace AR
             ret.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSDB) this.m_SHORT_NAME_FRAGMENTS.Clone();
+                ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
             ret.m_LONG_NAME = null;
             if (this.m_LONG_NAME != null)
@@ -119,7 +119,7 @@ namespace AR
             ret.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
             {
-                ret.m_ANNOTATIONS = (ANNOTATIONSDV) this.m_ANNOTATIONS.Clone();
+                ret.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
             }
             ret.m_VARIATION_POINT = null;
             if (this.m_VARIATION_POINT != null)
@@ -158,7 +158,7 @@ namespace AR
         /// <summary>
         /// Optional string attribute S. Whitespace is kept as given and there is no pattern check.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -185,7 +185,7 @@ namespace AR
         /// The pattern requires a date of four, two and two digits joined by hyphens. An optional
         /// time may follow: "T", then hh:mm:ss, ending in "Z" or a signed hh:mm offset.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -214,7 +214,7 @@ namespace AR
         /// <summary>
         /// Optional UUID attribute, stored as given. Its format is not checked.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -238,7 +238,7 @@ namespace AR
         /// <summary>
         /// The final false argument and the Mnd marker make SHORT-NAME mandatory in the sequence.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -260,9 +260,9 @@ namespace AR
             }
         }
         
-        protected SHORT_NAME_FRAGMENTSDB m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
-        public SHORT_NAME_FRAGMENTSDB SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -285,7 +285,7 @@ namespace AR
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -308,7 +308,7 @@ namespace AR
         
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -329,7 +329,7 @@ namespace AR
         
         protected CATEGORY_STRING m_CATEGORY;
         
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -350,7 +350,7 @@ namespace AR
         
         protected ADMIN_DATA m_ADMIN_DATA;
         
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -371,7 +371,7 @@ namespace AR
         
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -390,9 +390,9 @@ namespace AR
             }
         }
         
-        protected ANNOTATIONSDV m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         
-        public ANNOTATIONSDV ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -412,7 +412,7 @@ namespace AR
         
         protected VARIATION_POINT m_VARIATION_POINT;
         
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -9,7 +9,7 @@ namespace AR
     /// <remarks>
     ///Namespace: http://autosar.org/schema/r4.0
     /// </remarks>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexType, "DIAGNOSTIC-ACCESS-PERMISSION-VALIDITY-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-ACCESS-PERMISSION-VALIDITY-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM : AUTOSAR_00048Lib.XmlCommonBase
     {
         public DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM()
@@ -68,7 +68,7 @@ namespace AR
         
         protected string m_S;
         
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -92,7 +92,7 @@ namespace AR
         /// <summary>
         /// T uses the same date and optional time pattern as in DIAGNOSTIC_ACCESS_PERMISSION.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -120,7 +120,7 @@ namespace AR
         /// This is the element's text content. It is kept verbatim under the Preserve rule and is
         /// not checked against any pattern or length.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

@@ -8,7 +8,7 @@ namespace AR
     /// <remarks>
     ///Namespace: http://autosar.org/schema/r4.0
     /// </remarks>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexType, "DIAGNOSTIC-ADDRESSS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-ADDRESSS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_ADDRESSS : AUTOSAR_00048Lib.XmlCommonBase
     {
         public DIAGNOSTIC_ADDRESSS()

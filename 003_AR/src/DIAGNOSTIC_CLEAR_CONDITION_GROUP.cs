@@ -6,7 +6,7 @@ namespace AR
 /// Diagnostic Clear Condition Group is used to group clear Condition.
 /// Tags: atp.Status=candidate
 /// </summary>
-[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-CLEAR-CONDITION-GROUP", "http://autosar.org/schema/r4.0", isRedefine: true, isUnbounded : false, isAbstract : false )]
+[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CLEAR-CONDITION-GROUP", "http://autosar.org/schema/r4.0", true, false, false )]
 public class DIAGNOSTIC_CLEAR_CONDITION_GROUP: AUTOSAR_00048Lib.XmlCommonBase
 {
 	
@@ -139,7 +139,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 		get { return "http://autosar.org/schema/r4.0"; }
 	}
 	
-	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true,  global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true,  global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public  string S
 	{
 	get
@@ -162,7 +162,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 	/// T must match a date, optionally followed by a time that ends in Z or a signed offset, e.g.
 	/// "2020-01-31" or "2020-01-31T08:00:00+01:00".
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true,  global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true,  global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public  string T
 	{
 	get
@@ -182,7 +182,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 		m_T = value;
 	}
 	}
-	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true,  global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true,  global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public  string UUID
 	{
 	get
@@ -203,7 +203,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 	/// <summary>
 	/// SHORT-NAME is mandatory in the sequence; null is rejected by the setter.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false )]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false )]
 	public IDENTIFIER SHORT_NAME
 	{
 		get { return m_SHORT_NAME; }
@@ -220,7 +220,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			m_SHORT_NAME = value; }
 	}
 	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", typeof(SHORT_NAME_FRAGMENTSUL))]
-	[global::LiquidTechnologies.Runtime.ElementInfoAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", typeof(SHORT_NAME_FRAGMENTSUL),false)]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", typeof(SHORT_NAME_FRAGMENTSUL),false)]
 	public SHORT_NAME_FRAGMENTSUL SHORT_NAME_FRAGMENTS
 	{
 		get { return m_SHORT_NAME_FRAGMENTS; }
@@ -236,7 +236,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			m_SHORT_NAME_FRAGMENTS = value; 
 		}
 	}
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get { return m_LONG_NAME; }
@@ -250,7 +250,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			SetElementName(value, "LONG-NAME");
 			m_LONG_NAME = value; }
 	}
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get { return m_DESC; }
@@ -264,7 +264,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			SetElementName(value, "DESC");
 			m_DESC = value; }
 	}
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 		get { return m_CATEGORY; }
@@ -278,7 +278,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			SetElementName(value, "CATEGORY");
 			m_CATEGORY = value; }
 	}
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		get { return m_ADMIN_DATA; }
@@ -292,7 +292,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			SetElementName(value, "ADMIN-DATA");
 			m_ADMIN_DATA = value; }
 	}
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get { return m_INTRODUCTION; }
@@ -306,7 +306,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			SetElementName(value, "INTRODUCTION");
 			m_INTRODUCTION = value; }
 	}
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(ANNOTATIONSTM))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSTM))]
 	public ANNOTATIONSTM ANNOTATIONS
 	{
 		get { return m_ANNOTATIONS; }
@@ -320,7 +320,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			SetElementName(value, "ANNOTATIONS");
 			m_ANNOTATIONS = value; }
 	}
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 		get { return m_VARIATION_POINT; }
@@ -338,8 +338,8 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 	/// The second attribute marks this element differently from SHORT-NAME-FRAGMENTS (true rather
 	/// than false), though both are optional children.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CLEAR-CONDITION-REFS", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(CLEAR_CONDITION_REFS))]
-	[global::LiquidTechnologies.Runtime.ElementInfoAttribute("CLEAR-CONDITION-REFS", "http://autosar.org/schema/r4.0", typeof(CLEAR_CONDITION_REFS),true)]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CLEAR-CONDITION-REFS", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CLEAR_CONDITION_REFS))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CLEAR-CONDITION-REFS", "http://autosar.org/schema/r4.0", typeof(CLEAR_CONDITION_REFS),true)]
 	public CLEAR_CONDITION_REFS CLEAR_CONDITION_REFS
 	{
 		get { return m_CLEAR_CONDITION_REFS; }

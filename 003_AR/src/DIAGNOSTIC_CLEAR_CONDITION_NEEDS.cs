@@ -6,7 +6,7 @@ namespace AR
 /// Diagnostic Clear Condition Needs are used to model Clear Condition requirements.
 /// Tags: atp.Status=draft atp.recommendedPackage=DiagnosticClearConditionGroups
 /// </summary>
-[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-CLEAR-CONDITION-NEEDS", "http://autosar.org/schema/r4.0", isRedefine: true, isUnbounded : false, isAbstract : false )]
+[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CLEAR-CONDITION-NEEDS", "http://autosar.org/schema/r4.0", true, false, false )]
 public class DIAGNOSTIC_CLEAR_CONDITION_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 {
 	
@@ -41,7 +41,7 @@ public class DIAGNOSTIC_CLEAR_CONDITION_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 	protected ADMIN_DATA m_ADMIN_DATA;
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 	protected ANNOTATIONSVG m_ANNOTATIONS;
-	protected AUDIENCESN m_AUDIENCES;
+	protected AUDIENCES m_AUDIENCES;
 	protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
 	protected POSITIVE_INTEGER m_SECURITY_ACCESS_LEVEL;
 	
@@ -125,7 +125,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 		newObj.m_AUDIENCES = null;
 		if (m_AUDIENCES != null)
 		{
-			newObj.m_AUDIENCES = (AUDIENCESN)m_AUDIENCES.Clone();
+			newObj.m_AUDIENCES = (AUDIENCES)m_AUDIENCES.Clone();
 		}
 		newObj.m_DIAG_REQUIREMENT = null;
 		if (m_DIAG_REQUIREMENT != null)
@@ -146,7 +146,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 		get { return "http://autosar.org/schema/r4.0"; }
 	}
 	
-	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true,  global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true,  global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public  string S
 	{
 	get
@@ -168,7 +168,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 	/// T accepts a date with an optional time and zone, e.g. "2021-06-15T12:30:00Z"; any other form
 	/// fails CheckAttributeRestriction.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true,  global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true,  global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public  string T
 	{
 	get
@@ -187,7 +187,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 		m_T = value;
 	}
 	}
-	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true,  global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true,  global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public  string UUID
 	{
 	get
@@ -208,7 +208,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 	/// <summary>
 	/// SHORT-NAME is the one mandatory child element of this type.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false )]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false )]
 	public IDENTIFIER SHORT_NAME
 	{
 		get { return m_SHORT_NAME; }
@@ -225,7 +225,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			m_SHORT_NAME = value; }
 	}
 	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", typeof(SHORT_NAME_FRAGMENTSWG))]
-	[global::LiquidTechnologies.Runtime.ElementInfoAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", typeof(SHORT_NAME_FRAGMENTSWG),false)]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", typeof(SHORT_NAME_FRAGMENTSWG),false)]
 	public SHORT_NAME_FRAGMENTSWG SHORT_NAME_FRAGMENTS
 	{
 		get { return m_SHORT_NAME_FRAGMENTS; }
@@ -239,7 +239,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			m_SHORT_NAME_FRAGMENTS = value; 
 		}
 	}
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get { return m_LONG_NAME; }
@@ -253,7 +253,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			SetElementName(value, "LONG-NAME");
 			m_LONG_NAME = value; }
 	}
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get { return m_DESC; }
@@ -267,7 +267,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			SetElementName(value, "DESC");
 			m_DESC = value; }
 	}
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 		get { return m_CATEGORY; }
@@ -281,7 +281,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			SetElementName(value, "CATEGORY");
 			m_CATEGORY = value; }
 	}
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		get { return m_ADMIN_DATA; }
@@ -295,7 +295,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			SetElementName(value, "ADMIN-DATA");
 			m_ADMIN_DATA = value; }
 	}
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get { return m_INTRODUCTION; }
@@ -313,8 +313,8 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 	/// ANNOTATIONS here uses ANNOTATIONSVG, not the ANNOTATIONSTM type used by the group class, so
 	/// annotation objects cannot be assigned across the two classes.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(ANNOTATIONSVG))]
-	[global::LiquidTechnologies.Runtime.ElementInfoAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", typeof(ANNOTATIONSVG),true)]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSVG))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", typeof(ANNOTATIONSVG),true)]
 	public ANNOTATIONSVG ANNOTATIONS
 	{
 		get { return m_ANNOTATIONS; }
@@ -331,9 +331,9 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 	/// <summary>
 	/// Optional; assigning null drops the whole AUDIENCES element rather than leaving it empty.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("AUDIENCES", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUDIENCESN))]
-	[global::LiquidTechnologies.Runtime.ElementInfoAttribute("AUDIENCES", "http://autosar.org/schema/r4.0", typeof(AUDIENCESN),true)]
-	public AUDIENCESN AUDIENCES
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("AUDIENCES", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AUDIENCES))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("AUDIENCES", "http://autosar.org/schema/r4.0", typeof(AUDIENCES),true)]
+	public AUDIENCES AUDIENCES
 	{
 		get { return m_AUDIENCES; }
 		set { 
@@ -349,8 +349,8 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 	/// <summary>
 	/// Optional requirement identifier; null omits the DIAG-REQUIREMENT element.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(DIAG_REQUIREMENT_ID_STRING))]
-	[global::LiquidTechnologies.Runtime.ElementInfoAttribute("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", typeof(DIAG_REQUIREMENT_ID_STRING),true)]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DIAG_REQUIREMENT_ID_STRING))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", typeof(DIAG_REQUIREMENT_ID_STRING),true)]
 	public DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT
 	{
 		get { return m_DIAG_REQUIREMENT; }
@@ -368,8 +368,8 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 	/// Optional element of type POSITIVE_INTEGER; the value rule belongs to that type, and this
 	/// setter checks only for null.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(POSITIVE_INTEGER))]
-	[global::LiquidTechnologies.Runtime.ElementInfoAttribute("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", typeof(POSITIVE_INTEGER),true)]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", typeof(POSITIVE_INTEGER),true)]
 	public POSITIVE_INTEGER SECURITY_ACCESS_LEVEL
 	{
 		get { return m_SECURITY_ACCESS_LEVEL; }

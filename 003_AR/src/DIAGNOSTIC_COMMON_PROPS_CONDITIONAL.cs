@@ -7,7 +7,7 @@ namespace AR
    /// DIAGNOSTIC-COMMON-PROPS-CONDITIONAL element in the r4.0 namespace. Every field starts as
    /// null, and a null field is simply absent, so each element here is optional.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "DIAGNOSTIC-COMMON-PROPS-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)] public class DIAGNOSTIC_COMMON_PROPS_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-COMMON-PROPS-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)] public class DIAGNOSTIC_COMMON_PROPS_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase
    {
     #region local variable
     protected string m_S;	// attribute
@@ -415,7 +415,7 @@ namespace AR
 		}
 	}
 	///<Summary>Element VARIATION_POINT</Summary>
-	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]public VARIATION_POINT VARIATION_POINT {
+	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]public VARIATION_POINT VARIATION_POINT {
 		get {return m_VARIATION_POINT;}
 		set {
 			if (value == null) { m_VARIATION_POINT = value; return; }

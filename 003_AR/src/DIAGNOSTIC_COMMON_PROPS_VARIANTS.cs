@@ -6,7 +6,7 @@ namespace AR
    /// Holds the per-variant list of conditional common property sets under
    /// DIAGNOSTIC-COMMON-PROPS-VARIANTS.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "DIAGNOSTIC-COMMON-PROPS-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)] public class DIAGNOSTIC_COMMON_PROPS_VARIANTS : AUTOSAR_00048Lib.XmlCommonBase
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-COMMON-PROPS-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)] public class DIAGNOSTIC_COMMON_PROPS_VARIANTS : AUTOSAR_00048Lib.XmlCommonBase
    {
     #region local variable
     protected AUTOSAR_00048Lib.XmlObjectCollection<DIAGNOSTIC_COMMON_PROPS_CONDITIONAL> m_DIAGNOSTIC_COMMON_PROPS_CONDITIONAL; // element

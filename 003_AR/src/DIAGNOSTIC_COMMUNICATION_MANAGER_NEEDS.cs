@@ -1,7 +1,6 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 
@@ -13,7 +12,7 @@ namespace AR
     /// Data class for the DIAGNOSTIC-COMMUNICATION-MANAGER-NEEDS element in the r4.0 namespace.
     /// SHORT_NAME is the only mandatory child, and every other child and attribute may be null.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.SequenceGroup, XmlElementType.Normal, "DIAGNOSTIC-COMMUNICATION-MANAGER-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "DIAGNOSTIC-COMMUNICATION-MANAGER-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_COMMUNICATION_MANAGER_NEEDS : XmlCommonBase
     {
         #region Constructors, Clone, Init
@@ -79,7 +78,7 @@ namespace AR
 				b.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 			b.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
-				b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRY)m_SHORT_NAME_FRAGMENTS.Clone();
+				b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			b.m_LONG_NAME = null;
 			if(m_LONG_NAME != null)
 				b.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -100,7 +99,7 @@ namespace AR
 				b.m_ANNOTATIONS = (ANNOTATIONSQE)m_ANNOTATIONS.Clone();
 			b.m_AUDIENCES = null;
 			if(m_AUDIENCES != null)
-				b.m_AUDIENCES = (AUDIENCESJ)m_AUDIENCES.Clone();
+				b.m_AUDIENCES = (AUDIENCES)m_AUDIENCES.Clone();
 			b.m_DIAG_REQUIREMENT = null;
 			if(m_DIAG_REQUIREMENT != null)
 				b.m_DIAG_REQUIREMENT = (DIAG_REQUIREMENT_ID_STRING)m_DIAG_REQUIREMENT.Clone();
@@ -128,7 +127,7 @@ namespace AR
         /// <summary>
         /// Reads and writes the S attribute as a plain string with whitespace kept as given.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.ConvertXS_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S 
         {
             get { return m_S;}
@@ -155,7 +154,7 @@ namespace AR
         /// The T attribute must match a date, optionally followed by a time and a zone. For
         /// example, "2020-01-31" and "2020-01-31T08:00:00Z" both match.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.ConvertXS_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T 
         {
             get { return m_T;}
@@ -181,7 +180,7 @@ namespace AR
         #region UUID
         protected string m_UUID;
 
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.ConvertXS_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID 
         {
             get { return m_UUID;}
@@ -203,7 +202,7 @@ namespace AR
         #region SHORT_NAME
         protected IDENTIFIER m_SHORT_NAME;
 
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME 
         {
             get { return m_SHORT_NAME;}
@@ -221,9 +220,9 @@ namespace AR
         #endregion
 
         #region SHORT_NAME_FRAGMENTS
-        protected SHORT_NAME_FRAGMENTSRY m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
-        public SHORT_NAME_FRAGMENTSRY SHORT_NAME_FRAGMENTS 
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
         {
             get { return m_SHORT_NAME_FRAGMENTS;}
             set 
@@ -246,7 +245,7 @@ namespace AR
         #region LONG_NAME
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME 
         {
             get { return m_LONG_NAME;}
@@ -268,7 +267,7 @@ namespace AR
         #region DESC
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
         {
             get { return m_DESC;}
@@ -290,7 +289,7 @@ namespace AR
         #region CATEGORY
         protected CATEGORY_STRING m_CATEGORY;
 
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY 
         {
             get { return m_CATEGORY;}
@@ -312,7 +311,7 @@ namespace AR
         #region ADMIN_DATA
         protected ADMIN_DATA m_ADMIN_DATA;
 
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA 
         {
             get { return m_ADMIN_DATA;}
@@ -334,7 +333,7 @@ namespace AR
         #region INTRODUCTION
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION 
         {
             get { return m_INTRODUCTION;}
@@ -379,9 +378,9 @@ namespace AR
         #endregion
 
         #region AUDIENCES
-        protected AUDIENCESJ m_AUDIENCES;
+        protected AUDIENCES m_AUDIENCES;
 
-        public AUDIENCESJ AUDIENCES 
+        public AUDIENCES AUDIENCES 
         {
             get { return m_AUDIENCES;}
             set 

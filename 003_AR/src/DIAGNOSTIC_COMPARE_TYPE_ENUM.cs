@@ -1,7 +1,6 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 
@@ -13,7 +12,7 @@ namespace AR
     /// Single-value element class: it holds the S and T attributes plus its text content in
     /// PrimitiveValue.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.SequenceGroup, XmlElementType.Normal, "DIAGNOSTIC-COMPARE-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "DIAGNOSTIC-COMPARE-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_COMPARE_TYPE_ENUM : XmlCommonBase
     {
         #region Constructors, Clone, Init
@@ -69,7 +68,7 @@ namespace AR
         #region S
         protected string m_S;
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.ConvertXS_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S 
         {
             get { return m_S;}
@@ -91,7 +90,7 @@ namespace AR
         #region T
         protected string m_T;
 
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.ConvertXS_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T 
         {
             get { return m_T;}
@@ -117,7 +116,7 @@ namespace AR
         #region PrimitiveValue
         protected string _primitiveValue;
 
-        [PrimitiveValueInfoAttribute(ConversionType.ConvertXS_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }

@@ -8,7 +8,7 @@ namespace AR
   /// Maps this class to the DIAGNOSTIC-COMPONENT-NEEDS element; its children are read and written
   /// as an ordered sequence, so the property order below follows the element order in the file.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ElementsOnly, "DIAGNOSTIC-COMPONENT-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-COMPONENT-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAGNOSTIC_COMPONENT_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
   {
   // Attributes and Child Elements
@@ -107,7 +107,7 @@ namespace AR
     protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
   // S Attribute
-    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S 
     {
         get { return m_S; } 
@@ -117,7 +117,7 @@ namespace AR
     }
 
   // T Attribute
-    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T 
     {
         get { return m_T; } 
@@ -129,7 +129,7 @@ namespace AR
     }
 
   // UUID Attribute
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID 
     {
         get { return m_UUID; } 
@@ -137,7 +137,7 @@ namespace AR
     }
 
   // SHORT-NAME Element
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
       get { return m_SHORT_NAME; }
@@ -154,35 +154,35 @@ namespace AR
       set { if (value == null) { m_SHORT_NAME_FRAGMENTS = null; return; } { SetElementName(value, "SHORT-NAME-FRAGMENTS"); } m_SHORT_NAME_FRAGMENTS = value; }
         }
   // LONG-NAME Element
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
       get { return m_LONG_NAME; }
       set { if (value == null) { m_LONG_NAME = null; return; } { SetElementName(value, "LONG-NAME"); } m_LONG_NAME = value; }
         }
   // DESC Element
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
       get { return m_DESC; }
       set { if (value == null) { m_DESC = null; return; } { SetElementName(value, "DESC"); } m_DESC = value; }
         }
   // CATEGORY Element
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
       get { return m_CATEGORY; }
       set { if (value == null) { m_CATEGORY = null; return; } { SetElementName(value, "CATEGORY"); } m_CATEGORY = value; }
         }
   // ADMIN-DATA Element
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
       get { return m_ADMIN_DATA; }
       set { if (value == null) { m_ADMIN_DATA = null; return; } { SetElementName(value, "ADMIN-DATA"); } m_ADMIN_DATA = value; }
         }
   // INTRODUCTION Element
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
       get { return m_INTRODUCTION; }

@@ -7,7 +7,7 @@ namespace AR {
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSSV m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -19,7 +19,7 @@ namespace AR {
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        protected ANNOTATIONSRA m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         protected VARIATION_POINT m_VARIATION_POINT;
 
@@ -95,7 +95,7 @@ namespace AR {
             // the source holds one, so absent elements stay absent in the copy.
             b.m_SHORT_NAME_FRAGMENTS = null;
             if ((object)m_SHORT_NAME_FRAGMENTS != null) {
-                b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSV)(object)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+                b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(object)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
             }
             b.m_LONG_NAME = null;
             if ((object)m_LONG_NAME != null) {
@@ -119,7 +119,7 @@ namespace AR {
             }
             b.m_ANNOTATIONS = null;
             if ((object)m_ANNOTATIONS != null) {
-                b.m_ANNOTATIONS = (ANNOTATIONSRA)(object)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
+                b.m_ANNOTATIONS = (ANNOTATIONS)(object)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
             }
             b.m_VARIATION_POINT = null;
             if ((object)m_VARIATION_POINT != null) {
@@ -226,8 +226,8 @@ namespace AR {
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(SHORT_NAME_FRAGMENTSSV))]
-        public SHORT_NAME_FRAGMENTSSV SHORT_NAME_FRAGMENTS {
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return m_SHORT_NAME_FRAGMENTS;
             }
@@ -321,8 +321,8 @@ namespace AR {
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(ANNOTATIONSRA))]
-        public ANNOTATIONSRA ANNOTATIONS {
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(ANNOTATIONS))]
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return m_ANNOTATIONS;
             }

@@ -126,9 +126,9 @@ namespace AR
         }
 
         // Element: SHORT-NAME-FRAGMENTS
-        protected SHORT_NAME_FRAGMENTSDH   m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS   m_SHORT_NAME_FRAGMENTS;
         
-        public  SHORT_NAME_FRAGMENTSDH  SHORT_NAME_FRAGMENTS
+        public  SHORT_NAME_FRAGMENTS  SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; } 
             set 
@@ -515,7 +515,7 @@ namespace AR
             newObjectXYZ.m_SHORT_NAME_FRAGMENTS = null;
                 if (m_SHORT_NAME_FRAGMENTS != null)
                 {
-                    newObjectXYZ.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSDH)m_SHORT_NAME_FRAGMENTS.Clone();
+                    newObjectXYZ.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
                 }
             newObjectXYZ.m_LONG_NAME = null;
                 if (m_LONG_NAME != null)

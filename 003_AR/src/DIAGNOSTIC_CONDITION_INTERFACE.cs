@@ -9,7 +9,7 @@ namespace AR
   /// children, including the variation and blueprint settings, so the property order below follows
   /// the element order in the file.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ElementsOnly, "DIAGNOSTIC-CONDITION-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CONDITION-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAGNOSTIC_CONDITION_INTERFACE : AUTOSAR_00048Lib.XmlCommonBase
   {
   // Attributes and Child Elements
@@ -17,13 +17,13 @@ namespace AR
   protected string m_T;
   protected string m_UUID;
   protected IDENTIFIER m_SHORT_NAME;
-  protected SHORT_NAME_FRAGMENTSXR m_SHORT_NAME_FRAGMENTS;
+  protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
   protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
   protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
   protected CATEGORY_STRING m_CATEGORY;
   protected ADMIN_DATA m_ADMIN_DATA;
   protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-  protected ANNOTATIONSWS m_ANNOTATIONS;
+  protected ANNOTATIONS m_ANNOTATIONS;
   protected VARIATION_POINT m_VARIATION_POINT;
   protected BLUEPRINT_POLICYSCF m_BLUEPRINT_POLICYS;
   protected string_ m_SHORT_NAME_PATTERN;
@@ -88,7 +88,7 @@ namespace AR
       cloneObject.m_SHORT_NAME = null;
       if (m_SHORT_NAME != null) cloneObject.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone();
       cloneObject.m_SHORT_NAME_FRAGMENTS = null;
-      if (m_SHORT_NAME_FRAGMENTS != null) cloneObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSXR) m_SHORT_NAME_FRAGMENTS.Clone();
+      if (m_SHORT_NAME_FRAGMENTS != null) cloneObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       cloneObject.m_LONG_NAME = null;
       if (m_LONG_NAME != null) cloneObject.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
       cloneObject.m_DESC = null;
@@ -100,7 +100,7 @@ namespace AR
       cloneObject.m_INTRODUCTION = null;
       if (m_INTRODUCTION != null) cloneObject.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
       cloneObject.m_ANNOTATIONS = null;
-      if (m_ANNOTATIONS != null) cloneObject.m_ANNOTATIONS = (ANNOTATIONSWS) m_ANNOTATIONS.Clone();
+      if (m_ANNOTATIONS != null) cloneObject.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
       cloneObject.m_VARIATION_POINT = null;
       if (m_VARIATION_POINT != null) cloneObject.m_VARIATION_POINT = (VARIATION_POINT) m_VARIATION_POINT.Clone();
       cloneObject.m_BLUEPRINT_POLICYS = null;
@@ -120,7 +120,7 @@ namespace AR
     protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
   // S Attribute
-    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S 
     {
         get { return m_S; } 
@@ -130,7 +130,7 @@ namespace AR
     }
 
   // T Attribute
-    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T 
     {
         get { return m_T; } 
@@ -142,7 +142,7 @@ namespace AR
     }
 
   // UUID Attribute
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID 
     {
         get { return m_UUID; } 
@@ -150,7 +150,7 @@ namespace AR
     }
 
   // SHORT-NAME Element
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
       get { return m_SHORT_NAME; }
@@ -158,7 +158,7 @@ namespace AR
       set { Throw_IfPropertyIsNull(value, "SHORT_NAME"); if (value != null) { SetElementName(value, "SHORT-NAME"); } m_SHORT_NAME = value; }
         }
   // SHORT-NAME-FRAGMENTS Element
-        public SHORT_NAME_FRAGMENTSXR SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
       get { return m_SHORT_NAME_FRAGMENTS; }
       // The assigned object's tag is rewritten to SHORT-NAME-FRAGMENTS, so children moved between
@@ -166,48 +166,48 @@ namespace AR
       set { if (value == null) { m_SHORT_NAME_FRAGMENTS = null; return; } { SetElementName(value, "SHORT-NAME-FRAGMENTS"); } m_SHORT_NAME_FRAGMENTS = value; }
         }
   // LONG-NAME Element
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
       get { return m_LONG_NAME; }
       set { if (value == null) { m_LONG_NAME = null; return; } { SetElementName(value, "LONG-NAME"); } m_LONG_NAME = value; }
         }
   // DESC Element
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
       get { return m_DESC; }
       set { if (value == null) { m_DESC = null; return; } { SetElementName(value, "DESC"); } m_DESC = value; }
         }
   // CATEGORY Element
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
       get { return m_CATEGORY; }
       set { if (value == null) { m_CATEGORY = null; return; } { SetElementName(value, "CATEGORY"); } m_CATEGORY = value; }
         }
   // ADMIN-DATA Element
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
       get { return m_ADMIN_DATA; }
       set { if (value == null) { m_ADMIN_DATA = null; return; } { SetElementName(value, "ADMIN-DATA"); } m_ADMIN_DATA = value; }
         }
   // INTRODUCTION Element
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
       get { return m_INTRODUCTION; }
       set { if (value == null) { m_INTRODUCTION = null; return; } { SetElementName(value, "INTRODUCTION"); } m_INTRODUCTION = value; }
         }
   // ANNOTATIONS Element
-        public ANNOTATIONSWS ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
       get { return m_ANNOTATIONS; }
       set { if (value == null) { m_ANNOTATIONS = null; return; } { SetElementName(value, "ANNOTATIONS"); } m_ANNOTATIONS = value; }
         }
   // VARIATION-POINT Element
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
       get { return m_VARIATION_POINT; }
@@ -222,7 +222,7 @@ namespace AR
       set { if (value == null) { m_BLUEPRINT_POLICYS = null; return; } { SetElementName(value, "BLUEPRINT-POLICYS"); } m_BLUEPRINT_POLICYS = value; }
         }
   // SHORT-NAME-PATTERN Element
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementsOnly, typeof(string_))]
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
         public string_ SHORT_NAME_PATTERN
         {
       get { return m_SHORT_NAME_PATTERN; }

@@ -10,7 +10,7 @@ namespace AR
 /// m_BLUEPRINT_POLICY_NOT_MODIFIABLE
 /// m_BLUEPRINT_POLICY_SINGLE
 ///</summary>
-[XmlObjectInfo(XmlElementGroupType.Choice,XmlElementType.Group,"DIAGNOSTIC-CONDITION-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group",
+[XmlObjectInfo(XmlElementGroupType.Choice,XmlElementType.PseudoElement,"DIAGNOSTIC-CONDITION-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group",
   "http://autosar.org/schema/r4.0",false,false,false)]
 public class DIAGNOSTIC_CONDITION_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase
 {

@@ -78,7 +78,7 @@ public class DIAGNOSTIC_CONNECTED_INDICATOR : XmlCommonBase
   protected IDENTIFIER m_SHORT_NAME;
 
   //<summary>SHORT-NAME-FRAGMENTS</summary>
-  protected SHORT_NAME_FRAGMENTSRJ m_SHORT_NAME_FRAGMENTS;
+  protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
   //<summary>LONG-NAME</summary>
   protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
@@ -96,7 +96,7 @@ public class DIAGNOSTIC_CONNECTED_INDICATOR : XmlCommonBase
   protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
   //<summary>ANNOTATIONS</summary>
-  protected ANNOTATIONSRP m_ANNOTATIONS;
+  protected ANNOTATIONS m_ANNOTATIONS;
 
   //<summary>BEHAVIOR</summary>
   protected DIAGNOSTIC_CONNECTED_INDICATOR_BEHAVIOR_ENUM m_BEHAVIOR;
@@ -132,7 +132,7 @@ public class DIAGNOSTIC_CONNECTED_INDICATOR : XmlCommonBase
 
     b.m_SHORT_NAME_FRAGMENTS = null;
     if (m_SHORT_NAME_FRAGMENTS != null)
-      b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRJ)m_SHORT_NAME_FRAGMENTS.Clone();
+      b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 
     b.m_LONG_NAME = null;
     if (m_LONG_NAME != null)
@@ -156,7 +156,7 @@ public class DIAGNOSTIC_CONNECTED_INDICATOR : XmlCommonBase
 
     b.m_ANNOTATIONS = null;
     if (m_ANNOTATIONS != null)
-      b.m_ANNOTATIONS = (ANNOTATIONSRP)m_ANNOTATIONS.Clone();
+      b.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 
     b.m_BEHAVIOR = null;
     if (m_BEHAVIOR != null)
@@ -268,7 +268,7 @@ public class DIAGNOSTIC_CONNECTED_INDICATOR : XmlCommonBase
   /// The optional setters below share one rule: null clears the member, anything else is renamed to
   /// its slot's element name and then stored.
   /// </summary>
-  public SHORT_NAME_FRAGMENTSRJ SHORT_NAME_FRAGMENTS
+  public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
   {
     get {  return m_SHORT_NAME_FRAGMENTS;  }
     set
@@ -375,7 +375,7 @@ public class DIAGNOSTIC_CONNECTED_INDICATOR : XmlCommonBase
     }
   }
 
-  public ANNOTATIONSRP ANNOTATIONS
+  public ANNOTATIONS ANNOTATIONS
   {
     get {  return m_ANNOTATIONS;  }
     set

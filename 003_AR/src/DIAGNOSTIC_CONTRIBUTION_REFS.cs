@@ -8,7 +8,7 @@ namespace AR {
 	/// <summary>
 	/// The DIAGNOSTIC_CONTRIBUTION_REFS class. 
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-CONTRIBUTION-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CONTRIBUTION-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_CONTRIBUTION_REFS : AUTOSAR_00048Lib.XmlCommonBase {
 		#region Element Members
 		/// <summary>

@@ -8,7 +8,7 @@ namespace AR {
 	/// <summary>
 	/// The DIAGNOSTIC_CONTRIBUTION_SET class. 
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-CONTRIBUTION-SET", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CONTRIBUTION-SET", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_CONTRIBUTION_SET : AUTOSAR_00048Lib.XmlCommonBase {
 		#region Attribute Members
 		protected System.String m_S;
@@ -17,7 +17,7 @@ namespace AR {
 		#endregion
 		#region Element Members
 		protected AR.IDENTIFIER m_SHORT_NAME;
-		protected AR.SHORT_NAME_FRAGMENTSBcW m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected AR.CATEGORY_STRING m_CATEGORY;
@@ -92,7 +92,7 @@ namespace AR {
 			}
 			element.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null) {
-				element.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBcW)m_SHORT_NAME_FRAGMENTS.Clone();
+				element.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			element.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) {
@@ -151,7 +151,7 @@ namespace AR {
 		/// <summary>
 		/// Get or set the S attribute
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S{
 			get {
 				return this.m_S;
@@ -170,7 +170,7 @@ namespace AR {
 		/// <summary>
 		/// Get or set the T attribute
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T{
 			get {
 				return this.m_T;
@@ -192,7 +192,7 @@ namespace AR {
 		/// <summary>
 		/// Get or set the UUID attribute
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID{
 			get {
 				return this.m_UUID;
@@ -208,7 +208,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME {
 			get {
 				return this.m_SHORT_NAME;
@@ -226,7 +226,7 @@ namespace AR {
 			}
 		}
 		
-		public AR.SHORT_NAME_FRAGMENTSBcW SHORT_NAME_FRAGMENTS {
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return this.m_SHORT_NAME_FRAGMENTS;
 			}
@@ -243,7 +243,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME {
 			get {
 				return this.m_LONG_NAME;
@@ -259,7 +259,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get {
 				return this.m_DESC;
@@ -275,7 +275,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY {
 			get {
 				return this.m_CATEGORY;
@@ -291,7 +291,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA {
 			get {
 				return this.m_ADMIN_DATA;
@@ -307,7 +307,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION {
 			get {
 				return this.m_INTRODUCTION;
@@ -342,7 +342,7 @@ namespace AR {
 			}
 		}
 		
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT {
 			get {
 				return this.m_VARIATION_POINT;

@@ -7,7 +7,7 @@ namespace AR
 	/// Class representing the XML Schema type DIAGNOSTIC-CUSTOM-SERVICE-CLASS.
 	/// </summary>
 	// ------------------------------------------------------------------------------
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Group,
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
 		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CUSTOM-SERVICE-CLASS",
 		"http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_CUSTOM_SERVICE_CLASS : AUTOSAR_00048Lib.XmlCommonBase
@@ -34,7 +34,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY = null;
 		protected ADMIN_DATA m_ADMIN_DATA = null;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-		protected ANNOTATIONSUX m_ANNOTATIONS = null;
+		protected ANNOTATIONS m_ANNOTATIONS = null;
 		protected VARIATION_POINT m_VARIATION_POINT = null;
 		protected ACCESS_PERMISSION_REFBK m_ACCESS_PERMISSION_REF = null;
 		protected DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM m_ACCESS_PERMISSION_VALIDITY = null;
@@ -156,7 +156,7 @@ namespace AR
 			ret.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				ret.m_ANNOTATIONS = (ANNOTATIONSUX)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
+				ret.m_ANNOTATIONS = (ANNOTATIONS)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
 			}
 			ret.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
@@ -206,8 +206,8 @@ namespace AR
 		/// </summary>
 		// --------------------------------------------------------------------------
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true,
-			(LiquidTechnologies.Runtime.Conversions.ConversionType) LiquidTechnologies.Runtime.Conversions.ConversionType.StringToString,
-			null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.asIs,
+			(LiquidTechnologies.Runtime.Conversions.ConversionType) LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
+			null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 			"", -1, -1, "", "", "",
 			"", -1, -1, -1,
 			null)]
@@ -240,8 +240,8 @@ namespace AR
 		/// </summary>
 		// --------------------------------------------------------------------------
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true,
-			(LiquidTechnologies.Runtime.Conversions.ConversionType) LiquidTechnologies.Runtime.Conversions.ConversionType.StringToString,
-			null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.asIs,
+			(LiquidTechnologies.Runtime.Conversions.ConversionType) LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
+			null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "",
 			"", "", "", -1, -1,
 			-1, (string) null)]
@@ -276,8 +276,8 @@ namespace AR
 		/// </summary>
 		// --------------------------------------------------------------------------
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true,
-			(LiquidTechnologies.Runtime.Conversions.ConversionType) LiquidTechnologies.Runtime.Conversions.ConversionType.StringToString,
-			null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.asIs,
+			(LiquidTechnologies.Runtime.Conversions.ConversionType) LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
+			null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 			"", -1, -1, "", "", "",
 			"", -1, -1, -1,
 			null)]
@@ -481,7 +481,7 @@ namespace AR
 		// --------------------------------------------------------------------------
 		/// 'ANNOTATIONS' Sequence Class Element: Optional
 		// --------------------------------------------------------------------------
-		public ANNOTATIONSUX ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -495,7 +495,7 @@ namespace AR
 					return;
 				}
 				base.SetElementName(value, "ANNOTATIONS");
-				m_ANNOTATIONS = (ANNOTATIONSUX)value;
+				m_ANNOTATIONS = (ANNOTATIONS)value;
 			}
 		}
 		// --------------------------------------------------------------------------

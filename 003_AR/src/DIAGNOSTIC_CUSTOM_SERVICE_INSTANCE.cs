@@ -7,7 +7,7 @@ namespace AR
 	/// Class representing the XML Schema type DIAGNOSTIC-CUSTOM-SERVICE-INSTANCE.
 	/// </summary>
 	// ------------------------------------------------------------------------------
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Group,
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
 		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-CUSTOM-SERVICE-INSTANCE",
 		"http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_CUSTOM_SERVICE_INSTANCE : AUTOSAR_00048Lib.XmlCommonBase
@@ -24,13 +24,13 @@ namespace AR
 		/// Only SHORT_NAME is created by Init; the rest stay null until they are assigned or read.
 		/// </summary>
 		protected IDENTIFIER m_SHORT_NAME = null;
-		protected SHORT_NAME_FRAGMENTSQE m_SHORT_NAME_FRAGMENTS = null;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
 		protected CATEGORY_STRING m_CATEGORY = null;
 		protected ADMIN_DATA m_ADMIN_DATA = null;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-		protected ANNOTATIONSPJ m_ANNOTATIONS = null;
+		protected ANNOTATIONS m_ANNOTATIONS = null;
 		protected VARIATION_POINT m_VARIATION_POINT = null;
 		protected ACCESS_PERMISSION_REF_ m_ACCESS_PERMISSION_REF = null;
 		protected CUSTOM_SERVICE_CLASS_REF m_CUSTOM_SERVICE_CLASS_REF = null;
@@ -113,7 +113,7 @@ namespace AR
 			ret.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQE)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			ret.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -143,7 +143,7 @@ namespace AR
 			ret.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				ret.m_ANNOTATIONS = (ANNOTATIONSPJ)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
+				ret.m_ANNOTATIONS = (ANNOTATIONS)((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
 			}
 			ret.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
@@ -188,8 +188,8 @@ namespace AR
 		/// </summary>
 		// --------------------------------------------------------------------------
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true,
-			(LiquidTechnologies.Runtime.Conversions.ConversionType) LiquidTechnologies.Runtime.Conversions.ConversionType.StringToString,
-			null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.asIs,
+			(LiquidTechnologies.Runtime.Conversions.ConversionType) LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
+			null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 			"", -1, -1, "", "", "",
 			"", -1, -1, -1,
 			null)]
@@ -220,8 +220,8 @@ namespace AR
 		/// </summary>
 		// --------------------------------------------------------------------------
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true,
-			(LiquidTechnologies.Runtime.Conversions.ConversionType) LiquidTechnologies.Runtime.Conversions.ConversionType.StringToString,
-			null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.asIs,
+			(LiquidTechnologies.Runtime.Conversions.ConversionType) LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
+			null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "",
 			"", "", "", -1, -1,
 			-1, (string) null)]
@@ -254,8 +254,8 @@ namespace AR
 		/// </summary>
 		// --------------------------------------------------------------------------
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true,
-			(LiquidTechnologies.Runtime.Conversions.ConversionType) LiquidTechnologies.Runtime.Conversions.ConversionType.StringToString,
-			null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.asIs,
+			(LiquidTechnologies.Runtime.Conversions.ConversionType) LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
+			null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 			"", -1, -1, "", "", "",
 			"", -1, -1, -1,
 			null)]
@@ -308,7 +308,7 @@ namespace AR
 		// --------------------------------------------------------------------------
 		/// 'SHORT_NAME_FRAGMENTS' Sequence Class Element
 		// --------------------------------------------------------------------------
-		public SHORT_NAME_FRAGMENTSQE SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -323,7 +323,7 @@ namespace AR
 					return;
 				}
 				base.SetElementName(value, "SHORT-NAME-FRAGMENTS");
-				m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQE)value;
+				m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)value;
 			}
 		}
 		// --------------------------------------------------------------------------
@@ -454,7 +454,7 @@ namespace AR
 		// --------------------------------------------------------------------------
 		/// 'ANNOTATIONS' Sequence Class Element: Optional
 		// --------------------------------------------------------------------------
-		public ANNOTATIONSPJ ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -469,7 +469,7 @@ namespace AR
 					return;
 				}
 				base.SetElementName(value, "ANNOTATIONS");
-				m_ANNOTATIONS = (ANNOTATIONSPJ)value;
+				m_ANNOTATIONS = (ANNOTATIONS)value;
 			}
 		}
 		// --------------------------------------------------------------------------

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 using AUTOSAR_00048Lib;
@@ -12,7 +12,7 @@ namespace AR
   /// Maps the DIAGNOSTIC-DATA-CAPTURE-ENUM element: a text value plus optional S and T attributes,
   /// all kept as strings.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Object, "DIAGNOSTIC-DATA-CAPTURE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-DATA-CAPTURE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAGNOSTIC_DATA_CAPTURE_ENUM :  AUTOSAR_00048Lib.XmlCommonBase
   {
 
@@ -95,7 +95,7 @@ namespace AR
     protected string m_S;
 
 
-    [AttributeInfoPrimitive("S", "", true, ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -124,7 +124,7 @@ namespace AR
     /// T takes a date, optionally followed by a time that must end in Z or a signed hh:mm offset,
     /// for example 2020-01-31 or 2020-01-31T12:00:00+01:00.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -150,7 +150,7 @@ namespace AR
     #region DIAGNOSTIC_DATA_CAPTURE_ENUM - Primitive Value
     protected string _primitiveValue;
 
-    [PrimitiveValueInfo(Conversions.ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get { return _primitiveValue; }

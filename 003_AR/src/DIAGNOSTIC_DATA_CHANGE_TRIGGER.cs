@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 using AUTOSAR_00048Lib;
@@ -12,7 +12,7 @@ namespace AR
   /// Maps the DIAGNOSTIC-DATA-CHANGE-TRIGGER element: the S and T attributes plus two optional
   /// child elements, the initial event status and the data identifier reference.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Object, "DIAGNOSTIC-DATA-CHANGE-TRIGGER", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-DATA-CHANGE-TRIGGER", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAGNOSTIC_DATA_CHANGE_TRIGGER :  AUTOSAR_00048Lib.XmlCommonBase
   {
 
@@ -106,7 +106,7 @@ namespace AR
     protected string m_S;
 
 
-    [AttributeInfoPrimitive("S", "", true, ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -135,7 +135,7 @@ namespace AR
     /// T takes a date with an optional time and zone, for example 2020-01-31T12:00:00Z; the regex
     /// is applied through CheckAttributeRestriction.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -163,7 +163,7 @@ namespace AR
     /// <summary>
     /// The last flag is false, the same as on the other element properties in these files.
     /// </summary>
-    [ElementInfoSeqCls("INITIAL-EVENT-STATUS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM), false)]
+    [ElementInfoSeqClsOpt("INITIAL-EVENT-STATUS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM), false)]
     public DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM INITIAL_EVENT_STATUS
     {
       get
@@ -189,7 +189,7 @@ namespace AR
     #region DIAGNOSTIC_DATA_CHANGE_TRIGGER - XML attribute property - DATA_IDENTIFIER_REF
     protected DATA_IDENTIFIER_REFE m_DATA_IDENTIFIER_REF;
 
-    [ElementInfoSeqCls("DATA-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(DATA_IDENTIFIER_REFE), false)]
+    [ElementInfoSeqClsOpt("DATA-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DATA_IDENTIFIER_REFE), false)]
     public DATA_IDENTIFIER_REFE DATA_IDENTIFIER_REF
     {
       get

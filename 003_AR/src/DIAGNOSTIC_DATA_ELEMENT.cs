@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 using AUTOSAR_00048Lib;
@@ -12,7 +12,7 @@ namespace AR
   /// Maps the DIAGNOSTIC-DATA-ELEMENT element: attributes, a required SHORT-NAME, optional
   /// documentation and admin children, size limits, data properties and a variation point.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Object, "DIAGNOSTIC-DATA-ELEMENT", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-DATA-ELEMENT", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAGNOSTIC_DATA_ELEMENT :  AUTOSAR_00048Lib.XmlCommonBase
   {
 
@@ -94,7 +94,7 @@ namespace AR
       b.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSLC)m_SHORT_NAME_FRAGMENTS.Clone();
+        b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       }
 
       b.m_LONG_NAME = null;
@@ -189,7 +189,7 @@ namespace AR
     protected string m_S;
 
 
-    [AttributeInfoPrimitive("S", "", true, ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -218,7 +218,7 @@ namespace AR
     /// Same T rule as the other types: a date, with an optional time and zone, for example
     /// 2020-01-31T08:15:00-05:00.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -247,7 +247,7 @@ namespace AR
     /// <summary>
     /// No pattern is given here, so any string is accepted as UUID, with its whitespace preserved.
     /// </summary>
-    [AttributeInfoPrimitive("UUID", "", true, ConversionType.ValidString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
       get
@@ -273,7 +273,7 @@ namespace AR
     /// <summary>
     /// The Mnd attribute marks SHORT-NAME as mandatory, unlike the Opt and plain Cls children.
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -297,14 +297,14 @@ namespace AR
     #endregion //SHORT_NAME element property
     
     #region DIAGNOSTIC_DATA_ELEMENT - XML attribute property - SHORT_NAME_FRAGMENTS
-    protected SHORT_NAME_FRAGMENTSLC m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
     /// <summary>
     /// Uses ElementInfoSeqCls rather than the ...Opt form, which the serializer may treat
     /// differently when the child is absent.
     /// </summary>
-    [ElementInfoSeqCls("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(SHORT_NAME_FRAGMENTSLC), false)]
-    public SHORT_NAME_FRAGMENTSLC SHORT_NAME_FRAGMENTS
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), false)]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -331,7 +331,7 @@ namespace AR
     /// <summary>
     /// LONG-NAME is optional; assigning null leaves the element out of the output.
     /// </summary>
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -354,7 +354,7 @@ namespace AR
     #region DIAGNOSTIC_DATA_ELEMENT - XML attribute property - DESC
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -377,7 +377,7 @@ namespace AR
     #region DIAGNOSTIC_DATA_ELEMENT - XML attribute property - CATEGORY
     protected CATEGORY_STRING m_CATEGORY;
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -400,7 +400,7 @@ namespace AR
     #region DIAGNOSTIC_DATA_ELEMENT - XML attribute property - ADMIN_DATA
     protected ADMIN_DATA m_ADMIN_DATA;
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -423,7 +423,7 @@ namespace AR
     #region DIAGNOSTIC_DATA_ELEMENT - XML attribute property - INTRODUCTION
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -450,7 +450,7 @@ namespace AR
     /// ANNOTATIONSLQ is a collection wrapper; assigning one replaces the whole collection instead
     /// of merging into it.
     /// </summary>
-    [ElementInfoSeqCls("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(ANNOTATIONSLQ), false)]
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSLQ), false)]
     public ANNOTATIONSLQ ANNOTATIONS
     {
       get
@@ -473,7 +473,7 @@ namespace AR
     #region DIAGNOSTIC_DATA_ELEMENT - XML attribute property - ARRAY_SIZE_SEMANTICS
     protected ARRAY_SIZE_SEMANTICS_ENUM m_ARRAY_SIZE_SEMANTICS;
 
-    [ElementInfoSeqClsOpt("ARRAY-SIZE-SEMANTICS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(ARRAY_SIZE_SEMANTICS_ENUM))]
+    [ElementInfoSeqClsOpt("ARRAY-SIZE-SEMANTICS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ARRAY_SIZE_SEMANTICS_ENUM))]
     public ARRAY_SIZE_SEMANTICS_ENUM ARRAY_SIZE_SEMANTICS
     {
       get
@@ -500,7 +500,7 @@ namespace AR
     /// MAX-NUMBER-OF-ELEMENTS and SCALING-INFO-SIZE use the same type, so the tag set in each
     /// setter is what tells them apart in the output.
     /// </summary>
-    [ElementInfoSeqCls("MAX-NUMBER-OF-ELEMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(POSITIVE_INTEGER), false)]
+    [ElementInfoSeqClsOpt("MAX-NUMBER-OF-ELEMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER), false)]
     public POSITIVE_INTEGER MAX_NUMBER_OF_ELEMENTS
     {
       get
@@ -523,7 +523,7 @@ namespace AR
     #region DIAGNOSTIC_DATA_ELEMENT - XML attribute property - SCALING_INFO_SIZE
     protected POSITIVE_INTEGER m_SCALING_INFO_SIZE;
 
-    [ElementInfoSeqCls("SCALING-INFO-SIZE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(POSITIVE_INTEGER), false)]
+    [ElementInfoSeqClsOpt("SCALING-INFO-SIZE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER), false)]
     public POSITIVE_INTEGER SCALING_INFO_SIZE
     {
       get
@@ -548,7 +548,7 @@ namespace AR
     #region DIAGNOSTIC_DATA_ELEMENT - XML attribute property - SW_DATA_DEF_PROPS
     protected SW_DATA_DEF_PROPS m_SW_DATA_DEF_PROPS;
 
-    [ElementInfoSeqClsOpt("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(SW_DATA_DEF_PROPS))]
+    [ElementInfoSeqClsOpt("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SW_DATA_DEF_PROPS))]
     public SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS
     {
       get
@@ -575,7 +575,7 @@ namespace AR
     /// VARIATION-POINT is optional; null means the element is not subject to variant selection in
     /// the written output.
     /// </summary>
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Object, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get

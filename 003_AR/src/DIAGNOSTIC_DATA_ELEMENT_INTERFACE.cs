@@ -1,6 +1,5 @@
 using System;
 
-using ILog = AUTOSAR_00048Lib.ILog;
 using Registration = AUTOSAR_00048Lib.Registration;
 using XmlCommonBase = AUTOSAR_00048Lib.XmlCommonBase;
 using LiquidTechnologies.Runtime;
@@ -11,7 +10,7 @@ namespace AR
     /// <summary> 
     /// Class representing the DIAGNOSTIC-DATA-ELEMENT-INTERFACE element (http://autosar.org/schema/r4.0).
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "DIAGNOSTIC-DATA-ELEMENT-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-DATA-ELEMENT-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_DATA_ELEMENT_INTERFACE : XmlCommonBase
     {
         /// <summary>
@@ -189,7 +188,7 @@ namespace AR
             // copy's list does not affect the source.
             tempDIAGNOSTIC_DATA_ELEMENT_INTERFACE.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
-                tempDIAGNOSTIC_DATA_ELEMENT_INTERFACE.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSHY)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                tempDIAGNOSTIC_DATA_ELEMENT_INTERFACE.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 
 
             tempDIAGNOSTIC_DATA_ELEMENT_INTERFACE.m_LONG_NAME = null;
@@ -284,7 +283,7 @@ namespace AR
         /// <summary>
         /// Gets / Sets the value for the S attribute.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -315,7 +314,7 @@ namespace AR
         /// <summary>
         /// Gets / Sets the value for the T attribute.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -349,7 +348,7 @@ namespace AR
         /// <summary>
         /// Gets / Sets the value for the UUID attribute.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -380,7 +379,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the class member object vf with the ArxmlElement attribute SHORT-NAME.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -410,12 +409,12 @@ namespace AR
         /// <summary>
         /// The member variable SHORT-NAME-FRAGMENTS.
         /// </summary>			
-        protected SHORT_NAME_FRAGMENTSHY m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         /// <summary>
         /// Gets or sets the class member variable vf with the ArxmlElement attribute SHORT-NAME-FRAGMENTS.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSHY SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -443,7 +442,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the class member object vf with the ArxmlElement attribute LONG-NAME.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -472,7 +471,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the class member object vf with the ArxmlElement attribute DESC.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -498,7 +497,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the class member object vf with the ArxmlElement attribute CATEGORY.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -524,7 +523,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the class member object vf with the ArxmlElement attribute ADMIN-DATA.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -550,7 +549,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the class member object vf with the ArxmlElement attribute INTRODUCTION.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -602,7 +601,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the class member object vf with the ArxmlElement attribute VARIATION-POINT.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -656,7 +655,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the class member object vf with the ArxmlElement attribute SHORT-NAME-PATTERN.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(string_))]
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
         public string_ SHORT_NAME_PATTERN
         {
             get

@@ -1,4 +1,3 @@
-using ILog = AUTOSAR_00048Lib.ILog;
 using Registration = AUTOSAR_00048Lib.Registration;
 using XmlCommonBase = AUTOSAR_00048Lib.XmlCommonBase;
 using LiquidTechnologies.Runtime;
@@ -18,7 +17,7 @@ namespace AR
     ///  </complexType>
     ///</schema>
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Choice, "DIAGNOSTIC-DATA-ELEMENT-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DIAGNOSTIC-DATA-ELEMENT-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class DIAGNOSTIC_DATA_ELEMENT_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase
     {
         /// <summary>
@@ -141,7 +140,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the class member object vf with the ArxmlElement attribute BLUEPRINT-POLICY-LIST.
         /// </summary>
-        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(BLUEPRINT_POLICY_LIST))]
+        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
         public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
         {
             get
@@ -173,7 +172,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the class member object vf with the ArxmlElement attribute BLUEPRINT-POLICY-NOT-MODIFIABLE.
         /// </summary>
-        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
         public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
         {
             get
@@ -203,7 +202,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the class member object vf with the ArxmlElement attribute BLUEPRINT-POLICY-SINGLE.
         /// </summary>
-        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(BLUEPRINT_POLICY_SINGLE))]
+        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
         public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
         {
             get

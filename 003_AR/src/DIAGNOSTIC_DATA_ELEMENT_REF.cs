@@ -5,7 +5,7 @@ namespace AR
     /// Binds one DIAGNOSTIC-DATA-ELEMENT-REF element: five optional string attributes, the DEST
     /// enum attribute and the reference path held as the element's text content.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NormalClass, "DIAGNOSTIC-DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class DIAGNOSTIC_DATA_ELEMENT_REF: AUTOSAR_00048Lib.XmlCommonBase,AR.IREF
     {
         protected string m_S;
@@ -77,7 +77,7 @@ namespace AR
             } 
         }
         #region Attributes
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -95,7 +95,7 @@ namespace AR
             }
 
         }
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -116,7 +116,7 @@ namespace AR
             }
 
         }
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get { return m_BASE; }
@@ -136,7 +136,7 @@ namespace AR
             }
 
         }
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get { return m_BLUEPRINT_VALUE; }
@@ -152,7 +152,7 @@ namespace AR
             }
 
         }
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get { return m_INDEX; }
@@ -184,7 +184,7 @@ namespace AR
         /// The text content is a path of up to 128-character segments, each starting with a letter,
         /// with an optional leading slash, e.g. "/Pkg/Elem".
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

@@ -6,14 +6,14 @@ namespace AR
     /// child elements. SHORT-NAME is the only mandatory child; all the others start as null,
     /// meaning absent.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NormalClass, "DIAGNOSTIC-DATA-IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-DATA-IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_DATA_IDENTIFIER: AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected  AR.IDENTIFIER m_SHORT_NAME;
-        protected  AR.SHORT_NAME_FRAGMENTSVA m_SHORT_NAME_FRAGMENTS;
+        protected  AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected  AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected  AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected  AR.CATEGORY_STRING m_CATEGORY;
@@ -90,7 +90,7 @@ namespace AR
                 newObj.m_SHORT_NAME_FRAGMENTS = null;
                 if (m_SHORT_NAME_FRAGMENTS != null)
                 {
-                    newObj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSVA)(m_SHORT_NAME_FRAGMENTS).Clone();
+                    newObj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS).Clone();
                 }
                 newObj.m_LONG_NAME = null;
                 if (m_LONG_NAME != null)
@@ -165,7 +165,7 @@ namespace AR
             } 
         }
         #region Attributes
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -181,7 +181,7 @@ namespace AR
             }
 
         }
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -201,7 +201,7 @@ namespace AR
             }
 
         }
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get { return m_UUID; }
@@ -227,7 +227,7 @@ namespace AR
         /// SHORT-NAME is mandatory in the sequence, which is why its setter rejects null instead of
         /// clearing the field the way the optional children do.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NormalClass, typeof(AR.IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public  AR.IDENTIFIER SHORT_NAME
         {
               get
@@ -255,7 +255,7 @@ namespace AR
         /// is stored. The assigned object is stored, not copied, so later changes to it show up
         /// here.
         /// </summary>
-        public  AR.SHORT_NAME_FRAGMENTSVA SHORT_NAME_FRAGMENTS
+        public  AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
               get
               {
@@ -273,7 +273,7 @@ namespace AR
               }
         }
 
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NormalClass, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public  AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
               get
@@ -292,7 +292,7 @@ namespace AR
               }
         }
 
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NormalClass, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public  AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
               get
@@ -311,7 +311,7 @@ namespace AR
               }
         }
 
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NormalClass, typeof(AR.CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public  AR.CATEGORY_STRING CATEGORY
         {
               get
@@ -330,7 +330,7 @@ namespace AR
               }
         }
 
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NormalClass, typeof(AR.ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public  AR.ADMIN_DATA ADMIN_DATA
         {
               get
@@ -349,7 +349,7 @@ namespace AR
               }
         }
 
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NormalClass, typeof(AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public  AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
               get
@@ -386,7 +386,7 @@ namespace AR
               }
         }
 
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NormalClass, typeof(AR.VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public  AR.VARIATION_POINT VARIATION_POINT
         {
               get

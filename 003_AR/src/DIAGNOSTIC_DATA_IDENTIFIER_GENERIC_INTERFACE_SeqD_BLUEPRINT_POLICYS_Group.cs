@@ -8,7 +8,7 @@ namespace AR
 	/// Holds an XML choice group: exactly one of the list, not-modifiable or single blueprint
 	/// policy, or none. The selected member is tracked in _validElement.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlElementGroupType.Choice, XmlElementType.Empty, "DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfoAttribute(XmlElementGroupType.Choice, XmlElementType.Element, "DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 
@@ -83,7 +83,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlElementType.Unkown, typeof (BLUEPRINT_POLICY_LIST))]
+		[ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof (BLUEPRINT_POLICY_LIST))]
 		public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
 		{
 			get
@@ -108,7 +108,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlElementType.Unkown, typeof (BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+		[ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof (BLUEPRINT_POLICY_NOT_MODIFIABLE))]
 		public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
 		{
 			get
@@ -133,7 +133,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlElementType.Unkown, typeof (BLUEPRINT_POLICY_SINGLE))]
+		[ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof (BLUEPRINT_POLICY_SINGLE))]
 		public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
 		{
 			get

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -25,7 +25,7 @@ namespace AR
 		m_UUID;
 		protected IDENTIFIER
 		m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSB_YB
+		protected SHORT_NAME_FRAGMENTS
 		m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME
 		m_LONG_NAME;
@@ -129,7 +129,7 @@ namespace AR
 			temp.m_SHORT_NAME_FRAGMENTS	 = null;
 			if (m_SHORT_NAME_FRAGMENTS			 != null)
 			{
-				temp.m_SHORT_NAME_FRAGMENTS			 = (SHORT_NAME_FRAGMENTSB_YB			)m_SHORT_NAME_FRAGMENTS.Clone();
+				temp.m_SHORT_NAME_FRAGMENTS			 = (SHORT_NAME_FRAGMENTS			)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			temp.m_LONG_NAME			 = null;
@@ -229,7 +229,7 @@ namespace AR
 		}
 
 		#region Properties
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null )]
 		public string
 		S
 		{
@@ -255,7 +255,7 @@ namespace AR
 		/// T has to match a date, optionally followed by a time and a zone. For example
 		/// "2020-01-31" and "2020-01-31T08:00:00Z" both fit the pattern.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null )]
 		public string
 		T
 		{
@@ -278,7 +278,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null )]
 		public string
 		UUID
 		{
@@ -325,7 +325,7 @@ namespace AR
 		/// This property and several others below have no element-info attribute, unlike LONG-NAME
 		/// and its neighbours. Their names are still set by the setter.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSB_YB
+		public SHORT_NAME_FRAGMENTS
 		SHORT_NAME_FRAGMENTS
 		{
 			set

@@ -5,7 +5,7 @@
 using System;
 using System.Runtime;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -14,7 +14,7 @@ namespace AR
 	/// element DIAGNOSTIC-DATA-IDENTIFIER-SET (in namespace http://autosar.org/schema/r4.0)
 	/// (parent is AUTOSAR)
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "DIAGNOSTIC-DATA-IDENTIFIER-SET", "http://autosar.org/schema/r4.0", true, false, false)]	public class DIAGNOSTIC_DATA_IDENTIFIER_SET: XmlCommonBase
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-DATA-IDENTIFIER-SET", "http://autosar.org/schema/r4.0", true, false, false)]	public class DIAGNOSTIC_DATA_IDENTIFIER_SET: XmlCommonBase
 	{
 		protected string m_S;
 		protected string m_T;
@@ -27,7 +27,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSSC m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected DATA_IDENTIFIER_REFS m_DATA_IDENTIFIER_REFS;
 
@@ -131,7 +131,7 @@ namespace AR
 			clone.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				clone.m_ANNOTATIONS = (ANNOTATIONSSC)m_ANNOTATIONS.Clone();
+				clone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 
 			clone.m_VARIATION_POINT = null;
@@ -163,7 +163,7 @@ namespace AR
 		/// <summary>
 		/// Attribute(Primitive) S
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{ 
 			get
@@ -189,7 +189,7 @@ namespace AR
 		/// <summary>
 		/// Attribute(Primitive) T
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{ 
 			get
@@ -214,7 +214,7 @@ namespace AR
 		/// <summary>
 		/// Attribute(Primitive) UUID
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{ 
 			get
@@ -238,7 +238,7 @@ namespace AR
 		/// Element SHORT-NAME defined by path "/AUTOSAR/DIAGNOSTIC-DATA-IDENTIFIER-SET/SHORT-NAME"
 		/// Type:(clsMdt, http://autosar.org/schema/r4.0)IDENTIFIER
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.IDENTIFIER), false)]		public IDENTIFIER SHORT_NAME
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]		public IDENTIFIER SHORT_NAME
 		{
 			get
 			{
@@ -284,7 +284,7 @@ namespace AR
 		/// Element LONG-NAME defined by path "/AUTOSAR/DIAGNOSTIC-DATA-IDENTIFIER-SET/LONG-NAME"
 		/// Type:(clsSeq, http://autosar.org/schema/r4.0)MULTILANGUAGE_LONG_NAME
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTILANGUAGE_LONG_NAME))]		public MULTILANGUAGE_LONG_NAME LONG_NAME
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
 			{
@@ -307,7 +307,7 @@ namespace AR
 		/// Element DESC defined by path "/AUTOSAR/DIAGNOSTIC-DATA-IDENTIFIER-SET/DESC"
 		/// Type:(clsSeq, http://autosar.org/schema/r4.0)MULTI_LANGUAGE_OVERVIEW_PARAGRAPH
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
 			{
@@ -330,7 +330,7 @@ namespace AR
 		/// Element CATEGORY defined by path "/AUTOSAR/DIAGNOSTIC-DATA-IDENTIFIER-SET/CATEGORY"
 		/// Type:(clsSeq, http://autosar.org/schema/r4.0)CATEGORY_STRING
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.CATEGORY_STRING))]		public CATEGORY_STRING CATEGORY
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]		public CATEGORY_STRING CATEGORY
 		{
 			get
 			{
@@ -353,7 +353,7 @@ namespace AR
 		/// Element ADMIN-DATA defined by path "/AUTOSAR/DIAGNOSTIC-DATA-IDENTIFIER-SET/ADMIN-DATA"
 		/// Type:(clsSeq, http://autosar.org/schema/r4.0)ADMIN_DATA
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.ADMIN_DATA))]		public ADMIN_DATA ADMIN_DATA
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]		public ADMIN_DATA ADMIN_DATA
 		{
 			get
 			{
@@ -376,7 +376,7 @@ namespace AR
 		/// Element INTRODUCTION defined by path "/AUTOSAR/DIAGNOSTIC-DATA-IDENTIFIER-SET/INTRODUCTION"
 		/// Type:(clsSeq, http://autosar.org/schema/r4.0)DOCUMENTATION_BLOCK
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.DOCUMENTATION_BLOCK))]		public DOCUMENTATION_BLOCK INTRODUCTION
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
 			{
@@ -399,7 +399,7 @@ namespace AR
 		/// Element ANNOTATIONS defined by path "/AUTOSAR/DIAGNOSTIC-DATA-IDENTIFIER-SET/ANNOTATIONS"
 		/// Type:(clsSeq, http://autosar.org/schema/r4.0)ANNOTATIONSSC
 		/// </summary>
-		public ANNOTATIONSSC ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -422,7 +422,7 @@ namespace AR
 		/// Element VARIATION-POINT defined by path "/AUTOSAR/DIAGNOSTIC-DATA-IDENTIFIER-SET/VARIATION-POINT"
 		/// Type:(clsSeq, http://autosar.org/schema/r4.0)VARIATION_POINT
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.VARIATION_POINT))]		public VARIATION_POINT VARIATION_POINT
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]		public VARIATION_POINT VARIATION_POINT
 		{
 			get
 			{

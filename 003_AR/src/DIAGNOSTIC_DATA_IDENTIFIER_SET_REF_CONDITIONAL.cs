@@ -1,9 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Messages;
-using LiquidTechnologies.Runtime.TextFormats;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using _T = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule;
 using _X = LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType;
 
@@ -15,8 +13,8 @@ namespace AR
   /// reference with an optional variation point. Both children start null, so a new instance
   /// carries no sub-elements until they are assigned.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordered, 
-                 XmlObjectBase.XmlElementType.Sequence, 
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, 
+                 XmlObjectBase.XmlElementType.Element, 
                  "DIAGNOSTIC-DATA-IDENTIFIER-SET-REF-CONDITIONAL", 
                  "http://autosar.org/schema/r4.0", 
                  true, 
@@ -218,7 +216,7 @@ namespace AR
     /// </summary>
     [ElementInfoSeqClsOpt("VARIATION-POINT", 
                           "http://autosar.org/schema/r4.0", 
-                          _X.Sequence, 
+                          _X.Element, 
                           typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {

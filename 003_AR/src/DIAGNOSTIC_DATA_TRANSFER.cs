@@ -1,9 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Messages;
-using LiquidTechnologies.Runtime.TextFormats;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using _T = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule;
 using _X = LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType;
 
@@ -16,8 +14,8 @@ namespace AR
   /// HINT: The data transfer is determined by the combination of communication pattern and use case.
   /// Tags: atp.Status=candidate
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordered, 
-                 XmlObjectBase.XmlElementType.Sequence, 
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, 
+                 XmlObjectBase.XmlElementType.Element, 
                  "DIAGNOSTIC-DATA-TRANSFER", 
                  "http://autosar.org/schema/r4.0", 
                  true, 
@@ -38,13 +36,13 @@ namespace AR
     /// <summary>
     /// Every sub-element except SHORT_NAME is optional and starts null.
     /// </summary>
-    protected SHORT_NAME_FRAGMENTSRV m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSQB m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected ACCESS_PERMISSION_REFBB m_ACCESS_PERMISSION_REF;
     protected DATA_TRANSFER_CLASS_REF m_DATA_TRANSFER_CLASS_REF;
@@ -119,7 +117,7 @@ namespace AR
       newinstance.m_SHORT_NAME_FRAGMENTS = null;
       if (this.m_SHORT_NAME_FRAGMENTS != null)
       {
-        newinstance.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRV)this.m_SHORT_NAME_FRAGMENTS.Clone();
+        newinstance.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
       }
       newinstance.m_LONG_NAME = null;
       if (this.m_LONG_NAME != null)
@@ -149,7 +147,7 @@ namespace AR
       newinstance.m_ANNOTATIONS = null;
       if (this.m_ANNOTATIONS != null)
       {
-        newinstance.m_ANNOTATIONS = (ANNOTATIONSQB)this.m_ANNOTATIONS.Clone();
+        newinstance.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
       }
       newinstance.m_VARIATION_POINT = null;
       if (this.m_VARIATION_POINT != null)
@@ -301,7 +299,7 @@ namespace AR
     /// </summary>
     [ElementInfoSeqClsMnd("SHORT-NAME", 
                           "http://autosar.org/schema/r4.0", 
-                          _X.Sequence, 
+                          _X.Element, 
                           typeof(IDENTIFIER), 
                           false)]
     public IDENTIFIER SHORT_NAME
@@ -331,7 +329,7 @@ namespace AR
     /// case of true the Referring element may appear in substitution of a referring short name fragment, 
     /// according to ShortNameHandling description in appendix A.  
     /// </summary>
-    public SHORT_NAME_FRAGMENTSRV SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get { return m_SHORT_NAME_FRAGMENTS; }
       set
@@ -356,7 +354,7 @@ namespace AR
     /// </summary>
     [ElementInfoSeqClsOpt("LONG-NAME", 
                           "http://autosar.org/schema/r4.0", 
-                          _X.Sequence, 
+                          _X.Element, 
                           typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
@@ -393,7 +391,7 @@ namespace AR
     /// </summary>
     [ElementInfoSeqClsOpt("DESC", 
                           "http://autosar.org/schema/r4.0", 
-                          _X.Sequence, 
+                          _X.Element, 
                           typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
@@ -418,7 +416,7 @@ namespace AR
     /// </summary>
     [ElementInfoSeqClsOpt("CATEGORY", 
                           "http://autosar.org/schema/r4.0", 
-                          _X.Sequence, 
+                          _X.Element, 
                           typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
@@ -448,7 +446,7 @@ namespace AR
     /// </summary>
     [ElementInfoSeqClsOpt("ADMIN-DATA", 
                           "http://autosar.org/schema/r4.0", 
-                          _X.Sequence, 
+                          _X.Element, 
                           typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
@@ -478,7 +476,7 @@ namespace AR
     /// </summary>
     [ElementInfoSeqClsOpt("INTRODUCTION", 
                           "http://autosar.org/schema/r4.0", 
-                          _X.Sequence, 
+                          _X.Element, 
                           typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
@@ -501,7 +499,7 @@ namespace AR
     /// Documentation Node:
     /// This is an optional container for user defined attributes.
     /// </summary>
-    public ANNOTATIONSQB ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get { return m_ANNOTATIONS; }
       set
@@ -526,7 +524,7 @@ namespace AR
     /// </summary>
     [ElementInfoSeqClsOpt("VARIATION-POINT", 
                           "http://autosar.org/schema/r4.0", 
-                          _X.Sequence, 
+                          _X.Element, 
                           typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {

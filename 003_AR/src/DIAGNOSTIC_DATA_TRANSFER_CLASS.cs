@@ -70,7 +70,7 @@ namespace AR
         /// <summary>
         /// The ANNOTATIONS child element.
         /// </summary>
-        protected  ANNOTATIONSJG m_ANNOTATIONS;
+        protected  ANNOTATIONS m_ANNOTATIONS;
 
         /// <summary>
         /// The VARIATION-POINT child element.
@@ -180,7 +180,7 @@ namespace AR
             newObj.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                newObj.m_ANNOTATIONS = (ANNOTATIONSJG)m_ANNOTATIONS.Clone();
+                newObj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             newObj.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -223,7 +223,7 @@ namespace AR
         /// Gets or sets the value of the "S" XML Attribute.
         /// </summary>
         /// @attributegroup{S,status,}
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public  string S
         {
             get
@@ -250,7 +250,7 @@ namespace AR
         /// Gets or sets the value of the "T" XML Attribute.
         /// </summary>
         /// @attributegroup{T,time,}
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public  string T
         {
             get
@@ -278,7 +278,7 @@ namespace AR
         /// Gets or sets the value of the "UUID" XML Attribute.
         /// </summary>
         /// @attributegroup{UUID,unique_identifier,}
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public  string UUID
         {
             get
@@ -477,7 +477,7 @@ namespace AR
         /// Gets or sets the value of the ANNOTATIONS child XML Element
         /// (contained in a ANNOTATIONS element)
         /// </summary>
-        public  ANNOTATIONSJG ANNOTATIONS
+        public  ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -35,7 +35,7 @@ namespace AR
         /// <summary>
         /// The SHORT-NAME-FRAGMENTS child element.
         /// </summary>
-        protected  SHORT_NAME_FRAGMENTSOJ m_SHORT_NAME_FRAGMENTS;
+        protected  SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         /// <summary>
         /// The DEBOUNCE-ALGORITHM child element.
@@ -107,7 +107,7 @@ namespace AR
             newObj.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSOJ)m_SHORT_NAME_FRAGMENTS.Clone();
+                newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             newObj.m_DEBOUNCE_ALGORITHM = null;
             if (m_DEBOUNCE_ALGORITHM != null)
@@ -150,7 +150,7 @@ namespace AR
         /// Gets or sets the value of the "S" XML Attribute.
         /// </summary>
         /// @attributegroup{S,status,}
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public  string S
         {
             get
@@ -177,7 +177,7 @@ namespace AR
         /// Gets or sets the value of the "T" XML Attribute.
         /// </summary>
         /// @attributegroup{T,time,}
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public  string T
         {
             get
@@ -228,7 +228,7 @@ namespace AR
         /// Gets or sets the value of the SHORT_NAME_FRAGMENTS child XML Element
         /// (contained in a SHORT-NAME-FRAGMENTS element)
         /// </summary>
-        public  SHORT_NAME_FRAGMENTSOJ SHORT_NAME_FRAGMENTS
+        public  SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {

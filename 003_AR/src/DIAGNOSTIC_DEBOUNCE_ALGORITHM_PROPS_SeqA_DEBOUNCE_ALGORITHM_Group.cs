@@ -15,7 +15,7 @@ namespace AR
     ///    DIAG-EVENT-DEBOUNCE-MONITOR-INTERNAL
     ///    DIAG-EVENT-DEBOUNCE-TIME-BASED
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "DIAGNOSTIC-DEBOUNCE-ALGORITHM-PROPS_SeqA_DEBOUNCE-ALGORITHM_Group",
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "DIAGNOSTIC-DEBOUNCE-ALGORITHM-PROPS_SeqA_DEBOUNCE-ALGORITHM_Group",
         "http://autosar.org/schema/r4.0", /*ValidateAsChild*/ false, /*UsesXsiType*/ false, /*IsXmlSerializable*/ false)]
     public class DIAGNOSTIC_DEBOUNCE_ALGORITHM_PROPS_SeqA_DEBOUNCE_ALGORITHM_Group : AUTOSAR_00048Lib.XmlCommonBase
     {

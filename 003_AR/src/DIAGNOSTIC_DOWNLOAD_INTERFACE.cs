@@ -1,8 +1,7 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Utils;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -16,7 +15,7 @@ namespace AR
     /// 
     /// Tags: atp.Status=draft</para>
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Complex, "DIAGNOSTIC-DOWNLOAD-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-DOWNLOAD-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_DOWNLOAD_INTERFACE : XmlCommonBase
 	{
 
@@ -102,7 +101,7 @@ namespace AR
 			newObj.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSMD) this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			newObj.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
@@ -132,7 +131,7 @@ namespace AR
 			newObj.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				newObj.m_ANNOTATIONS = (ANNOTATIONSMR) this.m_ANNOTATIONS.Clone();
+				newObj.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
 			}
 			newObj.m_VARIATION_POINT = null;
 			if (this.m_VARIATION_POINT != null)
@@ -183,7 +182,7 @@ namespace AR
         /// 
         /// Tags: xml.attribute.default-presence=implied; xml.order=1; xml.sequence=0</para>
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -212,7 +211,7 @@ namespace AR
         /// 
         /// Tags: xml.attribute.default-presence=implied; xml.order=2; xml.sequence=0</para>
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -244,7 +243,7 @@ namespace AR
         /// 
         /// Tags: xml.attribute.default-presence=implied; xml.order=3; xml.sequence=0</para>
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -270,7 +269,7 @@ namespace AR
 		/// SHORT-NAME is mandatory in the sequence, so its setter rejects null instead of clearing
 		/// the field.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER),false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -293,10 +292,10 @@ namespace AR
 		} // SHORT-NAME
 
 		// SHORT-NAME-FRAGMENTS
-        protected SHORT_NAME_FRAGMENTSMD m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(SHORT_NAME_FRAGMENTSMD))]
-		public SHORT_NAME_FRAGMENTSMD SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -319,7 +318,7 @@ namespace AR
 		// LONG-NAME
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -341,7 +340,7 @@ namespace AR
 		// DESC
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -363,7 +362,7 @@ namespace AR
 		// CATEGORY
         protected CATEGORY_STRING m_CATEGORY;
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -385,7 +384,7 @@ namespace AR
 		// ADMIN-DATA
         protected ADMIN_DATA m_ADMIN_DATA;
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -407,7 +406,7 @@ namespace AR
 		// INTRODUCTION
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -426,9 +425,9 @@ namespace AR
 			}
 		} // INTRODUCTION
 
-        protected ANNOTATIONSMR m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
-		public ANNOTATIONSMR ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -451,7 +450,7 @@ namespace AR
 		// VARIATION-POINT
         protected VARIATION_POINT m_VARIATION_POINT;
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -493,7 +492,7 @@ namespace AR
 		// SHORT-NAME-PATTERN
         protected string_ m_SHORT_NAME_PATTERN;
 
-		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(string_))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
 		public string_ SHORT_NAME_PATTERN
 		{
 			get

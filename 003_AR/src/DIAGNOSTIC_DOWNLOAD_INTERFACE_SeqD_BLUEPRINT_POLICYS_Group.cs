@@ -1,8 +1,7 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Utils;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -10,7 +9,7 @@ namespace AR
 	/// <summary>
     /// Element group DiagnosticDownloadInterface : SeqD BlueprintPolicys Group
     /// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "DIAGNOSTIC-DOWNLOAD-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DIAGNOSTIC-DOWNLOAD-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class DIAGNOSTIC_DOWNLOAD_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase
 	{
 
@@ -109,7 +108,7 @@ namespace AR
 		// BLUEPRINT-POLICY-LIST
         protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;
 
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(BLUEPRINT_POLICY_LIST))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
 		public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
 		{
 			get
@@ -135,7 +134,7 @@ namespace AR
 		// BLUEPRINT-POLICY-NOT-MODIFIABLE
         protected BLUEPRINT_POLICY_NOT_MODIFIABLE m_BLUEPRINT_POLICY_NOT_MODIFIABLE;
 
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
 		public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
 		{
 			get
@@ -159,7 +158,7 @@ namespace AR
 		// BLUEPRINT-POLICY-SINGLE
         protected BLUEPRINT_POLICY_SINGLE m_BLUEPRINT_POLICY_SINGLE;
 
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(BLUEPRINT_POLICY_SINGLE))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
 		public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
 		{
 			get

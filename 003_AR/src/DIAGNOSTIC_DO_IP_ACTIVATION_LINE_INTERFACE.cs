@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -10,14 +10,14 @@ namespace AR
 	/// Attributes S, T and UUID are held as plain strings, and child elements are held as wrapper
 	/// objects that carry their own element name.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceClassMember, XmlObjectBase.XmlElementType.ComplexClass, "DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-DO-IP-ACTIVATION-LINE-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_DO_IP_ACTIVATION_LINE_INTERFACE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBcY m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -100,7 +100,7 @@ namespace AR
 			newClone.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcY)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			newClone.m_LONG_NAME = null;
@@ -188,7 +188,7 @@ namespace AR
 		}
 		#region S {get, set}
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.STRING)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string)]
 		public string S
 		{
 			get
@@ -216,7 +216,7 @@ namespace AR
 		/// The pattern accepts a date with an optional time and zone, for example "2020-01-31" or
 		/// "2020-01-31T08:00:00+01:00". A bare time with no zone does not match.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.STRING, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
 		public string T
 		{
 			get
@@ -242,7 +242,7 @@ namespace AR
 
 		#region UUID {get, set}
 
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.STRING)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string)]
 		public string UUID
 		{
 			get
@@ -268,7 +268,7 @@ namespace AR
 		/// <summary>
 		/// This is the only child marked mandatory. Its type is IDENTIFIER.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexClass, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -299,7 +299,7 @@ namespace AR
 		/// This property carries no element-info attribute, unlike LONG_NAME, so the runtime
 		/// handles it differently from the attributed children.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSBcY SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -324,7 +324,7 @@ namespace AR
 
 		#region LONG_NAME
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexClass, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -347,7 +347,7 @@ namespace AR
 
 		#region DESC
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexClass, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -370,7 +370,7 @@ namespace AR
 
 		#region CATEGORY
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexClass, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -393,7 +393,7 @@ namespace AR
 
 		#region ADMIN_DATA
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexClass, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -416,7 +416,7 @@ namespace AR
 
 		#region INTRODUCTION
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexClass, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -465,7 +465,7 @@ namespace AR
 
 		#region VARIATION_POINT
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexClass, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -510,7 +510,7 @@ namespace AR
 
 		#region SHORT_NAME_PATTERN
 
-		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexClass, typeof(string_))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
 		public string_ SHORT_NAME_PATTERN
 		{
 			get

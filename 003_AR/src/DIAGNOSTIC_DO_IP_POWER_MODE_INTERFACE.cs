@@ -11,7 +11,7 @@ namespace AR
 
 		protected AR.IDENTIFIER m_SHORT_NAME;
 
-		protected AR.SHORT_NAME_FRAGMENTSB_OC m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -123,7 +123,7 @@ namespace AR
 		/// Unlike the properties around it, this one carries no element info attribute, though it
 		/// is still renamed and cloned like the others.
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSB_OC SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -430,7 +430,7 @@ namespace AR
 			copy.m_SHORT_NAME = null;
 			if (m_SHORT_NAME != null) copy.m_SHORT_NAME = (AR.IDENTIFIER)m_SHORT_NAME.Clone();
 			copy.m_SHORT_NAME_FRAGMENTS = null;
-			if (m_SHORT_NAME_FRAGMENTS != null) copy.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSB_OC)m_SHORT_NAME_FRAGMENTS.Clone();
+			if (m_SHORT_NAME_FRAGMENTS != null) copy.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			copy.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) copy.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
 			copy.m_DESC = null;

@@ -8,7 +8,7 @@ namespace AR
     /// Binds the element of this name in the r4.0 namespace as a sequence, so child elements are
     /// read and written in the order of the properties below.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE", "http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-DO-IP-TRIGGER-VEHICLE-ANNOUNCEMENT-INTERFACE", "http://autosar.org/schema/r4.0",true,false,false)]
     public class DIAGNOSTIC_DO_IP_TRIGGER_VEHICLE_ANNOUNCEMENT_INTERFACE : AUTOSAR_00048Lib.XmlCommonBase
 	{
         /// <summary>
@@ -54,13 +54,13 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSRR m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSQX m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected BLUEPRINT_POLICYSBN m_BLUEPRINT_POLICYS;
         protected string_ m_SHORT_NAME_PATTERN;
@@ -82,7 +82,7 @@ namespace AR
 				oThis.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 			oThis.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
-				oThis.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRR)m_SHORT_NAME_FRAGMENTS.Clone();
+				oThis.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			oThis.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
 				oThis.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -100,7 +100,7 @@ namespace AR
 				oThis.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
 			oThis.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
-				oThis.m_ANNOTATIONS = (ANNOTATIONSQX)m_ANNOTATIONS.Clone();
+				oThis.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			oThis.m_VARIATION_POINT = null;
 			if (this.m_VARIATION_POINT != null)
 				oThis.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone();
@@ -123,7 +123,7 @@ namespace AR
 			return oThis;
 		} // Clone
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0";}}
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Str, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S 
 		{
 			get
@@ -146,7 +146,7 @@ namespace AR
         /// T must be a date, optionally followed by a time with Z or a signed offset, e.g.
         /// 2010-01-31 or 2010-01-31T12:00:00+01:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Str, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T 
 		{
 			get
@@ -169,7 +169,7 @@ namespace AR
 				m_T = value;
 			} // set
 		} // T
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Str, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID 
 		{
 			get
@@ -187,7 +187,7 @@ namespace AR
 				m_UUID = value;
 			} // set
 		} // UUID
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
                public IDENTIFIER SHORT_NAME 
 		{
 			get
@@ -205,7 +205,7 @@ namespace AR
 				m_SHORT_NAME = value;
 			} // set
 		} // SHORT_NAME
-        public SHORT_NAME_FRAGMENTSRR SHORT_NAME_FRAGMENTS 
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
 		{
 			get
 			{
@@ -226,7 +226,7 @@ namespace AR
 				m_SHORT_NAME_FRAGMENTS = value;
 			} // set
 		} // SHORT_NAME_FRAGMENTS
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME 
 		{
 			get
@@ -244,7 +244,7 @@ namespace AR
 				m_LONG_NAME = value;
 			} // set
 		} // LONG_NAME
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 		{
 			get
@@ -262,7 +262,7 @@ namespace AR
 				m_DESC = value;
 			} // set
 		} // DESC
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY 
 		{
 			get
@@ -280,7 +280,7 @@ namespace AR
 				m_CATEGORY = value;
 			} // set
 		} // CATEGORY
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA 
 		{
 			get
@@ -298,7 +298,7 @@ namespace AR
 				m_ADMIN_DATA = value;
 			} // set
 		} // ADMIN_DATA
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION 
 		{
 			get
@@ -316,7 +316,7 @@ namespace AR
 				m_INTRODUCTION = value;
 			} // set
 		} // INTRODUCTION
-        public ANNOTATIONSQX ANNOTATIONS 
+        public ANNOTATIONS ANNOTATIONS 
 		{
 			get
 			{
@@ -333,7 +333,7 @@ namespace AR
 				m_ANNOTATIONS = value;
 			} // set
 		} // ANNOTATIONS
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT 
 		{
 			get
@@ -368,7 +368,7 @@ namespace AR
 				m_BLUEPRINT_POLICYS = value;
 			} // set
 		} // BLUEPRINT_POLICYS
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.string_))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.string_))]
         public string_ SHORT_NAME_PATTERN 
 		{
 			get

@@ -1,8 +1,7 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Utils;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -14,7 +13,7 @@ namespace AR
     /// 
     /// Tags: atp.Status=draft</para>
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Complex, "DIAGNOSTIC-DTC-CHANGE-TRIGGER", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-DTC-CHANGE-TRIGGER", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_DTC_CHANGE_TRIGGER : XmlCommonBase
 	{
 
@@ -98,7 +97,7 @@ namespace AR
         /// 
         /// Tags: xml.attribute.default-presence=implied; xml.order=1; xml.sequence=0</para>
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -125,7 +124,7 @@ namespace AR
         /// 
         /// Tags: xml.attribute.default-presence=implied; xml.order=2; xml.sequence=0</para>
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -150,7 +149,7 @@ namespace AR
     // INITIAL-EVENT-STATUS
 	protected DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM m_INITIAL_EVENT_STATUS;
 
-		[ElementInfoSeqClsOpt("INITIAL-EVENT-STATUS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM))]
+		[ElementInfoSeqClsOpt("INITIAL-EVENT-STATUS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM))]
 		public DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM INITIAL_EVENT_STATUS
 		{
 			get
@@ -174,7 +173,7 @@ namespace AR
     // DTC-STATUS-MASK
 	protected POSITIVE_INTEGER m_DTC_STATUS_MASK;
 
-		[ElementInfoSeqClsOpt("DTC-STATUS-MASK", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("DTC-STATUS-MASK", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER DTC_STATUS_MASK
 		{
 			get

@@ -1,9 +1,6 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlConverter;
-using LiquidTechnologies.Runtime.Net10;
-using LiquidTechnologies.Runtime.XPath;
 using AUTOSAR_00048Lib;
 
 
@@ -14,7 +11,7 @@ namespace AR
     /// DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER in the AUTOSAR r4.0 namespace. Child elements
     /// are read and written in the order their properties are declared below.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq,XmlObjectBase.XmlElementType.Cls,"DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER","http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"DIAGNOSTIC-DYNAMICALLY-DEFINE-DATA-IDENTIFIER","http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_DYNAMICALLY_DEFINE_DATA_IDENTIFIER : XmlCommonBase
     {
         /// <summary>
@@ -138,7 +135,7 @@ namespace AR
             Obj.m_ANNOTATIONS = null;
             if(m_ANNOTATIONS!=null)
             {
-                Obj.m_ANNOTATIONS = (ANNOTATIONSIK) m_ANNOTATIONS.Clone();
+                Obj.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             }
             Obj.m_VARIATION_POINT = null;
             if(m_VARIATION_POINT!=null)
@@ -181,7 +178,7 @@ namespace AR
         }
 
         protected string m_S;
-        [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.STRING,null,WhitespaceUtils.WhitespaceRule.Preserve,"",
+        [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",
          -1,-1,"","","","",-1,-1,-1)]
         public string S
         {            
@@ -201,7 +198,7 @@ namespace AR
         }
 
         protected string m_T;
-        [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.STRING,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
+        [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
          -1,-1,"","","","",-1,-1,-1)]
         public string T
         {            
@@ -224,7 +221,7 @@ namespace AR
         }
 
         protected string m_UUID;
-        [AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.STRING,null,WhitespaceUtils.WhitespaceRule.Preserve,"",
+        [AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",
          -1,-1,"","","","",-1,-1,-1)]
         public string UUID
         {            
@@ -246,7 +243,7 @@ namespace AR
         /// <summary>
 		///A Property to access m_SHORT_NAME
 		///</summary> 
-        [ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls,typeof(IDENTIFIER),false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER),false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -295,7 +292,7 @@ namespace AR
         /// <summary>
 		///A Property to access m_LONG_NAME
 		///</summary> 
-        [ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls,typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -316,7 +313,7 @@ namespace AR
         /// <summary>
 		///A Property to access m_DESC
 		///</summary> 
-        [ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -337,7 +334,7 @@ namespace AR
         /// <summary>
 		///A Property to access m_CATEGORY
 		///</summary> 
-        [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls,typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -358,7 +355,7 @@ namespace AR
         /// <summary>
 		///A Property to access m_ADMIN_DATA
 		///</summary> 
-        [ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls,typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -379,7 +376,7 @@ namespace AR
         /// <summary>
 		///A Property to access m_INTRODUCTION
 		///</summary> 
-        [ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls,typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -396,11 +393,11 @@ namespace AR
         }
 
 		
-        protected ANNOTATIONSIK m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         /// <summary>
 		///A Property to access m_ANNOTATIONS
 		///</summary> 
-        public ANNOTATIONSIK ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -420,7 +417,7 @@ namespace AR
         /// <summary>
 		///A Property to access m_VARIATION_POINT
 		///</summary> 
-        [ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls,typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

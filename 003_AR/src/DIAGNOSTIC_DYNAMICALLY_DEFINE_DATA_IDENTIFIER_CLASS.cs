@@ -64,7 +64,7 @@ namespace AR
         /// <summary>
         ///SHORT-NAME-FRAGMENTS.
         /// </summary>
-        protected SHORT_NAME_FRAGMENTSBcZ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 
         /// <summary>
@@ -256,7 +256,7 @@ namespace AR
 
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcZ)m_SHORT_NAME_FRAGMENTS.Clone();
+                clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
 
             clone.m_LONG_NAME = null;
@@ -369,7 +369,7 @@ namespace AR
         ///<para>Type: string</para>
         ///<para>Fixed Value: ""</para>
         /// </value>
-        [Liquid.AttributeInfoPrimitive("S", "", true, Liquid.Conversions.ConversionType.type_string, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null as string)]
+        [Liquid.AttributeInfoPrimitive("S", "", true, Liquid.Conversions.ConversionType.type_string, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string)null)]
         public string S
         {
             get
@@ -400,7 +400,7 @@ namespace AR
         ///<para>Type: string</para>
         ///<para>Fixed Value: ""</para>
         /// </value>
-        [Liquid.AttributeInfoPrimitive("T", "", true, Liquid.Conversions.ConversionType.type_string, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null as string)]
+        [Liquid.AttributeInfoPrimitive("T", "", true, Liquid.Conversions.ConversionType.type_string, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, (string)null)]
         public string T
         {
             get
@@ -434,7 +434,7 @@ namespace AR
         ///<para>Type: string</para>
         ///<para>Fixed Value: ""</para>
         /// </value>
-        [Liquid.AttributeInfoPrimitive("UUID", "", true, Liquid.Conversions.ConversionType.type_string, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null as string)]
+        [Liquid.AttributeInfoPrimitive("UUID", "", true, Liquid.Conversions.ConversionType.type_string, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string)null)]
         public string UUID
         {
             get
@@ -493,7 +493,7 @@ namespace AR
         /// <summary>
         ///Element SHORT-NAME-FRAGMENTS.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSBcZ SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {

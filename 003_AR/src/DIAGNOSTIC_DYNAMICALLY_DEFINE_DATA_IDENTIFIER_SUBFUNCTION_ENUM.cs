@@ -113,7 +113,7 @@ namespace AR
         ///<para>Type: string</para>
         ///<para>Fixed Value: ""</para>
         /// </value>
-        [Liquid.AttributeInfoPrimitive("S", "", true, Liquid.Conversions.ConversionType.type_string, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null as string)]
+        [Liquid.AttributeInfoPrimitive("S", "", true, Liquid.Conversions.ConversionType.type_string, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string)null)]
         public string S
         {
             get
@@ -142,7 +142,7 @@ namespace AR
         ///<para>Type: string</para>
         ///<para>Fixed Value: ""</para>
         /// </value>
-        [Liquid.AttributeInfoPrimitive("T", "", true, Liquid.Conversions.ConversionType.type_string, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null as string)]
+        [Liquid.AttributeInfoPrimitive("T", "", true, Liquid.Conversions.ConversionType.type_string, null, Liquid.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, (string)null)]
         public string T
         {
             get

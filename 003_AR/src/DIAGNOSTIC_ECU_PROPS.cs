@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 using System = global::System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LTElement = LiquidTechnologies.Runtime.Element;
 
 
@@ -81,7 +81,7 @@ namespace AR
         /// <summary>
         /// S is optional, and whitespace is kept exactly as written.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", 
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", 
 		-1, -1, -1, null )]
         public string S
         {
@@ -123,7 +123,7 @@ namespace AR
         /// T must be a date such as 2020-01-31, optionally followed by a time with Z or an offset.
         /// An example is 2020-01-31T08:15:00+02:00.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", 
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", 
 		-1, -1, -1, null )]
         public string T
         {

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 using System = global::System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LTElement = LiquidTechnologies.Runtime.Element;
 
 
@@ -101,7 +101,7 @@ namespace AR
             ReturnValue.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
             {
-                ReturnValue.m_ANNOTATIONS = (ANNOTATIONSDU)((XmlObjectBase)this.m_ANNOTATIONS).Clone();
+                ReturnValue.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)this.m_ANNOTATIONS).Clone();
             }
             ReturnValue.m_VARIATION_POINT = null;
             if (this.m_VARIATION_POINT != null)
@@ -150,7 +150,7 @@ namespace AR
         /// <summary>
         /// S is optional, and whitespace is preserved.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", 
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", 
 		-1, -1, -1, null )]
         public string S
         {
@@ -193,7 +193,7 @@ namespace AR
         /// 2020-01-31T08:15:00Z. An empty string does not match, because the four-digit date part
         /// is required.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", 
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", 
 		-1, -1, -1, null )]
         public string T
         {
@@ -237,7 +237,7 @@ namespace AR
         /// <summary>
         /// UUID is stored as given, with no format check beyond whitespace preservation.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", 
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", 
 		-1, -1, -1, null )]
         public string UUID
         {
@@ -515,9 +515,9 @@ namespace AR
 
 #region ANNOTATIONS Field
 
-        protected ANNOTATIONSDU m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
-        public ANNOTATIONSDU ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             #region get
             get

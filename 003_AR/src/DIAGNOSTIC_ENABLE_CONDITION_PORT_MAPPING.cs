@@ -20,8 +20,8 @@ namespace AR
     //////////////////////////////////
     //Class : AutosarClasses.DIAGNOSTIC_ENABLE_CONDITION_PORT_MAPPING
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(
-     XmlObjectBase.XmlElementGroupType.Element,
-     XmlObjectBase.XmlElementType.Unqualified,
+     XmlObjectBase.XmlElementGroupType.Sequence,
+     XmlObjectBase.XmlElementType.Element,
      "DIAGNOSTIC-ENABLE-CONDITION-PORT-MAPPING",
      "http://autosar.org/schema/r4.0",
      true,
@@ -46,7 +46,7 @@ namespace AR
         /// setter rejects null; the other elements start as null, meaning absent.
         /// </summary>
         protected IDENTIFIER  m_SHORT_NAME;//Special type[sequence]
-        protected SHORT_NAME_FRAGMENTSBcB  m_SHORT_NAME_FRAGMENTS = null ;
+        protected SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS = null ;
         protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME = null ;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC = null ;
         protected CATEGORY_STRING  m_CATEGORY = null ;
@@ -150,7 +150,7 @@ namespace AR
             rVal.m_SHORT_NAME_FRAGMENTS = null;
             if ( m_SHORT_NAME_FRAGMENTS != null)
             {
-                	rVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcB)m_SHORT_NAME_FRAGMENTS.Clone();
+                	rVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             rVal.m_LONG_NAME = null;
             if ( m_LONG_NAME != null)
@@ -235,7 +235,7 @@ namespace AR
                 return "http://autosar.org/schema/r4.0";
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, NsmOg.Conversions.ConversionType.XField_String, null, NsmWs.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, NsmOg.Conversions.ConversionType.type_string, null, NsmWs.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
         {
             set
@@ -254,7 +254,7 @@ namespace AR
                 return m_S;
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, NsmOg.Conversions.ConversionType.XField_String, null, NsmWs.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, NsmOg.Conversions.ConversionType.type_string, null, NsmWs.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
         {
             set
@@ -274,7 +274,7 @@ namespace AR
                 return m_T;
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, NsmOg.Conversions.ConversionType.XField_String, null, NsmWs.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, NsmOg.Conversions.ConversionType.type_string, null, NsmWs.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String UUID
         {
             set
@@ -294,7 +294,7 @@ namespace AR
 
         // Elements
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             set
@@ -311,7 +311,7 @@ namespace AR
                 return m_SHORT_NAME;
             }
         }
-        public SHORT_NAME_FRAGMENTSBcB SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             set
             {
@@ -330,7 +330,7 @@ namespace AR
                 return m_SHORT_NAME_FRAGMENTS;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             set
@@ -348,7 +348,7 @@ namespace AR
                 return m_LONG_NAME;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             set
@@ -366,7 +366,7 @@ namespace AR
                 return m_DESC;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             set
@@ -384,7 +384,7 @@ namespace AR
                 return m_CATEGORY;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             set
@@ -402,7 +402,7 @@ namespace AR
                 return m_ADMIN_DATA;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             set
@@ -437,7 +437,7 @@ namespace AR
                 return m_ANNOTATIONS;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unqualified, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             set

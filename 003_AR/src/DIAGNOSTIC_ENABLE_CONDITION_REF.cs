@@ -14,8 +14,8 @@ namespace AR
     //////////////////////////////////
     //Class : AutosarClasses.DIAGNOSTIC_ENABLE_CONDITION_REF
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(
-     XmlObjectBase.XmlElementGroupType.Element,
-     XmlObjectBase.XmlElementType.Unqualified,
+     XmlObjectBase.XmlElementGroupType.Sequence,
+     XmlObjectBase.XmlElementType.Element,
      "DIAGNOSTIC-ENABLE-CONDITION-REF",
      "http://autosar.org/schema/r4.0",
      true,
@@ -117,7 +117,7 @@ namespace AR
             }
         }
         //Attributes numbered 0,1,2,3,4 are inherited from xsd ReferenceBase
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, NsmOg.Conversions.ConversionType.XField_String, null, NsmWs.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, NsmOg.Conversions.ConversionType.type_string, null, NsmWs.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
         {
             set
@@ -134,7 +134,7 @@ namespace AR
                 return m_S;
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, NsmOg.Conversions.ConversionType.XField_String, null, NsmWs.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, NsmOg.Conversions.ConversionType.type_string, null, NsmWs.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
         {
             set
@@ -152,7 +152,7 @@ namespace AR
                 return m_T;
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, NsmOg.Conversions.ConversionType.XField_String, null, NsmWs.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, NsmOg.Conversions.ConversionType.type_string, null, NsmWs.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public String base_
         {
             set
@@ -172,7 +172,7 @@ namespace AR
                 return m_BASE;
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, NsmOg.Conversions.ConversionType.XField_String, null, NsmWs.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, NsmOg.Conversions.ConversionType.type_string, null, NsmWs.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String BLUEPRINT_VALUE
         {
             set
@@ -189,7 +189,7 @@ namespace AR
                 return m_BLUEPRINT_VALUE;
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, NsmOg.Conversions.ConversionType.XField_String, null, NsmWs.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, NsmOg.Conversions.ConversionType.type_string, null, NsmWs.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String INDEX
         {
             set
@@ -227,7 +227,7 @@ namespace AR
         // Elements
 
          // Primitives
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(NsmOg.Conversions.ConversionType.XField_String, null, NsmWs.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(NsmOg.Conversions.ConversionType.type_string, null, NsmWs.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public String PrimitiveValue
         {
             // The element text is the reference path: an optional leading slash, then segments

@@ -12,13 +12,13 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSQU m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSPB m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected DIAGNOSTIC_ENV_CONDITION_FORMULA m_FORMULA;
         protected MODE_ELEMENTS m_MODE_ELEMENTS;
@@ -78,7 +78,7 @@ namespace AR
             else
                 clonedObj.m_SHORT_NAME = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
-                clonedObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQU)m_SHORT_NAME_FRAGMENTS.Clone();
+                clonedObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             else
                 clonedObj.m_SHORT_NAME_FRAGMENTS = null;
             if (m_LONG_NAME != null)
@@ -102,7 +102,7 @@ namespace AR
             else
                 clonedObj.m_INTRODUCTION = null;
             if (m_ANNOTATIONS != null)
-                clonedObj.m_ANNOTATIONS = (ANNOTATIONSPB)m_ANNOTATIONS.Clone();
+                clonedObj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             else
                 clonedObj.m_ANNOTATIONS = null;
             if (m_VARIATION_POINT != null)
@@ -187,7 +187,7 @@ namespace AR
                 m_SHORT_NAME = value;
             }
         }
-        public SHORT_NAME_FRAGMENTSQU SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -254,7 +254,7 @@ namespace AR
                 m_INTRODUCTION = value;
             }
         }
-        public ANNOTATIONSPB ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set

@@ -52,7 +52,7 @@ namespace AR
 
 			copyObj.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				copyObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSML)m_SHORT_NAME_FRAGMENTS.Clone();
+				copyObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 
 			copyObj.m_MODE_IREF = null;
 			if (m_MODE_IREF != null)
@@ -66,7 +66,7 @@ namespace AR
         protected string m_S;
         protected string m_T;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSML m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MODE_IN_BSW_MODULE_DESCRIPTION_INSTANCE_REF m_MODE_IREF;
 
 
@@ -74,7 +74,7 @@ namespace AR
 	protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
 	/// <summary>Represents the attribute S.</summary>
-	[ AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WS_Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[ AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String S {
 		get { return m_S; }
 		set {
@@ -90,7 +90,7 @@ namespace AR
 
 
 	/// <summary>Represents the attribute T.</summary>
-	[ AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WS_Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[ AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String T {
 		get { return m_T; }
 		set {
@@ -130,7 +130,7 @@ namespace AR
 	/// This element is an optional element (zero or one occurence is allowed).
 	/// Nothing special applies if the element is not present; it is just not output.
 	/// </summary>
-	public SHORT_NAME_FRAGMENTSML SHORT_NAME_FRAGMENTS {
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 		get { return m_SHORT_NAME_FRAGMENTS; }
 		set {
 			if (value == null) {

@@ -76,7 +76,7 @@ namespace AR
 	protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
 	/// <summary>Represents the attribute S.</summary>
-	[ AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WS_Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[ AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String S {
 		get { return m_S; }
 		set {
@@ -91,7 +91,7 @@ namespace AR
 
 
 	/// <summary>Represents the attribute T.</summary>
-	[ AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.WS_Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[ AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String T {
 		get { return m_T; }
 		set {

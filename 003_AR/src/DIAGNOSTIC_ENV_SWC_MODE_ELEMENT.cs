@@ -10,7 +10,7 @@ namespace AR
         protected string m_S;
         protected string m_T;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSQA m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected P_MODE_IN_SYSTEM_INSTANCE_REF m_MODE_IREF;
         public DIAGNOSTIC_ENV_SWC_MODE_ELEMENT()
         {
@@ -49,7 +49,7 @@ namespace AR
             else
                 clonedObj.m_SHORT_NAME = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
-                clonedObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQA)m_SHORT_NAME_FRAGMENTS.Clone();
+                clonedObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             else
                 clonedObj.m_SHORT_NAME_FRAGMENTS = null;
             if (m_MODE_IREF != null)
@@ -107,7 +107,7 @@ namespace AR
                 m_SHORT_NAME = value;
             }
         }
-        public SHORT_NAME_FRAGMENTSQA SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set

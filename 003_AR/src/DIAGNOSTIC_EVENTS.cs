@@ -1,7 +1,7 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,7 +9,7 @@ namespace AR
  /// Serializable as element DIAGNOSTIC-EVENTS, holding zero or more
  /// DIAGNOSTIC-EVENT-REF-CONDITIONAL children in document order.
  /// </summary>
- [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-EVENTS", "http://autosar.org/schema/r4.0", true, false, false)] 
+ [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-EVENTS", "http://autosar.org/schema/r4.0", true, false, false)] 
  public class DIAGNOSTIC_EVENTS : XmlCommonBase
  {
   protected AUTOSAR_00048Lib.XmlObjectCollection<DIAGNOSTIC_EVENT_REF_CONDITIONAL>  m_DIAGNOSTIC_EVENT_REF_CONDITIONAL;

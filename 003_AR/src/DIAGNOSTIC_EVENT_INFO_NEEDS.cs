@@ -13,14 +13,14 @@ namespace AR
     protected System.String m_T;
     protected System.String m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTS_U m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
     protected ANNOTATIONSZU m_ANNOTATIONS;
-    protected AUDIENCESS m_AUDIENCES;
+    protected AUDIENCES m_AUDIENCES;
     protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
     protected POSITIVE_INTEGER m_SECURITY_ACCESS_LEVEL;
     protected DTC_KIND_ENUM m_DTC_KIND;
@@ -89,7 +89,7 @@ namespace AR
       target.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS_U)this.m_SHORT_NAME_FRAGMENTS.Clone();
+        target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
       }
       target.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -124,7 +124,7 @@ namespace AR
       target.m_AUDIENCES = null;
       if (m_AUDIENCES != null)
       {
-        target.m_AUDIENCES = (AUDIENCESS)this.m_AUDIENCES.Clone();
+        target.m_AUDIENCES = (AUDIENCES)this.m_AUDIENCES.Clone();
       }
       target.m_DIAG_REQUIREMENT = null;
       if (m_DIAG_REQUIREMENT != null)
@@ -275,7 +275,7 @@ namespace AR
     /// <summary>
     /// SHORT_NAME_FRAGMENTS
     /// </summary>
-    public SHORT_NAME_FRAGMENTS_U SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -442,7 +442,7 @@ namespace AR
     /// <summary>
     /// AUDIENCES
     /// </summary>
-    public AUDIENCESS AUDIENCES
+    public AUDIENCES AUDIENCES
     {
       get
       {

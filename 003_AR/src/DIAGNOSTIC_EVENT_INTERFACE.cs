@@ -1,7 +1,7 @@
 namespace AR
 {
     using System;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using LiquidTechnologies.Runtime;
     
     /// <summary>
@@ -9,7 +9,7 @@ namespace AR
     /// ordered sequence of child elements. Each optional child stays null until it is set, and a
     /// null child is left out rather than written as empty.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, @"DIAGNOSTIC-EVENT-INTERFACE", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"DIAGNOSTIC-EVENT-INTERFACE", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_EVENT_INTERFACE : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -35,7 +35,7 @@ namespace AR
         /// <summary>
         /// Represents the SHORT-NAME-FRAGMENTS child element.
         /// </summary>
-        protected SHORT_NAME_FRAGMENTSDK m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         /// <summary>
         /// Represents the LONG-NAME child element.
@@ -175,7 +175,7 @@ namespace AR
             clone.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSDK)(m_SHORT_NAME_FRAGMENTS.Clone());
+                clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone());
             }
             
             clone.m_LONG_NAME = null;
@@ -264,7 +264,7 @@ namespace AR
         /// <summary>
         /// The S attribute.
         /// </summary>
-        [AttributeInfoPrimitive(@"S", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitive(@"S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string S
         {
             get
@@ -288,7 +288,7 @@ namespace AR
         /// <summary>
         /// The T attribute.
         /// </summary>
-        [AttributeInfoPrimitive(@"T", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitive(@"T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string T
         {
             get
@@ -317,7 +317,7 @@ namespace AR
         /// <summary>
         /// The UUID attribute.
         /// </summary>
-        [AttributeInfoPrimitive(@"UUID", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitive(@"UUID", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -341,7 +341,7 @@ namespace AR
         /// <summary>
         /// Represents the SHORT-NAME child element.
         /// </summary>
-        [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -367,7 +367,7 @@ namespace AR
         /// <summary>
         /// Represents the SHORT-NAME-FRAGMENTS child element.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSDK SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -393,7 +393,7 @@ namespace AR
         /// <summary>
         /// Represents the LONG-NAME child element.
         /// </summary>
-        [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -417,7 +417,7 @@ namespace AR
         /// <summary>
         /// Represents the DESC child element.
         /// </summary>
-        [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -441,7 +441,7 @@ namespace AR
         /// <summary>
         /// Represents the CATEGORY child element.
         /// </summary>
-        [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -465,7 +465,7 @@ namespace AR
         /// <summary>
         /// Represents the ADMIN-DATA child element.
         /// </summary>
-        [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -489,7 +489,7 @@ namespace AR
         /// <summary>
         /// Represents the INTRODUCTION child element.
         /// </summary>
-        [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -536,7 +536,7 @@ namespace AR
         /// <summary>
         /// Represents the VARIATION-POINT child element.
         /// </summary>
-        [ElementInfoSeqClsOpt(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -583,7 +583,7 @@ namespace AR
         /// <summary>
         /// Represents the SHORT-NAME-PATTERN child element.
         /// </summary>
-        [ElementInfoSeqClsOpt(@"SHORT-NAME-PATTERN", @"http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(string_))]
+        [ElementInfoSeqClsOpt(@"SHORT-NAME-PATTERN", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(string_))]
         public string_ SHORT_NAME_PATTERN
         {
             get

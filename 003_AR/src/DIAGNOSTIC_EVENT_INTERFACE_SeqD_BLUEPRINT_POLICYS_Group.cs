@@ -1,13 +1,13 @@
 namespace AR
 {
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using LiquidTechnologies.Runtime;
     
 
     /// <summary>
     /// Definition of AUTOSAR Choice 'BLUEPRINT_POLICYS'
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Pseudo, @"DIAGNOSTIC-EVENT-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", @"http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, @"DIAGNOSTIC-EVENT-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", @"http://autosar.org/schema/r4.0", false, false, false)]
     public class DIAGNOSTIC_EVENT_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase 
     {
         /// <summary>
@@ -118,7 +118,7 @@ namespace AR
         /// Represents the BLUEPRINT-POLICY-LIST child element.
         /// </summary>
         /// <remarks>This is a selection (an AND-XOR choice)</remarks>
-        [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-LIST", @"http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(BLUEPRINT_POLICY_LIST))]
+        [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-LIST", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
         public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
         {
             get
@@ -148,7 +148,7 @@ namespace AR
         /// Represents the BLUEPRINT-POLICY-NOT-MODIFIABLE child element.
         /// </summary>
         /// <remarks>This is a selection (an AND-XOR choice)</remarks>
-        [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-NOT-MODIFIABLE", @"http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+        [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-NOT-MODIFIABLE", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
         public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
         {
             get
@@ -174,7 +174,7 @@ namespace AR
         /// Represents the BLUEPRINT-POLICY-SINGLE child element.
         /// </summary>
         /// <remarks>This is a selection (an AND-XOR choice)</remarks>
-        [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-SINGLE", @"http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(BLUEPRINT_POLICY_SINGLE))]
+        [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-SINGLE", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
         public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
         {
             get

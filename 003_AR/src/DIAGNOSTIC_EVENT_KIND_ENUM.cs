@@ -1,14 +1,14 @@
 namespace AR
 {
     using System;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using LiquidTechnologies.Runtime;
     
 
     /// <summary>
     /// This is the syntax for the content of the element DIAGNOSTIC-EVENT-KIND-ENUM itself.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, @"DIAGNOSTIC-EVENT-KIND-ENUM", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"DIAGNOSTIC-EVENT-KIND-ENUM", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_EVENT_KIND_ENUM : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -82,7 +82,7 @@ namespace AR
         /// <summary>
         /// The S attribute.
         /// </summary>
-        [AttributeInfoPrimitive(@"S", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitive(@"S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string S
         {
             get
@@ -106,7 +106,7 @@ namespace AR
         /// <summary>
         /// The T attribute.
         /// </summary>
-        [AttributeInfoPrimitive(@"T", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [AttributeInfoPrimitive(@"T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string T
         {
             get
@@ -131,7 +131,7 @@ namespace AR
         /// <summary>
         /// The value domain for the enumeration.
         /// </summary>
-        [PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

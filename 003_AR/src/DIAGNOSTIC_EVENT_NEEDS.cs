@@ -3,8 +3,8 @@ namespace AR
     /// <summary>
     /// Container for C# classes generated from XSD component DIAGNOSTIC-EVENT-NEEDS/
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ELEMENT,
-    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SINGLE,
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+    LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
     "DIAGNOSTIC-EVENT-NEEDS",
     "http://autosar.org/schema/r4.0", true, false, false)]
 
@@ -16,7 +16,7 @@ namespace AR
         protected System.String m_T;
         protected System.String m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBcC m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -115,8 +115,8 @@ namespace AR
         /// Accessor for the 'S' attribute (no namespace)
         /// </summary>    
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, 
-        LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, 
-        LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+        LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get
@@ -149,8 +149,8 @@ namespace AR
         /// Accessor for the 'T' attribute (no namespace)
         /// </summary>    
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, 
-        LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, 
-        LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+        LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get
@@ -188,8 +188,8 @@ namespace AR
         /// Accessor for the 'UUID' attribute (no namespace)
         /// </summary>    
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, 
-        LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, 
-        LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+        LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String UUID
         {
             get
@@ -221,7 +221,7 @@ namespace AR
         /// Accessor for element 'SHORT_NAME'
         /// </summary>    
         [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0",
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SINGLE,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME
         {
@@ -250,7 +250,7 @@ namespace AR
         /// <summary>
         /// Accessor for element 'SHORT_NAME_FRAGMENTS'
         /// </summary>    
-        public AR.SHORT_NAME_FRAGMENTSBcC SHORT_NAME_FRAGMENTS
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -281,7 +281,7 @@ namespace AR
         /// Accessor for element 'LONG_NAME'
         /// </summary>    
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SINGLE,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
@@ -308,7 +308,7 @@ namespace AR
         /// Accessor for element 'DESC'
         /// </summary>    
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SINGLE,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
@@ -335,7 +335,7 @@ namespace AR
         /// Accessor for element 'CATEGORY'
         /// </summary>    
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SINGLE,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY
         {
@@ -362,7 +362,7 @@ namespace AR
         /// Accessor for element 'ADMIN_DATA'
         /// </summary>    
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SINGLE,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA
         {
@@ -389,7 +389,7 @@ namespace AR
         /// Accessor for element 'INTRODUCTION'
         /// </summary>    
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SINGLE,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
@@ -863,7 +863,7 @@ namespace AR
             if (this.m_SHORT_NAME_FRAGMENTS != null)
             {
                 newInstance.m_SHORT_NAME_FRAGMENTS = 
-                (AR.SHORT_NAME_FRAGMENTSBcC) ((LiquidTechnologies.Runtime.XmlObjectBase) this.m_SHORT_NAME_FRAGMENTS).Clone();
+                (AR.SHORT_NAME_FRAGMENTS) ((LiquidTechnologies.Runtime.XmlObjectBase) this.m_SHORT_NAME_FRAGMENTS).Clone();
             }
             else
             {

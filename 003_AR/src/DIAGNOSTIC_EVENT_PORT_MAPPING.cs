@@ -59,13 +59,13 @@ namespace AR
 		protected string m_T;  // Backing property for T
 		protected string m_UUID;  // Backing property for UUID
 		protected IDENTIFIER m_SHORT_NAME;  // Backing property for SHORT_NAME
-		protected SHORT_NAME_FRAGMENTSPM m_SHORT_NAME_FRAGMENTS;  // Backing property for SHORT_NAME_FRAGMENTS
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;  // Backing property for SHORT_NAME_FRAGMENTS
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;  // Backing property for LONG_NAME
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;  // Backing property for DESC
 		protected CATEGORY_STRING m_CATEGORY;  // Backing property for CATEGORY
 		protected ADMIN_DATA m_ADMIN_DATA;  // Backing property for ADMIN_DATA
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;  // Backing property for INTRODUCTION
-		protected ANNOTATIONSPU m_ANNOTATIONS;  // Backing property for ANNOTATIONS
+		protected ANNOTATIONS m_ANNOTATIONS;  // Backing property for ANNOTATIONS
 		protected VARIATION_POINT m_VARIATION_POINT;  // Backing property for VARIATION_POINT
 		protected BSW_SERVICE_DEPENDENCY_REF m_BSW_SERVICE_DEPENDENCY_REF;  // Backing property for BSW_SERVICE_DEPENDENCY_REF
 		protected DIAGNOSTIC_EVENT_REFB m_DIAGNOSTIC_EVENT_REF;  // Backing property for DIAGNOSTIC_EVENT_REF
@@ -91,7 +91,7 @@ namespace AR
 				retVal.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone ();
 			retVal.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPM)m_SHORT_NAME_FRAGMENTS.Clone ();
+				retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone ();
 			retVal.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
 				retVal.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone ();
@@ -109,7 +109,7 @@ namespace AR
 				retVal.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone ();
 			retVal.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
-				retVal.m_ANNOTATIONS = (ANNOTATIONSPU)m_ANNOTATIONS.Clone ();
+				retVal.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone ();
 			retVal.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
 				retVal.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone ();
@@ -213,7 +213,7 @@ namespace AR
 		}
 
 		/// <summary>Backing property for element SHORT-NAME-FRAGMENTS</summary>
-		public SHORT_NAME_FRAGMENTSPM SHORT_NAME_FRAGMENTS {
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return m_SHORT_NAME_FRAGMENTS;
 			}
@@ -305,7 +305,7 @@ namespace AR
 		}
 
 		/// <summary>Backing property for element ANNOTATIONS</summary>
-		public ANNOTATIONSPU ANNOTATIONS {
+		public ANNOTATIONS ANNOTATIONS {
 			get {
 				return m_ANNOTATIONS;
 			}

@@ -7,7 +7,7 @@ using LiquidTechnologies.Runtime;
 //
 // XML Object: DIAGNOSTIC-EVENT-REF
 //
-[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.0", TaggedFactory=true,VerifyWhitespace=true, WhitespaceFacetPresent=false)]
+[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.0", true,true, false)]
 public class DIAGNOSTIC_EVENT_REFF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 {
 
@@ -64,7 +64,7 @@ protected override string TargetNamespace
 }
 
 
-[AttributeInfoPrimitiveAttribute("S", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitiveAttribute("S", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string S {
 	get {
 		return m_S;
@@ -80,7 +80,7 @@ public string S {
 }
 
 
-[AttributeInfoPrimitiveAttribute("T", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitiveAttribute("T", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string T {
 	get {
 		return m_T;
@@ -103,7 +103,7 @@ public string T {
 /// Named base_ because base is a C# keyword. The value must start with a letter and is capped at
 /// 128 characters by the attribute metadata.
 /// </summary>
-[AttributeInfoPrimitiveAttribute("BASE", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitiveAttribute("BASE", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 public string base_ {
 	get {
 		return m_BASE;
@@ -120,7 +120,7 @@ public string base_ {
 }
 
 
-[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string BLUEPRINT_VALUE {
 	get {
 		return m_BLUEPRINT_VALUE;
@@ -136,7 +136,7 @@ public string BLUEPRINT_VALUE {
 }
 
 
-[AttributeInfoPrimitiveAttribute("INDEX", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitiveAttribute("INDEX", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string INDEX {
 	get {
 		return m_INDEX;
@@ -169,7 +169,7 @@ public Enumerations.DIAGNOSTIC_EVENT__SUBTYPES_ENUM DEST {
 /// Slash-separated path of identifiers, each a letter followed by up to 127 letters, digits or
 /// underscores, with an optional leading slash. "Evt" and "/A/B" pass; "A/" fails.
 /// </summary>
-[PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 public string PrimitiveValue {
 	get {
 		return _primitiveValue;

@@ -1,7 +1,7 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,7 +9,7 @@ namespace AR
  /// Serializable as element DIAGNOSTIC-EVENT-REF in the r4.0 namespace. Its attributes are S, T,
  /// BASE, BLUEPRINT-VALUE, INDEX and DEST, and its text is a slash-separated reference path.
  /// </summary>
- [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.0", true, true, false)] 
+ [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.0", true, true, false)] 
  public class DIAGNOSTIC_EVENT_REFG : XmlCommonBase, IREF
  {
   protected string   m_S; 
@@ -19,7 +19,7 @@ namespace AR
    /// <remarks>
    /// This attribute is required
    /// </remarks>
-  [AttributeInfoPrimitive("S", "", true, ConversionType.Prim_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", - 1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", - 1, -1, -1, null)]
   public string S
   {
    get{ 
@@ -46,7 +46,7 @@ namespace AR
    /// This attribute is required
    /// Restrictions Apply on the values 
    /// </remarks>
-  [AttributeInfoPrimitive("T", "", true, ConversionType.Prim_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", - 1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", - 1, -1, -1, null)]
   public string T
   {
    get{ 
@@ -74,7 +74,7 @@ namespace AR
    /// This attribute is required
    /// Restrictions Apply on the values 
    /// </remarks>
-  [AttributeInfoPrimitive("BASE", "", true, ConversionType.Prim_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", - 1, -1, -1, null)]
+  [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", - 1, -1, -1, null)]
   public string base_
   {
    get{ 
@@ -101,7 +101,7 @@ namespace AR
    /// <remarks>
    /// This attribute is required
    /// </remarks>
-  [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.Prim_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", - 1, -1, -1, null)]
+  [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", - 1, -1, -1, null)]
   public string BLUEPRINT_VALUE
   {
    get{ 
@@ -126,7 +126,7 @@ namespace AR
    /// This attribute is required
    /// Restrictions Apply on the values 
    /// </remarks>
-  [AttributeInfoPrimitive("INDEX", "", true, ConversionType.Prim_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", - 1, -1, -1, null)]
+  [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", - 1, -1, -1, null)]
   public string INDEX
   {
    get{ 
@@ -169,7 +169,7 @@ namespace AR
   /// <remarks>
   /// Can be used when this class represents a primitive value (e.g. it has no child objects and no attributes)
   /// </remarks>
-  [PrimitiveValueInfo(ConversionType.Prim_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", - 1, -1, -1)]
+  [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", - 1, -1, -1)]
   public string PrimitiveValue
   {
    get

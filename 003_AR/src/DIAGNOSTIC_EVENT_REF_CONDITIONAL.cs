@@ -7,7 +7,7 @@ using LiquidTechnologies.Runtime;
 //
 // XML Object: _DIAGNOSTIC-EVENT-REF-CONDITIONAL
 //
-[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "DIAGNOSTIC-EVENT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", TaggedFactory=true,VerifyWhitespace=false, WhitespaceFacetPresent=false)]
+[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-EVENT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true,false, false)]
 public class DIAGNOSTIC_EVENT_REF_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase
 {
 
@@ -69,7 +69,7 @@ protected override string TargetNamespace
 }
 
 
-[AttributeInfoPrimitiveAttribute("S", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitiveAttribute("S", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string S {
 	get {
 		return m_S;
@@ -85,7 +85,7 @@ public string S {
 }
 
 
-[AttributeInfoPrimitiveAttribute("T", "",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitiveAttribute("T", "",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string T {
 	get {
 		return m_T;
@@ -109,7 +109,7 @@ public string T {
 /// Marked mandatory, yet the setter accepts null and Init leaves it null. A freshly built object
 /// has no event reference until one is assigned.
 /// </summary>
-[ElementInfoComplexElementMandatoryAttribute("DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.0", XmlElementType.XmlElement, typeof(DIAGNOSTIC_EVENT_REFD)  )]
+[ElementInfoSeqClsMnd("DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DIAGNOSTIC_EVENT_REFD)  )]
 public DIAGNOSTIC_EVENT_REFD DIAGNOSTIC_EVENT_REF {
 	get {
 		return m_DIAGNOSTIC_EVENT_REF;
@@ -131,7 +131,7 @@ public DIAGNOSTIC_EVENT_REFD DIAGNOSTIC_EVENT_REF {
 /// Optional child, so null means no VARIATION-POINT element. Setting a value renames it to
 /// "VARIATION-POINT" whatever name it was built with.
 /// </summary>
-[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.XmlElement, typeof(VARIATION_POINT)  )]
+[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT)  )]
 public VARIATION_POINT VARIATION_POINT {
 	get {
 		return m_VARIATION_POINT;

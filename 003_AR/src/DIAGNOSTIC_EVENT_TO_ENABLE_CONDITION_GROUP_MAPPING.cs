@@ -31,7 +31,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSKD m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected DIAGNOSTIC_EVENT_REF m_DIAGNOSTIC_EVENT_REF;
 		protected ENABLE_CONDITION_GROUP_REF m_ENABLE_CONDITION_GROUP_REF;
@@ -136,7 +136,7 @@ namespace AR
 			newObject.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				newObject.m_ANNOTATIONS = (ANNOTATIONSKD)this.m_ANNOTATIONS.Clone();
+				newObject.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			newObject.m_VARIATION_POINT = null;
 			if (this.m_VARIATION_POINT != null)
@@ -174,7 +174,7 @@ namespace AR
 		/// 	Array: false
 		/// 	Size:  -1
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypedefPrimitive, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -200,7 +200,7 @@ namespace AR
 		/// 	Array: false
 		/// 	Size:  -1
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypedefPrimitive, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -229,7 +229,7 @@ namespace AR
 		/// 	Array: false
 		/// 	Size:  -1
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypedefPrimitive, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -391,7 +391,7 @@ namespace AR
 		/// Annotations of an object. Used to define non-normative information (e.g.
 		/// 	author, hints, etc.).
 		/// </summary>
-		public ANNOTATIONSKD ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

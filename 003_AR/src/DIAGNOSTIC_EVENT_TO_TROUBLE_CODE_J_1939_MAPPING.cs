@@ -12,7 +12,7 @@ namespace AR
       protected string m_T;
       protected string m_UUID;
       protected AR.IDENTIFIER m_SHORT_NAME;
-      protected AR.SHORT_NAME_FRAGMENTSBcD m_SHORT_NAME_FRAGMENTS;
+      protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
       protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
       protected AR.CATEGORY_STRING m_CATEGORY;
@@ -92,7 +92,7 @@ namespace AR
          newObj.m_SHORT_NAME_FRAGMENTS = null;
          if (m_SHORT_NAME_FRAGMENTS != null)
          {
-            newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcD)m_SHORT_NAME_FRAGMENTS.Clone();
+            newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
          }
          newObj.m_LONG_NAME = null;
          if (m_LONG_NAME != null)
@@ -150,7 +150,7 @@ namespace AR
          }
       } // TargetNamespace
 
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string S
       {
          get
@@ -173,7 +173,7 @@ namespace AR
       /// T must match a date of four, two and two digits joined by hyphens. It may be followed by a
       /// time of the form T plus hh:mm:ss, ending in Z or a signed hh:mm offset.
       /// </summary>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string T
       {
          get
@@ -196,7 +196,7 @@ namespace AR
          }
       }
 
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string UUID
       {
          get
@@ -238,8 +238,8 @@ namespace AR
          }
       }
 
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSBcD))]
-      public AR.SHORT_NAME_FRAGMENTSBcD SHORT_NAME_FRAGMENTS
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+      public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
          get
          {

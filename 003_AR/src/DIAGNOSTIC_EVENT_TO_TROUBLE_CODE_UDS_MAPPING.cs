@@ -12,13 +12,13 @@ namespace AR
       protected string m_T;
       protected string m_UUID;
       protected AR.IDENTIFIER m_SHORT_NAME;
-      protected AR.SHORT_NAME_FRAGMENTSLM m_SHORT_NAME_FRAGMENTS;
+      protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
       protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
       protected AR.CATEGORY_STRING m_CATEGORY;
       protected AR.ADMIN_DATA m_ADMIN_DATA;
       protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-      protected AR.ANNOTATIONSLA m_ANNOTATIONS;
+      protected AR.ANNOTATIONS m_ANNOTATIONS;
       protected AR.VARIATION_POINT m_VARIATION_POINT;
       protected AR.DIAGNOSTIC_EVENT_REFA m_DIAGNOSTIC_EVENT_REF;
       protected AR.TROUBLE_CODE_UDS_REFB m_TROUBLE_CODE_UDS_REF;
@@ -91,7 +91,7 @@ namespace AR
          newObj.m_SHORT_NAME_FRAGMENTS = null;
          if (m_SHORT_NAME_FRAGMENTS != null)
          {
-            newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSLM)m_SHORT_NAME_FRAGMENTS.Clone();
+            newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
          }
          newObj.m_LONG_NAME = null;
          if (m_LONG_NAME != null)
@@ -121,7 +121,7 @@ namespace AR
          newObj.m_ANNOTATIONS = null;
          if (m_ANNOTATIONS != null)
          {
-            newObj.m_ANNOTATIONS = (ANNOTATIONSLA)m_ANNOTATIONS.Clone();
+            newObj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
          }
          newObj.m_VARIATION_POINT = null;
          if (m_VARIATION_POINT != null)
@@ -151,7 +151,7 @@ namespace AR
          }
       } // TargetNamespace
 
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string S
       {
          get
@@ -174,7 +174,7 @@ namespace AR
       /// T must match a date of four, two and two digits joined by hyphens. It may be followed by a
       /// time of the form T plus hh:mm:ss, ending in Z or a signed hh:mm offset.
       /// </summary>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string T
       {
          get
@@ -197,7 +197,7 @@ namespace AR
          }
       }
 
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string UUID
       {
          get
@@ -239,8 +239,8 @@ namespace AR
          }
       }
 
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSLM))]
-      public AR.SHORT_NAME_FRAGMENTSLM SHORT_NAME_FRAGMENTS
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+      public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
          get
          {
@@ -357,8 +357,8 @@ namespace AR
          }
       }
 
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSLA))]
-      public AR.ANNOTATIONSLA ANNOTATIONS
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
+      public AR.ANNOTATIONS ANNOTATIONS
       {
          get
          {

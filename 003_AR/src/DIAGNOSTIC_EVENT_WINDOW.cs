@@ -10,7 +10,7 @@ namespace AR
     /// children are written as a sequence, so EVENT-WINDOW-TIME comes before
     /// STORAGE-STATE-EVALUATION.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Seq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, "DIAGNOSTIC-EVENT-WINDOW", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-EVENT-WINDOW", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_EVENT_WINDOW : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -81,7 +81,7 @@ namespace AR
         /// <summary>
         /// S is an optional attribute with no pattern, and its whitespace is kept as given.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.SwappableNamespaceAtt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -102,7 +102,7 @@ namespace AR
         /// T must match the pattern, either a date alone or a date with a time and a zone, e.g.
         /// 2010-05-01 or 2010-05-01T08:30:00Z.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.SwappableNamespaceAtt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -123,7 +123,7 @@ namespace AR
         /// <summary>
         /// Optional child; null leaves the element out.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("EVENT-WINDOW-TIME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("EVENT-WINDOW-TIME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM))]
         public AR.DIAGNOSTIC_EVENT_WINDOW_TIME_ENUM EVENT_WINDOW_TIME
         {
             get { return this.m_EVENT_WINDOW_TIME; }
@@ -141,7 +141,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("STORAGE-STATE-EVALUATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.boolean_))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("STORAGE-STATE-EVALUATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_))]
         public AR.boolean_ STORAGE_STATE_EVALUATION
         {
             get { return this.m_STORAGE_STATE_EVALUATION; }

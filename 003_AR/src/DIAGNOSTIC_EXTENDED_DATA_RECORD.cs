@@ -9,20 +9,20 @@ namespace AR
     /// Maps this class to DIAGNOSTIC-EXTENDED-DATA-RECORD; the order of the properties below is the
     /// order the child elements take in the sequence.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Seq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, "DIAGNOSTIC-EXTENDED-DATA-RECORD", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-EXTENDED-DATA-RECORD", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_EXTENDED_DATA_RECORD : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected AR.IDENTIFIER m_SHORT_NAME;
-        protected AR.SHORT_NAME_FRAGMENTSRI m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected AR.CATEGORY_STRING m_CATEGORY;
         protected AR.ADMIN_DATA m_ADMIN_DATA;
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected AR.ANNOTATIONSRO m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         protected AR.VARIATION_POINT m_VARIATION_POINT;
         protected AR.string_ m_CUSTOM_TRIGGER;
         protected AR.RECORD_ELEMENTS m_RECORD_ELEMENTS;
@@ -87,7 +87,7 @@ namespace AR
             else
                 e.m_SHORT_NAME = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
-                e.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSRI)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                e.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             else
                 e.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_LONG_NAME != null)
@@ -111,7 +111,7 @@ namespace AR
             else
                 e.m_INTRODUCTION = null;
             if (this.m_ANNOTATIONS != null)
-                e.m_ANNOTATIONS = (AR.ANNOTATIONSRO)this.m_ANNOTATIONS.Clone();
+                e.m_ANNOTATIONS = (AR.ANNOTATIONS)this.m_ANNOTATIONS.Clone();
             else
                 e.m_ANNOTATIONS = null;
             if (this.m_VARIATION_POINT != null)
@@ -149,7 +149,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.SwappableNamespaceAtt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -168,7 +168,7 @@ namespace AR
         /// <summary>
         /// Same date-or-date-time restriction as T on the other classes.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.SwappableNamespaceAtt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -188,7 +188,7 @@ namespace AR
         /// <summary>
         /// UUID is free text with no format check; only whitespace handling is applied.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.SwappableNamespaceAtt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get { return m_UUID; }
@@ -207,7 +207,7 @@ namespace AR
         /// <summary>
         /// Mandatory child, so unlike the optional ones below it cannot be cleared with null.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -227,8 +227,8 @@ namespace AR
         /// This optional child and the ones after it all follow the same rule: null clears it, and
         /// any other value is renamed to its tag and stored by reference.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.SHORT_NAME_FRAGMENTSRI))]
-        public AR.SHORT_NAME_FRAGMENTSRI SHORT_NAME_FRAGMENTS
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -243,7 +243,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return this.m_LONG_NAME; }
@@ -259,7 +259,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return this.m_DESC; }
@@ -275,7 +275,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY
         {
             get { return this.m_CATEGORY; }
@@ -291,7 +291,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA
         {
             get { return this.m_ADMIN_DATA; }
@@ -307,7 +307,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return this.m_INTRODUCTION; }
@@ -323,8 +323,8 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.ANNOTATIONSRO))]
-        public AR.ANNOTATIONSRO ANNOTATIONS
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
+        public AR.ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set
@@ -339,7 +339,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT
         {
             get { return this.m_VARIATION_POINT; }
@@ -358,7 +358,7 @@ namespace AR
         /// <summary>
         /// A free-text trigger, separate from the enumerated TRIGGER below.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CUSTOM-TRIGGER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.string_))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CUSTOM-TRIGGER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.string_))]
         public AR.string_ CUSTOM_TRIGGER
         {
             get { return this.m_CUSTOM_TRIGGER; }
@@ -374,7 +374,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("RECORD-ELEMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.RECORD_ELEMENTS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("RECORD-ELEMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.RECORD_ELEMENTS))]
         public AR.RECORD_ELEMENTS RECORD_ELEMENTS
         {
             get { return this.m_RECORD_ELEMENTS; }
@@ -394,7 +394,7 @@ namespace AR
         /// The POSITIVE_INTEGER type keeps its own value checks; this setter only sets the tag
         /// name.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("RECORD-NUMBER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.POSITIVE_INTEGER))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("RECORD-NUMBER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
         public AR.POSITIVE_INTEGER RECORD_NUMBER
         {
             get { return this.m_RECORD_NUMBER; }
@@ -410,7 +410,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TRIGGER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.DIAGNOSTIC_RECORD_TRIGGER_ENUM))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TRIGGER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DIAGNOSTIC_RECORD_TRIGGER_ENUM))]
         public AR.DIAGNOSTIC_RECORD_TRIGGER_ENUM TRIGGER
         {
             get { return this.m_TRIGGER; }
@@ -429,7 +429,7 @@ namespace AR
         /// <summary>
         /// Optional flag; null leaves UPDATE out rather than writing false.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("UPDATE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(AR.boolean_))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("UPDATE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_))]
         public AR.boolean_ UPDATE
         {
             get { return this.m_UPDATE; }

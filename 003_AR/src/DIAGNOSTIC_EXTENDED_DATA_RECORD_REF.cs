@@ -8,7 +8,7 @@ namespace AR
     /// Typed reference to a diagnostic extended data record. The text content holds the target
     /// path, and DEST names the target's type.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NotSet, XmlObjectBase.XmlElementType.Class,
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
 
         "DIAGNOSTIC-EXTENDED-DATA-RECORD-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 
@@ -118,7 +118,7 @@ namespace AR
 
 
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String,
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
 
@@ -163,7 +163,7 @@ namespace AR
         /// T holds a date, optionally followed by a time with "Z" or a "+hh:mm" / "-hh:mm" offset.
         /// A time with no zone does not match.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String,
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
 
@@ -212,7 +212,7 @@ namespace AR
         /// BASE must start with a letter, then letters, digits or underscores, and be at most 128
         /// characters long.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String,
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public String base_
 
@@ -257,7 +257,7 @@ namespace AR
 
 
 
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String,
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String BLUEPRINT_VALUE
 
@@ -302,7 +302,7 @@ namespace AR
         /// INDEX accepts "0", decimal with an optional "+" (e.g. "+12"), hex "0x1F", binary "0b101"
         /// or octal "017". "08" and "-1" are rejected.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String,
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String INDEX
 
@@ -380,7 +380,7 @@ namespace AR
         /// underscores, with an optional leading "/". Example: "/Pkg/Rec1" is absolute and "Rec1"
         /// is relative.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.String,
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public String PrimitiveValue
 

@@ -8,7 +8,7 @@ namespace AR
     /// Wraps one optional extended data record reference together with an optional variation point.
     /// These are the two child elements in this file.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NotSet, XmlObjectBase.XmlElementType.Class,
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
 
         "DIAGNOSTIC-EXTENDED-DATA-RECORD-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
 
@@ -118,7 +118,7 @@ namespace AR
 
 
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String,
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
 
@@ -162,7 +162,7 @@ namespace AR
         /// <summary>
         /// Same date / date-time pattern as T on the reference classes.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String,
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
 
@@ -255,7 +255,7 @@ namespace AR
         /// <summary>
         /// Optional child. Null leaves it out of the output.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
 
         {

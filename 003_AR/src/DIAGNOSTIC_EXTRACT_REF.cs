@@ -8,7 +8,7 @@ namespace AR
     /// Typed reference to a diagnostic extract. DEST uses the contribution-set subtype list, not an
     /// extract-specific one.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NotSet, XmlObjectBase.XmlElementType.Class,
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
 
         "DIAGNOSTIC-EXTRACT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 
@@ -117,7 +117,7 @@ namespace AR
 
 
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String,
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
 
@@ -161,7 +161,7 @@ namespace AR
         /// <summary>
         /// Date, optionally with "Thh:mm:ss" and then "Z" or a signed "hh:mm" offset.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String,
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
 
@@ -209,7 +209,7 @@ namespace AR
         /// <summary>
         /// Identifier of at most 128 characters that starts with a letter.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String,
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public String base_
 
@@ -253,7 +253,7 @@ namespace AR
 
 
 
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String,
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String BLUEPRINT_VALUE
 
@@ -298,7 +298,7 @@ namespace AR
         /// Examples that pass: "0", "42", "+42", "0xFF", "0b10", "07". Examples that fail: "09",
         /// "-3", "0x".
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String,
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String INDEX
 
@@ -375,7 +375,7 @@ namespace AR
         /// Slash-separated path where each segment is at most 128 characters and starts with a
         /// letter. Example: "/Diag/Extract".
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.String,
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string,
             null, WhitespaceUtils.WhitespaceRule.Collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public String PrimitiveValue
 

@@ -9,7 +9,7 @@ namespace AR
     /// <summary>
     /// Represents the DIAGNOSTIC-FIM-ALIAS-EVENT element of the AUTOSAR r4.0 schema.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "DIAGNOSTIC-FIM-ALIAS-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-FIM-ALIAS-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
     public partial class DIAGNOSTIC_FIM_ALIAS_EVENT : XmlCommonBase
 	{
 		#region === Constructors, Clone etc ===
@@ -86,7 +86,7 @@ namespace AR
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaG)((SHORT_NAME_FRAGMENTSBaG)m_SHORT_NAME_FRAGMENTS).Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			newObject.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -133,7 +133,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBaG m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -147,7 +147,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.attribute=true  
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		 public string S
 		{
 			// Getters return the stored reference, so a caller who changes a returned child object
@@ -179,7 +179,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.attribute=true  
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		 public string T
 		{
 			get
@@ -210,7 +210,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.attribute=true  
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		 public string UUID
 		{
 			get
@@ -238,7 +238,7 @@ namespace AR
 		///<para/> 
 		/// Tags: atp.Status=draft xml.name=SHORT-NAME xml.order=54    
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -263,8 +263,8 @@ namespace AR
 		/// <summary>       
 		/// Tags: atp.Status=draft xml.name=SHORT-NAME-FRAGMENTS xml.order=55    
 		/// </summary>
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(SHORT_NAME_FRAGMENTSBaG), false)]
-		public SHORT_NAME_FRAGMENTSBaG SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), false)]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -290,7 +290,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=LONG-NAME xml.order=56    
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -315,7 +315,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=DESC xml.order=57    
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -339,7 +339,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=CATEGORY xml.order=58    
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -363,7 +363,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=ADMIN-DATA xml.order=59    
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -387,7 +387,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=INTRODUCTION xml.order=60    
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -412,7 +412,7 @@ namespace AR
 		///<para/> 
 		/// Tags: atp.Status=draft atp.Splitkey=annotation.annotation   
 		/// </summary>
-		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ANNOTATIONSB_FE), false)]
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSB_FE), false)]
 		public ANNOTATIONSB_FE ANNOTATIONS
 		{
 			get
@@ -437,7 +437,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=VARIATION-POINT xml.order=300    
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

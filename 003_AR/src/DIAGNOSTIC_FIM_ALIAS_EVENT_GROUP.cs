@@ -10,7 +10,7 @@ namespace AR
     /// Represents the DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP element of the AUTOSAR r4.0 
     /// schema, which groups references to alias events.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
     public partial class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP : XmlCommonBase
 	{
 		#region === Constructors, Clone etc ===
@@ -91,7 +91,7 @@ namespace AR
 			{
 				// Here the fragments and annotations use different container types than in the
 				// alias event, so those casts must match this class's field types.
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRP)((SHORT_NAME_FRAGMENTSRP)m_SHORT_NAME_FRAGMENTS).Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			newObject.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -121,7 +121,7 @@ namespace AR
 			newObject.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				newObject.m_ANNOTATIONS = (ANNOTATIONSQV)((ANNOTATIONSQV)m_ANNOTATIONS).Clone();
+				newObject.m_ANNOTATIONS = (ANNOTATIONS)((ANNOTATIONS)m_ANNOTATIONS).Clone();
 			}
 			newObject.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
@@ -145,13 +145,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSRP m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSQV m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected GROUPED_ALIAS_EVENT_REFS m_GROUPED_ALIAS_EVENT_REFS;
 
@@ -160,7 +160,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.attribute=true  
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		 public string S
 		{
 			get
@@ -188,7 +188,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.attribute=true  
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		 public string T
 		{
 			get
@@ -218,7 +218,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.attribute=true  
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		 public string UUID
 		{
 			get
@@ -246,7 +246,7 @@ namespace AR
 		///<para/> 
 		/// Tags: atp.Status=draft xml.name=SHORT-NAME xml.order=1    
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -271,8 +271,8 @@ namespace AR
 		/// <summary>       
 		/// Tags: atp.Status=draft xml.name=SHORT-NAME-FRAGMENTS xml.order=2    
 		/// </summary>
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(SHORT_NAME_FRAGMENTSRP), false)]
-		public SHORT_NAME_FRAGMENTSRP SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), false)]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -296,7 +296,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=LONG-NAME xml.order=3    
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -321,7 +321,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=DESC xml.order=4    
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -345,7 +345,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=CATEGORY xml.order=5    
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -369,7 +369,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=ADMIN-DATA xml.order=6    
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -393,7 +393,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=INTRODUCTION xml.order=7    
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -418,8 +418,8 @@ namespace AR
 		///<para/> 
 		/// Tags: atp.Status=draft   
 		/// </summary>
-		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ANNOTATIONSQV), false)]
-		public ANNOTATIONSQV ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS), false)]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -443,7 +443,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=VARIATION-POINT xml.order=300    
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -467,7 +467,7 @@ namespace AR
 		///<para/> 
 		/// Tags: xml.name=GROUPED-ALIAS-EVENT-REFS    
 		/// </summary>
-		[ElementInfoSeqClsOpt("GROUPED-ALIAS-EVENT-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(GROUPED_ALIAS_EVENT_REFS))]
+		[ElementInfoSeqClsOpt("GROUPED-ALIAS-EVENT-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(GROUPED_ALIAS_EVENT_REFS))]
 		public GROUPED_ALIAS_EVENT_REFS GROUPED_ALIAS_EVENT_REFS
 		{
 			get

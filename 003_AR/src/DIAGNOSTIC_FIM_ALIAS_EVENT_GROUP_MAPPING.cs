@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Utils;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 
@@ -11,14 +10,14 @@ namespace AR
 	/// Available public constructors
 	///<item>DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING() - Default constructor</item>
 	///<item>DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING(string elementName) - Override the element name of this object when serialized to the element name specified as a constructor parameter </item>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.SeqCls, 
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
 		"DIAGNOSTIC-FIM-ALIAS-EVENT-GROUP-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_FIM_ALIAS_EVENT_GROUP_MAPPING: XmlCommonBase 
 	{
 		protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
-		protected SHORT_NAME_FRAGMENTSBcE m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -88,7 +87,7 @@ namespace AR
 
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-					ThisClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcE)this.m_SHORT_NAME_FRAGMENTS.Clone();
+					ThisClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 
 			}
 			ThisClone.m_LONG_NAME = null;
@@ -164,7 +163,7 @@ namespace AR
 		///Get or set the S attribute
 		///</summary>
 		[AttributeInfoPrimitive("S", "", true, 
-		ConversionType.String, null, 
+		ConversionType.type_string, null, 
 		WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, 
 		"" , "" , "" , "", -1, -1, -1)]
 		public string S 
@@ -181,7 +180,7 @@ namespace AR
 		///Get or set the T attribute
 		///</summary>
 		[AttributeInfoPrimitive("T", "", true, 
-		ConversionType.String, null, 
+		ConversionType.type_string, null, 
 		WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, 
 		"" , "" , "" , "", -1, -1, -1)]
 		public string T 
@@ -199,7 +198,7 @@ namespace AR
 		///Get or set the UUID attribute
 		///</summary>
 		[AttributeInfoPrimitive("UUID", "", true, 
-		ConversionType.String, null, 
+		ConversionType.type_string, null, 
 		WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, 
 		"" , "" , "" , "", -1, -1, -1)]
 		public string UUID 
@@ -215,7 +214,7 @@ namespace AR
 		/// <summary>
 		/// Get or set the SHORT-NAME element
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME 
 		{
 			get {return m_SHORT_NAME;}
@@ -229,7 +228,7 @@ namespace AR
 		/// <summary>
 		/// Get or set the SHORT-NAME-FRAGMENTS element
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSBcE SHORT_NAME_FRAGMENTS 
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
 		{
 			get {return m_SHORT_NAME_FRAGMENTS;}
 			set { 
@@ -244,7 +243,7 @@ namespace AR
 		/// <summary>
 		/// Get or set the LONG-NAME element
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME 
 		{
 			get {return m_LONG_NAME;}
@@ -260,7 +259,7 @@ namespace AR
 		/// <summary>
 		/// Get or set the DESC element
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 		{
 			get {return m_DESC;}
@@ -276,7 +275,7 @@ namespace AR
 		/// <summary>
 		/// Get or set the CATEGORY element
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY 
 		{
 			get {return m_CATEGORY;}
@@ -292,7 +291,7 @@ namespace AR
 		/// <summary>
 		/// Get or set the ADMIN-DATA element
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA 
 		{
 			get {return m_ADMIN_DATA;}
@@ -308,7 +307,7 @@ namespace AR
 		/// <summary>
 		/// Get or set the INTRODUCTION element
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION 
 		{
 			get {return m_INTRODUCTION;}
@@ -339,7 +338,7 @@ namespace AR
 		/// <summary>
 		/// Get or set the VARIATION-POINT element
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT 
 		{
 			get {return m_VARIATION_POINT;}

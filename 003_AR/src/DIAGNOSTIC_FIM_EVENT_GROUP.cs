@@ -1,5 +1,5 @@
 using System;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
  
 using AUTOSAR_00048Lib;  
@@ -25,7 +25,7 @@ namespace AR {
                 protected CATEGORY_STRING m_CATEGORY;
                 protected ADMIN_DATA m_ADMIN_DATA;
                 protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-                protected ANNOTATIONSSG m_ANNOTATIONS;
+                protected ANNOTATIONS m_ANNOTATIONS;
                 protected VARIATION_POINT m_VARIATION_POINT;
                 protected EVENT_REFS m_EVENT_REFS;
 
@@ -138,7 +138,7 @@ namespace AR {
                 obj.m_ANNOTATIONS = null;
                 if (m_ANNOTATIONS != null)
                 {
-                    obj.m_ANNOTATIONS = (ANNOTATIONSSG)m_ANNOTATIONS.Clone();
+                    obj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
                 }
 
                 obj.m_VARIATION_POINT = null;
@@ -168,7 +168,7 @@ namespace AR {
             /// S is an optional string attribute kept exactly as given, with no pattern or length
             /// limit.
             /// </summary>
-            [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public String S
 			{
 			    get 
@@ -194,7 +194,7 @@ namespace AR {
             /// T must be a date such as 2020-01-31, optionally followed by a time and zone, for
             /// example 2020-01-31T08:15:00Z or 2020-01-31T08:15:00+02:00.
             /// </summary>
-            [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public String T
 			{
 			    get 
@@ -220,7 +220,7 @@ namespace AR {
 			    }
 			}
 
-            [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public String UUID
 			{
 			    get 
@@ -390,8 +390,8 @@ namespace AR {
             /// The attribute marks ANNOTATIONS as mandatory, yet this setter still accepts null; in
             /// that case the element is simply absent when written.
             /// </summary>
-            [ElementInfoSeqClsMnd("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSSG), false)]
-		    public ANNOTATIONSSG ANNOTATIONS
+            [ElementInfoSeqClsMnd("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS), false)]
+		    public ANNOTATIONS ANNOTATIONS
 		    {
 		         get 
 		         { 

@@ -1,5 +1,5 @@
 using System;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
  
 using AUTOSAR_00048Lib;  
@@ -24,13 +24,13 @@ namespace AR {
                 /// schema gives each parent its own nested type, so these members cannot be
                 /// assigned across the two classes.
                 /// </summary>
-                protected SHORT_NAME_FRAGMENTSB_J m_SHORT_NAME_FRAGMENTS;
+                protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
                 protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
                 protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
                 protected CATEGORY_STRING m_CATEGORY;
                 protected ADMIN_DATA m_ADMIN_DATA;
                 protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-                protected ANNOTATIONSZH m_ANNOTATIONS;
+                protected ANNOTATIONS m_ANNOTATIONS;
                 protected VARIATION_POINT m_VARIATION_POINT;
                 /// <summary>
                 /// These four members hold the targets of the mapping. Three are plain references
@@ -113,7 +113,7 @@ namespace AR {
                 obj.m_SHORT_NAME_FRAGMENTS = null;
                 if (m_SHORT_NAME_FRAGMENTS != null)
                 {
-                    obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_J)m_SHORT_NAME_FRAGMENTS.Clone();
+                    obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
                 }
 
                 obj.m_LONG_NAME = null;
@@ -149,7 +149,7 @@ namespace AR {
                 obj.m_ANNOTATIONS = null;
                 if (m_ANNOTATIONS != null)
                 {
-                    obj.m_ANNOTATIONS = (ANNOTATIONSZH)m_ANNOTATIONS.Clone();
+                    obj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
                 }
 
                 obj.m_VARIATION_POINT = null;
@@ -193,7 +193,7 @@ namespace AR {
                 }
             }
 
-            [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public String S
 			{
 			    get 
@@ -219,7 +219,7 @@ namespace AR {
             /// T accepts a date, optionally with a time and a zone, for example 2021-06-01 or
             /// 2021-06-01T12:00:00-05:00.
             /// </summary>
-            [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public String T
 			{
 			    get 
@@ -244,7 +244,7 @@ namespace AR {
 			    }
 			}
 
-            [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public String UUID
 			{
 			    get 
@@ -286,8 +286,8 @@ namespace AR {
 		         }
 		    }
 
-            [ElementInfoSeqClsMnd("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSB_J), false)]
-		    public SHORT_NAME_FRAGMENTSB_J SHORT_NAME_FRAGMENTS
+            [ElementInfoSeqClsMnd("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS), false)]
+		    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		    {
 		         get 
 		         { 
@@ -406,8 +406,8 @@ namespace AR {
 		         }
 		    }
 
-            [ElementInfoSeqClsMnd("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSZH), false)]
-		    public ANNOTATIONSZH ANNOTATIONS
+            [ElementInfoSeqClsMnd("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS), false)]
+		    public ANNOTATIONS ANNOTATIONS
 		    {
 		         get 
 		         { 

@@ -1,14 +1,12 @@
 namespace AR {
         using System;
         using LiquidTechnologies.Runtime;
-        using LiquidTechnologies.Runtime.Conversions;
-        using LiquidTechnologies.Runtime.CustomException;
-        using LiquidTechnologies.Runtime.CustomCollections;
+        using static LiquidTechnologies.Runtime.Conversions;
         using AUTOSAR_00048Lib;
         /// <summary>
         /// This class caters for the &lt;DIAGNOSTIC-FREEZE-FRAME&gt; XML element.
         /// </summary>
-        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-FREEZE-FRAME", "http://autosar.org/schema/r4.0", true, false, false)]
+        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-FREEZE-FRAME", "http://autosar.org/schema/r4.0", true, false, false)]
         public class DIAGNOSTIC_FREEZE_FRAME: XmlCommonBase {
         	/// <summary>
         	/// Attribute fields hold plain strings, so Clone copies them by reference; every
@@ -158,7 +156,7 @@ namespace AR {
                   return "http://autosar.org/schema/r4.0";
                 }}
 
-                [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Ignore, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
                 public string S{get{return m_S;}set{if(value == null) {
         				m_S=null;
         				return;}
@@ -168,7 +166,7 @@ namespace AR {
                 /// T takes a date such as 2020-01-31, with an optional time and zone such as
                 /// T08:15:00Z or T08:15:00+02:00.
                 /// </summary>
-                [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Ignore, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
                 public string T{get{return m_T;}set{if(value == null) {
         				m_T=null;
         				return;}
@@ -177,13 +175,13 @@ namespace AR {
         				CheckAttributeRestriction(1, value);
         				value=(WhitespaceUtils.Preserve(value));
                         m_T=value;}}
-                [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Ignore, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
                 public string UUID{get{return m_UUID;}set{if(value == null) {
         				m_UUID=null;
         				return;}
         				value=(WhitespaceUtils.Preserve(value));
                         m_UUID=value;}}
-                [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+                [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
                 public IDENTIFIER SHORT_NAME{
                     get {
                         return m_SHORT_NAME;
@@ -209,7 +207,7 @@ namespace AR {
         				return;}
         				SetElementName(value, "SHORT-NAME-FRAGMENTS");
                         m_SHORT_NAME_FRAGMENTS=value;}}
-                [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+                [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
                 public MULTILANGUAGE_LONG_NAME LONG_NAME{
                     get {
                         return m_LONG_NAME;
@@ -223,7 +221,7 @@ namespace AR {
                         m_LONG_NAME = value;
                     }
                 }
-                [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+                [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
                 public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC{
                     get {
                         return m_DESC;
@@ -237,7 +235,7 @@ namespace AR {
                         m_DESC = value;
                     }
                 }
-                [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+                [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
                 public CATEGORY_STRING CATEGORY{
                     get {
                         return m_CATEGORY;
@@ -251,7 +249,7 @@ namespace AR {
                         m_CATEGORY = value;
                     }
                 }
-                [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+                [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
                 public ADMIN_DATA ADMIN_DATA{
                     get {
                         return m_ADMIN_DATA;
@@ -265,7 +263,7 @@ namespace AR {
                         m_ADMIN_DATA = value;
                     }
                 }
-                [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+                [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
                 public DOCUMENTATION_BLOCK INTRODUCTION{
                     get {
                         return m_INTRODUCTION;
@@ -284,7 +282,7 @@ namespace AR {
         				return;}
         				SetElementName(value, "ANNOTATIONS");
                         m_ANNOTATIONS=value;}}
-                [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+                [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
                 public VARIATION_POINT VARIATION_POINT{
                     get {
                         return m_VARIATION_POINT;

@@ -1,16 +1,14 @@
 namespace AR {
         using System;
         using LiquidTechnologies.Runtime;
-        using LiquidTechnologies.Runtime.Conversions;
-        using LiquidTechnologies.Runtime.CustomException;
-        using LiquidTechnologies.Runtime.CustomCollections;
+        using static LiquidTechnologies.Runtime.Conversions;
         using AUTOSAR_00048Lib;
         /// <summary>
         /// This class caters for the &lt;DIAGNOSTIC-FREEZE-FRAME-REF&gt; XML element,
         /// which should appear as a child of the following XML element(s):
         /// &lt;DIAGNOSTIC-FREEZE-FRAME-REF-CONDITIONAL&gt;
         /// </summary>
-        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-FREEZE-FRAME-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-FREEZE-FRAME-REF", "http://autosar.org/schema/r4.0", true, true, false)]
         public class DIAGNOSTIC_FREEZE_FRAME_REF: XmlCommonBase, IREF {
         	protected string m_S;
         	protected string m_T;
@@ -77,13 +75,13 @@ namespace AR {
                   return "http://autosar.org/schema/r4.0";
                 }}
 
-                [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Ignore, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
                 public string S{get{return m_S;}set{if(value == null) {
         				m_S=null;
         				return;}
         				value=(WhitespaceUtils.Preserve(value));
                         m_S=value;}}
-                [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Ignore, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
                 public string T{get{return m_T;}set{if(value == null) {
         				m_T=null;
         				return;}
@@ -94,14 +92,14 @@ namespace AR {
                 /// BASE must start with a letter and then use only letters, digits and underscores,
                 /// up to 128 characters, such as Pkg_1.
                 /// </summary>
-                [AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Ignore, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+                [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
                 public string base_{get{return m_BASE;}set{if(value == null) {
         				m_BASE=null;
         				return;}
         				CheckAttributeRestriction(2, value);
         				value=(WhitespaceUtils.Preserve(value));
                         m_BASE=value;}}
-                [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Ignore, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
                 public string BLUEPRINT_VALUE{get{return m_BLUEPRINT_VALUE;}set{if(value == null) {
         				m_BLUEPRINT_VALUE=null;
         				return;}
@@ -111,7 +109,7 @@ namespace AR {
                 /// INDEX accepts decimal such as 42 or +42, hex such as 0x1F, binary such as 0b101,
                 /// or octal such as 017.
                 /// </summary>
-                [AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Ignore, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
                 public string INDEX{get{return m_INDEX;}set{if(value == null) {
         				m_INDEX=null;
         				return;}
@@ -124,7 +122,7 @@ namespace AR {
         		/// The path is made of letter-led segments of 1 to 128 characters joined by
         		/// slashes, with an optional leading slash, such as /Pkg/FreezeFrame1.
         		/// </summary>
-        		[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Ignore, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         		public string PrimitiveValue{
         			get {
         				return _primitiveValue;

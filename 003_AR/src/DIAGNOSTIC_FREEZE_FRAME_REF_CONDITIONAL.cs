@@ -1,14 +1,12 @@
 namespace AR {
         using System;
         using LiquidTechnologies.Runtime;
-        using LiquidTechnologies.Runtime.Conversions;
-        using LiquidTechnologies.Runtime.CustomException;
-        using LiquidTechnologies.Runtime.CustomCollections;
+        using static LiquidTechnologies.Runtime.Conversions;
         using AUTOSAR_00048Lib;
         /// <summary>
         /// This class caters for the &lt;DIAGNOSTIC-FREEZE-FRAME-REF-CONDITIONAL&gt; XML element.
         /// </summary>
-        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-FREEZE-FRAME-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-FREEZE-FRAME-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
         public class DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL: XmlCommonBase {
         	protected string m_S;
         	protected string m_T;
@@ -74,13 +72,13 @@ namespace AR {
                   return "http://autosar.org/schema/r4.0";
                 }}
 
-                [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Ignore, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
                 public string S{get{return m_S;}set{if(value == null) {
         				m_S=null;
         				return;}
         				value=(WhitespaceUtils.Preserve(value));
                         m_S=value;}}
-                [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Ignore, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
                 public string T{get{return m_T;}set{if(value == null) {
         				m_T=null;
         				return;}
@@ -98,7 +96,7 @@ namespace AR {
         				// holds an object carrying a different tag.
         				SetElementName(value, "DIAGNOSTIC-FREEZE-FRAME-REF");
                         m_DIAGNOSTIC_FREEZE_FRAME_REF=value;}}
-                [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+                [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
                 public VARIATION_POINT VARIATION_POINT{
                     get {
                         return m_VARIATION_POINT;

@@ -3,7 +3,7 @@ using System;
 using System.Xml.Serialization;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -11,7 +11,7 @@ namespace AR
   /// Binds this class to the DIAGNOSTIC-GENERIC-UDS-INTERFACE element in the r4.0 namespace; keep
   /// this in step with TargetNamespace and the default constructor.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "DIAGNOSTIC-GENERIC-UDS-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-GENERIC-UDS-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAGNOSTIC_GENERIC_UDS_INTERFACE : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S;
@@ -87,21 +87,21 @@ namespace AR
 
     protected override string TargetNamespace { get { return ("http://autosar.org/schema/r4.0"); } }
 
-    [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S { get { return (m_S); } set { if (value == null) { m_S = null; return; }; value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_S = value; } }
     /// <summary>
     /// Timestamps must be a date, optionally followed by a time and a zone, e.g.
     /// "2021-06-01T12:00:00Z". Values that fail CheckAttributeRestriction(1, ...) are rejected and
     /// the old value kept; null simply clears.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T { get { return (m_T); } set { if (value == null) { m_T = null; return; }; CheckAttributeRestriction(1, value); value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_T = value; } }
-    [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID { get { return (m_UUID); } set { if (value == null) { m_UUID = null; return; }; value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_UUID = value; } }
     /// <summary>
     /// Null throws, so this mandatory element can be replaced but never removed.
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME { get { return (m_SHORT_NAME); } set { Throw_IfPropertyIsNull(value, "SHORT_NAME"); if (value != null) SetElementName(value, "SHORT-NAME"); m_SHORT_NAME = value; } }
     /// <summary>
     /// Members with no element-info attribute (this one, ANNOTATIONS, BLUEPRINT-POLICYS,
@@ -109,25 +109,25 @@ namespace AR
     /// when set.
     /// </summary>
     public SHORT_NAME_FRAGMENTSB_X SHORT_NAME_FRAGMENTS { get { return (m_SHORT_NAME_FRAGMENTS); } set { if (value == null) { m_SHORT_NAME_FRAGMENTS = null; return; }; SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS = value; } }
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME { get { return (m_LONG_NAME); } set { if (value == null) { m_LONG_NAME = null; return; }; SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; } }
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC { get { return (m_DESC); } set { if (value == null) { m_DESC = null; return; }; SetElementName(value, "DESC"); m_DESC = value; } }
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY { get { return (m_CATEGORY); } set { if (value == null) { m_CATEGORY = null; return; }; SetElementName(value, "CATEGORY"); m_CATEGORY = value; } }
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA { get { return (m_ADMIN_DATA); } set { if (value == null) { m_ADMIN_DATA = null; return; }; SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value; } }
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION { get { return (m_INTRODUCTION); } set { if (value == null) { m_INTRODUCTION = null; return; }; SetElementName(value, "INTRODUCTION"); m_INTRODUCTION = value; } }
     public ANNOTATIONS_V ANNOTATIONS { get { return (m_ANNOTATIONS); } set { if (value == null) { m_ANNOTATIONS = null; return; }; SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value; } }
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT { get { return (m_VARIATION_POINT); } set { if (value == null) { m_VARIATION_POINT = null; return; }; SetElementName(value, "VARIATION-POINT"); m_VARIATION_POINT = value; } }
     public BLUEPRINT_POLICYSDU BLUEPRINT_POLICYS { get { return (m_BLUEPRINT_POLICYS); } set { if (value == null) { m_BLUEPRINT_POLICYS = null; return; }; SetElementName(value, "BLUEPRINT-POLICYS"); m_BLUEPRINT_POLICYS = value; } }
     /// <summary>
     /// The assigned wrapper is renamed to SHORT-NAME-PATTERN; because the object is stored by
     /// reference, putting one instance into two places leaves it carrying only the last tag set.
     /// </summary>
-    [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(string_))]
+    [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
     public string_ SHORT_NAME_PATTERN { get { return (m_SHORT_NAME_PATTERN); } set { if (value == null) { m_SHORT_NAME_PATTERN = null; return; }; SetElementName(value, "SHORT-NAME-PATTERN"); m_SHORT_NAME_PATTERN = value; } }
     /// <summary>
     /// A null boolean_ means IS-SERVICE is left out of the output, which is distinct from an

@@ -3,7 +3,7 @@ using System;
 
 using LiquidTechnologies.Runtime;
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Model, XmlObjectBase.XmlElementType.Sequence, "DIAGNOSTIC-HANDLE-DDDI-CONFIGURATION-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-HANDLE-DDDI-CONFIGURATION-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_HANDLE_DDDI_CONFIGURATION_ENUM : AUTOSAR_00048Lib.XmlCommonBase {
 		protected string m_S;
 		protected string m_T;
@@ -48,7 +48,7 @@ using LiquidTechnologies.Runtime;
 			}
 		}
 		
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S {
 			get {
 				return m_S;
@@ -64,7 +64,7 @@ using LiquidTechnologies.Runtime;
 			}
 		}
 		
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T {
 			get {
 				return m_T;
@@ -83,7 +83,7 @@ using LiquidTechnologies.Runtime;
 			}
 		}
 		
-		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			get {
 				return _primitiveValue;

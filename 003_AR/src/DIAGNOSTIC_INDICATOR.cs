@@ -1,14 +1,13 @@
 namespace AR
 {
  using LiquidTechnologies.Runtime;
- using LiquidTechnologies.Runtime.Linq;
  using Conv = LiquidTechnologies.Runtime.Conversions;
 
  /// <summary>
  /// Maps this class to the DIAGNOSTIC-INDICATOR element in the r4.0 namespace. Child elements are
  /// read and written in the order of the fields below.
  /// </summary>
- [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SINGLE, XmlObjectBase.XmlElementType.NOT_MIXED, @"DIAGNOSTIC-INDICATOR", @"http://autosar.org/schema/r4.0", true, false, false)]
+ [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"DIAGNOSTIC-INDICATOR", @"http://autosar.org/schema/r4.0", true, false, false)]
  public class DIAGNOSTIC_INDICATOR : AUTOSAR_00048Lib.XmlCommonBase
  {
   protected string m_S;
@@ -117,7 +116,7 @@ namespace AR
   }
      protected override string TargetNamespace { get { return @"http://autosar.org/schema/r4.0"; } }
  
-  [AttributeInfoPrimitive(@"S", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive(@"S", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string S
   {
    get
@@ -138,7 +137,7 @@ namespace AR
   /// T accepts a date, optionally followed by a time and a zone, e.g. 2020-01-31 or
   /// 2020-01-31T12:00:00+01:00.
   /// </summary>
-  [AttributeInfoPrimitive(@"T", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive(@"T", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string T
   {
    get
@@ -156,7 +155,7 @@ namespace AR
    }
   }
 
-  [AttributeInfoPrimitive(@"UUID", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive(@"UUID", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string UUID
   {
    get
@@ -174,7 +173,7 @@ namespace AR
   /// <summary>
   /// Mandatory child element: the setter refuses null, so there is no way to remove SHORT-NAME.
   /// </summary>
-  [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( IDENTIFIER ), false)]
+  [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( IDENTIFIER ), false)]
   public IDENTIFIER SHORT_NAME
   {
    get
@@ -212,7 +211,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( MULTILANGUAGE_LONG_NAME ))]
+  [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( MULTILANGUAGE_LONG_NAME ))]
   public MULTILANGUAGE_LONG_NAME LONG_NAME
   {
    get
@@ -227,7 +226,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ))]
+  [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ))]
   public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
   {
    get
@@ -242,7 +241,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( CATEGORY_STRING ))]
+  [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( CATEGORY_STRING ))]
   public CATEGORY_STRING CATEGORY
   {
    get
@@ -257,7 +256,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( ADMIN_DATA ))]
+  [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( ADMIN_DATA ))]
   public ADMIN_DATA ADMIN_DATA
   {
    get
@@ -272,7 +271,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( DOCUMENTATION_BLOCK ))]
+  [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( DOCUMENTATION_BLOCK ))]
   public DOCUMENTATION_BLOCK INTRODUCTION
   {
    get
@@ -301,7 +300,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsOpt(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( VARIATION_POINT ))]
+  [ElementInfoSeqClsOpt(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( VARIATION_POINT ))]
   public VARIATION_POINT VARIATION_POINT
   {
    get

@@ -1,7 +1,6 @@
 namespace AR
 {
  using LiquidTechnologies.Runtime;
- using LiquidTechnologies.Runtime.Linq;
  using Conv = LiquidTechnologies.Runtime.Conversions;
 
  /// <summary>
@@ -9,14 +8,14 @@ namespace AR
  /// identifiable members of DIAGNOSTIC_INDICATOR, but its fragment and annotation containers are
  /// different types, and it adds blueprint, pattern and service members.
  /// </summary>
- [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SINGLE, XmlObjectBase.XmlElementType.NOT_MIXED, @"DIAGNOSTIC-INDICATOR-INTERFACE", @"http://autosar.org/schema/r4.0", true, false, false)]
+ [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"DIAGNOSTIC-INDICATOR-INTERFACE", @"http://autosar.org/schema/r4.0", true, false, false)]
  public class DIAGNOSTIC_INDICATOR_INTERFACE : AUTOSAR_00048Lib.XmlCommonBase
  {
   protected string m_S;
   protected string m_T;
   protected string m_UUID;
   protected IDENTIFIER m_SHORT_NAME;
-  protected SHORT_NAME_FRAGMENTSLF m_SHORT_NAME_FRAGMENTS;
+  protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
   protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
   protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
   protected CATEGORY_STRING m_CATEGORY;
@@ -89,7 +88,7 @@ namespace AR
      elemToClone.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
     elemToClone.m_SHORT_NAME_FRAGMENTS = null;
     if (m_SHORT_NAME_FRAGMENTS != null)
-     elemToClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSLF)m_SHORT_NAME_FRAGMENTS.Clone();
+     elemToClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
     elemToClone.m_LONG_NAME = null;
     if (m_LONG_NAME != null)
      elemToClone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -132,7 +131,7 @@ namespace AR
   }
      protected override string TargetNamespace { get { return @"http://autosar.org/schema/r4.0"; } }
  
-  [AttributeInfoPrimitive(@"S", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive(@"S", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string S
   {
    get
@@ -147,7 +146,7 @@ namespace AR
    }
   }
 
-  [AttributeInfoPrimitive(@"T", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive(@"T", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string T
   {
    get
@@ -165,7 +164,7 @@ namespace AR
    }
   }
 
-  [AttributeInfoPrimitive(@"UUID", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive(@"UUID", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string UUID
   {
    get
@@ -180,7 +179,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( IDENTIFIER ), false)]
+  [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( IDENTIFIER ), false)]
   public IDENTIFIER SHORT_NAME
   {
    get
@@ -197,7 +196,7 @@ namespace AR
    }
   }
 
-  public SHORT_NAME_FRAGMENTSLF SHORT_NAME_FRAGMENTS
+  public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
   {
    get
    {
@@ -211,7 +210,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( MULTILANGUAGE_LONG_NAME ))]
+  [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( MULTILANGUAGE_LONG_NAME ))]
   public MULTILANGUAGE_LONG_NAME LONG_NAME
   {
    get
@@ -226,7 +225,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ))]
+  [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ))]
   public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
   {
    get
@@ -241,7 +240,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( CATEGORY_STRING ))]
+  [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( CATEGORY_STRING ))]
   public CATEGORY_STRING CATEGORY
   {
    get
@@ -256,7 +255,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( ADMIN_DATA ))]
+  [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( ADMIN_DATA ))]
   public ADMIN_DATA ADMIN_DATA
   {
    get
@@ -271,7 +270,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( DOCUMENTATION_BLOCK ))]
+  [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( DOCUMENTATION_BLOCK ))]
   public DOCUMENTATION_BLOCK INTRODUCTION
   {
    get
@@ -300,7 +299,7 @@ namespace AR
    }
   }
 
-  [ElementInfoSeqClsOpt(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( VARIATION_POINT ))]
+  [ElementInfoSeqClsOpt(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( VARIATION_POINT ))]
   public VARIATION_POINT VARIATION_POINT
   {
    get
@@ -336,7 +335,7 @@ namespace AR
   /// <summary>
   /// An optional pattern wrapper. Assigning null removes the SHORT-NAME-PATTERN element.
   /// </summary>
-  [ElementInfoSeqClsOpt(@"SHORT-NAME-PATTERN", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NOT_MIXED, typeof ( string_ ))]
+  [ElementInfoSeqClsOpt(@"SHORT-NAME-PATTERN", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof ( string_ ))]
   public string_ SHORT_NAME_PATTERN
   {
    get

@@ -17,7 +17,7 @@ namespace AR
 
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSIM m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -29,7 +29,7 @@ namespace AR
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		protected ANNOTATIONSID m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 		protected AUDIENCESD m_AUDIENCES;
 
@@ -93,7 +93,7 @@ namespace AR
 
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIM)m_SHORT_NAME_FRAGMENTS.Clone();
+				b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			b.m_LONG_NAME = null;
@@ -135,7 +135,7 @@ namespace AR
 
 			if (m_ANNOTATIONS != null)
 			{
-				b.m_ANNOTATIONS = (ANNOTATIONSID)m_ANNOTATIONS.Clone();
+				b.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 
 			b.m_AUDIENCES = null;
@@ -259,8 +259,8 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSIM))]
-		public SHORT_NAME_FRAGMENTSIM SHORT_NAME_FRAGMENTS
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -387,7 +387,7 @@ namespace AR
 		/// Unlike the members above, this one and the three after it have no element attribute
 		/// here, yet their setters still rename the value, so the tag set here is the one written.
 		/// </summary>
-		public ANNOTATIONSID ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

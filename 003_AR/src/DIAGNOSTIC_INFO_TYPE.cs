@@ -1,9 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net;
-using LiquidTechnologies.Runtime.Xml.Schema;
-using LiquidTechnologies.Runtime.Xml.Schema.W3C;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 
@@ -13,7 +10,7 @@ namespace AR
 	/// Binds the DIAGNOSTIC-INFO-TYPE element of the r4.0 namespace to this class; the field order
 	/// below follows the schema sequence.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "DIAGNOSTIC-INFO-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-INFO-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_INFO_TYPE : XmlCommonBase
 	{
 		protected string												m_S;
@@ -26,7 +23,7 @@ namespace AR
 		protected CATEGORY_STRING										m_CATEGORY;
 		protected ADMIN_DATA											m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK									m_INTRODUCTION;
-		protected ANNOTATIONSSX											m_ANNOTATIONS;
+		protected ANNOTATIONS											m_ANNOTATIONS;
 		protected VARIATION_POINT										m_VARIATION_POINT;
 		protected DATA_ELEMENTSB										m_DATA_ELEMENTS;
 		protected POSITIVE_INTEGER										m_ID;
@@ -118,7 +115,7 @@ namespace AR
 			retVal.m_ANNOTATIONS = null;
 			if(m_ANNOTATIONS != null)
 			{
-				retVal.m_ANNOTATIONS = (ANNOTATIONSSX)m_ANNOTATIONS.Clone();
+				retVal.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			retVal.m_VARIATION_POINT = null;
 			if(m_VARIATION_POINT != null)
@@ -147,7 +144,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.Char, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -169,7 +166,7 @@ namespace AR
 		}
 		
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.Char, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -194,7 +191,7 @@ namespace AR
 		}
 		
 
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.Char, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -214,7 +211,7 @@ namespace AR
 		}
 		
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 
@@ -263,7 +260,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 
@@ -284,7 +281,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 
@@ -305,7 +302,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 
@@ -326,7 +323,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 
@@ -347,7 +344,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 
@@ -368,12 +365,12 @@ namespace AR
 		}
 
 
-		public ANNOTATIONSSX ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 
 			get
 			{
-				    return (ANNOTATIONSSX)m_ANNOTATIONS;
+				    return (ANNOTATIONS)m_ANNOTATIONS;
 			}
 			set
 		    {
@@ -388,7 +385,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 

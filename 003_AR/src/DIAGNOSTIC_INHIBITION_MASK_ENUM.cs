@@ -1,9 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net;
-using LiquidTechnologies.Runtime.Xml.Schema;
-using LiquidTechnologies.Runtime.Xml.Schema.W3C;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 
@@ -13,7 +10,7 @@ namespace AR
 	/// Holds one text value with optional S and T attributes; the text is the element content, not
 	/// a child element.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "DIAGNOSTIC-INHIBITION-MASK-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-INHIBITION-MASK-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_INHIBITION_MASK_ENUM : XmlCommonBase
 	{
 		protected string												m_S;
@@ -62,7 +59,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.Char, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -82,7 +79,7 @@ namespace AR
 		}
 		
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.Char, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -105,7 +102,7 @@ namespace AR
 		}
 		
 
-		[PrimitiveValueInfo(ConversionType.Char, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -8,14 +8,14 @@ namespace AR
 /// <summary>
 /// A mapping to associate diagnostics-related events with inhibition sources.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "DIAGNOSTIC-INHIBIT-SOURCE-EVENT-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-INHIBIT-SOURCE-EVENT-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 {
 	protected string m_S;
 	protected string m_T;
 	protected string m_UUID;
 	protected AR.IDENTIFIER m_SHORT_NAME;
-	protected AR.SHORT_NAME_FRAGMENTSUV m_SHORT_NAME_FRAGMENTS;
+	protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 	protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 	protected AR.CATEGORY_STRING m_CATEGORY;
@@ -80,7 +80,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 		// changes the source; a null child stays null in the copy.
 		if (null != m_SHORT_NAME) cthis.m_SHORT_NAME = (AR.IDENTIFIER)m_SHORT_NAME.Clone();
 		cthis.m_SHORT_NAME_FRAGMENTS = null;
-		if (null != m_SHORT_NAME_FRAGMENTS) cthis.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSUV)m_SHORT_NAME_FRAGMENTS.Clone();
+		if (null != m_SHORT_NAME_FRAGMENTS) cthis.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 		cthis.m_LONG_NAME = null;
 		if (null != m_LONG_NAME) cthis.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
 		cthis.m_DESC = null;
@@ -118,7 +118,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// S
 	///</summary> 
-	[AttributeInfoPrimitiveAttribute( "S",  "",true, Conversions.ConversionType.HEXBINARY,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]		     	 	 
+	[AttributeInfoPrimitiveAttribute( "S",  "",true, Conversions.ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]		     	 	 
 	public 	string S 
 	{
 		get { return m_S; }
@@ -137,7 +137,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// T
 	///</summary> 
-	[AttributeInfoPrimitiveAttribute( "T",  "",true, Conversions.ConversionType.HEXBINARY,null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]		     	 	 
+	[AttributeInfoPrimitiveAttribute( "T",  "",true, Conversions.ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]		     	 	 
 	public 	string T 
 	{
 		get { return m_T; }
@@ -156,7 +156,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// UUID
 	///</summary> 
-	[AttributeInfoPrimitiveAttribute( "UUID",  "",true, Conversions.ConversionType.HEXBINARY,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]		     	 	 
+	[AttributeInfoPrimitiveAttribute( "UUID",  "",true, Conversions.ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]		     	 	 
 	public 	string UUID 
 	{
 		get { return m_UUID; }
@@ -171,7 +171,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// SHORT-NAME
 	///</summary> 
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.IDENTIFIER),false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER),false)]
 		public AR.IDENTIFIER SHORT_NAME
 	{
 		get { return m_SHORT_NAME; }
@@ -190,8 +190,8 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// SHORT-NAME-FRAGMENTS
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r5", XmlObjectBase.XmlElementType.Normal, typeof(AR.SHORT_NAME_FRAGMENTSUV))]
-		public AR.SHORT_NAME_FRAGMENTSUV SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r5", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get { return m_SHORT_NAME_FRAGMENTS; }
 		set
@@ -207,7 +207,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// LONG-NAME
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get { return m_LONG_NAME; }
@@ -222,7 +222,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// DESC
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get { return m_DESC; }
@@ -237,7 +237,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// CATEGORY
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 	{
 		get { return m_CATEGORY; }
@@ -252,7 +252,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// ADMIN-DATA
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 	{
 		get { return m_ADMIN_DATA; }
@@ -267,7 +267,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// INTRODUCTION
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get { return m_INTRODUCTION; }
@@ -282,7 +282,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// ANNOTATIONS
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r5", XmlObjectBase.XmlElementType.Normal, typeof(AR.ANNOTATIONSTZ))]
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r5", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSTZ))]
 		public AR.ANNOTATIONSTZ ANNOTATIONS
 	{
 		get { return m_ANNOTATIONS; }
@@ -297,7 +297,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// VARIATION-POINT
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 	{
 		get { return m_VARIATION_POINT; }
@@ -312,7 +312,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// DIAGNOSTIC-EVENT-REF
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.3", XmlObjectBase.XmlElementType.Normal, typeof(AR.DIAGNOSTIC_EVENT_REFE))]
+		[ElementInfoSeqClsOptAttribute("DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.3", XmlObjectBase.XmlElementType.Element, typeof(AR.DIAGNOSTIC_EVENT_REFE))]
 		public AR.DIAGNOSTIC_EVENT_REFE DIAGNOSTIC_EVENT_REF
 	{
 		get { return m_DIAGNOSTIC_EVENT_REF; }
@@ -329,7 +329,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// EVENT-GROUP-REF
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("EVENT-GROUP-REF", "http://autosar.org/schema/r4.3", XmlObjectBase.XmlElementType.Normal, typeof(AR.EVENT_GROUP_REFA))]
+		[ElementInfoSeqClsOptAttribute("EVENT-GROUP-REF", "http://autosar.org/schema/r4.3", XmlObjectBase.XmlElementType.Element, typeof(AR.EVENT_GROUP_REFA))]
 		public AR.EVENT_GROUP_REFA EVENT_GROUP_REF
 	{
 		get { return m_EVENT_GROUP_REF; }
@@ -344,7 +344,7 @@ public class DIAGNOSTIC_INHIBIT_SOURCE_EVENT_MAPPING : XmlCommonBase
 	///<summary>
 	/// INHIBITION-SOURCE-REF
 	///</summary> 
-		[ElementInfoSeqClsOptAttribute("INHIBITION-SOURCE-REF", "http://autosar.org/schema/r4.3", XmlObjectBase.XmlElementType.Normal, typeof(AR.INHIBITION_SOURCE_REF))]
+		[ElementInfoSeqClsOptAttribute("INHIBITION-SOURCE-REF", "http://autosar.org/schema/r4.3", XmlObjectBase.XmlElementType.Element, typeof(AR.INHIBITION_SOURCE_REF))]
 		public AR.INHIBITION_SOURCE_REF INHIBITION_SOURCE_REF
 	{
 		get { return m_INHIBITION_SOURCE_REF; }

@@ -8,7 +8,7 @@ namespace AR
 /// <summary>
 /// When an event specific initial status is needed, the ECU client (generally MSR) must have have an API to modify the reset to default value that is used by the DEM to determine when a Battery OFF occurs that was the most pre-dominant state while the Battery was ON in the ECU, that the Client is operating on as an event will have different frequency of local(within the ECU) to global (within the network) operations, the assumption is, if most local operations where in HEALED state, when the Battery goes OFF then the event in question should wake up in HEALED. This value is ignored if the event uses the global default.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "DIAGNOSTIC-INITIAL-EVENT-STATUS-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-INITIAL-EVENT-STATUS-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM : XmlCommonBase
 {
 	protected string m_S;
@@ -59,7 +59,7 @@ public class DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM : XmlCommonBase
 	///<summary>
 	/// S
 	///</summary> 
-	[AttributeInfoPrimitiveAttribute( "S",  "",true, Conversions.ConversionType.HEXBINARY,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]		     	 	 
+	[AttributeInfoPrimitiveAttribute( "S",  "",true, Conversions.ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]		     	 	 
 	public 	string S 
 	{
 		get { return m_S; }
@@ -75,7 +75,7 @@ public class DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM : XmlCommonBase
 	///<summary>
 	/// T
 	///</summary> 
-	[AttributeInfoPrimitiveAttribute( "T",  "",true, Conversions.ConversionType.HEXBINARY,null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]		     	 	 
+	[AttributeInfoPrimitiveAttribute( "T",  "",true, Conversions.ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]		     	 	 
 	public 	string T 
 	{
 		get { return m_T; }
@@ -92,7 +92,7 @@ public class DIAGNOSTIC_INITIAL_EVENT_STATUS_ENUM : XmlCommonBase
 	///<summary>
 	/// value
 	///</summary> 
-    [PrimitiveValueInfoAttribute(Conversions.ConversionType.HEXBINARY, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	public 	string PrimitiveValue 
 	{
 		get { return _primitiveValue; }

@@ -5,7 +5,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.XmlElement, "DIAGNOSTIC-IO-CONTROL", "http://autosar.org/schema/r4.0", true, false, false )]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-IO-CONTROL", "http://autosar.org/schema/r4.0", true, false, false )]
 public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
 {
 	public DIAGNOSTIC_IO_CONTROL()
@@ -103,7 +103,7 @@ public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
 		objclone.m_SHORT_NAME_FRAGMENTS = null;
 		if (m_SHORT_NAME_FRAGMENTS != null ) 
 		{
-			objclone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRF) ( (XmlObjectBase)(m_SHORT_NAME_FRAGMENTS) ).Clone();
+			objclone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) ( (XmlObjectBase)(m_SHORT_NAME_FRAGMENTS) ).Clone();
 		}
 
 		objclone.m_LONG_NAME = null;
@@ -200,7 +200,7 @@ public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
 		get { return "http://autosar.org/schema/r4.0"; }
 	}
 	protected string m_S;
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "",  "",  "",-1,-1,-1, null )]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "",  "",  "",-1,-1,-1, null )]
 	public string S 
 	{
 		set
@@ -224,7 +224,7 @@ public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
 	/// T takes a date, optionally followed by a time with either Z or a signed hh:mm offset; for
 	/// example 2020-01-31 or 2020-01-31T08:15:00+01:00 pass, and a time without a zone does not.
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "",  "",  "",-1,-1,-1, null )]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "",  "",  "",-1,-1,-1, null )]
 	public string T 
 	{
 		set
@@ -248,7 +248,7 @@ public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
 	}
 	
 	protected string m_UUID;
-	[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "",  "",  "",-1,-1,-1, null )]
+	[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "",  "",  "",-1,-1,-1, null )]
 	public string UUID 
 	{
 		set
@@ -268,7 +268,7 @@ public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
 	}
 	
 	protected IDENTIFIER m_SHORT_NAME;	
-	[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof (IDENTIFIER), false)]
+	[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER), false)]
 	public IDENTIFIER SHORT_NAME
 	{
 			set {
@@ -286,9 +286,9 @@ public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
                          }
 		get { return m_SHORT_NAME; }
 	} 
-	protected SHORT_NAME_FRAGMENTSRF m_SHORT_NAME_FRAGMENTS;	
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;	
 	
-	public SHORT_NAME_FRAGMENTSRF SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 			set {
 				// Optional children accept null to mean the element is left out; a non-null value
@@ -311,7 +311,7 @@ public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
 		get { return m_SHORT_NAME_FRAGMENTS; }
 	} 
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;	
-	[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof (MULTILANGUAGE_LONG_NAME))]
+	[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 			set {
@@ -330,7 +330,7 @@ public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
 		get { return m_LONG_NAME; }
 	} 
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;	
-	[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 			set {
@@ -349,7 +349,7 @@ public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
 		get { return m_DESC; }
 	} 
 	protected CATEGORY_STRING m_CATEGORY;	
-	[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof (CATEGORY_STRING))]
+	[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 			set {
@@ -368,7 +368,7 @@ public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
 		get { return m_CATEGORY; }
 	} 
 	protected ADMIN_DATA m_ADMIN_DATA;	
-	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof (ADMIN_DATA))]
+	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 			set {
@@ -387,7 +387,7 @@ public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
 		get { return m_ADMIN_DATA; }
 	} 
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION;	
-	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof (DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 			set {
@@ -425,7 +425,7 @@ public class DIAGNOSTIC_IO_CONTROL : XmlCommonBase
 		get { return m_ANNOTATIONS; }
 	} 
 	protected VARIATION_POINT m_VARIATION_POINT;	
-	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof (VARIATION_POINT))]
+	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 			set {

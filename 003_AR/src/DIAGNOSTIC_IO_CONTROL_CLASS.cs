@@ -10,7 +10,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSYO m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -75,7 +75,7 @@ namespace AR
             currentClone.m_SHORT_NAME = null;
             if (m_SHORT_NAME != null) { currentClone.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); }
             currentClone.m_SHORT_NAME_FRAGMENTS = null;
-            if (m_SHORT_NAME_FRAGMENTS != null) { currentClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYO)m_SHORT_NAME_FRAGMENTS.Clone(); }
+            if (m_SHORT_NAME_FRAGMENTS != null) { currentClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
             currentClone.m_LONG_NAME = null;
             if (m_LONG_NAME != null) { currentClone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
             currentClone.m_DESC = null;
@@ -106,7 +106,7 @@ namespace AR
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XsString, default(string), WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get { return m_S; }
@@ -127,7 +127,7 @@ namespace AR
         /// "2020-01-31T08:15" does not match because seconds and a zone are required once the time
         /// part is present.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XsString, default(string), WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get { return m_T; }
@@ -142,7 +142,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.XsString, default(string), WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID
         {
             get { return m_UUID; }
@@ -173,7 +173,7 @@ namespace AR
             }
         }
 
-        public SHORT_NAME_FRAGMENTSYO SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set

@@ -86,7 +86,7 @@ namespace AR
 			objNew.m_SHORT_NAME_FRAGMENTS=null;
 			if (null!=m_SHORT_NAME_FRAGMENTS)
 			{
-				objNew.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIK)m_SHORT_NAME_FRAGMENTS.Clone();
+				objNew.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			objNew.m_LONG_NAME=null;
 			if (null!=m_LONG_NAME)
@@ -116,7 +116,7 @@ namespace AR
 			objNew.m_ANNOTATIONS=null;
 			if (null!=m_ANNOTATIONS)
 			{
-				objNew.m_ANNOTATIONS = (ANNOTATIONSIB)m_ANNOTATIONS.Clone();
+				objNew.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			objNew.m_AUDIENCES=null;
 			if (null!=m_AUDIENCES)
@@ -280,7 +280,7 @@ namespace AR
 		/// </summary>
 		/// <value>The SHORT_NAME_FRAGMENTS.</value>
 		/// <returns>The SHORT_NAME_FRAGMENTS.</returns>
-		public SHORT_NAME_FRAGMENTSIK SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS;}
 			set 
@@ -432,7 +432,7 @@ namespace AR
 		/// </summary>
 		/// <value>The ANNOTATIONS.</value>
 		/// <returns>The ANNOTATIONS.</returns>
-		public ANNOTATIONSIB ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS;}
 			set 
@@ -652,13 +652,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSIK m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSIB m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected AUDIENCESC m_AUDIENCES;
 		protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
 		protected POSITIVE_INTEGER m_SECURITY_ACCESS_LEVEL;

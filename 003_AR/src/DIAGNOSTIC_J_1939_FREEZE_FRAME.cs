@@ -12,7 +12,7 @@ namespace AR
 	/// XSD source information is in the comments for the properties, constructors, and calls to Init method.
 	/// See <see href="http://www.liquid-technologies.com/XmlObjectModel.aspx">XML Object Model</see> for more information.
 	/// </remarks>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ByValue, "DIAGNOSTIC-J-1939-FREEZE-FRAME", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-J-1939-FREEZE-FRAME", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_J_1939_FREEZE_FRAME : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Fields
@@ -228,7 +228,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="SHORT-NAME" minOccurs="1" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -279,7 +279,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="LONG-NAME" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -302,7 +302,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="DESC" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -325,7 +325,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="CATEGORY" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -348,7 +348,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="ADMIN-DATA" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -371,7 +371,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="INTRODUCTION" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -416,7 +416,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="VARIATION-POINT" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -12,7 +12,7 @@ namespace AR
 	/// XSD source information is in the comments for the properties, constructors, and calls to Init method.
 	/// See <see href="http://www.liquid-technologies.com/XmlObjectModel.aspx">XML Object Model</see> for more information.
 	/// </remarks>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ByValue, "DIAGNOSTIC-J-1939-NODE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-J-1939-NODE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_J_1939_NODE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Fields
@@ -22,13 +22,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSKC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSKR m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected NM_NODE_REF m_NM_NODE_REF;
 		#endregion
@@ -93,7 +93,7 @@ namespace AR
 			newClone.m_SHORT_NAME = null;
 			if(m_SHORT_NAME != null) { newClone.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone(); }
 			newClone.m_SHORT_NAME_FRAGMENTS = null;
-			if(m_SHORT_NAME_FRAGMENTS != null) { newClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSKC) m_SHORT_NAME_FRAGMENTS.Clone(); }
+			if(m_SHORT_NAME_FRAGMENTS != null) { newClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone(); }
 			newClone.m_LONG_NAME = null;
 			if(m_LONG_NAME != null) { newClone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone(); }
 			newClone.m_DESC = null;
@@ -105,7 +105,7 @@ namespace AR
 			newClone.m_INTRODUCTION = null;
 			if(m_INTRODUCTION != null) { newClone.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone(); }
 			newClone.m_ANNOTATIONS = null;
-			if(m_ANNOTATIONS != null) { newClone.m_ANNOTATIONS = (ANNOTATIONSKR) m_ANNOTATIONS.Clone(); }
+			if(m_ANNOTATIONS != null) { newClone.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone(); }
 			newClone.m_VARIATION_POINT = null;
 			if(m_VARIATION_POINT != null) { newClone.m_VARIATION_POINT = (VARIATION_POINT) m_VARIATION_POINT.Clone(); }
 			newClone.m_NM_NODE_REF = null;
@@ -213,7 +213,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="SHORT-NAME" minOccurs="1" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -238,7 +238,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="SHORT-NAME-FRAGMENTS" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		public SHORT_NAME_FRAGMENTSKC SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -263,7 +263,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="LONG-NAME" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -286,7 +286,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="DESC" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -309,7 +309,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="CATEGORY" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -332,7 +332,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="ADMIN-DATA" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -355,7 +355,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="INTRODUCTION" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -378,7 +378,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="ANNOTATIONS" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		public ANNOTATIONSKR ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -400,7 +400,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="VARIATION-POINT" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ByValue, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -8,7 +8,7 @@ namespace AR
 	/// (SW-COMPONENT-PROTOTYPE-IREF). SHORT-NAME is the only mandatory child; every other child and
 	/// all three attributes are optional and stay null when absent.
 	/// </summary>
-	[XmlObjectInfo (GroupType=XmlObjectBase.XmlElementGroupType.None, ElementType=XmlObjectBase.XmlElementType.Element, Name="DIAGNOSTIC-J-1939-SW-MAPPING", Namespace=@"http://autosar.org/schema/r4.0", ExplicitDeclaration=true, Global=false, Nillable=false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-J-1939-SW-MAPPING", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_J_1939_SW_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -23,13 +23,13 @@ namespace AR
 		/// empty instance.
 		/// </summary>
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSRH m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSRN m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected NODE_REFA m_NODE_REF;
 		protected COMPONENT_IN_COMPOSITION_INSTANCE_REF m_SW_COMPONENT_PROTOTYPE_IREF;
@@ -83,13 +83,13 @@ namespace AR
 				// The null check stays even though SHORT-NAME is mandatory, since a subclass or
 				// the runtime could leave the field unset.
 				CurrentElementCopy.m_SHORT_NAME = m_SHORT_NAME==null ? null : (IDENTIFIER)((XmlObjectBase)m_SHORT_NAME).Clone();
-				CurrentElementCopy.m_SHORT_NAME_FRAGMENTS = m_SHORT_NAME_FRAGMENTS==null ? null : (SHORT_NAME_FRAGMENTSRH)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				CurrentElementCopy.m_SHORT_NAME_FRAGMENTS = m_SHORT_NAME_FRAGMENTS==null ? null : (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 				CurrentElementCopy.m_LONG_NAME = m_LONG_NAME==null ? null : (MULTILANGUAGE_LONG_NAME)((XmlObjectBase)m_LONG_NAME).Clone();
 				CurrentElementCopy.m_DESC = m_DESC==null ? null : (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)((XmlObjectBase)m_DESC).Clone();
 				CurrentElementCopy.m_CATEGORY = m_CATEGORY==null ? null : (CATEGORY_STRING)((XmlObjectBase)m_CATEGORY).Clone();
 				CurrentElementCopy.m_ADMIN_DATA = m_ADMIN_DATA==null ? null : (ADMIN_DATA)((XmlObjectBase)m_ADMIN_DATA).Clone();
 				CurrentElementCopy.m_INTRODUCTION = m_INTRODUCTION==null ? null : (DOCUMENTATION_BLOCK)((XmlObjectBase)m_INTRODUCTION).Clone();
-				CurrentElementCopy.m_ANNOTATIONS = m_ANNOTATIONS==null ? null : (ANNOTATIONSRN)((XmlObjectBase)m_ANNOTATIONS).Clone();
+				CurrentElementCopy.m_ANNOTATIONS = m_ANNOTATIONS==null ? null : (ANNOTATIONS)((XmlObjectBase)m_ANNOTATIONS).Clone();
 				CurrentElementCopy.m_VARIATION_POINT = m_VARIATION_POINT==null ? null : (VARIATION_POINT)((XmlObjectBase)m_VARIATION_POINT).Clone();
 				CurrentElementCopy.m_NODE_REF = m_NODE_REF==null ? null : (NODE_REFA)((XmlObjectBase)m_NODE_REF).Clone();
 				CurrentElementCopy.m_SW_COMPONENT_PROTOTYPE_IREF = m_SW_COMPONENT_PROTOTYPE_IREF==null ? null : (COMPONENT_IN_COMPOSITION_INSTANCE_REF)((XmlObjectBase)m_SW_COMPONENT_PROTOTYPE_IREF).Clone();
@@ -97,7 +97,7 @@ namespace AR
 		}
 		protected override String TargetNamespace {get{return "http://autosar.org/schema/r4.0";} }
 
-		[AttributeInfoPrimitive (Name="S", Namespace="", Opt=true, ConvertibleAs=Conversions.ConversionType.String, Default=null, WhitespaceHandling=WhitespaceUtils.WhitespaceRule.Preserve, Pattern=@"", EnumStart=-1, EnumFinish=-1, EnumPrefix=@"", EnumSuffix=@"", EnumAltPrefix=@"", EnumAltSuffix=@"", InhibitWhitespaceRule=-1, SchemaScopeStart=-1, SchemaScopeFinish=-1)]
+		[AttributeInfoPrimitive ("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public String S
 		{
 			get
@@ -120,7 +120,7 @@ namespace AR
 		/// T must match a date, optionally followed by a time and a zone, for example 2020-01-31 or
 		/// 2020-01-31T12:00:00Z.
 		/// </summary>
-		[AttributeInfoPrimitive (Name="T", Namespace="", Opt=true, ConvertibleAs=Conversions.ConversionType.String, Default=null, WhitespaceHandling=WhitespaceUtils.WhitespaceRule.Preserve, Pattern=@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", EnumStart=-1, EnumFinish=-1, EnumPrefix=@"", EnumSuffix=@"", EnumAltPrefix=@"", EnumAltSuffix=@"", InhibitWhitespaceRule=-1, SchemaScopeStart=-1, SchemaScopeFinish=-1)]
+		[AttributeInfoPrimitive ("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public String T
 		{
 			get
@@ -140,7 +140,7 @@ namespace AR
 					}
 			} // end-set
 		} // end-property
-		[AttributeInfoPrimitive (Name="UUID", Namespace="", Opt=true, ConvertibleAs=Conversions.ConversionType.String, Default=null, WhitespaceHandling=WhitespaceUtils.WhitespaceRule.Preserve, Pattern=@"", EnumStart=-1, EnumFinish=-1, EnumPrefix=@"", EnumSuffix=@"", EnumAltPrefix=@"", EnumAltSuffix=@"", InhibitWhitespaceRule=-1, SchemaScopeStart=-1, SchemaScopeFinish=-1)]
+		[AttributeInfoPrimitive ("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public String UUID
 		{
 			get
@@ -157,7 +157,7 @@ namespace AR
 					}
 			} // end-set
 		} // end-property
-		[ElementInfoSeqClsMnd (Name="SHORT-NAME", Namespace=@"http://autosar.org/schema/r4.0", ElementType=XmlObjectBase.XmlElementType.Element, ElementClass=typeof(IDENTIFIER), Nillable=false)]
+		[ElementInfoSeqClsMnd ("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -172,8 +172,8 @@ namespace AR
 			m_SHORT_NAME = value;
 			} // end-set
 		} // end-property
-		[ElementInfoSeqClsOpt (Name="SHORT-NAME-FRAGMENTS", Namespace=@"http://autosar.org/schema/r4.0", ElementType=XmlObjectBase.XmlElementType.Element, ElementClass=typeof(SHORT_NAME_FRAGMENTSRH), Nillable=false)]
-		public SHORT_NAME_FRAGMENTSRH SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt ("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), false)]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set {
@@ -186,7 +186,7 @@ namespace AR
 			m_SHORT_NAME_FRAGMENTS = value; }
 			} // end-set
 		} // end-property
-		[ElementInfoSeqClsOpt (Name="LONG-NAME", Namespace=@"http://autosar.org/schema/r4.0", ElementType=XmlObjectBase.XmlElementType.Element, ElementClass=typeof(MULTILANGUAGE_LONG_NAME), Nillable=false)]
+		[ElementInfoSeqClsOpt ("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME), false)]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -198,7 +198,7 @@ namespace AR
 			m_LONG_NAME = value; }
 			} // end-set
 		} // end-property
-		[ElementInfoSeqClsOpt (Name="DESC", Namespace=@"http://autosar.org/schema/r4.0", ElementType=XmlObjectBase.XmlElementType.Element, ElementClass=typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH), Nillable=false)]
+		[ElementInfoSeqClsOpt ("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH), false)]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -210,7 +210,7 @@ namespace AR
 			m_DESC = value; }
 			} // end-set
 		} // end-property
-		[ElementInfoSeqClsOpt (Name="CATEGORY", Namespace=@"http://autosar.org/schema/r4.0", ElementType=XmlObjectBase.XmlElementType.Element, ElementClass=typeof(CATEGORY_STRING), Nillable=false)]
+		[ElementInfoSeqClsOpt ("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING), false)]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -222,7 +222,7 @@ namespace AR
 			m_CATEGORY = value; }
 			} // end-set
 		} // end-property
-		[ElementInfoSeqClsOpt (Name="ADMIN-DATA", Namespace=@"http://autosar.org/schema/r4.0", ElementType=XmlObjectBase.XmlElementType.Element, ElementClass=typeof(ADMIN_DATA), Nillable=false)]
+		[ElementInfoSeqClsOpt ("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA), false)]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -234,7 +234,7 @@ namespace AR
 			m_ADMIN_DATA = value; }
 			} // end-set
 		} // end-property
-		[ElementInfoSeqClsOpt (Name="INTRODUCTION", Namespace=@"http://autosar.org/schema/r4.0", ElementType=XmlObjectBase.XmlElementType.Element, ElementClass=typeof(DOCUMENTATION_BLOCK), Nillable=false)]
+		[ElementInfoSeqClsOpt ("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK), false)]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -246,8 +246,8 @@ namespace AR
 			m_INTRODUCTION = value; }
 			} // end-set
 		} // end-property
-		[ElementInfoSeqClsOpt (Name="ANNOTATIONS", Namespace=@"http://autosar.org/schema/r4.0", ElementType=XmlObjectBase.XmlElementType.Element, ElementClass=typeof(ANNOTATIONSRN), Nillable=false)]
-		public ANNOTATIONSRN ANNOTATIONS
+		[ElementInfoSeqClsOpt ("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS), false)]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set {
@@ -258,7 +258,7 @@ namespace AR
 			m_ANNOTATIONS = value; }
 			} // end-set
 		} // end-property
-		[ElementInfoSeqClsOpt (Name="VARIATION-POINT", Namespace=@"http://autosar.org/schema/r4.0", ElementType=XmlObjectBase.XmlElementType.Element, ElementClass=typeof(VARIATION_POINT), Nillable=false)]
+		[ElementInfoSeqClsOpt ("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT), false)]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }
@@ -270,7 +270,7 @@ namespace AR
 			m_VARIATION_POINT = value; }
 			} // end-set
 		} // end-property
-		[ElementInfoSeqClsOpt (Name="NODE-REF", Namespace=@"http://autosar.org/schema/r4.0", ElementType=XmlObjectBase.XmlElementType.Element, ElementClass=typeof(NODE_REFA), Nillable=false)]
+		[ElementInfoSeqClsOpt ("NODE-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NODE_REFA), false)]
 		public NODE_REFA NODE_REF
 		{
 			get { return m_NODE_REF; }
@@ -282,7 +282,7 @@ namespace AR
 			m_NODE_REF = value; }
 			} // end-set
 		} // end-property
-		[ElementInfoSeqClsOpt (Name="SW-COMPONENT-PROTOTYPE-IREF", Namespace=@"http://autosar.org/schema/r4.0", ElementType=XmlObjectBase.XmlElementType.Element, ElementClass=typeof(COMPONENT_IN_COMPOSITION_INSTANCE_REF), Nillable=false)]
+		[ElementInfoSeqClsOpt ("SW-COMPONENT-PROTOTYPE-IREF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COMPONENT_IN_COMPOSITION_INSTANCE_REF), false)]
 		public COMPONENT_IN_COMPOSITION_INSTANCE_REF SW_COMPONENT_PROTOTYPE_IREF
 		{
 			get { return m_SW_COMPONENT_PROTOTYPE_IREF; }

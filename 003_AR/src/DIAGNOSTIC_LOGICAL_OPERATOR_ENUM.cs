@@ -7,7 +7,7 @@ namespace AR
 	/// Holds one enumeration value as text plus the optional S and T attributes; the text is not
 	/// checked against a list of allowed values here.
 	/// </summary>
-	[XmlObjectInfo (GroupType=XmlObjectBase.XmlElementGroupType.None, ElementType=XmlObjectBase.XmlElementType.Element, Name="DIAGNOSTIC-LOGICAL-OPERATOR-ENUM", Namespace=@"http://autosar.org/schema/r4.0", ExplicitDeclaration=true, Global=false, Nillable=false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-LOGICAL-OPERATOR-ENUM", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_LOGICAL_OPERATOR_ENUM : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected String m_S;
@@ -50,7 +50,7 @@ namespace AR
 		}
 		protected override String TargetNamespace {get{return "http://autosar.org/schema/r4.0";} }
 
-		[AttributeInfoPrimitive (Name="S", Namespace="", Opt=true, ConvertibleAs=Conversions.ConversionType.String, Default=null, WhitespaceHandling=WhitespaceUtils.WhitespaceRule.Preserve, Pattern=@"", EnumStart=-1, EnumFinish=-1, EnumPrefix=@"", EnumSuffix=@"", EnumAltPrefix=@"", EnumAltSuffix=@"", InhibitWhitespaceRule=-1, SchemaScopeStart=-1, SchemaScopeFinish=-1)]
+		[AttributeInfoPrimitive ("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public String S
 		{
 			get
@@ -71,7 +71,7 @@ namespace AR
 		/// T must match a date, optionally followed by a time and a zone, for example
 		/// 2020-01-31T08:30:00+02:00.
 		/// </summary>
-		[AttributeInfoPrimitive (Name="T", Namespace="", Opt=true, ConvertibleAs=Conversions.ConversionType.String, Default=null, WhitespaceHandling=WhitespaceUtils.WhitespaceRule.Preserve, Pattern=@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", EnumStart=-1, EnumFinish=-1, EnumPrefix=@"", EnumSuffix=@"", EnumAltPrefix=@"", EnumAltSuffix=@"", InhibitWhitespaceRule=-1, SchemaScopeStart=-1, SchemaScopeFinish=-1)]
+		[AttributeInfoPrimitive ("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public String T
 		{
 			get
@@ -95,7 +95,7 @@ namespace AR
 		/// Unlike the attribute setters, this setter has no null branch and passes its value
 		/// straight to Preserve.
 		/// </summary>
-		[PrimitiveValueInfo (ConvertibleAs=Conversions.ConversionType.String, Default=null, WhitespaceHandling=WhitespaceUtils.WhitespaceRule.Preserve, Pattern=@"", EnumStart=-1, EnumFinish=-1, EnumPrefix=@"", EnumSuffix=@"", EnumAltPrefix=@"", EnumAltSuffix=@"", InhibitWhitespaceRule=-1, SchemaScopeStart=-1, SchemaScopeFinish=-1)]
+		[PrimitiveValueInfo (Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public String PrimitiveValue {get{return _primitiveValue;} set{value = WhitespaceUtils.Preserve(value);_primitiveValue = value;}}
 		public override String Namespace {get { return "http://autosar.org/schema/r4.0"; } }
 		public override XmlObjectBase GetBase() { return this; } // in XmlObjectBase - used for WriteStub

@@ -1,7 +1,6 @@
 namespace AR
 {
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.XPath;
   
   
   /// <summary>
@@ -20,7 +19,7 @@ namespace AR
     
     protected IDENTIFIER m_SHORT_NAME;
     
-    protected SHORT_NAME_FRAGMENTSIH m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     
@@ -32,7 +31,7 @@ namespace AR
     
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
     
-    protected ANNOTATIONSIY m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     
     protected VARIATION_POINT m_VARIATION_POINT;
     
@@ -112,7 +111,7 @@ namespace AR
       result.m_SHORT_NAME_FRAGMENTS = null;
       if ((this.m_SHORT_NAME_FRAGMENTS != null))
       {
-        result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSIH)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+        result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
       }
       result.m_LONG_NAME = null;
       if ((this.m_LONG_NAME != null))
@@ -142,7 +141,7 @@ namespace AR
       result.m_ANNOTATIONS = null;
       if ((this.m_ANNOTATIONS != null))
       {
-        result.m_ANNOTATIONS = ((ANNOTATIONSIY)(this.m_ANNOTATIONS.Clone()));
+        result.m_ANNOTATIONS = ((ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
       }
       result.m_VARIATION_POINT = null;
       if ((this.m_VARIATION_POINT != null))
@@ -271,7 +270,7 @@ namespace AR
     /// Setting null removes the optional element; any other value is renamed to
     /// SHORT-NAME-FRAGMENTS before it is stored.
     /// </summary>
-    public SHORT_NAME_FRAGMENTSIH SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -386,7 +385,7 @@ namespace AR
       }
     }
     
-    public ANNOTATIONSIY ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get
       {

@@ -1,7 +1,6 @@
 namespace AR
 {
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.XPath;
   
   
   /// <summary>
@@ -20,7 +19,7 @@ namespace AR
     
     protected IDENTIFIER m_SHORT_NAME;
     
-    protected SHORT_NAME_FRAGMENTSFH m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     
@@ -97,7 +96,7 @@ namespace AR
       result.m_SHORT_NAME_FRAGMENTS = null;
       if ((this.m_SHORT_NAME_FRAGMENTS != null))
       {
-        result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSFH)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+        result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
       }
       result.m_LONG_NAME = null;
       if ((this.m_LONG_NAME != null))
@@ -242,7 +241,7 @@ namespace AR
       }
     }
     
-    public SHORT_NAME_FRAGMENTSFH SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {

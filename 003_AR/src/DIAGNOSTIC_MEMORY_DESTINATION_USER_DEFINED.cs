@@ -1,14 +1,14 @@
 using System;
 using NW = System.Xml;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
   #pragma warning disable 108, 114, 219, 279, 409, 467, 1587, 2002, 2013, 2029, 2035, 2055, 2096
 
   ///<remarks/>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "DIAGNOSTIC-MEMORY-DESTINATION-USER-DEFINED", Namespace = "http://autosar.org/schema/r4.0")]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-MEMORY-DESTINATION-USER-DEFINED", "http://autosar.org/schema/r4.0")]
   public class DIAGNOSTIC_MEMORY_DESTINATION_USER_DEFINED : AUTOSAR_00048Lib.XmlCommonBase
   {
 
@@ -27,7 +27,7 @@ namespace AR
     /// creates; every other child starts out null.
     /// </summary>
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSBcI m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -117,7 +117,7 @@ namespace AR
       _x.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        _x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcI)m_SHORT_NAME_FRAGMENTS.Clone();
+        _x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       }
       _x.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -189,7 +189,7 @@ namespace AR
     #region Properties
 
     /// <remarks/>
-    [AttributeInfoPrimitive("S", Conversion=ConversionType.AttrDom, Required=true)]
+    [AttributeInfoPrimitive("S", ConversionType.type_string, true)]
     public String S
     {
       get
@@ -212,7 +212,7 @@ namespace AR
     }
 
     /// <remarks/>
-    [AttributeInfoPrimitive("T", Conversion=ConversionType.AttrDom, Required=true, RestrictionPattern="([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitive("T", ConversionType.type_string, true, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public String T
     {
       get
@@ -239,7 +239,7 @@ namespace AR
     }
 
     /// <remarks/>
-    [AttributeInfoPrimitive("UUID", Conversion=ConversionType.AttrDom, Required=true)]
+    [AttributeInfoPrimitive("UUID", ConversionType.type_string, true)]
     public String UUID
     {
       get
@@ -263,7 +263,7 @@ namespace AR
     /// <summary>
     ///SHORT-NAME
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", Namespace="http://autosar.org/schema/r4.0", ElementType=XmlElementType.Complex, Type=typeof(IDENTIFIER), IsOpen=false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -287,7 +287,7 @@ namespace AR
     #endregion
 
     /// <remarks/>
-    public SHORT_NAME_FRAGMENTSBcI SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -312,7 +312,7 @@ namespace AR
     /// <summary>
     ///LONG-NAME
     /// </summary>
-    [ElementInfoSeqClsOpt("LONG-NAME", Namespace="http://autosar.org/schema/r4.0", ElementType=XmlElementType.Complex, Type=typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -337,7 +337,7 @@ namespace AR
     /// <summary>
     ///DESC
     /// </summary>
-    [ElementInfoSeqClsOpt("DESC", Namespace="http://autosar.org/schema/r4.0", ElementType=XmlElementType.Complex, Type=typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -362,7 +362,7 @@ namespace AR
     /// <summary>
     ///CATEGORY
     /// </summary>
-    [ElementInfoSeqClsOpt("CATEGORY", Namespace="http://autosar.org/schema/r4.0", ElementType=XmlElementType.Complex, Type=typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -387,7 +387,7 @@ namespace AR
     /// <summary>
     ///ADMIN-DATA
     /// </summary>
-    [ElementInfoSeqClsOpt("ADMIN-DATA", Namespace="http://autosar.org/schema/r4.0", ElementType=XmlElementType.Complex, Type=typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -412,7 +412,7 @@ namespace AR
     /// <summary>
     ///INTRODUCTION
     /// </summary>
-    [ElementInfoSeqClsOpt("INTRODUCTION", Namespace="http://autosar.org/schema/r4.0", ElementType=XmlElementType.Complex, Type=typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -457,7 +457,7 @@ namespace AR
     /// <summary>
     ///VARIATION-POINT
     /// </summary>
-    [ElementInfoSeqClsOpt("VARIATION-POINT", Namespace="http://autosar.org/schema/r4.0", ElementType=XmlElementType.Complex, Type=typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get

@@ -1,14 +1,14 @@
 using System;
 using NW = System.Xml;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
   #pragma warning disable 108, 114, 219, 279, 409, 467, 1587, 2002, 2013, 2029, 2035, 2055, 2096
 
   ///<remarks/>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "DIAGNOSTIC-MEMORY-ENTRY-STORAGE-TRIGGER-ENUM", Namespace = "http://autosar.org/schema/r4.0")]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-MEMORY-ENTRY-STORAGE-TRIGGER-ENUM", "http://autosar.org/schema/r4.0")]
   public class DIAGNOSTIC_MEMORY_ENTRY_STORAGE_TRIGGER_ENUM : AUTOSAR_00048Lib.XmlCommonBase
   {
     
@@ -75,7 +75,7 @@ namespace AR
     #region Properties
 
     /// <remarks/>
-    [AttributeInfoPrimitive("S", Conversion=ConversionType.AttrDom, Required=true)]
+    [AttributeInfoPrimitive("S", ConversionType.type_string, true)]
     public String S
     {
       get
@@ -96,7 +96,7 @@ namespace AR
     }
 
     /// <remarks/>
-    [AttributeInfoPrimitive("T", Conversion=ConversionType.AttrDom, Required=true, RestrictionPattern="([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitive("T", ConversionType.type_string, true, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public String T
     {
       get
@@ -122,7 +122,7 @@ namespace AR
     /// <summary>
     /// Specifes that the ELEMENT allows simple content
     /// </summary>
-    [PrimitiveValueInfo(Conversion = ConversionType.AttrDom)]
+    [PrimitiveValueInfo(ConversionType.type_string)]
     public String PrimitiveValue
     {
       get

@@ -2,7 +2,6 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Internal;
 	using AUTOSAR_00048Lib;
 	#region Type
 	///<summary>
@@ -18,13 +17,13 @@ namespace AR
 		protected string				m_T;
 		protected string				m_UUID;
 		protected IDENTIFIER			m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSOD m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING		m_CATEGORY;
 		protected ADMIN_DATA			m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK	m_INTRODUCTION;
-		protected ANNOTATIONSOP			m_ANNOTATIONS;
+		protected ANNOTATIONS			m_ANNOTATIONS;
 		protected VARIATION_POINT		m_VARIATION_POINT;
 		protected ACCESS_PERMISSION_REFV m_ACCESS_PERMISSION_REF;
 		protected POSITIVE_INTEGER		m_ID;
@@ -86,7 +85,7 @@ namespace AR
 				obj.m_SHORT_NAME = ((IDENTIFIER)m_SHORT_NAME.Clone());
 			obj.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				obj.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSOD)m_SHORT_NAME_FRAGMENTS.Clone());
+				obj.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone());
 			obj.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
 				obj.m_LONG_NAME = ((MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone());
@@ -104,7 +103,7 @@ namespace AR
 				obj.m_INTRODUCTION = ((DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone());
 			obj.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
-				obj.m_ANNOTATIONS = ((ANNOTATIONSOP)m_ANNOTATIONS.Clone());
+				obj.m_ANNOTATIONS = ((ANNOTATIONS)m_ANNOTATIONS.Clone());
 			obj.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
 				obj.m_VARIATION_POINT = ((VARIATION_POINT)m_VARIATION_POINT.Clone());
@@ -233,7 +232,7 @@ namespace AR
 			} // set
 		} // SHORT_NAME
 	
-		public SHORT_NAME_FRAGMENTSOD SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -362,7 +361,7 @@ namespace AR
 			} // set
 		} // INTRODUCTION
 	
-		public ANNOTATIONSOP ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set

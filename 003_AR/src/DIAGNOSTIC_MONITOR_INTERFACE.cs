@@ -1,7 +1,7 @@
 namespace AR
 {
   // DIAGNOSTIC-MONITOR-INTERFACE
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, "DIAGNOSTIC-MONITOR-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-MONITOR-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAGNOSTIC_MONITOR_INTERFACE : AUTOSAR_00048Lib.XmlCommonBase
   {
     /// <summary>
@@ -60,7 +60,7 @@ namespace AR
         objectToClone.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
       objectToClone.m_SHORT_NAME_FRAGMENTS = null;
       if (null != m_SHORT_NAME_FRAGMENTS)
-        objectToClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcJ)m_SHORT_NAME_FRAGMENTS.Clone();
+        objectToClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       objectToClone.m_LONG_NAME = null;
       if (null != m_LONG_NAME)
         objectToClone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -102,7 +102,7 @@ namespace AR
 
     // Target namespace = http://autosar.org/schema/r4.0
     [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S",
-         "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+         "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get {
         return m_S;
@@ -120,7 +120,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T",
-         "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+         "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get {
         return m_T;
@@ -141,7 +141,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID",
-         "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+         "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID {
       get {
         return m_UUID;
@@ -156,7 +156,7 @@ namespace AR
       }
     }
     [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME",
-         "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, typeof(IDENTIFIER), false)]
+         "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME {
       get {
         return m_SHORT_NAME;
@@ -172,7 +172,7 @@ namespace AR
       }
     }
 
-    public SHORT_NAME_FRAGMENTSBcJ SHORT_NAME_FRAGMENTS {
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
       get {
         return m_SHORT_NAME_FRAGMENTS;
       }
@@ -188,7 +188,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, typeof(MULTILANGUAGE_LONG_NAME))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
       get {
         return m_LONG_NAME;
@@ -203,7 +203,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
       get {
         return m_DESC;
@@ -218,7 +218,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, typeof(CATEGORY_STRING))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
       get {
         return m_CATEGORY;
@@ -233,7 +233,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, typeof(ADMIN_DATA))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       get {
         return m_ADMIN_DATA;
@@ -248,7 +248,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, typeof(DOCUMENTATION_BLOCK))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
       get {
         return m_INTRODUCTION;
@@ -281,7 +281,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, typeof(VARIATION_POINT))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT {
       get {
         return m_VARIATION_POINT;
@@ -310,7 +310,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, typeof(string_))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(string_))]
     public string_ SHORT_NAME_PATTERN {
       get {
         return m_SHORT_NAME_PATTERN;
@@ -387,7 +387,7 @@ namespace AR
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSBcJ m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -457,7 +457,7 @@ namespace AR
     }
 
     // Target namespace = http://autosar.org/schema/r4.0
-    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, typeof(BLUEPRINT_POLICY_LIST))]
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
     public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST {
       get {
         return m_BLUEPRINT_POLICY_LIST;
@@ -475,7 +475,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
     public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE {
       get {
         return m_BLUEPRINT_POLICY_NOT_MODIFIABLE;
@@ -493,7 +493,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, typeof(BLUEPRINT_POLICY_SINGLE))]
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
     public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE {
       get {
         return m_BLUEPRINT_POLICY_SINGLE;

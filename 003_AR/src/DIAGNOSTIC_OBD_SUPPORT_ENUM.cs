@@ -1,7 +1,7 @@
 namespace AR
 {
   // DIAGNOSTIC-OBD-SUPPORT-ENUM
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.QualifiedElement, "DIAGNOSTIC-OBD-SUPPORT-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-OBD-SUPPORT-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAGNOSTIC_OBD_SUPPORT_ENUM : AUTOSAR_00048Lib.XmlCommonBase
   {
     /// <summary>
@@ -37,7 +37,7 @@ namespace AR
 
     // Target namespace = http://autosar.org/schema/r4.0
     [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S",
-         "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+         "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get {
         return m_S;
@@ -53,7 +53,7 @@ namespace AR
     }
 
     [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T",
-         "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+         "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get {
         return m_T;
@@ -71,7 +71,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue {
       get {
         return _primitiveValue;

@@ -2,13 +2,10 @@ using System;
 using AUTOSAR_00048Lib;
 using AR;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.ExceptionServices;
-using LiquidTechnologies.Runtime.IgnoreList;
-using LiquidTechnologies.Runtime.XPath;
 using System.Runtime.CompilerServices;
 
 namespace AR {
-    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Elem, "DIAGNOSTIC-OCCURRENCE-COUNTER-PROCESSING-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-OCCURRENCE-COUNTER-PROCESSING-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_OCCURRENCE_COUNTER_PROCESSING_ENUM : XmlCommonBase {
         protected string m_S;
 
@@ -52,7 +49,7 @@ namespace AR {
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.AttributeString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public String S {
             get {
                 return this.m_S;
@@ -68,7 +65,7 @@ namespace AR {
             }
         }
 
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.AttributeString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public String T {
             get {
                 return this.m_T;
@@ -88,7 +85,7 @@ namespace AR {
             }
         }
 
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.AttributeString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public String PrimitiveValue {
             get {
                 return this._primitiveValue;

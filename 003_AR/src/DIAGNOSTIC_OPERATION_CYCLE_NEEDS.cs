@@ -12,7 +12,7 @@ namespace AR
 	/// Maps this class to the DIAGNOSTIC-OPERATION-CYCLE-NEEDS element in the r4.0 namespace; each
 	/// child element is held as its own typed object so that Clone can copy the whole tree.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Concrete, "DIAGNOSTIC-OPERATION-CYCLE-NEEDS" , "http://autosar.org/schema/r4.0", true, false, false) ]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-OPERATION-CYCLE-NEEDS" , "http://autosar.org/schema/r4.0", true, false, false) ]
 	public class DIAGNOSTIC_OPERATION_CYCLE_NEEDS: AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// Attributes
@@ -37,9 +37,9 @@ namespace AR
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		protected ANNOTATIONSSE m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
-		protected AUDIENCESL m_AUDIENCES;
+		protected AUDIENCES m_AUDIENCES;
 
 		protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
 
@@ -187,13 +187,13 @@ namespace AR
 			cloned_obj.m_ANNOTATIONS = null;
 			if (null != m_ANNOTATIONS)
 			{
-				cloned_obj.m_ANNOTATIONS = (ANNOTATIONSSE)this.m_ANNOTATIONS.Clone();
+				cloned_obj.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 
 			cloned_obj.m_AUDIENCES = null;
 			if (null != m_AUDIENCES)
 			{
-				cloned_obj.m_AUDIENCES = (AUDIENCESL)this.m_AUDIENCES.Clone();
+				cloned_obj.m_AUDIENCES = (AUDIENCES)this.m_AUDIENCES.Clone();
 			}
 
 			cloned_obj.m_DIAG_REQUIREMENT = null;
@@ -241,7 +241,7 @@ namespace AR
 
 		// Attribute S
 
-		[AttributeInfoPrimitive("S", "", true, Conv.ConversionType.XsdStringUTF8, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			set 
@@ -266,7 +266,7 @@ namespace AR
 
 		// Attribute T
 
-		[AttributeInfoPrimitive("T", "", true, Conv.ConversionType.XsdStringUTF8, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			set 
@@ -293,7 +293,7 @@ namespace AR
 
 		// Attribute UUID
 
-		[AttributeInfoPrimitive("UUID", "", true, Conv.ConversionType.XsdStringUTF8, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			set 
@@ -315,7 +315,7 @@ namespace AR
 		// Elements
 
 		// Element SHORT_NAME
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			set
@@ -340,7 +340,7 @@ namespace AR
 		}
 
 		// Element SHORT_NAME_FRAGMENTS
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(SHORT_NAME_FRAGMENTSTY))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSTY))]
 		public SHORT_NAME_FRAGMENTSTY SHORT_NAME_FRAGMENTS
 		{
 			set
@@ -363,7 +363,7 @@ namespace AR
 		}
 
 		// Element LONG_NAME
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			set
@@ -383,7 +383,7 @@ namespace AR
 		}
 
 		// Element DESC
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			set
@@ -403,7 +403,7 @@ namespace AR
 		}
 
 		// Element CATEGORY
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			set
@@ -423,7 +423,7 @@ namespace AR
 		}
 
 		// Element ADMIN_DATA
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			set
@@ -443,7 +443,7 @@ namespace AR
 		}
 
 		// Element INTRODUCTION
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			set
@@ -463,8 +463,8 @@ namespace AR
 		}
 
 		// Element ANNOTATIONS
-		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(ANNOTATIONSSE))]
-		public ANNOTATIONSSE ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			set
 			{
@@ -483,8 +483,8 @@ namespace AR
 		}
 
 		// Element AUDIENCES
-		[ElementInfoSeqClsOpt("AUDIENCES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(AUDIENCESL))]
-		public AUDIENCESL AUDIENCES
+		[ElementInfoSeqClsOpt("AUDIENCES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUDIENCES))]
+		public AUDIENCES AUDIENCES
 		{
 			set
 			{
@@ -503,7 +503,7 @@ namespace AR
 		}
 
 		// Element DIAG_REQUIREMENT
-		[ElementInfoSeqClsOpt("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(DIAG_REQUIREMENT_ID_STRING))]
+		[ElementInfoSeqClsOpt("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAG_REQUIREMENT_ID_STRING))]
 		public DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT
 		{
 			set
@@ -523,7 +523,7 @@ namespace AR
 		}
 
 		// Element SECURITY_ACCESS_LEVEL
-		[ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER SECURITY_ACCESS_LEVEL
 		{
 			set
@@ -543,7 +543,7 @@ namespace AR
 		}
 
 		// Element OPERATION_CYCLE
-		[ElementInfoSeqClsOpt("OPERATION-CYCLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(OPERATION_CYCLE_TYPE_ENUM))]
+		[ElementInfoSeqClsOpt("OPERATION-CYCLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(OPERATION_CYCLE_TYPE_ENUM))]
 		public OPERATION_CYCLE_TYPE_ENUM OPERATION_CYCLE
 		{
 			set
@@ -565,7 +565,7 @@ namespace AR
 		}
 
 		// Element OPERATION_CYCLE_AUTOMATIC_END
-		[ElementInfoSeqClsOpt("OPERATION-CYCLE-AUTOMATIC-END", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(boolean_))]
+		[ElementInfoSeqClsOpt("OPERATION-CYCLE-AUTOMATIC-END", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
 		public boolean_ OPERATION_CYCLE_AUTOMATIC_END
 		{
 			set
@@ -587,7 +587,7 @@ namespace AR
 		}
 
 		// Element OPERATION_CYCLE_AUTOSTART
-		[ElementInfoSeqClsOpt("OPERATION-CYCLE-AUTOSTART", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(boolean_))]
+		[ElementInfoSeqClsOpt("OPERATION-CYCLE-AUTOSTART", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
 		public boolean_ OPERATION_CYCLE_AUTOSTART
 		{
 			set

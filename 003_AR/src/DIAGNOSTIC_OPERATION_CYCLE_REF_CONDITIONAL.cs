@@ -1,8 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlDataBinding;
-using LiquidTechnologies.Runtime.Xsi;
-using LiquidTechnologies.Runtime.Xml;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {

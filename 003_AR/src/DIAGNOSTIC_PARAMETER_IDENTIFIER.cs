@@ -1,8 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlDataBinding;
-using LiquidTechnologies.Runtime.Xsi;
-using LiquidTechnologies.Runtime.Xml;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -27,7 +24,7 @@ namespace AR
 
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSBcK m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -127,7 +124,7 @@ namespace AR
 			// copy the SHORT_NAME_FRAGMENTS element
 			oc.m_SHORT_NAME_FRAGMENTS = null;  
 			if(m_SHORT_NAME_FRAGMENTS != null)  
-				oc.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcK)m_SHORT_NAME_FRAGMENTS.Clone();
+				oc.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 
 
 			// copy the LONG_NAME element
@@ -337,7 +334,7 @@ namespace AR
 		/// Optional child: null removes SHORT-NAME-FRAGMENTS; otherwise the object is renamed and
 		/// stored by reference.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSBcK SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

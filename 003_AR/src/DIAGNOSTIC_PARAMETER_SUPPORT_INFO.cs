@@ -9,8 +9,8 @@ namespace AR
     /// element name and namespace here must match what the Liquid runtime reads and writes, or the
     /// element will not round-trip.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Plain, 
-                            XmlObjectBase.XmlElementType.Data,
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, 
+                            XmlObjectBase.XmlElementType.Element,
                             "DIAGNOSTIC-PARAMETER-SUPPORT-INFO", 
                             "http://autosar.org/schema/r4.0", 
                             true, false, false)]
@@ -75,7 +75,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -101,7 +101,7 @@ namespace AR
         /// "2020-01-31" or "2020-01-31T08:00:00+01:00"; anything else is rejected by the
         /// restriction check.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -124,7 +124,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("SUPPORT-INFO-BIT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Data, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOptAttribute("SUPPORT-INFO-BIT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER SUPPORT_INFO_BIT
         {
             get

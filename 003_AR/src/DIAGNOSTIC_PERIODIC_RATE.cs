@@ -4,8 +4,8 @@ using System;
 
 namespace AR
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Plain, 
-                            XmlObjectBase.XmlElementType.Data,
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, 
+                            XmlObjectBase.XmlElementType.Element,
                             "DIAGNOSTIC-PERIODIC-RATE", 
                             "http://autosar.org/schema/r4.0", 
                             true, false, false)]
@@ -71,7 +71,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -96,7 +96,7 @@ namespace AR
         /// Same pattern as the other T attributes: a date, optionally followed by a time with Z or
         /// a signed hour and minute offset.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -119,7 +119,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("PERIOD", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Data, typeof(TIME_VALUE))]
+        [ElementInfoSeqClsOptAttribute("PERIOD", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
         public TIME_VALUE PERIOD
         {
             get
@@ -141,7 +141,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("PERIODIC-RATE-CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Data, typeof(DIAGNOSTIC_PERIODIC_RATE_CATEGORY_ENUM))]
+        [ElementInfoSeqClsOptAttribute("PERIODIC-RATE-CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_PERIODIC_RATE_CATEGORY_ENUM))]
         public DIAGNOSTIC_PERIODIC_RATE_CATEGORY_ENUM PERIODIC_RATE_CATEGORY
         {
             get

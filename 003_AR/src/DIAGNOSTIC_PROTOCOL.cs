@@ -1,23 +1,23 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 	/// <summary>Configures the physical diagnostic channels between the different ECUs.Specializes IDENTIFIABLE.</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceClass, XmlObjectBase.XmlElementType.Instance, "DIAGNOSTIC-PROTOCOL", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-PROTOCOL", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_PROTOCOL : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S = null;
 		protected string m_T = null;
 		protected string m_UUID = null;
 		protected IDENTIFIER m_SHORT_NAME = null;
-		protected SHORT_NAME_FRAGMENTSPN m_SHORT_NAME_FRAGMENTS = null; // 0..1
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null; // 0..1
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null; // 0..1
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null; // 0..1
 		protected CATEGORY_STRING m_CATEGORY = null; // 0..1
 		protected ADMIN_DATA m_ADMIN_DATA = null; // 0..1
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION = null; // 0..1
-		protected ANNOTATIONSOX m_ANNOTATIONS = null; // 0..1
+		protected ANNOTATIONS m_ANNOTATIONS = null; // 0..1
 		protected VARIATION_POINT m_VARIATION_POINT = null; // 0..1
 		protected DIAGNOSTIC_CONNECTIONS m_DIAGNOSTIC_CONNECTIONS = null; // 0..1
 		protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_PRIORITY = null; // 0..1
@@ -85,7 +85,7 @@ namespace AR
 			clone.m_SHORT_NAME_FRAGMENTS = null;
 			if ( this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPN)((XmlObjectBase) this.m_SHORT_NAME_FRAGMENTS).Clone();
+				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase) this.m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			clone.m_LONG_NAME = null;
 			if ( this.m_LONG_NAME != null)
@@ -115,7 +115,7 @@ namespace AR
 			clone.m_ANNOTATIONS = null;
 			if ( this.m_ANNOTATIONS != null)
 			{
-				clone.m_ANNOTATIONS = (ANNOTATIONSOX)((XmlObjectBase) this.m_ANNOTATIONS).Clone();
+				clone.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase) this.m_ANNOTATIONS).Clone();
 			}
 			clone.m_VARIATION_POINT = null;
 			if ( this.m_VARIATION_POINT != null)
@@ -154,7 +154,7 @@ namespace AR
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.JudgedIDREF, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			// Null clears the attribute, so it is left out when written. Other values are stored
@@ -167,7 +167,7 @@ namespace AR
 		/// T takes a date, optionally followed by a time and a zone: 2020-01-31 and
 		/// 2020-01-31T08:15:00+01:00 both match the pattern.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.JudgedIDREF, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			set 
@@ -180,7 +180,7 @@ namespace AR
 			get { return m_T; }
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.JudgedIDREF, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			set { if (value == null) { m_UUID = null; return; } value = WhitespaceUtils.Preserve(value);            m_UUID = value;}
@@ -188,7 +188,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			// SHORT-NAME is mandatory, so null is refused. The assigned object is renamed to
@@ -198,7 +198,7 @@ namespace AR
 		}
 
 
-		public SHORT_NAME_FRAGMENTSPN SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			// Optional children follow one rule: null removes the element, and any other value is
 			// renamed to this slot's tag before it is stored. The same object assigned to two
@@ -208,7 +208,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			set {if (value == null) {m_LONG_NAME = null; return;} SetElementName(value, "LONG-NAME"); m_LONG_NAME = value;}
@@ -216,7 +216,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			set {if (value == null) {m_DESC = null; return;} SetElementName(value, "DESC"); m_DESC = value;}
@@ -224,7 +224,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			set {if (value == null) {m_CATEGORY = null; return;} SetElementName(value, "CATEGORY"); m_CATEGORY = value;}
@@ -232,7 +232,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			set {if (value == null) {m_ADMIN_DATA = null; return;} SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value;}
@@ -240,7 +240,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			set {if (value == null) {m_INTRODUCTION = null; return;} SetElementName(value, "INTRODUCTION"); m_INTRODUCTION = value;}
@@ -248,14 +248,14 @@ namespace AR
 		}
 
 
-		public ANNOTATIONSOX ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			set { if (value == null) { m_ANNOTATIONS = null; return; } SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value;}
 			get { return m_ANNOTATIONS; }
 		}
 
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			set {if (value == null) {m_VARIATION_POINT = null; return;} SetElementName(value, "VARIATION-POINT"); m_VARIATION_POINT = value;}

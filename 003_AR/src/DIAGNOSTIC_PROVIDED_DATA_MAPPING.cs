@@ -1,9 +1,9 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceClass, XmlObjectBase.XmlElementType.Instance, "DIAGNOSTIC-PROVIDED-DATA-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-PROVIDED-DATA-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_PROVIDED_DATA_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S = null;
@@ -16,7 +16,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY = null; // 0..1
 		protected ADMIN_DATA m_ADMIN_DATA = null; // 0..1
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION = null; // 0..1
-		protected ANNOTATIONSSJ m_ANNOTATIONS = null; // 0..1
+		protected ANNOTATIONS m_ANNOTATIONS = null; // 0..1
 		protected VARIATION_POINT m_VARIATION_POINT = null; // 0..1
 		protected DATA_ELEMENT_REFB m_DATA_ELEMENT_REF = null; // 0..1
 		protected NMTOKEN_STRING m_DATA_PROVIDER = null; // 0..1
@@ -104,7 +104,7 @@ namespace AR
 			clone.m_ANNOTATIONS = null;
 			if ( this.m_ANNOTATIONS != null)
 			{
-				clone.m_ANNOTATIONS = (ANNOTATIONSSJ)((XmlObjectBase) this.m_ANNOTATIONS).Clone();
+				clone.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase) this.m_ANNOTATIONS).Clone();
 			}
 			clone.m_VARIATION_POINT = null;
 			if ( this.m_VARIATION_POINT != null)
@@ -127,7 +127,7 @@ namespace AR
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.JudgedIDREF, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			set { if (value == null) { m_S = null; return; } value = WhitespaceUtils.Preserve(value);            m_S = value;}
@@ -138,7 +138,7 @@ namespace AR
 		/// T must be a date, with an optional time and zone. For example, 2021-06-01T12:00:00Z
 		/// passes, but 2021-6-1 fails the four-two-two digit pattern.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.JudgedIDREF, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			set 
@@ -151,7 +151,7 @@ namespace AR
 			get { return m_T; }
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.JudgedIDREF, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			set { if (value == null) { m_UUID = null; return; } value = WhitespaceUtils.Preserve(value);            m_UUID = value;}
@@ -159,7 +159,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			// SHORT-NAME is mandatory and cannot be cleared. The assigned object takes the
@@ -178,7 +178,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			set {if (value == null) {m_LONG_NAME = null; return;} SetElementName(value, "LONG-NAME"); m_LONG_NAME = value;}
@@ -186,7 +186,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			set {if (value == null) {m_DESC = null; return;} SetElementName(value, "DESC"); m_DESC = value;}
@@ -194,7 +194,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			set {if (value == null) {m_CATEGORY = null; return;} SetElementName(value, "CATEGORY"); m_CATEGORY = value;}
@@ -202,7 +202,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			set {if (value == null) {m_ADMIN_DATA = null; return;} SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value;}
@@ -210,7 +210,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			set {if (value == null) {m_INTRODUCTION = null; return;} SetElementName(value, "INTRODUCTION"); m_INTRODUCTION = value;}
@@ -218,14 +218,14 @@ namespace AR
 		}
 
 
-		public ANNOTATIONSSJ ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			set { if (value == null) { m_ANNOTATIONS = null; return; } SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value;}
 			get { return m_ANNOTATIONS; }
 		}
 
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Instance, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			set {if (value == null) {m_VARIATION_POINT = null; return;} SetElementName(value, "VARIATION-POINT"); m_VARIATION_POINT = value;}

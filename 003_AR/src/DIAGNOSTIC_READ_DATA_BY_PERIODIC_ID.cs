@@ -7,7 +7,7 @@ namespace AR
    /// its children in sequence order. Properties should stay in the schema order that this sequence
    /// expects.
    /// </summary>
-   [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Custom, "DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID", "http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -63,7 +63,7 @@ namespace AR
 			// string attributes on the lines above are shared, which is harmless because strings
 			// are immutable.
 			o.m_SHORT_NAME=null; if (m_SHORT_NAME != null) o.m_SHORT_NAME = (AR.IDENTIFIER)m_SHORT_NAME.Clone();
-            o.m_SHORT_NAME_FRAGMENTS=null; if (m_SHORT_NAME_FRAGMENTS != null) o.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSO)m_SHORT_NAME_FRAGMENTS.Clone();
+            o.m_SHORT_NAME_FRAGMENTS=null; if (m_SHORT_NAME_FRAGMENTS != null) o.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			o.m_LONG_NAME=null; if (m_LONG_NAME != null) o.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
 			o.m_DESC=null; if (m_DESC != null) o.m_DESC = (AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)m_DESC.Clone();
 			o.m_CATEGORY=null; if (m_CATEGORY != null) o.m_CATEGORY = (AR.CATEGORY_STRING)m_CATEGORY.Clone();
@@ -89,7 +89,7 @@ namespace AR
 
 
         protected string m_S;
-         [AttributeInfoPrimitive("S","",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"", -1, -1,  "", "", "", "", -1, -1, -1, null)] 
+         [AttributeInfoPrimitive("S","",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"", -1, -1,  "", "", "", "", -1, -1, -1, null)] 
         public string S
         {
             get { return m_S; }
@@ -110,7 +110,7 @@ namespace AR
          /// in hh:mm:ss, and either Z or a signed hh:mm offset. The time part is optional as a
          /// whole, but if present it needs a zone.
          /// </summary>
-         [AttributeInfoPrimitive("T","",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1,  "", "", "", "", -1, -1, -1, null)] 
+         [AttributeInfoPrimitive("T","",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1,  "", "", "", "", -1, -1, -1, null)] 
         public string T
         {
             get { return m_T; }
@@ -128,7 +128,7 @@ namespace AR
 			}
         }
         protected string m_UUID;
-         [AttributeInfoPrimitive("UUID","",true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"", -1, -1,  "", "", "", "", -1, -1, -1, null)] 
+         [AttributeInfoPrimitive("UUID","",true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"", -1, -1,  "", "", "", "", -1, -1, -1, null)] 
         public string UUID
         {
             get { return m_UUID; }
@@ -143,7 +143,7 @@ namespace AR
         }
 
         protected AR.IDENTIFIER m_SHORT_NAME;
-        [ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0", XmlElementType.Custom,typeof(AR.IDENTIFIER), false)] 
+        [ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(AR.IDENTIFIER), false)] 
         public AR.IDENTIFIER SHORT_NAME
         {
              get {return m_SHORT_NAME;}
@@ -157,8 +157,8 @@ namespace AR
 				 m_SHORT_NAME =  value;
 			 }
         }
-        protected AR.SHORT_NAME_FRAGMENTSO m_SHORT_NAME_FRAGMENTS;
-        public AR.SHORT_NAME_FRAGMENTSO SHORT_NAME_FRAGMENTS
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
              get {return m_SHORT_NAME_FRAGMENTS;}
              set { 
@@ -173,7 +173,7 @@ namespace AR
         }
 
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-        [ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0", XmlElementType.Custom,typeof(AR.MULTILANGUAGE_LONG_NAME))] 
+        [ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(AR.MULTILANGUAGE_LONG_NAME))] 
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
              get {return m_LONG_NAME;}
@@ -187,7 +187,7 @@ namespace AR
         }
 
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-        [ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0", XmlElementType.Custom,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] 
+        [ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] 
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
              get {return m_DESC;}
@@ -201,7 +201,7 @@ namespace AR
         }
 
         protected AR.CATEGORY_STRING m_CATEGORY;
-        [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0", XmlElementType.Custom,typeof(AR.CATEGORY_STRING))] 
+        [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(AR.CATEGORY_STRING))] 
         public AR.CATEGORY_STRING CATEGORY
         {
              get {return m_CATEGORY;}
@@ -215,7 +215,7 @@ namespace AR
         }
 
         protected AR.ADMIN_DATA m_ADMIN_DATA;
-        [ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0", XmlElementType.Custom,typeof(AR.ADMIN_DATA))] 
+        [ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(AR.ADMIN_DATA))] 
         public AR.ADMIN_DATA ADMIN_DATA
         {
              get {return m_ADMIN_DATA;}
@@ -229,7 +229,7 @@ namespace AR
         }
 
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        [ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0", XmlElementType.Custom,typeof(AR.DOCUMENTATION_BLOCK))] 
+        [ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(AR.DOCUMENTATION_BLOCK))] 
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
              get {return m_INTRODUCTION;}
@@ -255,7 +255,7 @@ namespace AR
         }
 
         protected AR.VARIATION_POINT m_VARIATION_POINT;
-        [ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0", XmlElementType.Custom,typeof(AR.VARIATION_POINT))] 
+        [ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(AR.VARIATION_POINT))] 
         public AR.VARIATION_POINT VARIATION_POINT
         {
              get {return m_VARIATION_POINT;}

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -37,7 +37,7 @@ namespace AR
     /// other classes that make up the <see cref="AR"/>. <br></br><br></br>Use the methods in the class <see cref="XmlContext"/>
     /// to serialize and deserialize these classes.
     /// </remarks>
-    [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.Normal, "DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "DIAGNOSTIC-READ-DATA-BY-PERIODIC-ID-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_READ_DATA_BY_PERIODIC_ID_CLASS : AUTOSAR_00048Lib.XmlCommonBase
     {
 
@@ -53,7 +53,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSFK m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected ACCESS_PERMISSION_REFF m_ACCESS_PERMISSION_REF;
         protected DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM m_ACCESS_PERMISSION_VALIDITY;
@@ -198,7 +198,7 @@ namespace AR
 			newObj.m_ANNOTATIONS =  null;
 			if(this.m_ANNOTATIONS != null)
 			{
-				newObj.m_ANNOTATIONS =  (ANNOTATIONSFK)this.m_ANNOTATIONS.Clone();
+				newObj.m_ANNOTATIONS =  (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
             
 			newObj.m_VARIATION_POINT =  null;
@@ -269,7 +269,7 @@ namespace AR
         /// the property for this element..
         /// <br></br>Set this property to null to disable it.
         /// </value>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
            get
@@ -305,7 +305,7 @@ namespace AR
         /// the property for this element..
         /// <br></br>Set this property to null to disable it.
         /// </value>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
            get
@@ -343,7 +343,7 @@ namespace AR
         /// the property for this element..
         /// <br></br>Set this property to null to disable it.
         /// </value>
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
            get
@@ -368,7 +368,7 @@ namespace AR
         /// Gets or sets the element "SHORT-NAME".
         /// </summary>
         /// <value>value of type <c>IDENTIFIER</c> that represents the element "SHORT-NAME".</value>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -428,7 +428,7 @@ namespace AR
         /// Gets or sets the element "LONG-NAME".
         /// </summary>
         /// <value>value of type <c>MULTILANGUAGE_LONG_NAME</c> that represents the element "LONG-NAME".</value>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -456,7 +456,7 @@ namespace AR
         /// Gets or sets the element "DESC".
         /// </summary>
         /// <value>value of type <c>MULTI_LANGUAGE_OVERVIEW_PARAGRAPH</c> that represents the element "DESC".</value>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -482,7 +482,7 @@ namespace AR
         /// Gets or sets the element "CATEGORY".
         /// </summary>
         /// <value>value of type <c>CATEGORY_STRING</c> that represents the element "CATEGORY".</value>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -508,7 +508,7 @@ namespace AR
         /// Gets or sets the element "ADMIN-DATA".
         /// </summary>
         /// <value>value of type <c>ADMIN_DATA</c> that represents the element "ADMIN-DATA".</value>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -534,7 +534,7 @@ namespace AR
         /// Gets or sets the element "INTRODUCTION".
         /// </summary>
         /// <value>value of type <c>DOCUMENTATION_BLOCK</c> that represents the element "INTRODUCTION".</value>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -559,7 +559,7 @@ namespace AR
         /// <summary>
         /// xml documentation not found.
         /// </summary>
-        public ANNOTATIONSFK ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
            get
            {
@@ -584,7 +584,7 @@ namespace AR
         /// Gets or sets the element "VARIATION-POINT".
         /// </summary>
         /// <value>value of type <c>VARIATION_POINT</c> that represents the element "VARIATION-POINT".</value>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

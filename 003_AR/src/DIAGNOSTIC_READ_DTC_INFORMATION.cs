@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -15,7 +15,7 @@ namespace AR
 /// <para><b>XML name = DIAGNOSTIC-READ-DTC-INFORMATION</b></para>
 /// <para><b>.NET class name = DIAGNOSTIC_READ_DTC_INFORMATION</b></para>
 /// </remarks>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.XmlNormal, "DIAGNOSTIC-READ-DTC-INFORMATION", "http://autosar.org/schema/r4.0",true,false,false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-READ-DTC-INFORMATION", "http://autosar.org/schema/r4.0",true,false,false)]
 public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
 {
   /// <summary>
@@ -33,7 +33,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
   /// leaving it null.
   /// </summary>
   protected IDENTIFIER  m_SHORT_NAME;  /* [Element Sequence] */
-  protected SHORT_NAME_FRAGMENTSYE  m_SHORT_NAME_FRAGMENTS;  /* [Element Sequence] */
+  protected SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;  /* [Element Sequence] */
   protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;  /* [Element Sequence] */
   protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC;  /* [Element Sequence] */
   protected CATEGORY_STRING  m_CATEGORY;  /* [Element Sequence] */
@@ -100,7 +100,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
       newInstance.m_SHORT_NAME_FRAGMENTS  = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        newInstance.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYE) m_SHORT_NAME_FRAGMENTS.Clone();
+        newInstance.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       }
       newInstance.m_LONG_NAME  = null;
       if (m_LONG_NAME != null)
@@ -159,7 +159,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
       get { return "http://autosar.org/schema/r4.0"; }
     }
 
-    [AttributeInfoPrimitive("S","",true, ConversionType.string_type, null, WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","" ,-1, -1, -1, null)]
+    [AttributeInfoPrimitive("S","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","" ,-1, -1, -1, null)]
     public string S 
     {
       get{ return m_S; }
@@ -178,7 +178,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
     /// The pattern accepts a date such as 2021-03-04, optionally followed by a time and a zone, for
     /// example 2021-03-04T10:15:00Z or 2021-03-04T10:15:00+02:00.
     /// </summary>
-    [AttributeInfoPrimitive("T","",true, ConversionType.string_type, null, WhitespaceUtils.WhitespaceRule.preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","" ,-1, -1, -1, null)]
+    [AttributeInfoPrimitive("T","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","" ,-1, -1, -1, null)]
     public string T 
     {
       get{ return m_T; }
@@ -196,7 +196,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
         m_T = value;
       }
     }
-    [AttributeInfoPrimitive("UUID","",true, ConversionType.string_type, null, WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","" ,-1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","" ,-1, -1, -1, null)]
     public string UUID 
     {
       get{ return m_UUID; }
@@ -215,7 +215,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
 
 
     #region --Elements--
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
        get { return m_SHORT_NAME; }
@@ -235,7 +235,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
     /// <summary>
     /// This property has no element-info attribute, unlike the optional children around it.
     /// </summary>
-    public  SHORT_NAME_FRAGMENTSYE SHORT_NAME_FRAGMENTS
+    public  SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
        get { return m_SHORT_NAME_FRAGMENTS; }
        set
@@ -252,7 +252,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
        }
     }
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
        get { return m_LONG_NAME; }
@@ -268,7 +268,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
          m_LONG_NAME = value;
        }
     }
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
        get { return m_DESC; }
@@ -283,7 +283,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
          m_DESC = value;
        }
     }
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
        get { return m_CATEGORY; }
@@ -298,7 +298,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
          m_CATEGORY = value;
        }
     }
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
        get { return m_ADMIN_DATA; }
@@ -313,7 +313,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
          m_ADMIN_DATA = value;
        }
     }
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
        get { return m_INTRODUCTION; }
@@ -343,7 +343,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION :  XmlCommonBase
          m_ANNOTATIONS = value;
        }
     }
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
        get { return m_VARIATION_POINT; }

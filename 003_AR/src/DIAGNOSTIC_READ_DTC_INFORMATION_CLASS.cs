@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -15,7 +15,7 @@ namespace AR
 /// <para><b>XML name = DIAGNOSTIC-READ-DTC-INFORMATION-CLASS</b></para>
 /// <para><b>.NET class name = DIAGNOSTIC_READ_DTC_INFORMATION_CLASS</b></para>
 /// </remarks>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.XmlNormal, "DIAGNOSTIC-READ-DTC-INFORMATION-CLASS", "http://autosar.org/schema/r4.0",true,false,false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-READ-DTC-INFORMATION-CLASS", "http://autosar.org/schema/r4.0",true,false,false)]
 public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
 {
   /// <summary>
@@ -31,7 +31,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
   /// SHORT-NAME is mandatory, so Init creates it instead of leaving it null.
   /// </summary>
   protected IDENTIFIER  m_SHORT_NAME;  /* [Element Sequence] */
-  protected SHORT_NAME_FRAGMENTSBcL  m_SHORT_NAME_FRAGMENTS;  /* [Element Sequence] */
+  protected SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;  /* [Element Sequence] */
   protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;  /* [Element Sequence] */
   protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC;  /* [Element Sequence] */
   protected CATEGORY_STRING  m_CATEGORY;  /* [Element Sequence] */
@@ -98,7 +98,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
       newInstance.m_SHORT_NAME_FRAGMENTS  = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        newInstance.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBcL) m_SHORT_NAME_FRAGMENTS.Clone();
+        newInstance.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       }
       newInstance.m_LONG_NAME  = null;
       if (m_LONG_NAME != null)
@@ -158,7 +158,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
       get { return "http://autosar.org/schema/r4.0"; }
     }
 
-    [AttributeInfoPrimitive("S","",true, ConversionType.string_type, null, WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","" ,-1, -1, -1, null)]
+    [AttributeInfoPrimitive("S","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","" ,-1, -1, -1, null)]
     public string S 
     {
       get{ return m_S; }
@@ -177,7 +177,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
     /// Accepted values look like 2021-03-04, or the same date with a time and either Z or an offset
     /// such as -05:00.
     /// </summary>
-    [AttributeInfoPrimitive("T","",true, ConversionType.string_type, null, WhitespaceUtils.WhitespaceRule.preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","" ,-1, -1, -1, null)]
+    [AttributeInfoPrimitive("T","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","" ,-1, -1, -1, null)]
     public string T 
     {
       get{ return m_T; }
@@ -194,7 +194,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
         m_T = value;
       }
     }
-    [AttributeInfoPrimitive("UUID","",true, ConversionType.string_type, null, WhitespaceUtils.WhitespaceRule.preserve,"",-1,-1,"","","","" ,-1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","" ,-1, -1, -1, null)]
     public string UUID 
     {
       get{ return m_UUID; }
@@ -213,7 +213,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
 
 
     #region --Elements--
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
        get { return m_SHORT_NAME; }
@@ -233,7 +233,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
     /// <summary>
     /// Declared without an element-info attribute, unlike the optional children that follow it.
     /// </summary>
-    public  SHORT_NAME_FRAGMENTSBcL SHORT_NAME_FRAGMENTS
+    public  SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
        get { return m_SHORT_NAME_FRAGMENTS; }
        set
@@ -250,7 +250,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
        }
     }
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
        get { return m_LONG_NAME; }
@@ -265,7 +265,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
          m_LONG_NAME = value;
        }
     }
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
        get { return m_DESC; }
@@ -280,7 +280,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
          m_DESC = value;
        }
     }
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
        get { return m_CATEGORY; }
@@ -295,7 +295,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
          m_CATEGORY = value;
        }
     }
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
        get { return m_ADMIN_DATA; }
@@ -310,7 +310,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
          m_ADMIN_DATA = value;
        }
     }
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
        get { return m_INTRODUCTION; }
@@ -340,7 +340,7 @@ public class DIAGNOSTIC_READ_DTC_INFORMATION_CLASS :  XmlCommonBase
          m_ANNOTATIONS = value;
        }
     }
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlNormal, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
        get { return m_VARIATION_POINT; }

@@ -1,7 +1,7 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -65,13 +65,13 @@ namespace AR
             // The null check remains even though SHORT_NAME cannot be set to null through its
             // property, so a null field does not throw here.
             clone.m_SHORT_NAME=m_SHORT_NAME==null?null:(IDENTIFIER)m_SHORT_NAME.Clone();
-            clone.m_SHORT_NAME_FRAGMENTS=m_SHORT_NAME_FRAGMENTS==null?null:(SHORT_NAME_FRAGMENTSPK)m_SHORT_NAME_FRAGMENTS.Clone();
+            clone.m_SHORT_NAME_FRAGMENTS=m_SHORT_NAME_FRAGMENTS==null?null:(SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             clone.m_LONG_NAME=m_LONG_NAME==null?null:(MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
             clone.m_DESC=m_DESC==null?null:(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)m_DESC.Clone();
             clone.m_CATEGORY=m_CATEGORY==null?null:(CATEGORY_STRING)m_CATEGORY.Clone();
             clone.m_ADMIN_DATA=m_ADMIN_DATA==null?null:(ADMIN_DATA)m_ADMIN_DATA.Clone();
             clone.m_INTRODUCTION=m_INTRODUCTION==null?null:(DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
-            clone.m_ANNOTATIONS=m_ANNOTATIONS==null?null:(ANNOTATIONSPS)m_ANNOTATIONS.Clone();
+            clone.m_ANNOTATIONS=m_ANNOTATIONS==null?null:(ANNOTATIONS)m_ANNOTATIONS.Clone();
             clone.m_VARIATION_POINT=m_VARIATION_POINT==null?null:(VARIATION_POINT)m_VARIATION_POINT.Clone();
             // The casts must match the field types exactly; a changed child type has to be changed
             // here too or Clone throws InvalidCastException.
@@ -168,12 +168,12 @@ namespace AR
         }
     
         // Child Class - SHORT_NAME_FRAGMENTSPK
-        protected SHORT_NAME_FRAGMENTSPK m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         /// <summary>
         /// Unlike the attributed children, this property and the others without an element
         /// attribute are not placed in the sequence by this class.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSPK SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {  return m_SHORT_NAME_FRAGMENTS; }
             set {
                 if(value == null) {
@@ -263,11 +263,11 @@ namespace AR
         }
     
         // Child Class - ANNOTATIONSPS
-        protected ANNOTATIONSPS m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         /// <summary>
         /// Assigning null removes the whole ANNOTATIONS element rather than leaving an empty one.
         /// </summary>
-        public ANNOTATIONSPS ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get {  return m_ANNOTATIONS; }
             set {
                 if(value == null) {

@@ -1,7 +1,7 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -61,13 +61,13 @@ namespace AR
             clone.m_SHORT_NAME=m_SHORT_NAME==null?null:(IDENTIFIER)m_SHORT_NAME.Clone();
             // The field types here differ from the sibling service class, so the casts must follow
             // these fields, not that file.
-            clone.m_SHORT_NAME_FRAGMENTS=m_SHORT_NAME_FRAGMENTS==null?null:(SHORT_NAME_FRAGMENTSB_DA)m_SHORT_NAME_FRAGMENTS.Clone();
+            clone.m_SHORT_NAME_FRAGMENTS=m_SHORT_NAME_FRAGMENTS==null?null:(SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             clone.m_LONG_NAME=m_LONG_NAME==null?null:(MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
             clone.m_DESC=m_DESC==null?null:(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)m_DESC.Clone();
             clone.m_CATEGORY=m_CATEGORY==null?null:(CATEGORY_STRING)m_CATEGORY.Clone();
             clone.m_ADMIN_DATA=m_ADMIN_DATA==null?null:(ADMIN_DATA)m_ADMIN_DATA.Clone();
             clone.m_INTRODUCTION=m_INTRODUCTION==null?null:(DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
-            clone.m_ANNOTATIONS=m_ANNOTATIONS==null?null:(ANNOTATIONSB_B)m_ANNOTATIONS.Clone();
+            clone.m_ANNOTATIONS=m_ANNOTATIONS==null?null:(ANNOTATIONS)m_ANNOTATIONS.Clone();
             clone.m_VARIATION_POINT=m_VARIATION_POINT==null?null:(VARIATION_POINT)m_VARIATION_POINT.Clone();
             clone.m_ACCESS_PERMISSION_REF=m_ACCESS_PERMISSION_REF==null?null:(ACCESS_PERMISSION_REFCC)m_ACCESS_PERMISSION_REF.Clone();
             // The validity value is cloned like the other children, so the copy and the original
@@ -155,12 +155,12 @@ namespace AR
         }
     
         // Child Class - SHORT_NAME_FRAGMENTSB_DA
-        protected SHORT_NAME_FRAGMENTSB_DA m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         /// <summary>
         /// The children without an element attribute, from here on, are not placed in the sequence
         /// by this class.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSB_DA SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {  return m_SHORT_NAME_FRAGMENTS; }
             set {
                 if(value == null) {
@@ -250,8 +250,8 @@ namespace AR
         }
     
         // Child Class - ANNOTATIONSB_B
-        protected ANNOTATIONSB_B m_ANNOTATIONS;
-        public ANNOTATIONSB_B ANNOTATIONS {
+        protected ANNOTATIONS m_ANNOTATIONS;
+        public ANNOTATIONS ANNOTATIONS {
             get {  return m_ANNOTATIONS; }
             set {
                 if(value == null) {

@@ -1,11 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Parsing;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.ElementInfo;
-using LiquidTechnologies.Runtime.ElementGroupInfo;
-using LiquidTechnologies.Runtime.AttributeInfo;
+using static LiquidTechnologies.Runtime.Conversions;
 
  
 namespace AR
@@ -15,7 +11,7 @@ namespace AR
 	/// namespace. Every instance starts with an empty SHORT-NAME, and every other child and
 	/// attribute starts absent.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -93,7 +89,7 @@ namespace AR
 			result.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				result.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFA)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				result.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			result.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
@@ -167,7 +163,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the S attribute.
 		/// </summary>			
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return this.m_S;  }
@@ -192,7 +188,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the T attribute.
 		/// </summary>			
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return this.m_T;  }
@@ -220,7 +216,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the UUID attribute.
 		/// </summary>			
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return this.m_UUID;  }
@@ -243,7 +239,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the SHORT_NAME element.
 		/// </summary>			
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return this.m_SHORT_NAME;  }
@@ -267,8 +263,8 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the SHORT_NAME_FRAGMENTS element.
 		/// </summary>			
-		[ElementInfo("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(SHORT_NAME_FRAGMENTSFA), true)]
-		public SHORT_NAME_FRAGMENTSFA SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), true)]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return this.m_SHORT_NAME_FRAGMENTS;  }
 			
@@ -292,7 +288,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the LONG_NAME element.
 		/// </summary>			
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return this.m_LONG_NAME;  }
@@ -315,7 +311,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the DESC element.
 		/// </summary>			
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return this.m_DESC;  }
@@ -338,7 +334,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the CATEGORY element.
 		/// </summary>			
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return this.m_CATEGORY;  }
@@ -361,7 +357,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the ADMIN_DATA element.
 		/// </summary>			
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return this.m_ADMIN_DATA;  }
@@ -384,7 +380,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the INTRODUCTION element.
 		/// </summary>			
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return this.m_INTRODUCTION;  }
@@ -407,7 +403,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the ANNOTATIONS element.
 		/// </summary>			
-		[ElementInfo("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ANNOTATIONSFU), true)]
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSFU), true)]
 		public ANNOTATIONSFU ANNOTATIONS
 		{
 			get { return this.m_ANNOTATIONS;  }
@@ -430,7 +426,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the VARIATION_POINT element.
 		/// </summary>			
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return this.m_VARIATION_POINT;  }
@@ -453,7 +449,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the ACCESS_PERMISSION_REF element.
 		/// </summary>			
-		[ElementInfo("ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ACCESS_PERMISSION_REFE), true)]
+		[ElementInfoSeqClsOpt("ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ACCESS_PERMISSION_REFE), true)]
 		public ACCESS_PERMISSION_REFE ACCESS_PERMISSION_REF
 		{
 			get { return this.m_ACCESS_PERMISSION_REF;  }
@@ -476,7 +472,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the DATA_IDENTIFIER_REF element.
 		/// </summary>			
-		[ElementInfo("DATA-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DATA_IDENTIFIER_REFA), true)]
+		[ElementInfoSeqClsOpt("DATA-IDENTIFIER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DATA_IDENTIFIER_REFA), true)]
 		public DATA_IDENTIFIER_REFA DATA_IDENTIFIER_REF
 		{
 			get { return this.m_DATA_IDENTIFIER_REF;  }
@@ -499,7 +495,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the READ_SCALING_DATA_CLASS_REF element.
 		/// </summary>			
-		[ElementInfo("READ-SCALING-DATA-CLASS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(READ_SCALING_DATA_CLASS_REF), true)]
+		[ElementInfoSeqClsOpt("READ-SCALING-DATA-CLASS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(READ_SCALING_DATA_CLASS_REF), true)]
 		public READ_SCALING_DATA_CLASS_REF READ_SCALING_DATA_CLASS_REF
 		{
 			get { return this.m_READ_SCALING_DATA_CLASS_REF;  }
@@ -527,7 +523,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSFA m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;

@@ -1,11 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Parsing;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.ElementInfo;
-using LiquidTechnologies.Runtime.ElementGroupInfo;
-using LiquidTechnologies.Runtime.AttributeInfo;
+using static LiquidTechnologies.Runtime.Conversions;
 
  
 namespace AR
@@ -15,7 +11,7 @@ namespace AR
 	/// service entry, it carries ACCESS-PERMISSION-VALIDITY and has no data identifier or scaling
 	/// class reference.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-READ-SCALING-DATA-BY-IDENTIFIER-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_READ_SCALING_DATA_BY_IDENTIFIER_CLASS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -156,7 +152,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the S attribute.
 		/// </summary>			
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return this.m_S;  }
@@ -179,7 +175,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the T attribute.
 		/// </summary>			
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return this.m_T;  }
@@ -206,7 +202,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the UUID attribute.
 		/// </summary>			
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return this.m_UUID;  }
@@ -229,7 +225,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the SHORT_NAME element.
 		/// </summary>			
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return this.m_SHORT_NAME;  }
@@ -251,7 +247,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the SHORT_NAME_FRAGMENTS element.
 		/// </summary>			
-		[ElementInfo("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(SHORT_NAME_FRAGMENTSVG), true)]
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSVG), true)]
 		public SHORT_NAME_FRAGMENTSVG SHORT_NAME_FRAGMENTS
 		{
 			get { return this.m_SHORT_NAME_FRAGMENTS;  }
@@ -274,7 +270,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the LONG_NAME element.
 		/// </summary>			
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return this.m_LONG_NAME;  }
@@ -297,7 +293,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the DESC element.
 		/// </summary>			
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return this.m_DESC;  }
@@ -320,7 +316,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the CATEGORY element.
 		/// </summary>			
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return this.m_CATEGORY;  }
@@ -343,7 +339,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the ADMIN_DATA element.
 		/// </summary>			
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return this.m_ADMIN_DATA;  }
@@ -366,7 +362,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the INTRODUCTION element.
 		/// </summary>			
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return this.m_INTRODUCTION;  }
@@ -389,7 +385,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the ANNOTATIONS element.
 		/// </summary>			
-		[ElementInfo("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ANNOTATIONSUH), true)]
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSUH), true)]
 		public ANNOTATIONSUH ANNOTATIONS
 		{
 			get { return this.m_ANNOTATIONS;  }
@@ -412,7 +408,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the VARIATION_POINT element.
 		/// </summary>			
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return this.m_VARIATION_POINT;  }
@@ -435,7 +431,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the ACCESS_PERMISSION_REF element.
 		/// </summary>			
-		[ElementInfo("ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ACCESS_PERMISSION_REFBL), true)]
+		[ElementInfoSeqClsOpt("ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ACCESS_PERMISSION_REFBL), true)]
 		public ACCESS_PERMISSION_REFBL ACCESS_PERMISSION_REF
 		{
 			get { return this.m_ACCESS_PERMISSION_REF;  }
@@ -458,7 +454,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the ACCESS_PERMISSION_VALIDITY element.
 		/// </summary>			
-		[ElementInfo("ACCESS-PERMISSION-VALIDITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM), true)]
+		[ElementInfoSeqClsOpt("ACCESS-PERMISSION-VALIDITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM), true)]
 		public DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM ACCESS_PERMISSION_VALIDITY
 		{
 			get { return this.m_ACCESS_PERMISSION_VALIDITY;  }

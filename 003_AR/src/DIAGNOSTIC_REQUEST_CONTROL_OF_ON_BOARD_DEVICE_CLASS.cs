@@ -28,7 +28,7 @@ namespace AR
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
         
-        protected SHORT_NAME_FRAGMENTSWV m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -40,7 +40,7 @@ namespace AR
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        protected ANNOTATIONSVV m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         protected VARIATION_POINT m_VARIATION_POINT;
         
@@ -117,7 +117,7 @@ namespace AR
             b.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null))
             {
-                b.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSWV)(this.m_SHORT_NAME_FRAGMENTS).Clone());
+                b.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS).Clone());
             }
             b.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null))
@@ -147,7 +147,7 @@ namespace AR
             b.m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null))
             {
-                b.m_ANNOTATIONS = ((ANNOTATIONSVV)(this.m_ANNOTATIONS).Clone());
+                b.m_ANNOTATIONS = ((ANNOTATIONS)(this.m_ANNOTATIONS).Clone());
             }
             b.m_VARIATION_POINT = null;
             if ((this.m_VARIATION_POINT != null))
@@ -274,7 +274,7 @@ namespace AR
             }
         }
         
-        public SHORT_NAME_FRAGMENTSWV SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -392,7 +392,7 @@ namespace AR
             }
         }
 
-        public ANNOTATIONSVV ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

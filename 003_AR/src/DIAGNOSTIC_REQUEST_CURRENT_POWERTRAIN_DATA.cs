@@ -30,7 +30,7 @@ namespace AR
         /// Its type differs from the fragments type of the on-board device class. Values cannot be
         /// moved between the two classes without conversion.
         /// </summary>
-        protected SHORT_NAME_FRAGMENTSHX m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -126,7 +126,7 @@ namespace AR
             b.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null))
             {
-                b.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSHX)(this.m_SHORT_NAME_FRAGMENTS).Clone());
+                b.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS).Clone());
             }
             b.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null))
@@ -285,7 +285,7 @@ namespace AR
             }
         }
         
-        public SHORT_NAME_FRAGMENTSHX SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {

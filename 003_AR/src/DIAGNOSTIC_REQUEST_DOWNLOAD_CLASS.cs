@@ -20,7 +20,7 @@ namespace AR
         
         protected IDENTIFIER m_SHORT_NAME;
         
-        protected SHORT_NAME_FRAGMENTSJY m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -101,7 +101,7 @@ namespace AR
             retObj.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null))
             {
-                retObj.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSJY)(this.m_SHORT_NAME_FRAGMENTS).Clone());
+                retObj.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS).Clone());
             }
             retObj.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null))
@@ -253,7 +253,7 @@ namespace AR
             }
         }
         
-        public SHORT_NAME_FRAGMENTSJY SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {

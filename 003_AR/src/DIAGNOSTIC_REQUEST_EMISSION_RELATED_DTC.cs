@@ -31,7 +31,7 @@ namespace AR
         
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        protected ANNOTATIONSUQ m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         
         protected VARIATION_POINT m_VARIATION_POINT;
         
@@ -128,7 +128,7 @@ namespace AR
             retObj.m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null))
             {
-                retObj.m_ANNOTATIONS = ((ANNOTATIONSUQ)(this.m_ANNOTATIONS).Clone());
+                retObj.m_ANNOTATIONS = ((ANNOTATIONS)(this.m_ANNOTATIONS).Clone());
             }
             retObj.m_VARIATION_POINT = null;
             if ((this.m_VARIATION_POINT != null))
@@ -364,7 +364,7 @@ namespace AR
             }
         }
         
-        public ANNOTATIONSUQ ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

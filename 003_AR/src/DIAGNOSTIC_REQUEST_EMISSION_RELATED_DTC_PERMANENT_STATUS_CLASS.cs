@@ -71,7 +71,7 @@ namespace AR
             oThis.m_INTRODUCTION = null;
             if (this.m_INTRODUCTION != null) { oThis.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone(); }
             oThis.m_ANNOTATIONS = null;
-            if (this.m_ANNOTATIONS != null) { oThis.m_ANNOTATIONS = (ANNOTATIONSVN)this.m_ANNOTATIONS.Clone(); }
+            if (this.m_ANNOTATIONS != null) { oThis.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone(); }
             oThis.m_VARIATION_POINT = null;
             if (this.m_VARIATION_POINT != null) { oThis.m_VARIATION_POINT = (VARIATION_POINT)this.m_VARIATION_POINT.Clone(); }
             oThis.m_ACCESS_PERMISSION_REF = null;
@@ -243,8 +243,8 @@ namespace AR
                 this.m_INTRODUCTION = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSVN))]
-        public AR.ANNOTATIONSVN ANNOTATIONS
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
+        public AR.ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -319,7 +319,7 @@ namespace AR
         protected AR.CATEGORY_STRING m_CATEGORY;
         protected AR.ADMIN_DATA m_ADMIN_DATA;
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected AR.ANNOTATIONSVN m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         protected AR.VARIATION_POINT m_VARIATION_POINT;
         protected AR.ACCESS_PERMISSION_REFBN m_ACCESS_PERMISSION_REF;
         protected AR.DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM m_ACCESS_PERMISSION_VALIDITY;

@@ -1,7 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 
@@ -74,7 +74,7 @@ namespace AR
 				newObject.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone();
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_CC) m_SHORT_NAME_FRAGMENTS.Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			newObject.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
 				newObject.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
@@ -222,7 +222,7 @@ namespace AR
 		// 	-----------complexType(sequence) DIAGNOSTIC-REQUEST-FILE-TRANSFER-NEEDS   ------------------
 		protected IDENTIFIER m_SHORT_NAME;
 		
-		protected SHORT_NAME_FRAGMENTSB_CC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
 		protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
 		
@@ -269,8 +269,8 @@ namespace AR
 		
 		// 	**elem--:- typeName = SHORT_NAME_FRAGMENTSB_CC,type=SHORT_NAME_FRAGMENTSB_CC 
 		// 							min = 0
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_CC))]
-		public  SHORT_NAME_FRAGMENTSB_CC   SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public  SHORT_NAME_FRAGMENTS   SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

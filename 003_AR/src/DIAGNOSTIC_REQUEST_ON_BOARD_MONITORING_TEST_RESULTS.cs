@@ -1,11 +1,8 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Configuration;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.SCParser;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
-[ XmlObjectInfo( XmlElementGroupType.None, XmlElementType.None, "DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS", "http://autosar.org/schema/r4.0", true, false, false ) ]
+[ XmlObjectInfo( XmlElementGroupType.Sequence, XmlElementType.Element, "DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS", "http://autosar.org/schema/r4.0", true, false, false ) ]
 //-----------------------------------------------------------------------------
 public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -14,13 +11,13 @@ public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048
   protected string                                     m_UUID;              // Property holder
 
   protected IDENTIFIER                                 m_SHORT_NAME;        // Property holder
-  protected SHORT_NAME_FRAGMENTSIJ                     m_SHORT_NAME_FRAGMENTS;  // Property holder
+  protected SHORT_NAME_FRAGMENTS                     m_SHORT_NAME_FRAGMENTS;  // Property holder
   protected MULTILANGUAGE_LONG_NAME                    m_LONG_NAME;         // Property holder
   protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH          m_DESC;              // Property holder
   protected CATEGORY_STRING                            m_CATEGORY;          // Property holder
   protected ADMIN_DATA                                 m_ADMIN_DATA;        // Property holder
   protected DOCUMENTATION_BLOCK                        m_INTRODUCTION;      // Property holder
-  protected ANNOTATIONSIA                              m_ANNOTATIONS;       // Property holder
+  protected ANNOTATIONS                              m_ANNOTATIONS;       // Property holder
   protected VARIATION_POINT                            m_VARIATION_POINT;   // Property holder
   protected ACCESS_PERMISSION_REFL                     m_ACCESS_PERMISSION_REF;  // Property holder
   protected DIAGNOSTIC_TEST_RESULT_REFS                m_DIAGNOSTIC_TEST_RESULT_REFS;  // Property holder
@@ -92,7 +89,7 @@ public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048
     // property setter would refuse that value.
     if ( this.m_SHORT_NAME != null ) obj.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone();
     obj.m_SHORT_NAME_FRAGMENTS              = null;
-    if ( this.m_SHORT_NAME_FRAGMENTS != null ) obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIJ)this.m_SHORT_NAME_FRAGMENTS.Clone();
+    if ( this.m_SHORT_NAME_FRAGMENTS != null ) obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
     obj.m_LONG_NAME                         = null;
     if ( this.m_LONG_NAME != null ) obj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
     obj.m_DESC                              = null;
@@ -104,7 +101,7 @@ public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048
     obj.m_INTRODUCTION                      = null;
     if ( this.m_INTRODUCTION != null ) obj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();
     obj.m_ANNOTATIONS                       = null;
-    if ( this.m_ANNOTATIONS != null ) obj.m_ANNOTATIONS = (ANNOTATIONSIA)this.m_ANNOTATIONS.Clone();
+    if ( this.m_ANNOTATIONS != null ) obj.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
     obj.m_VARIATION_POINT                   = null;
     if ( this.m_VARIATION_POINT != null ) obj.m_VARIATION_POINT = (VARIATION_POINT)this.m_VARIATION_POINT.Clone();
     obj.m_ACCESS_PERMISSION_REF             = null;
@@ -194,7 +191,7 @@ public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048
     }
   }
 
-  [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(IDENTIFIER), false )]
+  [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false )]
   public IDENTIFIER SHORT_NAME
   {
     get { return m_SHORT_NAME; }
@@ -217,7 +214,7 @@ public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048
   /// with the element name, so it serializes under the expected name whatever name it was created
   /// with.
   /// </summary>
-  public SHORT_NAME_FRAGMENTSIJ SHORT_NAME_FRAGMENTS
+  public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
   {
     get { return m_SHORT_NAME_FRAGMENTS; }
     
@@ -235,7 +232,7 @@ public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048
     }
   }
 
-  [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME) )]
+  [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME) )]
   public MULTILANGUAGE_LONG_NAME LONG_NAME
   {
     get { return m_LONG_NAME; }
@@ -254,7 +251,7 @@ public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048
     }
   }
 
-  [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
+  [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
   public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
   {
     get { return m_DESC; }
@@ -271,7 +268,7 @@ public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048
     }
   }
 
-  [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(CATEGORY_STRING) )]
+  [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING) )]
   public CATEGORY_STRING CATEGORY
   {
     get { return m_CATEGORY; }
@@ -288,7 +285,7 @@ public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048
     }
   }
 
-  [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(ADMIN_DATA) )]
+  [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA) )]
   public ADMIN_DATA ADMIN_DATA
   {
     get { return m_ADMIN_DATA; }
@@ -305,7 +302,7 @@ public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048
     }
   }
 
-  [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(DOCUMENTATION_BLOCK) )]
+  [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK) )]
   public DOCUMENTATION_BLOCK INTRODUCTION
   {
     get { return m_INTRODUCTION; }
@@ -322,7 +319,7 @@ public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048
     }
   }
 
-  public ANNOTATIONSIA ANNOTATIONS
+  public ANNOTATIONS ANNOTATIONS
   {
     get { return m_ANNOTATIONS; }
     
@@ -338,7 +335,7 @@ public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS : AUTOSAR_00048
     }
   }
 
-  [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(VARIATION_POINT) )]
+  [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT) )]
   public VARIATION_POINT VARIATION_POINT
   {
     get { return m_VARIATION_POINT; }

@@ -7,7 +7,7 @@ namespace AR
     /// in the r4.0 namespace. The attribute marks its child elements as a sequence, so the
     /// serializer emits them in the order the properties are declared here.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Tree, "DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-REQUEST-ON-BOARD-MONITORING-TEST-RESULTS-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_REQUEST_ON_BOARD_MONITORING_TEST_RESULTS_CLASS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -175,7 +175,7 @@ namespace AR
         /// <summary>
         /// Free-text attribute with no pattern or length limits; whitespace is preserved as given.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true,  LiquidTechnologies.Runtime.Conversions.ConversionType.Pass, null,  WhitespaceUtils.WhitespaceRule.PreserveLeaveTouching,  "", -1L, -1L,  "", 
+        [AttributeInfoPrimitiveAttribute("S", "", true,  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve,  "", -1L, -1L,  "", 
 														     "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
@@ -210,7 +210,7 @@ namespace AR
         /// example, 2020-01-31 and 2020-01-31T08:15:00+01:00 both match, but a time without a zone
         /// does not.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true,  LiquidTechnologies.Runtime.Conversions.ConversionType.Pass, null,  WhitespaceUtils.WhitespaceRule.PreserveLeaveTouching,  "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L,  "", 
+        [AttributeInfoPrimitiveAttribute("T", "", true,  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve,  "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L,  "", 
 														     "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
@@ -240,7 +240,7 @@ namespace AR
 
 
 
-        [AttributeInfoPrimitiveAttribute("UUID", "", true,  LiquidTechnologies.Runtime.Conversions.ConversionType.Pass, null,  WhitespaceUtils.WhitespaceRule.PreserveLeaveTouching,  "", -1L, -1L,  "", 
+        [AttributeInfoPrimitiveAttribute("UUID", "", true,  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve,  "", -1L, -1L,  "", 
 														     "", "", "", -1L, -1L, -1L, null)]
         public string UUID
         {
@@ -270,7 +270,7 @@ namespace AR
 		/// Mandatory element: the final false marks it as not optional, so SHORT-NAME must be
 		/// present whenever this object is written.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -327,7 +327,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -354,7 +354,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -381,7 +381,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -408,7 +408,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -435,7 +435,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -487,7 +487,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -8,14 +8,14 @@ namespace AR
     /// on-board monitoring request. It also has two freeze-frame reference children, which are
     /// serialized in the order the properties are declared.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Tree, "DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSUQ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -98,7 +98,7 @@ namespace AR
             clone.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSUQ)m_SHORT_NAME_FRAGMENTS.Clone();
+                clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
 
             clone.m_LONG_NAME = null;
@@ -183,7 +183,7 @@ namespace AR
         /// <summary>
         /// Unrestricted attribute; whitespace is kept exactly as supplied.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true,  LiquidTechnologies.Runtime.Conversions.ConversionType.Pass, null,  WhitespaceUtils.WhitespaceRule.PreserveLeaveTouching,  "", -1L, -1L,  "", 
+        [AttributeInfoPrimitiveAttribute("S", "", true,  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve,  "", -1L, -1L,  "", 
 														     "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
@@ -216,7 +216,7 @@ namespace AR
         /// or a ±hh:mm offset. For example, 2021-06-01T12:00:00Z is accepted, while
         /// 2021-06-01T12:00 is rejected.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true,  LiquidTechnologies.Runtime.Conversions.ConversionType.Pass, null,  WhitespaceUtils.WhitespaceRule.PreserveLeaveTouching,  "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L,  "", 
+        [AttributeInfoPrimitiveAttribute("T", "", true,  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve,  "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L,  "", 
 														     "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
@@ -245,7 +245,7 @@ namespace AR
 
 
 
-        [AttributeInfoPrimitiveAttribute("UUID", "", true,  LiquidTechnologies.Runtime.Conversions.ConversionType.Pass, null,  WhitespaceUtils.WhitespaceRule.PreserveLeaveTouching,  "", -1L, -1L,  "", 
+        [AttributeInfoPrimitiveAttribute("UUID", "", true,  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,  WhitespaceUtils.WhitespaceRule.Preserve,  "", -1L, -1L,  "", 
 														     "", "", "", -1L, -1L, -1L, null)]
         public string UUID
         {
@@ -275,7 +275,7 @@ namespace AR
 		/// Marked mandatory, with false meaning not optional, so a written element always contains
 		/// SHORT-NAME.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -300,7 +300,7 @@ namespace AR
 
 
 
-        public SHORT_NAME_FRAGMENTSUQ SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -329,7 +329,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -356,7 +356,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -383,7 +383,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -410,7 +410,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -437,7 +437,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -489,7 +489,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Tree, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

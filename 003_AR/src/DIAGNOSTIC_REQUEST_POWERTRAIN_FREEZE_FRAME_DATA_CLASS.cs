@@ -10,7 +10,7 @@ namespace AR
 	/// Maps this class to the DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-CLASS element in the
 	/// r4.0 namespace, with its children written as an ordered sequence.
 	/// </summary>
-	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Complex, "DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "DIAGNOSTIC-REQUEST-POWERTRAIN-FREEZE-FRAME-DATA-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
 
 	public class DIAGNOSTIC_REQUEST_POWERTRAIN_FREEZE_FRAME_DATA_CLASS : XmlCommonBase
 	{
@@ -79,7 +79,7 @@ namespace AR
 			obj.m_SHORT_NAME = null;
 			if (m_SHORT_NAME != null) obj.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 			obj.m_SHORT_NAME_FRAGMENTS = null;
-			if (m_SHORT_NAME_FRAGMENTS != null) obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPU)m_SHORT_NAME_FRAGMENTS.Clone();
+			if (m_SHORT_NAME_FRAGMENTS != null) obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			obj.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) obj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
 			obj.m_DESC = null;
@@ -91,7 +91,7 @@ namespace AR
 			obj.m_INTRODUCTION = null;
 			if (m_INTRODUCTION != null) obj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
 			obj.m_ANNOTATIONS = null;
-			if (m_ANNOTATIONS != null) obj.m_ANNOTATIONS = (ANNOTATIONSOD)m_ANNOTATIONS.Clone();
+			if (m_ANNOTATIONS != null) obj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			obj.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null) obj.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone();
 			obj.m_ACCESS_PERMISSION_REF = null;
@@ -108,7 +108,7 @@ namespace AR
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 	
 		protected string m_S;
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String,  null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,  null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,  null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,  null)]
 		public string S
 		{
 			get { return m_S; }
@@ -128,7 +128,7 @@ namespace AR
 		/// The pattern accepts a date such as 2020-01-31, optionally followed by a time with Z or
 		/// an offset, for example 2020-01-31T08:15:00+02:00.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String,  null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,  null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,  null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,  null)]
 		public string T
 		{
 			get { return m_T; }
@@ -145,7 +145,7 @@ namespace AR
 	
 	
 		protected string m_UUID;
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String,  null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,  null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string,  null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,  null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -161,7 +161,7 @@ namespace AR
 		#region - Primitives -
 		
 		protected IDENTIFIER m_SHORT_NAME;
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -180,8 +180,8 @@ namespace AR
 		#endregion
 		#region - Content Model Elements -
 		
-		protected SHORT_NAME_FRAGMENTSPU m_SHORT_NAME_FRAGMENTS;
-		public SHORT_NAME_FRAGMENTSPU SHORT_NAME_FRAGMENTS
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -195,7 +195,7 @@ namespace AR
 		}
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -208,7 +208,7 @@ namespace AR
 		}
 		
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -221,7 +221,7 @@ namespace AR
 		}
 		
 		protected CATEGORY_STRING m_CATEGORY;
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -234,7 +234,7 @@ namespace AR
 		}
 		
 		protected ADMIN_DATA m_ADMIN_DATA;
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -247,7 +247,7 @@ namespace AR
 		}
 		
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -259,8 +259,8 @@ namespace AR
 			}
 		}
 		
-		protected ANNOTATIONSOD m_ANNOTATIONS;
-		public ANNOTATIONSOD ANNOTATIONS
+		protected ANNOTATIONS m_ANNOTATIONS;
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set
@@ -272,7 +272,7 @@ namespace AR
 		}
 		
 		protected VARIATION_POINT m_VARIATION_POINT;
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

@@ -11,7 +11,7 @@ namespace AR
 	/// with its children written as an ordered sequence. It has REQUESTS and RESPONSES but no
 	/// VARIATION-POINT or ACCESS-PERMISSION-VALIDITY.
 	/// </summary>
-	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Complex, "DIAGNOSTIC-REQUEST-ROUTINE-RESULTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "DIAGNOSTIC-REQUEST-ROUTINE-RESULTS", "http://autosar.org/schema/r4.0", true, false, false)]
 
 	public class DIAGNOSTIC_REQUEST_ROUTINE_RESULTS : XmlCommonBase
 	{
@@ -78,7 +78,7 @@ namespace AR
 			obj.m_SHORT_NAME_FRAGMENTS = null;
 			// The casts here use the DJ, DD and D-suffixed child types. These differ from the
 			// freeze-frame class, so the casts cannot be copied between the two files.
-			if (m_SHORT_NAME_FRAGMENTS != null) obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSDJ)m_SHORT_NAME_FRAGMENTS.Clone();
+			if (m_SHORT_NAME_FRAGMENTS != null) obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			obj.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) obj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
 			obj.m_DESC = null;
@@ -107,7 +107,7 @@ namespace AR
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 	
 		protected string m_S;
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String,  null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,  null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,  null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,  null)]
 		public string S
 		{
 			get { return m_S; }
@@ -125,7 +125,7 @@ namespace AR
 		/// Accepts a date only, such as 2021-06-30, or a date with time, such as
 		/// 2021-06-30T12:00:00Z.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String,  null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,  null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,  null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,  null)]
 		public string T
 		{
 			get { return m_T; }
@@ -142,7 +142,7 @@ namespace AR
 	
 	
 		protected string m_UUID;
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String,  null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,  null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string,  null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,  null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -158,7 +158,7 @@ namespace AR
 		#region - Primitives -
 		
 		protected IDENTIFIER m_SHORT_NAME;
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -176,8 +176,8 @@ namespace AR
 		#endregion
 		#region - Content Model Elements -
 		
-		protected SHORT_NAME_FRAGMENTSDJ m_SHORT_NAME_FRAGMENTS;
-		public SHORT_NAME_FRAGMENTSDJ SHORT_NAME_FRAGMENTS
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -191,7 +191,7 @@ namespace AR
 		}
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -204,7 +204,7 @@ namespace AR
 		}
 		
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -217,7 +217,7 @@ namespace AR
 		}
 		
 		protected CATEGORY_STRING m_CATEGORY;
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -230,7 +230,7 @@ namespace AR
 		}
 		
 		protected ADMIN_DATA m_ADMIN_DATA;
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -243,7 +243,7 @@ namespace AR
 		}
 		
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Complex, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -7,7 +7,7 @@ namespace AR
 	/// Binds the DIAGNOSTIC-REQUEST-UPLOAD element of the r4.0 schema namespace. Only SHORT-NAME is
 	/// mandatory; every other child element and attribute is optional and held as null when absent.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.None , XmlObjectBase.XmlElementType.None , "DIAGNOSTIC-REQUEST-UPLOAD" , "http://autosar.org/schema/r4.0" , true , false , false )]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , "DIAGNOSTIC-REQUEST-UPLOAD" , "http://autosar.org/schema/r4.0" , true , false , false )]
 	public class DIAGNOSTIC_REQUEST_UPLOAD : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Variable Declarations
@@ -22,7 +22,7 @@ namespace AR
 		protected	CATEGORY_STRING m_CATEGORY;
 		protected	ADMIN_DATA m_ADMIN_DATA;
 		protected	DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected	ANNOTATIONSVY m_ANNOTATIONS;
+		protected	ANNOTATIONS m_ANNOTATIONS;
 		protected	VARIATION_POINT m_VARIATION_POINT;
 		protected	ACCESS_PERMISSION_REFCQ m_ACCESS_PERMISSION_REF;
 		protected	MEMORY_RANGE_REFSB m_MEMORY_RANGE_REFS;
@@ -134,7 +134,7 @@ namespace AR
 			Obj.m_ANNOTATIONS = null;
 			if(this.m_ANNOTATIONS != null)
 			{
-				Obj.m_ANNOTATIONS = (ANNOTATIONSVY)this.m_ANNOTATIONS.Clone();
+				Obj.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			Obj.m_VARIATION_POINT = null;
 			if(this.m_VARIATION_POINT != null)
@@ -172,7 +172,7 @@ namespace AR
 		/// <summary>
 		/// S attribute: free Unicode text, no pattern, whitespace preserved.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "S" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.UnicodeString , null  , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" ,-1 ,-1 ,"" , "" , "" , "" ,-1 ,-1 ,-1 ,null )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "S" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null  , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" ,-1 ,-1 ,"" , "" , "" , "" ,-1 ,-1 ,-1 ,null )]
 		public string S
 		{
 			get
@@ -197,7 +197,7 @@ namespace AR
 		/// T attribute: a date, optionally followed by a time with Z or a ±hh:mm offset. For
 		/// example, "2020-01-31" and "2020-01-31T08:15:00+02:00" match, while "2020-1-31" does not.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "T" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.UnicodeString , null  , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" ,-1 ,-1 ,"" , "" , "" , "" ,-1 ,-1 ,-1 ,null )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "T" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null  , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" ,-1 ,-1 ,"" , "" , "" , "" ,-1 ,-1 ,-1 ,null )]
 		public string T
 		{
 			get
@@ -220,7 +220,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "UUID" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.UnicodeString , null  , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" ,-1 ,-1 ,"" , "" , "" , "" ,-1 ,-1 ,-1 ,null )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "UUID" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null  , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" ,-1 ,-1 ,"" , "" , "" , "" ,-1 ,-1 ,-1 ,null )]
 		public string UUID
 		{
 			get
@@ -244,7 +244,7 @@ namespace AR
 		/// Mandatory element: the setter throws on null, so the property stays non-null once Init
 		/// has run.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute( "SHORT-NAME" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(IDENTIFIER) , false )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute( "SHORT-NAME" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(IDENTIFIER) , false )]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -291,7 +291,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "LONG-NAME" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(MULTILANGUAGE_LONG_NAME) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "LONG-NAME" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(MULTILANGUAGE_LONG_NAME) )]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -311,7 +311,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "DESC" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "DESC" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -331,7 +331,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "CATEGORY" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(CATEGORY_STRING) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "CATEGORY" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(CATEGORY_STRING) )]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -351,7 +351,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "ADMIN-DATA" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(ADMIN_DATA) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "ADMIN-DATA" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(ADMIN_DATA) )]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -371,7 +371,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "INTRODUCTION" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(DOCUMENTATION_BLOCK) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "INTRODUCTION" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(DOCUMENTATION_BLOCK) )]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -391,7 +391,7 @@ namespace AR
 				}
 			}
 		}
-		public ANNOTATIONSVY ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -410,7 +410,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "VARIATION-POINT" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(VARIATION_POINT) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "VARIATION-POINT" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(VARIATION_POINT) )]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,7 +9,7 @@ namespace AR
 	/// Several member types carry different suffixes here and are not interchangeable with those of
 	/// the request type.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.None , XmlObjectBase.XmlElementType.None , "DIAGNOSTIC-REQUEST-UPLOAD-CLASS" , "http://autosar.org/schema/r4.0" , true , false , false )]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , "DIAGNOSTIC-REQUEST-UPLOAD-CLASS" , "http://autosar.org/schema/r4.0" , true , false , false )]
 	public class DIAGNOSTIC_REQUEST_UPLOAD_CLASS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Variable Declarations
@@ -156,7 +156,7 @@ namespace AR
 				return @"http://autosar.org/schema/r4.0";
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "S" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.UnicodeString , null  , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" ,-1 ,-1 ,"" , "" , "" , "" ,-1 ,-1 ,-1 ,null )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "S" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null  , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" ,-1 ,-1 ,"" , "" , "" , "" ,-1 ,-1 ,-1 ,null )]
 		public string S
 		{
 			get
@@ -180,7 +180,7 @@ namespace AR
 		/// T accepts a date, or a date and time with Z or an offset. For example,
 		/// "2021-06-01T12:00:00Z" passes and "12:00" fails.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "T" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.UnicodeString , null  , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" ,-1 ,-1 ,"" , "" , "" , "" ,-1 ,-1 ,-1 ,null )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "T" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null  , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" ,-1 ,-1 ,"" , "" , "" , "" ,-1 ,-1 ,-1 ,null )]
 		public string T
 		{
 			get
@@ -203,7 +203,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "UUID" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.UnicodeString , null  , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" ,-1 ,-1 ,"" , "" , "" , "" ,-1 ,-1 ,-1 ,null )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "UUID" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null  , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" ,-1 ,-1 ,"" , "" , "" , "" ,-1 ,-1 ,-1 ,null )]
 		public string UUID
 		{
 			get
@@ -226,7 +226,7 @@ namespace AR
 		/// <summary>
 		/// Mandatory element. Assigning null throws, so serialisation can rely on it being present.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute( "SHORT-NAME" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(IDENTIFIER) , false )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute( "SHORT-NAME" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(IDENTIFIER) , false )]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -267,7 +267,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "LONG-NAME" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(MULTILANGUAGE_LONG_NAME) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "LONG-NAME" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(MULTILANGUAGE_LONG_NAME) )]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -287,7 +287,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "DESC" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "DESC" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -307,7 +307,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "CATEGORY" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(CATEGORY_STRING) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "CATEGORY" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(CATEGORY_STRING) )]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -327,7 +327,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "ADMIN-DATA" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(ADMIN_DATA) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "ADMIN-DATA" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(ADMIN_DATA) )]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -347,7 +347,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "INTRODUCTION" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(DOCUMENTATION_BLOCK) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "INTRODUCTION" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(DOCUMENTATION_BLOCK) )]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -390,7 +390,7 @@ namespace AR
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "VARIATION-POINT" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None , typeof(VARIATION_POINT) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute( "VARIATION-POINT" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof(VARIATION_POINT) )]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -1,8 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.IO;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Common;
-using LiquidTechnologies.Runtime.ComponentModel;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -15,7 +12,7 @@ namespace AR
 /// namespace string here, in TargetNamespace and in Namespace must stay identical, or reading and
 /// writing will disagree about where the element lives.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None,"DIAGNOSTIC-REQUEST-VEHICLE-INFO", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"DIAGNOSTIC-REQUEST-VEHICLE-INFO", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
 {
 
@@ -27,13 +24,13 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSXU m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSWV m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected ACCESS_PERMISSION_REFCU m_ACCESS_PERMISSION_REF;
     protected INFO_TYPE_REF m_INFO_TYPE_REF;
@@ -110,7 +107,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
         copy.m_SHORT_NAME_FRAGMENTS = null;
         if(m_SHORT_NAME_FRAGMENTS != null)
         {
-            copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSXU)m_SHORT_NAME_FRAGMENTS.Clone();
+            copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
         }
         copy.m_LONG_NAME = null;
         if(m_LONG_NAME != null)
@@ -140,7 +137,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
         copy.m_ANNOTATIONS = null;
         if(m_ANNOTATIONS != null)
         {
-            copy.m_ANNOTATIONS = (ANNOTATIONSWV)m_ANNOTATIONS.Clone();
+            copy.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
         }
         copy.m_VARIATION_POINT = null;
         if(m_VARIATION_POINT != null)
@@ -176,7 +173,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
         }
     }
 
-[AttributeInfoPrimitive("S", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.PreserveAll,
+[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
 	"", -1, -1,
 	"", "", "", "", -1, -1, -1,
 	null)]
@@ -204,7 +201,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
         }
     }
 
-[AttributeInfoPrimitive("T", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.PreserveAll,
+[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
 	@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1,
 	"", "", "", "", -1, -1, -1,
 	null)]
@@ -237,7 +234,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
         }
     }
 
-[AttributeInfoPrimitive("UUID", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.PreserveAll,
+[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
 	"", -1, -1,
 	"", "", "", "", -1, -1, -1,
 	null)]
@@ -266,7 +263,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
     #endregion
     #region Elements
 
-[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(IDENTIFIER), false)]
+[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 
 // '$unmangledName' = SHORT-NAME
 
@@ -294,7 +291,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
 
 // '$unmangledName' = SHORT-NAME-FRAGMENTS
 
-    public SHORT_NAME_FRAGMENTSXU SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
         get
         {
@@ -316,7 +313,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
         }
     }
 
-[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 
 // '$unmangledName' = LONG-NAME
 
@@ -339,7 +336,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
         }
     }
 
-[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 
 // '$unmangledName' = DESC
 
@@ -362,7 +359,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
         }
     }
 
-[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(CATEGORY_STRING))]
+[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 
 // '$unmangledName' = CATEGORY
 
@@ -385,7 +382,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
         }
     }
 
-[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(ADMIN_DATA))]
+[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 
 // '$unmangledName' = ADMIN-DATA
 
@@ -408,7 +405,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
         }
     }
 
-[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 
 // '$unmangledName' = INTRODUCTION
 
@@ -433,7 +430,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
 
 // '$unmangledName' = ANNOTATIONS
 
-    public ANNOTATIONSWV ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
         get
         {
@@ -451,7 +448,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO : XmlCommonBase
         }
     }
 
-[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(VARIATION_POINT))]
+[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 
 // '$unmangledName' = VARIATION-POINT
 

@@ -1,8 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.IO;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Common;
-using LiquidTechnologies.Runtime.ComponentModel;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -14,7 +11,7 @@ namespace AR
 /// Maps this class to DIAGNOSTIC-REQUEST-VEHICLE-INFO-CLASS in the r4.0 namespace. This string,
 /// TargetNamespace and Namespace must match.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None,"DIAGNOSTIC-REQUEST-VEHICLE-INFO-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"DIAGNOSTIC-REQUEST-VEHICLE-INFO-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : XmlCommonBase
 {
 
@@ -166,7 +163,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : XmlCommonBase
         }
     }
 
-[AttributeInfoPrimitive("S", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.PreserveAll,
+[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
 	"", -1, -1,
 	"", "", "", "", -1, -1, -1,
 	null)]
@@ -194,7 +191,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : XmlCommonBase
         }
     }
 
-[AttributeInfoPrimitive("T", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.PreserveAll,
+[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
 	@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1,
 	"", "", "", "", -1, -1, -1,
 	null)]
@@ -224,7 +221,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : XmlCommonBase
         }
     }
 
-[AttributeInfoPrimitive("UUID", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.PreserveAll,
+[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
 	"", -1, -1,
 	"", "", "", "", -1, -1, -1,
 	null)]
@@ -253,7 +250,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : XmlCommonBase
     #endregion
     #region Elements
 
-[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(IDENTIFIER), false)]
+[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 
 // '$unmangledName' = SHORT-NAME
 
@@ -301,7 +298,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : XmlCommonBase
         }
     }
 
-[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 
 // '$unmangledName' = LONG-NAME
 
@@ -324,7 +321,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : XmlCommonBase
         }
     }
 
-[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 
 // '$unmangledName' = DESC
 
@@ -347,7 +344,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : XmlCommonBase
         }
     }
 
-[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(CATEGORY_STRING))]
+[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 
 // '$unmangledName' = CATEGORY
 
@@ -370,7 +367,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : XmlCommonBase
         }
     }
 
-[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(ADMIN_DATA))]
+[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 
 // '$unmangledName' = ADMIN-DATA
 
@@ -393,7 +390,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : XmlCommonBase
         }
     }
 
-[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 
 // '$unmangledName' = INTRODUCTION
 
@@ -436,7 +433,7 @@ public class DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS : XmlCommonBase
         }
     }
 
-[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(VARIATION_POINT))]
+[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 
 // '$unmangledName' = VARIATION-POINT
 

@@ -1,15 +1,7 @@
 using System;
 using System.Xml;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Errors;
-using LiquidTechnologies.Runtime.Syslibs;
-using LiquidTechnologies.Runtime.Syslibs.Xsd;
-using LiquidTechnologies.Runtime.Xsd;
-using LiquidTechnologies.Runtime.Serialization;
-using LiquidTechnologies.Runtime.Xml;
-using LiquidTechnologies.Runtime.Patterns;
-using LiquidTechnologies.Runtime.Xslt;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 
@@ -48,7 +40,7 @@ namespace AR
 	*	
 	*
 	*/
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.GlobalElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "DIAGNOSTIC-RESPONSE-ON-EVENT-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-RESPONSE-ON-EVENT-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_RESPONSE_ON_EVENT_CLASS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		
@@ -61,7 +53,7 @@ namespace AR
 		// Particle fields. Note some particle fields are implemented using types that provide proper support for XML Schema Substitution groups
 	
 		protected IDENTIFIER                                     m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSNN                         m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS                         m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME                        m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH              m_DESC;
 		protected CATEGORY_STRING                                m_CATEGORY;
@@ -147,7 +139,7 @@ namespace AR
 			newObject.m_SHORT_NAME_FRAGMENTS                     = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObject.m_SHORT_NAME_FRAGMENTS                     =  (SHORT_NAME_FRAGMENTSNN)m_SHORT_NAME_FRAGMENTS.Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS                     =  (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			
 			newObject.m_LONG_NAME                                = null;
@@ -228,7 +220,7 @@ namespace AR
 		/// The attribute metadata drives reading and writing; NCName conversion and the Preserve
 		/// rule keep the value exactly as given.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypeXmlNCName, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 		    // Define attribute S as type s:NCName
@@ -259,7 +251,7 @@ namespace AR
 		/// The pattern accepts a date with an optional time and zone, e.g. "2012-05-01" or
 		/// "2012-05-01T08:30:00+01:00", but not a time alone.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypeXmlNCName, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 		    // Define attribute T as type s:f_time_stamp
@@ -288,7 +280,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypeXmlNCName, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 		    // Define attribute UUID as type s:NCName
@@ -315,7 +307,7 @@ namespace AR
 
 		// Define particle fields. Note some particle fields use types that provide proper support for XML Schema Substitution groups
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.IDENTIFIER),  false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER),  false)]
 		public IDENTIFIER SHORT_NAME
 		{
 		    // Define element SHORT-NAME as type IDENTIFIER
@@ -348,7 +340,7 @@ namespace AR
 		/// This property carries no element metadata attribute, unlike LONG-NAME below, so its
 		/// handling during reading and writing is left to the runtime's other means.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSNN SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 		    // Define element SHORT-NAME-FRAGMENTS as type SHORT-NAME-FRAGMENTSNN
 		
@@ -374,7 +366,7 @@ namespace AR
 				
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.MULTILANGUAGE_LONG_NAME) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME) )]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 		    // Define element LONG-NAME as type MULTILANGUAGE-LONG-NAME
@@ -399,7 +391,7 @@ namespace AR
 				
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 		    // Define element DESC as type MULTI-LANGUAGE-OVERVIEW-PARAGRAPH
@@ -424,7 +416,7 @@ namespace AR
 				
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.CATEGORY_STRING) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING) )]
 		public CATEGORY_STRING CATEGORY
 		{
 		    // Define element CATEGORY as type CATEGORY-STRING
@@ -449,7 +441,7 @@ namespace AR
 				
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.ADMIN_DATA) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA) )]
 		public ADMIN_DATA ADMIN_DATA
 		{
 		    // Define element ADMIN-DATA as type ADMIN-DATA
@@ -474,7 +466,7 @@ namespace AR
 				
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.DOCUMENTATION_BLOCK) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK) )]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 		    // Define element INTRODUCTION as type DOCUMENTATION-BLOCK
@@ -524,7 +516,7 @@ namespace AR
 				
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.VARIATION_POINT) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT) )]
 		public VARIATION_POINT VARIATION_POINT
 		{
 		    // Define element VARIATION-POINT as type VARIATION-POINT

@@ -1,15 +1,7 @@
 using System;
 using System.Xml;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Errors;
-using LiquidTechnologies.Runtime.Syslibs;
-using LiquidTechnologies.Runtime.Syslibs.Xsd;
-using LiquidTechnologies.Runtime.Xsd;
-using LiquidTechnologies.Runtime.Serialization;
-using LiquidTechnologies.Runtime.Xml;
-using LiquidTechnologies.Runtime.Patterns;
-using LiquidTechnologies.Runtime.Xslt;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 
@@ -47,7 +39,7 @@ namespace AR
 	*	
 	*
 	*/
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.GlobalElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "DIAGNOSTIC-RESPONSE-ON-EVENT-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-RESPONSE-ON-EVENT-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_RESPONSE_ON_EVENT_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		
@@ -66,8 +58,8 @@ namespace AR
 		protected CATEGORY_STRING                m_CATEGORY;
 		protected ADMIN_DATA                     m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK            m_INTRODUCTION;
-		protected ANNOTATIONSZQ                  m_ANNOTATIONS;
-		protected AUDIENCESR                     m_AUDIENCES;
+		protected ANNOTATIONS                  m_ANNOTATIONS;
+		protected AUDIENCES                     m_AUDIENCES;
 		protected DIAG_REQUIREMENT_ID_STRING     m_DIAG_REQUIREMENT;
 		protected POSITIVE_INTEGER               m_SECURITY_ACCESS_LEVEL;
 		
@@ -177,13 +169,13 @@ namespace AR
 			newObject.m_ANNOTATIONS              = null;
 			if (m_ANNOTATIONS != null)
 			{
-				newObject.m_ANNOTATIONS              =  (ANNOTATIONSZQ)m_ANNOTATIONS.Clone();
+				newObject.m_ANNOTATIONS              =  (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			
 			newObject.m_AUDIENCES                = null;
 			if (m_AUDIENCES != null)
 			{
-				newObject.m_AUDIENCES                =  (AUDIENCESR)m_AUDIENCES.Clone();
+				newObject.m_AUDIENCES                =  (AUDIENCES)m_AUDIENCES.Clone();
 			}
 			
 			newObject.m_DIAG_REQUIREMENT         = null;
@@ -212,7 +204,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypeXmlNCName, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 		    // Define attribute S as type s:NCName
@@ -240,7 +232,7 @@ namespace AR
 		/// <summary>
 		/// The pattern accepts a date with optional time and zone, e.g. "2012-05-01T08:30:00Z".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypeXmlNCName, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 		    // Define attribute T as type s:f_time_stamp
@@ -269,7 +261,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypeXmlNCName, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 		    // Define attribute UUID as type s:NCName
@@ -296,7 +288,7 @@ namespace AR
 
 		// Define particle fields. Note some particle fields use types that provide proper support for XML Schema Substitution groups
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.IDENTIFIER),  false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER),  false)]
 		public IDENTIFIER SHORT_NAME
 		{
 		    // Define element SHORT-NAME as type IDENTIFIER
@@ -348,7 +340,7 @@ namespace AR
 				
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.MULTILANGUAGE_LONG_NAME) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME) )]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 		    // Define element LONG-NAME as type MULTILANGUAGE-LONG-NAME
@@ -373,7 +365,7 @@ namespace AR
 				
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 		    // Define element DESC as type MULTI-LANGUAGE-OVERVIEW-PARAGRAPH
@@ -398,7 +390,7 @@ namespace AR
 				
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.CATEGORY_STRING) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING) )]
 		public CATEGORY_STRING CATEGORY
 		{
 		    // Define element CATEGORY as type CATEGORY-STRING
@@ -423,7 +415,7 @@ namespace AR
 				
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.ADMIN_DATA) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA) )]
 		public ADMIN_DATA ADMIN_DATA
 		{
 		    // Define element ADMIN-DATA as type ADMIN-DATA
@@ -448,7 +440,7 @@ namespace AR
 				
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(AR.DOCUMENTATION_BLOCK) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK) )]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 		    // Define element INTRODUCTION as type DOCUMENTATION-BLOCK
@@ -474,7 +466,7 @@ namespace AR
 		}
 		
 		
-		public ANNOTATIONSZQ ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 		    // Define element ANNOTATIONS as type ANNOTATIONS-ZQ
 		
@@ -499,7 +491,7 @@ namespace AR
 		}
 		
 		
-		public AUDIENCESR AUDIENCES
+		public AUDIENCES AUDIENCES
 		{
 		    // Define element AUDIENCES as type AUDIENCES-R
 		

@@ -8,7 +8,7 @@ namespace AR
     /// Holds the control-unit reset response as plain text, with optional S and T attributes. It
     /// keeps no child elements.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.CONTAINED_BY_XML_OBJET, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.COMPLEX_TYPE, "DIAGNOSTIC-RESPONSE-TO-ECU-RESET-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-RESPONSE-TO-ECU-RESET-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_RESPONSE_TO_ECU_RESET_ENUM : XmlCommonBase
     {
         protected string m_S;
@@ -80,7 +80,7 @@ namespace AR
         /// Gets or sets the value of the "S" attribute.
 	///The sequence number allows for a defined order of elements.
         /// </remarks>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -117,7 +117,7 @@ namespace AR
         /// Gets or sets the value of the "T" attribute.
 	///A timestamp can introduce an "expiration date" for a container or single element. For example -> I see this element only with a valid timestamp. In other words: If the timestamp is expired I do not see the element anymore. It has the format like defined in ISO 8601:yyyy-mm-ddThh:mm:ssZ
         /// </remarks>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -150,7 +150,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the text primitive value for this instance.
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

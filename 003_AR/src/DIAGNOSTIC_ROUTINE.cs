@@ -8,14 +8,14 @@ namespace AR
     /// A routine definition: the referable-element attributes S, T and UUID, a mandatory
     /// SHORT-NAME, and optional description, ID, result and start/stop children.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.CONTAINED_BY_XML_OBJET, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.COMPLEX_TYPE, "DIAGNOSTIC-ROUTINE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-ROUTINE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_ROUTINE : XmlCommonBase
     {
         protected string m_S;
         protected string m_T;
 	protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSB_FD m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -96,7 +96,7 @@ namespace AR
             newClone.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                newClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_FD)m_SHORT_NAME_FRAGMENTS.Clone();
+                newClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             newClone.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -178,7 +178,7 @@ namespace AR
         /// Gets or sets the value of the "S" attribute.
 	///The sequence number allows for a defined order of elements.
         /// </remarks>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -213,7 +213,7 @@ namespace AR
         /// Gets or sets the value of the "T" attribute.
 	///A timestamp can introduce an "expiration date" for a container or single element. For example -> I see this element only with a valid timestamp. In other words: If the timestamp is expired I do not see the element anymore. It has the format like defined in ISO 8601:yyyy-mm-ddThh:mm:ssZ
         /// </remarks>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -248,7 +248,7 @@ namespace AR
         /// Gets or sets the value of the "UUID" attribute.
 	///Global unqiue identifier of an object instance (Supported starting with AUTOSAR 4.2). This is needed to reference to objects in different packages over different levels of memory.
         ///</remarks>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string UUID
         {
             get
@@ -280,7 +280,7 @@ namespace AR
         /// !
 	///This is the technical identifier of an element. Every instance of a class that has a technical identifier can be referred by an instance of ref <CLASS> by using its identifier. An identifier shall be provided by the engineer to be able to reference instances within AUTOSAR models. It shall be unique within its name space. The maximum length for its name should allow a concatenation of the names of all its containing elements up to the next atpIdentifiable element.!
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GLOBAL_REFS_ONLY_ELEMENT, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME 
         {
             get
@@ -310,7 +310,7 @@ namespace AR
 	///
 	///Please refer to Chapter 11.3.5.2 "Referability and Identifiability" on page 270 for details.!
         ///</summary>
-        public SHORT_NAME_FRAGMENTSB_FD SHORT_NAME_FRAGMENTS 
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
         {
             get
             {
@@ -334,7 +334,7 @@ namespace AR
         /// !
 	///This represents the long name of an element.!
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GLOBAL_REFS_ONLY_ELEMENT, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME 
         {
             get
@@ -364,7 +364,7 @@ namespace AR
 	///
 	///This desc represents a short description of th element and has a length of maximum 80 characters. For more detailed description please read the "introduction" which is a part of the atpDocumentation aggregation. The language used for this designation will be formed by the "language" attribute of its upper-level M2 element.!
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GLOBAL_REFS_ONLY_ELEMENT, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
         {
             get
@@ -387,7 +387,7 @@ namespace AR
         /// !
 	///Used to categorize the enumeration!
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GLOBAL_REFS_ONLY_ELEMENT, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY 
         {
             get
@@ -412,7 +412,7 @@ namespace AR
         /// !
 	///At this place meta data for the particular element can be stored.!
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GLOBAL_REFS_ONLY_ELEMENT, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA 
         {
             get
@@ -435,7 +435,7 @@ namespace AR
         /// !
 	///This aggregation represents a chapter-like treatment of an element in the natural language!
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GLOBAL_REFS_ONLY_ELEMENT, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION 
         {
             get
@@ -482,7 +482,7 @@ namespace AR
 	///For example: All &ltDEFINITION-REF&gt elements may be exchanged using Post-Build variability mechanisms but it might not be allowed to alter referenced elements as such.
 	///!
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GLOBAL_REFS_ONLY_ELEMENT, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT 
         {
             get
@@ -575,7 +575,7 @@ namespace AR
         /// !
 	///Container of the start routine details!
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("START", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GLOBAL_REFS_ONLY_ELEMENT, typeof(DIAGNOSTIC_START_ROUTINE))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("START", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_START_ROUTINE))]
         public DIAGNOSTIC_START_ROUTINE START 
         {
             get

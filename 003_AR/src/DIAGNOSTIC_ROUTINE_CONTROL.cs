@@ -4,7 +4,7 @@ namespace AR
 	using System.Xml;
 	using AUTOSAR_00048Lib;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	#region SCHEMA DDL for "DIAGNOSTIC-ROUTINE-CONTROL"
 	/// <summary>
@@ -198,7 +198,7 @@ namespace AR
 		///]]>
 		/// </summary>
 		#region Class DIAGNOSTIC-ROUTINE-CONTROL: Property for Xml Attribute S
-		[AttributeInfoPrimitive("S", "", true, ConversionType.JustCopy, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string		S
 		{
 			get
@@ -247,7 +247,7 @@ namespace AR
 		///]]>
 		/// </summary>
 		#region Class DIAGNOSTIC-ROUTINE-CONTROL: Property for Xml Attribute T
-		[AttributeInfoPrimitive("T", "", true, ConversionType.JustCopy, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string		T
 		{
 			get
@@ -305,7 +305,7 @@ namespace AR
 		///]]>
 		/// </summary>
 		#region Class DIAGNOSTIC-ROUTINE-CONTROL: Property for Xml Attribute UUID
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.JustCopy, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string		UUID
 		{
 			get

@@ -3,14 +3,14 @@ using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 /// <summary>
 /// Maps the XML element DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE in the r4.0 namespace; child elements
 /// are read and written as a sequence in the order of the fields below.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE: XmlCommonBase
 {
 protected string m_S;
@@ -23,7 +23,7 @@ protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 protected CATEGORY_STRING m_CATEGORY;
 protected ADMIN_DATA m_ADMIN_DATA;
 protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-protected ANNOTATIONSRD m_ANNOTATIONS;
+protected ANNOTATIONS m_ANNOTATIONS;
 protected VARIATION_POINT m_VARIATION_POINT;
 protected BLUEPRINT_POLICYSCS m_BLUEPRINT_POLICYS;
 protected string_ m_SHORT_NAME_PATTERN;
@@ -125,7 +125,7 @@ public override Object Clone()
 	clone.m_ANNOTATIONS = null;
 	if (m_ANNOTATIONS != null)
 	{
-		clone.m_ANNOTATIONS = (ANNOTATIONSRD)((XmlObjectBase)m_ANNOTATIONS).Clone();
+		clone.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)m_ANNOTATIONS).Clone();
 	}
 	clone.m_VARIATION_POINT = null;
 	if (m_VARIATION_POINT != null)
@@ -162,7 +162,7 @@ public override Object Clone()
 
 protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string S
 {
 	get { return m_S; }
@@ -182,7 +182,7 @@ public string S
 /// T accepts a date, optionally followed by a time with Z or a signed hh:mm offset, for example
 /// 2020-01-31 or 2020-01-31T12:00:00+01:00.
 /// </summary>
-[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string T
 {
 	get { return m_T; }
@@ -201,7 +201,7 @@ public string T
 	}
 }
 
-[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string UUID
 {
 	get { return m_UUID; }
@@ -220,7 +220,7 @@ public string UUID
 /// <summary>
 /// Mandatory element: null is refused, so a short name is always present once it has been set.
 /// </summary>
-[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 public IDENTIFIER SHORT_NAME
 {
 	get { return m_SHORT_NAME; }
@@ -258,7 +258,7 @@ public SHORT_NAME_FRAGMENTSSY SHORT_NAME_FRAGMENTS
 	}
 }
 
-[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 public MULTILANGUAGE_LONG_NAME LONG_NAME
 {
 	get { return m_LONG_NAME; }
@@ -274,7 +274,7 @@ public MULTILANGUAGE_LONG_NAME LONG_NAME
 	}
 }
 
-[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 {
 	get { return m_DESC; }
@@ -290,7 +290,7 @@ public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	}
 }
 
-[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 public CATEGORY_STRING CATEGORY
 {
 	get { return m_CATEGORY; }
@@ -306,7 +306,7 @@ public CATEGORY_STRING CATEGORY
 	}
 }
 
-[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 public ADMIN_DATA ADMIN_DATA
 {
 	get { return m_ADMIN_DATA; }
@@ -322,7 +322,7 @@ public ADMIN_DATA ADMIN_DATA
 	}
 }
 
-[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 public DOCUMENTATION_BLOCK INTRODUCTION
 {
 	get { return m_INTRODUCTION; }
@@ -338,7 +338,7 @@ public DOCUMENTATION_BLOCK INTRODUCTION
 	}
 }
 
-public ANNOTATIONSRD ANNOTATIONS
+public ANNOTATIONS ANNOTATIONS
 {
 	get { return m_ANNOTATIONS; }
 	set 
@@ -353,7 +353,7 @@ public ANNOTATIONSRD ANNOTATIONS
 	}
 }
 
-[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 public VARIATION_POINT VARIATION_POINT
 {
 	get { return m_VARIATION_POINT; }
@@ -384,7 +384,7 @@ public BLUEPRINT_POLICYSCS BLUEPRINT_POLICYS
 	}
 }
 
-[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(string_))]
+[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
 public string_ SHORT_NAME_PATTERN
 {
 	get { return m_SHORT_NAME_PATTERN; }

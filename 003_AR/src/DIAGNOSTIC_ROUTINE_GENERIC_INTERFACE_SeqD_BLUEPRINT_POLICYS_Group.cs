@@ -4,13 +4,13 @@ using System.Text.RegularExpressions;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 /// <summary>
 /// Choice group: at most one of the three blueprint policy elements is held at a time.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DIAGNOSTIC-ROUTINE-GENERIC-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 public class DIAGNOSTIC_ROUTINE_GENERIC_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group: XmlCommonBase
 {
 protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;
@@ -84,7 +84,7 @@ public override Object Clone()
 
 protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(BLUEPRINT_POLICY_LIST))]
+[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
 public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
 {
 	get { return m_BLUEPRINT_POLICY_LIST; }
@@ -102,7 +102,7 @@ public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
 	}
 }
 
-[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
 public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
 {
 	get { return m_BLUEPRINT_POLICY_NOT_MODIFIABLE; }
@@ -119,7 +119,7 @@ public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
 	}
 }
 
-[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(BLUEPRINT_POLICY_SINGLE))]
+[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
 public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
 {
 	get { return m_BLUEPRINT_POLICY_SINGLE; }

@@ -7,7 +7,7 @@ namespace AR
 	/// Maps this class to the DIAGNOSTIC-ROUTINE-INTERFACE element as a closed sequence, so child
 	/// elements are read and written in the order the element properties below follow.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClosed, XmlObjectBase.XmlElementType.Class, "DIAGNOSTIC-ROUTINE-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-ROUTINE-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_ROUTINE_INTERFACE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -23,7 +23,7 @@ namespace AR
 		/// child starts null, meaning absent from the output.
 		/// </summary>
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSFN m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -109,7 +109,7 @@ namespace AR
 			clone.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFN)m_SHORT_NAME_FRAGMENTS.Clone();
+				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			clone.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -204,7 +204,7 @@ namespace AR
 		/// <summary >
 		/// Attribute property S
 		/// </summary >
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String
 		S
 		{
@@ -229,7 +229,7 @@ namespace AR
 		/// <summary >
 		/// Attribute property T
 		/// </summary >
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String
 		T
 		{
@@ -258,7 +258,7 @@ namespace AR
 		/// <summary >
 		/// Attribute property UUID
 		/// </summary >
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String
 		UUID
 		{
@@ -283,7 +283,7 @@ namespace AR
 		/// <summary >
 		/// Element property SHORT_NAME
 		/// </summary >
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER
 		SHORT_NAME
 		{
@@ -309,7 +309,7 @@ namespace AR
 		/// <summary >
 		/// Element property SHORT_NAME_FRAGMENTS
 		/// </summary >
-		public SHORT_NAME_FRAGMENTSFN
+		public SHORT_NAME_FRAGMENTS
 		SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -336,7 +336,7 @@ namespace AR
 		/// <summary >
 		/// Element property LONG_NAME
 		/// </summary >
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME
 		LONG_NAME
 		{
@@ -361,7 +361,7 @@ namespace AR
 		/// <summary >
 		/// Element property DESC
 		/// </summary >
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH
 		DESC
 		{
@@ -386,7 +386,7 @@ namespace AR
 		/// <summary >
 		/// Element property CATEGORY
 		/// </summary >
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING
 		CATEGORY
 		{
@@ -411,7 +411,7 @@ namespace AR
 		/// <summary >
 		/// Element property ADMIN_DATA
 		/// </summary >
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA
 		ADMIN_DATA
 		{
@@ -436,7 +436,7 @@ namespace AR
 		/// <summary >
 		/// Element property INTRODUCTION
 		/// </summary >
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK
 		INTRODUCTION
 		{
@@ -485,7 +485,7 @@ namespace AR
 		/// <summary >
 		/// Element property VARIATION_POINT
 		/// </summary >
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT
 		VARIATION_POINT
 		{
@@ -534,7 +534,7 @@ namespace AR
 		/// <summary >
 		/// Element property SHORT_NAME_PATTERN
 		/// </summary >
-		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(string_))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
 		public string_
 		SHORT_NAME_PATTERN
 		{

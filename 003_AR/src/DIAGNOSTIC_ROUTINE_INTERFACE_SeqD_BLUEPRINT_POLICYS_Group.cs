@@ -7,7 +7,7 @@ namespace AR
 	/// Group for the blueprint policy choice: at most one of LIST, NOT-MODIFIABLE or SINGLE is held
 	/// at a time.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqGroup, XmlObjectBase.XmlElementType.Group, "DIAGNOSTIC-ROUTINE-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DIAGNOSTIC-ROUTINE-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class DIAGNOSTIC_ROUTINE_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;
@@ -97,7 +97,7 @@ namespace AR
 		/// <summary >
 		/// Element property BLUEPRINT_POLICY_LIST
 		/// </summary >
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(BLUEPRINT_POLICY_LIST))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
 		public BLUEPRINT_POLICY_LIST
 		BLUEPRINT_POLICY_LIST
 		{
@@ -126,7 +126,7 @@ namespace AR
 		/// <summary >
 		/// Element property BLUEPRINT_POLICY_NOT_MODIFIABLE
 		/// </summary >
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
 		public BLUEPRINT_POLICY_NOT_MODIFIABLE
 		BLUEPRINT_POLICY_NOT_MODIFIABLE
 		{
@@ -152,7 +152,7 @@ namespace AR
 		/// <summary >
 		/// Element property BLUEPRINT_POLICY_SINGLE
 		/// </summary >
-		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(BLUEPRINT_POLICY_SINGLE))]
+		[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
 		public BLUEPRINT_POLICY_SINGLE
 		BLUEPRINT_POLICY_SINGLE
 		{

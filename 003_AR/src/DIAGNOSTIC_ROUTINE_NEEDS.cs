@@ -7,7 +7,7 @@ namespace AR
 	/// Typed object for one DIAGNOSTIC-ROUTINE-NEEDS element. Each child element has its own field,
 	/// and a null field means that optional element is absent.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.XmlElementGroupType_none, XmlObjectBase.XmlElementType.XmlElementType_element, "DIAGNOSTIC-ROUTINE-NEEDS", "http://autosar.org/schema/r4.0", true, false, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-ROUTINE-NEEDS", "http://autosar.org/schema/r4.0", true, false, false )]
 	public class DIAGNOSTIC_ROUTINE_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;
@@ -18,7 +18,7 @@ namespace AR
 
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSR m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -30,7 +30,7 @@ namespace AR
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		protected ANNOTATIONSP m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 		protected AUDIENCES m_AUDIENCES;
 
@@ -112,7 +112,7 @@ namespace AR
         
 			if ( m_SHORT_NAME_FRAGMENTS != null)
 			{
-			_newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSR)m_SHORT_NAME_FRAGMENTS.Clone();
+			_newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
         
 			_newObject.m_LONG_NAME = null;
@@ -154,7 +154,7 @@ namespace AR
         
 			if ( m_ANNOTATIONS != null)
 			{
-			_newObject.m_ANNOTATIONS = (ANNOTATIONSP)m_ANNOTATIONS.Clone();
+			_newObject.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
         
 			_newObject.m_AUDIENCES = null;
@@ -271,7 +271,7 @@ namespace AR
 		/// This element is mandatory, which is why the setter rejects null instead of clearing the
 		/// field.
 		/// </summary>
-		[ElementInfoSeqClsMnd( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_element, typeof(IDENTIFIER), false )]
+		[ElementInfoSeqClsMnd( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false )]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -294,7 +294,7 @@ namespace AR
 			}
 		}
 		
-		public SHORT_NAME_FRAGMENTSR SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -312,7 +312,7 @@ namespace AR
 				m_SHORT_NAME_FRAGMENTS = value;
 			}
 		}
-		[ElementInfoSeqClsOpt( "LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_element, typeof(MULTILANGUAGE_LONG_NAME) )]
+		[ElementInfoSeqClsOpt( "LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME) )]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -333,7 +333,7 @@ namespace AR
 				m_LONG_NAME = value;
 			}
 		}
-		[ElementInfoSeqClsOpt( "DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
+		[ElementInfoSeqClsOpt( "DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -352,7 +352,7 @@ namespace AR
 				m_DESC = value;
 			}
 		}
-		[ElementInfoSeqClsOpt( "CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_element, typeof(CATEGORY_STRING) )]
+		[ElementInfoSeqClsOpt( "CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING) )]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -371,7 +371,7 @@ namespace AR
 				m_CATEGORY = value;
 			}
 		}
-		[ElementInfoSeqClsOpt( "ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_element, typeof(ADMIN_DATA) )]
+		[ElementInfoSeqClsOpt( "ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA) )]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -390,7 +390,7 @@ namespace AR
 				m_ADMIN_DATA = value;
 			}
 		}
-		[ElementInfoSeqClsOpt( "INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementType_element, typeof(DOCUMENTATION_BLOCK) )]
+		[ElementInfoSeqClsOpt( "INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK) )]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -410,7 +410,7 @@ namespace AR
 			}
 		}
 		
-		public ANNOTATIONSP ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Element whose text content is held in PrimitiveValue, with optional S and T attributes.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.XmlElementGroupType_none, XmlObjectBase.XmlElementType.XmlElementType_element, "DIAGNOSTIC-ROUTINE-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-ROUTINE-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false )]
 	public class DIAGNOSTIC_ROUTINE_TYPE_ENUM : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;

@@ -9,7 +9,7 @@ namespace AR
     /// point, an access permission reference, the seed request id, and references to a security
     /// access class and a security level.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Empty, "DIAGNOSTIC-SECURITY-ACCESS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-SECURITY-ACCESS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_SECURITY_ACCESS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S = null;
@@ -22,7 +22,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY = null;
         protected ADMIN_DATA m_ADMIN_DATA = null;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-        protected ANNOTATIONSSV m_ANNOTATIONS = null;
+        protected ANNOTATIONS m_ANNOTATIONS = null;
         protected VARIATION_POINT m_VARIATION_POINT = null;
         protected ACCESS_PERMISSION_REFBE m_ACCESS_PERMISSION_REF = null;
         protected POSITIVE_INTEGER m_REQUEST_SEED_ID = null;
@@ -116,7 +116,7 @@ public override Object Clone()
   obj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)(m_INTRODUCTION.Clone());
  obj.m_ANNOTATIONS = null;
  if (null != m_ANNOTATIONS)
-  obj.m_ANNOTATIONS = (ANNOTATIONSSV)(m_ANNOTATIONS.Clone());
+  obj.m_ANNOTATIONS = (ANNOTATIONS)(m_ANNOTATIONS.Clone());
  // The variation point is cloned like the other children. A null variation point stays null in the
  // copy.
  obj.m_VARIATION_POINT = null;
@@ -151,7 +151,7 @@ public override Object Clone()
         /// Gets or sets 'S' from the specified String.
         /// This is an attribute in the XML.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string S 
         {
             get { return m_S; }
@@ -171,7 +171,7 @@ public override Object Clone()
         /// Gets or sets 'T' from the specified String.
         /// This is an attribute in the XML.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T 
         {
             get { return m_T; }
@@ -196,7 +196,7 @@ public override Object Clone()
         /// Gets or sets 'UUID' from the specified String.
         /// This is an attribute in the XML.
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string UUID 
         {
             get { return m_UUID; }
@@ -215,7 +215,7 @@ public override Object Clone()
 
 
         ///<summary> Short name of the object. </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -250,7 +250,7 @@ public override Object Clone()
         }
 
         ///<summary> Long name of the object as a multi-language text. NOTE: Not every language supports long names, so in extreme cases it might be NULL even if it is declared as being mandatory. </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -263,7 +263,7 @@ public override Object Clone()
         }
 
         ///<summary> Description of the object. It contains a first paragraph, which serves as a headline. </summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -276,7 +276,7 @@ public override Object Clone()
         }
 
         ///<summary> This category is a single line tag to characterize the object. No formatting is allowed. Example categories for timing descriptions include "MST", "NEL", "PHF", etc. The exact semantics must be defined by the respective document. NOTE: Can be typed tags, eg "CALCULATION_METHOD", "PROCESSING_CONDITIONS", "PORT_INTERFACE_ADMINISTRATION", "APPLICATION_UCMAPPING" </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -289,7 +289,7 @@ public override Object Clone()
         }
 
         ///<summary> Shall be only used at top-level elements in the Document </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -302,7 +302,7 @@ public override Object Clone()
         }
 
         ///<summary> Introduction of the element in documenation and all generated documents within the context of this element </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -314,7 +314,7 @@ public override Object Clone()
             }
         }
 
-        public ANNOTATIONSSV ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set 
@@ -329,7 +329,7 @@ public override Object Clone()
         /// Unlike several of the other optional children, this one carries element info, so the
         /// runtime can map VARIATION-POINT by its attribute.
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Simple, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get { return m_VARIATION_POINT; }

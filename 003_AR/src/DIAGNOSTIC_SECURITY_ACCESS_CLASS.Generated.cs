@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.ExpressPath;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Xml;
 
 namespace AR
@@ -10,7 +9,7 @@ namespace AR
     /// Element content is a sequence, so the member order below is the order children are expected
     /// in when reading and written in when saving.
     /// </summary>
-    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, @"DIAGNOSTIC-SECURITY-ACCESS-CLASS", @"http://autosar.org/schema/r4.0", true, false, false)]   
+    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"DIAGNOSTIC-SECURITY-ACCESS-CLASS", @"http://autosar.org/schema/r4.0", true, false, false)]   
     public class DIAGNOSTIC_SECURITY_ACCESS_CLASS : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -55,7 +54,7 @@ namespace AR
         /// <summary>
         /// Property SHORT_NAME_FRAGMENTS 
         /// </summary>  	
-        protected SHORT_NAME_FRAGMENTSUX m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         /// <summary>
         /// Property LONG_NAME 
         /// </summary>  	
@@ -79,7 +78,7 @@ namespace AR
         /// <summary>
         /// Property ANNOTATIONS 
         /// </summary>  	
-        protected ANNOTATIONSTB m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         /// <summary>
         /// Property VARIATION_POINT 
         /// </summary>  	
@@ -165,7 +164,7 @@ namespace AR
             objClone.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                objClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSUX) m_SHORT_NAME_FRAGMENTS.Clone();       
+                objClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();       
             }
             objClone.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -195,7 +194,7 @@ namespace AR
             objClone.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                objClone.m_ANNOTATIONS = (ANNOTATIONSTB) m_ANNOTATIONS.Clone();       
+                objClone.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();       
             }
             objClone.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -247,7 +246,7 @@ namespace AR
         /// </para>
         /// </summary>     
         
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
 		public string S
 		{
 			get
@@ -281,7 +280,7 @@ namespace AR
         /// </para>
         /// </summary>     
         
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]		
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]		
 		public string T
 		{
 			get
@@ -319,7 +318,7 @@ namespace AR
         /// </para>
         /// </summary>     
         
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
 		public string UUID
 		{
 			get
@@ -355,7 +354,7 @@ namespace AR
         /// [1..1]</para>
         /// </summary>  	
         
-        [ElementInfoSeqClsMnd("SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]		
+        [ElementInfoSeqClsMnd("SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]		
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -393,7 +392,7 @@ namespace AR
         /// [0..1]</para>
         /// </summary>  	
         		
-		public SHORT_NAME_FRAGMENTSUX SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -430,7 +429,7 @@ namespace AR
         /// [0..1]</para>
         /// </summary>  	
         
-        [ElementInfoSeqClsOpt("LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]		
+        [ElementInfoSeqClsOpt("LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]		
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -463,7 +462,7 @@ namespace AR
         /// [0..1]</para>
         /// </summary>  	
         
-        [ElementInfoSeqClsOpt("DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]		
+        [ElementInfoSeqClsOpt("DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]		
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -496,7 +495,7 @@ namespace AR
         /// [0..1]</para>
         /// </summary>  	
         
-        [ElementInfoSeqClsOpt("CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]		
+        [ElementInfoSeqClsOpt("CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]		
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -529,7 +528,7 @@ namespace AR
         /// [0..1]</para>
         /// </summary>  	
         
-        [ElementInfoSeqClsOpt("ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]		
+        [ElementInfoSeqClsOpt("ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]		
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -562,7 +561,7 @@ namespace AR
         /// [0..1]</para>
         /// </summary>  	
         
-        [ElementInfoSeqClsOpt("INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]		
+        [ElementInfoSeqClsOpt("INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]		
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -595,7 +594,7 @@ namespace AR
         /// [0..1]</para>
         /// </summary>  	
         		
-		public ANNOTATIONSTB ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -629,7 +628,7 @@ namespace AR
         /// [0..1]</para>
         /// </summary>  	
         
-        [ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]		
+        [ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]		
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// //SADD:DESCRIPTION: A concrete service/subservice specific security level in form of a pair of requestSeed  subfunction and a sendKey subfunction.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.CLASS, "DIAGNOSTIC-SECURITY-LEVEL", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-SECURITY-LEVEL", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_SECURITY_LEVEL : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -15,7 +15,7 @@ namespace AR
 		protected string m_UUID;
 
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSB_KD m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -99,7 +99,7 @@ namespace AR
 			clone.m_SHORT_NAME_FRAGMENTS = null; 
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_KD)(this.m_SHORT_NAME_FRAGMENTS.Clone());
+				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone());
 			}
 			clone.m_LONG_NAME = null; 
 			if (m_LONG_NAME != null)
@@ -178,7 +178,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.CTString, null, WhitespaceUtils.WhitespaceRule.WSPRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -187,7 +187,7 @@ namespace AR
 			set { if (value == null) { m_S=null; return;} else {value = WhitespaceUtils.Preserve(value); m_S=value;} }
 		}
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.CTString, null, WhitespaceUtils.WhitespaceRule.WSPRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -197,14 +197,14 @@ namespace AR
 			set { if (value == null) { m_T=null; return;} CheckAttributeRestriction ( 1, value ); value = WhitespaceUtils.Preserve(value); m_T=value; }
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.CTString, null, WhitespaceUtils.WhitespaceRule.WSPRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
 			set { if (value == null) { m_UUID=null; return;} else {value = WhitespaceUtils.Preserve(value); m_UUID=value;} }
 		}
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -214,7 +214,7 @@ namespace AR
 		}
 
 //SADD:ELEMENT:SHORT-NAME-FRAGMENTS:Access to the element describing the shortName resulting from tailoring.
-			public SHORT_NAME_FRAGMENTSB_KD SHORT_NAME_FRAGMENTS
+			public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			// Each optional setter renames the assigned object to this element's tag, so an object
@@ -223,7 +223,7 @@ namespace AR
 			set { if (value == null) {m_SHORT_NAME_FRAGMENTS=null; return;} SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS=value; }
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -231,7 +231,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -239,7 +239,7 @@ namespace AR
 		}
 
 //SADD:ELEMENT:CATEGORY:Access to the category element.
-			[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(CATEGORY_STRING))]
+			[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -247,14 +247,14 @@ namespace AR
 		}
 
 //SADD:ELEMENT:ADMIN-DATA:Access to the element collecting the data-element used for administrative purposes which occurs at least once.
-			[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(ADMIN_DATA))]
+			[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
 			set { if (value == null) {m_ADMIN_DATA=null; return;} SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA=value; }
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -269,7 +269,7 @@ namespace AR
 		}
 
 //SADD:ELEMENT:VARIATION-POINT:Access to the element describing the variability of an shared meta-class.
-			[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(VARIATION_POINT))]
+			[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

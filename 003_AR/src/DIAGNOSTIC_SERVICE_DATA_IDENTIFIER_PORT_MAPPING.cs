@@ -3,7 +3,7 @@ using AUTOSAR_00048Lib;
 using AR;
 namespace AR
 {
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Normal, 
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
       "DIAGNOSTIC-SERVICE-DATA-IDENTIFIER-PORT-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
    public class DIAGNOSTIC_SERVICE_DATA_IDENTIFIER_PORT_MAPPING : XmlCommonBase
    {
@@ -17,7 +17,7 @@ namespace AR
       protected CATEGORY_STRING m_CATEGORY;
       protected ADMIN_DATA m_ADMIN_DATA;
       protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-      protected ANNOTATIONSBcP m_ANNOTATIONS;
+      protected ANNOTATIONS m_ANNOTATIONS;
       protected VARIATION_POINT m_VARIATION_POINT;
       protected DIAGNOSTIC_DATA_IDENTIFIER_REF m_DIAGNOSTIC_DATA_IDENTIFIER_REF;
       protected PROCESS_REFW m_PROCESS_REF;
@@ -134,7 +134,7 @@ namespace AR
          _dest.m_ANNOTATIONS = null;
          if (_source.m_ANNOTATIONS != null)
          {
-            _dest.m_ANNOTATIONS = (AR.ANNOTATIONSBcP) _source.m_ANNOTATIONS.Clone();
+            _dest.m_ANNOTATIONS = (AR.ANNOTATIONS) _source.m_ANNOTATIONS.Clone();
          }
 
          _dest.m_VARIATION_POINT = null;
@@ -252,7 +252,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(AR.IDENTIFIER),false)]
+      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.IDENTIFIER),false)]
       public AR.IDENTIFIER SHORT_NAME
       {
          get
@@ -300,7 +300,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(AR.MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.MULTILANGUAGE_LONG_NAME))]
       public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
       {
          get
@@ -321,7 +321,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
          get
@@ -342,7 +342,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(AR.CATEGORY_STRING))]
+      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.CATEGORY_STRING))]
       public AR.CATEGORY_STRING CATEGORY
       {
          get
@@ -363,7 +363,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(AR.ADMIN_DATA))]
+      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.ADMIN_DATA))]
       public AR.ADMIN_DATA ADMIN_DATA
       {
          get
@@ -384,7 +384,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(AR.DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.DOCUMENTATION_BLOCK))]
       public AR.DOCUMENTATION_BLOCK INTRODUCTION
       {
          get
@@ -405,7 +405,7 @@ namespace AR
          }
       }
 
-      public AR.ANNOTATIONSBcP ANNOTATIONS
+      public AR.ANNOTATIONS ANNOTATIONS
       {
          get
          {
@@ -425,7 +425,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(AR.VARIATION_POINT))]
+      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.VARIATION_POINT))]
       public AR.VARIATION_POINT VARIATION_POINT
       {
          get

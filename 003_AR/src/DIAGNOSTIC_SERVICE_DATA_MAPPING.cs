@@ -33,7 +33,7 @@ namespace AR
         
         protected IDENTIFIER m_SHORT_NAME;
         
-        protected SHORT_NAME_FRAGMENTSFS m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -113,7 +113,7 @@ namespace AR
             }
             c.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-                c.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSFS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                c.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             c.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) {
@@ -248,7 +248,7 @@ namespace AR
         /// No element attribute is declared on this property, unlike LONG-NAME and the others, so
         /// the binding is decided by the base class and its type; setting null removes the element.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSFS SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }

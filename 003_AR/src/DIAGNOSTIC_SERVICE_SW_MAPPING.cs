@@ -6,20 +6,20 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {
 	/// <summary>This class implements the complex type "DIAGNOSTIC-SERVICE-SW-MAPPING"</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NoList, "DIAGNOSTIC-SERVICE-SW-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-SERVICE-SW-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_SERVICE_SW_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSMF m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSMT m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		
 		protected DIAGNOSTIC_DATA_ELEMENT_REFA m_DIAGNOSTIC_DATA_ELEMENT_REF;
@@ -108,7 +108,7 @@ namespace AR
 			oClone.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				oClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSMF)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				oClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			oClone.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -138,7 +138,7 @@ namespace AR
 			oClone.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				oClone.m_ANNOTATIONS = (ANNOTATIONSMT)((XmlObjectBase)m_ANNOTATIONS).Clone();
+				oClone.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)m_ANNOTATIONS).Clone();
 			}
 			oClone.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
@@ -204,7 +204,7 @@ namespace AR
 
 
 		/// <summary>This property represents the attribute "S"</summary>
-		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -230,7 +230,7 @@ namespace AR
 
 
 		/// <summary>This property represents the attribute "T"</summary>
-		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -263,7 +263,7 @@ namespace AR
 
 
 		/// <summary>This property represents the attribute "UUID"</summary>
-		[AttributeInfoPrimitive("UUID", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -290,7 +290,7 @@ namespace AR
 		#region Element Property Accessors
 
 		/// <summary>This property gets the element SHORT_NAME</summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0",  XmlElementType.NoList, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0",  XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -317,7 +317,7 @@ namespace AR
 		}
 
 
-		public SHORT_NAME_FRAGMENTSMF SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -343,7 +343,7 @@ namespace AR
 
 
 		/// <summary>This property gets the element LONG_NAME</summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0",  XmlElementType.NoList, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0",  XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -369,7 +369,7 @@ namespace AR
 
 
 		/// <summary>This property gets the element DESC</summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0",  XmlElementType.NoList, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0",  XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -395,7 +395,7 @@ namespace AR
 
 
 		/// <summary>This property gets the element CATEGORY</summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0",  XmlElementType.NoList, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0",  XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -421,7 +421,7 @@ namespace AR
 
 
 		/// <summary>This property gets the element ADMIN_DATA</summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0",  XmlElementType.NoList, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0",  XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -447,7 +447,7 @@ namespace AR
 
 
 		/// <summary>This property gets the element INTRODUCTION</summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0",  XmlElementType.NoList, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0",  XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -472,7 +472,7 @@ namespace AR
 		}
 
 
-		public ANNOTATIONSMT ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -497,7 +497,7 @@ namespace AR
 
 
 		/// <summary>This property gets the element VARIATION_POINT</summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",  XmlElementType.NoList, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",  XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -9,7 +9,7 @@ namespace AR
     /// Maps this class to the DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE complex type in the r4.0
     /// namespace. Each property holds one attribute or child element of that type.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NormalContent, XmlObjectBase.XmlElementType.COMPLEX_TYPE, "DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-SERVICE-VALIDATION-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_SERVICE_VALIDATION_INTERFACE : XmlCommonBase
     {
         /// <summary>
@@ -30,7 +30,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSBcR m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected BLUEPRINT_POLICYSDL m_BLUEPRINT_POLICYS;
         protected string_ m_SHORT_NAME_PATTERN;
@@ -136,7 +136,7 @@ namespace AR
             diagnostic_service_validation_interface.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
             {
-                diagnostic_service_validation_interface.m_ANNOTATIONS = (ANNOTATIONSBcR)this.m_ANNOTATIONS.Clone();
+                diagnostic_service_validation_interface.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
             }
             diagnostic_service_validation_interface.m_VARIATION_POINT = null;
             if (this.m_VARIATION_POINT != null)
@@ -182,7 +182,7 @@ namespace AR
         /// <summary>
         /// The S attribute is an unrestricted string with whitespace preserved.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.XsdString, null, WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -209,7 +209,7 @@ namespace AR
         /// T accepts a date, optionally followed by a time and a zone. For example, "2001-02-03"
         /// and "2001-02-03T04:05:06+01:00" both match the pattern.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.XsdString, null, WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -233,7 +233,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.XsdString, null, WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID
         {
             get
@@ -258,7 +258,7 @@ namespace AR
         /// The final false in the attribute marks this element as mandatory in the sequence, unlike
         /// the ElementInfoSeqClsOpt children below.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.COMPLEX_TYPE, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -305,7 +305,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.COMPLEX_TYPE, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -329,7 +329,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.COMPLEX_TYPE, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -350,7 +350,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.COMPLEX_TYPE, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -371,7 +371,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.COMPLEX_TYPE, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -392,7 +392,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.COMPLEX_TYPE, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -413,7 +413,7 @@ namespace AR
             }
         }
 
-        public ANNOTATIONSBcR ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -433,7 +433,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.COMPLEX_TYPE, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -482,7 +482,7 @@ namespace AR
         /// SHORT-NAME-PATTERN is an element whose content is a string object, not an XML attribute.
         /// It is written as a child element.
         /// </summary>
-        [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.COMPLEX_TYPE, typeof(string_))]
+        [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
         public string_ SHORT_NAME_PATTERN
         {
             get

@@ -81,7 +81,7 @@ namespace AR
 		( "S" 
 		, ""
 		, true
-		, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType
+		, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 		, null
 		, WhitespaceUtils.WhitespaceRule.Preserve
 		, ""
@@ -120,7 +120,7 @@ namespace AR
 		( "T" 
 		, ""
 		, true
-		, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType
+		, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 		, null
 		, WhitespaceUtils.WhitespaceRule.Preserve
 		, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
@@ -156,7 +156,7 @@ namespace AR
 		}
 
 		[PrimitiveValueInfoAttribute
-		( LiquidTechnologies.Runtime.Conversions.ConversionType.StringType
+		( LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 		, null
 		, WhitespaceUtils.WhitespaceRule.Preserve
 		, ""

@@ -26,7 +26,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSB_YD m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -96,7 +96,7 @@ namespace AR
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_YD)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			newObject.m_LONG_NAME = null;
@@ -161,7 +161,7 @@ namespace AR
 		( "S" 
 		, ""
 		, true
-		, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType
+		, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 		, null
 		, WhitespaceUtils.WhitespaceRule.Preserve
 		, ""
@@ -196,7 +196,7 @@ namespace AR
 		( "T" 
 		, ""
 		, true
-		, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType
+		, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 		, null
 		, WhitespaceUtils.WhitespaceRule.Preserve
 		, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
@@ -235,7 +235,7 @@ namespace AR
 		( "UUID" 
 		, ""
 		, true
-		, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType
+		, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 		, null
 		, WhitespaceUtils.WhitespaceRule.Preserve
 		, ""
@@ -298,7 +298,7 @@ namespace AR
 		/// No element-info attribute is declared here, unlike LONG-NAME and the others; the element
 		/// name is still set on assignment.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSB_YD SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set 

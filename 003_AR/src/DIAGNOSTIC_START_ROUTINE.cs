@@ -26,13 +26,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSXO m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSWP m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected ACCESS_PERMISSION_REFCS m_ACCESS_PERMISSION_REF;
 		protected REQUESTSB m_REQUESTS;
 		protected RESPONSESB m_RESPONSES;
@@ -98,7 +98,7 @@ namespace AR
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSXO)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			newObject.m_LONG_NAME = null;
@@ -134,7 +134,7 @@ namespace AR
 			newObject.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				newObject.m_ANNOTATIONS = (ANNOTATIONSWP)this.m_ANNOTATIONS.Clone();
+				newObject.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 
 			newObject.m_ACCESS_PERMISSION_REF = null;
@@ -169,7 +169,7 @@ namespace AR
 		( "S" 
 		, ""
 		, true
-		, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType
+		, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 		, null
 		, WhitespaceUtils.WhitespaceRule.Preserve
 		, ""
@@ -204,7 +204,7 @@ namespace AR
 		( "T" 
 		, ""
 		, true
-		, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType
+		, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 		, null
 		, WhitespaceUtils.WhitespaceRule.Preserve
 		, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
@@ -243,7 +243,7 @@ namespace AR
 		( "UUID" 
 		, ""
 		, true
-		, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType
+		, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 		, null
 		, WhitespaceUtils.WhitespaceRule.Preserve
 		, ""
@@ -300,7 +300,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSXO SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set 
@@ -425,7 +425,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSWP ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set 

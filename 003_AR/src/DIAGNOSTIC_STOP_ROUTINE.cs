@@ -8,7 +8,7 @@ namespace AR
     /// <summary>
     /// XML element "DIAGNOSTIC-STOP-ROUTINE" definition. See schema file AUTOSAR_00048.xsd at line 27196
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.UniqueElement, "DIAGNOSTIC-STOP-ROUTINE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-STOP-ROUTINE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_STOP_ROUTINE : AUTOSAR_00048Lib.XmlCommonBase
     {
         
@@ -101,7 +101,7 @@ namespace AR
             retVal.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                retVal.m_ANNOTATIONS = (ANNOTATIONSLI)m_ANNOTATIONS.Clone();
+                retVal.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             retVal.m_ACCESS_PERMISSION_REF = null;
             if (m_ACCESS_PERMISSION_REF != null)
@@ -134,7 +134,7 @@ namespace AR
         /// <summary>
         /// XML attribute "S" definition. See schema file AUTOSAR_00048.xsd at line 38888
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -145,7 +145,7 @@ namespace AR
         /// <summary>
         /// XML attribute "T" definition. See schema file AUTOSAR_00048.xsd at line 38890
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -165,7 +165,7 @@ namespace AR
         /// <summary>
         /// XML attribute "UUID" definition. See schema file AUTOSAR_00048.xsd at line 38892
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get { return m_UUID; }
@@ -180,7 +180,7 @@ namespace AR
         /// <summary>
         /// XML element "SHORT-NAME" definition. See schema file AUTOSAR_00048.xsd at line 21008
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get {return m_SHORT_NAME;}
@@ -207,7 +207,7 @@ namespace AR
         /// <summary>
         /// XML element "LONG-NAME" definition. See schema file AUTOSAR_00048.xsd at line 19090
         /// </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get {return m_LONG_NAME;}
@@ -219,7 +219,7 @@ namespace AR
         /// <summary>
         /// XML element "DESC" definition. See schema file AUTOSAR_00048.xsd at line 17803
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get {return m_DESC;}
@@ -231,7 +231,7 @@ namespace AR
         /// <summary>
         /// XML element "CATEGORY" definition. See schema file AUTOSAR_00048.xsd at line 21047
         /// </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get {return m_CATEGORY;}
@@ -243,7 +243,7 @@ namespace AR
         /// <summary>
         /// XML element "ADMIN-DATA" definition. See schema file AUTOSAR_00048.xsd at line 18467
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get {return m_ADMIN_DATA;}
@@ -255,7 +255,7 @@ namespace AR
         /// <summary>
         /// XML element "INTRODUCTION" definition. See schema file AUTOSAR_00048.xsd at line 20669
         /// </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get {return m_INTRODUCTION;}
@@ -266,7 +266,7 @@ namespace AR
         /// <summary>
         /// XML element "ANNOTATIONS" definition. See schema file AUTOSAR_00048.xsd at line 17809
         /// </summary>
-        public ANNOTATIONSLI ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get {return m_ANNOTATIONS;}
             // Assigning an object that already sits elsewhere in the tree renames it here too,
@@ -320,7 +320,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSLI m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected ACCESS_PERMISSION_REFQ m_ACCESS_PERMISSION_REF;
         protected REQUESTSA m_REQUESTS;
         protected RESPONSESA m_RESPONSES;

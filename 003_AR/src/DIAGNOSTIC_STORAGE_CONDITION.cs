@@ -8,7 +8,7 @@ namespace AR
     /// <summary>
     /// XML element "DIAGNOSTIC-STORAGE-CONDITION" definition. See schema file AUTOSAR_00048.xsd at line 27255
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.UniqueElement, "DIAGNOSTIC-STORAGE-CONDITION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-STORAGE-CONDITION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_STORAGE_CONDITION : AUTOSAR_00048Lib.XmlCommonBase
     {
         
@@ -97,7 +97,7 @@ namespace AR
             retVal.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                retVal.m_ANNOTATIONS = (ANNOTATIONSBcS)m_ANNOTATIONS.Clone();
+                retVal.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             retVal.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -126,7 +126,7 @@ namespace AR
         /// <summary>
         /// XML attribute "S" definition. See schema file AUTOSAR_00048.xsd at line 38945
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -137,7 +137,7 @@ namespace AR
         /// <summary>
         /// XML attribute "T" definition. See schema file AUTOSAR_00048.xsd at line 38947
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -157,7 +157,7 @@ namespace AR
         /// <summary>
         /// XML attribute "UUID" definition. See schema file AUTOSAR_00048.xsd at line 38949
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get { return m_UUID; }
@@ -170,7 +170,7 @@ namespace AR
         /// <summary>
         /// XML element "SHORT-NAME" definition. See schema file AUTOSAR_00048.xsd at line 21008
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get {return m_SHORT_NAME;}
@@ -195,7 +195,7 @@ namespace AR
         /// <summary>
         /// XML element "LONG-NAME" definition. See schema file AUTOSAR_00048.xsd at line 19090
         /// </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get {return m_LONG_NAME;}
@@ -207,7 +207,7 @@ namespace AR
         /// <summary>
         /// XML element "DESC" definition. See schema file AUTOSAR_00048.xsd at line 17803
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get {return m_DESC;}
@@ -219,7 +219,7 @@ namespace AR
         /// <summary>
         /// XML element "CATEGORY" definition. See schema file AUTOSAR_00048.xsd at line 21047
         /// </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get {return m_CATEGORY;}
@@ -231,7 +231,7 @@ namespace AR
         /// <summary>
         /// XML element "ADMIN-DATA" definition. See schema file AUTOSAR_00048.xsd at line 18467
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get {return m_ADMIN_DATA;}
@@ -243,7 +243,7 @@ namespace AR
         /// <summary>
         /// XML element "INTRODUCTION" definition. See schema file AUTOSAR_00048.xsd at line 20669
         /// </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get {return m_INTRODUCTION;}
@@ -254,7 +254,7 @@ namespace AR
         /// <summary>
         /// XML element "ANNOTATIONS" definition. See schema file AUTOSAR_00048.xsd at line 17815
         /// </summary>
-        public ANNOTATIONSBcS ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get {return m_ANNOTATIONS;}
             set {if(value==null) {m_ANNOTATIONS=null; return;} if(value!=null) SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS=value;}
@@ -264,7 +264,7 @@ namespace AR
         /// <summary>
         /// XML element "VARIATION-POINT" definition. See schema file AUTOSAR_00048.xsd at line 20675
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.UniqueElement, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get {return m_VARIATION_POINT;}
@@ -298,7 +298,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSBcS m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected boolean_ m_INIT_VALUE;
         

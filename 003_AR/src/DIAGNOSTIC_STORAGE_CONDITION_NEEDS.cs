@@ -6,7 +6,7 @@ namespace AR
     /// Maps this class to the DIAGNOSTIC-STORAGE-CONDITION-NEEDS element in the r4.0 namespace,
     /// with its child elements kept as an ordered items sequence.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ItemsSequence, "DIAGNOSTIC-STORAGE-CONDITION-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-STORAGE-CONDITION-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_STORAGE_CONDITION_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -20,14 +20,14 @@ namespace AR
         /// non-null value.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSYW m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         protected ANNOTATIONSXV m_ANNOTATIONS;
-        protected AUDIENCESP m_AUDIENCES;
+        protected AUDIENCES m_AUDIENCES;
         protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
         protected POSITIVE_INTEGER m_SECURITY_ACCESS_LEVEL;
         protected STORAGE_CONDITION_STATUS_ENUM m_INITIAL_STATUS;
@@ -96,14 +96,14 @@ namespace AR
             // Each child object is cloned rather than shared, so editing the copy never changes
             // the source tree; a null child stays null in the copy.
             cloneObject.m_SHORT_NAME = null; if (m_SHORT_NAME != null) { cloneObject.m_SHORT_NAME = (IDENTIFIER)(((XmlObjectBase)m_SHORT_NAME).Clone()); }
-            cloneObject.m_SHORT_NAME_FRAGMENTS = null; if (m_SHORT_NAME_FRAGMENTS != null) { cloneObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYW)(((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone()); }
+            cloneObject.m_SHORT_NAME_FRAGMENTS = null; if (m_SHORT_NAME_FRAGMENTS != null) { cloneObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone()); }
             cloneObject.m_LONG_NAME = null; if (m_LONG_NAME != null) { cloneObject.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)(((XmlObjectBase)m_LONG_NAME).Clone()); }
             cloneObject.m_DESC = null; if (m_DESC != null) { cloneObject.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)(((XmlObjectBase)m_DESC).Clone()); }
             cloneObject.m_CATEGORY = null; if (m_CATEGORY != null) { cloneObject.m_CATEGORY = (CATEGORY_STRING)(((XmlObjectBase)m_CATEGORY).Clone()); }
             cloneObject.m_ADMIN_DATA = null; if (m_ADMIN_DATA != null) { cloneObject.m_ADMIN_DATA = (ADMIN_DATA)(((XmlObjectBase)m_ADMIN_DATA).Clone()); }
             cloneObject.m_INTRODUCTION = null; if (m_INTRODUCTION != null) { cloneObject.m_INTRODUCTION = (DOCUMENTATION_BLOCK)(((XmlObjectBase)m_INTRODUCTION).Clone()); }
             cloneObject.m_ANNOTATIONS = null; if (m_ANNOTATIONS != null) { cloneObject.m_ANNOTATIONS = (ANNOTATIONSXV)(((XmlObjectBase)m_ANNOTATIONS).Clone()); }
-            cloneObject.m_AUDIENCES = null; if (m_AUDIENCES != null) { cloneObject.m_AUDIENCES = (AUDIENCESP)(((XmlObjectBase)m_AUDIENCES).Clone()); }
+            cloneObject.m_AUDIENCES = null; if (m_AUDIENCES != null) { cloneObject.m_AUDIENCES = (AUDIENCES)(((XmlObjectBase)m_AUDIENCES).Clone()); }
             cloneObject.m_DIAG_REQUIREMENT = null; if (m_DIAG_REQUIREMENT != null) { cloneObject.m_DIAG_REQUIREMENT = (DIAG_REQUIREMENT_ID_STRING)(((XmlObjectBase)m_DIAG_REQUIREMENT).Clone()); }
             cloneObject.m_SECURITY_ACCESS_LEVEL = null; if (m_SECURITY_ACCESS_LEVEL != null) { cloneObject.m_SECURITY_ACCESS_LEVEL = (POSITIVE_INTEGER)(((XmlObjectBase)m_SECURITY_ACCESS_LEVEL).Clone()); }
             cloneObject.m_INITIAL_STATUS = null; if (m_INITIAL_STATUS != null) { cloneObject.m_INITIAL_STATUS = (STORAGE_CONDITION_STATUS_ENUM)(((XmlObjectBase)m_INITIAL_STATUS).Clone()); }
@@ -118,7 +118,7 @@ namespace AR
         /// <summary>
         /// S is an optional attribute that is kept verbatim, with no pattern or length limits.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.VString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get { return m_S; }
@@ -133,7 +133,7 @@ namespace AR
         /// T must match a date, optionally followed by a time with Z or a signed hh:mm offset; for
         /// example 2020-01-31 or 2020-01-31T08:00:00+01:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.VString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get { return m_T; }
@@ -150,7 +150,7 @@ namespace AR
         /// <summary>
         /// UUID is stored as free text with no format check.
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.VString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID
         {
             get { return m_UUID; }
@@ -160,7 +160,7 @@ namespace AR
                 m_UUID = value;
             }
         }
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ItemsSequence, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -181,7 +181,7 @@ namespace AR
         /// No element metadata on this property, unlike LONG-NAME and the others; only the setter
         /// binds the tag name.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSYW SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -192,7 +192,7 @@ namespace AR
                 m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ItemsSequence, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -204,7 +204,7 @@ namespace AR
                 m_LONG_NAME = value;
             }
         }
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ItemsSequence, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -214,7 +214,7 @@ namespace AR
                 m_DESC = value;
             }
         }
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ItemsSequence, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -224,7 +224,7 @@ namespace AR
                 m_CATEGORY = value;
             }
         }
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ItemsSequence, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -234,7 +234,7 @@ namespace AR
                 m_ADMIN_DATA = value;
             }
         }
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ItemsSequence, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -253,7 +253,7 @@ namespace AR
                 m_ANNOTATIONS = value;
             }
         }
-        public AUDIENCESP AUDIENCES
+        public AUDIENCES AUDIENCES
         {
             get { return m_AUDIENCES; }
             set

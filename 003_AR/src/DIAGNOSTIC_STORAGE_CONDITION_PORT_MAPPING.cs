@@ -10,17 +10,14 @@ namespace AR
 
    using AttributeInfoEnumAttribute = LiquidTechnologies.Runtime.AttributeInfoEnumAttribute;
    using AttributeInfoPrimitiveAttribute = LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute;
-   using ElementInfoClsAttribute = LiquidTechnologies.Runtime.ElementInfoClsAttribute;
-   using ElementInfoPrimitiveAttribute = LiquidTechnologies.Runtime.ElementInfoPrimitiveAttribute;
-   using ElementInfoMixedClsAttribute = LiquidTechnologies.Runtime.ElementInfoMixedClsAttribute;
    using XmlObjectInfoAttribute = LiquidTechnologies.Runtime.XmlObjectInfoAttribute;
 
    /// <summary>
    /// Maps one diagnostic storage condition to the service dependency that reports it, written as
    /// the DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING element of the r4.0 namespace.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, 
-                  XmlObjectBase.XmlElementType.None,
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, 
+                  XmlObjectBase.XmlElementType.Element,
                   "DIAGNOSTIC-STORAGE-CONDITION-PORT-MAPPING", 
                   "http://autosar.org/schema/r4.0", 
                   true, false, false)]
@@ -38,7 +35,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSB_LC m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -146,7 +143,7 @@ namespace AR
             if (m_SHORT_NAME != null) ret.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone();
 			
 			ret.m_SHORT_NAME_FRAGMENTS = null;
-            if (m_SHORT_NAME_FRAGMENTS != null) ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_LC) m_SHORT_NAME_FRAGMENTS.Clone();
+            if (m_SHORT_NAME_FRAGMENTS != null) ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			
 			ret.m_LONG_NAME = null;
             if (m_LONG_NAME != null) ret.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
@@ -193,7 +190,7 @@ namespace AR
 		[AttributeInfoPrimitive("S",
 								"",
 								true,
-								Conversions.ConversionType.String,
+								Conversions.ConversionType.type_string,
 								null,
 								Utils.WhitespaceRule.Preserve,
 								"",
@@ -233,7 +230,7 @@ namespace AR
 		[AttributeInfoPrimitive("T",
 								"",
 								true,
-								Conversions.ConversionType.String,
+								Conversions.ConversionType.type_string,
 								null,
 								Utils.WhitespaceRule.Preserve,
 								"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -273,7 +270,7 @@ namespace AR
 		[AttributeInfoPrimitive("UUID",
 								"",
 								true,
-								Conversions.ConversionType.String,
+								Conversions.ConversionType.type_string,
 								null,
 								Utils.WhitespaceRule.Preserve,
 								"",
@@ -312,7 +309,7 @@ namespace AR
 		/// </summary>
 		[ElementInfoSeqClsMnd("SHORT-NAME", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
+								XmlObjectBase.XmlElementType.Element,
 								typeof(IDENTIFIER),
 								false)]
 		public IDENTIFIER SHORT_NAME
@@ -335,9 +332,9 @@ namespace AR
 		
 		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
-								typeof(SHORT_NAME_FRAGMENTSB_LC))]
-		public SHORT_NAME_FRAGMENTSB_LC SHORT_NAME_FRAGMENTS
+								XmlObjectBase.XmlElementType.Element,
+								typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -361,7 +358,7 @@ namespace AR
 		
 		[ElementInfoSeqClsOpt("LONG-NAME", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
+								XmlObjectBase.XmlElementType.Element,
 								typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
@@ -383,7 +380,7 @@ namespace AR
 		
 		[ElementInfoSeqClsOpt("DESC", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
+								XmlObjectBase.XmlElementType.Element,
 								typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
@@ -405,7 +402,7 @@ namespace AR
 		
 		[ElementInfoSeqClsOpt("CATEGORY", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
+								XmlObjectBase.XmlElementType.Element,
 								typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
@@ -427,7 +424,7 @@ namespace AR
 		
 		[ElementInfoSeqClsOpt("ADMIN-DATA", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
+								XmlObjectBase.XmlElementType.Element,
 								typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
@@ -449,7 +446,7 @@ namespace AR
 		
 		[ElementInfoSeqClsOpt("INTRODUCTION", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
+								XmlObjectBase.XmlElementType.Element,
 								typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
@@ -471,7 +468,7 @@ namespace AR
 		
 		[ElementInfoSeqClsOpt("ANNOTATIONS", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
+								XmlObjectBase.XmlElementType.Element,
 								typeof(ANNOTATIONSB_MB))]
 		public ANNOTATIONSB_MB ANNOTATIONS
 		{
@@ -493,7 +490,7 @@ namespace AR
 		
 		[ElementInfoSeqClsOpt("VARIATION-POINT", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
+								XmlObjectBase.XmlElementType.Element,
 								typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
@@ -520,7 +517,7 @@ namespace AR
 		/// </summary>
 		[ElementInfoSeqClsOpt("DIAGNOSTIC-STORAGE-CONDITION-REF", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
+								XmlObjectBase.XmlElementType.Element,
 								typeof(DIAGNOSTIC_STORAGE_CONDITION_REFA))]
 		public DIAGNOSTIC_STORAGE_CONDITION_REFA DIAGNOSTIC_STORAGE_CONDITION_REF
 		{
@@ -542,7 +539,7 @@ namespace AR
 		
 		[ElementInfoSeqClsOpt("SWC-FLAT-SERVICE-DEPENDENCY-REF", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
+								XmlObjectBase.XmlElementType.Element,
 								typeof(SWC_FLAT_SERVICE_DEPENDENCY_REFB))]
 		public SWC_FLAT_SERVICE_DEPENDENCY_REFB SWC_FLAT_SERVICE_DEPENDENCY_REF
 		{
@@ -564,7 +561,7 @@ namespace AR
 		
 		[ElementInfoSeqClsOpt("SWC-SERVICE-DEPENDENCY-IN-SYSTEM-IREF", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
+								XmlObjectBase.XmlElementType.Element,
 								typeof(SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF))]
 		public SWC_SERVICE_DEPENDENCY_IN_SYSTEM_INSTANCE_REF SWC_SERVICE_DEPENDENCY_IN_SYSTEM_IREF
 		{
@@ -586,7 +583,7 @@ namespace AR
 		
 		[ElementInfoSeqClsOpt("SWC-SERVICE-DEPENDENCY-IREF", 
                                 "http://autosar.org/schema/r4.0",
-								XmlObjectBase.XmlElementType.None,
+								XmlObjectBase.XmlElementType.Element,
 								typeof(SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REF))]
 		public SWC_SERVICE_DEPENDENCY_IN_COMPOSITION_INSTANCE_REF SWC_SERVICE_DEPENDENCY_IREF
 		{

@@ -10,17 +10,14 @@ namespace AR
 
    using AttributeInfoEnumAttribute = LiquidTechnologies.Runtime.AttributeInfoEnumAttribute;
    using AttributeInfoPrimitiveAttribute = LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute;
-   using ElementInfoClsAttribute = LiquidTechnologies.Runtime.ElementInfoClsAttribute;
-   using ElementInfoPrimitiveAttribute = LiquidTechnologies.Runtime.ElementInfoPrimitiveAttribute;
-   using ElementInfoMixedClsAttribute = LiquidTechnologies.Runtime.ElementInfoMixedClsAttribute;
    using XmlObjectInfoAttribute = LiquidTechnologies.Runtime.XmlObjectInfoAttribute;
 
    /// <summary>
    /// A typed path reference to a diagnostic storage condition. The path is the element's text, and
    /// the attributes qualify it.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, 
-                  XmlObjectBase.XmlElementType.None,
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, 
+                  XmlObjectBase.XmlElementType.Element,
                   "DIAGNOSTIC-STORAGE-CONDITION-REF", 
                   "http://autosar.org/schema/r4.0", 
                   true, true, false)]
@@ -111,7 +108,7 @@ namespace AR
 		[AttributeInfoPrimitive("S",
 								"",
 								true,
-								Conversions.ConversionType.String,
+								Conversions.ConversionType.type_string,
 								null,
 								Utils.WhitespaceRule.Preserve,
 								"",
@@ -146,7 +143,7 @@ namespace AR
 		[AttributeInfoPrimitive("T",
 								"",
 								true,
-								Conversions.ConversionType.String,
+								Conversions.ConversionType.type_string,
 								null,
 								Utils.WhitespaceRule.Preserve,
 								"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -186,7 +183,7 @@ namespace AR
 		[AttributeInfoPrimitive("BASE",
 								"",
 								true,
-								Conversions.ConversionType.String,
+								Conversions.ConversionType.type_string,
 								null,
 								Utils.WhitespaceRule.Preserve,
 								"[a-zA-Z][a-zA-Z0-9_]*",
@@ -224,7 +221,7 @@ namespace AR
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE",
 								"",
 								true,
-								Conversions.ConversionType.String,
+								Conversions.ConversionType.type_string,
 								null,
 								Utils.WhitespaceRule.Preserve,
 								"",
@@ -264,7 +261,7 @@ namespace AR
 		[AttributeInfoPrimitive("INDEX",
 								"",
 								true,
-								Conversions.ConversionType.String,
+								Conversions.ConversionType.type_string,
 								null,
 								Utils.WhitespaceRule.Preserve,
 								"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
@@ -317,7 +314,7 @@ namespace AR
         /// absolute. Each segment starts with a letter and is at most 128 characters long, for
         /// example "/Pkg/Cond_1".
         /// </summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.String,
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string,
 							null, 
 							Utils.WhitespaceRule.Preserve, 
 							 "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -7,7 +7,7 @@ namespace AR
 	/// Wraps one storage-condition reference together with an optional variation point that
 	/// controls when it applies.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.Normal, "DIAGNOSTIC-STORAGE-CONDITION-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-STORAGE-CONDITION-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_STORAGE_CONDITION_REF_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -56,7 +56,7 @@ namespace AR
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.xs_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
 		public string S
 		{
 			get { return m_S; }
@@ -67,7 +67,7 @@ namespace AR
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, ConversionType.xs_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
 		public string T
 		{
 			get { return m_T; }
@@ -93,7 +93,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT		VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; } 

@@ -1,12 +1,12 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 	/// <summary>
 	/// Holds the store-event support value as element text with only the common S and T attributes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.Normal, "DIAGNOSTIC-STORE-EVENT-SUPPORT-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-STORE-EVENT-SUPPORT-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_STORE_EVENT_SUPPORT_ENUM : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -39,7 +39,7 @@ namespace AR
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.xs_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
 		public string		S
 		{
 			get { return m_S; }
@@ -50,7 +50,7 @@ namespace AR
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, ConversionType.xs_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string)null)]
 		public string		T
 		{
 			get { return m_T; }
@@ -69,7 +69,7 @@ namespace AR
 		/// The empty pattern means no check runs, so any text is stored; that is why this setter,
 		/// unlike the T setter, calls no restriction check.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.xs_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		[PrimitiveValueInfo(ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string					PrimitiveValue
 		{ 
 			get { return _primitiveValue; }

@@ -2,7 +2,7 @@ using AUTOSAR_00048Lib;
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using Conversions = LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
@@ -11,7 +11,7 @@ namespace AR
   /// Maps the DIAGNOSTIC-TEST-RESULT element of the AUTOSAR r4.0 namespace; one instance holds its
   /// attributes and child elements.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-TEST-RESULT", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-TEST-RESULT", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAGNOSTIC_TEST_RESULT : XmlCommonBase
   {
 
@@ -84,7 +84,7 @@ namespace AR
       cloneObj.m_SHORT_NAME_FRAGMENTS = null;
       if (this.m_SHORT_NAME_FRAGMENTS != null)
       {
-        cloneObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSGH)this.m_SHORT_NAME_FRAGMENTS.Clone();
+        cloneObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
       }
       cloneObj.m_LONG_NAME = null;
       if (this.m_LONG_NAME != null)
@@ -167,7 +167,7 @@ namespace AR
     /// S is optional, keeps its whitespace, and has no pattern, so the setter stores any non-null
     /// text.
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -196,7 +196,7 @@ namespace AR
     /// T takes a date, optionally followed by a time and a zone; for example "2020-01-31" or
     /// "2020-01-31T08:00:00+01:00" pass, but "31.01.2020" fails.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -224,7 +224,7 @@ namespace AR
     #region UUID
     protected string m_UUID;
 
-    [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
       get
@@ -253,7 +253,7 @@ namespace AR
     /// The trailing false passed to the mandatory-element attribute goes with the setter below,
     /// which refuses null for this child.
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -281,9 +281,9 @@ namespace AR
     /// Unlike the members above, this member and several below carry no element-info attribute, so
     /// the mapping runtime gets no per-element metadata from this class for them.
     /// </summary>
-    protected SHORT_NAME_FRAGMENTSGH m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
-    public SHORT_NAME_FRAGMENTSGH SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -309,7 +309,7 @@ namespace AR
     #region LONG_NAME
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -334,7 +334,7 @@ namespace AR
     #region DESC
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -359,7 +359,7 @@ namespace AR
     #region CATEGORY
     protected CATEGORY_STRING m_CATEGORY;
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -384,7 +384,7 @@ namespace AR
     #region ADMIN_DATA
     protected ADMIN_DATA m_ADMIN_DATA;
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -409,7 +409,7 @@ namespace AR
     #region INTRODUCTION
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -458,7 +458,7 @@ namespace AR
     #region VARIATION_POINT
     protected VARIATION_POINT m_VARIATION_POINT;
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get

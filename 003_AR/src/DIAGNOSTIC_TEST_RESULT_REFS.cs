@@ -2,7 +2,7 @@ using AUTOSAR_00048Lib;
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using Conversions = LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
@@ -10,7 +10,7 @@ namespace AR
   /// <summary>
   /// A wrapper element that holds any number of test-result references.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DIAGNOSTIC-TEST-RESULT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-TEST-RESULT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAGNOSTIC_TEST_RESULT_REFS : XmlCommonBase
   {
 

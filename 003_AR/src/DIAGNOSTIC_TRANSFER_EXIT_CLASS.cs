@@ -5,7 +5,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
    /// <summary>XML binding for the DIAGNOSTIC-TRANSFER-EXIT-CLASS element, with an optional access permission reference and validity.</summary>
-   [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ElementGroup , XmlObjectBase.XmlElementType.ElementWithNormalContent , "DIAGNOSTIC-TRANSFER-EXIT-CLASS", "http://autosar.org/schema/r4.0", true, false, false )]
+   [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , "DIAGNOSTIC-TRANSFER-EXIT-CLASS", "http://autosar.org/schema/r4.0", true, false, false )]
    public class DIAGNOSTIC_TRANSFER_EXIT_CLASS : XmlCommonBase
    {
       /// <summary>
@@ -64,7 +64,7 @@ namespace AR
 //[xsd] Cardinality=>0..1
 //[xsd] (Finals)    OPT:DOCUMENTATION-BLOCK(1)
 
-      protected ANNOTATIONSSW m_ANNOTATIONS;
+      protected ANNOTATIONS m_ANNOTATIONS;
 //[xsd] Element Name=>ANNOTATIONS
 //[xsd] Cardinality=>0..1
 //[xsd] (Finals)    OPT:ANNOTATIONSSW
@@ -178,7 +178,7 @@ namespace AR
             _clone.m_ANNOTATIONS=null;
             if (m_ANNOTATIONS!=null)
             {
-              _clone.m_ANNOTATIONS = (ANNOTATIONSSW)m_ANNOTATIONS.Clone();
+              _clone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             _clone.m_VARIATION_POINT=null;
             if (m_VARIATION_POINT!=null)
@@ -207,7 +207,7 @@ namespace AR
       #region Attribute Properites
 //[xsd] Attribute=>On Element=>DIAGNOSTIC-TRANSFER-EXIT-CLASS, Attribute=>S
 //[xsd] Type=>s:string Base=>s:string WsCollapse=>False
-      [AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString 
+      [AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string 
       , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
       , "", -1, -1, "", ""
       , "", "", -1, -1
@@ -228,7 +228,7 @@ namespace AR
          }
       }
 //[xsd] Type=>s:ISO-8601 Base=>s:string WsCollapse=>False
-      [AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString 
+      [AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string 
       , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
       , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
       , -1, -1, "", ""
@@ -254,7 +254,7 @@ namespace AR
       }
 //[xsd] Attribute=>On Element=>DIAGNOSTIC-TRANSFER-EXIT-CLASS, Attribute=>UUID
 //[xsd] Type=>s:string Base=>s:string WsCollapse=>False
-      [AttributeInfoPrimitive( "UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString 
+      [AttributeInfoPrimitive( "UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string 
       , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
       , "", -1, -1, "", ""
       , "", "", -1, -1
@@ -279,7 +279,7 @@ namespace AR
       /// <summary>
       /// The setter throws on null, so this mandatory child cannot be removed through the property.
       /// </summary>
-      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(IDENTIFIER), false)]
+      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME
       {
          get {return m_SHORT_NAME;}
@@ -313,7 +313,7 @@ namespace AR
             m_SHORT_NAME_FRAGMENTS = value;
          }
       }
-      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME
       {
          get {return m_LONG_NAME;}
@@ -334,7 +334,7 @@ namespace AR
 //[xsd] Nested Name=>DESC
 //[xsd] Cardinality=>0..1
 //[xsd] (Finals)    OPT:MULTI-LANGUAGE-OVERVIEW-PARAGRAPH(1)
-      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
          get {return m_DESC;}
@@ -353,7 +353,7 @@ namespace AR
 //[xsd] Nested Name=>CATEGORY
 //[xsd] Cardinality=>0..1
 //[xsd] (Finals)    OPT:CATEGORY-STRING(1)
-      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(CATEGORY_STRING))]
+      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
       {
          get {return m_CATEGORY;}
@@ -372,7 +372,7 @@ namespace AR
 //[xsd] Nested Name=>ADMIN-DATA
 //[xsd] Cardinality=>0..1
 //[xsd] (Finals)    OPT:ADMIN-DATA(1)
-      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(ADMIN_DATA))]
+      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA
       {
          get {return m_ADMIN_DATA;}
@@ -391,7 +391,7 @@ namespace AR
 //[xsd] Nested Name=>INTRODUCTION
 //[xsd] Cardinality=>0..1
 //[xsd] (Finals)    OPT:DOCUMENTATION-BLOCK(1)
-      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
          get {return m_INTRODUCTION;}
@@ -409,7 +409,7 @@ namespace AR
 //[xsd] Element Name=>ANNOTATIONS
 //[xsd] Cardinality=>0..1
 //[xsd] (Finals)    OPT:ANNOTATIONSSW
-      public ANNOTATIONSSW ANNOTATIONS
+      public ANNOTATIONS ANNOTATIONS
       {
          get {return m_ANNOTATIONS;}
          set
@@ -430,7 +430,7 @@ namespace AR
 //[xsd] Nested Name=>VARIATION-POINT
 //[xsd] Cardinality=>0..1
 //[xsd] (Finals)    OPT:VARIATION-POINT(1)
-      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWithNormalContent, typeof(VARIATION_POINT))]
+      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
       public VARIATION_POINT VARIATION_POINT
       {
          get {return m_VARIATION_POINT;}

@@ -8,7 +8,7 @@ namespace AR {
     /// <summary>
     /// This represents the group for grouping DTCs by certain criteria;
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGroup, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-TROUBLE-CODE-GROUP", "http://autosar.org/schema/r4.0", true, false, false )]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-TROUBLE-CODE-GROUP", "http://autosar.org/schema/r4.0", true, false, false )]
     public class DIAGNOSTIC_TROUBLE_CODE_GROUP : AUTOSAR_00048Lib.XmlCommonBase {
         
         // Field Index=0
@@ -24,7 +24,7 @@ namespace AR {
         protected AR.IDENTIFIER m_SHORT_NAME;
         
         /// <summary>This excludes shortName, longName and variationPoint slot defined in atpSplitable and atpVariation metaclasses The latter are not part of the splittableElement slot due to backwards compatibility</summary>
-        protected AR.SHORT_NAME_FRAGMENTSBaC m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         /// <summary>LongName is an designator, which is usually longer than the short name. It provides an more comprehensive name of the object.</summary>
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
@@ -114,7 +114,7 @@ namespace AR {
             }
             _x.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-                _x.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSBaC)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                _x.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             _x.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) {
@@ -167,7 +167,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.ctText, ((string)(null)), WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, ((string)(null)), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
         public string S {
             get {
                 return (this.m_S);
@@ -192,7 +192,7 @@ namespace AR {
         /// The pattern takes a date such as 2024-01-31, with an optional time and zone such as
         /// T08:15:00Z or T08:15:00+02:00.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.ctText, ((string)(null)), WhitespaceUtils.WhitespaceRule.wrPreserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, ((string)(null)), WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
         public string T {
             get {
                 return (this.m_T);
@@ -212,7 +212,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.ctText, ((string)(null)), WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, ((string)(null)), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
         public string UUID {
             get {
                 return (this.m_UUID);
@@ -249,8 +249,8 @@ namespace AR {
         }
         
         /// <summary>This excludes shortName, longName and variationPoint slot defined in atpSplitable and atpVariation metaclasses The latter are not part of the splittableElement slot due to backwards compatibility</summary>
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSBaC))]
-        public AR.SHORT_NAME_FRAGMENTSBaC SHORT_NAME_FRAGMENTS {
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return (this.m_SHORT_NAME_FRAGMENTS);
             }

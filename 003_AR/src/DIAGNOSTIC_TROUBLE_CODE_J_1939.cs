@@ -8,7 +8,7 @@ namespace AR {
     /// <summary>
     /// This meta-class represents DIAGNOSTIC-TROUBLE-CODE-J-1939
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGroup, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-TROUBLE-CODE-J-1939", "http://autosar.org/schema/r4.0", true, false, false )]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-TROUBLE-CODE-J-1939", "http://autosar.org/schema/r4.0", true, false, false )]
     public class DIAGNOSTIC_TROUBLE_CODE_J_1939 : AUTOSAR_00048Lib.XmlCommonBase {
         
         // Field Index=0
@@ -24,7 +24,7 @@ namespace AR {
         protected AR.IDENTIFIER m_SHORT_NAME;
         
         /// <summary>This excludes shortName, longName and variationPoint slot defined in atpSplitable and atpVariation metaclasses The latter are not part of the splittableElement slot due to backwards compatibility</summary>
-        protected AR.SHORT_NAME_FRAGMENTSWQ m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         /// <summary>LongName is an designator, which is usually longer than the short name. It provides an more comprehensive name of the object.</summary>
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
@@ -42,7 +42,7 @@ namespace AR {
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
         
         /// <summary>User defined notes which contain additional information which can be used to figure out why certain design decisions have been taken.</summary>
-        protected AR.ANNOTATIONSVQ m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         
         /// <summary>This meta-class represents the ability to express variability.A Variation Point shall only be used within a variant of a model which is prepared for variant handling (for example with a VariationPointProxy).</summary>
         protected AR.VARIATION_POINT m_VARIATION_POINT;
@@ -125,7 +125,7 @@ namespace AR {
             }
             _x.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-                _x.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSWQ)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                _x.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             _x.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) {
@@ -149,7 +149,7 @@ namespace AR {
             }
             _x.m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null)) {
-                _x.m_ANNOTATIONS = ((AR.ANNOTATIONSVQ)(this.m_ANNOTATIONS.Clone()));
+                _x.m_ANNOTATIONS = ((AR.ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
             }
             _x.m_VARIATION_POINT = null;
             if ((this.m_VARIATION_POINT != null)) {
@@ -195,7 +195,7 @@ namespace AR {
         /// <summary>
         /// S is optional text kept exactly as given, and null drops the attribute.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.ctText, ((string)(null)), WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, ((string)(null)), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
         public string S {
             get {
                 return (this.m_S);
@@ -216,7 +216,7 @@ namespace AR {
         /// T accepts a date alone, such as 2024-01-31, or a date and time with Z or an offset, such
         /// as 2024-01-31T08:15:00-05:00.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.ctText, ((string)(null)), WhitespaceUtils.WhitespaceRule.wrPreserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, ((string)(null)), WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
         public string T {
             get {
                 return (this.m_T);
@@ -239,7 +239,7 @@ namespace AR {
         /// <summary>
         /// UUID is stored as text without any format check; only whitespace preservation applies.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.ctText, ((string)(null)), WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, ((string)(null)), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
         public string UUID {
             get {
                 return (this.m_UUID);
@@ -276,8 +276,8 @@ namespace AR {
         }
         
         /// <summary>This excludes shortName, longName and variationPoint slot defined in atpSplitable and atpVariation metaclasses The latter are not part of the splittableElement slot due to backwards compatibility</summary>
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSWQ))]
-        public AR.SHORT_NAME_FRAGMENTSWQ SHORT_NAME_FRAGMENTS {
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return (this.m_SHORT_NAME_FRAGMENTS);
             }
@@ -387,8 +387,8 @@ namespace AR {
         }
         
         /// <summary>User defined notes which contain additional information which can be used to figure out why certain design decisions have been taken.</summary>
-        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSVQ))]
-        public AR.ANNOTATIONSVQ ANNOTATIONS {
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
+        public AR.ANNOTATIONS ANNOTATIONS {
             get {
                 return (this.m_ANNOTATIONS);
             }

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -7,7 +7,7 @@ namespace AR
 	/// Element wrapper that carries a text value plus the optional S and T attributes; it has no
 	/// child elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Named, "DIAGNOSTIC-TROUBLE-CODE-J-1939-DTC-KIND-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-TROUBLE-CODE-J-1939-DTC-KIND-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DIAGNOSTIC_TROUBLE_CODE_J_1939_DTC_KIND_ENUM : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Attributes

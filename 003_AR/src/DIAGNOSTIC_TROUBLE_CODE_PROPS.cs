@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
 	/// <summary>
@@ -19,7 +19,7 @@ namespace AR
 
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSBbU m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -31,7 +31,7 @@ namespace AR
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		protected ANNOTATIONSBaT m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 		protected VARIATION_POINT m_VARIATION_POINT;
 
@@ -161,7 +161,7 @@ namespace AR
 		/// Unlike its neighbours, this property carries no element-info attribute. How it is found
 		/// when reading or writing is not set by this file.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSBbU SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -280,7 +280,7 @@ namespace AR
 		/// <summary>
 		/// This property has no element-info attribute either.
 		/// </summary>
-		public ANNOTATIONSBaT ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -676,7 +676,7 @@ namespace AR
 			dIAGNOSTIC_TROUBLE_CODE_PROPS.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				dIAGNOSTIC_TROUBLE_CODE_PROPS.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbU)m_SHORT_NAME_FRAGMENTS.Clone();
+				dIAGNOSTIC_TROUBLE_CODE_PROPS.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			dIAGNOSTIC_TROUBLE_CODE_PROPS.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -706,7 +706,7 @@ namespace AR
 			dIAGNOSTIC_TROUBLE_CODE_PROPS.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				dIAGNOSTIC_TROUBLE_CODE_PROPS.m_ANNOTATIONS = (ANNOTATIONSBaT)m_ANNOTATIONS.Clone();
+				dIAGNOSTIC_TROUBLE_CODE_PROPS.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			dIAGNOSTIC_TROUBLE_CODE_PROPS.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)

@@ -18,7 +18,7 @@ namespace AR {
         
         protected IDENTIFIER m_SHORT_NAME;
         
-        protected SHORT_NAME_FRAGMENTSEK m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -102,7 +102,7 @@ namespace AR {
             }
             result.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-                result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSEK)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             result.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) {
@@ -236,7 +236,7 @@ namespace AR {
             }
         }
         
-        public AR.SHORT_NAME_FRAGMENTSEK SHORT_NAME_FRAGMENTS {
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }

@@ -32,9 +32,9 @@ namespace AR {
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		protected ANNOTATIONSRE m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
-		protected AUDIENCESK m_AUDIENCES;
+		protected AUDIENCES m_AUDIENCES;
 
 		protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
 
@@ -138,12 +138,12 @@ namespace AR {
 
 			_clone.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null) {
-				_clone.m_ANNOTATIONS = (ANNOTATIONSRE) m_ANNOTATIONS.Clone();
+				_clone.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			}
 
 			_clone.m_AUDIENCES = null;
 			if (m_AUDIENCES != null) {
-				_clone.m_AUDIENCES = (AUDIENCESK) m_AUDIENCES.Clone();
+				_clone.m_AUDIENCES = (AUDIENCES) m_AUDIENCES.Clone();
 			}
 
 			_clone.m_DIAG_REQUIREMENT = null;
@@ -165,7 +165,7 @@ namespace AR {
 			 get { return "http://autosar.org/schema/r4.0" ; }
 		 }
 
-		[AttributeInfoPrimitiveAttribute ("S", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute ("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
 		public String S {
 			get {
@@ -188,7 +188,7 @@ namespace AR {
 		///  Possible restriction for XML serialisation:   ([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?
 		/// </summary>
 
-		[AttributeInfoPrimitiveAttribute ("T", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute ("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
 		public String T {
 			get {
@@ -213,7 +213,7 @@ namespace AR {
 		///  Text Type: s
 		/// </summary>
 
-		[AttributeInfoPrimitiveAttribute ("UUID", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute ("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
 		public String UUID {
 			get {
@@ -391,7 +391,7 @@ namespace AR {
 		///  						Multiplicity: 0..1
 		/// </summary>
 
-		public ANNOTATIONSRE ANNOTATIONS {
+		public ANNOTATIONS ANNOTATIONS {
 			get {
 				return m_ANNOTATIONS;
 			}
@@ -423,7 +423,7 @@ namespace AR {
 		///  						Multiplicity: 0..1
 		/// </summary>
 
-		public AUDIENCESK AUDIENCES {
+		public AUDIENCES AUDIENCES {
 			get {
 				return m_AUDIENCES;
 			}

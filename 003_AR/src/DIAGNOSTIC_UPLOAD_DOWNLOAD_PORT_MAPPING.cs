@@ -14,8 +14,8 @@ namespace AR
     /// </remarks>
     [XmlObjectInfo
     (
-        XmlObjectBase.XmlElementGroupType.None,
-        XmlObjectBase.XmlElementType.Primitive,
+        XmlObjectBase.XmlElementGroupType.Sequence,
+        XmlObjectBase.XmlElementType.Element,
         "DIAGNOSTIC-UPLOAD-DOWNLOAD-PORT-MAPPING",
         "http://autosar.org/schema/r4.0",
         true,
@@ -94,7 +94,7 @@ namespace AR
             // copy, as Init left them, so the copy has the same set of elements and changing a
             // child of the copy leaves the original untouched.
             if (m_SHORT_NAME_FRAGMENTS != null)
-                core.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSB_XB)m_SHORT_NAME_FRAGMENTS.Clone();
+                core.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             if (m_LONG_NAME != null)
                 core.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
             if (m_DESC != null)
@@ -131,7 +131,7 @@ namespace AR
             "S",
             "",
             true,
-            Conversions.ConversionType.String,
+            Conversions.ConversionType.type_string,
             (string)null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             "",
@@ -172,7 +172,7 @@ namespace AR
             "T",
             "",
             true,
-            Conversions.ConversionType.String,
+            Conversions.ConversionType.type_string,
             (string)null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -216,7 +216,7 @@ namespace AR
             "UUID",
             "",
             true,
-            Conversions.ConversionType.String,
+            Conversions.ConversionType.type_string,
             (string)null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             "",
@@ -263,7 +263,7 @@ namespace AR
         (
             "SHORT-NAME",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Primitive,
+            XmlObjectBase.XmlElementType.Element,
             typeof(AR.IDENTIFIER),
             false
         )]
@@ -292,7 +292,7 @@ namespace AR
         /// value is renamed to its fixed schema tag before it is stored, so the tag written out
         /// never depends on how the child was constructed.
         /// </summary>
-        public AR.SHORT_NAME_FRAGMENTSB_XB SHORT_NAME_FRAGMENTS
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -323,7 +323,7 @@ namespace AR
         (
             "LONG-NAME",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Primitive,
+            XmlObjectBase.XmlElementType.Element,
             typeof(AR.MULTILANGUAGE_LONG_NAME)
         )]
 
@@ -358,7 +358,7 @@ namespace AR
         (
             "DESC",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Primitive,
+            XmlObjectBase.XmlElementType.Element,
             typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
         )]
 
@@ -393,7 +393,7 @@ namespace AR
         (
             "CATEGORY",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Primitive,
+            XmlObjectBase.XmlElementType.Element,
             typeof(AR.CATEGORY_STRING)
         )]
 
@@ -428,7 +428,7 @@ namespace AR
         (
             "ADMIN-DATA",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Primitive,
+            XmlObjectBase.XmlElementType.Element,
             typeof(AR.ADMIN_DATA)
         )]
 
@@ -463,7 +463,7 @@ namespace AR
         (
             "INTRODUCTION",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Primitive,
+            XmlObjectBase.XmlElementType.Element,
             typeof(AR.DOCUMENTATION_BLOCK)
         )]
 
@@ -525,7 +525,7 @@ namespace AR
         (
             "VARIATION-POINT",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Primitive,
+            XmlObjectBase.XmlElementType.Element,
             typeof(AR.VARIATION_POINT)
         )]
 
@@ -607,7 +607,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected AR.IDENTIFIER m_SHORT_NAME;
-        protected AR.SHORT_NAME_FRAGMENTSB_XB m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected AR.CATEGORY_STRING m_CATEGORY;

@@ -6,7 +6,7 @@ namespace AR
     /// <summary>
     /// AUTOSAR CCDD type: DIAGNOSTIC-UPLOAD-INTERFACE<para />
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Class, "DIAGNOSTIC-UPLOAD-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-UPLOAD-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_UPLOAD_INTERFACE : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -26,13 +26,13 @@ namespace AR
         /// element is absent.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSWR m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSVR m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected BLUEPRINT_POLICYSCC m_BLUEPRINT_POLICYS;
         protected string_ m_SHORT_NAME_PATTERN;
@@ -114,7 +114,7 @@ namespace AR
             tempCpy.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-            	tempCpy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSWR)m_SHORT_NAME_FRAGMENTS.Clone();
+            	tempCpy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             tempCpy.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -144,7 +144,7 @@ namespace AR
             tempCpy.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-            	tempCpy.m_ANNOTATIONS = (ANNOTATIONSVR)m_ANNOTATIONS.Clone();
+            	tempCpy.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             tempCpy.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -185,7 +185,7 @@ namespace AR
         /// <summary>
         /// Type: xsd:string
         /// </summary>
-    	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -209,7 +209,7 @@ namespace AR
         /// <summary>
         /// Type: xsd:string
         /// </summary>
-    	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -236,7 +236,7 @@ namespace AR
         /// <summary>
         /// Type: xsd:string
         /// </summary>
-    	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -258,7 +258,7 @@ namespace AR
 	    /// <summary>
 	    /// Mandatory element. The setter throws on null, so it can be replaced but never cleared.
 	    /// </summary>
-	    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.IDENTIFIER), false)]
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -283,7 +283,7 @@ namespace AR
 	    /// Optional child; null removes it. Unlike its neighbours it carries no element info
 	    /// attribute.
 	    /// </summary>
-	    public SHORT_NAME_FRAGMENTSWR SHORT_NAME_FRAGMENTS
+	    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -305,7 +305,7 @@ namespace AR
             }
         }
 
-	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -324,7 +324,7 @@ namespace AR
             }
         }
 
-	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -343,7 +343,7 @@ namespace AR
             }
         }
 
-	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.CATEGORY_STRING))]
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -362,7 +362,7 @@ namespace AR
             }
         }
 
-	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.ADMIN_DATA))]
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -381,7 +381,7 @@ namespace AR
             }
         }
 
-	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.DOCUMENTATION_BLOCK))]
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -402,7 +402,7 @@ namespace AR
 	    /// <summary>
 	    /// Optional child with no element info attribute; null removes it.
 	    /// </summary>
-	    public ANNOTATIONSVR ANNOTATIONS
+	    public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -420,7 +420,7 @@ namespace AR
             }
         }
 
-	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.VARIATION_POINT))]
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -459,7 +459,7 @@ namespace AR
             }
         }
 
-	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.string_))]
+	    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.string_))]
         public string_ SHORT_NAME_PATTERN
         {
             get

@@ -20,7 +20,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSIJ m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected AUDIENCESE m_AUDIENCES;
 		protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
 		protected POSITIVE_INTEGER m_SECURITY_ACCESS_LEVEL;
@@ -95,7 +95,7 @@ namespace AR
 			obj.m_INTRODUCTION = null;
 			if (m_INTRODUCTION != null) { obj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone(); }
 			obj.m_ANNOTATIONS = null;
-			if (m_ANNOTATIONS != null) { obj.m_ANNOTATIONS = (ANNOTATIONSIJ)m_ANNOTATIONS.Clone(); }
+			if (m_ANNOTATIONS != null) { obj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone(); }
 			obj.m_AUDIENCES = null;
 			if (m_AUDIENCES != null) { obj.m_AUDIENCES = (AUDIENCESE)m_AUDIENCES.Clone(); }
 			obj.m_DIAG_REQUIREMENT = null;
@@ -267,7 +267,7 @@ namespace AR
 		   }
 		}
 
-		public ANNOTATIONSIJ ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 		   get { return m_ANNOTATIONS; }
 		   set 

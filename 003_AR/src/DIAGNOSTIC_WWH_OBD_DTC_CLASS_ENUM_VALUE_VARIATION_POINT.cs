@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// Simple wrapper class for the XML element "DIAGNOSTIC-WWH-OBD-DTC-CLASS-ENUM-VALUE-VARIATION-POINT" (Type "DIAGNOSTIC-WWH-OBD-DTC-CLASS-ENUM-VALUE-VARIATION-POINT")
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "DIAGNOSTIC-WWH-OBD-DTC-CLASS-ENUM-VALUE-VARIATION-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-WWH-OBD-DTC-CLASS-ENUM-VALUE-VARIATION-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_WWH_OBD_DTC_CLASS_ENUM_VALUE_VARIATION_POINT : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Members
@@ -112,7 +112,7 @@ namespace AR
         }
         #region Attribute Properties
         /// <summary>Get/Set S</summary> 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -129,7 +129,7 @@ namespace AR
             }
         }
         /// <summary>Get/Set T</summary> 
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -155,7 +155,7 @@ namespace AR
             set { m_BINDING_TIME = value; }
         }
         /// <summary>Get/Set BLUEPRINT_VALUE</summary> 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get { return m_BLUEPRINT_VALUE; }
@@ -201,7 +201,7 @@ namespace AR
             }
         }
         /// <summary>Get/Set BASE</summary> 
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",-1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",-1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get { return m_BASE; }
@@ -243,7 +243,7 @@ namespace AR
 
         #region Primitive Content
         /// <summary>Get/Set the primitive value</summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }

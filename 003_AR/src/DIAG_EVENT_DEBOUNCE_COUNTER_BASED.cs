@@ -3,7 +3,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Standalone, XmlObjectBase.XmlElementType.Default, 
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
   "DIAG-EVENT-DEBOUNCE-COUNTER-BASED", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DIAG_EVENT_DEBOUNCE_COUNTER_BASED: XmlCommonBase
   {
@@ -11,14 +11,14 @@ namespace AR
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSOS m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
     protected ANNOTATIONSND m_ANNOTATIONS;
-    protected AUTOSAR_00048Lib.INTEGER m_COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE;
+    protected global::AR.INTEGER m_COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE;
     protected INTEGER_VALUE_VARIATION_POINT m_COUNTER_DECREMENT_STEP_SIZE;
     protected INTEGER_VALUE_VARIATION_POINT m_COUNTER_FAILED_THRESHOLD;
     protected INTEGER_VALUE_VARIATION_POINT m_COUNTER_INCREMENT_STEP_SIZE;
@@ -101,7 +101,7 @@ namespace AR
       r.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       { 
-        r.m_SHORT_NAME_FRAGMENTS = (AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSOS) m_SHORT_NAME_FRAGMENTS.Clone();
+        r.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       }
       r.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -131,12 +131,12 @@ namespace AR
       r.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null)
       { 
-        r.m_ANNOTATIONS = (AUTOSAR_00048Lib.ANNOTATIONSND) m_ANNOTATIONS.Clone();
+        r.m_ANNOTATIONS = (global::AR.ANNOTATIONSND) m_ANNOTATIONS.Clone();
       }
       r.m_COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE = null;
       if (m_COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE != null)
       { 
-        r.m_COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE = (AUTOSAR_00048Lib.INTEGER) m_COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE.Clone();
+        r.m_COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE = (global::AR.INTEGER) m_COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE.Clone();
       }
       r.m_COUNTER_DECREMENT_STEP_SIZE = null;
       if (m_COUNTER_DECREMENT_STEP_SIZE != null)
@@ -195,7 +195,7 @@ namespace AR
     }
     
     #region  Attributes
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string S
     { 
       get
@@ -221,7 +221,7 @@ namespace AR
       }
     }
   
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     { 
       get
@@ -248,7 +248,7 @@ namespace AR
       }
     }
   
-    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string UUID
     { 
       get
@@ -272,7 +272,7 @@ namespace AR
     #endregion
     
     #region  Elements
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     { 
       get
@@ -299,9 +299,9 @@ namespace AR
     /// <summary>
     /// The extra arguments mark this as a wrapper element holding a list with no upper bound (-1).
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSOS),
+    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.SHORT_NAME_FRAGMENTS),
     true, true, null, -1)]
-    public SHORT_NAME_FRAGMENTSOS SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     { 
       get
       { 
@@ -320,13 +320,13 @@ namespace AR
           // storing it, so one object moved between slots serializes under the slot it sits in
           // last. A null clears the slot and the element is omitted.
           SetElementName(value, "SHORT-NAME-FRAGMENTS");
-          m_SHORT_NAME_FRAGMENTS = (AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSOS) value;
+          m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS) value;
         }
       }
     }
 
 
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     { 
       get
@@ -349,7 +349,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     { 
       get
@@ -372,7 +372,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     { 
       get
@@ -395,7 +395,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     { 
       get
@@ -418,7 +418,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     { 
       get
@@ -444,7 +444,7 @@ namespace AR
     /// <summary>
     /// Like SHORT-NAME-FRAGMENTS, this is a wrapper around an unbounded list of annotations.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(AUTOSAR_00048Lib.ANNOTATIONSND),
+    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ANNOTATIONSND),
     true, true, null, -1)]
     public ANNOTATIONSND ANNOTATIONS
     { 
@@ -462,7 +462,7 @@ namespace AR
         else
         { 
           SetElementName(value, "ANNOTATIONS");
-          m_ANNOTATIONS = (AUTOSAR_00048Lib.ANNOTATIONSND) value;
+          m_ANNOTATIONS = (global::AR.ANNOTATIONSND) value;
         }
       }
     }
@@ -472,8 +472,8 @@ namespace AR
     /// This is the one counter value typed as a plain INTEGER; the other numeric settings are
     /// variation-point types, so it cannot carry variant conditions.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("COUNTER-BASED-FDC-THRESHOLD-STORAGE-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(AUTOSAR_00048Lib.INTEGER))]
-    public AUTOSAR_00048Lib.INTEGER COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE
+    [ElementInfoSeqClsOptAttribute("COUNTER-BASED-FDC-THRESHOLD-STORAGE-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.INTEGER))]
+    public global::AR.INTEGER COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE
     { 
       get
       { 
@@ -489,13 +489,13 @@ namespace AR
         else
         { 
           SetElementName(value, "COUNTER-BASED-FDC-THRESHOLD-STORAGE-VALUE");
-          m_COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE = (AUTOSAR_00048Lib.INTEGER) value;
+          m_COUNTER_BASED_FDC_THRESHOLD_STORAGE_VALUE = (global::AR.INTEGER) value;
         }
       }
     }
 
 
-    [ElementInfoSeqClsOptAttribute("COUNTER-DECREMENT-STEP-SIZE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(INTEGER_VALUE_VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("COUNTER-DECREMENT-STEP-SIZE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER_VALUE_VARIATION_POINT))]
     public INTEGER_VALUE_VARIATION_POINT COUNTER_DECREMENT_STEP_SIZE
     { 
       get
@@ -518,7 +518,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOptAttribute("COUNTER-FAILED-THRESHOLD", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(INTEGER_VALUE_VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("COUNTER-FAILED-THRESHOLD", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER_VALUE_VARIATION_POINT))]
     public INTEGER_VALUE_VARIATION_POINT COUNTER_FAILED_THRESHOLD
     { 
       get
@@ -541,7 +541,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOptAttribute("COUNTER-INCREMENT-STEP-SIZE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(INTEGER_VALUE_VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("COUNTER-INCREMENT-STEP-SIZE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER_VALUE_VARIATION_POINT))]
     public INTEGER_VALUE_VARIATION_POINT COUNTER_INCREMENT_STEP_SIZE
     { 
       get
@@ -568,7 +568,7 @@ namespace AR
     /// The jump flags and their jump values are independent properties; nothing here requires a
     /// value to be set when its flag is set, or the reverse.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("COUNTER-JUMP-DOWN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(BOOLEAN_VALUE_VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("COUNTER-JUMP-DOWN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BOOLEAN_VALUE_VARIATION_POINT))]
     public BOOLEAN_VALUE_VARIATION_POINT COUNTER_JUMP_DOWN
     { 
       get
@@ -591,7 +591,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOptAttribute("COUNTER-JUMP-DOWN-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(INTEGER_VALUE_VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("COUNTER-JUMP-DOWN-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER_VALUE_VARIATION_POINT))]
     public INTEGER_VALUE_VARIATION_POINT COUNTER_JUMP_DOWN_VALUE
     { 
       get
@@ -614,7 +614,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOptAttribute("COUNTER-JUMP-UP", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(BOOLEAN_VALUE_VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("COUNTER-JUMP-UP", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BOOLEAN_VALUE_VARIATION_POINT))]
     public BOOLEAN_VALUE_VARIATION_POINT COUNTER_JUMP_UP
     { 
       get
@@ -637,7 +637,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOptAttribute("COUNTER-JUMP-UP-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(INTEGER_VALUE_VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("COUNTER-JUMP-UP-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER_VALUE_VARIATION_POINT))]
     public INTEGER_VALUE_VARIATION_POINT COUNTER_JUMP_UP_VALUE
     { 
       get
@@ -664,7 +664,7 @@ namespace AR
     /// The element order in this region follows the XML sequence declared for the schema type;
     /// moving a property can change the order in which elements are written.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("COUNTER-PASSED-THRESHOLD", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Default, typeof(INTEGER_VALUE_VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("COUNTER-PASSED-THRESHOLD", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER_VALUE_VARIATION_POINT))]
     public INTEGER_VALUE_VARIATION_POINT COUNTER_PASSED_THRESHOLD
     { 
       get

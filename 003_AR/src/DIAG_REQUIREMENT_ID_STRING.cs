@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// Simple wrapper class for the XML element "DIAG-REQUIREMENT-ID-STRING" (Type "DIAG-REQUIREMENT-ID-STRING")
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "DIAG-REQUIREMENT-ID-STRING", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAG-REQUIREMENT-ID-STRING", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAG_REQUIREMENT_ID_STRING : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Members
@@ -72,7 +72,7 @@ namespace AR
         }
         #region Attribute Properties
         /// <summary>Get/Set S</summary> 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -87,7 +87,7 @@ namespace AR
             }
         }
         /// <summary>Get/Set T</summary> 
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }

@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// Simple wrapper class for the XML element "DIRECT-PDU-REF" (Type "DIRECT-PDU-REF")
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "DIRECT-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIRECT-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class DIRECT_PDU_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         #region Members
@@ -92,7 +92,7 @@ namespace AR
         }
         #region Attribute Properties
         /// <summary>Get/Set S</summary> 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -107,7 +107,7 @@ namespace AR
             }
         }
         /// <summary>Get/Set T</summary> 
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -124,7 +124,7 @@ namespace AR
             }
         }
         /// <summary>Get/Set BASE</summary> 
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",-1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",-1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get { return m_BASE; }
@@ -141,7 +141,7 @@ namespace AR
             }
         }
         /// <summary>Get/Set BLUEPRINT_VALUE</summary> 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get { return m_BLUEPRINT_VALUE; }
@@ -156,7 +156,7 @@ namespace AR
             }
         }
         /// <summary>Get/Set INDEX</summary> 
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get { return m_INDEX; }
@@ -184,7 +184,7 @@ namespace AR
 
         #region Primitive Content
         /// <summary>Get/Set the primitive value</summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.SimpleString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }

@@ -7,7 +7,7 @@ namespace AR
     /// Wraps zero or more BSW-DISTINGUISHED-PARTITION children in a DISTINGUISHED-PARTITIONS
     /// element.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "DISTINGUISHED-PARTITIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DISTINGUISHED-PARTITIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DISTINGUISHED_PARTITIONS : XmlCommonBase
     {
         protected XmlObjectCollection<AR.BSW_DISTINGUISHED_PARTITION> m_BSW_DISTINGUISHED_PARTITION;

@@ -7,20 +7,20 @@ namespace AR
     /// One DLT argument. It has identifying attributes, a mandatory SHORT-NAME, and optional
     /// descriptive children plus a NETWORK-REPRESENTATION.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "DLT-ARGUMENT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DLT-ARGUMENT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DLT_ARGUMENT : XmlCommonBase
     {
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected AR.IDENTIFIER m_SHORT_NAME;
-        protected AR.SHORT_NAME_FRAGMENTSBH m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected AR.CATEGORY_STRING m_CATEGORY;
         protected AR.ADMIN_DATA m_ADMIN_DATA;
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected AR.ANNOTATIONSBE m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         protected AR.SW_DATA_DEF_PROPS m_NETWORK_REPRESENTATION;
 
         public DLT_ARGUMENT()
@@ -78,7 +78,7 @@ namespace AR
             res.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                res.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBH)m_SHORT_NAME_FRAGMENTS.Clone();
+                res.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             res.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -108,7 +108,7 @@ namespace AR
             res.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                res.m_ANNOTATIONS = (AR.ANNOTATIONSBE)m_ANNOTATIONS.Clone();
+                res.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             res.m_NETWORK_REPRESENTATION = null;
             if (m_NETWORK_REPRESENTATION != null)
@@ -131,7 +131,7 @@ namespace AR
         #region S Attribute
 
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -158,7 +158,7 @@ namespace AR
         /// <summary>
         /// T uses the same date or date-time pattern as the other types in this namespace.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -189,7 +189,7 @@ namespace AR
         /// UUID is kept as free text with whitespace preserved. Its format and uniqueness are not
         /// checked.
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -217,7 +217,7 @@ namespace AR
         /// This is the only mandatory child element. Its setter rejects null instead of treating
         /// null as absent, unlike the optional children.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME
         {
             get
@@ -247,8 +247,8 @@ namespace AR
         /// This is a choice holding up to 100 fragments of the listed collection type. Null means
         /// the element is omitted.
         /// </summary>
-        [ElementInfoChoClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", 0, 100, XmlObjectBase.XmlElementType.None, typeof(AR.GENERIC_FRAGMENT_WITH_VARIATION_POINTCollection), false)]
-        public AR.SHORT_NAME_FRAGMENTSBH SHORT_NAME_FRAGMENTS
+        [ElementInfoChoiceClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", 0, 100, XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS), false)]
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -274,7 +274,7 @@ namespace AR
         #region LONG_NAME
 
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -299,7 +299,7 @@ namespace AR
         #region DESC
 
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -324,7 +324,7 @@ namespace AR
         #region CATEGORY
 
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY
         {
             get
@@ -349,7 +349,7 @@ namespace AR
         #region ADMIN_DATA
 
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA
         {
             get
@@ -374,7 +374,7 @@ namespace AR
         #region INTRODUCTION
 
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -401,8 +401,8 @@ namespace AR
         /// <summary>
         /// This is a choice allowing up to 10 ANNOTATION entries. Null omits the element entirely.
         /// </summary>
-        [ElementInfoChoClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", 0, 10, XmlObjectBase.XmlElementType.None, typeof(AR.ANNOTATION), false)]
-        public AR.ANNOTATIONSBE ANNOTATIONS
+        [ElementInfoChoiceClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", 0, 10, XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATION), false)]
+        public AR.ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -430,7 +430,7 @@ namespace AR
         /// The setter pattern is the same as the other optional children: null removes the element,
         /// anything else is renamed and stored by reference.
         /// </summary>
-        [ElementInfoSeqClsOpt("NETWORK-REPRESENTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.SW_DATA_DEF_PROPS))]
+        [ElementInfoSeqClsOpt("NETWORK-REPRESENTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SW_DATA_DEF_PROPS))]
         public AR.SW_DATA_DEF_PROPS NETWORK_REPRESENTATION
         {
             get

@@ -6,7 +6,7 @@ namespace AR
     /// <summary>
     /// Wraps zero or more DLT-ARGUMENT entries in a DLT-ARGUMENTS element.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "DLT-ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DLT-ARGUMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DLT_ARGUMENTS : XmlCommonBase
     {
         protected XmlObjectCollection<AR.DLT_ARGUMENT> m_DLT_ARGUMENT;

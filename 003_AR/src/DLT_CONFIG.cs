@@ -7,7 +7,7 @@ namespace AR
     /// DLT settings for one ECU: an ID, log channels, and session-ID and timestamp support flags.
     /// All four are optional.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "DLT-CONFIG", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DLT-CONFIG", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DLT_CONFIG : XmlCommonBase
     {
         protected string m_S;
@@ -93,7 +93,7 @@ namespace AR
         #region S Attribute
 
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -117,7 +117,7 @@ namespace AR
         #region T Attribute
 
 
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -146,7 +146,7 @@ namespace AR
         /// <summary>
         /// This is a choice of 0 to 1 occurrences. Null means DLT-ECU-ID is left out of the output.
         /// </summary>
-        [ElementInfoChoClsOpt("DLT-ECU-ID", "http://autosar.org/schema/r4.0", 0, 1, XmlObjectBase.XmlElementType.None, typeof(AR.STRING), false)]
+        [ElementInfoChoiceClsOpt("DLT-ECU-ID", "http://autosar.org/schema/r4.0", 0, 1, XmlObjectBase.XmlElementType.Element, typeof(AR.string_), false)]
         public AR.string_ DLT_ECU_ID
         {
             get
@@ -173,7 +173,7 @@ namespace AR
         #region DLT_LOG_CHANNELS
 
 
-        [ElementInfoSeqClsOpt("DLT-LOG-CHANNELS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.DLT_LOG_CHANNELS))]
+        [ElementInfoSeqClsOpt("DLT-LOG-CHANNELS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DLT_LOG_CHANNELS))]
         public AR.DLT_LOG_CHANNELS DLT_LOG_CHANNELS
         {
             get
@@ -201,7 +201,7 @@ namespace AR
         /// This is an optional flag. Null (absent) is distinct from an explicit false, so it must
         /// not be defaulted.
         /// </summary>
-        [ElementInfoChoClsOpt("SESSION-ID-SUPPORT", "http://autosar.org/schema/r4.0", 0, 1, XmlObjectBase.XmlElementType.None, typeof(AR.BOOLEAN), false)]
+        [ElementInfoChoiceClsOpt("SESSION-ID-SUPPORT", "http://autosar.org/schema/r4.0", 0, 1, XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_), false)]
         public AR.boolean_ SESSION_ID_SUPPORT
         {
             get
@@ -229,7 +229,7 @@ namespace AR
         /// Same as SESSION-ID-SUPPORT: absent and false are different states, and both survive a
         /// round trip.
         /// </summary>
-        [ElementInfoChoClsOpt("TIMESTAMP-SUPPORT", "http://autosar.org/schema/r4.0", 0, 1, XmlObjectBase.XmlElementType.None, typeof(AR.BOOLEAN), false)]
+        [ElementInfoChoiceClsOpt("TIMESTAMP-SUPPORT", "http://autosar.org/schema/r4.0", 0, 1, XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_), false)]
         public AR.boolean_ TIMESTAMP_SUPPORT
         {
             get

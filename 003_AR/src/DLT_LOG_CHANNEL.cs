@@ -7,7 +7,7 @@ namespace AR
 	/// Binds the class to the DLT-LOG-CHANNEL element of the r4.0 namespace; child elements are
 	/// read and written as a sequence, so their order matters.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "DLT-LOG-CHANNEL", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DLT-LOG-CHANNEL", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DLT_LOG_CHANNEL : XmlCommonBase
 	{
 		/// <summary>
@@ -27,7 +27,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY = null;
 		protected ADMIN_DATA m_ADMIN_DATA = null;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-		protected ANNOTATIONS_W m_ANNOTATIONS = null;
+		protected ANNOTATIONS m_ANNOTATIONS = null;
 		protected string_ m_APPLICATION_DESCRIPTION = null;
 		protected string_ m_APPLICATION_ID = null;
 		protected string_ m_CONTEXT_DESCRIPTION = null;
@@ -131,7 +131,7 @@ namespace AR
 			target.m_ANNOTATIONS = null;
 			if(this.m_ANNOTATIONS != null)
 			{
-				target.m_ANNOTATIONS = (ANNOTATIONS_W)this.m_ANNOTATIONS.Clone();
+				target.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			target.m_APPLICATION_DESCRIPTION = null;
 			if(this.m_APPLICATION_DESCRIPTION != null)
@@ -188,7 +188,7 @@ namespace AR
 		/// StringCheckRestrictions with an empty pattern means the value is stored with whitespace
 		/// kept and no pattern check.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.StringCheckRestrictions, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -212,7 +212,7 @@ namespace AR
 		/// Accepts a date such as 2020-01-31, optionally followed by a time and a Z or +hh:mm
 		/// offset, for example 2020-01-31T08:15:00+02:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.StringCheckRestrictions, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -234,7 +234,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.StringCheckRestrictions, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -256,7 +256,7 @@ namespace AR
 		/// <summary>
 		/// Marked mandatory: unlike the optional children below, it cannot be cleared.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.IDENTIFIER), false )]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false )]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -301,7 +301,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTILANGUAGE_LONG_NAME) )]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME) )]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -320,7 +320,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -339,7 +339,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.CATEGORY_STRING) )]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING) )]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -358,7 +358,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.ADMIN_DATA) )]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA) )]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -377,7 +377,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.DOCUMENTATION_BLOCK) )]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK) )]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -400,7 +400,7 @@ namespace AR
 		/// From here on the children carry no element-info attribute; each setter still renames the
 		/// value to its own tag.
 		/// </summary>
-		public AR.ANNOTATIONS_W ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -414,7 +414,7 @@ namespace AR
 					return;
 				}
 				SetElementName(value, "ANNOTATIONS");
-				this.m_ANNOTATIONS = (AR.ANNOTATIONS_W)value;
+				this.m_ANNOTATIONS = (AR.ANNOTATIONS)value;
 			}
 		}
 

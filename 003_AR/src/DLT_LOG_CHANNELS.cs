@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Container element that holds any number of DLT-LOG-CHANNEL entries.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "DLT-LOG-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DLT-LOG-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DLT_LOG_CHANNELS : XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.DLT_LOG_CHANNEL> m_DLT_LOG_CHANNEL;
@@ -54,7 +54,7 @@ namespace AR
 		/// The property has no setter; callers add to and remove from the collection, which is
 		/// never replaced.
 		/// </summary>
-		[ElementInfoSeqClsOcc("DLT-LOG-CHANNEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.DLT_LOG_CHANNEL), 0, -1 )]
+		[ElementInfoSeqClsCol("DLT-LOG-CHANNEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DLT_LOG_CHANNEL), 0, -1 )]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.DLT_LOG_CHANNEL> DLT_LOG_CHANNEL
 		{
 			get

@@ -11,13 +11,13 @@ namespace AR {
         protected string m_T;
         protected string m_UUID;
         protected AR.IDENTIFIER m_SHORT_NAME;
-        protected AR.SHORT_NAME_FRAGMENTSME m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected AR.CATEGORY_STRING m_CATEGORY;
         protected AR.ADMIN_DATA m_ADMIN_DATA;
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected AR.ANNOTATIONSMS m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         protected AR.DLT_ARGUMENTS m_DLT_ARGUMENTS;
         protected AR.POSITIVE_INTEGER m_MESSAGE_ID;
         protected AR.POSITIVE_INTEGER m_MESSAGE_LINE_NUMBER;
@@ -87,7 +87,7 @@ namespace AR {
             }
             result.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-                result.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSME)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                result.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             result.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) {
@@ -111,7 +111,7 @@ namespace AR {
             }
             result.m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null)) {
-                result.m_ANNOTATIONS = ((AR.ANNOTATIONSMS)(this.m_ANNOTATIONS.Clone()));
+                result.m_ANNOTATIONS = ((AR.ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
             }
             result.m_DLT_ARGUMENTS = null;
             if ((this.m_DLT_ARGUMENTS != null)) {
@@ -224,7 +224,7 @@ namespace AR {
         /// This property carries no element-info attribute, unlike LONG-NAME and the other parts
         /// that have one.
         /// </summary>
-        public AR.SHORT_NAME_FRAGMENTSME SHORT_NAME_FRAGMENTS {
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }
@@ -315,7 +315,7 @@ namespace AR {
             }
         }
 
-        public AR.ANNOTATIONSMS ANNOTATIONS {
+        public AR.ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
             }

@@ -4,13 +4,13 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.elementgroup_sequence, XmlObjectBase.XmlElementType.element_class, "DLT-MESSAGES", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DLT-MESSAGES", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DLT_MESSAGES : XmlCommonBase    {
     protected XmlObjectCollection<DLT_MESSAGE> m_DLT_MESSAGE;
     /// <summary>
     /// The list accepts zero or more messages, with no upper bound.
     /// </summary>
-    [ElementInfoRepOrdObjMdMdWAttribute("DLT-MESSAGE", "http://autosar.org/schema/r4.0", isNillable: false, xmlElementType : XmlObjectBase.XmlElementType.element_class, typeof(DLT_MESSAGE), null, "", 0, -1, -1, -1, null)]
+    [ElementInfoSeqClsCol("DLT-MESSAGE", "http://autosar.org/schema/r4.0", false, XmlObjectBase.XmlElementType.Element, typeof(DLT_MESSAGE), null, "", 0, -1, -1, -1, null)]
     public XmlObjectCollection<DLT_MESSAGE> DLT_MESSAGE {
       get {
         return this.m_DLT_MESSAGE;

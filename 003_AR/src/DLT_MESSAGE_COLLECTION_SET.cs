@@ -15,7 +15,7 @@ namespace AR {
         /// The fragment type differs from the one used in DLT_MESSAGE, so the two cannot be
         /// assigned to each other without conversion.
         /// </summary>
-        protected AR.SHORT_NAME_FRAGMENTSB_LD m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected AR.CATEGORY_STRING m_CATEGORY;
@@ -72,7 +72,7 @@ namespace AR {
             }
             result.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-                result.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSB_LD)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                result.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             result.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) {
@@ -183,7 +183,7 @@ namespace AR {
             }
         }
 
-        public AR.SHORT_NAME_FRAGMENTSB_LD SHORT_NAME_FRAGMENTS {
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }

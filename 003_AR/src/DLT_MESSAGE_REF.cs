@@ -5,10 +5,10 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
   // a reference to a DLT message
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.elementgroup_sequence, XmlObjectBase.XmlElementType.element_class, "DLT-MESSAGE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DLT-MESSAGE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class DLT_MESSAGE_REF : XmlCommonBase, IREF    {
     protected string m_S;
-    [AttributeInfoPrimitiveAttribute("S","", true,Conversions.ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S","", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get {
         return this.m_S;
@@ -20,7 +20,7 @@ namespace AR
       }
     }
     protected string m_T;
-    [AttributeInfoPrimitiveAttribute("T","", true,Conversions.ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T","", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get {
         return this.m_T;
@@ -35,7 +35,7 @@ namespace AR
       }
     }
     protected string m_BASE;
-    [AttributeInfoPrimitiveAttribute("BASE","", true,Conversions.ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("BASE","", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_ {
       get {
         return this.m_BASE;
@@ -50,7 +50,7 @@ namespace AR
       }
     }
     protected string m_BLUEPRINT_VALUE;
-    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","", true,Conversions.ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE {
       get {
         return this.m_BLUEPRINT_VALUE;
@@ -66,7 +66,7 @@ namespace AR
     /// The index may be written as decimal "12" or "+12", hexadecimal "0x1F", binary "0b101" or
     /// octal "017"; a lone "0" is also accepted.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("INDEX","", true,Conversions.ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("INDEX","", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX {
       get {
         return this.m_INDEX;
@@ -99,7 +99,7 @@ namespace AR
     /// letter followed by up to 127 letters, digits or underscores, joined by slashes, for example
     /// "/Pkg/Msg_1".
     /// </summary>
-    [PrimitiveValueInfoAttribute(Conversions.ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get

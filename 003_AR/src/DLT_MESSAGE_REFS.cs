@@ -4,13 +4,13 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.elementgroup_sequence, XmlObjectBase.XmlElementType.element_class, "DLT-MESSAGE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DLT-MESSAGE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DLT_MESSAGE_REFS : XmlCommonBase    {
     protected XmlObjectCollection<DLT_MESSAGE_REF> m_DLT_MESSAGE_REF;
     /// <summary>
     /// The list accepts zero or more references, with no upper bound.
     /// </summary>
-    [ElementInfoRepOrdObjMdMdWAttribute("DLT-MESSAGE-REF", "http://autosar.org/schema/r4.0", isNillable: false, xmlElementType : XmlObjectBase.XmlElementType.element_class, typeof(DLT_MESSAGE_REF), null, "", 0, -1, -1, -1, null)]
+    [ElementInfoSeqClsCol("DLT-MESSAGE-REF", "http://autosar.org/schema/r4.0", false, XmlObjectBase.XmlElementType.Element, typeof(DLT_MESSAGE_REF), null, "", 0, -1, -1, -1, null)]
     public XmlObjectCollection<DLT_MESSAGE_REF> DLT_MESSAGE_REF {
       get {
         return this.m_DLT_MESSAGE_REF;

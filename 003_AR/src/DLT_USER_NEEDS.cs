@@ -6,10 +6,10 @@ namespace AR
 {
   // the element that represents a requirement regarding diagnostic log and trace related
   // information.
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.elementgroup_sequence, XmlObjectBase.XmlElementType.element_class, "DLT-USER-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DLT-USER-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DLT_USER_NEEDS : XmlCommonBase    {
     protected string m_S;
-    [AttributeInfoPrimitiveAttribute("S","", true,Conversions.ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S","", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get {
         return this.m_S;
@@ -21,7 +21,7 @@ namespace AR
       }
     }
     protected string m_T;
-    [AttributeInfoPrimitiveAttribute("T","", true,Conversions.ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T","", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get {
         return this.m_T;
@@ -36,7 +36,7 @@ namespace AR
       }
     }
     protected string m_UUID;
-    [AttributeInfoPrimitiveAttribute("UUID","", true,Conversions.ConversionType.ConversionType_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID","", true,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID {
       get {
         return this.m_UUID;
@@ -48,7 +48,7 @@ namespace AR
       }
     }
     protected IDENTIFIER m_SHORT_NAME;
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", xmlElementType : XmlObjectBase.XmlElementType.element_class, typeof(IDENTIFIER),false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER),false)]
     public IDENTIFIER SHORT_NAME {
       get {
         return this.m_SHORT_NAME;
@@ -77,7 +77,7 @@ namespace AR
       }
     }
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", xmlElementType : XmlObjectBase.XmlElementType.element_class, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
       get {
         return this.m_LONG_NAME;
@@ -89,7 +89,7 @@ namespace AR
       }
     }
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", xmlElementType : XmlObjectBase.XmlElementType.element_class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
       get {
         return this.m_DESC;
@@ -101,7 +101,7 @@ namespace AR
       }
     }
     protected CATEGORY_STRING m_CATEGORY;
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", xmlElementType : XmlObjectBase.XmlElementType.element_class, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
       get {
         return this.m_CATEGORY;
@@ -113,7 +113,7 @@ namespace AR
       }
     }
     protected ADMIN_DATA m_ADMIN_DATA;
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", xmlElementType : XmlObjectBase.XmlElementType.element_class, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       get {
         return this.m_ADMIN_DATA;
@@ -125,7 +125,7 @@ namespace AR
       }
     }
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", xmlElementType : XmlObjectBase.XmlElementType.element_class, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
       get {
         return this.m_INTRODUCTION;
@@ -136,8 +136,8 @@ namespace AR
         this.m_INTRODUCTION=value;
       }
     }
-    protected ANNOTATIONSBcU m_ANNOTATIONS;
-    public ANNOTATIONSBcU ANNOTATIONS {
+    protected ANNOTATIONS m_ANNOTATIONS;
+    public ANNOTATIONS ANNOTATIONS {
       get {
         return this.m_ANNOTATIONS;
       }
@@ -198,7 +198,7 @@ namespace AR
       temp1.m_INTRODUCTION = null;
       if (this.m_INTRODUCTION != null) {temp1.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();}
       temp1.m_ANNOTATIONS = null;
-      if (this.m_ANNOTATIONS != null) {temp1.m_ANNOTATIONS = (ANNOTATIONSBcU)this.m_ANNOTATIONS.Clone();}
+      if (this.m_ANNOTATIONS != null) {temp1.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();}
       return temp1;
     }
 

@@ -5,14 +5,14 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
   // The address of a DNS server(s) to be used for resolving of dns names.
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.elementgroup_sequence, XmlObjectBase.XmlElementType.element_class, "DNS-SERVER-ADDRESSES", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DNS-SERVER-ADDRESSES", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DNS_SERVER_ADDRESSES : XmlCommonBase    {
     protected XmlObjectCollection<IP4_ADDRESS_STRING> m_DNS_SERVER_ADDRESS;
     /// <summary>
     /// Addresses are stored as primitive IPv4 string elements; the list accepts zero or more of
     /// them, with no upper bound.
     /// </summary>
-    [ElementInfoRepOrdPrimMdMdWAttribute("DNS-SERVER-ADDRESS", "http://autosar.org/schema/r4.0", isNillable: false, xmlElementType : XmlObjectBase.XmlElementType.element_primitive, typeof(IP4_ADDRESS_STRING), null, "", 0, -1, -1, -1, null)]
+    [ElementInfoSeqClsCol("DNS-SERVER-ADDRESS", "http://autosar.org/schema/r4.0", false, XmlObjectBase.XmlElementType.Element, typeof(IP4_ADDRESS_STRING), null, "", 0, -1, -1, -1, null)]
     public XmlObjectCollection<IP4_ADDRESS_STRING> DNS_SERVER_ADDRESS {
       get {
         return this.m_DNS_SERVER_ADDRESS;

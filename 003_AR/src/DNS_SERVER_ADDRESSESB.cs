@@ -5,14 +5,14 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
   // The address of a DNS server(s) to be used for resolving of dns names (ipv6)
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.elementgroup_sequence, XmlObjectBase.XmlElementType.element_class, "DNS-SERVER-ADDRESSES", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DNS-SERVER-ADDRESSES", "http://autosar.org/schema/r4.0", true, false, false)]
   public class DNS_SERVER_ADDRESSESB : XmlCommonBase    {
     protected XmlObjectCollection<IP6_ADDRESS_STRING> m_DNS_SERVER_ADDRESS;
     /// <summary>
     /// This list holds IPv6 address strings, although it uses the same element names as the IPv4
     /// variants.
     /// </summary>
-    [ElementInfoRepOrdPrimMdMdWAttribute("DNS-SERVER-ADDRESS", "http://autosar.org/schema/r4.0", isNillable: false, xmlElementType : XmlObjectBase.XmlElementType.element_primitive, typeof(IP6_ADDRESS_STRING), null, "", 0, -1, -1, -1, null)]
+    [ElementInfoSeqClsCol("DNS-SERVER-ADDRESS", "http://autosar.org/schema/r4.0", false, XmlObjectBase.XmlElementType.Element, typeof(IP6_ADDRESS_STRING), null, "", 0, -1, -1, -1, null)]
     public XmlObjectCollection<IP6_ADDRESS_STRING> DNS_SERVER_ADDRESS {
       get {
         return this.m_DNS_SERVER_ADDRESS;

@@ -3,7 +3,7 @@ namespace AR
 	//= ELEMENT-GROUP (choice) ==========================================
 	
 	
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.eChoice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eElementGroup, "DOCUMENTATION-BLOCK_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "DOCUMENTATION-BLOCK_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
     public class DOCUMENTATION_BLOCK_Group_Choice_Choice : AUTOSAR_00048Lib.XmlCommonBase 
     {
         #region Public - Constructors 

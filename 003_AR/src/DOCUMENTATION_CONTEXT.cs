@@ -3,7 +3,7 @@ namespace AR
 	//= ELEMENT (class) =================================================
 	
 	
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.eNone, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eElement, "DOCUMENTATION-CONTEXT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DOCUMENTATION-CONTEXT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DOCUMENTATION_CONTEXT : AUTOSAR_00048Lib.XmlCommonBase 
     {
         #region Public - Constructors 
@@ -35,7 +35,7 @@ namespace AR
         // Elements
 		
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSB_G m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected ANY_INSTANCE_REF m_FEATURE_IREF;
         protected IDENTIFIABLE_REFA m_IDENTIFIABLE_REF;
@@ -79,7 +79,7 @@ namespace AR
             }
             X.m_SHORT_NAME_FRAGMENTS= null ;
             if( m_SHORT_NAME_FRAGMENTS != null) {
-                X.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_G) m_SHORT_NAME_FRAGMENTS.Clone();
+                X.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
             X.m_LONG_NAME= null ;
             if( m_LONG_NAME != null) {
@@ -105,7 +105,7 @@ namespace AR
         override protected string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
 		
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.eXsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]   
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]   
         public string S
         {
             get
@@ -128,7 +128,7 @@ namespace AR
 
 		
 		
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.eXsdString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]   
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]   
         public string T
         {
             get
@@ -152,7 +152,7 @@ namespace AR
         }
 
 		
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eElement, typeof(IDENTIFIER),false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER),false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -169,7 +169,7 @@ namespace AR
             }
         }
 
-        public SHORT_NAME_FRAGMENTSB_G SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -189,7 +189,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eElement, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get

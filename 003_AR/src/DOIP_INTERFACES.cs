@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -57,7 +57,7 @@ namespace AR
 		/// There is no setter. Callers add or remove items through the collection, which Init
 		/// always creates, so it is never null.
 		/// </summary>
-		[ElementInfoSeqClsMdeMnyAttribute("DO-IP-INTERFACE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, -1, 0, typeof(DO_IP_INTERFACE), "m_DO_IP_INTERFACE")]
+		[ElementInfoSeqClsCol("DO-IP-INTERFACE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, -1, 0, typeof(DO_IP_INTERFACE), "m_DO_IP_INTERFACE")]
 		public AUTOSAR_00048Lib.XmlObjectCollection<DO_IP_INTERFACE> DO_IP_INTERFACE
 		{
 			get { return this.m_DO_IP_INTERFACE; }

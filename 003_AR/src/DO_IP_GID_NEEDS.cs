@@ -7,7 +7,7 @@ namespace AR
 	/// Binding for one DO-IP-GID-NEEDS element: three optional string attributes, a mandatory
 	/// SHORT-NAME child and optional children, with deep copy through Clone.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Global, "DO-IP-GID-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DO-IP-GID-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DO_IP_GID_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Attributes
@@ -70,7 +70,7 @@ namespace AR
 		#endregion
 
 		#region Child Elements
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Global, typeof (IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME 
 		{
 			get { return m_SHORT_NAME; }
@@ -103,7 +103,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Global, typeof (MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME 
 		{
 			get { return m_LONG_NAME; }
@@ -121,7 +121,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Global, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 		{
 			get { return m_DESC; }
@@ -137,7 +137,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Global, typeof (CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY 
 		{
 			get { return m_CATEGORY; }
@@ -153,7 +153,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Global, typeof (ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA 
 		{
 			get { return m_ADMIN_DATA; }
@@ -169,7 +169,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Global, typeof (DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION 
 		{
 			get { return m_INTRODUCTION; }

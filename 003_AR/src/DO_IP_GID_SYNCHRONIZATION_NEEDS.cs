@@ -7,7 +7,7 @@ namespace AR
 	/// Binding for one DO-IP-GID-SYNCHRONIZATION-NEEDS element. It has the same layout as
 	/// DO-IP-GID-NEEDS but different types for the name fragments and annotations.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Global, "DO-IP-GID-SYNCHRONIZATION-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DO-IP-GID-SYNCHRONIZATION-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DO_IP_GID_SYNCHRONIZATION_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Attributes
@@ -72,7 +72,7 @@ namespace AR
 		#endregion
 
 		#region Child Elements
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Global, typeof (IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME 
 		{
 			get { return m_SHORT_NAME; }
@@ -105,7 +105,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Global, typeof (MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME 
 		{
 			get { return m_LONG_NAME; }
@@ -123,7 +123,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Global, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 		{
 			get { return m_DESC; }
@@ -139,7 +139,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Global, typeof (CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY 
 		{
 			get { return m_CATEGORY; }
@@ -155,7 +155,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Global, typeof (ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA 
 		{
 			get { return m_ADMIN_DATA; }
@@ -171,7 +171,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Global, typeof (DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION 
 		{
 			get { return m_INTRODUCTION; }

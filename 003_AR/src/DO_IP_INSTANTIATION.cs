@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {
 	#region Class AR.DO_IP_INSTANTIATION
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ELEMENT, XmlObjectBase.XmlElementType.STARTEND,
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
 		"DO-IP-INSTANTIATION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class DO_IP_INSTANTIATION : AUTOSAR_00048Lib.XmlCommonBase
 	{
@@ -124,7 +124,7 @@ namespace AR
 			newDO_IP_INSTANTIATION.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				newDO_IP_INSTANTIATION.m_ANNOTATIONS = (AR.ANNOTATIONSBcX)m_ANNOTATIONS.Clone();
+				newDO_IP_INSTANTIATION.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			newDO_IP_INSTANTIATION.m_EID = null;
 			if (m_EID != null)
@@ -183,8 +183,8 @@ namespace AR
 		/// </summary>
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XS_String, null, 
-			WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -207,8 +207,8 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XS_String, null, 
-			WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -235,8 +235,8 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XS_String, null, 
-			WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -260,7 +260,7 @@ namespace AR
 		/// <summary>
 		/// '&lt;SHORT-NAME&gt;' Child Element
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STARTEND, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -311,7 +311,7 @@ namespace AR
 		/// <summary>
 		/// '&lt;LONG-NAME&gt;' Child Element
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STARTEND, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -333,7 +333,7 @@ namespace AR
 		/// <summary>
 		/// '&lt;DESC&gt;' Child Element
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STARTEND, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -355,7 +355,7 @@ namespace AR
 		/// <summary>
 		/// '&lt;CATEGORY&gt;' Child Element
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STARTEND, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -377,7 +377,7 @@ namespace AR
 		/// <summary>
 		/// '&lt;ADMIN-DATA&gt;' Child Element
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STARTEND, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -399,7 +399,7 @@ namespace AR
 		/// <summary>
 		/// '&lt;INTRODUCTION&gt;' Child Element
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.STARTEND, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -421,7 +421,7 @@ namespace AR
 		/// <summary>
 		/// '&lt;ANNOTATIONS&gt;' Child Element
 		/// </summary>
-		public AR.ANNOTATIONSBcX ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -655,7 +655,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected AR.ANNOTATIONSBcX m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 		protected POSITIVE_UNLIMITED_INTEGER m_EID;
 		protected AR.boolean_ m_ENTITY_STATUS_MAX_BYTE_FIELD_USE;
 		protected POSITIVE_UNLIMITED_INTEGER m_GID;

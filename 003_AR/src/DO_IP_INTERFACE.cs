@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -18,13 +18,13 @@ namespace AR
 		protected string m_UUID;
 
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSQZ m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSPG m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected TIME_VALUE m_ALIVE_CHECK_RESPONSE_TIMEOUT;
 		protected DOIP_CHANNEL_COLLECTION_REF m_DOIP_CHANNEL_COLLECTION_REF;
 		protected DOIP_CONNECTION_REFS m_DOIP_CONNECTION_REFS;
@@ -117,7 +117,7 @@ namespace AR
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQZ)((SHORT_NAME_FRAGMENTSQZ)this.m_SHORT_NAME_FRAGMENTS).Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 
 			newObject.m_LONG_NAME = null;
@@ -153,7 +153,7 @@ namespace AR
 			newObject.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				newObject.m_ANNOTATIONS = (ANNOTATIONSPG)((ANNOTATIONSPG)this.m_ANNOTATIONS).Clone();
+				newObject.m_ANNOTATIONS = (ANNOTATIONS)((ANNOTATIONS)this.m_ANNOTATIONS).Clone();
 			}
 
 			newObject.m_ALIVE_CHECK_RESPONSE_TIMEOUT = null;
@@ -328,7 +328,7 @@ namespace AR
 		/// value is renamed to the fixed tag before it is stored. Assigning one object to two
 		/// properties renames it twice, so the last tag assigned wins.
 		/// </summary>
-		public  SHORT_NAME_FRAGMENTSQZ SHORT_NAME_FRAGMENTS
+		public  SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
 
             get { return m_SHORT_NAME_FRAGMENTS;}
@@ -435,7 +435,7 @@ namespace AR
 			}
 		}
 
-		public  ANNOTATIONSPG ANNOTATIONS
+		public  ANNOTATIONS ANNOTATIONS
         {
 
             get { return m_ANNOTATIONS;}

@@ -6,7 +6,7 @@ namespace AR
 	/// Maps the DO-IP-POWER-MODE-STATUS-NEEDS element as an ordered sequence of child elements plus
 	/// the S, T and UUID attributes, all in the r4.0 namespace.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Class,@"DO-IP-POWER-MODE-STATUS-NEEDS",@"http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,@"DO-IP-POWER-MODE-STATUS-NEEDS",@"http://autosar.org/schema/r4.0",true,false,false)]
 	public class DO_IP_POWER_MODE_STATUS_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		
@@ -152,9 +152,9 @@ namespace AR
 		 "S",
 			"",
 			true,
-			LiquidTechnologies.Runtime.Conversions.ConversionType.xs_ncname,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
 			-1,
 			-1,
@@ -193,9 +193,9 @@ namespace AR
 		 "T",
 			"",
 			true,
-			LiquidTechnologies.Runtime.Conversions.ConversionType.xs_ncname,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 			-1,
 			-1,
@@ -238,9 +238,9 @@ namespace AR
 		 "UUID",
 			"",
 			true,
-			LiquidTechnologies.Runtime.Conversions.ConversionType.xs_ncname,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
 			-1,
 			-1,
@@ -276,7 +276,7 @@ namespace AR
 		[ElementInfoSeqClsMndAttribute(
 			"SHORT-NAME",
 			@"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Class,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(IDENTIFIER),
 			false)]
 		public IDENTIFIER SHORT_NAME
@@ -326,7 +326,7 @@ namespace AR
 		[ElementInfoSeqClsOptAttribute(
 			"LONG-NAME",
 			@"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Class,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
@@ -347,7 +347,7 @@ namespace AR
 		[ElementInfoSeqClsOptAttribute(
 			"DESC",
 			@"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Class,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
@@ -368,7 +368,7 @@ namespace AR
 		[ElementInfoSeqClsOptAttribute(
 			"CATEGORY",
 			@"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Class,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
@@ -389,7 +389,7 @@ namespace AR
 		[ElementInfoSeqClsOptAttribute(
 			"ADMIN-DATA",
 			@"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Class,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
@@ -410,7 +410,7 @@ namespace AR
 		[ElementInfoSeqClsOptAttribute(
 			"INTRODUCTION",
 			@"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Class,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{

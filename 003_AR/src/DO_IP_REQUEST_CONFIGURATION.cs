@@ -6,7 +6,7 @@ namespace AR
 	/// Maps DO-IP-REQUEST-CONFIGURATION: an address range with a request type, plus the S and T
 	/// attributes, in the r4.0 namespace.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Class,@"DO-IP-REQUEST-CONFIGURATION",@"http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,@"DO-IP-REQUEST-CONFIGURATION",@"http://autosar.org/schema/r4.0",true,false,false)]
 	public class DO_IP_REQUEST_CONFIGURATION : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		
@@ -99,9 +99,9 @@ namespace AR
 		 "S",
 			"",
 			true,
-			LiquidTechnologies.Runtime.Conversions.ConversionType.xs_ncname,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
 			-1,
 			-1,
@@ -138,9 +138,9 @@ namespace AR
 		 "T",
 			"",
 			true,
-			LiquidTechnologies.Runtime.Conversions.ConversionType.xs_ncname,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 			-1,
 			-1,

@@ -6,7 +6,7 @@ namespace AR
 	/// Maps DO-IP-ROUTING-ACTIVATION-AUTHENTICATION-NEEDS: the common identifiable children plus
 	/// request and response data lengths and a routing activation type.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Class,@"DO-IP-ROUTING-ACTIVATION-AUTHENTICATION-NEEDS",@"http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,@"DO-IP-ROUTING-ACTIVATION-AUTHENTICATION-NEEDS",@"http://autosar.org/schema/r4.0",true,false,false)]
 	public class DO_IP_ROUTING_ACTIVATION_AUTHENTICATION_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		
@@ -19,7 +19,7 @@ namespace AR
 			
 			protected IDENTIFIER m_SHORT_NAME;
 			
-			protected SHORT_NAME_FRAGMENTSMI m_SHORT_NAME_FRAGMENTS;
+			protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 			
 			protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 			
@@ -31,7 +31,7 @@ namespace AR
 			
 			protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 			
-			protected ANNOTATIONSMW m_ANNOTATIONS;
+			protected ANNOTATIONS m_ANNOTATIONS;
 			
 			protected POSITIVE_INTEGER m_DATA_LENGTH_REQUEST;
 			
@@ -103,7 +103,7 @@ namespace AR
 			target.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSMI) this.m_SHORT_NAME_FRAGMENTS.Clone();
+				target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			target.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
@@ -133,7 +133,7 @@ namespace AR
 			target.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				target.m_ANNOTATIONS = (ANNOTATIONSMW) this.m_ANNOTATIONS.Clone();
+				target.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
 			}
 			target.m_DATA_LENGTH_REQUEST = null;
 			if (this.m_DATA_LENGTH_REQUEST != null)
@@ -169,9 +169,9 @@ namespace AR
 		 "S",
 			"",
 			true,
-			LiquidTechnologies.Runtime.Conversions.ConversionType.xs_ncname,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
 			-1,
 			-1,
@@ -208,9 +208,9 @@ namespace AR
 		 "T",
 			"",
 			true,
-			LiquidTechnologies.Runtime.Conversions.ConversionType.xs_ncname,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 			-1,
 			-1,
@@ -252,9 +252,9 @@ namespace AR
 		 "UUID",
 			"",
 			true,
-			LiquidTechnologies.Runtime.Conversions.ConversionType.xs_ncname,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
 			-1,
 			-1,
@@ -290,7 +290,7 @@ namespace AR
 		[ElementInfoSeqClsMndAttribute(
 			"SHORT-NAME",
 			@"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Class,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(IDENTIFIER),
 			false)]
 		public IDENTIFIER SHORT_NAME
@@ -315,7 +315,7 @@ namespace AR
 		}
 
 
-		public SHORT_NAME_FRAGMENTSMI SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			set
 			{
@@ -334,7 +334,7 @@ namespace AR
 		[ElementInfoSeqClsOptAttribute(
 			"LONG-NAME",
 			@"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Class,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
@@ -355,7 +355,7 @@ namespace AR
 		[ElementInfoSeqClsOptAttribute(
 			"DESC",
 			@"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Class,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
@@ -376,7 +376,7 @@ namespace AR
 		[ElementInfoSeqClsOptAttribute(
 			"CATEGORY",
 			@"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Class,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
@@ -397,7 +397,7 @@ namespace AR
 		[ElementInfoSeqClsOptAttribute(
 			"ADMIN-DATA",
 			@"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Class,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
@@ -418,7 +418,7 @@ namespace AR
 		[ElementInfoSeqClsOptAttribute(
 			"INTRODUCTION",
 			@"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Class,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
@@ -436,7 +436,7 @@ namespace AR
 		}
 
 
-		public ANNOTATIONSMW ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			set
 			{

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Xml.Schema;
 using AUTOSAR_00048Lib;
 
@@ -12,7 +12,7 @@ namespace AR
 /// Maps the DO-IP-TARGET-ADDRESS-REF element whose DEST attribute uses the DO-IP logic address
 /// subtype enumeration.
 /// </summary>
-[XmlObjectInfo(XmlElementGroupType.NoGroup, XmlElementType.Any, "DO-IP-TARGET-ADDRESS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "DO-IP-TARGET-ADDRESS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class DO_IP_TARGET_ADDRESS_REF : XmlCommonBase, IREF
 {
 	#region Member Fields...
@@ -120,7 +120,7 @@ public class DO_IP_TARGET_ADDRESS_REF : XmlCommonBase, IREF
 
 	#region XML Serialization
 
-	[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
+	[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
 	public System.String S
 	{
 		get
@@ -146,7 +146,7 @@ public class DO_IP_TARGET_ADDRESS_REF : XmlCommonBase, IREF
 	/// T takes a date with an optional time and zone, for example "2010-05-01" or
 	/// "2010-05-01T12:30:00+02:00".
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+	[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 	public System.String T
 	{
 		get
@@ -176,7 +176,7 @@ public class DO_IP_TARGET_ADDRESS_REF : XmlCommonBase, IREF
 	/// <summary>
 	/// BASE must start with a letter and is capped at 128 characters.
 	/// </summary>
-	[AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
+	[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
 	public System.String base_
 	{
 		get
@@ -200,7 +200,7 @@ public class DO_IP_TARGET_ADDRESS_REF : XmlCommonBase, IREF
 		}
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
 	public System.String BLUEPRINT_VALUE
 	{
 		get
@@ -226,7 +226,7 @@ public class DO_IP_TARGET_ADDRESS_REF : XmlCommonBase, IREF
 	/// INDEX accepts decimal, hex, binary or octal text, for example "0", "+12", "0x1F", "0b101" or
 	/// "017".
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+	[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
 	public System.String INDEX
 	{
 		get
@@ -268,7 +268,7 @@ public class DO_IP_TARGET_ADDRESS_REF : XmlCommonBase, IREF
 	/// The reference path is one or more letter-led segments, each from 1 to 128 characters,
 	/// optionally with a leading slash, for example "/Pkg/Target".
 	/// </summary>
-	[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1)]
+	[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1)]
 	public System.String PrimitiveValue
 	{
 		get

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Xml.Schema;
 using AUTOSAR_00048Lib;
 
@@ -12,7 +12,7 @@ namespace AR
 /// This has the same element name as DO_IP_TARGET_ADDRESS_REF, but DEST is typed with the generic
 /// logic address subtype enumeration. The two classes are chosen by context, not by tag.
 /// </summary>
-[XmlObjectInfo(XmlElementGroupType.NoGroup, XmlElementType.Any, "DO-IP-TARGET-ADDRESS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "DO-IP-TARGET-ADDRESS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class DO_IP_TARGET_ADDRESS_REFA : XmlCommonBase, IREF
 {
 	#region Member Fields...
@@ -120,7 +120,7 @@ public class DO_IP_TARGET_ADDRESS_REFA : XmlCommonBase, IREF
 
 	#region XML Serialization
 
-	[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
+	[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
 	public System.String S
 	{
 		get
@@ -142,7 +142,7 @@ public class DO_IP_TARGET_ADDRESS_REFA : XmlCommonBase, IREF
 		}
 	}
 
-	[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+	[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 	public System.String T
 	{
 		get
@@ -171,7 +171,7 @@ public class DO_IP_TARGET_ADDRESS_REFA : XmlCommonBase, IREF
 	/// <summary>
 	/// BASE is letter-led and at most 128 characters long, for example "ArPackage_1".
 	/// </summary>
-	[AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
+	[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
 	public System.String base_
 	{
 		get
@@ -195,7 +195,7 @@ public class DO_IP_TARGET_ADDRESS_REFA : XmlCommonBase, IREF
 		}
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
 	public System.String BLUEPRINT_VALUE
 	{
 		get
@@ -221,7 +221,7 @@ public class DO_IP_TARGET_ADDRESS_REFA : XmlCommonBase, IREF
 	/// INDEX takes one integer literal in decimal, hex, binary or octal form, for example "42",
 	/// "0xFF", "0b11" or "07".
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+	[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
 	public System.String INDEX
 	{
 		get
@@ -263,7 +263,7 @@ public class DO_IP_TARGET_ADDRESS_REFA : XmlCommonBase, IREF
 	/// Path segments are letter-led and 1 to 128 characters each. A leading slash marks an absolute
 	/// path, for example "/A/B".
 	/// </summary>
-	[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1)]
+	[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1)]
 	public System.String PrimitiveValue
 	{
 		get

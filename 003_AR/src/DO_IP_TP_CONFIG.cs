@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Xml.Schema;
 using AUTOSAR_00048Lib;
 
@@ -12,7 +12,7 @@ namespace AR
 /// Maps the DO-IP-TP-CONFIG element: identity and documentation children, a cluster reference,
 /// logical addresses and transport connections.
 /// </summary>
-[XmlObjectInfo(XmlElementGroupType.NoGroup, XmlElementType.Any, "DO-IP-TP-CONFIG", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "DO-IP-TP-CONFIG", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DO_IP_TP_CONFIG : XmlCommonBase
 {
 	#region Member Fields...
@@ -25,7 +25,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 
 	protected IDENTIFIER m_SHORT_NAME;
 
-	protected SHORT_NAME_FRAGMENTSBaV m_SHORT_NAME_FRAGMENTS;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -37,7 +37,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-	protected ANNOTATIONSB_UD m_ANNOTATIONS;
+	protected ANNOTATIONS m_ANNOTATIONS;
 
 	protected VARIATION_POINT m_VARIATION_POINT;
 
@@ -133,7 +133,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 		clone.m_SHORT_NAME_FRAGMENTS = null;
 		if (m_SHORT_NAME_FRAGMENTS != null)
 		{
-			clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaV)m_SHORT_NAME_FRAGMENTS.Clone();
+			clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 
 		clone.m_LONG_NAME = null;
@@ -169,7 +169,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 		clone.m_ANNOTATIONS = null;
 		if (m_ANNOTATIONS != null)
 		{
-			clone.m_ANNOTATIONS = (ANNOTATIONSB_UD)m_ANNOTATIONS.Clone();
+			clone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 		}
 
 		clone.m_VARIATION_POINT = null;
@@ -214,7 +214,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 
 	#region XML Serialization
 
-	[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
+	[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
 	public System.String S
 	{
 		get
@@ -236,7 +236,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 		}
 	}
 
-	[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+	[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 	public System.String T
 	{
 		get
@@ -262,7 +262,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 		}
 	}
 
-	[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
+	[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
 	public System.String UUID
 	{
 		get
@@ -288,7 +288,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 	/// Mandatory child, which is why the setter rejects null instead of clearing the field like the
 	/// optional children do.
 	/// </summary>
-	[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Any, typeof(IDENTIFIER), false)]
+	[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 	public IDENTIFIER SHORT_NAME
 	{
 		get 
@@ -315,7 +315,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 	/// These child properties carry no element-info attribute, unlike LONG-NAME or DESC. Their tag
 	/// comes only from the SetElementName call in the setter.
 	/// </summary>
-	public SHORT_NAME_FRAGMENTSBaV SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get 
 		{ 
@@ -338,7 +338,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 		}
 	}
 
-	[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Any, typeof(MULTILANGUAGE_LONG_NAME))]
+	[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get 
@@ -360,7 +360,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 		}
 	}
 
-	[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Any, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get 
@@ -382,7 +382,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 		}
 	}
 
-	[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Any, typeof(CATEGORY_STRING))]
+	[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 		get 
@@ -404,7 +404,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 		}
 	}
 
-	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Any, typeof(ADMIN_DATA))]
+	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		get 
@@ -426,7 +426,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 		}
 	}
 
-	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Any, typeof(DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get 
@@ -448,7 +448,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 		}
 	}
 
-	public ANNOTATIONSB_UD ANNOTATIONS
+	public ANNOTATIONS ANNOTATIONS
 	{
 		get 
 		{ 
@@ -469,7 +469,7 @@ public class DO_IP_TP_CONFIG : XmlCommonBase
 		}
 	}
 
-	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Any, typeof(VARIATION_POINT))]
+	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 		get 

@@ -5,7 +5,7 @@ namespace AR{
     /// Maps one DYNAMIC-PART element: attributes S and T plus optional segment positions,
     /// alternatives and a variation point.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQ, XmlObjectBase.XmlElementType.NONE, "DYNAMIC-PART", AUTOSAR_00048Lib.Const.URI, true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DYNAMIC-PART", AUTOSAR_00048Lib.Const.URI, true, false, false)]
     public  class DYNAMIC_PART : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Private variables
@@ -74,7 +74,7 @@ namespace AR{
 
 		#endregion
 		#region N_S
-		[AttributeInfoPrimitive("S", "", true, false, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, false, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S { get { return m_S; } 
 			set 
 			{ 
@@ -92,7 +92,7 @@ namespace AR{
 		/// <summary>
 		/// T must be a date with an optional time and zone, e.g. 2020-01-31T08:00:00+01:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, false, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, false, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T { get { return m_T; } 
 			set 
 			{ 
@@ -143,7 +143,7 @@ namespace AR{
 		/// <summary>
 		/// Only VARIATION-POINT is marked optional here; the child is left out when null.
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", AUTOSAR_00048Lib.Const.URI, XmlObjectBase.XmlElementType.NONE, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", AUTOSAR_00048Lib.Const.URI, XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT { get { return m_VARIATION_POINT; }
 			set
 			{

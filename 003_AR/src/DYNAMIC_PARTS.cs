@@ -4,7 +4,7 @@ namespace AR{
     /// <summary>
     /// Holds a list of DYNAMIC-PART children, zero or more.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQ, XmlObjectBase.XmlElementType.NONE, "DYNAMIC-PARTS", AUTOSAR_00048Lib.Const.URI, true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DYNAMIC-PARTS", AUTOSAR_00048Lib.Const.URI, true, false, false)]
     public  class DYNAMIC_PARTS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Private variables

@@ -5,7 +5,7 @@ namespace AR{
     /// Maps one DYNAMIC-PART-ALTERNATIVE: an I-PDU reference, an initial-part flag and a selector
     /// field code.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQ, XmlObjectBase.XmlElementType.NONE, "DYNAMIC-PART-ALTERNATIVE", AUTOSAR_00048Lib.Const.URI, true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DYNAMIC-PART-ALTERNATIVE", AUTOSAR_00048Lib.Const.URI, true, false, false)]
     public  class DYNAMIC_PART_ALTERNATIVE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Private variables
@@ -73,7 +73,7 @@ namespace AR{
 
 		#endregion
 		#region N_S
-		[AttributeInfoPrimitive("S", "", true, false, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, false, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S { get { return m_S; } 
 			set 
 			{ 
@@ -91,7 +91,7 @@ namespace AR{
 		/// <summary>
 		/// T accepts a date alone or date plus time and zone, e.g. 2021-06-01T12:30:00Z.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, false, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, false, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T { get { return m_T; } 
 			set 
 			{ 

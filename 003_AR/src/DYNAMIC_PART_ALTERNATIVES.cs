@@ -4,7 +4,7 @@ namespace AR{
     /// <summary>
     /// Holds a list of DYNAMIC-PART-ALTERNATIVE children, zero or more.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQ, XmlObjectBase.XmlElementType.NONE, "DYNAMIC-PART-ALTERNATIVES", AUTOSAR_00048Lib.Const.URI, true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DYNAMIC-PART-ALTERNATIVES", AUTOSAR_00048Lib.Const.URI, true, false, false)]
     public  class DYNAMIC_PART_ALTERNATIVES : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Private variables

@@ -8,8 +8,8 @@ namespace AR
     /// attributes add the target's kind (DEST), a base package, an index and time information.
     /// DATA_ELEMENT_REFQ has the same layout but points at a variable data prototype.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EmbeddedClass,
-                   XmlObjectBase.XmlElementType.Normal,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+                   XmlObjectBase.XmlElementType.Element,
                    "DATA-ELEMENT-REF",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -94,7 +94,7 @@ namespace AR
         [AttributeInfoPrimitive("S",
                                 "",
                                 true,
-                                Conversions.ConversionType.String,
+                                Conversions.ConversionType.type_string,
                                 null,
                                 WhitespaceUtils.WhitespaceRule.Preserve,
                                 "",
@@ -133,7 +133,7 @@ namespace AR
         [AttributeInfoPrimitive("T",
                                 "",
                                 true,
-                                Conversions.ConversionType.String,
+                                Conversions.ConversionType.type_string,
                                 null,
                                 WhitespaceUtils.WhitespaceRule.Preserve,
                                 "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -181,7 +181,7 @@ namespace AR
         [AttributeInfoPrimitive("BASE",
                                 "",
                                 true,
-                                Conversions.ConversionType.String,
+                                Conversions.ConversionType.type_string,
                                 null,
                                 WhitespaceUtils.WhitespaceRule.Preserve,
                                 "[a-zA-Z][a-zA-Z0-9_]*",
@@ -221,7 +221,7 @@ namespace AR
         [AttributeInfoPrimitive("BLUEPRINT-VALUE",
                                 "",
                                 true,
-                                Conversions.ConversionType.String,
+                                Conversions.ConversionType.type_string,
                                 null,
                                 WhitespaceUtils.WhitespaceRule.Preserve,
                                 "",
@@ -265,7 +265,7 @@ namespace AR
         [AttributeInfoPrimitive("INDEX",
                                 "",
                                 true,
-                                Conversions.ConversionType.String,
+                                Conversions.ConversionType.type_string,
                                 null,
                                 WhitespaceUtils.WhitespaceRule.Preserve,
                                 "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
@@ -329,7 +329,7 @@ namespace AR
         /// characters long. A leading "/" is optional. "/Pkg/Sub/Elem" and "Elem" both pass, while
         /// "Pkg//Elem", a trailing "/" and a segment starting with a digit fail.
         /// </summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.String,
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string,
                             null,
                             WhitespaceUtils.WhitespaceRule.Preserve,
                             "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
@@ -378,8 +378,8 @@ namespace AR
     /// Same shape as DATA_ELEMENT_REFP, but DEST ranges over the variable data prototype kinds.
     /// DATA_ELEMENT_REFS holds items of this type.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EmbeddedClass,
-                   XmlObjectBase.XmlElementType.Normal,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+                   XmlObjectBase.XmlElementType.Element,
                    "DATA-ELEMENT-REF",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -454,7 +454,7 @@ namespace AR
         [AttributeInfoPrimitive("S",
                                 "",
                                 true,
-                                Conversions.ConversionType.String,
+                                Conversions.ConversionType.type_string,
                                 null,
                                 WhitespaceUtils.WhitespaceRule.Preserve,
                                 "",
@@ -491,7 +491,7 @@ namespace AR
         [AttributeInfoPrimitive("T",
                                 "",
                                 true,
-                                Conversions.ConversionType.String,
+                                Conversions.ConversionType.type_string,
                                 null,
                                 WhitespaceUtils.WhitespaceRule.Preserve,
                                 "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -531,7 +531,7 @@ namespace AR
         [AttributeInfoPrimitive("BASE",
                                 "",
                                 true,
-                                Conversions.ConversionType.String,
+                                Conversions.ConversionType.type_string,
                                 null,
                                 WhitespaceUtils.WhitespaceRule.Preserve,
                                 "[a-zA-Z][a-zA-Z0-9_]*",
@@ -571,7 +571,7 @@ namespace AR
         [AttributeInfoPrimitive("BLUEPRINT-VALUE",
                                 "",
                                 true,
-                                Conversions.ConversionType.String,
+                                Conversions.ConversionType.type_string,
                                 null,
                                 WhitespaceUtils.WhitespaceRule.Preserve,
                                 "",
@@ -608,7 +608,7 @@ namespace AR
         [AttributeInfoPrimitive("INDEX",
                                 "",
                                 true,
-                                Conversions.ConversionType.String,
+                                Conversions.ConversionType.type_string,
                                 null,
                                 WhitespaceUtils.WhitespaceRule.Preserve,
                                 "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
@@ -664,7 +664,7 @@ namespace AR
             }
         }
 
-        [PrimitiveValueInfo(Conversions.ConversionType.String,
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string,
                             null,
                             WhitespaceUtils.WhitespaceRule.Preserve,
                             "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
@@ -712,8 +712,8 @@ namespace AR
     /// List of variable data prototype references. The collection allows zero to unbounded items
     /// (0, -1), so an empty list is valid.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EmbeddedClass,
-                   XmlObjectBase.XmlElementType.Normal,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+                   XmlObjectBase.XmlElementType.Element,
                    "DATA-ELEMENT-REFS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -800,8 +800,8 @@ namespace AR
     /// "DATA-ELEMENTS" and differ only in the child element type they accept, so the context in
     /// which the element appears decides which class is used.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EmbeddedClass,
-                   XmlObjectBase.XmlElementType.Normal,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+                   XmlObjectBase.XmlElementType.Element,
                    "DATA-ELEMENTS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -884,8 +884,8 @@ namespace AR
     /// <summary>
     /// "DATA-ELEMENTS" variant whose children are DIAGNOSTIC-DATA-ELEMENT items.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EmbeddedClass,
-                   XmlObjectBase.XmlElementType.Normal,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+                   XmlObjectBase.XmlElementType.Element,
                    "DATA-ELEMENTS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -967,8 +967,8 @@ namespace AR
     /// DATA_ELEMENTSE have the identical layout and are separate types used in different parent
     /// contexts.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EmbeddedClass,
-                   XmlObjectBase.XmlElementType.Normal,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+                   XmlObjectBase.XmlElementType.Element,
                    "DATA-ELEMENTS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -1049,8 +1049,8 @@ namespace AR
     /// Same child type and limits as DATA_ELEMENTSB, but it is a distinct type, so instances of the
     /// two classes are not interchangeable.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EmbeddedClass,
-                   XmlObjectBase.XmlElementType.Normal,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+                   XmlObjectBase.XmlElementType.Element,
                    "DATA-ELEMENTS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -1127,8 +1127,8 @@ namespace AR
     /// <summary>
     /// "DATA-ELEMENTS" variant whose children are VARIABLE-DATA-PROTOTYPE items, zero or more.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EmbeddedClass,
-                   XmlObjectBase.XmlElementType.Normal,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+                   XmlObjectBase.XmlElementType.Element,
                    "DATA-ELEMENTS",
                    "http://autosar.org/schema/r4.0",
                    true,
@@ -1208,8 +1208,8 @@ namespace AR
     /// <summary>
     /// Same child type and limits as DATA_ELEMENTSB and DATA_ELEMENTSC, kept as a separate type.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.EmbeddedClass,
-                   XmlObjectBase.XmlElementType.Normal,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
+                   XmlObjectBase.XmlElementType.Element,
                    "DATA-ELEMENTS",
                    "http://autosar.org/schema/r4.0",
                    true,

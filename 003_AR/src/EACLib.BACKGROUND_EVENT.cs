@@ -1,8 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlSchemaCollection;
+using static LiquidTechnologies.Runtime.Conversions;
 #region SuppressWarnings
 #pragma warning disable 1591, 1573, 0108, 108, 219, 162
 #endregion
@@ -12,7 +11,7 @@ namespace AR
     /// Maps this class to the BACKGROUND-EVENT element in the AUTOSAR r4.0 namespace, so reading
     /// and writing use that name unless a constructor supplies another.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None, "BACKGROUND-EVENT", "http://autosar.org/schema/r4.0",  true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BACKGROUND-EVENT", "http://autosar.org/schema/r4.0",  true, false, false)]
     public class BACKGROUND_EVENT : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Element information table(s)
@@ -85,7 +84,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSJD m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected ACTIVATION_REASON_REPRESENTATION_REFG m_ACTIVATION_REASON_REPRESENTATION_REF;
         protected DISABLED_MODE_IREFSD m_DISABLED_MODE_IREFS;
         protected START_ON_EVENT_REFD m_START_ON_EVENT_REF;
@@ -188,7 +187,7 @@ namespace AR
             obj.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                obj.m_ANNOTATIONS = (ANNOTATIONSJD)m_ANNOTATIONS.Clone();
+                obj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             obj.m_ACTIVATION_REASON_REPRESENTATION_REF = null;
             if (m_ACTIVATION_REASON_REPRESENTATION_REF != null)
@@ -225,7 +224,7 @@ namespace AR
         /// <summary>
         /// Represents the XML attribute 'S'.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "",  true,  ConversionType.String,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "",  true,  ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -246,7 +245,7 @@ namespace AR
         /// <summary>
         /// Represents the XML attribute 'T'.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "",  true,  ConversionType.String,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "",  true,  ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -269,7 +268,7 @@ namespace AR
         /// <summary>
         /// Represents the XML attribute 'UUID'.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("UUID", "",  true,  ConversionType.String,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "",  true,  ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get { return m_UUID; }
@@ -288,7 +287,7 @@ namespace AR
         /// <summary>
         /// Represents the XML element 'SHORT-NAME'
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -331,7 +330,7 @@ namespace AR
         /// <summary>
         /// Represents the XML element 'LONG-NAME'
         /// </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -350,7 +349,7 @@ namespace AR
         /// <summary>
         /// Represents the XML element 'DESC'
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -369,7 +368,7 @@ namespace AR
         /// <summary>
         /// Represents the XML element 'CATEGORY'
         /// </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -388,7 +387,7 @@ namespace AR
         /// <summary>
         /// Represents the XML element 'ADMIN-DATA'
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -407,7 +406,7 @@ namespace AR
         /// <summary>
         /// Represents the XML element 'INTRODUCTION'
         /// </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -426,7 +425,7 @@ namespace AR
         /// <summary>
         /// Represents the XML element 'ANNOTATIONS'
         /// </summary>
-        public ANNOTATIONSJD ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set
@@ -498,7 +497,7 @@ namespace AR
         /// <summary>
         /// Represents the XML element 'VARIATION-POINT'
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get { return m_VARIATION_POINT; }

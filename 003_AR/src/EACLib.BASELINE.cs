@@ -1,8 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlSchemaCollection;
+using static LiquidTechnologies.Runtime.Conversions;
 #region SuppressWarnings
 #pragma warning disable 1591, 1573, 0108, 108, 219, 162
 #endregion
@@ -12,7 +11,7 @@ namespace AR
     /// Maps this class to the BASELINE element, a container of only optional lists apart from its S
     /// and T attributes.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None, "BASELINE", "http://autosar.org/schema/r4.0",  true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BASELINE", "http://autosar.org/schema/r4.0",  true, false, false)]
     public class BASELINE : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Element information table(s)
@@ -118,7 +117,7 @@ namespace AR
         /// <summary>
         /// Represents the XML attribute 'S'.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "",  true,  ConversionType.String,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "",  true,  ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -137,7 +136,7 @@ namespace AR
         /// <summary>
         /// Represents the XML attribute 'T'.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "",  true,  ConversionType.String,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "",  true,  ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }

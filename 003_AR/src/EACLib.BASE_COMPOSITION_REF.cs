@@ -1,8 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlSchemaCollection;
+using static LiquidTechnologies.Runtime.Conversions;
 #region SuppressWarnings
 #pragma warning disable 1591, 1573, 0108, 108, 219, 162
 #endregion
@@ -12,7 +11,7 @@ namespace AR
     /// Maps this class to the BASE-COMPOSITION-REF element; unlike the containers, it carries a
     /// text value as well as attributes.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None, "BASE-COMPOSITION-REF", "http://autosar.org/schema/r4.0",  true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BASE-COMPOSITION-REF", "http://autosar.org/schema/r4.0",  true, true, false)]
     public class BASE_COMPOSITION_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         #region Element information table(s)
@@ -113,7 +112,7 @@ namespace AR
         /// <summary>
         /// Represents the XML attribute 'S'.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "",  true,  ConversionType.String,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "",  true,  ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -132,7 +131,7 @@ namespace AR
         /// <summary>
         /// Represents the XML attribute 'T'.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "",  true,  ConversionType.String,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "",  true,  ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -152,7 +151,7 @@ namespace AR
         /// <summary>
         /// Represents the XML attribute 'BASE'.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("BASE", "",  true,  ConversionType.String,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1,  128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BASE", "",  true,  ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1,  128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get { return m_BASE; }
@@ -174,7 +173,7 @@ namespace AR
         /// <summary>
         /// Represents the XML attribute 'BLUEPRINT-VALUE'.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "",  true,  ConversionType.String,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "",  true,  ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get { return m_BLUEPRINT_VALUE; }
@@ -193,7 +192,7 @@ namespace AR
         /// <summary>
         /// Represents the XML attribute 'INDEX'.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("INDEX", "",  true,  ConversionType.String,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("INDEX", "",  true,  ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get { return m_INDEX; }
@@ -227,7 +226,7 @@ namespace AR
         /// <summary>
         /// Represents the XML restriction of base type 'string' for a IREF.
         /// </summary>
-        [PrimitiveValueInfoAttribute(ConversionType.String,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,  -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,  -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

@@ -78,7 +78,7 @@ namespace AR
             theClone.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
             {
-                theClone.m_ANNOTATIONS = (ANNOTATIONSIQ)(this.m_ANNOTATIONS.Clone());
+                theClone.m_ANNOTATIONS = (ANNOTATIONS)(this.m_ANNOTATIONS.Clone());
             }
             theClone.m_IS_AUTO_VALUE = null;
             if (this.m_IS_AUTO_VALUE != null)
@@ -111,7 +111,7 @@ namespace AR
         /// Plain string attribute with no pattern, so any text is accepted once the whitespace step
         /// below has run.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -135,7 +135,7 @@ namespace AR
         /// Accepts a date in year-month-day form, optionally followed by a time with either Z or a
         /// signed hours:minutes offset.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -205,11 +205,11 @@ namespace AR
             }
         }
 
-        protected ANNOTATIONSIQ m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         /// <summary>
         /// @description: Annotaions for a parameter.  @tags: atp:Status=draft atp:recommendedPackage=AnnotationSets 
         /// </summary>
-        public ANNOTATIONSIQ ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS;  }
             set 

@@ -6,14 +6,14 @@ namespace AR
 {
 	//PURPOSE:
 	// Defines a single Boolean parameter configuration point.
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ECUC-BOOLEAN-PARAM-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-BOOLEAN-PARAM-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ECUC_BOOLEAN_PARAM_DEF : XmlCommonBase
 	{
 		protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSB_HC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -21,7 +21,7 @@ namespace AR
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 		protected ANNOTATIONSB_IB m_ANNOTATIONS;
 		protected RELATED_TRACE_ITEM_REFP m_RELATED_TRACE_ITEM_REF;
-		protected ECUC_VALIDATION_CONDSP m_ECUC_VALIDATION_CONDS;
+		protected ECUC_VALIDATION_CONDS m_ECUC_VALIDATION_CONDS;
 		protected ECUC_CONDITION_SPECIFICATION m_ECUC_COND;
 		protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_LOWER_MULTIPLICITY;
 		protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_UPPER_MULTIPLICITY;
@@ -131,7 +131,7 @@ namespace AR
 			inst__.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				inst__.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_HC)m_SHORT_NAME_FRAGMENTS.Clone();
+				inst__.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			inst__.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -171,7 +171,7 @@ namespace AR
 			inst__.m_ECUC_VALIDATION_CONDS = null;
 			if (m_ECUC_VALIDATION_CONDS != null)
 			{
-				inst__.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDSP)m_ECUC_VALIDATION_CONDS.Clone();
+				inst__.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDS)m_ECUC_VALIDATION_CONDS.Clone();
 			}
 			inst__.m_ECUC_COND = null;
 			if (m_ECUC_COND != null)
@@ -277,8 +277,8 @@ namespace AR
 
 		[ AttributeInfoPrimitive( 
 			"S", @"", 
-			true, Conversions.ConversionType.String, 
-			null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+			true, Conversions.ConversionType.type_string, 
+			null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			@"", 
 			-1, -1, @"", 
 			@"", @"", @"", 
@@ -306,8 +306,8 @@ namespace AR
 
 		[ AttributeInfoPrimitive( 
 			"T", @"", 
-			true, Conversions.ConversionType.String, 
-			null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+			true, Conversions.ConversionType.type_string, 
+			null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
 			-1, -1, @"", 
 			@"", @"", @"", 
@@ -338,8 +338,8 @@ namespace AR
 
 		[ AttributeInfoPrimitive( 
 			"UUID", @"", 
-			true, Conversions.ConversionType.String, 
-			null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, 
+			true, Conversions.ConversionType.type_string, 
+			null, WhitespaceUtils.WhitespaceRule.Preserve, 
 			@"", 
 			-1, -1, @"", 
 			@"", @"", @"", 
@@ -365,7 +365,7 @@ namespace AR
 			}
 		}
 
-		[ ElementInfoSeqClsMnd( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false) ]
+		[ ElementInfoSeqClsMnd( "SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false) ]
 		public IDENTIFIER SHORT_NAME
 		{ 
 			get
@@ -395,7 +395,7 @@ namespace AR
 		/// before it. Its position in the XML sequence therefore comes from outside the shown
 		/// attributes.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSB_HC SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{ 
 			get
 			{
@@ -419,7 +419,7 @@ namespace AR
 			}
 		}
 
-		[ ElementInfoSeqClsOpt( "LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME)) ]
+		[ ElementInfoSeqClsOpt( "LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME)) ]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{ 
 			get
@@ -439,7 +439,7 @@ namespace AR
 			}
 		}
 
-		[ ElementInfoSeqClsOpt( "DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)) ]
+		[ ElementInfoSeqClsOpt( "DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)) ]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{ 
 			get
@@ -459,7 +459,7 @@ namespace AR
 			}
 		}
 
-		[ ElementInfoSeqClsOpt( "CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING)) ]
+		[ ElementInfoSeqClsOpt( "CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING)) ]
 		public CATEGORY_STRING CATEGORY
 		{ 
 			get
@@ -479,7 +479,7 @@ namespace AR
 			}
 		}
 
-		[ ElementInfoSeqClsOpt( "ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA)) ]
+		[ ElementInfoSeqClsOpt( "ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA)) ]
 		public ADMIN_DATA ADMIN_DATA
 		{ 
 			get
@@ -499,7 +499,7 @@ namespace AR
 			}
 		}
 
-		[ ElementInfoSeqClsOpt( "INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK)) ]
+		[ ElementInfoSeqClsOpt( "INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK)) ]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{ 
 			get
@@ -557,7 +557,7 @@ namespace AR
 			}
 		}
 
-		public ECUC_VALIDATION_CONDSP ECUC_VALIDATION_CONDS
+		public ECUC_VALIDATION_CONDS ECUC_VALIDATION_CONDS
 		{ 
 			get
 			{

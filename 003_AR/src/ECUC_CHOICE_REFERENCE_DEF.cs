@@ -15,7 +15,7 @@ namespace AR
         protected string m_T=null;
         protected string m_UUID=null;
         protected IDENTIFIER m_SHORT_NAME=new IDENTIFIER("SHORT-NAME");
-        protected SHORT_NAME_FRAGMENTSYS m_SHORT_NAME_FRAGMENTS=null;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS=null;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME=null;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC=null;
         protected CATEGORY_STRING m_CATEGORY=null;
@@ -23,7 +23,7 @@ namespace AR
         protected DOCUMENTATION_BLOCK m_INTRODUCTION=null;
         protected ANNOTATIONSXR m_ANNOTATIONS=null;
         protected RELATED_TRACE_ITEM_REFL m_RELATED_TRACE_ITEM_REF=null;
-        protected ECUC_VALIDATION_CONDSL m_ECUC_VALIDATION_CONDS=null;
+        protected ECUC_VALIDATION_CONDS m_ECUC_VALIDATION_CONDS=null;
         protected ECUC_CONDITION_SPECIFICATION m_ECUC_COND=null;
         protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_LOWER_MULTIPLICITY=null;
         protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_UPPER_MULTIPLICITY=null;
@@ -124,7 +124,7 @@ namespace AR
                 obj.m_SHORT_NAME_FRAGMENTS = null;
                 if (m_SHORT_NAME_FRAGMENTS != null) 
                 {
-                  obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYS) this.m_SHORT_NAME_FRAGMENTS.Clone();
+                  obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
                 }
                 obj.m_LONG_NAME = null;
                 if (m_LONG_NAME != null) 
@@ -164,7 +164,7 @@ namespace AR
                 obj.m_ECUC_VALIDATION_CONDS = null;
                 if (m_ECUC_VALIDATION_CONDS != null) 
                 {
-                  obj.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDSL) this.m_ECUC_VALIDATION_CONDS.Clone();
+                  obj.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDS) this.m_ECUC_VALIDATION_CONDS.Clone();
                 }
                 obj.m_ECUC_COND = null;
                 if (m_ECUC_COND != null) 
@@ -260,7 +260,7 @@ namespace AR
             /// <summary>ECUC_CHOICE_REFERENCE_DEF</summary>
             /// <remarks>allowed object: <see cref="LiquidTechnologies.Runtime.Conversions.ConversionType.String" />
             /// </remarks>
-            [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
             public string S
             {
               get
@@ -287,7 +287,7 @@ namespace AR
             /// <summary>ECUC_CHOICE_REFERENCE_DEF</summary>
             /// <remarks>allowed object: <see cref="LiquidTechnologies.Runtime.Conversions.ConversionType.String" />
             /// </remarks>
-            [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
             public string T
             {
               get
@@ -317,7 +317,7 @@ namespace AR
             /// <summary>ECUC_CHOICE_REFERENCE_DEF</summary>
             /// <remarks>allowed object: <see cref="LiquidTechnologies.Runtime.Conversions.ConversionType.String" />
             /// </remarks>
-            [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
             public string UUID
             {
               get
@@ -369,7 +369,7 @@ namespace AR
             /// <remarks>
             /// allowed object: <see cref="SHORT_NAME_FRAGMENTSYS" />
             /// </remarks>
-            public AR.SHORT_NAME_FRAGMENTSYS SHORT_NAME_FRAGMENTS
+            public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
             {
               get
               {
@@ -560,7 +560,7 @@ namespace AR
             /// <remarks>
             /// allowed object: <see cref="ECUC_VALIDATION_CONDSL" />
             /// </remarks>
-            public AR.ECUC_VALIDATION_CONDSL ECUC_VALIDATION_CONDS
+            public AR.ECUC_VALIDATION_CONDS ECUC_VALIDATION_CONDS
             {
               get
               {

@@ -1,7 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Serialization;
-using LiquidTechnologies.Runtime.Serialization.Soap;
 using AUTOSAR_00048Lib;
 
 
@@ -12,7 +10,7 @@ namespace AR
     /// A pseudo-element holding one of ECUC-QUERY-REF or ECUC-QUERY-STRING-REF; at most one of the
     /// two is set at a time.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Pseudo, "ECUC-CONDITION-FORMULA_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECUC-CONDITION-FORMULA_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
     public class ECUC_CONDITION_FORMULA_Group_Choice_Choice : XmlCommonBase
     {
         

@@ -1,7 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Serialization;
-using LiquidTechnologies.Runtime.Serialization.Soap;
 using AUTOSAR_00048Lib;
 
 

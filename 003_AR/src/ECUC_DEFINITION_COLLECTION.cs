@@ -187,7 +187,7 @@ namespace AR
 		/// This attribute should be available in all source files.
 		/// S
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]		// 0
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]		// 0
 		public string S
 		{
 			get { return m_S; }
@@ -217,7 +217,7 @@ namespace AR
 		/// This attribute should be available in all source files.
 		/// T
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]		// 1
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]		// 1
 		public string T
 		{
 			get { return m_T; }
@@ -253,7 +253,7 @@ namespace AR
 		/// <documentation xml:lang="EN">All elements</documentation>
 		/// UUID
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]		// 2
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, (long)-1, "", "", "", "", -1L, (long)-1, (long)-1, null)]		// 2
 		public string UUID
 		{
 			get { return m_UUID; }

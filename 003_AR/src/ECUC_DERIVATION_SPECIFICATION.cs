@@ -1,15 +1,13 @@
 namespace AR {
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
-    using LiquidTechnologies.Runtime.FormatModels;
+    using static LiquidTechnologies.Runtime.Conversions;
     using System;
     using AUTOSAR_00048Lib;
-    using LiquidTechnologies.Runtime.PatternExpressions;
     
     
     // Schema element (Element) Declaration
     // Mapped to class <c>ECUC_DERIVATION_SPECIFICATION</c>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.AsExpected, "ECUC-DERIVATION-SPECIFICATION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-DERIVATION-SPECIFICATION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECUC_DERIVATION_SPECIFICATION : AUTOSAR_00048Lib.XmlCommonBase {
         
         /// <summary>
@@ -102,7 +100,7 @@ namespace AR {
         /// <summary>
         /// sec This attribute specifies the security level for a given element.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S {
             get {
                 return this.m_S;
@@ -122,7 +120,7 @@ namespace AR {
         /// <summary>
         /// timestamp This attribute specifies the last update of an AUTOSAR element in date/time format.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T {
             get {
                 return this.m_T;

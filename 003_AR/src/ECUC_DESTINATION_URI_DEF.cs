@@ -1,10 +1,8 @@
 namespace AR {
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
-    using LiquidTechnologies.Runtime.FormatModels;
+    using static LiquidTechnologies.Runtime.Conversions;
     using System;
     using AUTOSAR_00048Lib;
-    using LiquidTechnologies.Runtime.PatternExpressions;
     
     
     // Schema element (Element) Declaration
@@ -12,7 +10,7 @@ namespace AR {
     /// <summary>
     /// <para lang="en">Represents the direct mapping of the AUTOSAR meta-class "EcucDestinationUriDef".</para>
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.AsExpected, "ECUC-DESTINATION-URI-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-DESTINATION-URI-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECUC_DESTINATION_URI_DEF : AUTOSAR_00048Lib.XmlCommonBase {
         
         /// <summary>
@@ -48,7 +46,7 @@ namespace AR {
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        protected ANNOTATIONSKG m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         protected ECUC_DESTINATION_URI_POLICY m_DESTINATION_URI_POLICY;
 
@@ -140,7 +138,7 @@ namespace AR {
             
             clone.m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null)) {
-                clone.m_ANNOTATIONS = ((ANNOTATIONSKG)(this.m_ANNOTATIONS.Clone()));
+                clone.m_ANNOTATIONS = ((ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
             }
             
             clone.m_DESTINATION_URI_POLICY = null;
@@ -160,7 +158,7 @@ namespace AR {
         /// <summary>
         /// sec This attribute specifies the security level for a given element.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S {
             get {
                 return this.m_S;
@@ -178,7 +176,7 @@ namespace AR {
         /// <summary>
         /// timestamp This attribute specifies the last update of an AUTOSAR element in date/time format.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T {
             get {
                 return this.m_T;
@@ -200,7 +198,7 @@ namespace AR {
         /// uuid This attribute represents a DCE 128 bits UUID following the format
         /// described in http://www.ietf.org/rfc/rfc4122.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID {
             get {
                 return this.m_UUID;
@@ -221,7 +219,7 @@ namespace AR {
         /// The Mnd metadata marks SHORT-NAME as mandatory in the sequence. The other children use
         /// Opt and may be absent.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.AsExpected, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
             get {
                 return this.m_SHORT_NAME;
@@ -255,7 +253,7 @@ namespace AR {
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.AsExpected, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return this.m_LONG_NAME;
@@ -272,7 +270,7 @@ namespace AR {
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.AsExpected, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return this.m_DESC;
@@ -287,7 +285,7 @@ namespace AR {
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.AsExpected, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get {
                 return this.m_CATEGORY;
@@ -302,7 +300,7 @@ namespace AR {
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.AsExpected, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return this.m_ADMIN_DATA;
@@ -317,7 +315,7 @@ namespace AR {
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.AsExpected, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return this.m_INTRODUCTION;
@@ -332,7 +330,7 @@ namespace AR {
             }
         }
 
-        public ANNOTATIONSKG ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
             }

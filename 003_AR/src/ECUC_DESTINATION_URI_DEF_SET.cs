@@ -1,14 +1,14 @@
 using LiquidTechnologies.Runtime;
 using System;
 using System.Xml.Schema;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace   AR
 {
    /// <summary>
    /// autosar schema: http://autosar.org/schema/r4.0
    /// 
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ElementWrapperClass, @"ECUC-DESTINATION-URI-DEF-SET", @"http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"ECUC-DESTINATION-URI-DEF-SET", @"http://autosar.org/schema/r4.0", true, false, false)]
    public partial class ECUC_DESTINATION_URI_DEF_SET : AUTOSAR_00048Lib.XmlCommonBase
    {
       /// <summary>
@@ -77,7 +77,7 @@ namespace   AR
          b.m_SHORT_NAME_FRAGMENTS =null;
          if ( (object)m_SHORT_NAME_FRAGMENTS != null ) 
          {
-            b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRS)m_SHORT_NAME_FRAGMENTS.Clone();
+            b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
          }
          b.m_LONG_NAME =null;
          if ( (object)m_LONG_NAME != null ) 
@@ -107,7 +107,7 @@ namespace   AR
          b.m_ANNOTATIONS =null;
          if ( (object)m_ANNOTATIONS != null ) 
          {
-            b.m_ANNOTATIONS = (ANNOTATIONSQY)m_ANNOTATIONS.Clone();
+            b.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
          }
          b.m_VARIATION_POINT =null;
          if ( (object)m_VARIATION_POINT != null ) 
@@ -144,7 +144,7 @@ namespace   AR
       /// Optional attribute S is kept exactly as given: the Preserve rule leaves spaces, tabs and
       /// line breaks untouched.
       /// </summary>
-      [AttributeInfoPrimitive(@"S", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+      [AttributeInfoPrimitive(@"S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
       public string S
       {
          get
@@ -167,7 +167,7 @@ namespace   AR
       /// T is a date with an optional time and zone, e.g. "2020-01-31" or
       /// "2020-01-31T08:15:00+02:00"; a time without a zone does not match.
       /// </summary>
-      [AttributeInfoPrimitive(@"T", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+      [AttributeInfoPrimitive(@"T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
       public string T
       {
          get
@@ -190,7 +190,7 @@ namespace   AR
          }
       }
       protected string m_UUID;
-      [AttributeInfoPrimitive(@"UUID", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+      [AttributeInfoPrimitive(@"UUID", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
       public string UUID
       {
          get
@@ -209,7 +209,7 @@ namespace   AR
          }
       }
       protected IDENTIFIER m_SHORT_NAME;
-      [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWrapperClass, typeof (IDENTIFIER), false)]
+      [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME
       {
          get
@@ -230,12 +230,12 @@ namespace   AR
             m_SHORT_NAME = value;
          }
       }
-      protected SHORT_NAME_FRAGMENTSRS m_SHORT_NAME_FRAGMENTS;
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       /// <summary>
       /// Unlike the other optional children, this wrapper has no element attribute of its own, so
       /// its contents are written through the nested type rather than as one fixed element.
       /// </summary>
-      public SHORT_NAME_FRAGMENTSRS SHORT_NAME_FRAGMENTS
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
          get
          {
@@ -255,7 +255,7 @@ namespace   AR
          }
       }
       protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-      [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWrapperClass, typeof (MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME
       {
          get
@@ -274,7 +274,7 @@ namespace   AR
          }
       }
       protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-      [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWrapperClass, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
          get
@@ -293,7 +293,7 @@ namespace   AR
          }
       }
       protected CATEGORY_STRING m_CATEGORY;
-      [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWrapperClass, typeof (CATEGORY_STRING))]
+      [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
       {
          get
@@ -312,7 +312,7 @@ namespace   AR
          }
       }
       protected ADMIN_DATA m_ADMIN_DATA;
-      [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWrapperClass, typeof (ADMIN_DATA))]
+      [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA
       {
          get
@@ -331,7 +331,7 @@ namespace   AR
          }
       }
       protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-      [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWrapperClass, typeof (DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
          get
@@ -349,8 +349,8 @@ namespace   AR
             m_INTRODUCTION = value;
          }
       }
-      protected ANNOTATIONSQY m_ANNOTATIONS;
-      public ANNOTATIONSQY ANNOTATIONS
+      protected ANNOTATIONS m_ANNOTATIONS;
+      public ANNOTATIONS ANNOTATIONS
       {
          get
          {
@@ -368,7 +368,7 @@ namespace   AR
          }
       }
       protected VARIATION_POINT m_VARIATION_POINT;
-      [ElementInfoSeqClsOpt(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWrapperClass, typeof (VARIATION_POINT))]
+      [ElementInfoSeqClsOpt(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (VARIATION_POINT))]
       public VARIATION_POINT VARIATION_POINT
       {
          get
@@ -409,7 +409,7 @@ namespace   AR
          }
       }
       protected string_ m_SHORT_NAME_PATTERN;
-      [ElementInfoSeqClsOpt(@"SHORT-NAME-PATTERN", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWrapperClass, typeof (string_))]
+      [ElementInfoSeqClsOpt(@"SHORT-NAME-PATTERN", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (string_))]
       public string_ SHORT_NAME_PATTERN
       {
          get

@@ -1,13 +1,13 @@
 using LiquidTechnologies.Runtime;
 using System.Xml.Schema;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace   AR
 {
    /// <summary>
    /// autosar schema: http://autosar.org/schema/r4.0
    /// 
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, @"ECUC-DESTINATION-URI-DEF-SET_SeqD_BLUEPRINT-POLICYS_Group", @"http://autosar.org/schema/r4.0", false, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, @"ECUC-DESTINATION-URI-DEF-SET_SeqD_BLUEPRINT-POLICYS_Group", @"http://autosar.org/schema/r4.0", false, false, false)]
    public partial class ECUC_DESTINATION_URI_DEF_SET_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
    {
       public ECUC_DESTINATION_URI_DEF_SET_SeqD_BLUEPRINT_POLICYS_Group() 
@@ -76,7 +76,7 @@ namespace   AR
          }
        }
       protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;
-      [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-LIST", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWrapperClass, typeof (BLUEPRINT_POLICY_LIST))]
+      [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-LIST", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (BLUEPRINT_POLICY_LIST))]
       public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
       {
          get
@@ -100,7 +100,7 @@ namespace   AR
          }
       }
       protected BLUEPRINT_POLICY_NOT_MODIFIABLE m_BLUEPRINT_POLICY_NOT_MODIFIABLE;
-      [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-NOT-MODIFIABLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWrapperClass, typeof (BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+      [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-NOT-MODIFIABLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (BLUEPRINT_POLICY_NOT_MODIFIABLE))]
       public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
       {
          get
@@ -120,7 +120,7 @@ namespace   AR
          }
       }
       protected BLUEPRINT_POLICY_SINGLE m_BLUEPRINT_POLICY_SINGLE;
-      [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-SINGLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementWrapperClass, typeof (BLUEPRINT_POLICY_SINGLE))]
+      [ElementInfoChoiceClsOpt(@"BLUEPRINT-POLICY-SINGLE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (BLUEPRINT_POLICY_SINGLE))]
       public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
       {
          get

@@ -1,14 +1,14 @@
 using LiquidTechnologies.Runtime;
 using System;
 using System.Xml.Schema;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace   AR
 {
    /// <summary>
    /// autosar schema: http://autosar.org/schema/r4.0
    /// 
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ElementWrapperClass, @"ECUC-DESTINATION-URI-NESTING-CONTRACT-ENUM", @"http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"ECUC-DESTINATION-URI-NESTING-CONTRACT-ENUM", @"http://autosar.org/schema/r4.0", true, false, false)]
    public partial class ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM : AUTOSAR_00048Lib.XmlCommonBase
    {
       public ECUC_DESTINATION_URI_NESTING_CONTRACT_ENUM() 
@@ -53,7 +53,7 @@ namespace   AR
          }
        }
       protected string m_S;
-      [AttributeInfoPrimitive(@"S", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+      [AttributeInfoPrimitive(@"S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
       public string S
       {
          get
@@ -72,7 +72,7 @@ namespace   AR
          }
       }
       protected string m_T;
-      [AttributeInfoPrimitive(@"T", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+      [AttributeInfoPrimitive(@"T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
       public string T
       {
          get
@@ -95,7 +95,7 @@ namespace   AR
       }
       
        protected string _primitiveValue;
-       [PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+       [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
        public string PrimitiveValue
        {
            get

@@ -6,7 +6,7 @@ namespace AR
 	/// This is a choice group rather than an element: it holds exactly one of six
 	/// reference-definition kinds, or none.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "ECUC-DESTINATION-URI-POLICY_Seq_REFERENCES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECUC-DESTINATION-URI-POLICY_Seq_REFERENCES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class ECUC_DESTINATION_URI_POLICY_Seq_REFERENCES_Group : XmlCommonBase
 	{
 		protected ECUC_CHOICE_REFERENCE_DEF m_ECUC_CHOICE_REFERENCE_DEF;

@@ -7,7 +7,7 @@ namespace AR
 {
 	// class ECUC_ENUMERATION_PARAM_DEF implements an XmlObject class that wraps
 	// the element "ECUC-ENUMERATION-PARAM-DEF" from the namespace "http://autosar.org/schema/r4.0"
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Custom, "ECUC-ENUMERATION-PARAM-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-ENUMERATION-PARAM-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ECUC_ENUMERATION_PARAM_DEF : XmlCommonBase
 	{
 		#region Data Members
@@ -21,9 +21,9 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSZR m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected RELATED_TRACE_ITEM_REFN m_RELATED_TRACE_ITEM_REF;
-		protected ECUC_VALIDATION_CONDSN m_ECUC_VALIDATION_CONDS;
+		protected ECUC_VALIDATION_CONDS m_ECUC_VALIDATION_CONDS;
 		protected ECUC_CONDITION_SPECIFICATION m_ECUC_COND;
 		protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_LOWER_MULTIPLICITY;
 		protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_UPPER_MULTIPLICITY;
@@ -170,7 +170,7 @@ namespace AR
 			target.m_ANNOTATIONS = null;
 			if(this.m_ANNOTATIONS != null)
 			{
-				target.m_ANNOTATIONS = (ANNOTATIONSZR)this.m_ANNOTATIONS.Clone();
+				target.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			target.m_RELATED_TRACE_ITEM_REF = null;
 			if(this.m_RELATED_TRACE_ITEM_REF != null)
@@ -180,7 +180,7 @@ namespace AR
 			target.m_ECUC_VALIDATION_CONDS = null;
 			if(this.m_ECUC_VALIDATION_CONDS != null)
 			{
-				target.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDSN)this.m_ECUC_VALIDATION_CONDS.Clone();
+				target.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDS)this.m_ECUC_VALIDATION_CONDS.Clone();
 			}
 			target.m_ECUC_COND = null;
 			if(this.m_ECUC_COND != null)
@@ -288,7 +288,7 @@ namespace AR
 
 		#region XmlAttributeProperties
 
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XS_ANYTYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
 			// A null value means the S attribute is left out of the serialized element.
@@ -307,7 +307,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XS_ANYTYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
 		{
 			get { return m_T; }
@@ -329,7 +329,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XS_ANYTYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String UUID
 		{
 			// A null value means the UUID attribute is left out of the serialized element.
@@ -350,7 +350,7 @@ namespace AR
 		#endregion
 		#region XmlElementProperties
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Custom, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -390,7 +390,7 @@ namespace AR
 			}
 		}		
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Custom, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -406,7 +406,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Custom, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -422,7 +422,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Custom, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -438,7 +438,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Custom, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -454,7 +454,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Custom, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -470,7 +470,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSZR ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set
@@ -500,7 +500,7 @@ namespace AR
 			}
 		}		
 
-		public ECUC_VALIDATION_CONDSN ECUC_VALIDATION_CONDS
+		public ECUC_VALIDATION_CONDS ECUC_VALIDATION_CONDS
 		{
 			get { return m_ECUC_VALIDATION_CONDS; }
 			set

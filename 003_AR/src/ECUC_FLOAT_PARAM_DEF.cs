@@ -2,12 +2,11 @@ namespace AR {
 using System;
 using System.IO.Compression;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 /// <summary> ECUC-FLOAT-PARAM-DEF </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ECUC-FLOAT-PARAM-DEF", "http://autosar.org/schema/r4.0", true, false, false)] public class ECUC_FLOAT_PARAM_DEF : AUTOSAR_00048Lib.XmlCommonBase
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-FLOAT-PARAM-DEF", "http://autosar.org/schema/r4.0", true, false, false)] public class ECUC_FLOAT_PARAM_DEF : AUTOSAR_00048Lib.XmlCommonBase
 {
 	// data members/////////////////////////////////////////////////////////////
 		// attribute: S 
@@ -35,7 +34,7 @@ using LiquidTechnologies.Runtime.Conversions;
 		// element: RELATED_TRACE_ITEM_REF 
 			protected RELATED_TRACE_ITEM_REFO m_RELATED_TRACE_ITEM_REF;
 		// element: ECUC_VALIDATION_CONDS 
-			protected ECUC_VALIDATION_CONDSO m_ECUC_VALIDATION_CONDS;
+			protected ECUC_VALIDATION_CONDS m_ECUC_VALIDATION_CONDS;
 		// element: ECUC_COND 
 			protected ECUC_CONDITION_SPECIFICATION m_ECUC_COND;
 		// element: LOWER_MULTIPLICITY 
@@ -215,7 +214,7 @@ using LiquidTechnologies.Runtime.Conversions;
 			newObject.m_ECUC_VALIDATION_CONDS = null;
 			if (this.m_ECUC_VALIDATION_CONDS != null)
 			{
-				newObject.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDSO)this.m_ECUC_VALIDATION_CONDS.Clone();
+				newObject.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDS)this.m_ECUC_VALIDATION_CONDS.Clone();
 			}
 			newObject.m_ECUC_COND = null;
 			if (this.m_ECUC_COND != null)
@@ -333,7 +332,7 @@ using LiquidTechnologies.Runtime.Conversions;
 
 
 		/// <summary> get/set property for S </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 		{
 			get
@@ -359,7 +358,7 @@ using LiquidTechnologies.Runtime.Conversions;
 		}
 
 		/// <summary> get/set property for T </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 		{
 			get
@@ -387,7 +386,7 @@ using LiquidTechnologies.Runtime.Conversions;
 		}
 
 		/// <summary> get/set property for UUID </summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string UUID
 		{
 			get
@@ -409,7 +408,7 @@ using LiquidTechnologies.Runtime.Conversions;
 		}
 
 		/// <summary> get/set property for SHORT_NAME </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(IDENTIFIER), false)] 
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)] 
 	public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -459,7 +458,7 @@ using LiquidTechnologies.Runtime.Conversions;
 		}
 
 		/// <summary> get/set property for LONG_NAME </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))] 
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))] 
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -481,7 +480,7 @@ using LiquidTechnologies.Runtime.Conversions;
 		}
 
 		/// <summary> get/set property for DESC </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] 
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] 
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -503,7 +502,7 @@ using LiquidTechnologies.Runtime.Conversions;
 		}
 
 		/// <summary> get/set property for CATEGORY </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(CATEGORY_STRING))] 
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))] 
 	public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -525,7 +524,7 @@ using LiquidTechnologies.Runtime.Conversions;
 		}
 
 		/// <summary> get/set property for ADMIN_DATA </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(ADMIN_DATA))] 
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))] 
 	public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -547,7 +546,7 @@ using LiquidTechnologies.Runtime.Conversions;
 		}
 
 		/// <summary> get/set property for INTRODUCTION </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(DOCUMENTATION_BLOCK))] 
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))] 
 	public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -611,7 +610,7 @@ using LiquidTechnologies.Runtime.Conversions;
 		}
 
 		/// <summary> get/set property for ECUC_VALIDATION_CONDS </summary>
-				public ECUC_VALIDATION_CONDSO ECUC_VALIDATION_CONDS
+				public ECUC_VALIDATION_CONDS ECUC_VALIDATION_CONDS
 		{
 			get
 			{

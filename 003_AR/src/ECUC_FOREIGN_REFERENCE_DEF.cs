@@ -6,14 +6,14 @@ using LiquidTechnologies.Runtime;
 /// The element is declared as a sequence in the r4.0 namespace, so child order during read and
 /// write follows the order the fields are mapped, not the order they are assigned.
 /// </summary>
-[ XmlObjectInfo ( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Object, "ECUC-FOREIGN-REFERENCE-DEF", "http://autosar.org/schema/r4.0", true, false, false )]
+[ XmlObjectInfo ( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-FOREIGN-REFERENCE-DEF", "http://autosar.org/schema/r4.0", true, false, false )]
 	public class ECUC_FOREIGN_REFERENCE_DEF : XmlCommonBase
 	{
 		protected   string					m_S;
 		protected   string					m_T;
 		protected   string					m_UUID;
 		protected   IDENTIFIER				m_SHORT_NAME;
-		protected   SHORT_NAME_FRAGMENTSWJ		m_SHORT_NAME_FRAGMENTS;
+		protected   SHORT_NAME_FRAGMENTS		m_SHORT_NAME_FRAGMENTS;
 		protected   MULTILANGUAGE_LONG_NAME		m_LONG_NAME;
 		protected   MULTI_LANGUAGE_OVERVIEW_PARAGRAPH		m_DESC;
 		protected   CATEGORY_STRING			m_CATEGORY;
@@ -21,7 +21,7 @@ using LiquidTechnologies.Runtime;
 		protected   DOCUMENTATION_BLOCK		m_INTRODUCTION;
 		protected   ANNOTATIONSVJ				m_ANNOTATIONS;
 		protected   RELATED_TRACE_ITEM_REFK		m_RELATED_TRACE_ITEM_REF;
-		protected   ECUC_VALIDATION_CONDSK		m_ECUC_VALIDATION_CONDS;
+		protected   ECUC_VALIDATION_CONDS		m_ECUC_VALIDATION_CONDS;
 		protected   ECUC_CONDITION_SPECIFICATION		m_ECUC_COND;
 		protected   POSITIVE_INTEGER_VALUE_VARIATION_POINT		m_LOWER_MULTIPLICITY;
 		protected   POSITIVE_INTEGER_VALUE_VARIATION_POINT		m_UPPER_MULTIPLICITY;
@@ -107,7 +107,7 @@ using LiquidTechnologies.Runtime;
 		       newObj.m_SHORT_NAME_FRAGMENTS = null;
 		       if ( null != m_SHORT_NAME_FRAGMENTS )
 		       {
-		          newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSWJ) m_SHORT_NAME_FRAGMENTS.Clone ();
+		          newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone ();
 		       }
 		    }
 		    {
@@ -163,7 +163,7 @@ using LiquidTechnologies.Runtime;
 		       newObj.m_ECUC_VALIDATION_CONDS = null;
 		       if ( null != m_ECUC_VALIDATION_CONDS )
 		       {
-		          newObj.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDSK) m_ECUC_VALIDATION_CONDS.Clone ();
+		          newObj.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDS) m_ECUC_VALIDATION_CONDS.Clone ();
 		       }
 		    }
 		    {
@@ -276,7 +276,7 @@ using LiquidTechnologies.Runtime;
 		/// <summary>
 		/// S is an optional attribute with no pattern; its whitespace is preserved as given.
 		/// </summary>
-		[ AttributeInfoPrimitive ( "S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null ) ]
+		[ AttributeInfoPrimitive ( "S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null ) ]
 		public string S
 		{
 			get
@@ -299,7 +299,7 @@ using LiquidTechnologies.Runtime;
 		/// T must match a date with an optional time and zone, for example "2020-01-31" or
 		/// "2020-01-31T12:00:00Z"; a date alone passes, but a time without a zone does not.
 		/// </summary>
-		[ AttributeInfoPrimitive ( "T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null ) ]
+		[ AttributeInfoPrimitive ( "T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null ) ]
 		public string T
 		{
 			get
@@ -326,7 +326,7 @@ using LiquidTechnologies.Runtime;
 		/// <summary>
 		/// UUID is stored as a whitespace-preserved string with no format check.
 		/// </summary>
-		[ AttributeInfoPrimitive ( "UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null ) ]
+		[ AttributeInfoPrimitive ( "UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null ) ]
 		public string UUID
 		{
 			get
@@ -349,7 +349,7 @@ using LiquidTechnologies.Runtime;
 		/// SHORT-NAME is mandatory in the sequence, which is why its setter differs from the
 		/// optional children below.
 		/// </summary>
-		[ ElementInfoSeqClsMnd ( "SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object, typeof (IDENTIFIER), false ) ]
+		[ ElementInfoSeqClsMnd ( "SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER), false ) ]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -375,7 +375,7 @@ using LiquidTechnologies.Runtime;
 		/// Optional children use one pattern: null clears the child so it is left out on write, and
 		/// any other value is renamed to its schema tag before being stored.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSWJ SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -395,7 +395,7 @@ using LiquidTechnologies.Runtime;
 			}
 		}
 
-		[ ElementInfoSeqClsOpt ( "LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object, typeof (MULTILANGUAGE_LONG_NAME) ) ]
+		[ ElementInfoSeqClsOpt ( "LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME) ) ]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -414,7 +414,7 @@ using LiquidTechnologies.Runtime;
 			}
 		}
 
-		[ ElementInfoSeqClsOpt ( "DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) ) ]
+		[ ElementInfoSeqClsOpt ( "DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) ) ]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -433,7 +433,7 @@ using LiquidTechnologies.Runtime;
 			}
 		}
 
-		[ ElementInfoSeqClsOpt ( "CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object, typeof (CATEGORY_STRING) ) ]
+		[ ElementInfoSeqClsOpt ( "CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING) ) ]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -452,7 +452,7 @@ using LiquidTechnologies.Runtime;
 			}
 		}
 
-		[ ElementInfoSeqClsOpt ( "ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object, typeof (ADMIN_DATA) ) ]
+		[ ElementInfoSeqClsOpt ( "ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA) ) ]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -471,7 +471,7 @@ using LiquidTechnologies.Runtime;
 			}
 		}
 
-		[ ElementInfoSeqClsOpt ( "INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object, typeof (DOCUMENTATION_BLOCK) ) ]
+		[ ElementInfoSeqClsOpt ( "INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK) ) ]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -526,7 +526,7 @@ using LiquidTechnologies.Runtime;
 			}
 		}
 
-		public ECUC_VALIDATION_CONDSK ECUC_VALIDATION_CONDS
+		public ECUC_VALIDATION_CONDS ECUC_VALIDATION_CONDS
 		{
 			get
 			{

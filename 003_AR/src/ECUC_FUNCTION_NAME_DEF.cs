@@ -9,7 +9,7 @@ namespace AR
     /// Schema Component :
     /// ECUC-FUNCTION-NAME-DEF
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.none,XmlObjectBase.XmlElementType.none, "ECUC-FUNCTION-NAME-DEF", "http://autosar.org/schema/r4.0", true, false, false)]   
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "ECUC-FUNCTION-NAME-DEF", "http://autosar.org/schema/r4.0", true, false, false)]   
 	public class ECUC_FUNCTION_NAME_DEF : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Attributes 
@@ -22,7 +22,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.str, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string S 
 			{
                 get 
@@ -49,7 +49,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.str, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string T 
 			{
                 get 
@@ -77,7 +77,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.str, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string UUID 
 			{
                 get 
@@ -107,7 +107,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.none, typeof(IDENTIFIER), false)]
+			[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 			public IDENTIFIER SHORT_NAME 
 			{
                 get 
@@ -131,12 +131,12 @@ namespace AR
 
 
 			#region Property: SHORT_NAME_FRAGMENTS 
-			protected SHORT_NAME_FRAGMENTSQ m_SHORT_NAME_FRAGMENTS;
+			protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(SHORT_NAME_FRAGMENTSQ))]
-			public SHORT_NAME_FRAGMENTSQ SHORT_NAME_FRAGMENTS 
+			[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(SHORT_NAME_FRAGMENTS))]
+			public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
 			{
                 get 
 				{ 
@@ -162,7 +162,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.none, typeof(MULTILANGUAGE_LONG_NAME))]
+			[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 			public MULTILANGUAGE_LONG_NAME LONG_NAME 
 			{
                 get 
@@ -189,7 +189,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.none, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+			[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 			public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 			{
                 get 
@@ -216,7 +216,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.none, typeof(CATEGORY_STRING))]
+			[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 			public CATEGORY_STRING CATEGORY 
 			{
                 get 
@@ -243,7 +243,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.none, typeof(ADMIN_DATA))]
+			[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 			public ADMIN_DATA ADMIN_DATA 
 			{
                 get 
@@ -270,7 +270,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.none, typeof(DOCUMENTATION_BLOCK))]
+			[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 			public DOCUMENTATION_BLOCK INTRODUCTION 
 			{
                 get 
@@ -297,7 +297,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(ANNOTATIONSO))]
+			[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(ANNOTATIONSO))]
 			public ANNOTATIONSO ANNOTATIONS 
 			{
                 get 
@@ -324,7 +324,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(RELATED_TRACE_ITEM_REFB))]
+			[ElementInfoSeqClsOpt("RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(RELATED_TRACE_ITEM_REFB))]
 			public RELATED_TRACE_ITEM_REFB RELATED_TRACE_ITEM_REF 
 			{
                 get 
@@ -351,7 +351,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(ECUC_VALIDATION_CONDSB))]
+			[ElementInfoSeqClsOpt("ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(ECUC_VALIDATION_CONDSB))]
 			public ECUC_VALIDATION_CONDSB ECUC_VALIDATION_CONDS 
 			{
                 get 
@@ -378,7 +378,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("ECUC-COND", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(ECUC_CONDITION_SPECIFICATION))]
+			[ElementInfoSeqClsOpt("ECUC-COND", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(ECUC_CONDITION_SPECIFICATION))]
 			public ECUC_CONDITION_SPECIFICATION ECUC_COND 
 			{
                 get 
@@ -405,7 +405,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
+			[ElementInfoSeqClsOpt("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
 			public POSITIVE_INTEGER_VALUE_VARIATION_POINT LOWER_MULTIPLICITY 
 			{
                 get 
@@ -432,7 +432,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
+			[ElementInfoSeqClsOpt("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
 			public POSITIVE_INTEGER_VALUE_VARIATION_POINT UPPER_MULTIPLICITY 
 			{
                 get 
@@ -459,7 +459,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(BOOLEAN_VALUE_VARIATION_POINT))]
+			[ElementInfoSeqClsOpt("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(BOOLEAN_VALUE_VARIATION_POINT))]
 			public BOOLEAN_VALUE_VARIATION_POINT UPPER_MULTIPLICITY_INFINITE 
 			{
                 get 
@@ -486,7 +486,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("SCOPE", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(ECUC_SCOPE_ENUM))]
+			[ElementInfoSeqClsOpt("SCOPE", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(ECUC_SCOPE_ENUM))]
 			public ECUC_SCOPE_ENUM SCOPE 
 			{
                 get 
@@ -513,7 +513,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("CONFIGURATION-CLASS-AFFECTION", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(ECUC_CONFIGURATION_CLASS_AFFECTION))]
+			[ElementInfoSeqClsOpt("CONFIGURATION-CLASS-AFFECTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(ECUC_CONFIGURATION_CLASS_AFFECTION))]
 			public ECUC_CONFIGURATION_CLASS_AFFECTION CONFIGURATION_CLASS_AFFECTION 
 			{
                 get 
@@ -540,7 +540,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("IMPLEMENTATION-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(IMPLEMENTATION_CONFIG_CLASSESA))]
+			[ElementInfoSeqClsOpt("IMPLEMENTATION-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(IMPLEMENTATION_CONFIG_CLASSESA))]
 			public IMPLEMENTATION_CONFIG_CLASSESA IMPLEMENTATION_CONFIG_CLASSES 
 			{
                 get 
@@ -567,7 +567,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("MULTIPLICITY-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(MULTIPLICITY_CONFIG_CLASSESB))]
+			[ElementInfoSeqClsOpt("MULTIPLICITY-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(MULTIPLICITY_CONFIG_CLASSESB))]
 			public MULTIPLICITY_CONFIG_CLASSESB MULTIPLICITY_CONFIG_CLASSES 
 			{
                 get 
@@ -594,7 +594,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("ORIGIN", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(string_))]
+			[ElementInfoSeqClsOpt("ORIGIN", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(string_))]
 			public string_ ORIGIN 
 			{
                 get 
@@ -621,7 +621,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("POST-BUILD-VARIANT-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(boolean_))]
+			[ElementInfoSeqClsOpt("POST-BUILD-VARIANT-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(boolean_))]
 			public boolean_ POST_BUILD_VARIANT_MULTIPLICITY 
 			{
                 get 
@@ -648,7 +648,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("POST-BUILD-VARIANT-VALUE", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(boolean_))]
+			[ElementInfoSeqClsOpt("POST-BUILD-VARIANT-VALUE", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(boolean_))]
 			public boolean_ POST_BUILD_VARIANT_VALUE 
 			{
                 get 
@@ -675,7 +675,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("REQUIRES-INDEX", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(boolean_))]
+			[ElementInfoSeqClsOpt("REQUIRES-INDEX", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(boolean_))]
 			public boolean_ REQUIRES_INDEX 
 			{
                 get 
@@ -702,7 +702,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("VALUE-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(VALUE_CONFIG_CLASSESA))]
+			[ElementInfoSeqClsOpt("VALUE-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(VALUE_CONFIG_CLASSESA))]
 			public VALUE_CONFIG_CLASSESA VALUE_CONFIG_CLASSES 
 			{
                 get 
@@ -729,7 +729,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("DERIVATION", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(ECUC_DERIVATION_SPECIFICATION))]
+			[ElementInfoSeqClsOpt("DERIVATION", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(ECUC_DERIVATION_SPECIFICATION))]
 			public ECUC_DERIVATION_SPECIFICATION DERIVATION 
 			{
                 get 
@@ -756,7 +756,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("SYMBOLIC-NAME-VALUE", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(boolean_))]
+			[ElementInfoSeqClsOpt("SYMBOLIC-NAME-VALUE", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(boolean_))]
 			public boolean_ SYMBOLIC_NAME_VALUE 
 			{
                 get 
@@ -783,7 +783,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("WITH-AUTO", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(boolean_))]
+			[ElementInfoSeqClsOpt("WITH-AUTO", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(boolean_))]
 			public boolean_ WITH_AUTO 
 			{
                 get 
@@ -810,7 +810,7 @@ namespace AR
 
 			/// <summary>
             /// </summary>
-			[ElementInfoSeqClsOms("ECUC-FUNCTION-NAME-DEF-VARIANTS", "http://autosar.org/schema/r4.0", XmlElementType.all, 0, 1, typeof(ECUC_FUNCTION_NAME_DEF_VARIANTS))]
+			[ElementInfoSeqClsOpt("ECUC-FUNCTION-NAME-DEF-VARIANTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, 0, 1, typeof(ECUC_FUNCTION_NAME_DEF_VARIANTS))]
 			public ECUC_FUNCTION_NAME_DEF_VARIANTS ECUC_FUNCTION_NAME_DEF_VARIANTS 
 			{
                 get 
@@ -906,7 +906,7 @@ namespace AR
 			newObj.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null )
 			{
-				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQ)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			newObj.m_LONG_NAME = null;
 			if(m_LONG_NAME != null )

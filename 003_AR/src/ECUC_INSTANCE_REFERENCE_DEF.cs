@@ -1,8 +1,7 @@
 using System;
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Factories;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -11,7 +10,7 @@ namespace AR
 	/// child elements form a sequence, so their order here matches the order of the element
 	/// properties below.
 	/// </summary>
-	[XmlObjectInfo((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)XmlObjectBase.XmlElementGroupType.isSequenceGroupMember, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,"ECUC-INSTANCE-REFERENCE-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)XmlObjectBase.XmlElementGroupType.Sequence, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,"ECUC-INSTANCE-REFERENCE-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class  ECUC_INSTANCE_REFERENCE_DEF: AUTOSAR_00048Lib.XmlCommonBase
 	
 	{
@@ -260,7 +259,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		/// <summary>
 		/// S allows any string, with no pattern or length limit, and whitespace is preserved.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)ConversionType.ctString, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)WhitespaceUtils.WhitespaceRule.preserveWhitespace, "", -1, -1, "","","","",-1,-1,-1, null)]
+		[AttributeInfoPrimitive("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)ConversionType.type_string, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "","","","",-1,-1,-1, null)]
 		public string S
 		{ 
 			get { 
@@ -288,7 +287,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		/// The pattern allows a date alone, or a date plus a time ending in either "Z" or a signed
 		/// hh:mm offset. A time with no zone is not allowed by it.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)ConversionType.ctString, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)WhitespaceUtils.WhitespaceRule.preserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "","","","",-1,-1,-1, null)]
+		[AttributeInfoPrimitive("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)ConversionType.type_string, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "","","","",-1,-1,-1, null)]
 		public string T
 		{ 
 			get { 
@@ -320,7 +319,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		/// UUID has no pattern in its metadata, so the setter accepts any non-null string and does
 		/// not check its format.
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)ConversionType.ctString, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)WhitespaceUtils.WhitespaceRule.preserveWhitespace, "", -1, -1, "","","","",-1,-1,-1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)ConversionType.type_string, null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "","","","",-1,-1,-1, null)]
 		public string UUID
 		{ 
 			get { 
@@ -356,7 +355,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		/// The final flag in this attribute differs from the optional elements, which do not pass
 		/// it.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -385,7 +384,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // SHORT_NAME
 		
 		#region SHORT_NAME_FRAGMENTS Property
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.SHORT_NAME_FRAGMENTS))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.SHORT_NAME_FRAGMENTS))]
 		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -412,7 +411,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // SHORT_NAME_FRAGMENTS
 		
 		#region LONG_NAME Property
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -435,7 +434,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // LONG_NAME
 		
 		#region DESC Property
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -458,7 +457,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // DESC
 		
 		#region CATEGORY Property
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -481,7 +480,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // CATEGORY
 		
 		#region ADMIN_DATA Property
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -504,7 +503,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // ADMIN_DATA
 		
 		#region INTRODUCTION Property
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -527,7 +526,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // INTRODUCTION
 		
 		#region ANNOTATIONS Property
-		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.ANNOTATIONS))]
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.ANNOTATIONS))]
 		public ANNOTATIONS ANNOTATIONS
 		{
 			get
@@ -550,7 +549,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // ANNOTATIONS
 		
 		#region RELATED_TRACE_ITEM_REF Property
-		[ElementInfoSeqClsOpt("RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.RELATED_TRACE_ITEM_REF))]
+		[ElementInfoSeqClsOpt("RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.RELATED_TRACE_ITEM_REF))]
 		public RELATED_TRACE_ITEM_REF RELATED_TRACE_ITEM_REF
 		{
 			get
@@ -573,7 +572,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // RELATED_TRACE_ITEM_REF
 		
 		#region ECUC_VALIDATION_CONDS Property
-		[ElementInfoSeqClsOpt("ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.ECUC_VALIDATION_CONDS))]
+		[ElementInfoSeqClsOpt("ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.ECUC_VALIDATION_CONDS))]
 		public ECUC_VALIDATION_CONDS ECUC_VALIDATION_CONDS
 		{
 			get
@@ -596,7 +595,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // ECUC_VALIDATION_CONDS
 		
 		#region ECUC_COND Property
-		[ElementInfoSeqClsOpt("ECUC-COND", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.ECUC_CONDITION_SPECIFICATION))]
+		[ElementInfoSeqClsOpt("ECUC-COND", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.ECUC_CONDITION_SPECIFICATION))]
 		public ECUC_CONDITION_SPECIFICATION ECUC_COND
 		{
 			get
@@ -623,7 +622,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		/// A positive integer variation point, cloned and renamed like the other children. The
 		/// value it holds is not checked against UPPER_MULTIPLICITY.
 		/// </summary>
-		[ElementInfoSeqClsOpt("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
 		public POSITIVE_INTEGER_VALUE_VARIATION_POINT LOWER_MULTIPLICITY
 		{
 			get
@@ -646,7 +645,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // LOWER_MULTIPLICITY
 		
 		#region UPPER_MULTIPLICITY Property
-		[ElementInfoSeqClsOpt("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
 		public POSITIVE_INTEGER_VALUE_VARIATION_POINT UPPER_MULTIPLICITY
 		{
 			get
@@ -673,7 +672,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		/// Optional flag that sits beside UPPER_MULTIPLICITY. Both can be set at the same time,
 		/// because this class does not enforce a choice between them.
 		/// </summary>
-		[ElementInfoSeqClsOpt("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.BOOLEAN_VALUE_VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.BOOLEAN_VALUE_VARIATION_POINT))]
 		public BOOLEAN_VALUE_VARIATION_POINT UPPER_MULTIPLICITY_INFINITE
 		{
 			get
@@ -699,7 +698,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		/// <summary>
 		/// The scope is an enum object, not a CLR enum. Null means no SCOPE element.
 		/// </summary>
-		[ElementInfoSeqClsOpt("SCOPE", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.ECUC_SCOPE_ENUM))]
+		[ElementInfoSeqClsOpt("SCOPE", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.ECUC_SCOPE_ENUM))]
 		public ECUC_SCOPE_ENUM SCOPE
 		{
 			get
@@ -722,7 +721,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // SCOPE
 		
 		#region CONFIGURATION_CLASS_AFFECTION Property
-		[ElementInfoSeqClsOpt("CONFIGURATION-CLASS-AFFECTION", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.ECUC_CONFIGURATION_CLASS_AFFECTION))]
+		[ElementInfoSeqClsOpt("CONFIGURATION-CLASS-AFFECTION", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.ECUC_CONFIGURATION_CLASS_AFFECTION))]
 		public ECUC_CONFIGURATION_CLASS_AFFECTION CONFIGURATION_CLASS_AFFECTION
 		{
 			get
@@ -745,7 +744,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // CONFIGURATION_CLASS_AFFECTION
 		
 		#region IMPLEMENTATION_CONFIG_CLASSES Property
-		[ElementInfoSeqClsOpt("IMPLEMENTATION-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.IMPLEMENTATION_CONFIG_CLASSES))]
+		[ElementInfoSeqClsOpt("IMPLEMENTATION-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.IMPLEMENTATION_CONFIG_CLASSES))]
 		public IMPLEMENTATION_CONFIG_CLASSES IMPLEMENTATION_CONFIG_CLASSES
 		{
 			get
@@ -768,7 +767,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // IMPLEMENTATION_CONFIG_CLASSES
 		
 		#region MULTIPLICITY_CONFIG_CLASSES Property
-		[ElementInfoSeqClsOpt("MULTIPLICITY-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.MULTIPLICITY_CONFIG_CLASSES))]
+		[ElementInfoSeqClsOpt("MULTIPLICITY-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.MULTIPLICITY_CONFIG_CLASSES))]
 		public MULTIPLICITY_CONFIG_CLASSES MULTIPLICITY_CONFIG_CLASSES
 		{
 			get
@@ -795,7 +794,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		/// ORIGIN, DESTINATION_CONTEXT and DESTINATION_TYPE are string_ element objects. Clearing
 		/// them takes null, not an empty string.
 		/// </summary>
-		[ElementInfoSeqClsOpt("ORIGIN", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.string_))]
+		[ElementInfoSeqClsOpt("ORIGIN", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.string_))]
 		public string_ ORIGIN
 		{
 			get
@@ -818,7 +817,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // ORIGIN
 		
 		#region POST_BUILD_VARIANT_MULTIPLICITY Property
-		[ElementInfoSeqClsOpt("POST-BUILD-VARIANT-MULTIPLICITY", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.boolean_))]
+		[ElementInfoSeqClsOpt("POST-BUILD-VARIANT-MULTIPLICITY", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.boolean_))]
 		public boolean_ POST_BUILD_VARIANT_MULTIPLICITY
 		{
 			get
@@ -841,7 +840,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // POST_BUILD_VARIANT_MULTIPLICITY
 		
 		#region POST_BUILD_VARIANT_VALUE Property
-		[ElementInfoSeqClsOpt("POST-BUILD-VARIANT-VALUE", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.boolean_))]
+		[ElementInfoSeqClsOpt("POST-BUILD-VARIANT-VALUE", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.boolean_))]
 		public boolean_ POST_BUILD_VARIANT_VALUE
 		{
 			get
@@ -868,7 +867,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		/// REQUIRES_INDEX is a boolean_ element object. Null means absent, which is not the same as
 		/// a false value.
 		/// </summary>
-		[ElementInfoSeqClsOpt("REQUIRES-INDEX", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.boolean_))]
+		[ElementInfoSeqClsOpt("REQUIRES-INDEX", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.boolean_))]
 		public boolean_ REQUIRES_INDEX
 		{
 			get
@@ -891,7 +890,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // REQUIRES_INDEX
 		
 		#region VALUE_CONFIG_CLASSES Property
-		[ElementInfoSeqClsOpt("VALUE-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.VALUE_CONFIG_CLASSES))]
+		[ElementInfoSeqClsOpt("VALUE-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.VALUE_CONFIG_CLASSES))]
 		public VALUE_CONFIG_CLASSES VALUE_CONFIG_CLASSES
 		{
 			get
@@ -914,7 +913,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // VALUE_CONFIG_CLASSES
 		
 		#region DESTINATION_CONTEXT Property
-		[ElementInfoSeqClsOpt("DESTINATION-CONTEXT", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.string_))]
+		[ElementInfoSeqClsOpt("DESTINATION-CONTEXT", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.string_))]
 		public string_ DESTINATION_CONTEXT
 		{
 			get
@@ -937,7 +936,7 @@ m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 		#endregion // DESTINATION_CONTEXT
 		
 		#region DESTINATION_TYPE Property
-		[ElementInfoSeqClsOpt("DESTINATION-TYPE", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.isFirst,typeof(AR.string_))]
+		[ElementInfoSeqClsOpt("DESTINATION-TYPE", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)XmlObjectBase.XmlElementType.Element,typeof(AR.string_))]
 		public string_ DESTINATION_TYPE
 		{
 			get

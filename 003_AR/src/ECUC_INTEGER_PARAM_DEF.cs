@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Generated class for element ECUC-INTEGER-PARAM-DEF in http://autosar.org/schema/r4.0
 	/// </summary>
-	[XmlObjectInfo ( XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "ECUC-INTEGER-PARAM-DEF", "http://autosar.org/schema/r4.0", true, false, false )]
+	[XmlObjectInfo ( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-INTEGER-PARAM-DEF", "http://autosar.org/schema/r4.0", true, false, false )]
 	public class ECUC_INTEGER_PARAM_DEF : XmlCommonBase 
 	{
 		#region ATTRIBUTES 
@@ -16,7 +16,7 @@ namespace AR
 		protected string                                                           m_T;
 		protected string                                                           m_UUID;
 		protected IDENTIFIER                                                       m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSZN                                           m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS                                           m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME                                          m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH                                m_DESC;
 		protected CATEGORY_STRING                                                  m_CATEGORY;
@@ -24,7 +24,7 @@ namespace AR
 		protected DOCUMENTATION_BLOCK                                              m_INTRODUCTION;
 		protected ANNOTATIONSXM                                                    m_ANNOTATIONS;
 		protected RELATED_TRACE_ITEM_REFM                                          m_RELATED_TRACE_ITEM_REF;
-		protected ECUC_VALIDATION_CONDSM                                           m_ECUC_VALIDATION_CONDS;
+		protected ECUC_VALIDATION_CONDS                                           m_ECUC_VALIDATION_CONDS;
 		protected ECUC_CONDITION_SPECIFICATION                                     m_ECUC_COND;
 		protected POSITIVE_INTEGER_VALUE_VARIATION_POINT                           m_LOWER_MULTIPLICITY;
 		protected POSITIVE_INTEGER_VALUE_VARIATION_POINT                           m_UPPER_MULTIPLICITY;
@@ -154,7 +154,7 @@ namespace AR
 			if( this.m_SHORT_NAME != null ) ac.m_SHORT_NAME = (IDENTIFIER) this.m_SHORT_NAME.Clone () ;
 			
 			ac.m_SHORT_NAME_FRAGMENTS = null;
-			if( this.m_SHORT_NAME_FRAGMENTS != null ) ac.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZN) this.m_SHORT_NAME_FRAGMENTS.Clone () ;
+			if( this.m_SHORT_NAME_FRAGMENTS != null ) ac.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone () ;
 			
 			ac.m_LONG_NAME = null;
 			if( this.m_LONG_NAME != null ) ac.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) this.m_LONG_NAME.Clone () ;
@@ -178,7 +178,7 @@ namespace AR
 			if( this.m_RELATED_TRACE_ITEM_REF != null ) ac.m_RELATED_TRACE_ITEM_REF = (RELATED_TRACE_ITEM_REFM) this.m_RELATED_TRACE_ITEM_REF.Clone () ;
 			
 			ac.m_ECUC_VALIDATION_CONDS = null;
-			if( this.m_ECUC_VALIDATION_CONDS != null ) ac.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDSM) this.m_ECUC_VALIDATION_CONDS.Clone () ;
+			if( this.m_ECUC_VALIDATION_CONDS != null ) ac.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDS) this.m_ECUC_VALIDATION_CONDS.Clone () ;
 			
 			ac.m_ECUC_COND = null;
 			if( this.m_ECUC_COND != null ) ac.m_ECUC_COND = (ECUC_CONDITION_SPECIFICATION) this.m_ECUC_COND.Clone () ;
@@ -344,7 +344,7 @@ namespace AR
 		/// <summary>
 		/// SHORT_NAME Element
 		/// </summary>			
-		[ ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false ) ]
+		[ ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false ) ]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return this.m_SHORT_NAME ; }
@@ -369,8 +369,8 @@ namespace AR
 		/// <summary>
 		/// SHORT_NAME_FRAGMENTS Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(SHORT_NAME_FRAGMENTSZN) ) ]
-		public SHORT_NAME_FRAGMENTSZN SHORT_NAME_FRAGMENTS
+		[ ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS) ) ]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return this.m_SHORT_NAME_FRAGMENTS ; }
 			set 
@@ -395,7 +395,7 @@ namespace AR
 		/// <summary>
 		/// LONG_NAME Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME) ) ]
+		[ ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME) ) ]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return this.m_LONG_NAME ; }
@@ -416,7 +416,7 @@ namespace AR
 		/// <summary>
 		/// DESC Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) ) ]
+		[ ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) ) ]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return this.m_DESC ; }
@@ -437,7 +437,7 @@ namespace AR
 		/// <summary>
 		/// CATEGORY Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING) ) ]
+		[ ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING) ) ]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return this.m_CATEGORY ; }
@@ -458,7 +458,7 @@ namespace AR
 		/// <summary>
 		/// ADMIN_DATA Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA) ) ]
+		[ ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA) ) ]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return this.m_ADMIN_DATA ; }
@@ -479,7 +479,7 @@ namespace AR
 		/// <summary>
 		/// INTRODUCTION Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK) ) ]
+		[ ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK) ) ]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return this.m_INTRODUCTION ; }
@@ -500,7 +500,7 @@ namespace AR
 		/// <summary>
 		/// ANNOTATIONS Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ANNOTATIONSXM) ) ]
+		[ ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSXM) ) ]
 		public ANNOTATIONSXM ANNOTATIONS
 		{
 			get { return this.m_ANNOTATIONS ; }
@@ -521,7 +521,7 @@ namespace AR
 		/// <summary>
 		/// RELATED_TRACE_ITEM_REF Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(RELATED_TRACE_ITEM_REFM) ) ]
+		[ ElementInfoSeqClsOpt("RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(RELATED_TRACE_ITEM_REFM) ) ]
 		public RELATED_TRACE_ITEM_REFM RELATED_TRACE_ITEM_REF
 		{
 			get { return this.m_RELATED_TRACE_ITEM_REF ; }
@@ -542,8 +542,8 @@ namespace AR
 		/// <summary>
 		/// ECUC_VALIDATION_CONDS Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ECUC_VALIDATION_CONDSM) ) ]
-		public ECUC_VALIDATION_CONDSM ECUC_VALIDATION_CONDS
+		[ ElementInfoSeqClsOpt("ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ECUC_VALIDATION_CONDS) ) ]
+		public ECUC_VALIDATION_CONDS ECUC_VALIDATION_CONDS
 		{
 			get { return this.m_ECUC_VALIDATION_CONDS ; }
 			set 
@@ -563,7 +563,7 @@ namespace AR
 		/// <summary>
 		/// ECUC_COND Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("ECUC-COND", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ECUC_CONDITION_SPECIFICATION) ) ]
+		[ ElementInfoSeqClsOpt("ECUC-COND", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ECUC_CONDITION_SPECIFICATION) ) ]
 		public ECUC_CONDITION_SPECIFICATION ECUC_COND
 		{
 			get { return this.m_ECUC_COND ; }
@@ -584,7 +584,7 @@ namespace AR
 		/// <summary>
 		/// LOWER_MULTIPLICITY Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT) ) ]
+		[ ElementInfoSeqClsOpt("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT) ) ]
 		public POSITIVE_INTEGER_VALUE_VARIATION_POINT LOWER_MULTIPLICITY
 		{
 			get { return this.m_LOWER_MULTIPLICITY ; }
@@ -608,7 +608,7 @@ namespace AR
 		/// <summary>
 		/// UPPER_MULTIPLICITY Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT) ) ]
+		[ ElementInfoSeqClsOpt("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT) ) ]
 		public POSITIVE_INTEGER_VALUE_VARIATION_POINT UPPER_MULTIPLICITY
 		{
 			get { return this.m_UPPER_MULTIPLICITY ; }
@@ -629,7 +629,7 @@ namespace AR
 		/// <summary>
 		/// UPPER_MULTIPLICITY_INFINITE Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(BOOLEAN_VALUE_VARIATION_POINT) ) ]
+		[ ElementInfoSeqClsOpt("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BOOLEAN_VALUE_VARIATION_POINT) ) ]
 		public BOOLEAN_VALUE_VARIATION_POINT UPPER_MULTIPLICITY_INFINITE
 		{
 			get { return this.m_UPPER_MULTIPLICITY_INFINITE ; }
@@ -652,7 +652,7 @@ namespace AR
 		/// <summary>
 		/// SCOPE Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("SCOPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ECUC_SCOPE_ENUM) ) ]
+		[ ElementInfoSeqClsOpt("SCOPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ECUC_SCOPE_ENUM) ) ]
 		public ECUC_SCOPE_ENUM SCOPE
 		{
 			get { return this.m_SCOPE ; }
@@ -673,7 +673,7 @@ namespace AR
 		/// <summary>
 		/// CONFIGURATION_CLASS_AFFECTION Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("CONFIGURATION-CLASS-AFFECTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ECUC_CONFIGURATION_CLASS_AFFECTION) ) ]
+		[ ElementInfoSeqClsOpt("CONFIGURATION-CLASS-AFFECTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ECUC_CONFIGURATION_CLASS_AFFECTION) ) ]
 		public ECUC_CONFIGURATION_CLASS_AFFECTION CONFIGURATION_CLASS_AFFECTION
 		{
 			get { return this.m_CONFIGURATION_CLASS_AFFECTION ; }
@@ -694,7 +694,7 @@ namespace AR
 		/// <summary>
 		/// IMPLEMENTATION_CONFIG_CLASSES Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("IMPLEMENTATION-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IMPLEMENTATION_CONFIG_CLASSESK) ) ]
+		[ ElementInfoSeqClsOpt("IMPLEMENTATION-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IMPLEMENTATION_CONFIG_CLASSESK) ) ]
 		public IMPLEMENTATION_CONFIG_CLASSESK IMPLEMENTATION_CONFIG_CLASSES
 		{
 			get { return this.m_IMPLEMENTATION_CONFIG_CLASSES ; }
@@ -715,7 +715,7 @@ namespace AR
 		/// <summary>
 		/// MULTIPLICITY_CONFIG_CLASSES Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("MULTIPLICITY-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTIPLICITY_CONFIG_CLASSESM) ) ]
+		[ ElementInfoSeqClsOpt("MULTIPLICITY-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTIPLICITY_CONFIG_CLASSESM) ) ]
 		public MULTIPLICITY_CONFIG_CLASSESM MULTIPLICITY_CONFIG_CLASSES
 		{
 			get { return this.m_MULTIPLICITY_CONFIG_CLASSES ; }
@@ -736,7 +736,7 @@ namespace AR
 		/// <summary>
 		/// ORIGIN Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("ORIGIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(string_) ) ]
+		[ ElementInfoSeqClsOpt("ORIGIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_) ) ]
 		public string_ ORIGIN
 		{
 			get { return this.m_ORIGIN ; }
@@ -757,7 +757,7 @@ namespace AR
 		/// <summary>
 		/// POST_BUILD_VARIANT_MULTIPLICITY Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("POST-BUILD-VARIANT-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(boolean_) ) ]
+		[ ElementInfoSeqClsOpt("POST-BUILD-VARIANT-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_) ) ]
 		public boolean_ POST_BUILD_VARIANT_MULTIPLICITY
 		{
 			get { return this.m_POST_BUILD_VARIANT_MULTIPLICITY ; }
@@ -778,7 +778,7 @@ namespace AR
 		/// <summary>
 		/// POST_BUILD_VARIANT_VALUE Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("POST-BUILD-VARIANT-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(boolean_) ) ]
+		[ ElementInfoSeqClsOpt("POST-BUILD-VARIANT-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_) ) ]
 		public boolean_ POST_BUILD_VARIANT_VALUE
 		{
 			get { return this.m_POST_BUILD_VARIANT_VALUE ; }
@@ -799,7 +799,7 @@ namespace AR
 		/// <summary>
 		/// REQUIRES_INDEX Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("REQUIRES-INDEX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(boolean_) ) ]
+		[ ElementInfoSeqClsOpt("REQUIRES-INDEX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_) ) ]
 		public boolean_ REQUIRES_INDEX
 		{
 			get { return this.m_REQUIRES_INDEX ; }
@@ -820,7 +820,7 @@ namespace AR
 		/// <summary>
 		/// VALUE_CONFIG_CLASSES Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("VALUE-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VALUE_CONFIG_CLASSESK) ) ]
+		[ ElementInfoSeqClsOpt("VALUE-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VALUE_CONFIG_CLASSESK) ) ]
 		public VALUE_CONFIG_CLASSESK VALUE_CONFIG_CLASSES
 		{
 			get { return this.m_VALUE_CONFIG_CLASSES ; }
@@ -841,7 +841,7 @@ namespace AR
 		/// <summary>
 		/// DERIVATION Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("DERIVATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ECUC_DERIVATION_SPECIFICATION) ) ]
+		[ ElementInfoSeqClsOpt("DERIVATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ECUC_DERIVATION_SPECIFICATION) ) ]
 		public ECUC_DERIVATION_SPECIFICATION DERIVATION
 		{
 			get { return this.m_DERIVATION ; }
@@ -862,7 +862,7 @@ namespace AR
 		/// <summary>
 		/// SYMBOLIC_NAME_VALUE Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("SYMBOLIC-NAME-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(boolean_) ) ]
+		[ ElementInfoSeqClsOpt("SYMBOLIC-NAME-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_) ) ]
 		public boolean_ SYMBOLIC_NAME_VALUE
 		{
 			get { return this.m_SYMBOLIC_NAME_VALUE ; }
@@ -883,7 +883,7 @@ namespace AR
 		/// <summary>
 		/// WITH_AUTO Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("WITH-AUTO", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(boolean_) ) ]
+		[ ElementInfoSeqClsOpt("WITH-AUTO", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_) ) ]
 		public boolean_ WITH_AUTO
 		{
 			get { return this.m_WITH_AUTO ; }
@@ -904,7 +904,7 @@ namespace AR
 		/// <summary>
 		/// DEFAULT_VALUE Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("DEFAULT-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(UNLIMITED_INTEGER_VALUE_VARIATION_POINT) ) ]
+		[ ElementInfoSeqClsOpt("DEFAULT-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(UNLIMITED_INTEGER_VALUE_VARIATION_POINT) ) ]
 		public UNLIMITED_INTEGER_VALUE_VARIATION_POINT DEFAULT_VALUE
 		{
 			get { return this.m_DEFAULT_VALUE ; }
@@ -927,7 +927,7 @@ namespace AR
 		/// <summary>
 		/// MAX Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("MAX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(UNLIMITED_INTEGER_VALUE_VARIATION_POINT) ) ]
+		[ ElementInfoSeqClsOpt("MAX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(UNLIMITED_INTEGER_VALUE_VARIATION_POINT) ) ]
 		public UNLIMITED_INTEGER_VALUE_VARIATION_POINT MAX
 		{
 			get { return this.m_MAX ; }
@@ -950,7 +950,7 @@ namespace AR
 		/// <summary>
 		/// MIN Element
 		/// </summary>			
-		[ ElementInfoSeqClsOpt("MIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(UNLIMITED_INTEGER_VALUE_VARIATION_POINT) ) ]
+		[ ElementInfoSeqClsOpt("MIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(UNLIMITED_INTEGER_VALUE_VARIATION_POINT) ) ]
 		public UNLIMITED_INTEGER_VALUE_VARIATION_POINT MIN
 		{
 			get { return this.m_MIN ; }

@@ -8,14 +8,14 @@ namespace AR
     /// namespace here must stay equal to the default element name in the constructor and to the
     /// Namespace and TargetNamespace values below.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.ComplexElement, "ECUC-LINKER-SYMBOL-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-LINKER-SYMBOL-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
     public  class ECUC_LINKER_SYMBOL_DEF  :  AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;  // mandatory object
-        protected SHORT_NAME_FRAGMENTSHS m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -136,7 +136,7 @@ namespace AR
             newClass.m_SHORT_NAME_FRAGMENTS = null;
         if (m_SHORT_NAME_FRAGMENTS != null) 
         { 
-           newClass.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSHS)m_SHORT_NAME_FRAGMENTS.Clone();
+           newClass.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
         }
             newClass.m_LONG_NAME = null;
         if (m_LONG_NAME != null) 
@@ -278,7 +278,7 @@ namespace AR
         /// Simple optional attribute (Primitive)
         /// Schema Documentation: (none)
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
         public string S
         {
             get
@@ -305,7 +305,7 @@ namespace AR
         /// Simple optional attribute (Primitive)
         /// Schema Documentation: (none)
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null) ]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null) ]
         public string T
         {
             get
@@ -337,7 +337,7 @@ namespace AR
         /// Simple optional attribute (Primitive)
         /// Schema Documentation: (none)
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
         public string UUID
         {
             get
@@ -362,7 +362,7 @@ namespace AR
         /// Sequence "complex class" mandatory element  (Container)
         /// Schema Documentation: (none)
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -394,7 +394,7 @@ namespace AR
         /// Schema Documentation: (none) 
         /// </summary>
         /// <remarks> SHORT_NAME_FRAGMENTSHS class provides more information on XML code ordering </remarks>
-        public SHORT_NAME_FRAGMENTSHS SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -423,7 +423,7 @@ namespace AR
         /// Sequence "complex class" optional element  (Container)
         /// Schema Documentation: (none)
         /// </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(MULTILANGUAGE_LONG_NAME) )]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME) )]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -450,7 +450,7 @@ namespace AR
         /// Sequence "complex class" optional element  (Container)
         /// Schema Documentation: (none)
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -474,7 +474,7 @@ namespace AR
         /// Sequence "complex class" optional element  (Container)
         /// Schema Documentation: (none)
         /// </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(CATEGORY_STRING) )]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING) )]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -498,7 +498,7 @@ namespace AR
         /// Sequence "complex class" optional element  (Container)
         /// Schema Documentation: (none)
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(ADMIN_DATA) )]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA) )]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -522,7 +522,7 @@ namespace AR
         /// Sequence "complex class" optional element  (Container)
         /// Schema Documentation: (none)
         /// </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexElement, typeof(DOCUMENTATION_BLOCK) )]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK) )]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get

@@ -53,7 +53,7 @@ namespace AR
 		/// There is no setter: callers change the contents through the collection, never by
 		/// replacing it.
 		/// </summary>
-		[LiquidTechnologies.Runtime.CollectionInfo(@"ECUC-LINKER-SYMBOL-DEF-CONDITIONAL", @"http://autosar.org/schema/r4.0", 0, -1L, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ECUC_LINKER_SYMBOL_DEF_CONDITIONAL))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol(@"ECUC-LINKER-SYMBOL-DEF-CONDITIONAL", @"http://autosar.org/schema/r4.0", 0, -1L, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ECUC_LINKER_SYMBOL_DEF_CONDITIONAL))]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.ECUC_LINKER_SYMBOL_DEF_CONDITIONAL> ECUC_LINKER_SYMBOL_DEF_CONDITIONAL
 		{
 			get

@@ -24,7 +24,7 @@ namespace AR
 		
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
 		
-		protected AR.ANNOTATIONSSU m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 		
 		protected AR.VARIATION_POINT m_VARIATION_POINT;
 		
@@ -130,7 +130,7 @@ namespace AR
 			clone.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				clone.m_ANNOTATIONS = (AR.ANNOTATIONSSU)(((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone());
+				clone.m_ANNOTATIONS = (AR.ANNOTATIONS)(((LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone());
 			}
 			clone.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
@@ -180,7 +180,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get
@@ -203,7 +203,7 @@ namespace AR
 		/// T has to match a date with an optional time and zone, for example 2021-06-01T08:30:00Z.
 		/// A value that does not match is refused before it is stored.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get
@@ -229,7 +229,7 @@ namespace AR
 		/// UUID is stored as a plain string with whitespace preserved, and this class does not
 		/// check its format.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"UUID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"UUID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string UUID
 		{
 			get
@@ -385,7 +385,7 @@ namespace AR
 			}
 		}
 		
-		public AR.ANNOTATIONSSU ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using Interfaces = LiquidTechnologies.Runtime.Interfaces;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 namespace AR
@@ -10,7 +9,7 @@ namespace AR
     using Base = AUTOSAR_00048Lib;
     using AR;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using AUTOSAR_00048Lib;
 
 
@@ -18,7 +17,7 @@ namespace AR
     /// Wraps one module-configuration-values reference with an optional VARIATION-POINT. Both child
     /// elements are optional in sequence, so either can be null.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElementType, XmlObjectBase.XmlElementType.Element, "ECUC-MODULE-CONFIGURATION-VALUES-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-MODULE-CONFIGURATION-VALUES-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECUC_MODULE_CONFIGURATION_VALUES_REF_CONDITIONAL : XmlCommonBase
     {
         protected string m_S;
@@ -81,7 +80,7 @@ namespace AR
                 return "http://autosar.org/schema/r4.0";
             }
         }
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWS, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -103,7 +102,7 @@ namespace AR
                 }
             }
         }
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWS, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get

@@ -9,7 +9,7 @@ namespace    AR
     /// constructor and the two namespace properties, or reading and writing will disagree on the
     /// tag.
     /// </summary>
-    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "ECUC-MULTILINE-STRING-PARAM-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ECUC-MULTILINE-STRING-PARAM-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECUC_MULTILINE_STRING_PARAM_DEF
         : AUTOSAR_00048Lib.XmlCommonBase
     {
@@ -189,7 +189,7 @@ namespace    AR
             localRef.m_ECUC_VALIDATION_CONDS = null;
             if (this.m_ECUC_VALIDATION_CONDS != null)
             {
-                localRef.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDSJ)this.m_ECUC_VALIDATION_CONDS.Clone();
+                localRef.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDS)this.m_ECUC_VALIDATION_CONDS.Clone();
             }
                 
             localRef.m_ECUC_COND = null;
@@ -310,13 +310,13 @@ namespace    AR
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0" ; }}
         
 
-        #region AttributeInfoPrimitiv("S", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.XsString,"",LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,"")
+        #region AttributeInfoPrimitiv("S", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,"",LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,"")
         /// <summary>
         /// The backing fields are protected so derived classes and Clone can set them without the
         /// setter checks.
         /// </summary>
         protected string m_S;
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.XsString,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]  public string S
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]  public string S
         
         {
             get
@@ -341,13 +341,13 @@ namespace    AR
         #endregion
         
 
-        #region AttributeInfoPrimitiv("T", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.XsString,"",LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,"")
+        #region AttributeInfoPrimitiv("T", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,"",LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,"")
         protected string m_T;
         /// <summary>
         /// The pattern on this attribute takes a date with an optional time and zone, for example
         /// 2020-01-31 or 2020-01-31T08:15:00Z or 2020-01-31T08:15:00+01:00.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.XsString,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]  public string T
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]  public string T
         
         {
             get
@@ -371,9 +371,9 @@ namespace    AR
         #endregion
         
 
-        #region AttributeInfoPrimitiv("UUID", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.XsString,"",LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,"")
+        #region AttributeInfoPrimitiv("UUID", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,"",LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,"")
         protected string m_UUID;
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.XsString,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]  public string UUID
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1,null)]  public string UUID
         
         {
             get
@@ -399,7 +399,7 @@ namespace    AR
 		/// The attribute marks SHORT-NAME as a mandatory sequence member, which is why its setter
 		/// differs from the optional ones below.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(IDENTIFIER),false)] public IDENTIFIER SHORT_NAME 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER),false)] public IDENTIFIER SHORT_NAME 
 		
 		{ 
 			get 
@@ -423,7 +423,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0",typeof(SHORT_NAME_FRAGMENTSTL))
 		protected SHORT_NAME_FRAGMENTSTL m_SHORT_NAME_FRAGMENTS; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(SHORT_NAME_FRAGMENTSTL))] public SHORT_NAME_FRAGMENTSTL SHORT_NAME_FRAGMENTS 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTSTL))] public SHORT_NAME_FRAGMENTSTL SHORT_NAME_FRAGMENTS 
 		{ 
 			get 
 			{
@@ -446,7 +446,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0",typeof(MULTILANGUAGE_LONG_NAME))
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(MULTILANGUAGE_LONG_NAME))] public MULTILANGUAGE_LONG_NAME LONG_NAME 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))] public MULTILANGUAGE_LONG_NAME LONG_NAME 
 		{ 
 			get 
 			{
@@ -463,7 +463,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0",typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 		{ 
 			get 
 			{
@@ -480,7 +480,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0",typeof(CATEGORY_STRING))
 		protected CATEGORY_STRING m_CATEGORY; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(CATEGORY_STRING))] public CATEGORY_STRING CATEGORY 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))] public CATEGORY_STRING CATEGORY 
 		{ 
 			get 
 			{
@@ -497,7 +497,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0",typeof(ADMIN_DATA))
 		protected ADMIN_DATA m_ADMIN_DATA; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(ADMIN_DATA))] public ADMIN_DATA ADMIN_DATA 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))] public ADMIN_DATA ADMIN_DATA 
 		{ 
 			get 
 			{
@@ -514,7 +514,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0",typeof(DOCUMENTATION_BLOCK))
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(DOCUMENTATION_BLOCK))] public DOCUMENTATION_BLOCK INTRODUCTION 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))] public DOCUMENTATION_BLOCK INTRODUCTION 
 		{ 
 			get 
 			{
@@ -531,7 +531,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0",typeof(ANNOTATIONSTQ))
 		protected ANNOTATIONSTQ m_ANNOTATIONS; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(ANNOTATIONSTQ))] public ANNOTATIONSTQ ANNOTATIONS 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(ANNOTATIONSTQ))] public ANNOTATIONSTQ ANNOTATIONS 
 		{ 
 			get 
 			{
@@ -548,7 +548,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0",typeof(RELATED_TRACE_ITEM_REFJ))
 		protected RELATED_TRACE_ITEM_REFJ m_RELATED_TRACE_ITEM_REF; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(RELATED_TRACE_ITEM_REFJ))] public RELATED_TRACE_ITEM_REFJ RELATED_TRACE_ITEM_REF 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(RELATED_TRACE_ITEM_REFJ))] public RELATED_TRACE_ITEM_REFJ RELATED_TRACE_ITEM_REF 
 		{ 
 			get 
 			{
@@ -563,9 +563,9 @@ namespace    AR
 		}// RELATED_TRACE_ITEM_REF 
 		#endregion
         
-		#region ElementInfoSeqClsOpt("ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0",typeof(ECUC_VALIDATION_CONDSJ))
-		protected ECUC_VALIDATION_CONDSJ m_ECUC_VALIDATION_CONDS; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(ECUC_VALIDATION_CONDSJ))] public ECUC_VALIDATION_CONDSJ ECUC_VALIDATION_CONDS 
+		#region ElementInfoSeqClsOpt("ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0",typeof(ECUC_VALIDATION_CONDS))
+		protected ECUC_VALIDATION_CONDS m_ECUC_VALIDATION_CONDS; 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(ECUC_VALIDATION_CONDS))] public ECUC_VALIDATION_CONDS ECUC_VALIDATION_CONDS 
 		{ 
 			get 
 			{
@@ -582,7 +582,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("ECUC-COND", "http://autosar.org/schema/r4.0",typeof(ECUC_CONDITION_SPECIFICATION))
 		protected ECUC_CONDITION_SPECIFICATION m_ECUC_COND; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ECUC-COND", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(ECUC_CONDITION_SPECIFICATION))] public ECUC_CONDITION_SPECIFICATION ECUC_COND 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ECUC-COND", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(ECUC_CONDITION_SPECIFICATION))] public ECUC_CONDITION_SPECIFICATION ECUC_COND 
 		{ 
 			get 
 			{
@@ -603,7 +603,7 @@ namespace    AR
 		/// its own tag, so one instance must not be reused for both.
 		/// </summary>
 		protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_LOWER_MULTIPLICITY; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT))] public POSITIVE_INTEGER_VALUE_VARIATION_POINT LOWER_MULTIPLICITY 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT))] public POSITIVE_INTEGER_VALUE_VARIATION_POINT LOWER_MULTIPLICITY 
 		{ 
 			get 
 			{
@@ -620,7 +620,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0",typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT))
 		protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_UPPER_MULTIPLICITY; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT))] public POSITIVE_INTEGER_VALUE_VARIATION_POINT UPPER_MULTIPLICITY 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT))] public POSITIVE_INTEGER_VALUE_VARIATION_POINT UPPER_MULTIPLICITY 
 		{ 
 			get 
 			{
@@ -641,7 +641,7 @@ namespace    AR
 		/// two values; each one is stored on its own.
 		/// </summary>
 		protected BOOLEAN_VALUE_VARIATION_POINT m_UPPER_MULTIPLICITY_INFINITE; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(BOOLEAN_VALUE_VARIATION_POINT))] public BOOLEAN_VALUE_VARIATION_POINT UPPER_MULTIPLICITY_INFINITE 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(BOOLEAN_VALUE_VARIATION_POINT))] public BOOLEAN_VALUE_VARIATION_POINT UPPER_MULTIPLICITY_INFINITE 
 		{ 
 			get 
 			{
@@ -658,7 +658,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("SCOPE", "http://autosar.org/schema/r4.0",typeof(ECUC_SCOPE_ENUM))
 		protected ECUC_SCOPE_ENUM m_SCOPE; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SCOPE", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(ECUC_SCOPE_ENUM))] public ECUC_SCOPE_ENUM SCOPE 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SCOPE", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(ECUC_SCOPE_ENUM))] public ECUC_SCOPE_ENUM SCOPE 
 		{ 
 			get 
 			{
@@ -675,7 +675,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("CONFIGURATION-CLASS-AFFECTION", "http://autosar.org/schema/r4.0",typeof(ECUC_CONFIGURATION_CLASS_AFFECTION))
 		protected ECUC_CONFIGURATION_CLASS_AFFECTION m_CONFIGURATION_CLASS_AFFECTION; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CONFIGURATION-CLASS-AFFECTION", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(ECUC_CONFIGURATION_CLASS_AFFECTION))] public ECUC_CONFIGURATION_CLASS_AFFECTION CONFIGURATION_CLASS_AFFECTION 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CONFIGURATION-CLASS-AFFECTION", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(ECUC_CONFIGURATION_CLASS_AFFECTION))] public ECUC_CONFIGURATION_CLASS_AFFECTION CONFIGURATION_CLASS_AFFECTION 
 		{ 
 			get 
 			{
@@ -692,7 +692,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("IMPLEMENTATION-CONFIG-CLASSES", "http://autosar.org/schema/r4.0",typeof(IMPLEMENTATION_CONFIG_CLASSESH))
 		protected IMPLEMENTATION_CONFIG_CLASSESH m_IMPLEMENTATION_CONFIG_CLASSES; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IMPLEMENTATION-CONFIG-CLASSES", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(IMPLEMENTATION_CONFIG_CLASSESH))] public IMPLEMENTATION_CONFIG_CLASSESH IMPLEMENTATION_CONFIG_CLASSES 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IMPLEMENTATION-CONFIG-CLASSES", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(IMPLEMENTATION_CONFIG_CLASSESH))] public IMPLEMENTATION_CONFIG_CLASSESH IMPLEMENTATION_CONFIG_CLASSES 
 		{ 
 			get 
 			{
@@ -709,7 +709,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("MULTIPLICITY-CONFIG-CLASSES", "http://autosar.org/schema/r4.0",typeof(MULTIPLICITY_CONFIG_CLASSESJ))
 		protected MULTIPLICITY_CONFIG_CLASSESJ m_MULTIPLICITY_CONFIG_CLASSES; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MULTIPLICITY-CONFIG-CLASSES", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(MULTIPLICITY_CONFIG_CLASSESJ))] public MULTIPLICITY_CONFIG_CLASSESJ MULTIPLICITY_CONFIG_CLASSES 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MULTIPLICITY-CONFIG-CLASSES", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(MULTIPLICITY_CONFIG_CLASSESJ))] public MULTIPLICITY_CONFIG_CLASSESJ MULTIPLICITY_CONFIG_CLASSES 
 		{ 
 			get 
 			{
@@ -726,7 +726,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("ORIGIN", "http://autosar.org/schema/r4.0",typeof(string_))
 		protected string_ m_ORIGIN; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ORIGIN", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(string_))] public string_ ORIGIN 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ORIGIN", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(string_))] public string_ ORIGIN 
 		{ 
 			get 
 			{
@@ -747,7 +747,7 @@ namespace    AR
 		/// each member needs a separate instance.
 		/// </summary>
 		protected boolean_ m_POST_BUILD_VARIANT_MULTIPLICITY; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("POST-BUILD-VARIANT-MULTIPLICITY", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(boolean_))] public boolean_ POST_BUILD_VARIANT_MULTIPLICITY 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("POST-BUILD-VARIANT-MULTIPLICITY", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(boolean_))] public boolean_ POST_BUILD_VARIANT_MULTIPLICITY 
 		{ 
 			get 
 			{
@@ -764,7 +764,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("POST-BUILD-VARIANT-VALUE", "http://autosar.org/schema/r4.0",typeof(boolean_))
 		protected boolean_ m_POST_BUILD_VARIANT_VALUE; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("POST-BUILD-VARIANT-VALUE", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(boolean_))] public boolean_ POST_BUILD_VARIANT_VALUE 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("POST-BUILD-VARIANT-VALUE", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(boolean_))] public boolean_ POST_BUILD_VARIANT_VALUE 
 		{ 
 			get 
 			{
@@ -781,7 +781,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("REQUIRES-INDEX", "http://autosar.org/schema/r4.0",typeof(boolean_))
 		protected boolean_ m_REQUIRES_INDEX; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REQUIRES-INDEX", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(boolean_))] public boolean_ REQUIRES_INDEX 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REQUIRES-INDEX", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(boolean_))] public boolean_ REQUIRES_INDEX 
 		{ 
 			get 
 			{
@@ -798,7 +798,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("VALUE-CONFIG-CLASSES", "http://autosar.org/schema/r4.0",typeof(VALUE_CONFIG_CLASSESH))
 		protected VALUE_CONFIG_CLASSESH m_VALUE_CONFIG_CLASSES; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VALUE-CONFIG-CLASSES", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(VALUE_CONFIG_CLASSESH))] public VALUE_CONFIG_CLASSESH VALUE_CONFIG_CLASSES 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VALUE-CONFIG-CLASSES", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(VALUE_CONFIG_CLASSESH))] public VALUE_CONFIG_CLASSESH VALUE_CONFIG_CLASSES 
 		{ 
 			get 
 			{
@@ -815,7 +815,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("DERIVATION", "http://autosar.org/schema/r4.0",typeof(ECUC_DERIVATION_SPECIFICATION))
 		protected ECUC_DERIVATION_SPECIFICATION m_DERIVATION; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DERIVATION", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(ECUC_DERIVATION_SPECIFICATION))] public ECUC_DERIVATION_SPECIFICATION DERIVATION 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DERIVATION", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(ECUC_DERIVATION_SPECIFICATION))] public ECUC_DERIVATION_SPECIFICATION DERIVATION 
 		{ 
 			get 
 			{
@@ -832,7 +832,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("SYMBOLIC-NAME-VALUE", "http://autosar.org/schema/r4.0",typeof(boolean_))
 		protected boolean_ m_SYMBOLIC_NAME_VALUE; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SYMBOLIC-NAME-VALUE", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(boolean_))] public boolean_ SYMBOLIC_NAME_VALUE 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SYMBOLIC-NAME-VALUE", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(boolean_))] public boolean_ SYMBOLIC_NAME_VALUE 
 		{ 
 			get 
 			{
@@ -849,7 +849,7 @@ namespace    AR
         
 		#region ElementInfoSeqClsOpt("WITH-AUTO", "http://autosar.org/schema/r4.0",typeof(boolean_))
 		protected boolean_ m_WITH_AUTO; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("WITH-AUTO", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(boolean_))] public boolean_ WITH_AUTO 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("WITH-AUTO", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(boolean_))] public boolean_ WITH_AUTO 
 		{ 
 			get 
 			{
@@ -870,7 +870,7 @@ namespace    AR
 		/// block from the output.
 		/// </summary>
 		protected ECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS m_ECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS; 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ECUC-MULTILINE-STRING-PARAM-DEF-VARIANTS", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None,typeof(ECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS))] public ECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS ECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ECUC-MULTILINE-STRING-PARAM-DEF-VARIANTS", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(ECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS))] public ECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS ECUC_MULTILINE_STRING_PARAM_DEF_VARIANTS 
 		{ 
 			get 
 			{

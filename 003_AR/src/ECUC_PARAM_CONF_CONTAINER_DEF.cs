@@ -8,7 +8,7 @@ namespace AR
     /// 
     /// Tags: atp.recommendedPackage=ContainerDefs
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.ChildElement, "ECUC-PARAM-CONF-CONTAINER-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-PARAM-CONF-CONTAINER-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECUC_PARAM_CONF_CONTAINER_DEF
      : AUTOSAR_00048Lib.XmlCommonBase
     {
@@ -60,7 +60,7 @@ namespace AR
         /// <summary>
         /// The annotations are intended to be used during development phases only. They may be intended for reporting and traceability for development of models.
         /// </summary>
-        protected ANNOTATIONSSH m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         /// <summary>
         /// Any reference to an external trace source in forms of an URI.
         /// </summary>
@@ -68,7 +68,7 @@ namespace AR
         /// <summary>
         /// Variation of conditions to be validated.
         /// </summary>
-        protected ECUC_VALIDATION_CONDSI m_ECUC_VALIDATION_CONDS;
+        protected ECUC_VALIDATION_CONDS m_ECUC_VALIDATION_CONDS;
         /// <summary>
         /// Conditions associated to this configuration class.
         /// </summary>
@@ -251,7 +251,7 @@ namespace AR
             d.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                d.m_ANNOTATIONS = (ANNOTATIONSSH)(this.m_ANNOTATIONS.Clone());
+                d.m_ANNOTATIONS = (ANNOTATIONS)(this.m_ANNOTATIONS.Clone());
             }
             // Clone Class [RELATED_TRACE_ITEM_REFI]
             d.m_RELATED_TRACE_ITEM_REF = null;
@@ -263,7 +263,7 @@ namespace AR
             d.m_ECUC_VALIDATION_CONDS = null;
             if (m_ECUC_VALIDATION_CONDS != null)
             {
-                d.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDSI)(this.m_ECUC_VALIDATION_CONDS.Clone());
+                d.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDS)(this.m_ECUC_VALIDATION_CONDS.Clone());
             }
             // Clone Class [ECUC_CONDITION_SPECIFICATION]
             d.m_ECUC_COND = null;
@@ -373,7 +373,7 @@ namespace AR
         /// <summary>
         /// Empty interface to make any kind of documentation available. Tags can be used to "design" the documentation for special purposes.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ST_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -405,7 +405,7 @@ namespace AR
         /// 
         /// Optional (see also base class)
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ST_String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -441,7 +441,7 @@ namespace AR
         /// 
         /// Optional (see also base class)
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.ST_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -468,7 +468,7 @@ namespace AR
         /// <summary>
         /// Short name for the new object type. The short name is a compound (its parts are underscore "_" separated. Each part is made of letters and digits and starts with an upper case letter, an upper case letter followed by digits or an acronym. Acronyms are all upper case letters. Not more than one underscore between parts.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ChildElement, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -522,7 +522,7 @@ namespace AR
         /// <summary>
         /// Long name for the type description in several languages. It may be complemented by further description provided within the desc element.
         /// </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ChildElement, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -548,7 +548,7 @@ namespace AR
         /// <summary>
         /// Provides a general overview of the content of this document element, which includes a "brief description" followed by contains a list of named paragraphs.
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ChildElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -572,7 +572,7 @@ namespace AR
         /// <summary>
         /// The category of a documentation identifies a documentation usage category which is interpreted in a context specific way.
         /// </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ChildElement, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -596,7 +596,7 @@ namespace AR
         /// <summary>
         /// Technical administrative meta data.
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ChildElement, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -620,7 +620,7 @@ namespace AR
         /// <summary>
         /// Textual introductory comments.
         /// </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ChildElement, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -646,7 +646,7 @@ namespace AR
         /// 
         /// Optional (see also base class)
         /// </summary>
-        public ANNOTATIONSSH ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -696,7 +696,7 @@ namespace AR
         /// 
         /// Optional (see also base class)
         /// </summary>
-        public ECUC_VALIDATION_CONDSI ECUC_VALIDATION_CONDS
+        public ECUC_VALIDATION_CONDS ECUC_VALIDATION_CONDS
         {
             get
             {

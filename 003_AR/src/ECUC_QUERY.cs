@@ -10,7 +10,7 @@ namespace AR
 	/// Element with three optional attributes, a SHORT-NAME element that is always present, then
 	/// optional documentation elements and an optional query expression.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ECUC-QUERY", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-QUERY", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ECUC_QUERY : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Member variables
@@ -18,13 +18,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSSQ m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSRV m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected ECUC_QUERY_EXPRESSION m_ECUC_QUERY_EXPRESSION;
 		#endregion
 
@@ -92,7 +92,7 @@ namespace AR
 			__o.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				__o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSQ) m_SHORT_NAME_FRAGMENTS.Clone();
+				__o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			__o.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -122,7 +122,7 @@ namespace AR
 			__o.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				__o.m_ANNOTATIONS = (ANNOTATIONSRV) m_ANNOTATIONS.Clone();
+				__o.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			}
 			__o.m_ECUC_QUERY_EXPRESSION = null;
 			if (m_ECUC_QUERY_EXPRESSION != null)
@@ -146,7 +146,7 @@ namespace AR
 		/// Gets or sets the value of the S attribute.
 		/// </summary>
 
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -173,7 +173,7 @@ namespace AR
 		/// Gets or sets the value of the T attribute.
 		/// </summary>
 
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -205,7 +205,7 @@ namespace AR
 		/// Gets or sets the value of the UUID attribute.
 		/// </summary>
 
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -231,7 +231,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the SHORT_NAME object.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -259,7 +259,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the SHORT_NAME_FRAGMENTS object.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSSQ SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -286,7 +286,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the LONG_NAME object.
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -312,7 +312,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the DESC object.
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -338,7 +338,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the CATEGORY object.
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -364,7 +364,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the ADMIN_DATA object.
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -390,7 +390,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the INTRODUCTION object.
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -416,7 +416,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the value of the ANNOTATIONS object.
 		/// </summary>
-		public ANNOTATIONSRV ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

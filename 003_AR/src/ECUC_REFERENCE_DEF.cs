@@ -127,7 +127,7 @@ namespace AR {
 			}
 			obj.m_ECUC_VALIDATION_CONDS = null;
 			if( m_ECUC_VALIDATION_CONDS != null ) {
-				obj.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDSH)m_ECUC_VALIDATION_CONDS.Clone();
+				obj.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDS)m_ECUC_VALIDATION_CONDS.Clone();
 			}
 			obj.m_ECUC_COND = null;
 			if( m_ECUC_COND != null ) {
@@ -462,14 +462,14 @@ namespace AR {
 		    m_RELATED_TRACE_ITEM_REF = value;
 		  }
 		}
-		protected ECUC_VALIDATION_CONDSH m_ECUC_VALIDATION_CONDS;
+		protected ECUC_VALIDATION_CONDS m_ECUC_VALIDATION_CONDS;
 	
 		/// <summary>
 		///      This class represents the ability to describe validation activities
 		///      on ECUC parameters. They are also used to optimize unused paths of
 		///      variations in post build and link build.
 		/// </summary>	
-		public ECUC_VALIDATION_CONDSH ECUC_VALIDATION_CONDS {
+		public ECUC_VALIDATION_CONDS ECUC_VALIDATION_CONDS {
 		  get {
 		    return m_ECUC_VALIDATION_CONDS;
 		  }

@@ -5,7 +5,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
     // This class encapsulates the single XML element &lt;ECUC-STRING-PARAM-DEF&gt; found in the XML document.              
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Standalone, "ECUC-STRING-PARAM-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-STRING-PARAM-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECUC_STRING_PARAM_DEF : XmlCommonBase
     {
         
@@ -105,7 +105,7 @@ namespace AR
             target.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSMR)m_SHORT_NAME_FRAGMENTS.Clone();
+                target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             target.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -135,7 +135,7 @@ namespace AR
             target.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                target.m_ANNOTATIONS = (ANNOTATIONSLE)m_ANNOTATIONS.Clone();
+                target.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             target.m_RELATED_TRACE_ITEM_REF = null;
             if (m_RELATED_TRACE_ITEM_REF != null)
@@ -145,7 +145,7 @@ namespace AR
             target.m_ECUC_VALIDATION_CONDS = null;
             if (m_ECUC_VALIDATION_CONDS != null)
             {
-                target.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDSG)m_ECUC_VALIDATION_CONDS.Clone();
+                target.m_ECUC_VALIDATION_CONDS = (ECUC_VALIDATION_CONDS)m_ECUC_VALIDATION_CONDS.Clone();
             }
             target.m_ECUC_COND = null;
             if (m_ECUC_COND != null)
@@ -249,15 +249,15 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSMR m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSLE m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected RELATED_TRACE_ITEM_REFG m_RELATED_TRACE_ITEM_REF;
-        protected ECUC_VALIDATION_CONDSG m_ECUC_VALIDATION_CONDS;
+        protected ECUC_VALIDATION_CONDS m_ECUC_VALIDATION_CONDS;
         protected ECUC_CONDITION_SPECIFICATION m_ECUC_COND;
         protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_LOWER_MULTIPLICITY;
         protected POSITIVE_INTEGER_VALUE_VARIATION_POINT m_UPPER_MULTIPLICITY;
@@ -291,7 +291,7 @@ namespace AR
         /// The attribute metadata marks S as optional and sets no length or pattern limits, shown
         /// by the empty pattern and the -1 bounds.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -315,7 +315,7 @@ namespace AR
                 m_S = value;
             }
         }
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -343,7 +343,7 @@ namespace AR
                 m_T = value;
             }
         }
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -369,7 +369,7 @@ namespace AR
         /// The Mnd form marks SHORT-NAME as the mandatory element in the sequence. The elements
         /// with an Opt attribute may be left out.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standalone, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -395,7 +395,7 @@ namespace AR
         /// This property and those after it carry no element attribute. Their setters still stamp
         /// the XML element name onto the value they are given.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSMR SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -415,7 +415,7 @@ namespace AR
                 m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standalone, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -434,7 +434,7 @@ namespace AR
                 m_LONG_NAME = value;
             }
         }
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standalone, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -453,7 +453,7 @@ namespace AR
                 m_DESC = value;
             }
         }
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standalone, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -472,7 +472,7 @@ namespace AR
                 m_CATEGORY = value;
             }
         }
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standalone, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -491,7 +491,7 @@ namespace AR
                 m_ADMIN_DATA = value;
             }
         }
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Standalone, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -510,7 +510,7 @@ namespace AR
                 m_INTRODUCTION = value;
             }
         }
-        public ANNOTATIONSLE ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -546,7 +546,7 @@ namespace AR
                 m_RELATED_TRACE_ITEM_REF = value;
             }
         }
-        public ECUC_VALIDATION_CONDSG ECUC_VALIDATION_CONDS
+        public ECUC_VALIDATION_CONDS ECUC_VALIDATION_CONDS
         {
             get
             {

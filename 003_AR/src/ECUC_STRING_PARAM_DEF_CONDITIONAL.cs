@@ -13,7 +13,7 @@ namespace AR
 /// ECUC-STRING-PARAM-DEF-CONDITIONAL stores the configuration information that is variant for a parameter of
 /// variant post-build of type utf-8 encoded string. Autosar common attributes @S, @T.
 /// </remarks>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NonComplexType, XmlObjectBase.XmlElementType.None, "ECUC-STRING-PARAM-DEF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-STRING-PARAM-DEF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ECUC_STRING_PARAM_DEF_CONDITIONAL : XmlCommonBase
 {
 	protected String              m_S; // PRIM
@@ -130,7 +130,7 @@ public class ECUC_STRING_PARAM_DEF_CONDITIONAL : XmlCommonBase
 	/// Attribute wrapped accessor for S
 	/// NormalisedString
 	/// </summary>
-    [AttributeInfoPrimitive("S", "", true, LT.Conversions.ConversionType.DYNAMIC, null,WhitespaceUtils.WhitespaceRule.WHITESPACE_REPLACE_KEEP ,"",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("S", "", true, LT.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Replace ,"",-1,-1,"","","","",-1,-1,-1,null)]
 	public String S
 	{
 		get
@@ -159,7 +159,7 @@ public class ECUC_STRING_PARAM_DEF_CONDITIONAL : XmlCommonBase
 	/// Attribute wrapped accessor for T
 	/// NormalisedString
 	/// </summary>
-    [AttributeInfoPrimitive("T", "", true, LT.Conversions.ConversionType.DYNAMIC, null,WhitespaceUtils.WhitespaceRule.WHITESPACE_REPLACE_KEEP ,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("T", "", true, LT.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Replace ,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 	public String T
 	{
 		get
@@ -276,7 +276,7 @@ public class ECUC_STRING_PARAM_DEF_CONDITIONAL : XmlCommonBase
     /// <remarks>
     /// Grouping Class
     /// </remarks>
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
         get

@@ -13,7 +13,7 @@ namespace AR
 /// ECUC-STRING-PARAM-DEF-VARIANTS represents the possible variation between several ECUC-STRING-PARAM-DEF-CONDITIONAL
 /// elements. At most one of these apply under conditions described in the sub-container.
 /// </remarks>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NonComplexType, XmlObjectBase.XmlElementType.None, "ECUC-STRING-PARAM-DEF-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-STRING-PARAM-DEF-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ECUC_STRING_PARAM_DEF_VARIANTS : XmlCommonBase
 {
     protected XmlObjectCollection<ECUC_STRING_PARAM_DEF_CONDITIONAL> m_ECUC_STRING_PARAM_DEF_CONDITIONAL;

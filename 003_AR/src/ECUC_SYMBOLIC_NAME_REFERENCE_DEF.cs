@@ -5,14 +5,14 @@ namespace AR
   //
   // ECUC-SYMBOLIC-NAME-REFERENCE-DEF
   //
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlElementGroupTypeSeq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementTypeCls, "ECUC-SYMBOLIC-NAME-REFERENCE-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ECUC-SYMBOLIC-NAME-REFERENCE-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
   public class  ECUC_SYMBOLIC_NAME_REFERENCE_DEF : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected  string           m_S;
     protected  string           m_T;
     protected  string           m_UUID;
     protected  IDENTIFIER       m_SHORT_NAME;
-    protected  SHORT_NAME_FRAGMENTSEI m_SHORT_NAME_FRAGMENTS;
+    protected  SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected  MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected  MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected  CATEGORY_STRING  m_CATEGORY;
@@ -130,7 +130,7 @@ namespace AR
       clone.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSEI) m_SHORT_NAME_FRAGMENTS.Clone(); 
+        clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone(); 
       }
       clone.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -327,7 +327,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementTypeCls, typeof(IDENTIFIER), false)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public  IDENTIFIER SHORT_NAME
     {
       get
@@ -353,7 +353,7 @@ namespace AR
     }
 
 
-    public  SHORT_NAME_FRAGMENTSEI SHORT_NAME_FRAGMENTS
+    public  SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -378,7 +378,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementTypeCls, typeof(MULTILANGUAGE_LONG_NAME))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public  MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -399,7 +399,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementTypeCls, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public  MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -420,7 +420,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementTypeCls, typeof(CATEGORY_STRING))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public  CATEGORY_STRING CATEGORY
     {
       get
@@ -441,7 +441,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementTypeCls, typeof(ADMIN_DATA))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public  ADMIN_DATA ADMIN_DATA
     {
       get
@@ -462,7 +462,7 @@ namespace AR
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementTypeCls, typeof(DOCUMENTATION_BLOCK))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public  DOCUMENTATION_BLOCK INTRODUCTION
     {
       get

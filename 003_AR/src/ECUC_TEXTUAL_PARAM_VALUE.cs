@@ -65,7 +65,7 @@ namespace AR
       CloneObj.m_ANNOTATIONS = null;
       if (this.m_ANNOTATIONS != null)
       {
-        CloneObj.m_ANNOTATIONS = (AR.ANNOTATIONSLK)((LiquidTechnologies.Runtime.XmlObjectBase)this.m_ANNOTATIONS).Clone();
+        CloneObj.m_ANNOTATIONS = (AR.ANNOTATIONS)((LiquidTechnologies.Runtime.XmlObjectBase)this.m_ANNOTATIONS).Clone();
       }
 
       CloneObj.m_IS_AUTO_VALUE = null;
@@ -201,8 +201,8 @@ namespace AR
       }
     }
 
-    protected AR.ANNOTATIONSLK m_ANNOTATIONS;
-    public AR.ANNOTATIONSLK ANNOTATIONS
+    protected AR.ANNOTATIONS m_ANNOTATIONS;
+    public AR.ANNOTATIONS ANNOTATIONS
     {
       get
       {

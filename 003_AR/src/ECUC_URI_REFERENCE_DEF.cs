@@ -1,11 +1,11 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
 {
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordinary, XmlObjectBase.XmlElementType.None, "ECUC-URI-REFERENCE-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-URI-REFERENCE-DEF", "http://autosar.org/schema/r4.0", true, false, false)]
    public class ECUC_URI_REFERENCE_DEF : XmlCommonBase
    {
       /// <summary>
@@ -118,7 +118,7 @@ namespace AR
          objectToBeCloned.m_ANNOTATIONS = null;
          if (m_ANNOTATIONS != null)
          {
-            objectToBeCloned.m_ANNOTATIONS = (ANNOTATIONSJF)m_ANNOTATIONS.Clone();
+            objectToBeCloned.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
          }
          objectToBeCloned.m_RELATED_TRACE_ITEM_REF = null;
          if (m_RELATED_TRACE_ITEM_REF != null)
@@ -227,7 +227,7 @@ namespace AR
       /// The attribute metadata declares whitespace as preserved, and there are no pattern or
       /// length facets. Any non-null string is accepted as given.
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public String S
         {
          get
@@ -259,7 +259,7 @@ namespace AR
       /// time with no zone, or fractional seconds, fails. The pattern only checks digit counts, so
       /// a month of 13 still passes.
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public String T
       {
          get
@@ -289,7 +289,7 @@ namespace AR
       /// <summary>
       /// UUID carries no pattern or length facet here, so its format is not checked on assignment.
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public String UUID
         {
          get
@@ -317,7 +317,7 @@ namespace AR
       /// The Mnd metadata marks this child as mandatory in the sequence, in contrast to the Opt
       /// metadata on the slots after it. The order of the properties follows the schema sequence.
       /// </summary>
-      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (IDENTIFIER), false)]
+      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME
         {
          get
@@ -345,7 +345,7 @@ namespace AR
       /// SetElementName is never called with null. A non-null value is renamed to this slot's tag
       /// before it is stored.
       /// </summary>
-      [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (SHORT_NAME_FRAGMENTSKQ))]
+      [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (SHORT_NAME_FRAGMENTSKQ))]
       public SHORT_NAME_FRAGMENTSKQ SHORT_NAME_FRAGMENTS
         {
          get
@@ -367,7 +367,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
          get
@@ -387,7 +387,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
          get
@@ -407,7 +407,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (CATEGORY_STRING))]
+      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
         {
          get
@@ -427,7 +427,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (ADMIN_DATA))]
+      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA
         {
          get
@@ -447,7 +447,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
         {
          get
@@ -467,8 +467,8 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (ANNOTATIONSJF))]
-      public ANNOTATIONSJF ANNOTATIONS
+      [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ANNOTATIONS))]
+      public ANNOTATIONS ANNOTATIONS
         {
          get
          {
@@ -487,7 +487,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (RELATED_TRACE_ITEM_REFF))]
+      [ElementInfoSeqClsOpt("RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (RELATED_TRACE_ITEM_REFF))]
       public RELATED_TRACE_ITEM_REFF RELATED_TRACE_ITEM_REF
         {
          get
@@ -507,7 +507,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (ECUC_VALIDATION_CONDSF))]
+      [ElementInfoSeqClsOpt("ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ECUC_VALIDATION_CONDSF))]
       public ECUC_VALIDATION_CONDSF ECUC_VALIDATION_CONDS
         {
          get
@@ -527,7 +527,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("ECUC-COND", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (ECUC_CONDITION_SPECIFICATION))]
+      [ElementInfoSeqClsOpt("ECUC-COND", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ECUC_CONDITION_SPECIFICATION))]
       public ECUC_CONDITION_SPECIFICATION ECUC_COND
         {
          get
@@ -547,7 +547,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
+      [ElementInfoSeqClsOpt("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
       public POSITIVE_INTEGER_VALUE_VARIATION_POINT LOWER_MULTIPLICITY
         {
          get
@@ -567,7 +567,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
+      [ElementInfoSeqClsOpt("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
       public POSITIVE_INTEGER_VALUE_VARIATION_POINT UPPER_MULTIPLICITY
         {
          get
@@ -587,7 +587,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (BOOLEAN_VALUE_VARIATION_POINT))]
+      [ElementInfoSeqClsOpt("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (BOOLEAN_VALUE_VARIATION_POINT))]
       public BOOLEAN_VALUE_VARIATION_POINT UPPER_MULTIPLICITY_INFINITE
         {
          get
@@ -612,7 +612,7 @@ namespace AR
       /// flags. Their distinct tags come only from the SetElementName call in each setter, so one
       /// instance must not be placed in two of these slots.
       /// </summary>
-      [ElementInfoSeqClsOpt("SCOPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (ECUC_SCOPE_ENUM))]
+      [ElementInfoSeqClsOpt("SCOPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ECUC_SCOPE_ENUM))]
       public ECUC_SCOPE_ENUM SCOPE
         {
          get
@@ -632,7 +632,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("CONFIGURATION-CLASS-AFFECTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (ECUC_CONFIGURATION_CLASS_AFFECTION))]
+      [ElementInfoSeqClsOpt("CONFIGURATION-CLASS-AFFECTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ECUC_CONFIGURATION_CLASS_AFFECTION))]
       public ECUC_CONFIGURATION_CLASS_AFFECTION CONFIGURATION_CLASS_AFFECTION
         {
          get
@@ -652,7 +652,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("IMPLEMENTATION-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (IMPLEMENTATION_CONFIG_CLASSESE))]
+      [ElementInfoSeqClsOpt("IMPLEMENTATION-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (IMPLEMENTATION_CONFIG_CLASSESE))]
       public IMPLEMENTATION_CONFIG_CLASSESE IMPLEMENTATION_CONFIG_CLASSES
         {
          get
@@ -672,7 +672,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("MULTIPLICITY-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (MULTIPLICITY_CONFIG_CLASSESF))]
+      [ElementInfoSeqClsOpt("MULTIPLICITY-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTIPLICITY_CONFIG_CLASSESF))]
       public MULTIPLICITY_CONFIG_CLASSESF MULTIPLICITY_CONFIG_CLASSES
         {
          get
@@ -692,7 +692,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("ORIGIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (string_))]
+      [ElementInfoSeqClsOpt("ORIGIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (string_))]
       public string_ ORIGIN
         {
          get
@@ -712,7 +712,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("POST-BUILD-VARIANT-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (boolean_))]
+      [ElementInfoSeqClsOpt("POST-BUILD-VARIANT-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (boolean_))]
       public boolean_ POST_BUILD_VARIANT_MULTIPLICITY
         {
          get
@@ -732,7 +732,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("POST-BUILD-VARIANT-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (boolean_))]
+      [ElementInfoSeqClsOpt("POST-BUILD-VARIANT-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (boolean_))]
       public boolean_ POST_BUILD_VARIANT_VALUE
         {
          get
@@ -752,7 +752,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("REQUIRES-INDEX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (boolean_))]
+      [ElementInfoSeqClsOpt("REQUIRES-INDEX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (boolean_))]
       public boolean_ REQUIRES_INDEX
         {
          get
@@ -772,7 +772,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("VALUE-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (VALUE_CONFIG_CLASSESE))]
+      [ElementInfoSeqClsOpt("VALUE-CONFIG-CLASSES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (VALUE_CONFIG_CLASSESE))]
       public VALUE_CONFIG_CLASSESE VALUE_CONFIG_CLASSES
         {
          get
@@ -792,7 +792,7 @@ namespace AR
          }
          }
 
-      [ElementInfoSeqClsOpt("REQUIRES-SYMBOLIC-NAME-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (boolean_))]
+      [ElementInfoSeqClsOpt("REQUIRES-SYMBOLIC-NAME-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (boolean_))]
       public boolean_ REQUIRES_SYMBOLIC_NAME_VALUE
         {
          get
@@ -816,7 +816,7 @@ namespace AR
       /// DESTINATION-URI-REF is the last child in the sequence and is optional like the others, so
       /// an element with no destination still serialises.
       /// </summary>
-      [ElementInfoSeqClsOpt("DESTINATION-URI-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof (DESTINATION_URI_REF))]
+      [ElementInfoSeqClsOpt("DESTINATION-URI-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (DESTINATION_URI_REF))]
       public DESTINATION_URI_REF DESTINATION_URI_REF
         {
          get
@@ -875,7 +875,7 @@ namespace AR
 
       protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-      protected ANNOTATIONSJF m_ANNOTATIONS;
+      protected ANNOTATIONS m_ANNOTATIONS;
 
       protected RELATED_TRACE_ITEM_REFF m_RELATED_TRACE_ITEM_REF;
 

@@ -7,7 +7,7 @@ namespace AR
   /// <summary>
   /// <para>Describes the semantics of this validation condition. Specifying textual descriptions in combination with description of intended use as well as contextual constraints is recommended. </para>
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexType, "ECUC-VALIDATION-CONDITION", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-VALIDATION-CONDITION", "http://autosar.org/schema/r4.0", true, false, false)]
   public class ECUC_VALIDATION_CONDITION : XmlCommonBase
   {
     /// <summary>
@@ -128,7 +128,7 @@ namespace AR
       clone.m_ANNOTATIONS = null;
       if (this.m_ANNOTATIONS != null)
       {
-        clone.m_ANNOTATIONS = (ANNOTATIONSKK)this.m_ANNOTATIONS.Clone();
+        clone.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
       }
       clone.m_ECUC_QUERYS = null;
       if (this.m_ECUC_QUERYS != null)
@@ -156,7 +156,7 @@ namespace AR
     /// <summary>
     /// Describes the schema revision that this version of the metamodel coresponds to.
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.NamedStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get { return m_S; }
@@ -178,7 +178,7 @@ namespace AR
     /// <summary>
     /// Describes the time when the AUTOSAR schema was generated.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.NamedStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get { return m_T; }
@@ -205,7 +205,7 @@ namespace AR
     /// <summary>
     /// States a worldwide unique identification string following rfc4122 (http://tools.ietf.org/rfc/rfc4122.txt). This string has 36 chracters. Example: &quot;6e20cbe1-662a-46a5-86d2-a062256579c0&quot;, where 6e20cbe1 is the time stamp of the creation. 662a is the MAC address and clock sequence of the system that created it. 46a5-86d2-a062256579c0 is the server identification part. The method used to create the string is the algorithm Version 1 (date time and MAC address) as defined in the above rfc.
     /// </summary>
-    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.NamedStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
       get { return m_UUID; }
@@ -226,7 +226,7 @@ namespace AR
     /// <summary>
     /// Represents the SHORT-NAME sub xml element
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get { return m_SHORT_NAME; }
@@ -275,7 +275,7 @@ namespace AR
     /// <summary>
     /// Represents the LONG-NAME sub xml element
     /// </summary>
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get { return m_LONG_NAME; }
@@ -297,7 +297,7 @@ namespace AR
     /// <summary>
     /// Represents the DESC sub xml element
     /// </summary>
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get { return m_DESC; }
@@ -319,7 +319,7 @@ namespace AR
     /// <summary>
     /// Represents the CATEGORY sub xml element
     /// </summary>
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get { return m_CATEGORY; }
@@ -341,7 +341,7 @@ namespace AR
     /// <summary>
     /// Represents the ADMIN-DATA sub xml element
     /// </summary>
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get { return m_ADMIN_DATA; }
@@ -363,7 +363,7 @@ namespace AR
     /// <summary>
     /// Represents the INTRODUCTION sub xml element
     /// </summary>
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get { return m_INTRODUCTION; }
@@ -380,12 +380,12 @@ namespace AR
       }
     }
 
-    protected ANNOTATIONSKK m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
 
     /// <summary>
     /// Represents the ANNOTATIONS sub xml element
     /// </summary>
-    public ANNOTATIONSKK ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get { return m_ANNOTATIONS; }
       set

@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexType, "ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-VALIDATION-CONDS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class ECUC_VALIDATION_CONDSE : XmlCommonBase
   {
     /// <summary>

@@ -2,8 +2,7 @@ namespace AR
 {
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.Validation;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	///Description of ECUC values in the form of a tree of ECUC module config  
@@ -16,7 +15,7 @@ namespace AR
 	///xml.sequenceOffset=-800   
 	///xml.typeName=ECUC-VALUES
 	///</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ECUC-VALUES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-VALUES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ECUC_VALUES : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>

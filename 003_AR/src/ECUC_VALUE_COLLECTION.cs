@@ -3,8 +3,7 @@ namespace AR
 	using System;
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.Validation;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	///Describes a set of ECUC values in the form of a tree of ECUC module config instances.  
@@ -12,7 +11,7 @@ namespace AR
 	///
 	///Tags: atp.recommendedPackage=EcucValueCollectionDefs 
 	///</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ECUC-VALUE-COLLECTION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-VALUE-COLLECTION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ECUC_VALUE_COLLECTION : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -28,7 +27,7 @@ namespace AR
 		/// left out until a caller assigns it.
 		/// </summary>
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBdD m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -93,7 +92,7 @@ namespace AR
 				copy.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 			copy.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBdD)m_SHORT_NAME_FRAGMENTS.Clone();
+				copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			copy.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
 				copy.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -137,7 +136,7 @@ namespace AR
 		///      
 		///Tags: xml.attribute.occurrence=optional   
 		///</summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.STRING, str_default: null, ws: WhitespaceUtils.WhitespaceRule.Preserve, pattern: "", minLen: -1, maxLen: -1, relative_path: "", getter: "", setter: "", selfRef: "", minRange: -1, maxRange: -1, sRefOffs: -1, xmlRestriction: null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -158,7 +157,7 @@ namespace AR
 		///      
 		///Tags: xml.attribute.occurrence=optional   
 		///</summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.STRING, str_default: null, ws: WhitespaceUtils.WhitespaceRule.Preserve, pattern: "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", minLen: -1, maxLen: -1, relative_path: "", getter: "", setter: "", selfRef: "", minRange: -1, maxRange: -1, sRefOffs: -1, xmlRestriction: null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -188,7 +187,7 @@ namespace AR
 		///xml.attribute.occurrence=optional   
 		///xml.attribute.type=xxd:uuid-restriction
 		///</summary>
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.STRING, str_default: null, ws: WhitespaceUtils.WhitespaceRule.Preserve, pattern: "", minLen: -1, maxLen: -1, relative_path: "", getter: "", setter: "", selfRef: "", minRange: -1, maxRange: -1, sRefOffs: -1, xmlRestriction: null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -220,7 +219,7 @@ namespace AR
 		///xml.sequenceOffset=-1000   
 		///xml.typeName=IDENTIFIER
 		///</summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -242,7 +241,7 @@ namespace AR
 		///xml.sequenceOffset=-890   
 		///xml.typeName=SHORT-NAME-FRAGMENTS.bdd
 		///</summary>
-		public SHORT_NAME_FRAGMENTSBdD SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -279,7 +278,7 @@ namespace AR
 		///xml.sequenceOffset=-880   
 		///xml.typeName=MULTILANGUAGE-LONG-NAME
 		///</summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -303,7 +302,7 @@ namespace AR
 		///xml.sequenceOffset=-870 
 		///xml.typeName=MULTI-LANGUAGE-OVERVIEW-PARAGRAPH
 		///</summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -345,7 +344,7 @@ namespace AR
 		///xml.sequenceOffset=-860 
 		///xml.typeName=CATEGORY-STRING
 		///</summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -369,7 +368,7 @@ namespace AR
 		///xml.sequenceOffset=-850 
 		///xml.typeName=ADMIN-DATA
 		///</summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -390,7 +389,7 @@ namespace AR
 		///xml.sequenceOffset=-840   
 		///xml.typeName=DOCUMENTATION-BLOCK
 		///</summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -437,7 +436,7 @@ namespace AR
 		///xml.sequenceOffset=-820   
 		///xml.typeName=VARIATION-POINT
 		///</summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

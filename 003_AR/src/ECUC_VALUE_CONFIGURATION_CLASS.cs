@@ -3,8 +3,7 @@ namespace AR
 	using System;
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.Validation;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	///This is a specific configuration class on the element level to apply fine-grain  
@@ -13,7 +12,7 @@ namespace AR
 	///      
 	///Tags: atp.Splitkey=shortName, shortName 
 	///</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ECUC-VALUE-CONFIGURATION-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECUC-VALUE-CONFIGURATION-CLASS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ECUC_VALUE_CONFIGURATION_CLASS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -72,7 +71,7 @@ namespace AR
 		///      
 		///Tags: xml.attribute.occurrence=optional   
 		///</summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.STRING, str_default: null, ws: WhitespaceUtils.WhitespaceRule.Preserve, pattern: "", minLen: -1, maxLen: -1, relative_path: "", getter: "", setter: "", selfRef: "", minRange: -1, maxRange: -1, sRefOffs: -1, xmlRestriction: null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -93,7 +92,7 @@ namespace AR
 		///      
 		///Tags: xml.attribute.occurrence=optional   
 		///</summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.STRING, str_default: null, ws: WhitespaceUtils.WhitespaceRule.Preserve, pattern: "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", minLen: -1, maxLen: -1, relative_path: "", getter: "", setter: "", selfRef: "", minRange: -1, maxRange: -1, sRefOffs: -1, xmlRestriction: null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }

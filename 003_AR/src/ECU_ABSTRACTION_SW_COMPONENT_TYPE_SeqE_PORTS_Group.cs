@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	///     Class To Represent The: ECU_ABSTRACTION_SW_COMPONENT_TYPE_SeqE_PORTS_Group Element
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElementGroupTypeChoice, XmlObjectBase.XmlElementType.XmlElementTypeGroup, "ECU-ABSTRACTION-SW-COMPONENT-TYPE_SeqE_PORTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECU-ABSTRACTION-SW-COMPONENT-TYPE_SeqE_PORTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class ECU_ABSTRACTION_SW_COMPONENT_TYPE_SeqE_PORTS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected P_PORT_PROTOTYPE m_P_PORT_PROTOTYPE = null;
@@ -90,7 +90,7 @@ namespace AR
 		}
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		[ElementInfoChoiceClsOpt("P-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementTypeElement, typeof(P_PORT_PROTOTYPE))]
+		[ElementInfoChoiceClsOpt("P-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(P_PORT_PROTOTYPE))]
 		public P_PORT_PROTOTYPE P_PORT_PROTOTYPE
 		{
 			get
@@ -119,7 +119,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("PR-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementTypeElement, typeof(PR_PORT_PROTOTYPE))]
+		[ElementInfoChoiceClsOpt("PR-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PR_PORT_PROTOTYPE))]
 		public PR_PORT_PROTOTYPE PR_PORT_PROTOTYPE
 		{
 			get
@@ -141,7 +141,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("R-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElementTypeElement, typeof(R_PORT_PROTOTYPE))]
+		[ElementInfoChoiceClsOpt("R-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(R_PORT_PROTOTYPE))]
 		public R_PORT_PROTOTYPE R_PORT_PROTOTYPE
 		{
 			get

@@ -3,15 +3,14 @@ namespace AR
 	using System;
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.Validation;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	///Reference to the ECU Extract.
 	///
 	///Tags: xml.name=ECU-EXTRACT-REF   
 	///</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ECU-EXTRACT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-EXTRACT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ECU_EXTRACT_REF : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	{
 		protected string m_S;
@@ -74,7 +73,7 @@ namespace AR
 		///      
 		///Tags: xml.attribute.occurrence=optional   
 		///</summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.STRING, str_default: null, ws: WhitespaceUtils.WhitespaceRule.Preserve, pattern: "", minLen: -1, maxLen: -1, relative_path: "", getter: "", setter: "", selfRef: "", minRange: -1, maxRange: -1, sRefOffs: -1, xmlRestriction: null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -95,7 +94,7 @@ namespace AR
 		///      
 		///Tags: xml.attribute.occurrence=optional   
 		///</summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.STRING, str_default: null, ws: WhitespaceUtils.WhitespaceRule.Preserve, pattern: "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", minLen: -1, maxLen: -1, relative_path: "", getter: "", setter: "", selfRef: "", minRange: -1, maxRange: -1, sRefOffs: -1, xmlRestriction: null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -108,7 +107,7 @@ namespace AR
 			}
 		}
 	
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.STRING, str_default: null, ws: WhitespaceUtils.WhitespaceRule.Preserve, pattern: "[a-zA-Z][a-zA-Z0-9_]*", minLen: -1, maxLen: 128, relative_path: "", getter: "", setter: "", selfRef: "", minRange: -1, maxRange: -1, sRefOffs: -1, xmlRestriction: null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -123,7 +122,7 @@ namespace AR
 			}
 		}
 	
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.STRING, str_default: null, ws: WhitespaceUtils.WhitespaceRule.Preserve, pattern: "", minLen: -1, maxLen: -1, relative_path: "", getter: "", setter: "", selfRef: "", minRange: -1, maxRange: -1, sRefOffs: -1, xmlRestriction: null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -142,7 +141,7 @@ namespace AR
 		///Tags: xml.name=INDEX 
 		///xml.roleTagged=true
 		///</summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.STRING, str_default: null, ws: WhitespaceUtils.WhitespaceRule.Preserve, pattern: "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", minLen: -1, maxLen: -1, relative_path: "", getter: "", setter: "", selfRef: "", minRange: -1, maxRange: -1, sRefOffs: -1, xmlRestriction: null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -171,7 +170,7 @@ namespace AR
 
 		#region ECU_EXTRACT_REF PrimitiveValue
 
-		[PrimitiveValueInfo(ConversionType.STRING, str_default: null, ws: WhitespaceUtils.WhitespaceRule.Preserve, pattern: "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", minLen: -1, maxLen: -1, relative_path: "", getter: "", setter: "", selfRef: "", minRange: -1, maxRange: -1, sRefOffs: -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

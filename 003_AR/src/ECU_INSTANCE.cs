@@ -10,7 +10,7 @@ namespace AR
 /// It is derived from the XmlCommonBase class.
 ///
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotGroup, XmlObjectBase.XmlElementType.NotSet, 
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
       "ECU-INSTANCE", 
       "http://autosar.org/schema/r4.0", true, false, false)]
     public class ECU_INSTANCE : AUTOSAR_00048Lib.XmlCommonBase
@@ -19,7 +19,7 @@ namespace AR
         protected string m_T = null;
         protected string m_UUID = null;
         protected AR.IDENTIFIER m_SHORT_NAME = null;
-        protected AR.SHORT_NAME_FRAGMENTSB_QB m_SHORT_NAME_FRAGMENTS = null;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
         protected AR.CATEGORY_STRING m_CATEGORY = null;
@@ -206,7 +206,7 @@ namespace AR
             newObj.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-              newObj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSB_QB)m_SHORT_NAME_FRAGMENTS.Clone();
+              newObj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             
             newObj.m_LONG_NAME = null;
@@ -427,9 +427,9 @@ namespace AR
         /// @property
         /// 
         [AttributeInfoPrimitive(
-          "S", "", true, Conversions.ConversionType.String, 
+          "S", "", true, Conversions.ConversionType.type_string, 
           null, 
-          WhitespaceUtils.WhitespaceRule.WsPreserve,
+          WhitespaceUtils.WhitespaceRule.Preserve,
           "", -1, -1, "", "", "", "", 
           -1, -1, -1,
           null)]
@@ -467,9 +467,9 @@ namespace AR
         /// @property
         /// 
         [AttributeInfoPrimitive(
-          "T", "", true, Conversions.ConversionType.String, 
+          "T", "", true, Conversions.ConversionType.type_string, 
           null, 
-          WhitespaceUtils.WhitespaceRule.WsPreserve,
+          WhitespaceUtils.WhitespaceRule.Preserve,
           "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", 
           -1, -1, -1,
           null)]
@@ -511,9 +511,9 @@ namespace AR
         /// @property
         /// 
         [AttributeInfoPrimitive(
-          "UUID", "", true, Conversions.ConversionType.String, 
+          "UUID", "", true, Conversions.ConversionType.type_string, 
           null, 
-          WhitespaceUtils.WhitespaceRule.WsPreserve,
+          WhitespaceUtils.WhitespaceRule.Preserve,
           "", -1, -1, "", "", "", "", 
           -1, -1, -1,
           null)]
@@ -554,7 +554,7 @@ namespace AR
         [ElementInfoSeqClsMnd(
           "SHORT-NAME", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.IDENTIFIER),
           false)]
         public AR.IDENTIFIER SHORT_NAME
@@ -593,9 +593,9 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "SHORT-NAME-FRAGMENTS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
-          typeof(AR.SHORT_NAME_FRAGMENTSB_QB))]
-        public AR.SHORT_NAME_FRAGMENTSB_QB SHORT_NAME_FRAGMENTS
+          XmlObjectBase.XmlElementType.Element,
+          typeof(AR.SHORT_NAME_FRAGMENTS))]
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -633,7 +633,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "LONG-NAME", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
@@ -668,7 +668,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "DESC", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
@@ -703,7 +703,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "CATEGORY", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY
         {
@@ -738,7 +738,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "ADMIN-DATA", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA
         {
@@ -773,7 +773,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "INTRODUCTION", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
@@ -808,7 +808,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "ANNOTATIONS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.ANNOTATIONSB_QA))]
         public AR.ANNOTATIONSB_QA ANNOTATIONS
         {
@@ -843,7 +843,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "VARIATION-POINT", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT
         {
@@ -878,7 +878,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "ASSOCIATED-COM-I-PDU-GROUP-REFS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.ASSOCIATED_COM_I_PDU_GROUP_REFS))]
         public AR.ASSOCIATED_COM_I_PDU_GROUP_REFS ASSOCIATED_COM_I_PDU_GROUP_REFS
         {
@@ -913,7 +913,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "ASSOCIATED-CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUPS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.ASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS))]
         public AR.ASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS ASSOCIATED_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS
         {
@@ -948,7 +948,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "ASSOCIATED-PDUR-I-PDU-GROUP-REFS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.ASSOCIATED_PDUR_I_PDU_GROUP_REFS))]
         public AR.ASSOCIATED_PDUR_I_PDU_GROUP_REFS ASSOCIATED_PDUR_I_PDU_GROUP_REFS
         {
@@ -983,7 +983,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "CAN-TP-ADDRESS-REFS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.CAN_TP_ADDRESS_REFS))]
         public AR.CAN_TP_ADDRESS_REFS CAN_TP_ADDRESS_REFS
         {
@@ -1018,7 +1018,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "CLIENT-ID-RANGE", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.CLIENT_ID_RANGE))]
         public AR.CLIENT_ID_RANGE CLIENT_ID_RANGE
         {
@@ -1053,7 +1053,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "COM-CONFIGURATION-GW-TIME-BASE", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.TIME_VALUE))]
         public AR.TIME_VALUE COM_CONFIGURATION_GW_TIME_BASE
         {
@@ -1091,7 +1091,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "COM-CONFIGURATION-RX-TIME-BASE", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.TIME_VALUE))]
         public AR.TIME_VALUE COM_CONFIGURATION_RX_TIME_BASE
         {
@@ -1126,7 +1126,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "COM-CONFIGURATION-TX-TIME-BASE", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.TIME_VALUE))]
         public AR.TIME_VALUE COM_CONFIGURATION_TX_TIME_BASE
         {
@@ -1161,7 +1161,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "COM-ENABLE-MDT-FOR-CYCLIC-TRANSMISSION", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.boolean_))]
         public AR.boolean_ COM_ENABLE_MDT_FOR_CYCLIC_TRANSMISSION
         {
@@ -1198,7 +1198,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "COMM-CONTROLLERS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.COMM_CONTROLLERS))]
         public AR.COMM_CONTROLLERS COMM_CONTROLLERS
         {
@@ -1233,7 +1233,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "CONNECTORS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.CONNECTORSA))]
         public AR.CONNECTORSA CONNECTORS
         {
@@ -1268,7 +1268,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "DIAGNOSTIC-ADDRESS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.INTEGER))]
         public AR.INTEGER DIAGNOSTIC_ADDRESS
         {
@@ -1307,7 +1307,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "DIAGNOSTIC-PROPS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.DIAGNOSTIC_ECU_PROPS))]
         public AR.DIAGNOSTIC_ECU_PROPS DIAGNOSTIC_PROPS
         {
@@ -1342,7 +1342,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "DLT-CONFIG", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.DLT_CONFIG))]
         public AR.DLT_CONFIG DLT_CONFIG
         {
@@ -1377,7 +1377,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "DO-IP-CONFIG", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.DO_IP_CONFIG))]
         public AR.DO_IP_CONFIG DO_IP_CONFIG
         {
@@ -1412,7 +1412,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "ECU-INSTANCE-PROPSS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.ECU_INSTANCE_PROPSS))]
         public AR.ECU_INSTANCE_PROPSS ECU_INSTANCE_PROPSS
         {
@@ -1447,7 +1447,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "ETH-SWITCH-PORT-GROUP-DERIVATION", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.boolean_))]
         public AR.boolean_ ETH_SWITCH_PORT_GROUP_DERIVATION
         {
@@ -1482,7 +1482,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "PARTITIONS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.PARTITIONS))]
         public AR.PARTITIONS PARTITIONS
         {
@@ -1517,7 +1517,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "PN-RESET-TIME", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.TIME_VALUE))]
         public AR.TIME_VALUE PN_RESET_TIME
         {
@@ -1552,7 +1552,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "PNC-PREPARE-SLEEP-TIMER", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.TIME_VALUE))]
         public AR.TIME_VALUE PNC_PREPARE_SLEEP_TIMER
         {
@@ -1587,7 +1587,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "PNC-SYNCHRONOUS-WAKEUP", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.boolean_))]
         public AR.boolean_ PNC_SYNCHRONOUS_WAKEUP
         {
@@ -1622,7 +1622,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "SLEEP-MODE-SUPPORTED", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.boolean_))]
         public AR.boolean_ SLEEP_MODE_SUPPORTED
         {
@@ -1657,7 +1657,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "TP-ADDRESS-REFS", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.TP_ADDRESS_REFS))]
         public AR.TP_ADDRESS_REFS TP_ADDRESS_REFS
         {
@@ -1692,7 +1692,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "V-2-X-SUPPORTED", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.V_2_X_SUPPORT_ENUM))]
         public AR.V_2_X_SUPPORT_ENUM V_2_X_SUPPORTED
         {
@@ -1727,7 +1727,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
           "WAKE-UP-OVER-BUS-SUPPORTED", 
           "http://autosar.org/schema/r4.0",
-          XmlObjectBase.XmlElementType.NotSet,
+          XmlObjectBase.XmlElementType.Element,
           typeof(AR.boolean_))]
         public AR.boolean_ WAKE_UP_OVER_BUS_SUPPORTED
         {

@@ -10,7 +10,7 @@ using AUTOSAR_00048Lib;
 namespace AR {
 // ECU_INSTANCE_PROPS
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-	XmlObjectBase.XmlElementType.NonCollectionSymbolicRef, "ECU-INSTANCE-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+	XmlObjectBase.XmlElementType.Element, "ECU-INSTANCE-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ECU_INSTANCE_PROPS : XmlCommonBase {
 
 	//Attributes
@@ -76,8 +76,8 @@ public class ECU_INSTANCE_PROPS : XmlCommonBase {
 	//Accessor methods
 	[AttributeInfoPrimitiveAttribute("S", 
 		"", true,
-		Conversions.ConversionType.String,
-		null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1,
+		Conversions.ConversionType.type_string,
+		null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,
 		"", "", "", "", -1, -1, -1, null)]
 	public String S {
 		get { 
@@ -96,8 +96,8 @@ public class ECU_INSTANCE_PROPS : XmlCommonBase {
 	}
 	[AttributeInfoPrimitiveAttribute("T", 
 		"", true,
-		Conversions.ConversionType.String,
-		null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1,
+		Conversions.ConversionType.type_string,
+		null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1,
 		"", "", "", "", -1, -1, -1, null)]
 	public String T {
 		get { 
@@ -118,7 +118,7 @@ public class ECU_INSTANCE_PROPS : XmlCommonBase {
 	}
 
 	[ElementInfoSeqClsOpt("DIAGNOSTIC-ADDRESS", "http://autosar.org/schema/r4.0", 
-		XmlObjectBase.XmlElementType.NonCollectionSimpleRef,
+		XmlObjectBase.XmlElementType.Element,
 		 typeof(POSITIVE_INTEGER))]
 	public POSITIVE_INTEGER DIAGNOSTIC_ADDRESS {
 		get { 
@@ -136,7 +136,7 @@ public class ECU_INSTANCE_PROPS : XmlCommonBase {
 		}
 	}
 	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", 
-		XmlObjectBase.XmlElementType.NonCollectionSymbolicRef,
+		XmlObjectBase.XmlElementType.Element,
 		 typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT {
 		get { 

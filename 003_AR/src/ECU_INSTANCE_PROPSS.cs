@@ -10,7 +10,7 @@ using AUTOSAR_00048Lib;
 namespace AR {
 // ECU_INSTANCE_PROPSS
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-	XmlObjectBase.XmlElementType.NonCollectionSymbolicRef, "ECU-INSTANCE-PROPSS", "http://autosar.org/schema/r4.0", true, false, false)]
+	XmlObjectBase.XmlElementType.Element, "ECU-INSTANCE-PROPSS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ECU_INSTANCE_PROPSS : XmlCommonBase {
 
 	//Member variables
@@ -56,8 +56,8 @@ public class ECU_INSTANCE_PROPSS : XmlCommonBase {
 
 	//Accessor methods
 
-	[ElementInfoSeqArrOpt("ECU-INSTANCE-PROPS", "http://autosar.org/schema/r4.0", 
-		XmlObjectBase.XmlElementType.NonCollectionSymbolicRef,
+	[ElementInfoSeqClsCol("ECU-INSTANCE-PROPS", "http://autosar.org/schema/r4.0", 
+		XmlObjectBase.XmlElementType.Element,
 		 typeof(ECU_INSTANCE_PROPS))]
 	public XmlObjectCollection<ECU_INSTANCE_PROPS> ECU_INSTANCE_PROPS {
 		// There is no setter; callers change the contents through the returned collection, which

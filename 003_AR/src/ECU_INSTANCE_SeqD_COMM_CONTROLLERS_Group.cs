@@ -9,8 +9,8 @@ using AUTOSAR_00048Lib;
 
 namespace AR {
 // ECU_INSTANCE_SeqD_COMM_CONTROLLERS_Group
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ChoiceGroup,
-	XmlObjectBase.XmlElementType.Complex, "ECU-INSTANCE_SeqD_COMM-CONTROLLERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,
+	XmlObjectBase.XmlElementType.Element, "ECU-INSTANCE_SeqD_COMM-CONTROLLERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 public class ECU_INSTANCE_SeqD_COMM_CONTROLLERS_Group : XmlCommonBase {
 
 	//Member variables - Choices.

@@ -5,7 +5,7 @@ namespace AR
 	/// Maps this class to the ECU-PARTITION element in the r4.0 namespace, so reading and writing
 	/// find it by that element name and namespace.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Primitive, "ECU-PARTITION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ECU-PARTITION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public  class ECU_PARTITION : AUTOSAR_00048Lib.XmlCommonBase
 	{
 #pragma warning restore 108
@@ -71,13 +71,13 @@ namespace AR
 			if (this.m_SHORT_NAME != null) _tmp.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone();
 			// The child elements are cloned rather than shared, so editing a child of the copy
 			// does not change the source. A null child stays null in the copy.
-			if (this.m_SHORT_NAME_FRAGMENTS != null) _tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFM)this.m_SHORT_NAME_FRAGMENTS.Clone();
+			if (this.m_SHORT_NAME_FRAGMENTS != null) _tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			if (this.m_LONG_NAME != null) _tmp.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
 			if (this.m_DESC != null) _tmp.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)this.m_DESC.Clone();
 			if (this.m_CATEGORY != null) _tmp.m_CATEGORY = (CATEGORY_STRING)this.m_CATEGORY.Clone();
 			if (this.m_ADMIN_DATA != null) _tmp.m_ADMIN_DATA = (ADMIN_DATA)this.m_ADMIN_DATA.Clone();
 			if (this.m_INTRODUCTION != null) _tmp.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();
-			if (this.m_ANNOTATIONS != null) _tmp.m_ANNOTATIONS = (ANNOTATIONSFG)this.m_ANNOTATIONS.Clone();
+			if (this.m_ANNOTATIONS != null) _tmp.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			if (this.m_EXEC_IN_USER_MODE != null) _tmp.m_EXEC_IN_USER_MODE = (boolean_)this.m_EXEC_IN_USER_MODE.Clone();
 			return _tmp;
 		}
@@ -89,7 +89,7 @@ namespace AR
 		/// Property for Attribute S
 		/// <para>X m_S</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public  System.String S
 		{
 			get 
@@ -117,7 +117,7 @@ namespace AR
 		/// <para>X m_T</para>
 		/// <para>Pattern=([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public  System.String T
 		{
 			get 
@@ -144,7 +144,7 @@ namespace AR
 		/// Property for Attribute UUID
 		/// <para>X m_UUID</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public  System.String UUID
 		{
 			get 
@@ -168,7 +168,7 @@ namespace AR
 		/// <summary>
 		/// Property for Element SHORT_NAME
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Primitive, typeof(IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public  IDENTIFIER SHORT_NAME
 		{
 			get
@@ -189,7 +189,7 @@ namespace AR
 		/// <summary>
 		/// Property for Element SHORT_NAME_FRAGMENTS
 		/// </summary>
-		public  SHORT_NAME_FRAGMENTSFM SHORT_NAME_FRAGMENTS
+		public  SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -217,7 +217,7 @@ namespace AR
 		/// <summary>
 		/// Property for Element LONG_NAME
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Primitive, typeof(MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public  MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -242,7 +242,7 @@ namespace AR
 		/// <summary>
 		/// Property for Element DESC
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Primitive, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public  MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -267,7 +267,7 @@ namespace AR
 		/// <summary>
 		/// Property for Element CATEGORY
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Primitive, typeof(CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public  CATEGORY_STRING CATEGORY
 		{
 			get
@@ -292,7 +292,7 @@ namespace AR
 		/// <summary>
 		/// Property for Element ADMIN_DATA
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Primitive, typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public  ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -317,7 +317,7 @@ namespace AR
 		/// <summary>
 		/// Property for Element INTRODUCTION
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Primitive, typeof(DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public  DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -342,7 +342,7 @@ namespace AR
 		/// <summary>
 		/// Property for Element ANNOTATIONS
 		/// </summary>
-		public  ANNOTATIONSFG ANNOTATIONS
+		public  ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -409,7 +409,7 @@ namespace AR
 		/// <summary>Variable for Element SHORT_NAME</summary>
 		protected  IDENTIFIER m_SHORT_NAME;
 		/// <summary>Variable for Element SHORT_NAME_FRAGMENTS</summary>
-		protected  SHORT_NAME_FRAGMENTSFM m_SHORT_NAME_FRAGMENTS=null;
+		protected  SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS=null;
 		/// <summary>Variable for Element LONG_NAME</summary>
 		protected  MULTILANGUAGE_LONG_NAME m_LONG_NAME=null;
 		/// <summary>Variable for Element DESC</summary>
@@ -421,7 +421,7 @@ namespace AR
 		/// <summary>Variable for Element INTRODUCTION</summary>
 		protected  DOCUMENTATION_BLOCK m_INTRODUCTION=null;
 		/// <summary>Variable for Element ANNOTATIONS</summary>
-		protected  ANNOTATIONSFG m_ANNOTATIONS=null;
+		protected  ANNOTATIONS m_ANNOTATIONS=null;
 		/// <summary>Variable for Element EXEC_IN_USER_MODE</summary>
 		protected  boolean_ m_EXEC_IN_USER_MODE=null;
 	}

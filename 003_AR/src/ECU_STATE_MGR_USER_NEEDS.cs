@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Resources;
 
 namespace AR
@@ -19,7 +19,7 @@ public class ECU_STATE_MGR_USER_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSBdB m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -98,7 +98,7 @@ public class ECU_STATE_MGR_USER_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
         obj.m_SHORT_NAME_FRAGMENTS = null;
         if (m_SHORT_NAME_FRAGMENTS != null)
         {
-            obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBdB)m_SHORT_NAME_FRAGMENTS.Clone();
+            obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
         }
         
         obj.m_LONG_NAME = null;
@@ -226,8 +226,8 @@ public class ECU_STATE_MGR_USER_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
     /// Assigning null removes the optional element. Any object that is not null is renamed to this
     /// property's tag before it is stored, and the setters below follow the same rule.
     /// </summary>
-    [ElementInfoSeqChoMnd("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSBdB))] 
-    public SHORT_NAME_FRAGMENTSBdB SHORT_NAME_FRAGMENTS
+    [ElementInfoChoiceClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))] 
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
         get {   return m_SHORT_NAME_FRAGMENTS; }    
         set
@@ -332,7 +332,7 @@ public class ECU_STATE_MGR_USER_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqChoOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSBcA))]
+    [ElementInfoChoiceClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSBcA))]
     public ANNOTATIONSBcA ANNOTATIONS
     {
         get {   return m_ANNOTATIONS; }    

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Resources;
 
 namespace AR
@@ -19,7 +19,7 @@ public class ECU_TIMING : AUTOSAR_00048Lib.XmlCommonBase
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSHP m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -114,7 +114,7 @@ public class ECU_TIMING : AUTOSAR_00048Lib.XmlCommonBase
         obj.m_SHORT_NAME_FRAGMENTS = null;
         if (m_SHORT_NAME_FRAGMENTS != null)
         {
-            obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSHP)m_SHORT_NAME_FRAGMENTS.Clone();
+            obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
         }
         
         obj.m_LONG_NAME = null;
@@ -285,8 +285,8 @@ public class ECU_TIMING : AUTOSAR_00048Lib.XmlCommonBase
     /// Assigning null drops the element from the output. A value that is not null is given this
     /// property's tag before it is stored, and every optional setter below does the same.
     /// </summary>
-    [ElementInfoSeqChoMnd("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSHP))] 
-    public SHORT_NAME_FRAGMENTSHP SHORT_NAME_FRAGMENTS
+    [ElementInfoChoiceClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))] 
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
         get {   return m_SHORT_NAME_FRAGMENTS; }    
         set
@@ -391,7 +391,7 @@ public class ECU_TIMING : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqChoOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSGI))]
+    [ElementInfoChoiceClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSGI))]
     public ANNOTATIONSGI ANNOTATIONS
     {
         get {   return m_ANNOTATIONS; }    
@@ -431,7 +431,7 @@ public class ECU_TIMING : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqChoOpt("TIMING-CONDITIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TIMING_CONDITIONSA))]
+    [ElementInfoChoiceClsOpt("TIMING-CONDITIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TIMING_CONDITIONSA))]
     public TIMING_CONDITIONSA TIMING_CONDITIONS
     {
         get {   return m_TIMING_CONDITIONS; }    
@@ -449,7 +449,7 @@ public class ECU_TIMING : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqChoOpt("TIMING-DESCRIPTIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TIMING_DESCRIPTIONSA))]
+    [ElementInfoChoiceClsOpt("TIMING-DESCRIPTIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TIMING_DESCRIPTIONSA))]
     public TIMING_DESCRIPTIONSA TIMING_DESCRIPTIONS
     {
         get {   return m_TIMING_DESCRIPTIONS; }    
@@ -467,7 +467,7 @@ public class ECU_TIMING : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqChoOpt("TIMING-GUARANTEES", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TIMING_GUARANTEESA))]
+    [ElementInfoChoiceClsOpt("TIMING-GUARANTEES", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TIMING_GUARANTEESA))]
     public TIMING_GUARANTEESA TIMING_GUARANTEES
     {
         get {   return m_TIMING_GUARANTEES; }    
@@ -485,7 +485,7 @@ public class ECU_TIMING : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqChoOpt("TIMING-REQUIREMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TIMING_REQUIREMENTSA))]
+    [ElementInfoChoiceClsOpt("TIMING-REQUIREMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TIMING_REQUIREMENTSA))]
     public TIMING_REQUIREMENTSA TIMING_REQUIREMENTS
     {
         get {   return m_TIMING_REQUIREMENTS; }    
@@ -507,7 +507,7 @@ public class ECU_TIMING : AUTOSAR_00048Lib.XmlCommonBase
     /// The property is called TIMING_RESOURCE, but it holds a TIMING_EXTENSION_RESOURCE and is
     /// written under the TIMING-RESOURCE tag.
     /// </summary>
-    [ElementInfoSeqChoOpt("TIMING-RESOURCE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TIMING_EXTENSION_RESOURCE))]
+    [ElementInfoChoiceClsOpt("TIMING-RESOURCE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TIMING_EXTENSION_RESOURCE))]
     public TIMING_EXTENSION_RESOURCE TIMING_RESOURCE
     {
         get {   return m_TIMING_RESOURCE; }    
@@ -525,7 +525,7 @@ public class ECU_TIMING : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqChoOpt("ECU-CONFIGURATION-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ECU_CONFIGURATION_REF))]
+    [ElementInfoChoiceClsOpt("ECU-CONFIGURATION-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ECU_CONFIGURATION_REF))]
     public ECU_CONFIGURATION_REF ECU_CONFIGURATION_REF
     {
         get {   return m_ECU_CONFIGURATION_REF; }    

@@ -8,7 +8,7 @@ namespace AR
     /// attribute, in Init, on the ANNOTATION property and in both namespace getters. All five must
     /// stay equal, or the class and its child list stop naming the same namespace.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSTX : XmlCommonBase
     {
         
@@ -79,7 +79,7 @@ namespace AR
         /// There is no setter. Callers add and remove entries on the returned collection, which is
         /// the live list this object holds, not a copy.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -109,7 +109,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSTY : XmlCommonBase
     {
         
@@ -161,7 +161,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -191,7 +191,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSTZ : XmlCommonBase
     {
         
@@ -243,7 +243,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -273,7 +273,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSU : XmlCommonBase
     {
         
@@ -325,7 +325,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -355,7 +355,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSUA : XmlCommonBase
     {
         
@@ -407,7 +407,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -437,7 +437,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSUB : XmlCommonBase
     {
         
@@ -489,7 +489,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -519,7 +519,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSUC : XmlCommonBase
     {
         
@@ -571,7 +571,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -601,7 +601,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSUD : XmlCommonBase
     {
         
@@ -653,7 +653,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -683,7 +683,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSUE : XmlCommonBase
     {
         
@@ -735,7 +735,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -765,7 +765,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSUF : XmlCommonBase
     {
         
@@ -817,7 +817,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -847,7 +847,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSUG : XmlCommonBase
     {
         
@@ -899,7 +899,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -929,7 +929,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSUH : XmlCommonBase
     {
         
@@ -981,7 +981,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -1011,7 +1011,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSUI : XmlCommonBase
     {
         
@@ -1063,7 +1063,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get
@@ -1093,7 +1093,7 @@ namespace AR
     /// Same members and namespace as ANNOTATIONSTX. Only the class name differs, so a change made
     /// there has to be repeated here.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Unknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ANNOTATIONSUJ : XmlCommonBase
     {
         
@@ -1145,7 +1145,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unknown)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ANNOTATION> ANNOTATION
         {
             get

@@ -7,7 +7,7 @@ namespace AR {
 /// <summary>
 /// Maps an ENDPOINTS element that holds a list of REST element definition groups.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementGroup, XmlObjectBase.XmlElementType.SeqCls, "ENDPOINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENDPOINTS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ENDPOINTS:XmlCommonBase {
         
     public ENDPOINTS()

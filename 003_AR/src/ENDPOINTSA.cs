@@ -8,7 +8,7 @@ namespace AR {
 /// Writes the same ENDPOINTS tag as ENDPOINTS but holds REST resource definition groups. The two
 /// types are told apart by where they are used, not by their tag.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementGroup, XmlObjectBase.XmlElementType.SeqCls, "ENDPOINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENDPOINTS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class ENDPOINTSA:XmlCommonBase {
         
     public ENDPOINTSA()

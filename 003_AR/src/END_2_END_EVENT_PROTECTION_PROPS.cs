@@ -9,7 +9,7 @@ namespace AR {
 /// Maps the END-2-END-EVENT-PROTECTION-PROPS element in the r4.0 namespace. Members mirror the
 /// element's attributes and child elements, and a null field means that part is absent.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementGroup, XmlObjectBase.XmlElementType.SeqCls, "END-2-END-EVENT-PROTECTION-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "END-2-END-EVENT-PROTECTION-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class END_2_END_EVENT_PROTECTION_PROPS:XmlCommonBase {
         
     /// <summary>
@@ -104,7 +104,7 @@ public class END_2_END_EVENT_PROTECTION_PROPS:XmlCommonBase {
         }
         obj.m_ANNOTATIONS = null;
         if (m_ANNOTATIONS != null) {
-            obj.m_ANNOTATIONS = (ANNOTATIONSTE)m_ANNOTATIONS.Clone();
+            obj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
         }
         obj.m_DATA_IDS = null;
         if (m_DATA_IDS != null) {
@@ -146,7 +146,7 @@ public class END_2_END_EVENT_PROTECTION_PROPS:XmlCommonBase {
     /// <summary>
     /// S is a free-form string attribute. Its whitespace is kept exactly as given.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
         get {
             return m_S;
@@ -167,7 +167,7 @@ public class END_2_END_EVENT_PROTECTION_PROPS:XmlCommonBase {
     /// "2020-01-31T08:00:00Z", or a time with an offset such as "+01:00". A date with a trailing
     /// "T08:00" but no seconds fails.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
         get {
             return m_T;
@@ -186,7 +186,7 @@ public class END_2_END_EVENT_PROTECTION_PROPS:XmlCommonBase {
         }
     }
  
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID {
         get {
             return m_UUID;
@@ -206,7 +206,7 @@ public class END_2_END_EVENT_PROTECTION_PROPS:XmlCommonBase {
     /// SHORT-NAME is a mandatory child. Assigning null throws instead of clearing it, so the
     /// element always has one.
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER  SHORT_NAME {
         get {
             return m_SHORT_NAME ;
@@ -241,7 +241,7 @@ public class END_2_END_EVENT_PROTECTION_PROPS:XmlCommonBase {
         }
     }
     
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME  LONG_NAME {
         get {
             return m_LONG_NAME ;
@@ -257,7 +257,7 @@ public class END_2_END_EVENT_PROTECTION_PROPS:XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  DESC {
         get {
             return m_DESC ;
@@ -273,7 +273,7 @@ public class END_2_END_EVENT_PROTECTION_PROPS:XmlCommonBase {
         }
     }
     
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING  CATEGORY {
         get {
             return m_CATEGORY ;
@@ -289,7 +289,7 @@ public class END_2_END_EVENT_PROTECTION_PROPS:XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA  ADMIN_DATA {
         get {
             return m_ADMIN_DATA ;
@@ -305,7 +305,7 @@ public class END_2_END_EVENT_PROTECTION_PROPS:XmlCommonBase {
         }
     }
     
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK  INTRODUCTION {
         get {
             return m_INTRODUCTION ;
@@ -321,7 +321,7 @@ public class END_2_END_EVENT_PROTECTION_PROPS:XmlCommonBase {
         }
     }
  
-    public  ANNOTATIONSTE ANNOTATIONS {
+    public  ANNOTATIONS ANNOTATIONS {
         get {
             return m_ANNOTATIONS ;
         }
@@ -463,7 +463,7 @@ public override LiquidTechnologies.Runtime.XmlObjectBase GetBase() {
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSTE m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected DATA_IDSB m_DATA_IDS;
     protected POSITIVE_INTEGER m_DATA_LENGTH;
     protected TIME_VALUE m_DATA_UPDATE_PERIOD;

@@ -9,7 +9,7 @@ namespace AR {
 /// Maps END-2-END-METHOD-PROTECTION-PROPS. It has the same protection settings as the event variant
 /// but refers to a method. It has no naming or documentation children, so no member is mandatory.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementGroup, XmlObjectBase.XmlElementType.SeqCls, "END-2-END-METHOD-PROTECTION-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "END-2-END-METHOD-PROTECTION-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class END_2_END_METHOD_PROTECTION_PROPS:XmlCommonBase {
         
     public END_2_END_METHOD_PROTECTION_PROPS()
@@ -91,7 +91,7 @@ public class END_2_END_METHOD_PROTECTION_PROPS:XmlCommonBase {
         }
     }
         
-    [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
         get {
             return m_S;
@@ -111,7 +111,7 @@ public class END_2_END_METHOD_PROTECTION_PROPS:XmlCommonBase {
     /// T accepts a date, optionally followed by a time ending in Z or a ±hh:mm offset. For example,
     /// "2021-06-01T12:30:00+02:00" is valid.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
         get {
             return m_T;

@@ -7,7 +7,7 @@ namespace AR
 	/// Binds the END-TO-END-DESCRIPTION element in the r4.0 namespace. Every child element is
 	/// optional here, and each one starts as null, so it is left out of the output until it is set.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "END-TO-END-DESCRIPTION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "END-TO-END-DESCRIPTION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class END_TO_END_DESCRIPTION : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region AttrAndElLists
@@ -141,7 +141,7 @@ namespace AR
 
 
 		[AttributeInfoPrimitive("S", "",
-		true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S;}
@@ -161,7 +161,7 @@ namespace AR
 		}
 
 		[AttributeInfoPrimitive("T", "",
-		true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T;}

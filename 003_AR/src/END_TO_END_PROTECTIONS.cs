@@ -8,7 +8,7 @@ namespace AR
     /// <summary>
     /// Container element that holds any number of END-TO-END-PROTECTION children.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
      "END-TO-END-PROTECTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class END_TO_END_PROTECTIONS : XmlCommonBase
     {

@@ -10,7 +10,7 @@ namespace AR
     /// namespace. One instance records which signal group and which data unit a protection covers,
     /// and at what offset.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
      "END-TO-END-PROTECTION-I-SIGNAL-I-PDU", "http://autosar.org/schema/r4.0", true, false, false)]
     public class END_TO_END_PROTECTION_I_SIGNAL_I_PDU : XmlCommonBase
     {

@@ -9,7 +9,7 @@ namespace AR
     /// Maps this class to the END-TO-END-PROTECTION-SET element: an identifiable, named element
     /// that wraps an optional END-TO-END-PROTECTIONS container.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
      "END-TO-END-PROTECTION-SET", "http://autosar.org/schema/r4.0", true, false, false)]
     public class END_TO_END_PROTECTION_SET : XmlCommonBase
     {

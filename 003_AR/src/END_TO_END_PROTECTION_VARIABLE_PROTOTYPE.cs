@@ -2,14 +2,14 @@ namespace AR
 {
   using AUTOSAR_00048Lib;
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   using System;
 
   /// <summary>
   /// Maps this class to the END-TO-END-PROTECTION-VARIABLE-PROTOTYPE element in the r4.0 namespace,
   /// so the runtime can read and write it by that name.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtCls, XmlObjectBase.XmlElementType.xetElement, "END-TO-END-PROTECTION-VARIABLE-PROTOTYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "END-TO-END-PROTECTION-VARIABLE-PROTOTYPE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class END_TO_END_PROTECTION_VARIABLE_PROTOTYPE : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected String m_S;
@@ -101,7 +101,7 @@ namespace AR
     /// <summary>
     /// The S attribute has no pattern, so any string is accepted as it is.
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String S
     {
       get
@@ -126,7 +126,7 @@ namespace AR
     /// The T attribute must match a date such as 2020-01-31, optionally followed by a time with Z
     /// or an offset, for example 2020-01-31T12:00:00+01:00.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wrPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String T
     {
       get
@@ -199,7 +199,7 @@ namespace AR
     /// <summary>
     /// An optional element in the sequence; null means it is left out.
     /// </summary>
-    [ElementInfoSeqClsOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xetElement, typeof(IDENTIFIER))]
+    [ElementInfoSeqClsOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
     public IDENTIFIER SHORT_LABEL
     {
       get
@@ -218,7 +218,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xetElement, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get

@@ -2,13 +2,13 @@ namespace AR
 {
   using AUTOSAR_00048Lib;
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   using System;
 
   /// <summary>
   /// Wrapper element that holds a list of END-TO-END-PROTECTION-VARIABLE-PROTOTYPE children.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtCls, XmlObjectBase.XmlElementType.xetElement, "END-TO-END-PROTECTION-VARIABLE-PROTOTYPES", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "END-TO-END-PROTECTION-VARIABLE-PROTOTYPES", "http://autosar.org/schema/r4.0", true, false, false)]
   public class END_TO_END_PROTECTION_VARIABLE_PROTOTYPES : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected XmlObjectCollection<END_TO_END_PROTECTION_VARIABLE_PROTOTYPE> m_END_TO_END_PROTECTION_VARIABLE_PROTOTYPE;

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.ClassType, "END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class  END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS : AUTOSAR_00048Lib.XmlCommonBase 
     {
         #region Base Element specific code
@@ -157,7 +157,7 @@ namespace AR
 		/// <para>In a ReferenceBase, the path to the referenced element, within the top level element containing this reference.</para>
 		/// <para>Slashes are used to separate sections (Note - Only relative paths within the referenced document are option for this)</para>
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S 
 		{ 
 			get { return m_S;} 
@@ -177,7 +177,7 @@ namespace AR
 		/// <summary>
 		/// This optional property specifies the timestamp of the last modification of the element.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T 
 		{ 
 			get { return m_T;} 
@@ -204,7 +204,7 @@ namespace AR
 		/// Gets the DESC subelement value of the object
 		/// <para>This serves the possibility to enter the documentation of this element in multiple languages.</para> 
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; } 
@@ -227,7 +227,7 @@ namespace AR
 		/// Gets the CATEGORY subelement value of the object
 		/// <para>Category of the XML element. It shall only be used in the internal representation. </para> 
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; } 
@@ -247,7 +247,7 @@ namespace AR
 		/// Gets the INTRODUCTION subelement value of the object
 		/// <para>This element allows the inclusion of an introduction section that is only relevant for this XML representation of the element.</para> 
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; } 
@@ -267,7 +267,7 @@ namespace AR
 		/// Gets the ADMIN_DATA subelement value of the object
 		/// <para>This role is used, e.g. to attach version information when exchanging partial models (like data connector platform).</para> 
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; } 
@@ -287,7 +287,7 @@ namespace AR
 		/// Gets the <see cref="END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS"/> class property
 		/// <para>Defintion of the presence of a transformed I-Signal and particular data elements belonging to it. The usage of one I-Signal per individual data element is deprecated. If the same data element is to carried in several bus system each such I-Signal shall be equipped with copies of the same variant of this meta class. [tags: fmt, xml_attribute] </para> 
 		/// </summary>
-		[ElementInfoSeqClsOpt("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS-VARIANTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS))]
+		[ElementInfoSeqClsOpt("END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS-VARIANTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS))]
 		public END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS
 		{
 			get { return m_END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_VARIANTS; } 

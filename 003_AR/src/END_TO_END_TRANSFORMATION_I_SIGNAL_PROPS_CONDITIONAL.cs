@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.ClassType, "END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "END-TO-END-TRANSFORMATION-I-SIGNAL-PROPS-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
     public class  END_TO_END_TRANSFORMATION_I_SIGNAL_PROPS_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase 
     {
         #region Base Element specific code
@@ -187,7 +187,7 @@ namespace AR
 		/// <para>In a ReferenceBase, the path to the referenced element, within the top level element containing this reference.</para>
 		/// <para>Slashes are used to separate sections (Note - Only relative paths within the referenced document are option for this)</para>
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S 
 		{ 
 			get { return m_S;} 
@@ -206,7 +206,7 @@ namespace AR
 		/// <summary>
 		/// This optional property specifies the timestamp of the last modification of the element.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T 
 		{ 
 			get { return m_T;} 
@@ -233,7 +233,7 @@ namespace AR
 		/// Gets the CS-ERROR-REACTION subelement value of the object
 		/// <para>Defines the error reaction of the transmitter in the context of smart send concept. [tags: fmt, xml_element]</para> 
 		/// </summary>
-		[ElementInfoSeqClsOpt("CS-ERROR-REACTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(CS_TRANSFORMER_ERROR_REACTION_ENUM))]
+		[ElementInfoSeqClsOpt("CS-ERROR-REACTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CS_TRANSFORMER_ERROR_REACTION_ENUM))]
 		public CS_TRANSFORMER_ERROR_REACTION_ENUM CS_ERROR_REACTION
 		{
 			get { return m_CS_ERROR_REACTION; } 
@@ -255,7 +255,7 @@ namespace AR
 		/// Gets the DATA-PROTOTYPE-TRANSFORMATION-PROPSS subelement value of the object
 		/// <para>A transformer can also require some additional information like the original length or payload type which shall be transmitted. Such information shall be described in a data prototype transformation properties. They are associated with a particular data prototype whose life cycle they will share.</para> 
 		/// </summary>
-		[ElementInfoSeqClsOpt("DATA-PROTOTYPE-TRANSFORMATION-PROPSS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(DATA_PROTOTYPE_TRANSFORMATION_PROPSSB))]
+		[ElementInfoSeqClsOpt("DATA-PROTOTYPE-TRANSFORMATION-PROPSS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DATA_PROTOTYPE_TRANSFORMATION_PROPSSB))]
 		public DATA_PROTOTYPE_TRANSFORMATION_PROPSSB DATA_PROTOTYPE_TRANSFORMATION_PROPSS
 		{
 			get { return m_DATA_PROTOTYPE_TRANSFORMATION_PROPSS; } 
@@ -277,7 +277,7 @@ namespace AR
 		/// Gets the TRANSFORMER-REF subelement value of the object
 		/// <para>By specifying a transformer an FMT is defined. [tags: fmt, xml_element] </para> 
 		/// </summary>
-		[ElementInfoSeqClsOpt("TRANSFORMER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(TRANSFORMER_REFB))]
+		[ElementInfoSeqClsOpt("TRANSFORMER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TRANSFORMER_REFB))]
 		public TRANSFORMER_REFB TRANSFORMER_REF
 		{
 			get { return m_TRANSFORMER_REF; } 
@@ -299,7 +299,7 @@ namespace AR
 		/// Gets the DATA-IDS subelement value of the object
 		/// <para>Data IDs to be used when transforming data. </para> 
 		/// </summary>
-		[ElementInfoSeqClsOpt("DATA-IDS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(DATA_IDSC))]
+		[ElementInfoSeqClsOpt("DATA-IDS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DATA_IDSC))]
 		public DATA_IDSC DATA_IDS
 		{
 			get { return m_DATA_IDS; } 
@@ -319,7 +319,7 @@ namespace AR
 		/// Gets the DATA-LENGTH subelement value of the object
 		/// <para>This role is required if the fix length transformer (general fixed length header) is used. It defines the fixed size of the transmitted I-Signal. [tags: fmt, xml_element] </para> 
 		/// </summary>
-		[ElementInfoSeqClsOpt("DATA-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("DATA-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER DATA_LENGTH
 		{
 			get { return m_DATA_LENGTH; } 
@@ -342,7 +342,7 @@ namespace AR
 		/// Gets the MAX-DATA-LENGTH subelement value of the object
 		/// <para>By this role the maximum size can be configured if a transformer variant is used which can transmit a variable length I-Signal. [tags: fmt, xml_element] </para> 
 		/// </summary>
-		[ElementInfoSeqClsOpt("MAX-DATA-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("MAX-DATA-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER MAX_DATA_LENGTH
 		{
 			get { return m_MAX_DATA_LENGTH; } 
@@ -362,7 +362,7 @@ namespace AR
 		/// Gets the MIN-DATA-LENGTH subelement value of the object
 		/// <para>This role allows to configure the minimum length used for data transmission if a transformer variant is used which transmits an I-Signal whose length is not a priori fixed. This length does not neccessarily include the length of a transformer header added to the I-Signal. It can refer exclusively to the length of the end-to-end protected I-signal. [tags: fmt, xml_element] </para> 
 		/// </summary>
-		[ElementInfoSeqClsOpt("MIN-DATA-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("MIN-DATA-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER MIN_DATA_LENGTH
 		{
 			get { return m_MIN_DATA_LENGTH; } 
@@ -381,7 +381,7 @@ namespace AR
 		/// <summary>
 		/// Gets the VARIATION_POINT subelement value of the object
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassType, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; } 

@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime;
 namespace AR
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.ClassType, "ENGINEERING-OBJECTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENGINEERING-OBJECTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class  ENGINEERING_OBJECTS : AUTOSAR_00048Lib.XmlCommonBase 
     {
         #region Base Element specific code

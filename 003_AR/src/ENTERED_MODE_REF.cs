@@ -7,7 +7,7 @@ namespace AR {
     /// Binds this class to the ENTERED-MODE-REF element in the r4.0 namespace; the element carries
     /// a path string as its text plus the attributes below.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.NotSpecified, "ENTERED-MODE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENTERED-MODE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ENTERED_MODE_REF : XmlCommonBase, AR.IREF {
         /// <summary>Default constructor</summary>
         public ENTERED_MODE_REF() {
@@ -63,7 +63,7 @@ namespace AR {
 		protected string m_S;
 				
 		[AttributeInfoPrimitiveAttribute("S", "", true,
-			  LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+			  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			  WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,
 			  null)]
 		public string S { 
@@ -85,7 +85,7 @@ namespace AR {
 		protected string m_T;
 				
 		[AttributeInfoPrimitiveAttribute("T", "", true,
-			  LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+			  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			  WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,
 			  null)]
 		public string T { 
@@ -109,7 +109,7 @@ namespace AR {
 		protected string m_BASE;
 				
 		[AttributeInfoPrimitiveAttribute("BASE", "", true,
-			  LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+			  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			  WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1,
 			  null)]
 		public string base_ { 
@@ -132,7 +132,7 @@ namespace AR {
 		protected string m_BLUEPRINT_VALUE;
 				
 		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true,
-			  LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+			  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			  WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,
 			  null)]
 		public string BLUEPRINT_VALUE { 
@@ -152,7 +152,7 @@ namespace AR {
 		protected string m_INDEX;
 				
 		[AttributeInfoPrimitiveAttribute("INDEX", "", true,
-			  LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+			  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			  WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1,
 			  null)]
 		public string INDEX { 
@@ -188,7 +188,7 @@ namespace AR {
 		
 		protected string _primitiveValue;
 		/// <summary>This property provides access to the internal value for the element e.g. if the element was 1034.0 then the 'PrimitiveValue' would be the string "1034.0"</summary>
-		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			get {
 				return _primitiveValue;

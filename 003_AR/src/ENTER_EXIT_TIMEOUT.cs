@@ -7,7 +7,7 @@ namespace AR {
     /// Binds this class to the ENTER-EXIT-TIMEOUT element, which holds an optional enter timeout
     /// and an optional exit timeout.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.NotSpecified, "ENTER-EXIT-TIMEOUT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENTER-EXIT-TIMEOUT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ENTER_EXIT_TIMEOUT : XmlCommonBase {
         /// <summary>Default constructor</summary>
         public ENTER_EXIT_TIMEOUT() {
@@ -58,7 +58,7 @@ namespace AR {
 		protected string m_S;
 				
 		[AttributeInfoPrimitiveAttribute("S", "", true,
-			  LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+			  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			  WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,
 			  null)]
 		public string S { 
@@ -78,7 +78,7 @@ namespace AR {
 		protected string m_T;
 				
 		[AttributeInfoPrimitiveAttribute("T", "", true,
-			  LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+			  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			  WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,
 			  null)]
 		public string T { 

@@ -5,7 +5,7 @@ namespace AR {
     /// <summary>
     /// Binds this class to the ENTITYS element, a wrapper around a list of behaviour entities.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.NotSpecified, "ENTITYS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENTITYS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ENTITYS : XmlCommonBase {
         /// <summary>Default constructor</summary>
         public ENTITYS() {

@@ -7,7 +7,7 @@ namespace AR {
     /// Binds this class to the ENTRY element, a table cell with layout attributes and optional
     /// content.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.NotSpecified, "ENTRY", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENTRY", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ENTRY : XmlCommonBase {
         /// <summary>Default constructor</summary>
         public ENTRY() {
@@ -81,7 +81,7 @@ namespace AR {
 		protected string m_S;
 				
 		[AttributeInfoPrimitiveAttribute("S", "", true,
-			  LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+			  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			  WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,
 			  null)]
 		public string S { 
@@ -101,7 +101,7 @@ namespace AR {
 		protected string m_T;
 				
 		[AttributeInfoPrimitiveAttribute("T", "", true,
-			  LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+			  LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			  WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,
 			  null)]
 		public string T { 

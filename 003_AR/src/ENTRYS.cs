@@ -1,6 +1,6 @@
 using System;
 
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
 
 using AUTOSAR_00048Lib;

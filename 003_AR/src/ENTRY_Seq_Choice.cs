@@ -5,7 +5,7 @@ namespace AR {
     /// <summary>
     /// A choice group with no element of its own; its content is written inline inside ENTRY.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ChoiceGroup, XmlObjectBase.XmlElementType.Group, "ENTRY_Seq_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ENTRY_Seq_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
     public class ENTRY_Seq_Choice : XmlCommonBase {
         /// <summary>Default constructor</summary>
         public ENTRY_Seq_Choice() {

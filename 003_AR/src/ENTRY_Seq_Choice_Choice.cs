@@ -7,7 +7,7 @@ namespace AR {
     /// The inner choice holds a list of documentation block items; a non-empty list counts as the
     /// selected option.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ChoiceGroup, XmlObjectBase.XmlElementType.Group, "ENTRY_Seq_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ENTRY_Seq_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
     public class ENTRY_Seq_Choice_Choice : XmlCommonBase {
         /// <summary>Default constructor</summary>
         public ENTRY_Seq_Choice_Choice() {

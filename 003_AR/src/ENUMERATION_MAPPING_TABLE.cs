@@ -8,20 +8,20 @@ namespace AR
 	///The mappings are following the representation / internal representation concept of ENUMERATION-TYPE. E.g. there can be multiple VALUE-TYPEs mapped to one CONSTANT-SPECIFICATION.
 	///Tags:atp.Status=valid atp.recommendedPackage=TableMappingSets
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ENUMERATION-MAPPING-TABLE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENUMERATION-MAPPING-TABLE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ENUMERATION_MAPPING_TABLE : XmlCommonBase
 	{
 		protected System.String m_S;
 		protected System.String m_T;
 		protected System.String m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSSL m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSSR m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected ENTRYS m_ENTRYS;
 		/// <summary>
@@ -83,7 +83,7 @@ namespace AR
 			theClone.m_SHORT_NAME_FRAGMENTS = null;
 			if( m_SHORT_NAME_FRAGMENTS != null )
 			{
-				theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSL) m_SHORT_NAME_FRAGMENTS.Clone();
+				theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			theClone.m_LONG_NAME = null;
 			if( m_LONG_NAME != null )
@@ -113,7 +113,7 @@ namespace AR
 			theClone.m_ANNOTATIONS = null;
 			if( m_ANNOTATIONS != null )
 			{
-				theClone.m_ANNOTATIONS = (ANNOTATIONSSR) m_ANNOTATIONS.Clone();
+				theClone.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			}
 			theClone.m_VARIATION_POINT = null;
 			if( m_VARIATION_POINT != null )
@@ -149,7 +149,7 @@ namespace AR
 		///
 		/// </summary>
 		#endregion Documentation
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.PRIMITIVE_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
 		{
 			get { return m_S; }
@@ -181,7 +181,7 @@ namespace AR
 		///
 		/// </summary>
 		#endregion Documentation
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.PRIMITIVE_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
 		{
 			get { return m_T; }
@@ -213,7 +213,7 @@ namespace AR
 		///This attribute represents the time and date of when the element was exported with UUID prefix
 		/// </summary>
 		#endregion Documentation
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.PRIMITIVE_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String UUID
 		{
 			get { return m_UUID; }
@@ -230,7 +230,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -248,7 +248,7 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
-		public SHORT_NAME_FRAGMENTSSL SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -266,7 +266,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -283,7 +283,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -300,7 +300,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -317,7 +317,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -334,7 +334,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -355,7 +355,7 @@ namespace AR
 		/// ANNOTATIONS and ENTRYS carry no element attribute here, unlike their neighbours, but
 		/// still follow the same null-clears, rename-then-store rule.
 		/// </summary>
-		public ANNOTATIONSSR ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set
@@ -371,7 +371,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

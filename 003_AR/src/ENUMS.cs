@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	///Tags:atp.Status=valid atp.recommendedPackage=Enums
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ENUMS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENUMS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ENUMS : XmlCommonBase
 	{
 		protected XmlObjectCollection<REST_ENUMERATOR_DEF> m_REST_ENUMERATOR_DEF;

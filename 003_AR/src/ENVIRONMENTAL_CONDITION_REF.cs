@@ -7,7 +7,7 @@ namespace AR
 	///DEST shall be a direct subtype of ENVIRONMENTAL-CONDITION
 	///Tags:atp.Status=draft
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ENVIRONMENTAL-CONDITION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENVIRONMENTAL-CONDITION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ENVIRONMENTAL_CONDITION_REF : XmlCommonBase, IREF
 	{
 		protected System.String m_S;
@@ -72,7 +72,7 @@ namespace AR
 		#region Documentation
 		
 		#endregion Documentation
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.PRIMITIVE_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
 		{
 			get { return m_S; }
@@ -94,7 +94,7 @@ namespace AR
 		#region Documentation
 		
 		#endregion Documentation
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.PRIMITIVE_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
 		{
 			get { return m_T; }
@@ -120,7 +120,7 @@ namespace AR
 		///
 		/// </summary>
 		#endregion Documentation
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.PRIMITIVE_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public System.String base_
 		{
 			get { return m_BASE; }
@@ -152,7 +152,7 @@ namespace AR
 		///
 		/// </summary>
 		#endregion Documentation
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.PRIMITIVE_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -181,7 +181,7 @@ namespace AR
 		///
 		/// </summary>
 		#endregion Documentation
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.PRIMITIVE_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String INDEX
 		{
 			get { return m_INDEX; }
@@ -222,7 +222,7 @@ namespace AR
 		#region Documentation
 		
 		#endregion Documentation
-		[PrimitiveValueInfo(Conversions.ConversionType.PRIMITIVE_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String PrimitiveValue
 		{
 			get { return _primitiveValue; }

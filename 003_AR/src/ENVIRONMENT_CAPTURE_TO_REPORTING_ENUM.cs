@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	///Tags:atp.Status=draft
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ENVIRONMENT-CAPTURE-TO-REPORTING-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENVIRONMENT-CAPTURE-TO-REPORTING-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ENVIRONMENT_CAPTURE_TO_REPORTING_ENUM : XmlCommonBase
 	{
 		protected System.String m_S;
@@ -56,7 +56,7 @@ namespace AR
 		#region Documentation
 		
 		#endregion Documentation
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.PRIMITIVE_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
 		{
 			get { return m_S; }
@@ -78,7 +78,7 @@ namespace AR
 		#region Documentation
 		
 		#endregion Documentation
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.PRIMITIVE_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
 		{
 			get { return m_T; }
@@ -100,7 +100,7 @@ namespace AR
 		#region Documentation
 		
 		#endregion Documentation
-		[PrimitiveValueInfo(Conversions.ConversionType.PRIMITIVE_TYPE_STRING, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String PrimitiveValue
 		{
 			get { return _primitiveValue; }

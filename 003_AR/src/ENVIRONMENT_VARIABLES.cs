@@ -8,7 +8,7 @@ namespace AR
 	///e.g. for ASR40, these shall reflect the environment that was used to build the RTE software.
 	///Tags:atp.Status=draft
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ENVIRONMENT-VARIABLES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENVIRONMENT-VARIABLES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ENVIRONMENT_VARIABLES : XmlCommonBase
 	{
 		protected XmlObjectCollection<TAG_WITH_OPTIONAL_VALUE> m_TAG_WITH_OPTIONAL_VALUE;

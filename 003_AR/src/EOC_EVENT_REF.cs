@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Diagnostics.CodeAnalysis;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -22,7 +22,7 @@ namespace AR
         protected String m_UUID;
 
         protected IDENTIFIER                       m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSXM           m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS           m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME          m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING                  m_CATEGORY;
@@ -94,7 +94,7 @@ namespace AR
             t.m_SHORT_NAME = null;
             if (m_SHORT_NAME != null) { t.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); }
             t.m_SHORT_NAME_FRAGMENTS = null;
-            if (m_SHORT_NAME_FRAGMENTS != null) { t.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSXM)m_SHORT_NAME_FRAGMENTS.Clone(); }
+            if (m_SHORT_NAME_FRAGMENTS != null) { t.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
             t.m_LONG_NAME = null;
             if (m_LONG_NAME != null) { t.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
             t.m_DESC = null;
@@ -233,7 +233,7 @@ namespace AR
         /// Nullable : false
         /// Element (null is permissible)
         /// </summary>
-        public SHORT_NAME_FRAGMENTSXM SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             set
             {

@@ -4,17 +4,15 @@ namespace AR
     using System.Xml.XPath;
     using System.Xml.Serialization;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Linq;
-    using LiquidTechnologies.Runtime.Conversions;
-    using LiquidTechnologies.Runtime.WhitespaceUtils;
-    using LiquidTechnologies.Runtime.XmlBinding.Schema;
+    using static LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.WhitespaceUtils;
     using AUTOSAR_00048Lib;
 
     /// <summary>
     /// Binding class for the EOC-EXECUTABLE-ENTITY-REF element in the r4.0 namespace; the attribute
     /// tells the runtime its children are read and written as an ordered sequence.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.NotAnElement, "EOC-EXECUTABLE-ENTITY-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "EOC-EXECUTABLE-ENTITY-REF", "http://autosar.org/schema/r4.0", true, false, false)]
     public class EOC_EXECUTABLE_ENTITY_REF : XmlCommonBase
     {
 
@@ -26,7 +24,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSBbO m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -38,7 +36,7 @@ namespace AR
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        protected ANNOTATIONSB_ME m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         protected DIRECT_SUCCESSOR_REFSB m_DIRECT_SUCCESSOR_REFS;
 
@@ -118,7 +116,7 @@ namespace AR
             clone.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null))
             {
-                clone.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSBbO)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                clone.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             clone.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null))
@@ -148,7 +146,7 @@ namespace AR
             clone.m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null))
             {
-                clone.m_ANNOTATIONS = ((ANNOTATIONSB_ME)(this.m_ANNOTATIONS.Clone()));
+                clone.m_ANNOTATIONS = ((ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
             }
             clone.m_DIRECT_SUCCESSOR_REFS = null;
             if ((this.m_DIRECT_SUCCESSOR_REFS != null))
@@ -190,7 +188,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -217,7 +215,7 @@ namespace AR
         /// The T attribute pattern accepts a date such as 2010-05-31, optionally followed by a time
         /// with Z or an offset, e.g. 2010-05-31T08:00:00+01:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -243,7 +241,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -264,7 +262,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.NotAnElement, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -289,7 +287,7 @@ namespace AR
         /// No schema attribute is shown here; the setter follows the same pattern as the optional
         /// children: null removes the element, otherwise it is renamed SHORT-NAME-FRAGMENTS.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSBbO SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -314,7 +312,7 @@ namespace AR
         /// <summary>
         /// Optional child: null removes LONG-NAME from the output.
         /// </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.NotAnElement, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -338,7 +336,7 @@ namespace AR
         /// <summary>
         /// Optional child: null removes DESC from the output.
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.NotAnElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -362,7 +360,7 @@ namespace AR
         /// <summary>
         /// Optional child: null removes CATEGORY from the output.
         /// </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.NotAnElement, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -386,7 +384,7 @@ namespace AR
         /// <summary>
         /// Optional child: null removes ADMIN-DATA from the output.
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.NotAnElement, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -410,7 +408,7 @@ namespace AR
         /// <summary>
         /// Optional child: null removes INTRODUCTION from the output.
         /// </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.NotAnElement, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -433,7 +431,7 @@ namespace AR
         /// <summary>
         /// Null removes ANNOTATIONS; any other value is renamed ANNOTATIONS before it is stored.
         /// </summary>
-        public ANNOTATIONSB_ME ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

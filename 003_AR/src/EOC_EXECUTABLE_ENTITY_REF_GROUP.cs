@@ -2,7 +2,7 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	
 	/// <summary>
 	/// <p>This complex type represents an executable entity in an 
@@ -16,7 +16,7 @@ namespace AR
 	/// </p>
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Liquid XML Studio (Code Generator for .NET)", "v14.0.45.0 (1059/1049/1034/1029/1028/1019/1012/1007/1000/3131/3127/3090/3073/2048)")]
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Optional, "EOC-EXECUTABLE-ENTITY-REF-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EOC-EXECUTABLE-ENTITY-REF-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class EOC_EXECUTABLE_ENTITY_REF_GROUP : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		
@@ -31,7 +31,7 @@ namespace AR
 		
 		protected IDENTIFIER m_SHORT_NAME;
 		
-		protected SHORT_NAME_FRAGMENTSRK m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		
@@ -43,7 +43,7 @@ namespace AR
 		
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 		
-		protected ANNOTATIONSRQ m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		
 		protected DIRECT_SUCCESSOR_REFS m_DIRECT_SUCCESSOR_REFS;
 		
@@ -130,7 +130,7 @@ namespace AR
 			root.m_SHORT_NAME_FRAGMENTS = null;
 			if ((this.m_SHORT_NAME_FRAGMENTS != null))
 			{
-				root.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSRK)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+				root.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
 			}
 			root.m_LONG_NAME = null;
 			if ((this.m_LONG_NAME != null))
@@ -160,7 +160,7 @@ namespace AR
 			root.m_ANNOTATIONS = null;
 			if ((this.m_ANNOTATIONS != null))
 			{
-				root.m_ANNOTATIONS = ((AR.ANNOTATIONSRQ)(this.m_ANNOTATIONS.Clone()));
+				root.m_ANNOTATIONS = ((AR.ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
 			}
 			root.m_DIRECT_SUCCESSOR_REFS = null;
 			if ((this.m_DIRECT_SUCCESSOR_REFS != null))
@@ -213,7 +213,7 @@ namespace AR
 		/// <p>Tags:<br/>xml.order = 0</p>
 		/// <p>Original name in schema: S</p>
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespaces, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -238,7 +238,7 @@ namespace AR
 		/// <p>Tags:<br/>xml.order = 1</p>
 		/// <p>Original name in schema: T</p>
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespaces, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -266,7 +266,7 @@ namespace AR
 		/// <p>Tags:<br/>xml.order = 2</p>
 		/// <p>Original name in schema: UUID</p>
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespaces, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -292,7 +292,7 @@ namespace AR
 		/// xml.order = 3</p>
 		/// <p>Original name in schema: SHORT-NAME</p>
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Optional, typeof(AR.IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -314,7 +314,7 @@ namespace AR
 		/// <p>Tags:<br/>xml.order = 4</p>
 		/// <p>Original name in schema: SHORT-NAME-FRAGMENTS</p>
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSRK SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -337,7 +337,7 @@ namespace AR
 		/// xml.order = 5</p>
 		/// <p>Original name in schema: LONG-NAME</p>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Optional, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -361,7 +361,7 @@ namespace AR
 		/// xml.order = 6</p>
 		/// <p>Original name in schema: DESC</p>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Optional, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -385,7 +385,7 @@ namespace AR
 		/// xml.order = 7</p>
 		/// <p>Original name in schema: CATEGORY</p>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Optional, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -409,7 +409,7 @@ namespace AR
 		/// xml.order = 8</p>
 		/// <p>Original name in schema: ADMIN-DATA</p>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Optional, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -433,7 +433,7 @@ namespace AR
 		/// xml.order = 9</p>
 		/// <p>Original name in schema: INTRODUCTION</p>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Optional, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -465,7 +465,7 @@ namespace AR
 		/// xml.order = 10</p>
 		/// <p>Original name in schema: ANNOTATIONS</p>
 		/// </summary>
-		public AR.ANNOTATIONSRQ ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -2,7 +2,7 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	
 	/// <summary>
 	/// <p>This is a reference to an ERROR-DOMAIN. It is required to require a special 
@@ -17,7 +17,7 @@ namespace AR
 	/// </p>
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Liquid XML Studio (Code Generator for .NET)", "v14.0.45.0 (1059/1049/1034/1029/1028/1019/1012/1007/1000/3131/3127/3090/3073/2048)")]
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Optional, "ERROR-DOMAIN-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ERROR-DOMAIN-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class ERROR_DOMAIN_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF
 	{
 		
@@ -103,7 +103,7 @@ namespace AR
 		/// <p>Tags:<br/>xml.order = 0</p>
 		/// <p>Original name in schema: S</p>
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespaces, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -128,7 +128,7 @@ namespace AR
 		/// <p>Tags:<br/>xml.order = 1</p>
 		/// <p>Original name in schema: T</p>
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespaces, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -161,7 +161,7 @@ namespace AR
 		/// <p>Tags:<br/>xml.order = 2</p>
 		/// <p>Original name in schema: BASE</p>
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespaces, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -189,7 +189,7 @@ namespace AR
 		/// <p>Tags:<br/>xml.order = 3</p>
 		/// <p>Original name in schema: BLUEPRINT-VALUE</p>
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespaces, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -218,7 +218,7 @@ namespace AR
 		/// <p>Tags:<br/>xml.order = 4</p>
 		/// <p>Original name in schema: INDEX</p>
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespaces, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -273,7 +273,7 @@ namespace AR
 		/// xml.Pattern = /?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*<br/>
 		/// xml.preserve = true</p>
 		/// </summary>
-		[PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespaces, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

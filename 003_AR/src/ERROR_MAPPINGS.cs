@@ -2,7 +2,7 @@ namespace AR
 {
 	using AUTOSAR_00048Lib;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	
 	/// <summary>
 	/// <p>This meta-class aggregates ERROR-MAPPINGs.</p>
@@ -13,7 +13,7 @@ namespace AR
 	/// </p>
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Liquid XML Studio (Code Generator for .NET)", "v14.0.45.0 (1059/1049/1034/1029/1028/1019/1012/1007/1000/3131/3127/3090/3073/2048)")]
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Optional, "ERROR-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ERROR-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ERROR_MAPPINGS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		

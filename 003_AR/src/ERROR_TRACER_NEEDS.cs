@@ -466,7 +466,7 @@ namespace AR
 	}
 
 	/// <summary>Located in package: AUTOSAR.Base.ServiceComponent.Needs.StandardNeeds</summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "ERROR-TRACER-NEEDS_SeqC_TRACED-FAILURES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "ERROR-TRACER-NEEDS_SeqC_TRACED-FAILURES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class ERROR_TRACER_NEEDS_SeqC_TRACED_FAILURES_Group : XmlCommonBase
 	{
 

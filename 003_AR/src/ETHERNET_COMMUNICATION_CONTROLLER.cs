@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
 	/// <summary>
@@ -8,7 +8,7 @@ namespace AR {
 	/// fields are written in sequence order, so the declaration order below matches the order of
 	/// child elements.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassDeclaration, "ETHERNET-COMMUNICATION-CONTROLLER", @"http://autosar.org/schema/r4.0", true, false, false)]	
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETHERNET-COMMUNICATION-CONTROLLER", @"http://autosar.org/schema/r4.0", true, false, false)]	
 	public class ETHERNET_COMMUNICATION_CONTROLLER : global::AUTOSAR_00048Lib.XmlCommonBase		
 	{
 		#region Element Declarations
@@ -144,7 +144,7 @@ namespace AR {
 		/// <summary>
 		/// S, T and UUID are optional attributes whose whitespace is kept exactly as given.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
 
 		public string S
 		{
@@ -159,7 +159,7 @@ namespace AR {
 		/// T accepts a date such as 2020-01-31, optionally followed by a time and either Z or an
 		/// offset, for example 2020-01-31T12:00:00+02:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]		
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]		
 
 		public string T
 		{
@@ -170,7 +170,7 @@ namespace AR {
 			}
 		}				
 		
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
 
 		public string UUID
 		{
@@ -184,7 +184,7 @@ namespace AR {
 
 		#region Element Properties		
 		
-		[ElementInfoSeqClsMnd("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDeclaration, typeof(IDENTIFIER), false)]		
+		[ElementInfoSeqClsMnd("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]		
 
 		public IDENTIFIER SHORT_NAME
 		{
@@ -202,7 +202,7 @@ namespace AR {
 			set { if(value == null) m_SHORT_NAME_FRAGMENTS = null; else { SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS = value; } }		
 		}
 		
-		[ElementInfoSeqClsOpt("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDeclaration, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
@@ -210,7 +210,7 @@ namespace AR {
 			set { if(value == null) m_LONG_NAME = null; else { SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; } }		
 		}
 		
-		[ElementInfoSeqClsOpt("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDeclaration, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
@@ -218,7 +218,7 @@ namespace AR {
 			set { if(value == null) m_DESC = null; else { SetElementName(value, "DESC"); m_DESC = value; } }		
 		}
 		
-		[ElementInfoSeqClsOpt("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDeclaration, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		
 		public CATEGORY_STRING CATEGORY
 		{
@@ -226,7 +226,7 @@ namespace AR {
 			set { if(value == null) m_CATEGORY = null; else { SetElementName(value, "CATEGORY"); m_CATEGORY = value; } }		
 		}
 		
-		[ElementInfoSeqClsOpt("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDeclaration, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		
 		public ADMIN_DATA ADMIN_DATA
 		{
@@ -234,7 +234,7 @@ namespace AR {
 			set { if(value == null) m_ADMIN_DATA = null; else { SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value; } }		
 		}
 		
-		[ElementInfoSeqClsOpt("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDeclaration, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
@@ -248,7 +248,7 @@ namespace AR {
 			set { if(value == null) m_ANNOTATIONS = null; else { SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value; } }		
 		}
 		
-		[ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDeclaration, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		
 		public VARIATION_POINT VARIATION_POINT
 		{

@@ -1,13 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
 	/// <summary>
 	/// Describes one variant-dependent set of controller settings; every child element and
 	/// attribute here is optional.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassDeclaration, "ETHERNET-COMMUNICATION-CONTROLLER-CONDITIONAL", @"http://autosar.org/schema/r4.0", true, false, false)]	
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETHERNET-COMMUNICATION-CONTROLLER-CONDITIONAL", @"http://autosar.org/schema/r4.0", true, false, false)]	
 	public class ETHERNET_COMMUNICATION_CONTROLLER_CONDITIONAL : global::AUTOSAR_00048Lib.XmlCommonBase		
 	{
 		#region Element Declarations
@@ -113,7 +113,7 @@ namespace AR {
 
 		#region Attribute Properties		
 		
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
 
 		public string S
 		{
@@ -124,7 +124,7 @@ namespace AR {
 			}
 		}				
 		
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]		
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]		
 
 		public string T
 		{
@@ -185,7 +185,7 @@ namespace AR {
 			set { if(value == null) m_MAXIMUM_TRANSMIT_BUFFER_LENGTH = null; else { SetElementName(value, "MAXIMUM-TRANSMIT-BUFFER-LENGTH"); m_MAXIMUM_TRANSMIT_BUFFER_LENGTH = value; } }		
 		}
 		
-		[ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassDeclaration, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		
 		public VARIATION_POINT VARIATION_POINT
 		{

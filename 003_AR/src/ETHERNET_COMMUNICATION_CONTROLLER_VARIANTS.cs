@@ -1,11 +1,11 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
 	/// <summary>
 	/// Container for any number of conditional setting blocks, from zero upward and unbounded.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassDeclaration, "ETHERNET-COMMUNICATION-CONTROLLER-VARIANTS", @"http://autosar.org/schema/r4.0", true, false, false)]	
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETHERNET-COMMUNICATION-CONTROLLER-VARIANTS", @"http://autosar.org/schema/r4.0", true, false, false)]	
 	public class ETHERNET_COMMUNICATION_CONTROLLER_VARIANTS : global::AUTOSAR_00048Lib.XmlCommonBase		
 	{
 		#region Element Declarations

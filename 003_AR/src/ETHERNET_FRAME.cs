@@ -29,7 +29,7 @@ namespace AR
         
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        protected ANNOTATIONSUK m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         
         protected VARIATION_POINT m_VARIATION_POINT;
         
@@ -129,7 +129,7 @@ namespace AR
             theClone.m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null))
             {
-                theClone.m_ANNOTATIONS = ((ANNOTATIONSUK)(m_ANNOTATIONS.Clone()));
+                theClone.m_ANNOTATIONS = ((ANNOTATIONS)(m_ANNOTATIONS.Clone()));
             }
             theClone.m_VARIATION_POINT = null;
             if ((this.m_VARIATION_POINT != null))
@@ -408,7 +408,7 @@ namespace AR
         /// No element-info attribute here; the setter still renames the value to ANNOTATIONS before
         /// storing it.
         /// </summary>
-        public ANNOTATIONSUK ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

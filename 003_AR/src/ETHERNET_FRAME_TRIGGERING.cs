@@ -3,13 +3,13 @@ using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 namespace AR
 {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ReferenceType, "ETHERNET-FRAME-TRIGGERING" ,"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETHERNET-FRAME-TRIGGERING" ,"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ETHERNET_FRAME_TRIGGERING :  AUTOSAR_00048Lib.XmlCommonBase
 	{
 
 		//attributes
 
-		[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public string S
 		{
 			get
@@ -52,7 +52,7 @@ namespace AR
 		//Format: CCYY-MM-DDThh:mm:ss+|-hh:mm
 		//Example: 1999-12-16T16:59:59-5:00
 /// </summary>
-		[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
 		public string T
 		{
 			get
@@ -89,7 +89,7 @@ namespace AR
 		//
 		//[1] ftp://ietf.org/rfc/rfc4122.txt UUID version 4
 /// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitiveAttribute("UUID","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public string UUID
 		{
 			get
@@ -121,7 +121,7 @@ namespace AR
 		//Represents the identifier of an object within a namespace composed by the element name
 		//and the (outer) XML name space
 /// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER),false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get{return(this.m_SHORT_NAME);}
@@ -154,7 +154,7 @@ namespace AR
 		//tion attribute. Within this attribute the semantics is not specified between OEM and the tool
 		//chain provider. The respective semantics of the identifier fragment is partner specific.
 		/// </summary>
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(SHORT_NAME_FRAGMENTSJV))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSJV))]
 		public SHORT_NAME_FRAGMENTSJV SHORT_NAME_FRAGMENTS
 		{
 			get{return(this.m_SHORT_NAME_FRAGMENTS);}
@@ -177,7 +177,7 @@ namespace AR
 		///
 		//This information is primarily for documentation purposes.
 ///</summary>
-		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get{return(this.m_LONG_NAME);}
@@ -203,7 +203,7 @@ namespace AR
 		//or an "Overview" description defined in the template specification.
 		///
 /// </summary>
-		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get{return(this.m_DESC);}
@@ -239,7 +239,7 @@ namespace AR
 		//This category labels an AUTOSAR timing parameter.
 		///
 /// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get{return(this.m_CATEGORY);}
@@ -261,7 +261,7 @@ namespace AR
 		//This element collects all administrative data that applies to an object, [constr_2036].
 		///
 /// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get{return(this.m_ADMIN_DATA);}
@@ -283,7 +283,7 @@ namespace AR
 		//Optional reserved element for introduction sections in AUTOSAR document templates, [constr_2035].
 		///
 /// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get{return(this.m_INTRODUCTION);}
@@ -319,8 +319,8 @@ namespace AR
 		//</ANNOTATION>
 		///
 /// </summary>
-		[ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(ANNOTATIONSIM))]
-		public ANNOTATIONSIM ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get{return(this.m_ANNOTATIONS);}
 			set
@@ -335,10 +335,10 @@ namespace AR
 
 			}
 		}
-		protected ANNOTATIONSIM m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 
-		[ElementInfoSeqClsMnd("FRAME-PORT-REFS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(FRAME_PORT_REFSA),false)]
+		[ElementInfoSeqClsMnd("FRAME-PORT-REFS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(FRAME_PORT_REFSA),false)]
 		public FRAME_PORT_REFSA FRAME_PORT_REFS
 		{
 			get{return(this.m_FRAME_PORT_REFS);}
@@ -359,7 +359,7 @@ namespace AR
 		protected FRAME_PORT_REFSA m_FRAME_PORT_REFS;
 
 
-		[ElementInfoSeqClsMnd("FRAME-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(FRAME_REFA),false)]
+		[ElementInfoSeqClsMnd("FRAME-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(FRAME_REFA),false)]
 		public FRAME_REFA FRAME_REF
 		{
 			get{return(this.m_FRAME_REF);}
@@ -380,7 +380,7 @@ namespace AR
 		protected FRAME_REFA m_FRAME_REF;
 
 
-		[ElementInfoSeqClsOpt("PDU-TRIGGERINGS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(PDU_TRIGGERINGSA))]
+		[ElementInfoSeqClsOpt("PDU-TRIGGERINGS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(PDU_TRIGGERINGSA))]
 		public PDU_TRIGGERINGSA PDU_TRIGGERINGS
 		{
 			get{return(this.m_PDU_TRIGGERINGS);}
@@ -402,7 +402,7 @@ namespace AR
 		//Optional reserved element for variation-points in AUTOSAR document templates, [constr_2035].
 		///
 /// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get{return(this.m_VARIATION_POINT);}
@@ -512,7 +512,7 @@ namespace AR
 			c.m_ANNOTATIONS=null;
 
 			if(this.m_ANNOTATIONS!=null)
-			c.m_ANNOTATIONS=(AR.ANNOTATIONSIM)this.m_ANNOTATIONS.Clone();
+			c.m_ANNOTATIONS=(AR.ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			c.m_FRAME_PORT_REFS=null;
 
 			if(this.m_FRAME_PORT_REFS!=null)

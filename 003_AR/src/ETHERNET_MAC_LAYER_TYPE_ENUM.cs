@@ -6,13 +6,13 @@ namespace AR
 	/// <summary>
 	//This type represents the possibility to specify the support of a MAC layer on switch level
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ReferenceType, "ETHERNET-MAC-LAYER-TYPE-ENUM" ,"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETHERNET-MAC-LAYER-TYPE-ENUM" ,"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ETHERNET_MAC_LAYER_TYPE_ENUM :  AUTOSAR_00048Lib.XmlCommonBase
 	{
 
 		//attributes
 
-		[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public string S
 		{
 			get
@@ -55,7 +55,7 @@ namespace AR
 		//Format: CCYY-MM-DDThh:mm:ss+|-hh:mm
 		//Example: 1999-12-16T16:59:59-5:00
 /// </summary>
-		[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
 		public string T
 		{
 			get
@@ -138,7 +138,7 @@ namespace AR
 		/// <summary>
 		//Specifies an XML Value attribute for PrimitiveType classes.
 		/// </summary>
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get

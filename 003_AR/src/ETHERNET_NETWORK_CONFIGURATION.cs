@@ -6,13 +6,13 @@ namespace AR
 	/// <summary>
 	//Abstraction ethernet class for routing specific attributes.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ReferenceType, "ETHERNET-NETWORK-CONFIGURATION" ,"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETHERNET-NETWORK-CONFIGURATION" ,"http://autosar.org/schema/r4.0", true, false, false)]
 	public class ETHERNET_NETWORK_CONFIGURATION :  AUTOSAR_00048Lib.XmlCommonBase
 	{
 
 		//attributes
 
-		[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public string S
 		{
 			get
@@ -55,7 +55,7 @@ namespace AR
 		//Format: CCYY-MM-DDThh:mm:ss+|-hh:mm
 		//Example: 1999-12-16T16:59:59-5:00
 /// </summary>
-		[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
 		public string T
 		{
 			get
@@ -84,7 +84,7 @@ namespace AR
 		//Represents the identifier of an object within a namespace composed by the element name
 		//and the (outer) XML name space
 /// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER),false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get{return(this.m_SHORT_NAME);}
@@ -117,8 +117,8 @@ namespace AR
 		//tion attribute. Within this attribute the semantics is not specified between OEM and the tool
 		//chain provider. The respective semantics of the identifier fragment is partner specific.
 		/// </summary>
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(SHORT_NAME_FRAGMENTSB_WC))]
-		public SHORT_NAME_FRAGMENTSB_WC SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get{return(this.m_SHORT_NAME_FRAGMENTS);}
 			set
@@ -133,10 +133,10 @@ namespace AR
 
 			}
 		}
-		protected SHORT_NAME_FRAGMENTSB_WC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 
-		[ElementInfoSeqClsOpt("COMMUNICATION-CONNECTOR-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(COMMUNICATION_CONNECTOR_REFI))]
+		[ElementInfoSeqClsOpt("COMMUNICATION-CONNECTOR-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(COMMUNICATION_CONNECTOR_REFI))]
 		public COMMUNICATION_CONNECTOR_REFI COMMUNICATION_CONNECTOR_REF
 		{
 			get{return(this.m_COMMUNICATION_CONNECTOR_REF);}
@@ -155,7 +155,7 @@ namespace AR
 		protected COMMUNICATION_CONNECTOR_REFI m_COMMUNICATION_CONNECTOR_REF;
 
 
-		[ElementInfoSeqClsOpt("IPV-4-MULTICAST-IP-ADDRESS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(IP4_ADDRESS_STRING))]
+		[ElementInfoSeqClsOpt("IPV-4-MULTICAST-IP-ADDRESS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IP4_ADDRESS_STRING))]
 		public IP4_ADDRESS_STRING IPV_4_MULTICAST_IP_ADDRESS
 		{
 			get{return(this.m_IPV_4_MULTICAST_IP_ADDRESS);}
@@ -174,7 +174,7 @@ namespace AR
 		protected IP4_ADDRESS_STRING m_IPV_4_MULTICAST_IP_ADDRESS;
 
 
-		[ElementInfoSeqClsOpt("IPV-6-MULTICAST-IP-ADDRESS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(IP6_ADDRESS_STRING))]
+		[ElementInfoSeqClsOpt("IPV-6-MULTICAST-IP-ADDRESS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IP6_ADDRESS_STRING))]
 		public IP6_ADDRESS_STRING IPV_6_MULTICAST_IP_ADDRESS
 		{
 			get{return(this.m_IPV_6_MULTICAST_IP_ADDRESS);}
@@ -193,7 +193,7 @@ namespace AR
 		protected IP6_ADDRESS_STRING m_IPV_6_MULTICAST_IP_ADDRESS;
 
 
-		[ElementInfoSeqClsOpt("TCP-PORT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("TCP-PORT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER TCP_PORT
 		{
 			get{return(this.m_TCP_PORT);}
@@ -212,7 +212,7 @@ namespace AR
 		protected POSITIVE_INTEGER m_TCP_PORT;
 
 
-		[ElementInfoSeqClsOpt("UDP-PORT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("UDP-PORT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER UDP_PORT
 		{
 			get{return(this.m_UDP_PORT);}
@@ -291,7 +291,7 @@ namespace AR
 			c.m_SHORT_NAME_FRAGMENTS=null;
 
 			if(this.m_SHORT_NAME_FRAGMENTS!=null)
-			c.m_SHORT_NAME_FRAGMENTS=(AR.SHORT_NAME_FRAGMENTSB_WC)this.m_SHORT_NAME_FRAGMENTS.Clone();
+			c.m_SHORT_NAME_FRAGMENTS=(AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			c.m_COMMUNICATION_CONNECTOR_REF=null;
 
 			if(this.m_COMMUNICATION_CONNECTOR_REF!=null)

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Serialisers;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -194,7 +193,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets S
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true , /* element primitive type */ ConversionType.XMLToken, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true , /* element primitive type */ ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -223,7 +222,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets T
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true , /* element primitive type */ ConversionType.XMLToken, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1 , "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true , /* element primitive type */ ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1 , "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -255,7 +254,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets UUID
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true , /* element primitive type */ ConversionType.XMLToken, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true , /* element primitive type */ ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get

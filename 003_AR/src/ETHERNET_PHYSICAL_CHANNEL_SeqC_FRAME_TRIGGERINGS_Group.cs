@@ -1,13 +1,12 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Serialisers;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 	/// <summary>
 	/// XmlObject for choice group ETHERNET-PHYSICAL-CHANNEL_SeqC_FRAME-TRIGGERINGS_Group
 	/// </summary>
-	[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.Group, "ETHERNET-PHYSICAL-CHANNEL_SeqC_FRAME-TRIGGERINGS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "ETHERNET-PHYSICAL-CHANNEL_SeqC_FRAME-TRIGGERINGS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class ETHERNET_PHYSICAL_CHANNEL_SeqC_FRAME_TRIGGERINGS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region  C'tors

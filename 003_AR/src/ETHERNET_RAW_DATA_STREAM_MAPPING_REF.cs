@@ -2,7 +2,6 @@ using System;
 using LiquidTechnologies.Runtime;
 using Conv = LiquidTechnologies.Runtime.Conversions;
 using Enumerations = AR.Enumerations;
-using Unions = AR.Unions;
 
 namespace AR
 {
@@ -10,7 +9,7 @@ namespace AR
     /// Maps a reference to an ETHERNET-RAW-DATA-STREAM-MAPPING. The text content is the target
     /// path. DEST gives the subtype of the target.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceClass, XmlObjectBase.XmlElementType.A_CLASS, "ETHERNET-RAW-DATA-STREAM-MAPPING-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETHERNET-RAW-DATA-STREAM-MAPPING-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class ETHERNET_RAW_DATA_STREAM_MAPPING_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         protected string m_S;
@@ -80,7 +79,7 @@ namespace AR
 
         #region S
 
-        [AttributeInfoPrimitive("S", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S 
         {
             get 
@@ -102,7 +101,7 @@ namespace AR
         #endregion
         #region T
 
-        [AttributeInfoPrimitive("T", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T 
         {
             get 
@@ -125,7 +124,7 @@ namespace AR
         #endregion
         #region BASE
 
-        [AttributeInfoPrimitive("BASE", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("BASE", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
         public string base_ 
         {
             get 
@@ -151,7 +150,7 @@ namespace AR
         #endregion
         #region BLUEPRINT_VALUE
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string BLUEPRINT_VALUE 
         {
             get 
@@ -178,7 +177,7 @@ namespace AR
         /// leading zero. "0", "+12", "0x1F", "0b101" and "017" all pass. "-1" and "08" are
         /// rejected.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string INDEX 
         {
             get 
@@ -219,7 +218,7 @@ namespace AR
         #endregion
         #region PrimitiveValue
 
-        [PrimitiveValueInfo(Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [PrimitiveValueInfo(Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue
         {
             get

@@ -2,7 +2,6 @@ using System;
 using LiquidTechnologies.Runtime;
 using Conv = LiquidTechnologies.Runtime.Conversions;
 using Enumerations = AR.Enumerations;
-using Unions = AR.Unions;
 
 namespace AR
 {
@@ -10,7 +9,7 @@ namespace AR
     /// Maps the VLAN egress tagging value. It carries only the S and T attributes and a text value.
     /// Nothing in this class limits what the text may be.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceClass, XmlObjectBase.XmlElementType.A_CLASS, "ETHERNET-SWITCH-VLAN-EGRESS-TAGGING-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETHERNET-SWITCH-VLAN-EGRESS-TAGGING-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ETHERNET_SWITCH_VLAN_EGRESS_TAGGING_ENUM : AUTOSAR_00048Lib.XmlCommonBase 
     {
         protected string m_S;
@@ -62,7 +61,7 @@ namespace AR
 
         #region S
 
-        [AttributeInfoPrimitive("S", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S 
         {
             get 
@@ -84,7 +83,7 @@ namespace AR
         #endregion
         #region T
 
-        [AttributeInfoPrimitive("T", "", true, Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T 
         {
             get 
@@ -109,7 +108,7 @@ namespace AR
         #endregion
         #region PrimitiveValue
 
-        [PrimitiveValueInfo(Conv.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [PrimitiveValueInfo(Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue
         {
             get

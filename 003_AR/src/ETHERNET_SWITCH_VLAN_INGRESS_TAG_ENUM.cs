@@ -8,7 +8,7 @@ namespace AR
     /// schema type name ends in ENUM, but this class checks no list of allowed values;
     /// PrimitiveValue accepts any string.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "ETHERNET-SWITCH-VLAN-INGRESS-TAG-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETHERNET-SWITCH-VLAN-INGRESS-TAG-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ETHERNET_SWITCH_VLAN_INGRESS_TAG_ENUM : AUTOSAR_00048Lib.XmlCommonBase
     {
         public      ETHERNET_SWITCH_VLAN_INGRESS_TAG_ENUM()
@@ -62,7 +62,7 @@ namespace AR
 
         protected string m_S;
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CStrUtf8, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
         public string S
         {
             get
@@ -86,7 +86,7 @@ namespace AR
 
         protected string m_T;
 
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CStrUtf8, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T
         {
             get
@@ -114,7 +114,7 @@ namespace AR
 
         protected string _primitiveValue;
 
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.CStrUtf8, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
         public string PrimitiveValue
         {
             get

@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// Wrapper element that holds only a list of COUPLING-PORT-TRAFFIC-CLASS-ASSIGNMENT children.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "ETHERNET-TRAFFIC-CLASS-ASSIGNMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETHERNET-TRAFFIC-CLASS-ASSIGNMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ETHERNET_TRAFFIC_CLASS_ASSIGNMENTS : XmlCommonBase 
     {
         public      ETHERNET_TRAFFIC_CLASS_ASSIGNMENTS()

@@ -7,7 +7,7 @@ namespace AR
     /// Ethernet time-domain settings. Every child element is optional and starts as null; a null
     /// child is left out of the output.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "ETH-GLOBAL-TIME-DOMAIN-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETH-GLOBAL-TIME-DOMAIN-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ETH_GLOBAL_TIME_DOMAIN_PROPS : AUTOSAR_00048Lib.XmlCommonBase
     {
         public      ETH_GLOBAL_TIME_DOMAIN_PROPS()
@@ -98,7 +98,7 @@ namespace AR
 
         protected string m_S;
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CStrUtf8, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
         public string S
         {
             get
@@ -120,7 +120,7 @@ namespace AR
 
         protected string m_T;
 
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CStrUtf8, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T
         {
             get
@@ -149,7 +149,7 @@ namespace AR
         /// Describes variation points that affect this node or one of its child nodes.
         /// </summary>
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -174,7 +174,7 @@ namespace AR
 
         protected ETH_T_SYN_CRC_FLAGS m_CRC_FLAGS;
 
-        [ElementInfoSeqClsOpt("CRC-FLAGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(ETH_T_SYN_CRC_FLAGS))]
+        [ElementInfoSeqClsOpt("CRC-FLAGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ETH_T_SYN_CRC_FLAGS))]
         public ETH_T_SYN_CRC_FLAGS CRC_FLAGS
         {
             get
@@ -198,7 +198,7 @@ namespace AR
 
         protected MAC_ADDRESS_STRING m_DESTINATION_PHYSICAL_ADDRESS;
 
-        [ElementInfoSeqClsOpt("DESTINATION-PHYSICAL-ADDRESS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(MAC_ADDRESS_STRING))]
+        [ElementInfoSeqClsOpt("DESTINATION-PHYSICAL-ADDRESS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MAC_ADDRESS_STRING))]
         public MAC_ADDRESS_STRING DESTINATION_PHYSICAL_ADDRESS
         {
             get
@@ -221,7 +221,7 @@ namespace AR
 
         protected FUP_DATA_ID_LISTS m_FUP_DATA_ID_LISTS;
 
-        [ElementInfoSeqClsOpt("FUP-DATA-ID-LISTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(FUP_DATA_ID_LISTS))]
+        [ElementInfoSeqClsOpt("FUP-DATA-ID-LISTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(FUP_DATA_ID_LISTS))]
         public FUP_DATA_ID_LISTS FUP_DATA_ID_LISTS
         {
             get
@@ -243,7 +243,7 @@ namespace AR
 
         protected MANAGED_COUPLING_PORTS m_MANAGED_COUPLING_PORTS;
 
-        [ElementInfoSeqClsOpt("MANAGED-COUPLING-PORTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(MANAGED_COUPLING_PORTS))]
+        [ElementInfoSeqClsOpt("MANAGED-COUPLING-PORTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MANAGED_COUPLING_PORTS))]
         public MANAGED_COUPLING_PORTS MANAGED_COUPLING_PORTS
         {
             get
@@ -267,7 +267,7 @@ namespace AR
 
         protected ETH_GLOBAL_TIME_MESSAGE_FORMAT_ENUM m_MESSAGE_COMPLIANCE;
 
-        [ElementInfoSeqClsOpt("MESSAGE-COMPLIANCE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(ETH_GLOBAL_TIME_MESSAGE_FORMAT_ENUM))]
+        [ElementInfoSeqClsOpt("MESSAGE-COMPLIANCE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ETH_GLOBAL_TIME_MESSAGE_FORMAT_ENUM))]
         public ETH_GLOBAL_TIME_MESSAGE_FORMAT_ENUM MESSAGE_COMPLIANCE
         {
             get
@@ -289,7 +289,7 @@ namespace AR
 
         protected POSITIVE_INTEGER m_VLAN_PRIORITY;
 
-        [ElementInfoSeqClsOpt("VLAN-PRIORITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("VLAN-PRIORITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER VLAN_PRIORITY
         {
             get

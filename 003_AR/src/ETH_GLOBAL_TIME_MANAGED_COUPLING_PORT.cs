@@ -7,7 +7,7 @@ namespace AR
     /// Settings for one coupling port: the reference to the port, three peer-delay timing values
     /// and a response switch. Every child element is optional.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "ETH-GLOBAL-TIME-MANAGED-COUPLING-PORT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETH-GLOBAL-TIME-MANAGED-COUPLING-PORT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ETH_GLOBAL_TIME_MANAGED_COUPLING_PORT : AUTOSAR_00048Lib.XmlCommonBase
     {
         public      ETH_GLOBAL_TIME_MANAGED_COUPLING_PORT()
@@ -86,7 +86,7 @@ namespace AR
 
         protected string m_S;
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CStrUtf8, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
         public string S
         {
             get
@@ -108,7 +108,7 @@ namespace AR
 
         protected string m_T;
 
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CStrUtf8, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T
         {
             get
@@ -133,7 +133,7 @@ namespace AR
 
         protected COUPLING_PORT_REF m_COUPLING_PORT_REF;
 
-        [ElementInfoSeqClsOpt("COUPLING-PORT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(COUPLING_PORT_REF))]
+        [ElementInfoSeqClsOpt("COUPLING-PORT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COUPLING_PORT_REF))]
         public COUPLING_PORT_REF COUPLING_PORT_REF
         {
             get
@@ -157,7 +157,7 @@ namespace AR
 
         protected TIME_VALUE m_PDELAY_LATENCY_THRESHOLD;
 
-        [ElementInfoSeqClsOpt("PDELAY-LATENCY-THRESHOLD", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(TIME_VALUE))]
+        [ElementInfoSeqClsOpt("PDELAY-LATENCY-THRESHOLD", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
         public TIME_VALUE PDELAY_LATENCY_THRESHOLD
         {
             get
@@ -182,7 +182,7 @@ namespace AR
 
         protected TIME_VALUE m_PDELAY_REQUEST_PERIOD;
 
-        [ElementInfoSeqClsOpt("PDELAY-REQUEST-PERIOD", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(TIME_VALUE))]
+        [ElementInfoSeqClsOpt("PDELAY-REQUEST-PERIOD", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
         public TIME_VALUE PDELAY_REQUEST_PERIOD
         {
             get
@@ -204,7 +204,7 @@ namespace AR
 
         protected TIME_VALUE m_PDELAY_RESP_AND_RESP_FOLLOW_UP_TIMEOUT;
 
-        [ElementInfoSeqClsOpt("PDELAY-RESP-AND-RESP-FOLLOW-UP-TIMEOUT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(TIME_VALUE))]
+        [ElementInfoSeqClsOpt("PDELAY-RESP-AND-RESP-FOLLOW-UP-TIMEOUT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
         public TIME_VALUE PDELAY_RESP_AND_RESP_FOLLOW_UP_TIMEOUT
         {
             get
@@ -226,7 +226,7 @@ namespace AR
 
         protected boolean_ m_PDELAY_RESPONSE_ENABLED;
 
-        [ElementInfoSeqClsOpt("PDELAY-RESPONSE-ENABLED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(boolean_))]
+        [ElementInfoSeqClsOpt("PDELAY-RESPONSE-ENABLED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
         public boolean_ PDELAY_RESPONSE_ENABLED
         {
             get

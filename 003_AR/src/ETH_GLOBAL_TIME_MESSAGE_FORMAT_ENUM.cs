@@ -7,7 +7,7 @@ namespace AR
     /// Text-valued element with S and T attributes, the same shape as the VLAN ingress tag type. No
     /// allowed values are checked here.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "ETH-GLOBAL-TIME-MESSAGE-FORMAT-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETH-GLOBAL-TIME-MESSAGE-FORMAT-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ETH_GLOBAL_TIME_MESSAGE_FORMAT_ENUM : AUTOSAR_00048Lib.XmlCommonBase
     {
         public      ETH_GLOBAL_TIME_MESSAGE_FORMAT_ENUM()
@@ -54,7 +54,7 @@ namespace AR
 
         protected string m_S;
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CStrUtf8, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
         public string S
         {
             get
@@ -76,7 +76,7 @@ namespace AR
 
         protected string m_T;
 
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CStrUtf8, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T
         {
             get
@@ -102,7 +102,7 @@ namespace AR
 
         protected string _primitiveValue;
 
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.CStrUtf8, null, WhitespaceUtils.WhitespaceRule.Preserve)]
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
         public string PrimitiveValue
         {
             get

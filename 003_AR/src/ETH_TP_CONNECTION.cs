@@ -1,12 +1,12 @@
 using System ;
 using LiquidTechnologies.Runtime ;
 
-using LiquidTechnologies.Runtime.Conversions ;
+using static LiquidTechnologies.Runtime.Conversions ;
 
 namespace AR
 {
 	//	AUTOSAR 04.00.02.01 schema v1.13 for the ETH-TP-CONNECTION element
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ComplexType, XmlObjectBase.XmlElementType.Element, "ETH-TP-CONNECTION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ETH-TP-CONNECTION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ETH_TP_CONNECTION : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		//  -- Attributes
@@ -90,7 +90,7 @@ namespace AR
 		}
 
 		//	Get and Set the value of attribute S
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S 
         {
 	        get 
@@ -112,7 +112,7 @@ namespace AR
         }
 
 		//	Get and Set the value of attribute T
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T 
         {
 	        get 

@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// An XML element class that represents a 'ETH-T-SYN-SUB-TLV-CONFIG' element.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"ETH-T-SYN-SUB-TLV-CONFIG","http://autosar.org/schema/r4.0",true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"ETH-T-SYN-SUB-TLV-CONFIG","http://autosar.org/schema/r4.0",true, false, false)]
 	public class ETH_T_SYN_SUB_TLV_CONFIG : XmlCommonBase
 	{
 		protected string m_S;

@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// An XML element class that represents a 'EVALUATED-ELEMENT-REF' element.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"EVALUATED-ELEMENT-REF","http://autosar.org/schema/r4.0",true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"EVALUATED-ELEMENT-REF","http://autosar.org/schema/r4.0",true, true, false)]
 	public class EVALUATED_ELEMENT_REF : XmlCommonBase, IREF
 	{
 		protected string m_S;

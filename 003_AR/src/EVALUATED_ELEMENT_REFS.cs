@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// An XML element class that represents a 'EVALUATED-ELEMENT-REFS' element.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"EVALUATED-ELEMENT-REFS","http://autosar.org/schema/r4.0",true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"EVALUATED-ELEMENT-REFS","http://autosar.org/schema/r4.0",true, false, false)]
 	public class EVALUATED_ELEMENT_REFS : XmlCommonBase
 	{
 		protected XmlObjectCollection<EVALUATED_ELEMENT_REF> m_EVALUATED_ELEMENT_REF;

@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// An XML element class that represents a 'EVALUATED-VARIANT-REFS' element.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"EVALUATED-VARIANT-REFS","http://autosar.org/schema/r4.0",true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"EVALUATED-VARIANT-REFS","http://autosar.org/schema/r4.0",true, false, false)]
 	public class EVALUATED_VARIANT_REFS : XmlCommonBase
 	{
 		protected XmlObjectCollection<EVALUATED_VARIANT_REF> m_EVALUATED_VARIANT_REF;

@@ -11,7 +11,7 @@ namespace AR
     /// Binds the EVALUATED-VARIANT-SET element: three string attributes, a mandatory SHORT-NAME
     /// child and a set of optional children, each null when omitted.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, "EVALUATED-VARIANT-SET", "http://autosar.org/schema/r4.0")]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EVALUATED-VARIANT-SET", "http://autosar.org/schema/r4.0")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.NamingRules", "SA1313:ParameterNamesMustBeginWithLowerCaseLetter", Justification = "Reviewed")]
     public class EVALUATED_VARIANT_SET : AUTOSAR_00048Lib.XmlCommonBase
     {
@@ -19,7 +19,7 @@ namespace AR
         protected System.String m_T;
         protected System.String m_UUID;
         protected AR.IDENTIFIER m_SHORT_NAME;
-        protected AR.SHORT_NAME_FRAGMENTSB_OB m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected AR.CATEGORY_STRING m_CATEGORY;
@@ -102,7 +102,7 @@ namespace AR
 			newObj.m_SHORT_NAME_FRAGMENTS = null;
 			if( this.m_SHORT_NAME_FRAGMENTS != null )
 			{
-				newObj.m_SHORT_NAME_FRAGMENTS = ( global::AR.SHORT_NAME_FRAGMENTSB_OB )this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newObj.m_SHORT_NAME_FRAGMENTS = ( global::AR.SHORT_NAME_FRAGMENTS )this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			newObj.m_LONG_NAME = null;
 			if( this.m_LONG_NAME != null )
@@ -169,7 +169,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the attribute value, or null if the attribute is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse , "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse , "", -1, -1, "", "", "", "", -1, -1, -1)]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.NamingRules", "SA1300:ElementMustBeginWithUpperCaseLetter", Justification = "Reviewed")]
 		public System.String S
 		{
@@ -190,7 +190,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the attribute value, or null if the attribute is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.NamingRules", "SA1300:ElementMustBeginWithUpperCaseLetter", Justification = "Reviewed")]
 		public System.String T
 		{
@@ -215,7 +215,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the attribute value, or null if the attribute is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse , "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse , "", -1, -1, "", "", "", "", -1, -1, -1)]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.NamingRules", "SA1300:ElementMustBeginWithUpperCaseLetter", Justification = "Reviewed")]
 		public System.String UUID
 		{
@@ -235,7 +235,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
 		public global::AR.IDENTIFIER SHORT_NAME
 		{
 			get { return this.m_SHORT_NAME; }
@@ -258,8 +258,8 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.SHORT_NAME_FRAGMENTSB_OB))]
-		public global::AR.SHORT_NAME_FRAGMENTSB_OB SHORT_NAME_FRAGMENTS
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.SHORT_NAME_FRAGMENTS))]
+		public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return this.m_SHORT_NAME_FRAGMENTS; }
 
@@ -281,7 +281,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
 		public global::AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return this.m_LONG_NAME; }
@@ -301,7 +301,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return this.m_DESC; }
@@ -321,7 +321,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
 		public global::AR.CATEGORY_STRING CATEGORY
 		{
 			get { return this.m_CATEGORY; }
@@ -341,7 +341,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
 		public global::AR.ADMIN_DATA ADMIN_DATA
 		{
 			get { return this.m_ADMIN_DATA; }
@@ -361,7 +361,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
 		public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return this.m_INTRODUCTION; }
@@ -381,7 +381,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.ANNOTATIONSB_MA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ANNOTATIONSB_MA))]
 		public global::AR.ANNOTATIONSB_MA ANNOTATIONS
 		{
 			get { return this.m_ANNOTATIONS; }
@@ -401,7 +401,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.VARIATION_POINT))]
 		public global::AR.VARIATION_POINT VARIATION_POINT
 		{
 			get { return this.m_VARIATION_POINT; }
@@ -421,7 +421,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("APPROVAL-STATUS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.NMTOKEN_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("APPROVAL-STATUS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.NMTOKEN_STRING))]
 		public global::AR.NMTOKEN_STRING APPROVAL_STATUS
 		{
 			get { return this.m_APPROVAL_STATUS; }
@@ -441,7 +441,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("EVALUATED-ELEMENT-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.EVALUATED_ELEMENT_REFS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("EVALUATED-ELEMENT-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.EVALUATED_ELEMENT_REFS))]
 		public global::AR.EVALUATED_ELEMENT_REFS EVALUATED_ELEMENT_REFS
 		{
 			get { return this.m_EVALUATED_ELEMENT_REFS; }
@@ -461,7 +461,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("EVALUATED-VARIANT-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.EVALUATED_VARIANT_REFS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("EVALUATED-VARIANT-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.EVALUATED_VARIANT_REFS))]
 		public global::AR.EVALUATED_VARIANT_REFS EVALUATED_VARIANT_REFS
 		{
 			get { return this.m_EVALUATED_VARIANT_REFS; }

@@ -11,7 +11,7 @@ namespace AR
     /// Binds EVENT-CONTROLLED-TIMING: S and T attributes plus optional documentation children and
     /// the repetition settings NUMBER-OF-REPETITIONS and REPETITION-PERIOD.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, "EVENT-CONTROLLED-TIMING", "http://autosar.org/schema/r4.0")]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EVENT-CONTROLLED-TIMING", "http://autosar.org/schema/r4.0")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.NamingRules", "SA1313:ParameterNamesMustBeginWithLowerCaseLetter", Justification = "Reviewed")]
     public class EVENT_CONTROLLED_TIMING : AUTOSAR_00048Lib.XmlCommonBase
     {
@@ -119,7 +119,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the attribute value, or null if the attribute is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse , "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse , "", -1, -1, "", "", "", "", -1, -1, -1)]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.NamingRules", "SA1300:ElementMustBeginWithUpperCaseLetter", Justification = "Reviewed")]
 		public System.String S
 		{
@@ -139,7 +139,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the attribute value, or null if the attribute is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.StyleCop.CSharp.NamingRules", "SA1300:ElementMustBeginWithUpperCaseLetter", Justification = "Reviewed")]
 		public System.String T
 		{
@@ -162,7 +162,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return this.m_DESC; }
@@ -183,7 +183,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
 		public global::AR.CATEGORY_STRING CATEGORY
 		{
 			get { return this.m_CATEGORY; }
@@ -203,7 +203,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
 		public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return this.m_INTRODUCTION; }
@@ -223,7 +223,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
 		public global::AR.ADMIN_DATA ADMIN_DATA
 		{
 			get { return this.m_ADMIN_DATA; }
@@ -243,7 +243,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NUMBER-OF-REPETITIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.INTEGER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NUMBER-OF-REPETITIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.INTEGER))]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1726:UsePreferredTerms", MessageId="Integer", Justification="By design")]
 		public global::AR.INTEGER NUMBER_OF_REPETITIONS
 		{
@@ -266,7 +266,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the element value, or null if the element is omitted
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REPETITION-PERIOD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, typeof(global::AR.TIME_RANGE_TYPE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REPETITION-PERIOD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.TIME_RANGE_TYPE))]
 		public global::AR.TIME_RANGE_TYPE REPETITION_PERIOD
 		{
 			get { return this.m_REPETITION_PERIOD; }

@@ -8,7 +8,7 @@ namespace AR
 	/// Maps the EVENT-DEPLOYMENTS element whose entries are DDS service interface deployment
 	/// groups, kept as an ordered, unbounded list.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EVENT-DEPLOYMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-DEPLOYMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class EVENT_DEPLOYMENTSA : XmlCommonBase
 	{
 		protected XmlObjectCollection<DDS_SERVICE_INTERFACE_DEPLOYMENT_SeqD_EVENT_DEPLOYMENTS_Group> m_DDS_SERVICE_INTERFACE_DEPLOYMENT_SeqD_EVENT_DEPLOYMENTS_Group;

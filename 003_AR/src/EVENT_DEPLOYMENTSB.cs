@@ -8,7 +8,7 @@ namespace AR
 	/// Maps the EVENT-DEPLOYMENTS element whose entries are user defined service interface
 	/// deployment groups; same shape as the DDS variant.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EVENT-DEPLOYMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-DEPLOYMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class EVENT_DEPLOYMENTSB : XmlCommonBase
 	{
 		protected XmlObjectCollection<USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENT_SeqD_EVENT_DEPLOYMENTS_Group> m_USER_DEFINED_SERVICE_INTERFACE_DEPLOYMENT_SeqD_EVENT_DEPLOYMENTS_Group;

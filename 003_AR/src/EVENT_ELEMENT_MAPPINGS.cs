@@ -8,7 +8,7 @@ namespace AR
 	/// Maps EVENT-ELEMENT-MAPPINGS, a list of signal based event element to signal triggering
 	/// mappings.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EVENT-ELEMENT-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-ELEMENT-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class EVENT_ELEMENT_MAPPINGS : XmlCommonBase
 	{
 		protected XmlObjectCollection<SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING> m_SIGNAL_BASED_EVENT_ELEMENT_TO_I_SIGNAL_TRIGGERING_MAPPING;

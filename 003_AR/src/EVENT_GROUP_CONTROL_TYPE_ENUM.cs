@@ -8,7 +8,7 @@ namespace AR
 	/// Holds the text of an event group control type value together with its optional S and T
 	/// attributes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EVENT-GROUP-CONTROL-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-CONTROL-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class EVENT_GROUP_CONTROL_TYPE_ENUM : XmlCommonBase
 	{
 		protected string m_S;
@@ -62,7 +62,7 @@ namespace AR
 
 		#region Attributes
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.xsString, null, WhitespaceUtils.WhitespaceRule.replace, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -83,7 +83,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.xsString, null, WhitespaceUtils.WhitespaceRule.replace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -108,7 +108,7 @@ namespace AR
 		#endregion
 		#region Primitive values
 
-		[PrimitiveValueInfo(Conversions.ConversionType.xsString, null, WhitespaceUtils.WhitespaceRule.replace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 		  get

@@ -9,7 +9,7 @@ namespace AR
     /// as null, which means absent, and are kept as given because every rule here is Preserve, not
     /// collapsed.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class EVENT_GROUP_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         protected string m_S;

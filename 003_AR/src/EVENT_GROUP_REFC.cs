@@ -7,7 +7,7 @@ namespace AR
     /// Same shape as the other event group references, but DEST is limited to the diagnostic FIM
     /// alias event group kind. Absent attributes are null, and values keep their whitespace.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class EVENT_GROUP_REFC : AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         protected string m_S;

@@ -7,7 +7,7 @@ namespace AR
     /// Reference whose DEST is the consumed event group kind. Absent attributes are null, and
     /// whitespace in every value is preserved.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class EVENT_GROUP_REFD : AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         protected string m_S;

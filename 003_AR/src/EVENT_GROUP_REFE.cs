@@ -7,7 +7,7 @@ namespace AR
     /// Same layout as the consumed event group reference, with DEST also limited to the consumed
     /// event group kind. Null means the attribute is absent.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class EVENT_GROUP_REFE : AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         protected string m_S;

@@ -8,7 +8,7 @@ namespace AR
 	/// Maps this class to the EVENT-GROUP-REF element in the r4.0 namespace; the three other
 	/// reference classes in this folder carry the same element name and identical members.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Any, XmlObjectBase.XmlElementType.Unspecified, "EVENT-GROUP-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
     public class EVENT_GROUP_REFF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
                 protected System.String m_S;
@@ -90,7 +90,7 @@ cloned._primitiveValue = this._primitiveValue;
         }
 
 
-        [AttributeInfoPrimitive("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"", -1, -1, @"", @"", @"", @"", -1,-1,-1,
+        [AttributeInfoPrimitive("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1,-1,-1,
 			null
 			                        )]
         public System.String S
@@ -114,7 +114,7 @@ value = WhitespaceUtils.Preserve(value);
         /// T takes a date, optionally followed by a time with Z or a signed offset, e.g. 2020-01-31
         /// or 2020-01-31T08:00:00+01:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1,-1,-1,
+        [AttributeInfoPrimitive("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1,-1,-1,
 			null
 			                        )]
         public System.String T
@@ -140,7 +140,7 @@ value = WhitespaceUtils.Preserve(value);
         /// BASE must start with a letter, then letters, digits or underscores, up to 128
         /// characters.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1,-1,-1,
+        [AttributeInfoPrimitive("BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1,-1,-1,
 			null
 			                        )]
         public System.String base_
@@ -160,7 +160,7 @@ value = WhitespaceUtils.Preserve(value);
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"", -1, -1, @"", @"", @"", @"", -1,-1,-1,
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1,-1,-1,
 			null
 			                        )]
         public System.String BLUEPRINT_VALUE
@@ -184,7 +184,7 @@ value = WhitespaceUtils.Preserve(value);
         /// INDEX is kept as a string but must read as a number: 0, decimal with an optional plus,
         /// hex 0x1F, binary 0b101, or octal 017.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1,-1,-1,
+        [AttributeInfoPrimitive("INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1,-1,-1,
 			null
 			                        )]
         public System.String INDEX
@@ -226,7 +226,7 @@ value = WhitespaceUtils.Preserve(value);
         /// The reference path: segments of a letter followed by at most 127 letters, digits or
         /// underscores, joined by slashes, optionally with a leading slash, e.g. /Pkg/Group_1.
         /// </summary>
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,@"",@"",@"",@"",-1,-1,-1
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,@"",@"",@"",@"",-1,-1,-1
 )]
         public System.String PrimitiveValue
         {

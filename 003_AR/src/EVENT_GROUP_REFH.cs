@@ -8,7 +8,7 @@ namespace AR
 	/// Same element, members and rules as the other EVENT-GROUP-REF classes; only the class name
 	/// differs.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Any, XmlObjectBase.XmlElementType.Unspecified, "EVENT-GROUP-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
     public class EVENT_GROUP_REFH : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
                 protected System.String m_S;
@@ -87,7 +87,7 @@ cloned._primitiveValue = this._primitiveValue;
         }
 
 
-        [AttributeInfoPrimitive("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"", -1, -1, @"", @"", @"", @"", -1,-1,-1,
+        [AttributeInfoPrimitive("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1,-1,-1,
 			null
 			                        )]
         public System.String S
@@ -111,7 +111,7 @@ value = WhitespaceUtils.Preserve(value);
         /// T takes a date, optionally followed by a time with Z or a signed offset, e.g.
         /// 2020-01-31T08:00:00-05:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1,-1,-1,
+        [AttributeInfoPrimitive("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1,-1,-1,
 			null
 			                        )]
         public System.String T
@@ -136,7 +136,7 @@ value = WhitespaceUtils.Preserve(value);
         /// BASE must start with a letter, then letters, digits or underscores, up to 128
         /// characters.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1,-1,-1,
+        [AttributeInfoPrimitive("BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1,-1,-1,
 			null
 			                        )]
         public System.String base_
@@ -156,7 +156,7 @@ value = WhitespaceUtils.Preserve(value);
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"", -1, -1, @"", @"", @"", @"", -1,-1,-1,
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1,-1,-1,
 			null
 			                        )]
         public System.String BLUEPRINT_VALUE
@@ -180,7 +180,7 @@ value = WhitespaceUtils.Preserve(value);
         /// INDEX must read as a number: 0, decimal with an optional plus, hex 0x1F, binary 0b101,
         /// or octal 017.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1,-1,-1,
+        [AttributeInfoPrimitive("INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1,-1,-1,
 			null
 			                        )]
         public System.String INDEX
@@ -222,7 +222,7 @@ value = WhitespaceUtils.Preserve(value);
         /// The reference path: letter-led segments of at most 128 characters joined by slashes,
         /// optionally with a leading slash, e.g. Pkg/Group_1.
         /// </summary>
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,@"",@"",@"",@"",-1,-1,-1
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,@"",@"",@"",@"",-1,-1,-1
 )]
         public System.String PrimitiveValue
         {

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Wrapper element EVENT-GROUP-REFS that holds a list of EVENT-GROUP-REF children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Any, XmlObjectBase.XmlElementType.Unspecified, "EVENT-GROUP-REFS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-GROUP-REFS", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class EVENT_GROUP_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
                 protected AUTOSAR_00048Lib.XmlObjectCollection<AR.EVENT_GROUP_REFD> m_EVENT_GROUP_REF;

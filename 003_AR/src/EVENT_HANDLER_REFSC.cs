@@ -1,7 +1,7 @@
 using System;
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 /// <summary>

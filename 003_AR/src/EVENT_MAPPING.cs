@@ -29,7 +29,7 @@ namespace AR
 		
 		protected AR.IDENTIFIER m_SHORT_NAME;
 		
-		protected AR.SHORT_NAME_FRAGMENTSBaD m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		
@@ -109,7 +109,7 @@ namespace AR
 			newCopy.m_SHORT_NAME_FRAGMENTS = this.m_SHORT_NAME_FRAGMENTS;
 			if ((this.m_SHORT_NAME_FRAGMENTS != null))
 			{
-				newCopy.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSBaD)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+				newCopy.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
 			}
 			newCopy.m_LONG_NAME = this.m_LONG_NAME;
 			if ((this.m_LONG_NAME != null))
@@ -267,7 +267,7 @@ namespace AR
 		/// Gets a short name concatenated from the short name fragments collected according 
 		/// to the SHORT-NAME-FRAGMENTS role.
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSBaD SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

@@ -71,7 +71,7 @@ namespace AR
 		/// <summary>
 		/// The collection is exposed read-only; callers add and remove items through it.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsClctReqAttribute("EVENT-MAPPING", "http://autosar.org/schema/r4.0", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), typeof(AR.EVENT_MAPPING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("EVENT-MAPPING", "http://autosar.org/schema/r4.0", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), typeof(AR.EVENT_MAPPING))]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.EVENT_MAPPING> EVENT_MAPPING
 		{
 			get

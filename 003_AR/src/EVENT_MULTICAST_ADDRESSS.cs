@@ -81,7 +81,7 @@ namespace AR
 		/// A list of application Endpoints where a certain event, event-group or eventhandler 
 		/// is multicast to.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMulAttribute("APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), typeof(AR.APPLICATION_ENDPOINT_REF_CONDITIONAL), 2)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("APPLICATION-ENDPOINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", ((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), typeof(AR.APPLICATION_ENDPOINT_REF_CONDITIONAL), 2)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.APPLICATION_ENDPOINT_REF_CONDITIONAL> APPLICATION_ENDPOINT_REF_CONDITIONAL
 		{
 			get

@@ -14,7 +14,7 @@ namespace AR
 /// Class binding for an EVENT-REF element in the r4.0 namespace whose DEST attribute takes a
 /// service event deployment subtype. The element text is a reference path.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "EVENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class EVENT_REFH :  XmlCommonBase,IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 {
 	
@@ -94,7 +94,7 @@ public class EVENT_REFH :  XmlCommonBase,IREF, LiquidTechnologies.Runtime.XmlObj
 	}
 	
 	
-	[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.eString,null,WhitespaceUtils.WhitespaceRule.ePreserve,"",-1,-1,"","","","",-1,-1,-1,null)]		
+	[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]		
 	public string S
 	{
 		get
@@ -115,7 +115,7 @@ public class EVENT_REFH :  XmlCommonBase,IREF, LiquidTechnologies.Runtime.XmlObj
 		}
 	}
 	
-	[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.eString,null,WhitespaceUtils.WhitespaceRule.ePreserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]		
+	[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]		
 	public string T
 	{
 		get
@@ -137,7 +137,7 @@ public class EVENT_REFH :  XmlCommonBase,IREF, LiquidTechnologies.Runtime.XmlObj
 		}
 	}
 	
-	[AttributeInfoPrimitiveAttribute("BASE","",true,Conversions.ConversionType.eString,null,WhitespaceUtils.WhitespaceRule.ePreserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]		
+	[AttributeInfoPrimitiveAttribute("BASE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]		
 	public string base_
 	{
 		get
@@ -159,7 +159,7 @@ public class EVENT_REFH :  XmlCommonBase,IREF, LiquidTechnologies.Runtime.XmlObj
 		}
 	}
 	
-	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,Conversions.ConversionType.eString,null,WhitespaceUtils.WhitespaceRule.ePreserve,"",-1,-1,"","","","",-1,-1,-1,null)]		
+	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]		
 	public string BLUEPRINT_VALUE
 	{
 		get
@@ -178,7 +178,7 @@ public class EVENT_REFH :  XmlCommonBase,IREF, LiquidTechnologies.Runtime.XmlObj
 		}
 	}
 	
-	[AttributeInfoPrimitiveAttribute("INDEX","",true,Conversions.ConversionType.eString,null,WhitespaceUtils.WhitespaceRule.ePreserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]		
+	[AttributeInfoPrimitiveAttribute("INDEX","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]		
 	public string INDEX
 	{
 		get
@@ -213,7 +213,7 @@ public class EVENT_REFH :  XmlCommonBase,IREF, LiquidTechnologies.Runtime.XmlObj
 		}
 	}
 
-	[PrimitiveValueInfoAttribute(Conversions.ConversionType.eString,null,WhitespaceUtils.WhitespaceRule.ePreserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+	[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 	public  string PrimitiveValue
 	{
 		get

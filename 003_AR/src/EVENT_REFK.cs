@@ -7,7 +7,7 @@ namespace AR
     /// Binds one EVENT-REF element in the r4.0 namespace whose DEST names an abstract event
     /// subtype. Only the DEST enumeration sets it apart from the sibling classes.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Element, "EVENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class EVENT_REFK: XmlCommonBase, IREF, XmlObjectInterface, ICloneable
     {
         

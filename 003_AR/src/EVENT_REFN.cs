@@ -7,7 +7,7 @@ namespace AR
 	/// Binds this class to the EVENT-REF element in the r4.0 namespace. Its values are a target
 	/// path plus optional attributes, and DEST is limited to variable data prototype subtypes.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EVENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EVENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class EVENT_REFN:AUTOSAR_00048Lib.XmlCommonBase,IREF 
 	{
 		protected string m_S;
@@ -85,7 +85,7 @@ namespace AR
 		
 
 		
-		[AttributeInfoPrimitiveAttribute("S", "", true , Conversions.ConversionType.String ,null , WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true , Conversions.ConversionType.type_string ,null , WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -107,7 +107,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitiveAttribute("T", "", true , Conversions.ConversionType.String ,null , WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true , Conversions.ConversionType.type_string ,null , WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -134,7 +134,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitiveAttribute("BASE", "", true , Conversions.ConversionType.String ,null , WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true , Conversions.ConversionType.type_string ,null , WhitespaceUtils.WhitespaceRule.Collapse, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -160,7 +160,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true , Conversions.ConversionType.String ,null , WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true , Conversions.ConversionType.type_string ,null , WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -182,7 +182,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true , Conversions.ConversionType.String ,null , WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true , Conversions.ConversionType.type_string ,null , WhitespaceUtils.WhitespaceRule.Collapse, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -226,7 +226,7 @@ namespace AR
 		/// The path is one or more slash-separated segments with an optional leading slash, for
 		/// example "/Pkg/Elem". Each segment starts with a letter and has at most 128 characters.
 		/// </summary>
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -1,4 +1,3 @@
-using LiquidTechnologies.Runtime.Linq;
 using System.Xml.Schema;
 using System;
 using LiquidTechnologies.Runtime;
@@ -6,7 +5,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "EXCLUSIVE-AREA", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXCLUSIVE-AREA", "http://autosar.org/schema/r4.0", true, false, false)]
 	public partial class EXCLUSIVE_AREA : XmlCommonBase
 	{
 
@@ -24,7 +23,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY = null;
 		protected ADMIN_DATA m_ADMIN_DATA = null;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-		protected ANNOTATIONSKA m_ANNOTATIONS = null;
+		protected ANNOTATIONS m_ANNOTATIONS = null;
 		protected VARIATION_POINT m_VARIATION_POINT = null;
 	
 	/// <summary>
@@ -123,7 +122,7 @@ namespace AR
 			retObj.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				retObj.m_ANNOTATIONS = (ANNOTATIONSKA)m_ANNOTATIONS.Clone();
+				retObj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			retObj.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
@@ -138,7 +137,7 @@ namespace AR
 		/// <summary>
 		/// The S attribute accepts any string, and only null clears it.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string S
 		{
 			set
@@ -157,7 +156,7 @@ namespace AR
 			}
 
 		}
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string T
 		{
 			set
@@ -180,7 +179,7 @@ namespace AR
 			}
 
 		}
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string UUID
 		{
 			set
@@ -199,7 +198,7 @@ namespace AR
 			}
 
 		}
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			set
@@ -241,7 +240,7 @@ namespace AR
 			}
 
 		}
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			set
@@ -259,7 +258,7 @@ namespace AR
 			}
 
 		}
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			set
@@ -277,7 +276,7 @@ namespace AR
 			}
 
 		}
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			set
@@ -295,7 +294,7 @@ namespace AR
 			}
 
 		}
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			set
@@ -313,7 +312,7 @@ namespace AR
 			}
 
 		}
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			set
@@ -335,7 +334,7 @@ namespace AR
 		/// Optional child, handled like the others: null clears it, and any other value is renamed
 		/// to ANNOTATIONS.
 		/// </summary>
-		public ANNOTATIONSKA ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			set
 			{
@@ -352,7 +351,7 @@ namespace AR
 			}
 
 		}
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			set

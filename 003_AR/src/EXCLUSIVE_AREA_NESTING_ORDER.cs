@@ -1,4 +1,3 @@
-using LiquidTechnologies.Runtime.Linq;
 using System.Xml.Schema;
 using System;
 using LiquidTechnologies.Runtime;
@@ -6,7 +5,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "EXCLUSIVE-AREA-NESTING-ORDER", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXCLUSIVE-AREA-NESTING-ORDER", "http://autosar.org/schema/r4.0", true, false, false)]
 	public partial class EXCLUSIVE_AREA_NESTING_ORDER : XmlCommonBase
 	{
 
@@ -17,7 +16,7 @@ namespace AR
 		protected string m_S = null;
 		protected string m_T = null;
 		protected IDENTIFIER m_SHORT_NAME = null;
-		protected SHORT_NAME_FRAGMENTSPP m_SHORT_NAME_FRAGMENTS = null;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected EXCLUSIVE_AREA_REFS m_EXCLUSIVE_AREA_REFS = null;
 		protected VARIATION_POINT m_VARIATION_POINT = null;
 	
@@ -71,7 +70,7 @@ namespace AR
 			retObj.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				retObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPP)m_SHORT_NAME_FRAGMENTS.Clone();
+				retObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			retObj.m_EXCLUSIVE_AREA_REFS = null;
 			if (m_EXCLUSIVE_AREA_REFS != null)
@@ -88,7 +87,7 @@ namespace AR
 
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string S
 		{
 			set
@@ -107,7 +106,7 @@ namespace AR
 			}
 
 		}
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string T
 		{
 			set
@@ -129,7 +128,7 @@ namespace AR
 			}
 
 		}
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			set
@@ -148,7 +147,7 @@ namespace AR
 			}
 
 		}
-		public SHORT_NAME_FRAGMENTSPP SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			set
 			{
@@ -186,7 +185,7 @@ namespace AR
 			}
 
 		}
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			set

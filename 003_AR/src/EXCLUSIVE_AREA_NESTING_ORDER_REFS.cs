@@ -4,7 +4,7 @@ namespace AR {
     /// Wraps the EXCLUSIVE-AREA-NESTING-ORDER-REFS list element, which holds child reference
     /// elements.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Undefined, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EXCLUSIVE-AREA-NESTING-ORDER-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EXCLUSIVE-AREA-NESTING-ORDER-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class EXCLUSIVE_AREA_NESTING_ORDER_REFS : AUTOSAR_00048Lib.XmlCommonBase {
         
         

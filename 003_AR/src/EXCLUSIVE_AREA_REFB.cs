@@ -1,7 +1,5 @@
 using LiquidTechnologies.Runtime;
 using System.Xml.Schema;
-using XmlHelper = LiquidTechnologies.Runtime.XmlHelper;
-using XmlSchemaValidator = LiquidTechnologies.Runtime.XmlSchemaValidator;
 
 namespace AR
 {

@@ -1,7 +1,6 @@
 using AUTOSAR_00048Lib;
 using System;
 using LiquidTechnologies.Runtime;
-using CommonTypeInterface;
 using Conversions = LiquidTechnologies.Runtime.Conversions;
 using AR;
 
@@ -13,7 +12,7 @@ namespace AR
 	/// path is the element text and the other members are its attributes. Classes B, C and D below
 	/// repeat this class member for member, so a change here must be made in all four.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EXECUTABLE-ENTITY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXECUTABLE-ENTITY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
  	public class EXECUTABLE_ENTITY_REFA : XmlCommonBase, IREF
 	{
 	 protected string m_S;
@@ -77,7 +76,7 @@ namespace AR
 	/// <summary>
 	/// S has no pattern, so its setter makes no restriction check. Any non-null string is stored.
 	/// </summary>
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string S 
 	{
 	get { return m_S; }
@@ -94,7 +93,7 @@ namespace AR
 	/// "T" and hh:mm:ss, ending in "Z" or a signed hh:mm offset. A time without the zone part does
 	/// not match.
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string T 
 	{
 	get { return m_T; }
@@ -112,7 +111,7 @@ namespace AR
 	/// BASE must start with a letter, followed by letters, digits or underscores, with at most 128
 	/// characters. For example "Pkg_1" passes and "1Pkg" fails.
 	/// </summary>
-	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1,128, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1,128, "", "", "", "", -1, -1, -1, null)]
 	public string base_ 
 	{
 	get { return m_BASE; }
@@ -128,7 +127,7 @@ namespace AR
 	/// <summary>
 	/// Like S, BLUEPRINT-VALUE has no restriction, so no check is made in its setter.
 	/// </summary>
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE 
 	{
 	get { return m_BLUEPRINT_VALUE; }
@@ -144,7 +143,7 @@ namespace AR
 	/// a leading 0. Examples: "0", "+12", "0x1F", "0b101" and "017". A value such as "-1" does not
 	/// match.
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX 
 	{
 	get { return m_INDEX; }
@@ -177,7 +176,7 @@ namespace AR
 		/// letters, digits or underscores. For example "/Pkg/Swc/Runnable" matches, while
 		/// "Pkg//Runnable" and a trailing "/" do not.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"", "", "","",-1,-1,-1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"", "", "","",-1,-1,-1)]
 		public string PrimitiveValue 
 		{
 		get { return _primitiveValue; }
@@ -202,7 +201,7 @@ namespace AR
 	/// <summary>
 	/// Same element, attributes, patterns and defaults as EXECUTABLE_ENTITY_REFA.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EXECUTABLE-ENTITY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXECUTABLE-ENTITY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
  	public class EXECUTABLE_ENTITY_REFB : XmlCommonBase, IREF
 	{
 	 protected string m_S;
@@ -252,7 +251,7 @@ namespace AR
 
   #region Attributes properties
 
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string S 
 	{
 	get { return m_S; }
@@ -262,7 +261,7 @@ namespace AR
 		m_S = value; }
 	}
 
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string T 
 	{
 	get { return m_T; }
@@ -274,7 +273,7 @@ namespace AR
 		m_T = value; }
 	}
 
-	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1,128, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1,128, "", "", "", "", -1, -1, -1, null)]
 	public string base_ 
 	{
 	get { return m_BASE; }
@@ -285,7 +284,7 @@ namespace AR
 		m_BASE = value; }
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE 
 	{
 	get { return m_BLUEPRINT_VALUE; }
@@ -295,7 +294,7 @@ namespace AR
 		m_BLUEPRINT_VALUE = value; }
 	}
 
-	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX 
 	{
 	get { return m_INDEX; }
@@ -323,7 +322,7 @@ namespace AR
 		/// Same path rule as class A: each segment is 1 to 128 characters, with an optional leading
 		/// "/".
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"", "", "","",-1,-1,-1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"", "", "","",-1,-1,-1)]
 		public string PrimitiveValue 
 		{
 		get { return _primitiveValue; }
@@ -341,7 +340,7 @@ namespace AR
 	/// <summary>
 	/// Same element, attributes, patterns and defaults as EXECUTABLE_ENTITY_REFA.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EXECUTABLE-ENTITY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXECUTABLE-ENTITY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
  	public class EXECUTABLE_ENTITY_REFC : XmlCommonBase, IREF
 	{
 	 protected string m_S;
@@ -390,7 +389,7 @@ namespace AR
 
   #region Attributes properties
 
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string S 
 	{
 	get { return m_S; }
@@ -400,7 +399,7 @@ namespace AR
 		m_S = value; }
 	}
 
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string T 
 	{
 	get { return m_T; }
@@ -412,7 +411,7 @@ namespace AR
 		m_T = value; }
 	}
 
-	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1,128, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1,128, "", "", "", "", -1, -1, -1, null)]
 	public string base_ 
 	{
 	get { return m_BASE; }
@@ -423,7 +422,7 @@ namespace AR
 		m_BASE = value; }
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE 
 	{
 	get { return m_BLUEPRINT_VALUE; }
@@ -433,7 +432,7 @@ namespace AR
 		m_BLUEPRINT_VALUE = value; }
 	}
 
-	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX 
 	{
 	get { return m_INDEX; }
@@ -460,7 +459,7 @@ namespace AR
 		/// <summary>
 		/// Same path rule as class A, checked after the whitespace step.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"", "", "","",-1,-1,-1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"", "", "","",-1,-1,-1)]
 		public string PrimitiveValue 
 		{
 		get { return _primitiveValue; }
@@ -478,7 +477,7 @@ namespace AR
 	/// <summary>
 	/// Same element, attributes, patterns and defaults as EXECUTABLE_ENTITY_REFA.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "EXECUTABLE-ENTITY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXECUTABLE-ENTITY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
  	public class EXECUTABLE_ENTITY_REFD : XmlCommonBase, IREF
 	{
 	 protected string m_S;
@@ -527,7 +526,7 @@ namespace AR
 
   #region Attributes properties
 
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string S 
 	{
 	get { return m_S; }
@@ -537,7 +536,7 @@ namespace AR
 		m_S = value; }
 	}
 
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string T 
 	{
 	get { return m_T; }
@@ -549,7 +548,7 @@ namespace AR
 		m_T = value; }
 	}
 
-	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1,128, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1,128, "", "", "", "", -1, -1, -1, null)]
 	public string base_ 
 	{
 	get { return m_BASE; }
@@ -560,7 +559,7 @@ namespace AR
 		m_BASE = value; }
 	}
 
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE 
 	{
 	get { return m_BLUEPRINT_VALUE; }
@@ -570,7 +569,7 @@ namespace AR
 		m_BLUEPRINT_VALUE = value; }
 	}
 
-	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX 
 	{
 	get { return m_INDEX; }
@@ -597,7 +596,7 @@ namespace AR
 		/// <summary>
 		/// Same path rule as class A, with no null guard in the setter.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"", "", "","",-1,-1,-1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"", "", "","",-1,-1,-1)]
 		public string PrimitiveValue 
 		{
 		get { return _primitiveValue; }

@@ -18,7 +18,7 @@ namespace AR
 /// This class represents the merged type EXECUTION_CONTEXTS.
 /// </para>
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Single, "EXECUTION-CONTEXTS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXECUTION-CONTEXTS", "http://autosar.org/schema/r4.0", true, false, false)]
 // end XmlObjectInfo
 public class EXECUTION_CONTEXTS : AUTOSAR_00048Lib.XmlCommonBase
 {

@@ -17,7 +17,7 @@ namespace AR
 /// This class represents the merged type EXECUTION_CONTEXT_REFA.
 /// </para>
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Single, "EXECUTION-CONTEXT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXECUTION-CONTEXT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 // end XmlObjectInfo
 public class EXECUTION_CONTEXT_REFA : AUTOSAR_00048Lib.XmlCommonBase , IREF
 {
@@ -136,7 +136,7 @@ public class EXECUTION_CONTEXT_REFA : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	/// This is a mandatory attribute. 
 	/// </para>
 	/// </summary>
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string S
 	{
 		get
@@ -167,7 +167,7 @@ public class EXECUTION_CONTEXT_REFA : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	/// This is a mandatory attribute.  It must match the regular expression (([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?).
 	/// </para>
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string T
 	{
 		get
@@ -204,7 +204,7 @@ public class EXECUTION_CONTEXT_REFA : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	/// The maximum length of the value (in characters) is 128. 
 	/// </para>
 	/// </summary>
-	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
 	public string base_
 	{
 		get
@@ -236,7 +236,7 @@ public class EXECUTION_CONTEXT_REFA : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	/// This is an optional attribute. 
 	/// </para>
 	/// </summary>
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string BLUEPRINT_VALUE
 	{
 		get
@@ -265,7 +265,7 @@ public class EXECUTION_CONTEXT_REFA : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	/// This is an optional attribute.  It must match the regular expression (0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+).
 	/// </para>
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string INDEX
 	{
 		get
@@ -319,7 +319,7 @@ public class EXECUTION_CONTEXT_REFA : AUTOSAR_00048Lib.XmlCommonBase , IREF
 	/// Gets or sets the pcdata value of this EXECUTION_CONTEXT_REFA instance.
 	/// </para>
 	/// </summary>
-	[PrimitiveValueInfo(Conversions.ConversionType.String, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfo(Conversions.ConversionType.type_string, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get

@@ -18,7 +18,7 @@ namespace AR
 /// This class represents the merged type EXECUTION_DEPENDENCY.
 /// </para>
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Single, "EXECUTION-DEPENDENCY", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXECUTION-DEPENDENCY", "http://autosar.org/schema/r4.0", true, false, false)]
 // end XmlObjectInfo
 public class EXECUTION_DEPENDENCY : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -117,7 +117,7 @@ public class EXECUTION_DEPENDENCY : AUTOSAR_00048Lib.XmlCommonBase
 	/// This is a mandatory attribute. 
 	/// </para>
 	/// </summary>
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string S
 	{
 		get
@@ -148,7 +148,7 @@ public class EXECUTION_DEPENDENCY : AUTOSAR_00048Lib.XmlCommonBase
 	/// This is a mandatory attribute.  It must match the regular expression (([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?).
 	/// </para>
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, (string)(null), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string T
 	{
 		get

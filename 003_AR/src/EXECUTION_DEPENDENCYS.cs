@@ -18,7 +18,7 @@ namespace AR
 /// This class represents the merged type EXECUTION_DEPENDENCYS.
 /// </para>
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Single, "EXECUTION-DEPENDENCYS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXECUTION-DEPENDENCYS", "http://autosar.org/schema/r4.0", true, false, false)]
 // end XmlObjectInfo
 public class EXECUTION_DEPENDENCYS : AUTOSAR_00048Lib.XmlCommonBase
 {

@@ -5,7 +5,7 @@ namespace AR
     using AUTOSAR_00048Lib;
     
     
-    [XmlObjectInfoAttribute(XmlElementGroupType.DefaultContentType, XmlElementType.E_ComplexElement, "EXECUTION-STATE-REPORTING-BEHAVIOR-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "EXECUTION-STATE-REPORTING-BEHAVIOR-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public partial class EXECUTION_STATE_REPORTING_BEHAVIOR_ENUM : XmlCommonBase
     {
         /// <summary>
@@ -66,7 +66,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -89,7 +89,7 @@ namespace AR
         /// T accepts a date, optionally followed by a time and then either Z or a signed hh:mm
         /// offset, for example 2020-01-31 or 2020-01-31T08:15:00+02:00.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -111,7 +111,7 @@ namespace AR
             }
         }
         
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

@@ -5,7 +5,7 @@ namespace AR
     using AUTOSAR_00048Lib;
     
     
-    [XmlObjectInfoAttribute(XmlElementGroupType.DefaultContentType, XmlElementType.E_ComplexElement, "EXECUTION-TIMES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "EXECUTION-TIMES", "http://autosar.org/schema/r4.0", true, false, false)]
     public partial class EXECUTION_TIMES : XmlCommonBase
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace AR
     using AUTOSAR_00048Lib;
     
     
-    [XmlObjectInfoAttribute(XmlElementGroupType.DefaultContentType, XmlElementType.E_ComplexElement, "EXECUTION-TIME-CONSTRAINT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "EXECUTION-TIME-CONSTRAINT", "http://autosar.org/schema/r4.0", true, false, false)]
     public partial class EXECUTION_TIME_CONSTRAINT : XmlCommonBase
     {
         /// <summary>
@@ -16,13 +16,13 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBbW m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSBaV m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected TRACE_REFSK m_TRACE_REFS;
         protected TIMING_CONDITION_REFJ m_TIMING_CONDITION_REF;
         protected VARIATION_POINT m_VARIATION_POINT;
@@ -92,7 +92,7 @@ namespace AR
             __object.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                __object.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSBbW)(m_SHORT_NAME_FRAGMENTS.Clone()));
+                __object.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             __object.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -122,7 +122,7 @@ namespace AR
             __object.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                __object.m_ANNOTATIONS = ((ANNOTATIONSBaV)(m_ANNOTATIONS.Clone()));
+                __object.m_ANNOTATIONS = ((ANNOTATIONS)(m_ANNOTATIONS.Clone()));
             }
             __object.m_TRACE_REFS = null;
             if (m_TRACE_REFS != null)
@@ -178,7 +178,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -197,7 +197,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -219,7 +219,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -241,7 +241,7 @@ namespace AR
         /// <summary>
         /// Mandatory element, marked by the Mnd attribute, unlike the optional Opt elements below.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.E_ComplexElement, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -267,7 +267,7 @@ namespace AR
         /// Properties without element-info attributes still assign their tag through SetElementName
         /// before storing.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSBbW SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -287,7 +287,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.E_ComplexElement, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -306,7 +306,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.E_ComplexElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -325,7 +325,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.E_ComplexElement, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -344,7 +344,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.E_ComplexElement, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -363,7 +363,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.E_ComplexElement, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -382,7 +382,7 @@ namespace AR
             }
         }
         
-        public ANNOTATIONSBaV ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -436,7 +436,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.E_ComplexElement, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -513,7 +513,7 @@ namespace AR
         /// MAXIMUM and MINIMUM share one type; only the element name set in each setter tells them
         /// apart when written.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("MAXIMUM", "http://autosar.org/schema/r4.0", XmlElementType.E_ComplexElement, typeof(MULTIDIMENSIONAL_TIME))]
+        [ElementInfoSeqClsOptAttribute("MAXIMUM", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTIDIMENSIONAL_TIME))]
         public MULTIDIMENSIONAL_TIME MAXIMUM
         {
             get
@@ -534,7 +534,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOptAttribute("MINIMUM", "http://autosar.org/schema/r4.0", XmlElementType.E_ComplexElement, typeof(MULTIDIMENSIONAL_TIME))]
+        [ElementInfoSeqClsOptAttribute("MINIMUM", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTIDIMENSIONAL_TIME))]
         public MULTIDIMENSIONAL_TIME MINIMUM
         {
             get

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -12,7 +12,7 @@ namespace AR
     /// Maps to EXTERNAL-TRIGGERING-POINT; the child elements hold the identity, the trigger
     /// reference and an optional variation point.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Std, XmlObjectBase.XmlElementType.Element, "EXTERNAL-TRIGGERING-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXTERNAL-TRIGGERING-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class EXTERNAL_TRIGGERING_POINT : XmlCommonBase
     {
         protected string m_S;
@@ -67,10 +67,10 @@ namespace AR
         //
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(int)-1, (long)(int)-1, "", "", "", "", (long)(int)-1, (long)(int)-1, (long)(int)-1, (string)null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(int)-1, (long)(int)-1, "", "", "", "", (long)(int)-1, (long)(int)-1, (long)(int)-1, (string)null)]
         public string S { get { return m_S; } set { if (value == null) { m_S = null; return; } value = WhitespaceUtils.Preserve(value); m_S = value; } }
 
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)(int)-1, (long)(int)-1, "", "", "", "", (long)(int)-1, (long)(int)-1, (long)(int)-1, (string)null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)(int)-1, (long)(int)-1, "", "", "", "", (long)(int)-1, (long)(int)-1, (long)(int)-1, (string)null)]
         public string T { get { return m_T; } set { if (value == null) { m_T = null; return; } CheckAttributeRestriction(1, value); value = WhitespaceUtils.Preserve(value); m_T = value; } }
 
         /// <summary>

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -12,7 +12,7 @@ namespace AR
     /// Maps to EXTERNAL-TRIGGERING-POINTS, a wrapper element around a list of
     /// EXTERNAL-TRIGGERING-POINT children.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Std, XmlObjectBase.XmlElementType.Element, "EXTERNAL-TRIGGERING-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXTERNAL-TRIGGERING-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class EXTERNAL_TRIGGERING_POINTS : XmlCommonBase
     {
         protected XmlObjectCollection<EXTERNAL_TRIGGERING_POINT> m_EXTERNAL_TRIGGERING_POINT;

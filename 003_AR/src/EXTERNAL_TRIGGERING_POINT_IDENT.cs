@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -12,7 +12,7 @@ namespace AR
     /// Maps to EXTERNAL-TRIGGERING-POINT-IDENT; it carries the identifiable header fields, and only
     /// SHORT-NAME is mandatory.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Std, XmlObjectBase.XmlElementType.Element, "EXTERNAL-TRIGGERING-POINT-IDENT", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXTERNAL-TRIGGERING-POINT-IDENT", "http://autosar.org/schema/r4.0", true, false, false)]
     public class EXTERNAL_TRIGGERING_POINT_IDENT : XmlCommonBase
     {
         protected string m_S;
@@ -23,7 +23,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSB_QC m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -78,7 +78,7 @@ namespace AR
             newObj.m_T = this.m_T;
             newObj.m_UUID = this.m_UUID;
             newObj.m_SHORT_NAME = (null == this.m_SHORT_NAME) ? null : (IDENTIFIER)this.m_SHORT_NAME.Clone();
-            newObj.m_SHORT_NAME_FRAGMENTS = (null == this.m_SHORT_NAME_FRAGMENTS) ? null : (SHORT_NAME_FRAGMENTSB_QC)this.m_SHORT_NAME_FRAGMENTS.Clone();
+            newObj.m_SHORT_NAME_FRAGMENTS = (null == this.m_SHORT_NAME_FRAGMENTS) ? null : (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             newObj.m_LONG_NAME = (null == this.m_LONG_NAME) ? null : (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
             newObj.m_DESC = (null == this.m_DESC) ? null : (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)this.m_DESC.Clone();
             newObj.m_CATEGORY = (null == this.m_CATEGORY) ? null : (CATEGORY_STRING)this.m_CATEGORY.Clone();
@@ -93,13 +93,13 @@ namespace AR
         //
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(int)-1, (long)(int)-1, "", "", "", "", (long)(int)-1, (long)(int)-1, (long)(int)-1, (string)null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(int)-1, (long)(int)-1, "", "", "", "", (long)(int)-1, (long)(int)-1, (long)(int)-1, (string)null)]
         public string S { get { return m_S; } set { if (value == null) { m_S = null; return; } value = WhitespaceUtils.Preserve(value); m_S = value; } }
 
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)(int)-1, (long)(int)-1, "", "", "", "", (long)(int)-1, (long)(int)-1, (long)(int)-1, (string)null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)(int)-1, (long)(int)-1, "", "", "", "", (long)(int)-1, (long)(int)-1, (long)(int)-1, (string)null)]
         public string T { get { return m_T; } set { if (value == null) { m_T = null; return; } CheckAttributeRestriction(1, value); value = WhitespaceUtils.Preserve(value); m_T = value; } }
 
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(int)-1, (long)(int)-1, "", "", "", "", (long)(int)-1, (long)(int)-1, (long)(int)-1, (string)null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(int)-1, (long)(int)-1, "", "", "", "", (long)(int)-1, (long)(int)-1, (long)(int)-1, (string)null)]
         public string UUID { get { return m_UUID; } set { if (value == null) { m_UUID = null; return; } value = WhitespaceUtils.Preserve(value); m_UUID = value; } }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace AR
         /// Optional child; setting it to null removes it from the output, and a non-null value is
         /// renamed to SHORT-NAME-FRAGMENTS.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSB_QC SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { if(value==null) { m_SHORT_NAME_FRAGMENTS=null; return;} SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS=value;} }
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { if(value==null) { m_SHORT_NAME_FRAGMENTS=null; return;} SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS=value;} }
 
         [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME { get { return m_LONG_NAME; } set { if (value == null) { m_LONG_NAME = null; return; } SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; } }

@@ -3,7 +3,7 @@ namespace AR
   /// <summary>
   /// Wrapper element whose only content is a repeatable I-PV-6-EXT-HEADER-FILTER-LIST child.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Mixed, "EXT-HEADER-FILTER-LISTS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EXT-HEADER-FILTER-LISTS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class EXT_HEADER_FILTER_LISTS : AUTOSAR_00048Lib.XmlCommonBase
   {
     public EXT_HEADER_FILTER_LISTS()

@@ -5,7 +5,7 @@ namespace AR{
     /// Holds END-2-END-EVENT-PROTECTION-PROPS entries under the E-2-E-EVENT-PROTECTION-PROPSS
     /// element.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQ, XmlObjectBase.XmlElementType.NONE, "E-2-E-EVENT-PROTECTION-PROPSS", AUTOSAR_00048Lib.Const.URI, true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "E-2-E-EVENT-PROTECTION-PROPSS", AUTOSAR_00048Lib.Const.URI, true, false, false)]
     public  class E_2_E_EVENT_PROTECTION_PROPSS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Private variables

@@ -5,7 +5,7 @@ namespace AR{
     /// Uses the same element name as E_2_E_EVENT_PROTECTION_PROPSS, so both classes read and write
     /// the same XML element.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQ, XmlObjectBase.XmlElementType.NONE, "E-2-E-EVENT-PROTECTION-PROPSS", AUTOSAR_00048Lib.Const.URI, true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "E-2-E-EVENT-PROTECTION-PROPSS", AUTOSAR_00048Lib.Const.URI, true, false, false)]
     public  class E_2_E_EVENT_PROTECTION_PROPSSA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Private variables

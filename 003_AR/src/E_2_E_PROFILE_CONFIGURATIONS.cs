@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 
 namespace AR
@@ -11,7 +11,7 @@ namespace AR
 	/// </summary>
 	[XmlObjectInfo(
 		XmlObjectBase.XmlElementGroupType.Sequence,
-		XmlObjectBase.XmlElementType.Concrete,
+		XmlObjectBase.XmlElementType.Element,
 		"E-2-E-PROFILE-CONFIGURATIONS",
 		"http://autosar.org/schema/r4.0",
 		true,

@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 
 namespace AR
@@ -11,7 +11,7 @@ namespace AR
 	/// </summary>
 	[XmlObjectInfo(
 		XmlObjectBase.XmlElementGroupType.Sequence,
-		XmlObjectBase.XmlElementType.Concrete,
+		XmlObjectBase.XmlElementType.Element,
 		"E-2-E-PROFILE-CONFIGURATION-REF",
 		"http://autosar.org/schema/r4.0",
 		true,
@@ -87,7 +87,7 @@ namespace AR
 			"S",
 			"",
 			true,
-			ConversionType.String,
+			ConversionType.type_string,
 			null,
 			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
@@ -122,7 +122,7 @@ namespace AR
 			"T",
 			"",
 			true,
-			ConversionType.String,
+			ConversionType.type_string,
 			null,
 			WhitespaceUtils.WhitespaceRule.Preserve,
 			@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
@@ -162,7 +162,7 @@ namespace AR
 			"BASE",
 			"",
 			true,
-			ConversionType.String,
+			ConversionType.type_string,
 			null,
 			WhitespaceUtils.WhitespaceRule.Preserve,
 			@"[a-zA-Z][a-zA-Z0-9_]*",
@@ -202,7 +202,7 @@ namespace AR
 			"BLUEPRINT-VALUE",
 			"",
 			true,
-			ConversionType.String,
+			ConversionType.type_string,
 			null,
 			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
@@ -237,7 +237,7 @@ namespace AR
 			"INDEX",
 			"",
 			true,
-			ConversionType.String,
+			ConversionType.type_string,
 			null,
 			WhitespaceUtils.WhitespaceRule.Preserve,
 			@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
@@ -293,7 +293,7 @@ namespace AR
 		}
 
 		[PrimitiveValueInfo(
-			ConversionType.String,
+			ConversionType.type_string,
 			null,
 			WhitespaceUtils.WhitespaceRule.Preserve,
 			@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",

@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 
 namespace AR
@@ -11,7 +11,7 @@ namespace AR
 	/// </summary>
 	[XmlObjectInfo(
 		XmlObjectBase.XmlElementGroupType.Sequence,
-		XmlObjectBase.XmlElementType.Concrete,
+		XmlObjectBase.XmlElementType.Element,
 		"E-2-E-PROFILE-CONFIGURATION-SET",
 		"http://autosar.org/schema/r4.0",
 		true,
@@ -117,7 +117,7 @@ namespace AR
 			"S",
 			"",
 			true,
-			ConversionType.String,
+			ConversionType.type_string,
 			null,
 			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
@@ -152,7 +152,7 @@ namespace AR
 			"T",
 			"",
 			true,
-			ConversionType.String,
+			ConversionType.type_string,
 			null,
 			WhitespaceUtils.WhitespaceRule.Preserve,
 			@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
@@ -192,7 +192,7 @@ namespace AR
 			"UUID",
 			"",
 			true,
-			ConversionType.String,
+			ConversionType.type_string,
 			null,
 			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
@@ -226,7 +226,7 @@ namespace AR
 		[ElementInfoSeqClsMnd(
 			"SHORT-NAME",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Concrete,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(IDENTIFIER),
 			false)]
 		public IDENTIFIER SHORT_NAME
@@ -267,7 +267,7 @@ namespace AR
 		[ElementInfoSeqClsOpt(
 			"LONG-NAME",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Concrete,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
@@ -289,7 +289,7 @@ namespace AR
 		[ElementInfoSeqClsOpt(
 			"DESC",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Concrete,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
@@ -311,7 +311,7 @@ namespace AR
 		[ElementInfoSeqClsOpt(
 			"CATEGORY",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Concrete,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
@@ -333,7 +333,7 @@ namespace AR
 		[ElementInfoSeqClsOpt(
 			"ADMIN-DATA",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Concrete,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
@@ -355,7 +355,7 @@ namespace AR
 		[ElementInfoSeqClsOpt(
 			"INTRODUCTION",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Concrete,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
@@ -398,7 +398,7 @@ namespace AR
 		[ElementInfoSeqClsOpt(
 			"VARIATION-POINT",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Concrete,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{

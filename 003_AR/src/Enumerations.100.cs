@@ -1,6 +1,6 @@
 namespace AR {
     /// <summary>Contains a safe, logical grouping of scalar values</summary>
-    public class Enumerations
+    public partial class Enumerations
     {
         /// <summary>Enumeration of AR_ELEMENT subtypes</summary>
         public enum AR_ELEMENT__SUBTYPES_ENUM

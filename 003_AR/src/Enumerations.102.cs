@@ -254,15 +254,6 @@ namespace AR {
             TIMEMinusSYNCHRONIZATIONMinusSLAVEMinusINTERFACE,
             TRIGGERMinusINTERFACE,
         }
-        public enum AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM 
-        {
-            ARGUMENTMinusDATAMinusPROTOTYPE,
-            AUTOSARMinusDATAMinusPROTOTYPE,
-            FIELD,
-            PARAMETERMinusDATAMinusPROTOTYPE,
-            PERSISTENCYMinusDATAMinusELEMENT,
-            VARIABLEMinusDATAMinusPROTOTYPE,
-        }
         public enum AUTOSAR_DATA_TYPE__SUBTYPES_ENUM 
         {
             ABSTRACTMinusIMPLEMENTATIONMinusDATAMinusTYPE,
@@ -325,10 +316,6 @@ namespace AR {
         public enum BSW_ASYNCHRONOUS_SERVER_CALL_POINT__SUBTYPES_ENUM 
         {
             BSWMinusASYNCHRONOUSMinusSERVERMinusCALLMinusPOINT,
-        }
-        public enum BSW_ASYNCHRONOUS_SERVER_CALL_RESULT_POINT__SUBTYPES_ENUM 
-        {
-            BSWMinusASYNCHRONOUSMinusSERVERMinusCALLMinusRESULTMinusPOINT,
         }
         public enum BSW_CALL_TYPEA 
         {
@@ -537,12 +524,6 @@ namespace AR {
         /// so CANMinus20 is 1 here and 0 there. Casting between the receive and transmit enums by
         /// integer shifts the meaning.
         /// </summary>
-        public enum CAN_FRAME_RX_BEHAVIOR_ENUMA 
-        {
-            ANY,
-            CANMinus20,
-            CANMinusFD,
-        }
         public enum CAN_FRAME_RX_BEHAVIOR_ENUM__SIMPLE 
         {
             ANY,

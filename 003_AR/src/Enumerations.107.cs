@@ -1,6 +1,6 @@
 namespace AR
 {
-    public class Enumerations
+    public partial class Enumerations
     {
         public enum IKE_AUTHENTICATION_METHOD_ENUMA { DSA, PSK, }
         public enum IKE_AUTHENTICATION_METHOD_ENUM__SIMPLE { DSA, PSK, }

@@ -222,11 +222,6 @@ namespace AR
       public enum SW_BASE_TYPE__SUBTYPES_ENUM {
         SWMinusBASEMinusTYPE
       }
-      public enum SW_CALIBRATION_ACCESS_ENUMA {
-        NOTMinusACCESSIBLE,
-        READMinusONLY,
-        READMinusWRITE
-      }
       public enum SW_CALIBRATION_ACCESS_ENUM__SIMPLE {
         NOTMinusACCESSIBLE,
         READMinusONLY,

@@ -63,11 +63,6 @@ namespace AR
         /// <summary>
         /// Choice type whose only member has the same spelling as its text value.
         /// </summary>
-        public enum FIELD__SUBTYPES_ENUM
-        {
-            FIELD  // FIELD 
-                
-        };
 
 
         /// <summary>
@@ -236,17 +231,6 @@ namespace AR
         /// numbers come from declaration order alone, so inserting a member shifts every number
         /// after it.
         /// </summary>
-        public enum I_PSEC_IP_PROTOCOL_ENUMA
-        {
-            ANY,  // ANY 
-                
-            ICMP,  // ICMP 
-                
-            TCP,  // TCP 
-                
-            UDP  // UDP 
-                
-        };
 
 
         /// <summary>
@@ -310,11 +294,6 @@ namespace AR
         #region CLIENT_SERVER_OPERATION__SUBTYPES_ENUM Methods
 
         
-        public enum CLIENT_SERVER_OPERATION__SUBTYPES_ENUM
-        {
-            CLIENTMinusSERVERMinusOPERATION  // CLIENT-SERVER-OPERATION 
-                
-        };
 
 
         public static string CLIENT_SERVER_OPERATION__SUBTYPES_ENUMToString (CLIENT_SERVER_OPERATION__SUBTYPES_ENUM enumValue)
@@ -359,13 +338,6 @@ namespace AR
         /// Two values where the name of one is a prefix of the other. The switch compares whole
         /// strings, so "ADDR-METHOD-SHORT-NAME" never matches the longer member.
         /// </summary>
-        public enum MEMORY_ALLOCATION_KEYWORD_POLICY_TYPEA
-        {
-            ADDRMinusMETHODMinusSHORTMinusNAME,  // ADDR-METHOD-SHORT-NAME 
-                
-            ADDRMinusMETHODMinusSHORTMinusNAMEMinusANDMinusALIGNMENT  // ADDR-METHOD-SHORT-NAME-AND-ALIGNMENT 
-                
-        };
 
 
         /// <summary>
@@ -425,11 +397,6 @@ namespace AR
         /// Choice type with a single allowed text value. Each "Minus" in the member name stands for
         /// a hyphen.
         /// </summary>
-        public enum FLEXRAY_COMMUNICATION_CONNECTOR__SUBTYPES_ENUM
-        {
-            FLEXRAYMinusCOMMUNICATIONMinusCONNECTOR  // FLEXRAY-COMMUNICATION-CONNECTOR 
-                
-        };
 
 
         /// <summary>
@@ -479,11 +446,6 @@ namespace AR
         /// <summary>
         /// Choice type with the single value "SOFTWARE-CLUSTER-DESIGN".
         /// </summary>
-        public enum SOFTWARE_CLUSTER_DESIGN__SUBTYPES_ENUM
-        {
-            SOFTWAREMinusCLUSTERMinusDESIGN  // SOFTWARE-CLUSTER-DESIGN 
-                
-        };
 
 
         public static string SOFTWARE_CLUSTER_DESIGN__SUBTYPES_ENUMToString (SOFTWARE_CLUSTER_DESIGN__SUBTYPES_ENUM enumValue)
@@ -530,11 +492,6 @@ namespace AR
         /// <summary>
         /// Choice type with the single value "HW-PIN".
         /// </summary>
-        public enum HW_PIN__SUBTYPES_ENUM
-        {
-            HWMinusPIN  // HW-PIN 
-                
-        };
 
 
         public static string HW_PIN__SUBTYPES_ENUMToString (HW_PIN__SUBTYPES_ENUM enumValue)
@@ -583,15 +540,6 @@ namespace AR
         /// Three values with underlying numbers AGREED = 0, CONSUMER = 1, PRODUCER = 2, which set
         /// the order of the Names list.
         /// </summary>
-        public enum DATA_EXCHANGE_POINT_KINDA
-        {
-            AGREED,  // AGREED 
-                
-            CONSUMER,  // CONSUMER 
-                
-            PRODUCER  // PRODUCER 
-                
-        };
 
 
         /// <summary>
@@ -702,13 +650,6 @@ namespace AR
         /// Two values where the second is a suffix of the first. Whole-string matching keeps them
         /// apart.
         /// </summary>
-        public enum DATA_TRANSFORMATION_STATUS_FORWARDING_ENUMA
-        {
-            NOMinusTRANSFORMERMinusSTATUSMinusFORWARDING,  // NO-TRANSFORMER-STATUS-FORWARDING 
-                
-            TRANSFORMERMinusSTATUSMinusFORWARDING  // TRANSFORMER-STATUS-FORWARDING 
-                
-        };
 
 
         public static string DATA_TRANSFORMATION_STATUS_FORWARDING_ENUMAToString (DATA_TRANSFORMATION_STATUS_FORWARDING_ENUMA enumValue)
@@ -763,11 +704,6 @@ namespace AR
         /// <summary>
         /// Choice type with the single value "FLEXRAY-AR-TP-NODE".
         /// </summary>
-        public enum FLEXRAY_AR_TP_NODE__SUBTYPES_ENUM
-        {
-            FLEXRAYMinusARMinusTPMinusNODE  // FLEXRAY-AR-TP-NODE 
-                
-        };
 
 
         public static string FLEXRAY_AR_TP_NODE__SUBTYPES_ENUMToString (FLEXRAY_AR_TP_NODE__SUBTYPES_ENUM enumValue)
@@ -814,11 +750,6 @@ namespace AR
         /// <summary>
         /// Choice type with the single value "SERVICE-INTERFACE".
         /// </summary>
-        public enum SERVICE_INTERFACE__SUBTYPES_ENUM
-        {
-            SERVICEMinusINTERFACE  // SERVICE-INTERFACE 
-                
-        };
 
 
         public static string SERVICE_INTERFACE__SUBTYPES_ENUMToString (SERVICE_INTERFACE__SUBTYPES_ENUM enumValue)
@@ -866,11 +797,6 @@ namespace AR
         /// <summary>
         /// Choice type with the single value "ECUC-QUERY".
         /// </summary>
-        public enum ECUC_QUERY__SUBTYPES_ENUM
-        {
-            ECUCMinusQUERY  // ECUC-QUERY 
-                
-        };
 
 
         public static string ECUC_QUERY__SUBTYPES_ENUMToString (ECUC_QUERY__SUBTYPES_ENUM enumValue)
@@ -917,13 +843,6 @@ namespace AR
         /// <summary>
         /// Two values with underlying numbers STOP-TRIGGER = 0 and WRONG-TRIGGER = 1.
         /// </summary>
-        public enum WATCHDOG_PHM_ACTION_TYPE_ENUMA
-        {
-            STOPMinusTRIGGER,  // STOP-TRIGGER 
-                
-            WRONGMinusTRIGGER  // WRONG-TRIGGER 
-                
-        };
 
 
         /// <summary>

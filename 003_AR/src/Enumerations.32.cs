@@ -90,10 +90,6 @@ namespace AR
 		/// This enum has a single member, so the type only accepts the one literal
 		/// "COUPLING-PORT-FIFO". Any other subtype text is rejected when parsed.
 		/// </summary>
-		public enum COUPLING_PORT_FIFO__SUBTYPES_ENUM
-		{
-			COUPLINGMinusPORTMinusFIFO,
-		}
 	
 		public static string COUPLING_PORT_FIFO__SUBTYPES_ENUMToString(AR.Enumerations.COUPLING_PORT_FIFO__SUBTYPES_ENUM enumValue)
 		{
@@ -143,10 +139,6 @@ namespace AR
 		/// <summary>
 		/// A single-member enum, so only the literal "SO-AD-ROUTING-GROUP" is valid.
 		/// </summary>
-		public enum SO_AD_ROUTING_GROUP__SUBTYPES_ENUM
-		{
-			SOMinusADMinusROUTINGMinusGROUP,
-		}
 	
 		public static string SO_AD_ROUTING_GROUP__SUBTYPES_ENUMToString(AR.Enumerations.SO_AD_ROUTING_GROUP__SUBTYPES_ENUM enumValue)
 		{
@@ -293,10 +285,6 @@ namespace AR
 		/// <summary>
 		/// A single-member enum whose only valid text is "UDP-NM-CLUSTER".
 		/// </summary>
-		public enum UDP_NM_CLUSTER__SUBTYPES_ENUM
-		{
-			UDPMinusNMMinusCLUSTER,
-		}
 	
 		public static string UDP_NM_CLUSTER__SUBTYPES_ENUMToString(AR.Enumerations.UDP_NM_CLUSTER__SUBTYPES_ENUM enumValue)
 		{
@@ -343,13 +331,6 @@ namespace AR
 		/// Four members numbered 0 to 3 in the order shown. Any code that stores these as integers
 		/// depends on this order.
 		/// </summary>
-		public enum TD_EVENT_SWC_INTERNAL_BEHAVIOR_TYPE_ENUMA
-		{
-			RUNNABLEMinusENTITYMinusACTIVATED,
-			RUNNABLEMinusENTITYMinusSTARTED,
-			RUNNABLEMinusENTITYMinusTERMINATED,
-			RUNNABLEMinusENTITYMinusVARIABLEMinusACCESS,
-		}
 	
 		public static string TD_EVENT_SWC_INTERNAL_BEHAVIOR_TYPE_ENUMAToString(AR.Enumerations.TD_EVENT_SWC_INTERNAL_BEHAVIOR_TYPE_ENUMA enumValue)
 		{
@@ -417,10 +398,6 @@ namespace AR
 		/// <summary>
 		/// A single-member enum; only "PORT-GROUP" is valid.
 		/// </summary>
-		public enum PORT_GROUP__SUBTYPES_ENUM
-		{
-			PORTMinusGROUP,
-		}
 	
 		public static string PORT_GROUP__SUBTYPES_ENUMToString(AR.Enumerations.PORT_GROUP__SUBTYPES_ENUM enumValue)
 		{
@@ -466,10 +443,6 @@ namespace AR
 		/// <summary>
 		/// A single-member enum; only "COM-FIND-SERVICE-GRANT-DESIGN" is valid.
 		/// </summary>
-		public enum COM_FIND_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM
-		{
-			COMMinusFINDMinusSERVICEMinusGRANTMinusDESIGN,
-		}
 	
 		public static string COM_FIND_SERVICE_GRANT_DESIGN__SUBTYPES_ENUMToString(AR.Enumerations.COM_FIND_SERVICE_GRANT_DESIGN__SUBTYPES_ENUM enumValue)
 		{
@@ -516,14 +489,6 @@ namespace AR
 		/// Five comparison operators numbered 0 to 4 as declared. The numbers only identify the
 		/// members and are not meant to be compared as an ordering.
 		/// </summary>
-		public enum SOFTWARE_ACTIVATION_DEPENDENCY_OPERATOR_ENUMA
-		{
-			ISMinusEQUAL,
-			ISMinusGREATERMinusTHAN,
-			ISMinusGREATERMinusTHANMinusORMinusEQUAL,
-			ISMinusLESSMinusTHAN,
-			ISMinusLESSMinusTHANMinusORMinusEQUAL,
-		}
 	
 		public static string SOFTWARE_ACTIVATION_DEPENDENCY_OPERATOR_ENUMAToString(AR.Enumerations.SOFTWARE_ACTIVATION_DEPENDENCY_OPERATOR_ENUMA enumValue)
 		{
@@ -647,11 +612,6 @@ namespace AR
 		/// The member names here contain no hyphens, so each text is identical to its member name.
 		/// FUNCTIONAL is 0 and PHYSICAL is 1.
 		/// </summary>
-		public enum REQUEST_TYPE_ENUM__SIMPLE
-		{
-			FUNCTIONAL,
-			PHYSICAL,
-		}
 	
 		public static string REQUEST_TYPE_ENUM__SIMPLEToString(AR.Enumerations.REQUEST_TYPE_ENUM__SIMPLE enumValue)
 		{
@@ -704,11 +664,6 @@ namespace AR
 		/// <summary>
 		/// ECC is 0 and RSA is 1. Each text is the member name itself.
 		/// </summary>
-		public enum CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUMA
-		{
-			ECC,
-			RSA,
-		}
 	
 		public static string CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUMAToString(AR.Enumerations.CRYPTO_CERTIFICATE_ALGORITHM_FAMILY_ENUMA enumValue)
 		{

@@ -3,7 +3,6 @@ namespace AR
 using System;
 using System.Collections.Specialized;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Internal;
 
 public partial class Enumerations {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Specialized;
 using System.Resources;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net10;
 
 namespace AR
 {

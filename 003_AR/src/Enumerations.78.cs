@@ -2,7 +2,6 @@ using System;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Collections.Specialized;
-using LiquidTechnologies.Runtime.SchemaFacets;
 
 namespace AR
 {

@@ -402,10 +402,6 @@ namespace AR {
         /// A list with one allowed value. Any other text is rejected by its converters like the
         /// values of the longer lists.
         /// </summary>
-        public enum AREA_ENUM_NOHREF : int {
-            
-            NOHREF = 0,
-        }
         
         public enum AREA_ENUM_NOHREF__SIMPLE : int {
             
@@ -483,12 +479,6 @@ namespace AR {
             INHERITEDMinusFROMMinusARRAYMinusELEMENTMinusTYPEMinusSIZE = 2,
         }
         
-        public enum ARRAY_SIZE_SEMANTICS_ENUMA : int {
-            
-            FIXEDMinusSIZE = 0,
-            
-            VARIABLEMinusSIZE = 1,
-        }
         
         public enum ARRAY_SIZE_SEMANTICS_ENUM__SIMPLE : int {
             

@@ -1,4 +1,3 @@
-using LiquidTechnologies.Runtime.Net4;
 
 namespace AR
 {
@@ -70,11 +69,6 @@ namespace AR
         /// There are two members, zero and one. A cast from any other integer still compiles and
         /// gives a value with no name.
         /// </summary>
-        public enum DIAGNOSTIC_OCCURRENCE_COUNTER_PROCESSING_ENUMA
-        {
-            CONFIRMEDMinusDTCMinusBIT = 0,
-            TESTMinusFAILEDMinusBIT = 1,
-        }
         public enum DIAGNOSTIC_OCCURRENCE_COUNTER_PROCESSING_ENUM__SIMPLE
         {
             CONFIRMEDMinusDTCMinusBIT = 0,
@@ -85,15 +79,6 @@ namespace AR
         /// should compare against the named member rather than against a number.
         /// </summary>
         public enum DIAGNOSTIC_OPERATION_CYCLE_TYPE_ENUMA
-        {
-            IGNITION = 0,
-            OBDMinusDRIVINGMinusCYCLE = 1,
-            OTHER = 2,
-            POWER = 3,
-            TIME = 4,
-            WARMUP = 5,
-        }
-        public enum DIAGNOSTIC_OPERATION_CYCLE_TYPE_ENUM__SIMPLE
         {
             IGNITION = 0,
             OBDMinusDRIVINGMinusCYCLE = 1,
@@ -183,10 +168,6 @@ namespace AR
             PENDING = 3,
             TESTMinusFAILED = 4,
         }
-        public enum DIAGNOSTIC_REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS__SUBTYPES_ENUM
-        {
-            DIAGNOSTICMinusREQUESTMinusCONTROLMinusOFMinusONMinusBOARDMinusDEVICEMinusCLASS = 0,
-        }
         public enum DIAGNOSTIC_REQUEST_CURRENT_POWERTRAIN_DATA_CLASS__SUBTYPES_ENUM
         {
             DIAGNOSTICMinusREQUESTMinusCURRENTMinusPOWERTRAINMinusDATAMinusCLASS = 0,
@@ -218,10 +199,6 @@ namespace AR
         public enum DIAGNOSTIC_REQUEST_UPLOAD_CLASS__SUBTYPES_ENUM
         {
             DIAGNOSTICMinusREQUESTMinusUPLOADMinusCLASS = 0,
-        }
-        public enum DIAGNOSTIC_REQUEST_VEHICLE_INFO_CLASS__SUBTYPES_ENUM
-        {
-            DIAGNOSTICMinusREQUESTMinusVEHICLEMinusINFOMinusCLASS = 0,
         }
         /// <summary>
         /// The members are numbered alphabetically, so CLEAR (0) comes before START (2). The
@@ -590,11 +567,6 @@ namespace AR
             DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusC = 3,
             DEMMinusDTCMinusWWHMinusOBDMinusCLASSMinusNOMinusINFORMATION = 4,
         }
-        public enum DIAG_PDU_TYPEA
-        {
-            DIAGMinusREQUEST = 0,
-            DIAGMinusRESPONSE = 1,
-        }
         public enum DIAG_PDU_TYPE__SIMPLE
         {
             DIAGMinusREQUEST = 0,
@@ -629,10 +601,6 @@ namespace AR
         {
             PRESENTATIONMinusCONTINUOUS = 0,
             PRESENTATIONMinusDISCRETE = 1,
-        }
-        public enum DLT_MESSAGE__SUBTYPES_ENUM
-        {
-            DLTMinusMESSAGE = 0,
         }
         public enum DOCUMENTATION__SUBTYPES_ENUM
         {

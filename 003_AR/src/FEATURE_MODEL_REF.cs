@@ -1,14 +1,13 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Utils;
 using AUTOSAR_00048Lib;
 using Conversions = LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 /// \details This is the Schema Element FEATURE-MODEL-REF
-    [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Mixed, "FEATURE-MODEL-REF", "http://autosar.org/schema/r4.0", true, true, false )]
+    [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FEATURE-MODEL-REF", "http://autosar.org/schema/r4.0", true, true, false )]
     public class FEATURE_MODEL_REF : XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
     {
         
@@ -71,7 +70,7 @@ namespace AR
         /// <summary>
         ///     Property S
         /// </summary>
-        [AttributeInfoPrimitive( "S", "", true, Conversions.ConversionType.DIRECT, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+        [AttributeInfoPrimitive( "S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
         public System.String S
         {
             get { return m_S; }
@@ -91,7 +90,7 @@ namespace AR
         /// <summary>
         ///     Property T
         /// </summary>
-        [AttributeInfoPrimitive( "T", "", true, Conversions.ConversionType.DIRECT, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+        [AttributeInfoPrimitive( "T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
         public System.String T
         {
             get { return m_T; }
@@ -115,7 +114,7 @@ namespace AR
         /// <summary>
         ///     Property BASE
         /// </summary>
-        [AttributeInfoPrimitive( "BASE", "", true, Conversions.ConversionType.DIRECT, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
+        [AttributeInfoPrimitive( "BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null )]
         public System.String base_
         {
             get { return m_BASE; }
@@ -138,7 +137,7 @@ namespace AR
         /// <summary>
         ///     Property BLUEPRINT_VALUE
         /// </summary>
-        [AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true, Conversions.ConversionType.DIRECT, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+        [AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
         public System.String BLUEPRINT_VALUE
         {
             get { return m_BLUEPRINT_VALUE; }
@@ -158,7 +157,7 @@ namespace AR
         /// <summary>
         ///     Property INDEX
         /// </summary>
-        [AttributeInfoPrimitive( "INDEX", "", true, Conversions.ConversionType.DIRECT, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
+        [AttributeInfoPrimitive( "INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null )]
         public System.String INDEX
         {
             get { return m_INDEX; }
@@ -192,7 +191,7 @@ namespace AR
         /// <summary>
         ///     Access to this elements primitive value. Schema element is defined as mixed content
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfo( Conversions.ConversionType.DIRECT, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo( Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
         public System.String PrimitiveValue
         {
             get { return _primitiveValue; }

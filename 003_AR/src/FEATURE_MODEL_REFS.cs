@@ -1,11 +1,10 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Utils;
 using AUTOSAR_00048Lib;
 
 namespace AR
 {
 /// \details This is the Schema Element FEATURE-MODEL-REFS
-    [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Mixed, "FEATURE-MODEL-REFS", "http://autosar.org/schema/r4.0", true, false, false )]
+    [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FEATURE-MODEL-REFS", "http://autosar.org/schema/r4.0", true, false, false )]
     public class FEATURE_MODEL_REFS : XmlCommonBase
     {
         
@@ -54,9 +53,9 @@ namespace AR
         /// <summary>
         ///     Multiple-Element property 
         /// </summary>
-        [XmlObjectCollectionInfo("m_FEATURE_MODEL_REF", "FEATURE-MODEL-REF", "http://autosar.org/schema/r4.0", 0, -1, "XmlObjectBase.XmlElementGroupType.Element", "XmlObjectBase.XmlElementType.Complex", "", 0, -1, -1, false, false, -1, 1, true)]
-        [XmlObjectCollectionAccess(XmlObjectBase.MemberAccess.Get, XmlObjectBase.MemberAccess.Get, XmlObjectBase.MemberAccess.Get)]
-        [XmlObjectElementInfo(typeof(FEATURE_MODEL_REF), "FEATURE_MODEL_REF", "FEATURE-MODEL-REF", 1, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Complex, false, false, null)]
+        [ElementInfoSeqClsCol("m_FEATURE_MODEL_REF", "FEATURE-MODEL-REF", "http://autosar.org/schema/r4.0", 0, -1, "XmlObjectBase.XmlElementGroupType.Element", "XmlObjectBase.XmlElementType.Complex", "", 0, -1, -1, false, false, -1, 1, true)]
+        [ElementInfoSeqClsCol()]
+        [ElementInfoSeqClsCol(typeof(FEATURE_MODEL_REF), "FEATURE_MODEL_REF", "FEATURE-MODEL-REF", 1, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, false, false, null)]
         public XmlObjectCollection<FEATURE_MODEL_REF> FEATURE_MODEL_REF
         {
             // The property is read-only. Callers change the contents through the collection

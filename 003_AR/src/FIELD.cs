@@ -29,7 +29,7 @@ namespace AR
     ///        <para>NamespacePrefix="xmlns"</para>
     /// __________________________________________________________
     ///</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class,"FIELD","http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"FIELD","http://autosar.org/schema/r4.0",true,false,false)]
     public class FIELD : XmlCommonBase, ICloneable
     {
         /// Used to define the field element
@@ -41,7 +41,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSQT m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -53,7 +53,7 @@ namespace AR
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        protected ANNOTATIONSPA m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         protected SW_DATA_DEF_PROPS m_SW_DATA_DEF_PROPS;
 
@@ -160,7 +160,7 @@ namespace AR
             x.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQT) m_SHORT_NAME_FRAGMENTS.Clone();
+                x.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
             x.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -190,7 +190,7 @@ namespace AR
             x.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                x.m_ANNOTATIONS = (ANNOTATIONSPA) m_ANNOTATIONS.Clone();
+                x.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             }
             x.m_SW_DATA_DEF_PROPS = null;
             if (m_SW_DATA_DEF_PROPS != null)
@@ -239,7 +239,7 @@ namespace AR
         }
         // Attributes
 
-        [AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.CTString, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string S
         {
             set
@@ -268,7 +268,7 @@ namespace AR
         /// T must match the pattern yyyy-mm-dd with an optional time part, for example 2020-01-31
         /// or 2020-01-31T08:00:00Z or with an offset such as +02:00.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.CTString, null,WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
         public string T
         {
             set
@@ -295,7 +295,7 @@ namespace AR
         }
 
 
-        [AttributeInfoPrimitiveAttribute("UUID","",true,Conversions.ConversionType.CTString, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute("UUID","",true,Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string UUID
         {
             set
@@ -321,7 +321,7 @@ namespace AR
         // Elements
 
 
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             // SHORT-NAME is mandatory, so unlike the optional elements a null is not treated as
@@ -346,7 +346,7 @@ namespace AR
             }
         }
 
-        public SHORT_NAME_FRAGMENTSQT SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             set
             {
@@ -370,7 +370,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             set
@@ -393,7 +393,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             set
@@ -416,7 +416,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             set
@@ -439,7 +439,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             set
@@ -462,7 +462,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             set
@@ -484,7 +484,7 @@ namespace AR
             }
         }
 
-        public ANNOTATIONSPA ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             set
             {
@@ -506,7 +506,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(SW_DATA_DEF_PROPS))]
+        [ElementInfoSeqClsOptAttribute("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SW_DATA_DEF_PROPS))]
         public SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS
         {
             set
@@ -619,7 +619,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             set

@@ -1,8 +1,8 @@
 namespace AR
 {
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
-    using LiquidTechnologies.Runtime.WhitespaceUtils;
+    using static LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.WhitespaceUtils;
     using AUTOSAR_00048Lib;
 
     /// <summary>This is the C# class that represents the element FIELDS

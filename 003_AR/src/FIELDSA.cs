@@ -13,7 +13,7 @@ namespace AR
 {
 /// <summary>Object model mapping for schema component 'FIELDS'.</summary>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("Liquid XML Studio", "10.20.0028.0")]
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.IsSequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.IsElementWithChildElements, "FIELDS", "http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FIELDS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class FIELDSA : XmlCommonBase
 {
     #region Fields

@@ -14,7 +14,7 @@ namespace AR
     ///        <para>NamespacePrefix="xmlns"</para>
     /// __________________________________________________________
     ///</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class,"FIELD-ACCESS-ENUM","http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"FIELD-ACCESS-ENUM","http://autosar.org/schema/r4.0",true,false,false)]
     public class FIELD_ACCESS_ENUM : XmlCommonBase, ICloneable
     {
         /// Used to define the field-access-enum simple type
@@ -77,7 +77,7 @@ namespace AR
         }
         // Attributes
 
-        [AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.CTString, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string S
         {
             set
@@ -100,7 +100,7 @@ namespace AR
         }
 
 
-        [AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.CTString, null,WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
         public string T
         {
             set
@@ -128,7 +128,7 @@ namespace AR
 
         // Primitive Content
 
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.CTString, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

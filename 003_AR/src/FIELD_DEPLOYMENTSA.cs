@@ -16,7 +16,7 @@ namespace AR
     ///        <para>NamespacePrefix="xmlns"</para>
     /// __________________________________________________________
     ///</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class,"FIELD-DEPLOYMENTS","http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"FIELD-DEPLOYMENTS","http://autosar.org/schema/r4.0",true,false,false)]
     public class FIELD_DEPLOYMENTSA : XmlCommonBase, ICloneable
     {
         /// Used to define the deployments for all fields.

@@ -18,13 +18,13 @@ namespace AR
 		/// <summary>
 		/// Only SHORT-NAME is mandatory; every other element starts as null and is optional.
 		/// </summary>
-		protected SHORT_NAME_FRAGMENTSB_H m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSZF m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected FIELD_REFC m_FIELD_REF;
 		protected GETTER_OPERATION_REF m_GETTER_OPERATION_REF;
 		protected NOTIFIER_DATA_ELEMENT_REF m_NOTIFIER_DATA_ELEMENT_REF;
@@ -86,7 +86,7 @@ namespace AR
 			clone.m_SHORT_NAME_FRAGMENTS = null;
 			if(this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_H)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			clone.m_LONG_NAME = null;
@@ -122,7 +122,7 @@ namespace AR
 			clone.m_ANNOTATIONS = null;
 			if(this.m_ANNOTATIONS != null)
 			{
-				clone.m_ANNOTATIONS = (ANNOTATIONSZF)this.m_ANNOTATIONS.Clone();
+				clone.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 
 			clone.m_FIELD_REF = null;
@@ -252,7 +252,7 @@ namespace AR
 		}
 
 		//. --------------------------------------------------------------------------------
-		public SHORT_NAME_FRAGMENTSB_H SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			set
 			{
@@ -367,7 +367,7 @@ namespace AR
 		}
 
 		//. --------------------------------------------------------------------------------
-		public ANNOTATIONSZF ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			set
 			{

@@ -4,7 +4,7 @@ namespace AR
 	/// Maps the FIELD-MAPPINGS element in the r4.0 namespace; it holds only a list of FIELD-MAPPING
 	/// children.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotFlattened, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FIELD-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FIELD-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class FIELD_MAPPINGSA : global::AUTOSAR_00048Lib.XmlCommonBase
 		{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<FIELD_MAPPING> m_FIELD_MAPPING;

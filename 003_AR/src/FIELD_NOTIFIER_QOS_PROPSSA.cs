@@ -4,7 +4,7 @@ namespace AR
 	/// Maps the same FIELD-NOTIFIER-QOS-PROPSS tag and content as FIELD_NOTIFIER_QOS_PROPSS, so
 	/// both types read and write identical XML.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotFlattened, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FIELD-NOTIFIER-QOS-PROPSS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FIELD-NOTIFIER-QOS-PROPSS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class FIELD_NOTIFIER_QOS_PROPSSA : global::AUTOSAR_00048Lib.XmlCommonBase
 		{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<DDS_FIELD_QOS_PROPS> m_DDS_FIELD_QOS_PROPS;

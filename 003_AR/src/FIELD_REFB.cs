@@ -2,8 +2,8 @@ namespace AR
 {
     using System;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
-    using LiquidTechnologies.Runtime.WhitespaceUtils;
+    using static LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.WhitespaceUtils;
     using AUTOSAR_00048Lib;
 
     /// <summary>This is the C# class that represents the element FIELD_REFB
@@ -98,7 +98,7 @@ namespace AR
         [AttributeInfoPrimitive("S", // The name of the attribute
             "", // Documentation
             true, // Is the attribute required
-            ConversionType.XmlSChar, // conversion required 
+            ConversionType.type_string, // conversion required 
             null, // XmlNamespace
             WhitespaceRule.Preserve, // Normalisation
             "", // Pattern Restriction
@@ -142,7 +142,7 @@ namespace AR
         [AttributeInfoPrimitive("T", // The name of the attribute
             "", // Documentation
             true, // Is the attribute required
-            ConversionType.XmlSChar, // conversion required 
+            ConversionType.type_string, // conversion required 
             null, // XmlNamespace
             WhitespaceRule.Preserve, // Normalisation
             @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", // Pattern Restriction
@@ -191,7 +191,7 @@ namespace AR
         [AttributeInfoPrimitive("BASE", // The name of the attribute
             "", // Documentation
             true, // Is the attribute required
-            ConversionType.XmlSChar, // conversion required 
+            ConversionType.type_string, // conversion required 
             null, // XmlNamespace
             WhitespaceRule.Preserve, // Normalisation
             @"[a-zA-Z][a-zA-Z0-9_]*", // Pattern Restriction
@@ -236,7 +236,7 @@ namespace AR
         [AttributeInfoPrimitive("BLUEPRINT-VALUE", // The name of the attribute
             "", // Documentation
             true, // Is the attribute required
-            ConversionType.XmlSChar, // conversion required 
+            ConversionType.type_string, // conversion required 
             null, // XmlNamespace
             WhitespaceRule.Preserve, // Normalisation
             "", // Pattern Restriction
@@ -278,7 +278,7 @@ namespace AR
         [AttributeInfoPrimitive("INDEX", // The name of the attribute
             "", // Documentation
             true, // Is the attribute required
-            ConversionType.XmlSChar, // conversion required 
+            ConversionType.type_string, // conversion required 
             null, // XmlNamespace
             WhitespaceRule.Preserve, // Normalisation
             @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", // Pattern Restriction
@@ -345,7 +345,7 @@ namespace AR
         protected string _primitiveValue;
         /// <summary>The AUTOSAR Primitive that this element defines</summary>
         [PrimitiveValueInfoAttribute(
-           ConversionType.XmlSChar, // xsdType
+           ConversionType.type_string, // xsdType
            null, // XmlNamespace
            WhitespaceRule.Preserve, // Normalisation
             @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", // Restriction

@@ -13,7 +13,7 @@ namespace AR
 {
 /// <summary>Object model mapping for schema component 'FIELD-SENDER-COM-SPEC'.</summary>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("Liquid XML Studio", "10.20.0028.0")]
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.IsSequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.IsElementWithChildElements, "FIELD-SENDER-COM-SPEC", "http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FIELD-SENDER-COM-SPEC", "http://autosar.org/schema/r4.0", true, false, false)]
 public class FIELD_SENDER_COM_SPEC : XmlCommonBase
 {
     #region Fields
@@ -134,7 +134,7 @@ public class FIELD_SENDER_COM_SPEC : XmlCommonBase
     /// </summary>
     /// <value>An attribute equivalent to a field of type 'string' </value>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Liquid XML Studio", "10.20.0028.0")]
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsdNormalizedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]   
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]   
     public string S 
     { 
         get { return(m_S);}
@@ -155,7 +155,7 @@ public class FIELD_SENDER_COM_SPEC : XmlCommonBase
     /// </summary>
     /// <value>An attribute equivalent to a field of type 'string' </value>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Liquid XML Studio", "10.20.0028.0")]
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsdNormalizedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]   
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]   
     public string T 
     { 
         get { return(m_T);}

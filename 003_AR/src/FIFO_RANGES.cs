@@ -64,7 +64,7 @@ namespace AR
 		/// Only a getter is offered, so callers change the list's contents but can never swap or
 		/// null the collection itself.
 		/// </summary>
-		[ElementInfo( "FLEXRAY-FIFO-RANGE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( FLEXRAY_FIFO_RANGE ), 0, -1, 0, -1, -1 )]
+		[ElementInfoSeqClsCol( "FLEXRAY-FIFO-RANGE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( FLEXRAY_FIFO_RANGE ), 0, -1, 0, -1, -1 )]
 		public XmlObjectCollection<FLEXRAY_FIFO_RANGE> FLEXRAY_FIFO_RANGE{get{return m_FLEXRAY_FIFO_RANGE;}}
 		#endregion
 

@@ -108,7 +108,7 @@ namespace AR
 		/// Declared with a minimum and maximum of 1, yet the setter still accepts null and stores
 		/// it.
 		/// </summary>
-		[ElementInfo( "SDGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( SDGSD ), 1, 1, 1, 1, -1)]
+		[ElementInfoSeqClsOpt( "SDGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( SDGSD ), 1, 1, 1, 1, -1)]
         public SDGSD SDGS 
 		{
 			get{return m_SDGS;}

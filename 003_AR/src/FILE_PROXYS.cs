@@ -60,7 +60,7 @@ namespace AR
 		}
 	#region Member: PERSISTENCY_FILE_PROXY
 		protected XmlObjectCollection<PERSISTENCY_FILE_PROXY> m_PERSISTENCY_FILE_PROXY;
-		[ElementInfo( "PERSISTENCY-FILE-PROXY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( PERSISTENCY_FILE_PROXY ), 0, -1, 0, -1, -1 )]
+		[ElementInfoSeqClsCol( "PERSISTENCY-FILE-PROXY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( PERSISTENCY_FILE_PROXY ), 0, -1, 0, -1, -1 )]
 		public XmlObjectCollection<PERSISTENCY_FILE_PROXY> PERSISTENCY_FILE_PROXY{get{return m_PERSISTENCY_FILE_PROXY;}}
 		#endregion
 

@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {
 	// ===========================================================
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "FIRST-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FIRST-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class FIRST_ELEMENT_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Private Members

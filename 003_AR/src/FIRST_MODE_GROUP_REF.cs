@@ -9,7 +9,7 @@ namespace AR
     /// reference path, and its attributes are kept as strings. DEST is the only attribute that is
     /// typed.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.Element, "FIRST-MODE-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "FIRST-MODE-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class FIRST_MODE_GROUP_REF : XmlCommonBase, IREF
     {
         #region Constructors

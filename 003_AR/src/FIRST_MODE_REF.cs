@@ -8,7 +8,7 @@ namespace AR
     /// Binds one FIRST-MODE-REF element. The layout matches the other reference types, but DEST is
     /// typed to mode declaration subtypes.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.Element, "FIRST-MODE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "FIRST-MODE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class FIRST_MODE_REF : XmlCommonBase, IREF
     {
         #region Constructors

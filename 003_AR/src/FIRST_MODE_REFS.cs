@@ -8,7 +8,7 @@ namespace AR
     /// Holds zero or more FIRST-MODE-REF children. The bounds are 0 and -1, meaning no upper limit,
     /// so an empty list is valid.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.Element, "FIRST-MODE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "FIRST-MODE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class FIRST_MODE_REFS : XmlCommonBase
     {
         #region Constructors

@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// Binds one FIRST-OPERATION-REF element. DEST is typed to client-server operation subtypes.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.Element, "FIRST-OPERATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "FIRST-OPERATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class FIRST_OPERATION_REF : XmlCommonBase, IREF
     {
         #region Constructors

@@ -8,7 +8,7 @@ namespace AR
     /// Binds one FIRST-PHYSICAL-DIMENSION-REF element. DEST is typed to physical dimension
     /// subtypes.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.Element, "FIRST-PHYSICAL-DIMENSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "FIRST-PHYSICAL-DIMENSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class FIRST_PHYSICAL_DIMENSION_REF : XmlCommonBase, IREF
     {
         #region Constructors

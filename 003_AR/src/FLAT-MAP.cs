@@ -68,7 +68,7 @@ namespace AR
 			_t.m_SHORT_NAME_FRAGMENTS = null;
 			if(this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				_t.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSB_FC)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				_t.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			_t.m_LONG_NAME = null;
@@ -229,7 +229,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSB_FC SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -466,7 +466,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSB_FC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;

@@ -6,7 +6,7 @@ namespace AR
     /// Element class for FLAT-INSTANCE-DESCRIPTOR in the r4.0 namespace. Each child is held in its
     /// own field, and its XML element name is stamped onto it by the matching setter.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Unknown,XmlObjectBase.XmlElementType.Element, "FLAT-INSTANCE-DESCRIPTOR", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "FLAT-INSTANCE-DESCRIPTOR", "http://autosar.org/schema/r4.0", true, false, false)]
     public class FLAT_INSTANCE_DESCRIPTOR : AUTOSAR_00048Lib.XmlCommonBase
     {
 
@@ -14,7 +14,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSEE m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -95,7 +95,7 @@ namespace AR
                 _FLAT_INSTANCE_DESCRIPTOR.m_SHORT_NAME = (IDENTIFIER)((XmlObjectBase)m_SHORT_NAME).Clone();
             _FLAT_INSTANCE_DESCRIPTOR.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
-                _FLAT_INSTANCE_DESCRIPTOR.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSEE)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+                _FLAT_INSTANCE_DESCRIPTOR.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
             _FLAT_INSTANCE_DESCRIPTOR.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
                 _FLAT_INSTANCE_DESCRIPTOR.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)((XmlObjectBase)m_LONG_NAME).Clone();
@@ -148,7 +148,7 @@ namespace AR
         /// Free-form string attribute. The only processing is the preserve whitespace rule, and
         /// null removes the attribute.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -172,7 +172,7 @@ namespace AR
         /// Optional timestamp attribute. It must be a date, optionally followed by a time and a
         /// zone, for example "2020-01-31" or "2020-01-31T12:00:00+01:00".
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -196,7 +196,7 @@ namespace AR
         }
 
 
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -243,7 +243,7 @@ namespace AR
         /// Optional child with no element-info attribute. It is still renamed to
         /// SHORT-NAME-FRAGMENTS whenever it is assigned.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSEE SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {

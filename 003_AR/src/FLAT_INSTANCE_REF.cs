@@ -6,7 +6,7 @@ namespace AR
     /// Reference element whose text content is a path to a descriptor. Its attributes qualify that
     /// path.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Unknown,XmlObjectBase.XmlElementType.Element, "FLAT-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "FLAT-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class FLAT_INSTANCE_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF
     {
 
@@ -73,7 +73,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute( "S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute( "S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public  string  S
 		{
 			get
@@ -93,7 +93,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitiveAttribute( "T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute( "T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public  string  T
 		{
 			get
@@ -118,7 +118,7 @@ namespace AR
 		/// Exposed as base_ to avoid the C# keyword. The value is an identifier of at most 128
 		/// characters that starts with a letter, for example "Pkg_1".
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute( "BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute( "BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public  string base_
 		{
 			get
@@ -139,7 +139,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitiveAttribute( "BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute( "BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public  string  BLUEPRINT_VALUE
 		{
 			get
@@ -163,7 +163,7 @@ namespace AR
 		/// Integer written in decimal, hex, binary or octal, for example "42", "0x2A", "0b101010"
 		/// or "052". A leading zero followed by digits is read as octal.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute( "INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute( "INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public  string  INDEX
 		{
 			get
@@ -206,7 +206,7 @@ namespace AR
 		/// Slash-separated path of identifiers, each 1 to 128 characters long, with an optional
 		/// leading slash, for example "/Pkg/Elem".
 		/// </summary>
-		[PrimitiveValueInfoAttribute( Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute( Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public  string  PrimitiveValue
 		{
 			get

@@ -375,7 +375,7 @@ namespace AR
 		
 		///S
 		
-		[AttributeInfoPrimitive("S", "",  true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+		[AttributeInfoPrimitive("S", "",  true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve
 		, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
 		public string S
 		{
@@ -400,7 +400,7 @@ namespace AR
 		
 		///T
 		
-		[AttributeInfoPrimitive("T", "",  true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace
+		[AttributeInfoPrimitive("T", "",  true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve
 		, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1,-1,-1, null)]
 		public string T
 		{

@@ -84,7 +84,7 @@ namespace AR
 			_Clone.m_SHORT_NAME = null;
 			if(this.m_SHORT_NAME!=null) _Clone.m_SHORT_NAME = (global::AR.IDENTIFIER)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_SHORT_NAME).Clone();
 			_Clone.m_SHORT_NAME_FRAGMENTS = null;
-			if(this.m_SHORT_NAME_FRAGMENTS!=null) _Clone.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTSZM)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_SHORT_NAME_FRAGMENTS).Clone();
+			if(this.m_SHORT_NAME_FRAGMENTS!=null) _Clone.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_SHORT_NAME_FRAGMENTS).Clone();
 			_Clone.m_LONG_NAME = null;
 			if(this.m_LONG_NAME!=null) _Clone.m_LONG_NAME = (global::AR.MULTILANGUAGE_LONG_NAME)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_LONG_NAME).Clone();
 			_Clone.m_DESC = null;
@@ -96,7 +96,7 @@ namespace AR
 			_Clone.m_INTRODUCTION = null;
 			if(this.m_INTRODUCTION!=null) _Clone.m_INTRODUCTION = (global::AR.DOCUMENTATION_BLOCK)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_INTRODUCTION).Clone();
 			_Clone.m_ANNOTATIONS = null;
-			if(this.m_ANNOTATIONS!=null) _Clone.m_ANNOTATIONS = (global::AR.ANNOTATIONSZO)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_ANNOTATIONS).Clone();
+			if(this.m_ANNOTATIONS!=null) _Clone.m_ANNOTATIONS = (global::AR.ANNOTATIONS)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_ANNOTATIONS).Clone();
 			_Clone.m_VARIATION_POINT = null;
 			if(this.m_VARIATION_POINT!=null) _Clone.m_VARIATION_POINT = (global::AR.VARIATION_POINT)((global::LiquidTechnologies.Runtime.XmlObjectBase)this.m_VARIATION_POINT).Clone();
 			_Clone.m_COMMUNICATION_CLUSTER_REF = null;
@@ -123,13 +123,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected global::AR.IDENTIFIER m_SHORT_NAME;
-		protected global::AR.SHORT_NAME_FRAGMENTSZM m_SHORT_NAME_FRAGMENTS;
+		protected global::AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected global::AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected global::AR.CATEGORY_STRING m_CATEGORY;
 		protected global::AR.ADMIN_DATA m_ADMIN_DATA;
 		protected global::AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected global::AR.ANNOTATIONSZO m_ANNOTATIONS;
+		protected global::AR.ANNOTATIONS m_ANNOTATIONS;
 		protected global::AR.VARIATION_POINT m_VARIATION_POINT;
 		protected global::AR.COMMUNICATION_CLUSTER_REFI m_COMMUNICATION_CLUSTER_REF;
 		protected global::AR.TP_ADDRESSSD m_TP_ADDRESSS;
@@ -142,7 +142,7 @@ namespace AR
 		/// Minimum length: "0"
 		/// Whitespace rule: Preserve
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, default(global::System.String), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, default(global::System.String), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -166,7 +166,7 @@ namespace AR
 		/// Whitespace rule: Preserve
 		/// Pattern: "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, default(global::System.String), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, default(global::System.String), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -193,7 +193,7 @@ namespace AR
 		/// 
 		///  Unique Universal ID of this manifest instance. 
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, default(global::System.String), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, default(global::System.String), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -236,7 +236,7 @@ namespace AR
 			}
 		}
 
-		public global::AR.SHORT_NAME_FRAGMENTSZM SHORT_NAME_FRAGMENTS
+		public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			// Optional child setters all follow one rule: null removes the element, and any other
@@ -357,7 +357,7 @@ namespace AR
 			}
 		}
 
-		public global::AR.ANNOTATIONSZO ANNOTATIONS
+		public global::AR.ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set

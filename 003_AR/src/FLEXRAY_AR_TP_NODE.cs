@@ -4,7 +4,7 @@ using System;
 using System.Security.Permissions;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -16,7 +16,7 @@ using AUTOSAR_00048Lib;
 /// written in the order their properties are declared, so reordering the properties changes the XML
 /// order.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Normal,"FLEXRAY-AR-TP-NODE","http://autosar.org/schema/r4.0",true,false,false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"FLEXRAY-AR-TP-NODE","http://autosar.org/schema/r4.0",true,false,false)]
 public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
 
 
@@ -25,13 +25,13 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
     protected String m_UUID;
 
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSQQ m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSPX m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected CONNECTOR_REFSA m_CONNECTOR_REFS;
     protected TP_ADDRESS_REFC m_TP_ADDRESS_REF;
     protected VARIATION_POINT m_VARIATION_POINT;
@@ -97,7 +97,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
         }
         c.m_SHORT_NAME_FRAGMENTS=null;
         if(null!=m_SHORT_NAME_FRAGMENTS) {
-            c.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSQQ)m_SHORT_NAME_FRAGMENTS.Clone();
+            c.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
         }
         c.m_LONG_NAME=null;
         if(null!=m_LONG_NAME) {
@@ -121,7 +121,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
         }
         c.m_ANNOTATIONS=null;
         if(null!=m_ANNOTATIONS) {
-            c.m_ANNOTATIONS=(ANNOTATIONSPX)m_ANNOTATIONS.Clone();
+            c.m_ANNOTATIONS=(ANNOTATIONS)m_ANNOTATIONS.Clone();
         }
         c.m_CONNECTOR_REFS=null;
         if(null!=m_CONNECTOR_REFS) {
@@ -149,7 +149,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
     /// S is an optional attribute kept exactly as given, including whitespace. Null removes it from
     /// the output.
     /// </summary>
-    [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+    [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
     public string S {
         get {
             return m_S;
@@ -169,7 +169,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
     /// T must match the pattern: a date such as 2020-01-31, optionally followed by a time with Z or
     /// an offset, such as T12:00:00+01:00. A value without the date part is rejected.
     /// </summary>
-    [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+    [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
     public string T {
         get {
             return m_T;
@@ -188,7 +188,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
         }
     }
 
-    [AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+    [AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
     public string UUID {
         get {
             return m_UUID;
@@ -208,7 +208,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
     /// The mandatory child. The setter refuses null, so a node can never lose its SHORT-NAME once
     /// it is built.
     /// </summary>
-    [ElementInfoSeqClsMnd(@"SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(IDENTIFIER),false)]
+    [ElementInfoSeqClsMnd(@"SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(IDENTIFIER),false)]
     public IDENTIFIER SHORT_NAME {
         get {
             return m_SHORT_NAME;
@@ -230,7 +230,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
     /// This property has no element attribute, unlike its neighbours. Setting it still stamps the
     /// element name, and null clears it.
     /// </summary>
-    public SHORT_NAME_FRAGMENTSQQ SHORT_NAME_FRAGMENTS {
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
         get {
             return m_SHORT_NAME_FRAGMENTS;
         }
@@ -250,7 +250,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
     /// this element's tag before it is stored. The object itself is kept, not copied, so later
     /// changes to it show up here.
     /// </summary>
-    [ElementInfoSeqClsOpt(@"LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt(@"LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
         get {
             return m_LONG_NAME;
@@ -266,7 +266,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsOpt(@"DESC","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt(@"DESC","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
         get {
             return m_DESC;
@@ -282,7 +282,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsOpt(@"CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt(@"CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
         get {
             return m_CATEGORY;
@@ -298,7 +298,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsOpt(@"ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt(@"ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
         get {
             return m_ADMIN_DATA;
@@ -314,7 +314,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsOpt(@"INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt(@"INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
         get {
             return m_INTRODUCTION;
@@ -334,7 +334,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
     /// ANNOTATIONS, CONNECTOR-REFS and TP-ADDRESS-REF follow the same set rules without an element
     /// attribute.
     /// </summary>
-    public ANNOTATIONSPX ANNOTATIONS {
+    public ANNOTATIONS ANNOTATIONS {
         get {
             return m_ANNOTATIONS;
         }
@@ -379,7 +379,7 @@ public class FLEXRAY_AR_TP_NODE: XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsOpt(@"VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt(@"VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT {
         get {
             return m_VARIATION_POINT;

@@ -4,7 +4,7 @@ using System;
 using System.Security.Permissions;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -14,7 +14,7 @@ using AUTOSAR_00048Lib;
 /// <summary>
 /// Maps FLEXRAY-CHANNEL-NAME: a text element with the optional S and T attributes.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Normal,"FLEXRAY-CHANNEL-NAME","http://autosar.org/schema/r4.0",true,false,false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"FLEXRAY-CHANNEL-NAME","http://autosar.org/schema/r4.0",true,false,false)]
 public class FLEXRAY_CHANNEL_NAME: XmlCommonBase {
 
 
@@ -56,7 +56,7 @@ public class FLEXRAY_CHANNEL_NAME: XmlCommonBase {
         }
     }
 
-    [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+    [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
     public string S {
         get {
             return m_S;
@@ -76,7 +76,7 @@ public class FLEXRAY_CHANNEL_NAME: XmlCommonBase {
     /// T must be a date, optionally followed by a time with Z or an offset, for example
     /// 2020-01-31T12:00:00Z.
     /// </summary>
-    [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+    [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
     public string T {
         get {
             return m_T;
@@ -95,7 +95,7 @@ public class FLEXRAY_CHANNEL_NAME: XmlCommonBase {
         }
     }
 
-    [PrimitiveValueInfo(Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L)]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L)]
     public string PrimitiveValue {
         get {
             return _primitiveValue;

@@ -4,7 +4,7 @@ using System;
 using System.Security.Permissions;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -15,7 +15,7 @@ using AUTOSAR_00048Lib;
 /// Maps FLEXRAY-CLUSTER in the r4.0 namespace as a sequence, so property order fixes element order.
 /// The variant data sits in FLEXRAY-CLUSTER-VARIANTS, after VARIATION-POINT.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Normal,"FLEXRAY-CLUSTER","http://autosar.org/schema/r4.0",true,false,false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"FLEXRAY-CLUSTER","http://autosar.org/schema/r4.0",true,false,false)]
 public class FLEXRAY_CLUSTER: XmlCommonBase {
 
 
@@ -24,13 +24,13 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
     protected String m_UUID;
 
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSUW m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSTA m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected FLEXRAY_CLUSTER_VARIANTS m_FLEXRAY_CLUSTER_VARIANTS;
 
@@ -84,7 +84,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
         }
         c.m_SHORT_NAME_FRAGMENTS=null;
         if(null!=m_SHORT_NAME_FRAGMENTS) {
-            c.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSUW)m_SHORT_NAME_FRAGMENTS.Clone();
+            c.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
         }
         c.m_LONG_NAME=null;
         if(null!=m_LONG_NAME) {
@@ -108,7 +108,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
         }
         c.m_ANNOTATIONS=null;
         if(null!=m_ANNOTATIONS) {
-            c.m_ANNOTATIONS=(ANNOTATIONSTA)m_ANNOTATIONS.Clone();
+            c.m_ANNOTATIONS=(ANNOTATIONS)m_ANNOTATIONS.Clone();
         }
         c.m_VARIATION_POINT=null;
         if(null!=m_VARIATION_POINT) {
@@ -128,7 +128,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
         }
     }
 
-    [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+    [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
     public string S {
         get {
             return m_S;
@@ -148,7 +148,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
     /// T takes a date with an optional time and zone, such as 2020-01-31 or
     /// 2020-01-31T08:30:00-05:00. Anything else fails the check.
     /// </summary>
-    [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+    [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
     public string T {
         get {
             return m_T;
@@ -167,7 +167,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
         }
     }
 
-    [AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+    [AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
     public string UUID {
         get {
             return m_UUID;
@@ -183,7 +183,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsMnd(@"SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(IDENTIFIER),false)]
+    [ElementInfoSeqClsMnd(@"SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(IDENTIFIER),false)]
     public IDENTIFIER SHORT_NAME {
         get {
             return m_SHORT_NAME;
@@ -204,7 +204,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
     /// This has no element attribute. Null clears it, and any other value is renamed to
     /// SHORT-NAME-FRAGMENTS and then stored by reference.
     /// </summary>
-    public SHORT_NAME_FRAGMENTSUW SHORT_NAME_FRAGMENTS {
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
         get {
             return m_SHORT_NAME_FRAGMENTS;
         }
@@ -223,7 +223,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
     /// Optional child: null removes it, and any other value is renamed to LONG-NAME and kept by
     /// reference, not copied.
     /// </summary>
-    [ElementInfoSeqClsOpt(@"LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt(@"LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
         get {
             return m_LONG_NAME;
@@ -239,7 +239,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsOpt(@"DESC","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt(@"DESC","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
         get {
             return m_DESC;
@@ -255,7 +255,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsOpt(@"CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt(@"CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
         get {
             return m_CATEGORY;
@@ -271,7 +271,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsOpt(@"ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt(@"ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
         get {
             return m_ADMIN_DATA;
@@ -287,7 +287,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsOpt(@"INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt(@"INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
         get {
             return m_INTRODUCTION;
@@ -303,7 +303,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
         }
     }
 
-    public ANNOTATIONSTA ANNOTATIONS {
+    public ANNOTATIONS ANNOTATIONS {
         get {
             return m_ANNOTATIONS;
         }
@@ -318,7 +318,7 @@ public class FLEXRAY_CLUSTER: XmlCommonBase {
         }
     }
 
-    [ElementInfoSeqClsOpt(@"VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.typeAll,typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt(@"VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT {
         get {
             return m_VARIATION_POINT;

@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// 'FLEXRAY-CLUSTER-CONDITIONAL_Seq_PHYSICAL-CHANNELS_Group'.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, 
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, 
 		"FLEXRAY-CLUSTER-CONDITIONAL_Seq_PHYSICAL-CHANNELS_Group", 
 		"http://autosar.org/schema/r4.0", false, false, false)]
 	public class FLEXRAY_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group : AUTOSAR_00048Lib.XmlCommonBase

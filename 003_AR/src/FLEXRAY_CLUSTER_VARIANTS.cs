@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// 'FLEXRAY-CLUSTER-VARIANTS'.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, 
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
 		"FLEXRAY-CLUSTER-VARIANTS", 
 		"http://autosar.org/schema/r4.0", true, false, false)]
 	public class FLEXRAY_CLUSTER_VARIANTS : AUTOSAR_00048Lib.XmlCommonBase

@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// 'FLEXRAY-COMMUNICATION-CONNECTOR'.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, 
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
 		"FLEXRAY-COMMUNICATION-CONNECTOR", 
 		"http://autosar.org/schema/r4.0", true, false, false)]
 	public class FLEXRAY_COMMUNICATION_CONNECTOR : AUTOSAR_00048Lib.XmlCommonBase
@@ -21,7 +21,7 @@ namespace AR
 		protected AR.IDENTIFIER m_SHORT_NAME;
 
 		//Reference to a class
-		protected AR.SHORT_NAME_FRAGMENTSBbK m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -34,7 +34,7 @@ namespace AR
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
 
 		//Reference to a class
-		protected AR.ANNOTATIONSBaJ m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 
 		//Reference to a class
 		protected AR.COMM_CONTROLLER_REFD m_COMM_CONTROLLER_REF;
@@ -119,7 +119,7 @@ namespace AR
 			if (m_SHORT_NAME != null)
 				target.m_SHORT_NAME = (AR.IDENTIFIER)m_SHORT_NAME.Clone();
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				target.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBbK)m_SHORT_NAME_FRAGMENTS.Clone();
+				target.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			if (m_LONG_NAME != null)
 				target.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
 			if (m_DESC != null)
@@ -131,7 +131,7 @@ namespace AR
 			if (m_INTRODUCTION != null)
 				target.m_INTRODUCTION = (AR.DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
 			if (m_ANNOTATIONS != null)
-				target.m_ANNOTATIONS = (AR.ANNOTATIONSBaJ)m_ANNOTATIONS.Clone();
+				target.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
 			if (m_COMM_CONTROLLER_REF != null)
 				target.m_COMM_CONTROLLER_REF = (AR.COMM_CONTROLLER_REFD)m_COMM_CONTROLLER_REF.Clone();
 			if (m_CREATE_ECU_WAKEUP_SOURCE != null)
@@ -167,7 +167,7 @@ namespace AR
 		/// <summary>
 		/// 'S'
 		/// </summary>
-		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -178,7 +178,7 @@ namespace AR
 		/// <summary>
 		/// 'T'
 		/// </summary>
-		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -190,7 +190,7 @@ namespace AR
 		/// <summary>
 		/// 'UUID'
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", @"", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -200,7 +200,7 @@ namespace AR
 		/// <summary>
 		/// 'SHORT_NAME'. 
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER),false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -213,7 +213,7 @@ namespace AR
 		/// <summary>
 		/// 'SHORT_NAME_FRAGMENTS'. 
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSBbK SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			// Each optional child setter stores null as absent and otherwise renames the value to
@@ -224,7 +224,7 @@ namespace AR
 		/// <summary>
 		/// 'LONG_NAME'. 
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -234,7 +234,7 @@ namespace AR
 		/// <summary>
 		/// 'DESC'. 
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -244,7 +244,7 @@ namespace AR
 		/// <summary>
 		/// 'CATEGORY'. 
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -254,7 +254,7 @@ namespace AR
 		/// <summary>
 		/// 'ADMIN_DATA'. 
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -264,7 +264,7 @@ namespace AR
 		/// <summary>
 		/// 'INTRODUCTION'. 
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -274,7 +274,7 @@ namespace AR
 		/// <summary>
 		/// 'ANNOTATIONS'. 
 		/// </summary>
-		public AR.ANNOTATIONSBaJ ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set { if (value == null) { m_ANNOTATIONS = null; return; } SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value; }
@@ -319,7 +319,7 @@ namespace AR
 		/// <summary>
 		/// 'VARIATION_POINT'. 
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

@@ -5,7 +5,7 @@ namespace AR
     /// Sequence element with a mandatory SHORT-NAME; the other child elements and the S, T and UUID
     /// attributes are optional and null when absent.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.None, XmlElementType.Sequence,"FLEXRAY-COMMUNICATION-CONTROLLER", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element,"FLEXRAY-COMMUNICATION-CONTROLLER", "http://autosar.org/schema/r4.0", true, false, false)]
     public class FLEXRAY_COMMUNICATION_CONTROLLER : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -130,7 +130,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
         public string S
         {
             get
@@ -156,7 +156,7 @@ namespace AR
         /// T must match a date, optionally with a time and zone, such as 2010-05-31 or
         /// 2010-05-31T12:00:00Z; a time without a zone is rejected by the pattern.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
         public string T
         {
             get
@@ -179,7 +179,7 @@ namespace AR
                 }
             }
         }
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
         public string UUID
         {
             get
@@ -203,7 +203,7 @@ namespace AR
         /// Mandatory element: the setter rejects null, and Init already supplies a default
         /// instance.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -250,7 +250,7 @@ namespace AR
                 }
             }
         }
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Sequence,typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -270,7 +270,7 @@ namespace AR
                 }
             }
         }
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Sequence,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -290,7 +290,7 @@ namespace AR
                 }
             }
         }
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Sequence,typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -310,7 +310,7 @@ namespace AR
                 }
             }
         }
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Sequence,typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -330,7 +330,7 @@ namespace AR
                 }
             }
         }
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Sequence,typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -373,7 +373,7 @@ namespace AR
                 }
             }
         }
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Sequence,typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element,typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -1,7 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
     /// <summary>
@@ -11,7 +11,7 @@ namespace AR {
     /// XML Namespace: http://autosar.org/schema/r4.0
     /// 
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"FLEXRAY-COMMUNICATION-CONTROLLER-CONDITIONAL","http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"FLEXRAY-COMMUNICATION-CONTROLLER-CONDITIONAL","http://autosar.org/schema/r4.0",true,false,false)]
     public class FLEXRAY_COMMUNICATION_CONTROLLER_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase {
 
         /// <summary>
@@ -350,7 +350,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitive("S", "", true, ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1l, -1l, "", "", "", "", -1l, -1l, -1l, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1l, -1l, "", "", "", "", -1l, -1l, -1l, null)]
         public string  S {
             get {
                 return m_S;
@@ -368,7 +368,7 @@ namespace AR {
             }
         }
         
-        [AttributeInfoPrimitive("T", "", true, ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1l, -1l, "", "", "", "", -1l, -1l, -1l, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1l, -1l, "", "", "", "", -1l, -1l, -1l, null)]
         public string  T {
             get {
                 return m_T;
@@ -881,7 +881,7 @@ namespace AR {
         /// The variation point is an optional class-typed child in the sequence. Like the others,
         /// null means it is not present.
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT  VARIATION_POINT {
             get {
                 return m_VARIATION_POINT;

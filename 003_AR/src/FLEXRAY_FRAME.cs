@@ -2,19 +2,19 @@ using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
 
 namespace AR {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.CLASS, "FLEXRAY-FRAME", "http://autosar.org/schema/r4.0", true, false, false )]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLEXRAY-FRAME", "http://autosar.org/schema/r4.0", true, false, false )]
 	public class FLEXRAY_FRAME : XmlCommonBase {
 		protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBbJ m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSBaI m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected INTEGER m_FRAME_LENGTH;
 		protected PDU_TO_FRAME_MAPPINGSH m_PDU_TO_FRAME_MAPPINGS;
@@ -75,7 +75,7 @@ namespace AR {
 			}
 			thisXmlObjectBase.m_SHORT_NAME_FRAGMENTS = null;
 			if( this.m_SHORT_NAME_FRAGMENTS != null ) {
-				thisXmlObjectBase.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbJ)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				thisXmlObjectBase.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			thisXmlObjectBase.m_LONG_NAME = null;
 			if( this.m_LONG_NAME != null ) {
@@ -99,7 +99,7 @@ namespace AR {
 			}
 			thisXmlObjectBase.m_ANNOTATIONS = null;
 			if( this.m_ANNOTATIONS != null ) {
-				thisXmlObjectBase.m_ANNOTATIONS = (ANNOTATIONSBaI)this.m_ANNOTATIONS.Clone();
+				thisXmlObjectBase.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			thisXmlObjectBase.m_VARIATION_POINT = null;
 			if( this.m_VARIATION_POINT != null ) {
@@ -121,7 +121,7 @@ namespace AR {
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string S {
 			get {
 				return m_S;
@@ -137,7 +137,7 @@ namespace AR {
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string T {
 			get {
 				return m_T;
@@ -159,7 +159,7 @@ namespace AR {
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string UUID {
 			get {
 				return m_UUID;
@@ -174,7 +174,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME {
 			get {
 				return m_SHORT_NAME;
@@ -193,8 +193,8 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", XmlObjectBase.XmlElementType.CLASS, typeof(SHORT_NAME_FRAGMENTSBbJ), "http://autosar.org/schema/r4.0")]
-		public SHORT_NAME_FRAGMENTSBbJ SHORT_NAME_FRAGMENTS {
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), "http://autosar.org/schema/r4.0")]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return m_SHORT_NAME_FRAGMENTS;
 			}
@@ -210,7 +210,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME {
 			get {
 				return m_LONG_NAME;
@@ -225,7 +225,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get {
 				return m_DESC;
@@ -240,7 +240,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY {
 			get {
 				return m_CATEGORY;
@@ -255,7 +255,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA {
 			get {
 				return m_ADMIN_DATA;
@@ -270,7 +270,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION {
 			get {
 				return m_INTRODUCTION;
@@ -285,8 +285,8 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", XmlObjectBase.XmlElementType.CLASS, typeof(ANNOTATIONSBaI), "http://autosar.org/schema/r4.0")]
-		public ANNOTATIONSBaI ANNOTATIONS {
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS), "http://autosar.org/schema/r4.0")]
+		public ANNOTATIONS ANNOTATIONS {
 			get {
 				return m_ANNOTATIONS;
 			}
@@ -300,7 +300,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT {
 			get {
 				return m_VARIATION_POINT;
@@ -315,7 +315,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("FRAME-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(INTEGER))]
+		[ElementInfoSeqClsOptAttribute("FRAME-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER))]
 		public INTEGER FRAME_LENGTH {
 			get {
 				return m_FRAME_LENGTH;
@@ -330,7 +330,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("PDU-TO-FRAME-MAPPINGS", XmlObjectBase.XmlElementType.CLASS, typeof(PDU_TO_FRAME_MAPPINGSH), "http://autosar.org/schema/r4.0")]
+		[ElementInfoSeqClsOptAttribute("PDU-TO-FRAME-MAPPINGS", XmlObjectBase.XmlElementType.Element, typeof(PDU_TO_FRAME_MAPPINGSH), "http://autosar.org/schema/r4.0")]
 		public PDU_TO_FRAME_MAPPINGSH PDU_TO_FRAME_MAPPINGS {
 			get {
 				return m_PDU_TO_FRAME_MAPPINGS;

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -42,7 +42,7 @@ namespace AR
         /// <summary>This is an optional annotation that can be attached to a model element. [optional element]
         /// [min occurs 1 times] [max occurs unlimited times]
         /// </summary>
-        protected ANNOTATIONSKH m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         /// <summary>This element specializes the reference between any kind of AUTOSAR elements and one AUTOSAR communication cluster. A NM cluster can only be assigned to one communication cluster. The UNUSED roles in this reference are:                   client -&gt; NmCluster.communicationCluster.client.                   referenceBase -&gt; NmCluster.communicationCluster.referenceBase.                   targetPackageRef -&gt; NmCluster.communicationCluster.targetPackageRef.. [mandatory element]
         /// </summary>
         protected COMMUNICATION_CLUSTER_REFC m_COMMUNICATION_CLUSTER_REF;
@@ -277,7 +277,7 @@ namespace AR
             __tmp.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                __tmp.m_ANNOTATIONS = (ANNOTATIONSKH) ((XmlObjectBase) this.m_ANNOTATIONS).Clone();
+                __tmp.m_ANNOTATIONS = (ANNOTATIONS) ((XmlObjectBase) this.m_ANNOTATIONS).Clone();
             }
             else
             {
@@ -774,7 +774,7 @@ namespace AR
         /// <summary>This is an optional annotation that can be attached to a model element. [optional element]
         /// [min occurs 1 times] [max occurs unlimited times]
         /// </summary>
-        public ANNOTATIONSKH ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -21,7 +21,7 @@ namespace AR
 		true, 
 		false, 
 		false)]
-	public class FLEXRAY_NM_CLUSTER_COUPLING : AR.AUTOSAR_00048Lib.XmlCommonBase
+	public class FLEXRAY_NM_CLUSTER_COUPLING : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
 		/// A field containing data for the 'S' attribute.
@@ -98,7 +98,7 @@ namespace AR
 		/// </summary>
 		protected override void Init()
 		{
-			AR.AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+			global::AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			m_S = null;
 			m_T = null;
 			m_VARIATION_POINT = null;

@@ -21,7 +21,7 @@ namespace AR
 		false, 
 		false, 
 		false)]
-	public class FLEXRAY_NM_CLUSTER_SeqC_NM_NODES_Group : AR.AUTOSAR_00048Lib.XmlCommonBase
+	public class FLEXRAY_NM_CLUSTER_SeqC_NM_NODES_Group : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
 		/// A field containing data for the 'CAN-NM-NODE' element.
@@ -82,7 +82,7 @@ namespace AR
 		/// </summary>
 		protected override void Init()
 		{
-			AR.AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+			global::AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 			m_CAN_NM_NODE = null;
 			m_FLEXRAY_NM_NODE = null;
 			m_J_1939_NM_NODE = null;

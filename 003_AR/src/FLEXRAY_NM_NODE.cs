@@ -3,7 +3,7 @@ namespace AR
 	using System;
 
 	// Element FLEXRAY-NM-NODE is a complex element
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlElementSequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xet_standard, "FLEXRAY-NM-NODE", "http://autosar.org/schema/r4.0", true, false, false)] 
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FLEXRAY-NM-NODE", "http://autosar.org/schema/r4.0", true, false, false)] 
 	public class FLEXRAY_NM_NODE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 				
@@ -12,13 +12,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSIE m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSIV m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected CONTROLLER_REF m_CONTROLLER_REF;
 		protected MACHINE_REF m_MACHINE_REF;
 		protected POSITIVE_INTEGER m_NM_COORD_CLUSTER;
@@ -110,7 +110,7 @@ namespace AR
 			Duplicate.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-			    Duplicate.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIE)m_SHORT_NAME_FRAGMENTS.Clone();
+			    Duplicate.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			Duplicate.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -140,7 +140,7 @@ namespace AR
 			Duplicate.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-			    Duplicate.m_ANNOTATIONS = (ANNOTATIONSIV)m_ANNOTATIONS.Clone();
+			    Duplicate.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			Duplicate.m_CONTROLLER_REF = null;
 			if (m_CONTROLLER_REF != null)
@@ -216,7 +216,7 @@ namespace AR
 		///  
 		/// </summary> 
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.cnv_String,  null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "" , -1,  -1, "", "","", "", -1, -1, -1, null)] 
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1,  -1, "", "","", "", -1, -1, -1, null)] 
 		public string S
 		{
 			get
@@ -243,7 +243,7 @@ namespace AR
 		///  
 		/// </summary> 
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.cnv_String,  null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1,  -1, "", "","", "", -1, -1, -1, null)] 
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1,  -1, "", "","", "", -1, -1, -1, null)] 
 		public string T
 		{
 			get
@@ -274,7 +274,7 @@ namespace AR
 		///  
 		/// </summary> 
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID","", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.cnv_String,  null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "" , -1,  -1, "", "","", "", -1, -1, -1, null)] 
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID","", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1,  -1, "", "","", "", -1, -1, -1, null)] 
 		public string UUID
 		{
 			get
@@ -299,7 +299,7 @@ namespace AR
 		/// <summary> 
 		/// SHORT_NAME property
 		/// </summary> 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xet_standard, typeof (IDENTIFIER), false)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -327,8 +327,8 @@ namespace AR
 		/// <summary> 
 		/// SHORT_NAME_FRAGMENTS property
 		/// </summary> 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xet_standard, typeof (SHORT_NAME_FRAGMENTSIE))]
-		public SHORT_NAME_FRAGMENTSIE SHORT_NAME_FRAGMENTS
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -354,7 +354,7 @@ namespace AR
 		/// <summary> 
 		/// LONG_NAME property
 		/// </summary> 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xet_standard, typeof (MULTILANGUAGE_LONG_NAME))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -379,7 +379,7 @@ namespace AR
 		/// <summary> 
 		/// DESC property
 		/// </summary> 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xet_standard, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -404,7 +404,7 @@ namespace AR
 		/// <summary> 
 		/// CATEGORY property
 		/// </summary> 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xet_standard, typeof (CATEGORY_STRING))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -429,7 +429,7 @@ namespace AR
 		/// <summary> 
 		/// ADMIN_DATA property
 		/// </summary> 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xet_standard, typeof (ADMIN_DATA))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -454,7 +454,7 @@ namespace AR
 		/// <summary> 
 		/// INTRODUCTION property
 		/// </summary> 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xet_standard, typeof (DOCUMENTATION_BLOCK))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -479,7 +479,7 @@ namespace AR
 		/// <summary> 
 		/// ANNOTATIONS property
 		/// </summary> 
-		public ANNOTATIONSIV ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -719,7 +719,7 @@ namespace AR
 		/// <summary> 
 		/// VARIATION_POINT property
 		/// </summary> 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xet_standard, typeof (VARIATION_POINT))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

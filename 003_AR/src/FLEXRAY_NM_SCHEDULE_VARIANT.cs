@@ -3,7 +3,7 @@ namespace AR
 	using System;
 
 	// Element FLEXRAY-NM-SCHEDULE-VARIANT is a primitive element 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlElementSequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xet_standard, "FLEXRAY-NM-SCHEDULE-VARIANT", "http://autosar.org/schema/r4.0", true, false, false)] 
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FLEXRAY-NM-SCHEDULE-VARIANT", "http://autosar.org/schema/r4.0", true, false, false)] 
 	public class FLEXRAY_NM_SCHEDULE_VARIANT : AUTOSAR_00048Lib.XmlCommonBase
 	{
 				
@@ -73,7 +73,7 @@ namespace AR
 		///  
 		/// </summary> 
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.cnv_String,  null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "" , -1,  -1, "", "","", "", -1, -1, -1, null)] 
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1,  -1, "", "","", "", -1, -1, -1, null)] 
 		public string S
 		{
 			get
@@ -99,7 +99,7 @@ namespace AR
 		///  
 		/// </summary> 
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.cnv_String,  null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1,  -1, "", "","", "", -1, -1, -1, null)] 
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1,  -1, "", "","", "", -1, -1, -1, null)] 
 		public string T
 		{
 			get
@@ -128,7 +128,7 @@ namespace AR
 		/// </summary> 
 		///  This schema fragment defines the XML definition of 'FLEXRAY-NM-SCHEDULE-VARIANT'
 
-		[global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.cnv_String,  null,  global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "" , -1,  -1, "", "", "", "",  -1, -1, -1)]
+		[global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null,  global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "" , -1,  -1, "", "", "", "",  -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

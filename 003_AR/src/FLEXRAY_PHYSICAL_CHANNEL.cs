@@ -24,13 +24,13 @@ public class FLEXRAY_PHYSICAL_CHANNEL : AUTOSAR_00048Lib.XmlCommonBase
 	protected string m_T;
 	protected string m_UUID;
 	protected IDENTIFIER m_SHORT_NAME;
-	protected SHORT_NAME_FRAGMENTSMK m_SHORT_NAME_FRAGMENTS;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 	protected CATEGORY_STRING m_CATEGORY;
 	protected ADMIN_DATA m_ADMIN_DATA;
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-	protected ANNOTATIONSMY m_ANNOTATIONS;
+	protected ANNOTATIONS m_ANNOTATIONS;
 	protected COMM_CONNECTORSA m_COMM_CONNECTORS;
 	protected FRAME_TRIGGERINGSA m_FRAME_TRIGGERINGS;
 	protected I_SIGNAL_TRIGGERINGSB m_I_SIGNAL_TRIGGERINGS;
@@ -92,7 +92,7 @@ public class FLEXRAY_PHYSICAL_CHANNEL : AUTOSAR_00048Lib.XmlCommonBase
 		}
 		clone.m_SHORT_NAME_FRAGMENTS = null;
 		if (m_SHORT_NAME_FRAGMENTS != null) {
-			clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSMK)m_SHORT_NAME_FRAGMENTS.Clone();
+			clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 		clone.m_LONG_NAME = null;
 		if (m_LONG_NAME != null) {
@@ -116,7 +116,7 @@ public class FLEXRAY_PHYSICAL_CHANNEL : AUTOSAR_00048Lib.XmlCommonBase
 		}
 		clone.m_ANNOTATIONS = null;
 		if (m_ANNOTATIONS != null) {
-			clone.m_ANNOTATIONS = (ANNOTATIONSMY)m_ANNOTATIONS.Clone();
+			clone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 		}
 		clone.m_COMM_CONNECTORS = null;
 		if (m_COMM_CONNECTORS != null) {
@@ -155,7 +155,7 @@ public class FLEXRAY_PHYSICAL_CHANNEL : AUTOSAR_00048Lib.XmlCommonBase
 	/// </summary>
 	protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 	#region Public "Property" accessors
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.preserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S {
 		get { return m_S; }
 		set {
@@ -168,7 +168,7 @@ public class FLEXRAY_PHYSICAL_CHANNEL : AUTOSAR_00048Lib.XmlCommonBase
 			}
 		}
 	}
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.preserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T {
 		get { return m_T; }
 		set {
@@ -182,7 +182,7 @@ public class FLEXRAY_PHYSICAL_CHANNEL : AUTOSAR_00048Lib.XmlCommonBase
 			}
 		}
 	}
-	[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.preserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string UUID {
 		get { return m_UUID; }
 		set {
@@ -214,7 +214,7 @@ public class FLEXRAY_PHYSICAL_CHANNEL : AUTOSAR_00048Lib.XmlCommonBase
 	/// The member from here to PDU_TRIGGERINGS carry no element info in this file, unlike LONG_NAME
 	/// and the other optional members.
 	/// </summary>
-	public SHORT_NAME_FRAGMENTSMK SHORT_NAME_FRAGMENTS {
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 		get { return m_SHORT_NAME_FRAGMENTS; }
 		set {
 			if(null == value) m_SHORT_NAME_FRAGMENTS = null;
@@ -282,7 +282,7 @@ public class FLEXRAY_PHYSICAL_CHANNEL : AUTOSAR_00048Lib.XmlCommonBase
 			}
 		}
 	}
-	public ANNOTATIONSMY ANNOTATIONS {
+	public ANNOTATIONS ANNOTATIONS {
 		get { return m_ANNOTATIONS; }
 		set {
 			if(null == value) m_ANNOTATIONS = null;

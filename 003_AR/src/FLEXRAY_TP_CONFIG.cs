@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -21,7 +21,7 @@ namespace AR
 		protected IDENTIFIER m_SHORT_NAME;
 			
 		//The element 'SHORT-NAME-FRAGMENTS'
-		protected SHORT_NAME_FRAGMENTSYL m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 			
 		//The element 'LONG-NAME'
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
@@ -144,7 +144,7 @@ namespace AR
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if(this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYL)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			newObject.m_LONG_NAME = null;
 			if(this.m_LONG_NAME != null)
@@ -232,7 +232,7 @@ namespace AR
 		///<summary>
 		///Gets or sets the required attribute 'S'
 		///</summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return this.m_S; }
@@ -252,7 +252,7 @@ namespace AR
 		///<summary>
 		///Gets or sets the required attribute 'T'
 		///</summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return this.m_T; }
@@ -274,7 +274,7 @@ namespace AR
 		///<summary>
 		///Gets or sets the required attribute 'UUID'
 		///</summary>
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return this.m_UUID; }
@@ -315,7 +315,7 @@ namespace AR
 		///<summary>
 		///Gets or sets the optional member element of type SHORT_NAME_FRAGMENTSYL
 		///</summary>
-		public SHORT_NAME_FRAGMENTSYL SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set

@@ -8,7 +8,7 @@ namespace AR
 	/// FLEXRAY-TP-CONNECTION-CONTROL in the r4.0 namespace, and that metadata drives reading and
 	/// writing.
 	/// </summary>
-	[ XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ElementOnly, "FLEXRAY-TP-CONNECTION-CONTROL", "http://autosar.org/schema/r4.0", true, false, false ) ]
+	[ XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLEXRAY-TP-CONNECTION-CONTROL", "http://autosar.org/schema/r4.0", true, false, false ) ]
 	public class  FLEXRAY_TP_CONNECTION_CONTROL :  AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -25,7 +25,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSIE m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected TP_ACK_TYPE m_ACK_TYPE;
 		protected INTEGER m_MAX_AR;
 		protected INTEGER m_MAX_AS;
@@ -156,7 +156,7 @@ namespace AR
 			_x.m_ANNOTATIONS=null;
 			if( m_ANNOTATIONS!=null )
 			{
-				_x.m_ANNOTATIONS = (ANNOTATIONSIE)m_ANNOTATIONS.Clone();
+				_x.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			_x.m_ACK_TYPE=null;
 			if( m_ACK_TYPE!=null )
@@ -273,7 +273,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ AttributeInfoPrimitive("S","",true,Conversions.ConversionType.UseParsePrimitive,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null) ]
+		[ AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null) ]
 		public string S
 		{
 	    	get
@@ -293,7 +293,7 @@ namespace AR
 				m_S = value;
 			}
 		}
-		[ AttributeInfoPrimitive("T","",true,Conversions.ConversionType.UseParsePrimitive,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null) ]
+		[ AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null) ]
 		public string T
 		{
 	    	get
@@ -316,7 +316,7 @@ namespace AR
 				m_T = value;
 			}
 		}
-		[ AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.UseParsePrimitive,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null) ]
+		[ AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null) ]
 		public string UUID
 		{
 	    	get
@@ -336,7 +336,7 @@ namespace AR
 		}
 
 
-		[ ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementOnly,typeof(AR.IDENTIFIER),false) ]
+		[ ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.IDENTIFIER),false) ]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -386,7 +386,7 @@ namespace AR
 				m_SHORT_NAME_FRAGMENTS = value;
 			}
 		}
-		[ ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementOnly,typeof(AR.MULTILANGUAGE_LONG_NAME)) ]
+		[ ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.MULTILANGUAGE_LONG_NAME)) ]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -404,7 +404,7 @@ namespace AR
 				m_LONG_NAME = value;
 			}
 		}
-		[ ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementOnly,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)) ]
+		[ ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)) ]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -422,7 +422,7 @@ namespace AR
 				m_DESC = value;
 			}
 		}
-		[ ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementOnly,typeof(AR.CATEGORY_STRING)) ]
+		[ ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.CATEGORY_STRING)) ]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -440,7 +440,7 @@ namespace AR
 				m_CATEGORY = value;
 			}
 		}
-		[ ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementOnly,typeof(AR.ADMIN_DATA)) ]
+		[ ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.ADMIN_DATA)) ]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -458,7 +458,7 @@ namespace AR
 				m_ADMIN_DATA = value;
 			}
 		}
-		[ ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementOnly,typeof(AR.DOCUMENTATION_BLOCK)) ]
+		[ ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.DOCUMENTATION_BLOCK)) ]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -476,7 +476,7 @@ namespace AR
 				m_INTRODUCTION = value;
 			}
 		}
-		public AR.ANNOTATIONSIE ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -835,7 +835,7 @@ namespace AR
 				m_TIMEOUT_CS = value;
 			}
 		}
-		[ ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ElementOnly,typeof(AR.VARIATION_POINT)) ]
+		[ ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.VARIATION_POINT)) ]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -37,7 +37,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSL m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected CONNECTOR_REFS m_CONNECTOR_REFS;
 		protected TP_ADDRESS_REF m_TP_ADDRESS_REF;
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -145,7 +145,7 @@ namespace AR
 			copyObj.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				copyObj.m_ANNOTATIONS = (ANNOTATIONSL)this.m_ANNOTATIONS.Clone();
+				copyObj.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			copyObj.m_CONNECTOR_REFS = null;
 			if (this.m_CONNECTOR_REFS != null)
@@ -497,7 +497,7 @@ namespace AR
 		/// </summary>
 		#region Element Info Constant
 		#endregion
-		public ANNOTATIONSL ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			#region Getter
 			get

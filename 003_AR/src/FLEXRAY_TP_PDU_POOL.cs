@@ -9,7 +9,7 @@ namespace AR
 /// holds the three timestamp and identity attributes, a mandatory SHORT-NAME, and a set of optional
 /// descriptive and reference children.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SeqOrCls, XmlObjectBase.XmlElementType.CompType, "FLEXRAY-TP-PDU-POOL", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLEXRAY-TP-PDU-POOL", "http://autosar.org/schema/r4.0", true, false, false)]
 public class FLEXRAY_TP_PDU_POOL: AUTOSAR_00048Lib.XmlCommonBase
 {
 	/// <summary>
@@ -20,7 +20,7 @@ public class FLEXRAY_TP_PDU_POOL: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the S attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -47,7 +47,7 @@ public class FLEXRAY_TP_PDU_POOL: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the T attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -76,7 +76,7 @@ public class FLEXRAY_TP_PDU_POOL: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the UUID attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string UUID
 	{
 		get
@@ -102,7 +102,7 @@ public class FLEXRAY_TP_PDU_POOL: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the SHORT-NAME element.
 	/// </summary>
-	[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompType, typeof(IDENTIFIER), false)]
+	[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 	public IDENTIFIER SHORT_NAME
 	{
 		get
@@ -157,7 +157,7 @@ public class FLEXRAY_TP_PDU_POOL: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the LONG-NAME element.
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompType, typeof(MULTILANGUAGE_LONG_NAME))]
+	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get
@@ -182,7 +182,7 @@ public class FLEXRAY_TP_PDU_POOL: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the DESC element.
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompType, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get
@@ -207,7 +207,7 @@ public class FLEXRAY_TP_PDU_POOL: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the CATEGORY element.
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompType, typeof(CATEGORY_STRING))]
+	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 		get
@@ -232,7 +232,7 @@ public class FLEXRAY_TP_PDU_POOL: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the ADMIN-DATA element.
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompType, typeof(ADMIN_DATA))]
+	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		get
@@ -257,7 +257,7 @@ public class FLEXRAY_TP_PDU_POOL: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the INTRODUCTION element.
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompType, typeof(DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get
@@ -330,7 +330,7 @@ public class FLEXRAY_TP_PDU_POOL: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the VARIATION-POINT element.
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CompType, typeof(VARIATION_POINT))]
+	[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 		get

@@ -8,7 +8,7 @@ namespace AR
 /// Maps this class to the FLOAT-VALUE-VARIATION-POINT element. It carries a float value as text,
 /// together with variation-point attributes and a collection of choice children.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SeqOrCls, XmlObjectBase.XmlElementType.CompType, "FLOAT-VALUE-VARIATION-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLOAT-VALUE-VARIATION-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
 public class FLOAT_VALUE_VARIATION_POINT: AUTOSAR_00048Lib.XmlCommonBase
 {
 	/// <summary>
@@ -19,7 +19,7 @@ public class FLOAT_VALUE_VARIATION_POINT: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the S attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -44,7 +44,7 @@ public class FLOAT_VALUE_VARIATION_POINT: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the T attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -92,7 +92,7 @@ public class FLOAT_VALUE_VARIATION_POINT: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the BLUEPRINT-VALUE attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 		get
@@ -184,7 +184,7 @@ public class FLOAT_VALUE_VARIATION_POINT: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the primitive value.
 	/// </summary>
-	[PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get { return _primitiveValue; }

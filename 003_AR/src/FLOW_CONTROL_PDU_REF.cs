@@ -8,7 +8,7 @@ namespace AR
 /// Maps this class to the FLOW-CONTROL-PDU-REF element. It is a reference whose text is an AUTOSAR
 /// path, with DEST naming the target type.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SeqOrCls, XmlObjectBase.XmlElementType.CompType, "FLOW-CONTROL-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLOW-CONTROL-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class FLOW_CONTROL_PDU_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 {
 	/// <summary>
@@ -19,7 +19,7 @@ public class FLOW_CONTROL_PDU_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidT
 	/// <summary>
 	/// Gets or sets the S attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -44,7 +44,7 @@ public class FLOW_CONTROL_PDU_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidT
 	/// <summary>
 	/// Gets or sets the T attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -70,7 +70,7 @@ public class FLOW_CONTROL_PDU_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidT
 	/// <summary>
 	/// Gets or sets the BASE attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public string base_
 	{
 		get
@@ -98,7 +98,7 @@ public class FLOW_CONTROL_PDU_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidT
 	/// <summary>
 	/// Gets or sets the BLUEPRINT-VALUE attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string BLUEPRINT_VALUE
 	{
 		get
@@ -123,7 +123,7 @@ public class FLOW_CONTROL_PDU_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidT
 	/// <summary>
 	/// Gets or sets the INDEX attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string INDEX
 	{
 		get
@@ -171,7 +171,7 @@ public class FLOW_CONTROL_PDU_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidT
 	/// <summary>
 	/// Gets or sets the primitive value.
 	/// </summary>
-	[PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get { return _primitiveValue; }

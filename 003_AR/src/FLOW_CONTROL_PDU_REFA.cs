@@ -8,7 +8,7 @@ using LiquidTechnologies.Runtime;
 /// Maps this class to the FLOW-CONTROL-PDU-REF element in the r4.0 namespace. The reference path is
 /// the element text, and the other values are attributes.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.ELEMENT, "FLOW-CONTROL-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]	
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLOW-CONTROL-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]	
 public class FLOW_CONTROL_PDU_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF
 {
 protected System.String m_S = null;

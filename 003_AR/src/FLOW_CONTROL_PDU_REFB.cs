@@ -8,7 +8,7 @@ using LiquidTechnologies.Runtime;
 /// This class maps to the same FLOW-CONTROL-PDU-REF element as the other reference classes and has
 /// the same attribute set.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.ELEMENT, "FLOW-CONTROL-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]	
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLOW-CONTROL-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]	
 public class FLOW_CONTROL_PDU_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF
 {
 protected System.String m_S = null;

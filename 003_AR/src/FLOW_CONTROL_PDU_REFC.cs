@@ -8,7 +8,7 @@ using LiquidTechnologies.Runtime;
 /// This is the element type held by the FLOW-CONTROL-PDU-REFS container. It maps to
 /// FLOW-CONTROL-PDU-REF in the r4.0 namespace.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.ELEMENT, "FLOW-CONTROL-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]	
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLOW-CONTROL-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]	
 public class FLOW_CONTROL_PDU_REFC : AUTOSAR_00048Lib.XmlCommonBase, IREF
 {
 protected System.String m_S = null;

@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime;
 /// This is a container element with no attributes. It holds FLOW-CONTROL-PDU-REF children of type
 /// FLOW_CONTROL_PDU_REFC.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.ELEMENT, "FLOW-CONTROL-PDU-REFS", "http://autosar.org/schema/r4.0", true, false, false)]	
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLOW-CONTROL-PDU-REFS", "http://autosar.org/schema/r4.0", true, false, false)]	
 public class FLOW_CONTROL_PDU_REFS : AUTOSAR_00048Lib.XmlCommonBase
 {
 protected AUTOSAR_00048Lib.XmlObjectCollection<AR.FLOW_CONTROL_PDU_REFC> m_FLOW_CONTROL_PDU_REF;

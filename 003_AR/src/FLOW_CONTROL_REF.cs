@@ -8,7 +8,7 @@ using LiquidTechnologies.Runtime;
 /// Maps to the FLOW-CONTROL-REF element. It has the same attributes and path text as the PDU
 /// reference classes.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.ELEMENT, "FLOW-CONTROL-REF", "http://autosar.org/schema/r4.0", true, true, false)]	
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLOW-CONTROL-REF", "http://autosar.org/schema/r4.0", true, true, false)]	
 public class FLOW_CONTROL_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 {
 protected System.String m_S = null;

@@ -2,14 +2,14 @@ namespace AR {
     using System;
     using System.Xml.Schema;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using AUTOSAR_00048Lib;
     
     
     /// <summary>
     /// Class FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS_Group_ChoiceA.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Choice, "FM-CONDITION-BY-FEATURES-AND-SW-SYSTEMCONSTS_Group_ChoiceA", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "FM-CONDITION-BY-FEATURES-AND-SW-SYSTEMCONSTS_Group_ChoiceA", "http://autosar.org/schema/r4.0", false, false, false)]
     public class FM_CONDITION_BY_FEATURES_AND_SW_SYSTEMCONSTS_Group_ChoiceA : XmlCommonBase {
         
         #region Private fields

@@ -9,7 +9,7 @@ namespace AR
 	/// <para>GLOBAL ELEMENT DOCUMENTATION:</para>
 	/// <para>This element is a frame for a Feature. A Feature is described by at least one Attribute and may have decompositions into further optional or mandatory sub-Features.</para>
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.TopElement, XmlObjectBase.XmlElementType.ElementOnly, "FM-FEATURE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FM-FEATURE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class FM_FEATURE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -31,7 +31,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY = null;
 		protected AR.ADMIN_DATA m_ADMIN_DATA = null;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-		protected ANNOTATIONSKO m_ANNOTATIONS = null;
+		protected ANNOTATIONS m_ANNOTATIONS = null;
 		protected VARIATION_POINT m_VARIATION_POINT = null;
 		protected ATTRIBUTE_DEFS m_ATTRIBUTE_DEFS = null;
 		protected DECOMPOSITIONS m_DECOMPOSITIONS = null;
@@ -162,7 +162,7 @@ namespace AR
 			ret.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				ret.m_ANNOTATIONS = (ANNOTATIONSKO)(m_ANNOTATIONS.Clone());
+				ret.m_ANNOTATIONS = (ANNOTATIONS)(m_ANNOTATIONS.Clone());
 			}
 			ret.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
@@ -222,7 +222,7 @@ namespace AR
 		/// <para>XSD DOCUMENTATION:</para>
 		/// <para>Used to distinguish between various major revisions of AUTOSAR. *</para>
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -257,7 +257,7 @@ namespace AR
 		/// <para>XSD DOCUMENTATION:</para>
 		/// <para>Date of formal release of the document. Format: YYYY-MM-DD'T'HH:MM:SS'Z'|(+|-)HH:MM *</para>
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -294,7 +294,7 @@ namespace AR
 		/// <para>XSD DOCUMENTATION:</para>
 		/// <para>This is the UUID identifier of the file-family which encompasses all versions of the specification (i.e. including older versions). The UUID changes after each update of the specification. * *</para>
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -325,7 +325,7 @@ namespace AR
 		/// <para>ELEMENT DOCUMENTATION:</para>
 		/// <para>This specifies an identifying shortname for the object. It needs to be unique within its context and is intended for humans but even more for technical reference. &lt;P&gt;Regular Expression: &lt;TT&gt;[a-zA-Z][a-zA-Z0-9\_]*$&lt;/TT&gt;</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementOnly, typeof(IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{ 
 			get 
@@ -376,7 +376,7 @@ namespace AR
 		/// Gets or sets the contents of the 'LONG-NAME' element.
 		/// <para>REF: AUTOSAR_CP uses complexType 'MULTILANGUAGE-LONG-NAME'. Allowed subclasses are 'MULTILANGUAGE-LONG-NAME'</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementOnly, typeof(MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{ 
 			get 
@@ -398,7 +398,7 @@ namespace AR
 		/// <para>ELEMENT DOCUMENTATION:</para>
 		/// <para>This specifies a comment for the object. It is multi-language longName.</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementOnly, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{ 
 			get 
@@ -420,7 +420,7 @@ namespace AR
 		/// <para>ELEMENT DOCUMENTATION:</para>
 		/// <para>This is merely a tagging for referencable objects. It shall reflect the high-level work products AUTOSAR delivers: For example, AUTOSAREcuExtract, AUTOSARSystemExtract, AUTOSARSystemTemplate, DocumentationCollection, AutosarGeneralRequirements, StandardizationTemplate ESPM | NOTUSED ESPM StandardizationTemplate CKPM StandardizationTemplate: Tagging a component as a StandardizationTemplate the CategoryString holds the information what general class this SWC belongs to. Categories included may be 'sensor' or 'actuator' or 'sensor_actuator' ESPM | NOTUSED ESPM StandardizationTemplate TPS: StandardizationTemplate (Keyword 'DOCUMENTATION'): Tagging a top-level package with the StandardizationTemplate TPS the CategoryString holds the information whether it is a specific or a non-specific technology requirement document. Categories included are 'SPECIFIC' and 'NON-SPECIFIC' NOTUSED StandardizationTemplate RECOMMENDATION: StandardizationTemplate: Tagging a top-level package with the StandardizationTemplate RECOMMENDATION the CategoryString holds the information whether it is a recommendation or a normative requirement. Categories included are 'RECOMMENDATION' and 'NORMATIVE' ESPM | NOTUSED ESPM StandardizationTemplate AUTOSAR_TEMPLATE: Tagging a top-level package with the StandardizationTemplate AUTOSAR_TEMPLATE the CategoryString holds the information whether the deliverable is a NON-STANDARD or a STANDARD document. Categories included are 'NON-STANDARD' and 'STANDARD' *</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementOnly, typeof(CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{ 
 			get 
@@ -442,7 +442,7 @@ namespace AR
 		/// <para>XSD DOCUMENTATION:</para>
 		/// <para>This element allows to adds non-functional data to an element. This can be for example administrative information like valid-until dates.</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementOnly, typeof(AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{ 
 			get 
@@ -464,7 +464,7 @@ namespace AR
 		/// <para>XSD DOCUMENTATION:</para>
 		/// <para>Used to add an introduction to an identifiable document fragment. Documentation blocks can have introductions that are located immediately after the containing element's short name. An example for this is a section title.</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementOnly, typeof(DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{ 
 			get 
@@ -486,7 +486,7 @@ namespace AR
 		/// <para>XSD DOCUMENTATION:</para>
 		/// <para>This element usually contains editorial annotations related to the document like remarks about issues with the document.</para>
 		/// </summary>
-		public ANNOTATIONSKO ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{ 
 			get 
 			{
@@ -507,7 +507,7 @@ namespace AR
 		/// <para>XSD DOCUMENTATION:</para>
 		/// <para>This element contains information about the variation point.</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementOnly, typeof(VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{ 
 			get 

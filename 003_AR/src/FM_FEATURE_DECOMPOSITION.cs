@@ -9,7 +9,7 @@ namespace AR
 	/// <para>GLOBAL ELEMENT DOCUMENTATION:</para>
 	/// <para>This element shall model the decomposition of a FeatureDecomposition. In contrast to other decomposition it shall be defined in an M2 file for instances to be used.</para>
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.TopElement, XmlObjectBase.XmlElementType.ElementOnly, "FM-FEATURE-DECOMPOSITION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FM-FEATURE-DECOMPOSITION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class FM_FEATURE_DECOMPOSITION : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -124,7 +124,7 @@ namespace AR
 		/// <para>XSD DOCUMENTATION:</para>
 		/// <para>Used to distinguish between various major revisions of AUTOSAR. *</para>
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -156,7 +156,7 @@ namespace AR
 		/// <para>XSD DOCUMENTATION:</para>
 		/// <para>Date of formal release of the document. Format: YYYY-MM-DD'T'HH:MM:SS'Z'|(+|-)HH:MM *</para>
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -190,7 +190,7 @@ namespace AR
 		/// <para>ELEMENT DOCUMENTATION:</para>
 		/// <para>This is merely a tagging for referencable objects. It shall reflect the high-level work products AUTOSAR delivers: For example, AUTOSAREcuExtract, AUTOSARSystemExtract, AUTOSARSystemTemplate, DocumentationCollection, AutosarGeneralRequirements, StandardizationTemplate ESPM | NOTUSED ESPM StandardizationTemplate CKPM StandardizationTemplate: Tagging a component as a StandardizationTemplate the CategoryString holds the information what general class this SWC belongs to. Categories included may be 'sensor' or 'actuator' or 'sensor_actuator' ESPM | NOTUSED ESPM StandardizationTemplate TPS: StandardizationTemplate (Keyword 'DOCUMENTATION'): Tagging a top-level package with the StandardizationTemplate TPS the CategoryString holds the information whether it is a specific or a non-specific technology requirement document. Categories included are 'SPECIFIC' and 'NON-SPECIFIC' NOTUSED StandardizationTemplate RECOMMENDATION: StandardizationTemplate: Tagging a top-level package with the StandardizationTemplate RECOMMENDATION the CategoryString holds the information whether it is a recommendation or a normative requirement. Categories included are 'RECOMMENDATION' and 'NORMATIVE' ESPM | NOTUSED ESPM StandardizationTemplate AUTOSAR_TEMPLATE: Tagging a top-level package with the StandardizationTemplate AUTOSAR_TEMPLATE the CategoryString holds the information whether the deliverable is a NON-STANDARD or a STANDARD document. Categories included are 'NON-STANDARD' and 'STANDARD' *</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementOnly, typeof(CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{ 
 			get 
@@ -233,7 +233,7 @@ namespace AR
 		/// <para>ELEMENT DOCUMENTATION:</para>
 		/// <para>This specifies the maximum number of features in a feature group. The semantics here is analogous to UML. Default is 1.</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MAX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementOnly, typeof(POSITIVE_INTEGER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MAX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER MAX
 		{ 
 			get 
@@ -259,7 +259,7 @@ namespace AR
 		/// <para>ELEMENT DOCUMENTATION:</para>
 		/// <para>This specifies the minimum number of features in a feature group. The semantics here is analogous to UML. Default is 1.</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementOnly, typeof(POSITIVE_INTEGER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER MIN
 		{ 
 			get 

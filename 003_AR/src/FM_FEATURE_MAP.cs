@@ -11,8 +11,8 @@ namespace AR
 {
     //************ Class FM_FEATURE_MAP ************//
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.PlainElement
-        , XmlObjectBase.XmlElementType.Null
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence
+        , XmlObjectBase.XmlElementType.Element
         , "FM-FEATURE-MAP"
         , "http://autosar.org/schema/r4.0"
         , true
@@ -25,7 +25,7 @@ namespace AR
         protected String      m_T;
         protected String      m_UUID;
         protected IDENTIFIER  m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSDG  m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC;
         protected CATEGORY_STRING  m_CATEGORY;
@@ -117,7 +117,7 @@ namespace AR
             thisClone.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                thisClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSDG)m_SHORT_NAME_FRAGMENTS.Clone();
+                thisClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
 
             // Clone property LONG_NAME of type MULTILANGUAGE_LONG_NAME : Min Occurs 0   
@@ -198,9 +198,9 @@ namespace AR
         [AttributeInfoPrimitive("S" // Attribute Name
             ,""  // Table Name
             , true  // Its mandatory
-            , Conversions.ConversionType.StringType
+            , Conversions.ConversionType.type_string
             , null // No fixed Value
-            , WhitespaceUtils.WhitespaceRule.DEFAULT // Default constructor WS Style 
+            , WhitespaceUtils.WhitespaceRule.Preserve // Default constructor WS Style 
             , @""  // Restriction On Pattern-Ignored in code-branch mode.
             , -1  // Min allowed occurs
             , -1  // Max allwed occrs
@@ -244,9 +244,9 @@ namespace AR
         [AttributeInfoPrimitive("T" // Attribute Name
             ,""  // Table Name
             , true  // Its mandatory
-            , Conversions.ConversionType.StringType
+            , Conversions.ConversionType.type_string
             , null // No fixed Value
-            , WhitespaceUtils.WhitespaceRule.DEFAULT // Default constructor WS Style 
+            , WhitespaceUtils.WhitespaceRule.Preserve // Default constructor WS Style 
             , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"  // Restriction On Pattern-Ignored in code-branch mode.
             , -1  // Min allowed occurs
             , -1  // Max allwed occrs
@@ -293,9 +293,9 @@ namespace AR
         [AttributeInfoPrimitive("UUID" // Attribute Name
             ,""  // Table Name
             , true  // Its mandatory
-            , Conversions.ConversionType.StringType
+            , Conversions.ConversionType.type_string
             , null // No fixed Value
-            , WhitespaceUtils.WhitespaceRule.DEFAULT // Default constructor WS Style 
+            , WhitespaceUtils.WhitespaceRule.Preserve // Default constructor WS Style 
             , @""  // Restriction On Pattern-Ignored in code-branch mode.
             , -1  // Min allowed occurs
             , -1  // Max allwed occrs
@@ -334,7 +334,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsMnd("SHORT-NAME"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(IDENTIFIER)
             , false
             )]
@@ -363,7 +363,7 @@ namespace AR
         /// <summary>
         /// Gets/Sets the SHORT-NAME-FRAGMENTS element.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSDG SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -389,7 +389,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsOpt("LONG-NAME"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(MULTILANGUAGE_LONG_NAME)
             )]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
@@ -416,7 +416,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsOpt("DESC"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
             )]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
@@ -443,7 +443,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsOpt("CATEGORY"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(CATEGORY_STRING)
             )]
         public CATEGORY_STRING CATEGORY
@@ -470,7 +470,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsOpt("ADMIN-DATA"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(ADMIN_DATA)
             )]
         public ADMIN_DATA ADMIN_DATA
@@ -497,7 +497,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsOpt("INTRODUCTION"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(DOCUMENTATION_BLOCK)
             )]
         public DOCUMENTATION_BLOCK INTRODUCTION
@@ -546,7 +546,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsOpt("VARIATION-POINT"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(VARIATION_POINT)
             )]
         public VARIATION_POINT VARIATION_POINT

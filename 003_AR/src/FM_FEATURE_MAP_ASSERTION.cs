@@ -11,8 +11,8 @@ namespace AR
 {
     //************ Class FM_FEATURE_MAP_ASSERTION ************//
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.PlainElement
-        , XmlObjectBase.XmlElementType.Null
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence
+        , XmlObjectBase.XmlElementType.Element
         , "FM-FEATURE-MAP-ASSERTION"
         , "http://autosar.org/schema/r4.0"
         , true
@@ -25,7 +25,7 @@ namespace AR
         protected String      m_T;
         protected String      m_UUID;
         protected IDENTIFIER  m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSUT  m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC;
         protected CATEGORY_STRING  m_CATEGORY;
@@ -109,7 +109,7 @@ namespace AR
             thisClone.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                thisClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSUT)m_SHORT_NAME_FRAGMENTS.Clone();
+                thisClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
 
             // Clone property LONG_NAME of type MULTILANGUAGE_LONG_NAME : Min Occurs 0   
@@ -183,9 +183,9 @@ namespace AR
         [AttributeInfoPrimitive("S" // Attribute Name
             ,""  // Table Name
             , true  // Its mandatory
-            , Conversions.ConversionType.StringType
+            , Conversions.ConversionType.type_string
             , null // No fixed Value
-            , WhitespaceUtils.WhitespaceRule.DEFAULT // Default constructor WS Style 
+            , WhitespaceUtils.WhitespaceRule.Preserve // Default constructor WS Style 
             , @""  // Restriction On Pattern-Ignored in code-branch mode.
             , -1  // Min allowed occurs
             , -1  // Max allwed occrs
@@ -228,9 +228,9 @@ namespace AR
         [AttributeInfoPrimitive("T" // Attribute Name
             ,""  // Table Name
             , true  // Its mandatory
-            , Conversions.ConversionType.StringType
+            , Conversions.ConversionType.type_string
             , null // No fixed Value
-            , WhitespaceUtils.WhitespaceRule.DEFAULT // Default constructor WS Style 
+            , WhitespaceUtils.WhitespaceRule.Preserve // Default constructor WS Style 
             , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"  // Restriction On Pattern-Ignored in code-branch mode.
             , -1  // Min allowed occurs
             , -1  // Max allwed occrs
@@ -277,9 +277,9 @@ namespace AR
         [AttributeInfoPrimitive("UUID" // Attribute Name
             ,""  // Table Name
             , true  // Its mandatory
-            , Conversions.ConversionType.StringType
+            , Conversions.ConversionType.type_string
             , null // No fixed Value
-            , WhitespaceUtils.WhitespaceRule.DEFAULT // Default constructor WS Style 
+            , WhitespaceUtils.WhitespaceRule.Preserve // Default constructor WS Style 
             , @""  // Restriction On Pattern-Ignored in code-branch mode.
             , -1  // Min allowed occurs
             , -1  // Max allwed occrs
@@ -318,7 +318,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsMnd("SHORT-NAME"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(IDENTIFIER)
             , false
             )]
@@ -346,7 +346,7 @@ namespace AR
         /// <summary>
         /// Gets/Sets the SHORT-NAME-FRAGMENTS element.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSUT SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -370,7 +370,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsOpt("LONG-NAME"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(MULTILANGUAGE_LONG_NAME)
             )]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
@@ -397,7 +397,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsOpt("DESC"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
             )]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
@@ -424,7 +424,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsOpt("CATEGORY"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(CATEGORY_STRING)
             )]
         public CATEGORY_STRING CATEGORY
@@ -451,7 +451,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsOpt("ADMIN-DATA"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(ADMIN_DATA)
             )]
         public ADMIN_DATA ADMIN_DATA
@@ -478,7 +478,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsOpt("INTRODUCTION"
             ,"http://autosar.org/schema/r4.0"
-            , XmlObjectBase.XmlElementType.Null
+            , XmlObjectBase.XmlElementType.Element
             , typeof(DOCUMENTATION_BLOCK)
             )]
         public DOCUMENTATION_BLOCK INTRODUCTION

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -13,20 +13,20 @@ namespace AR
 		///
 		///    general specific, attribute values, bool'ean expression of features.
 		/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.Simple, "FM-FEATURE-RESTRICTION", "http://autosar.org/schema/r4.0", true, false, false)]
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FM-FEATURE-RESTRICTION", "http://autosar.org/schema/r4.0", true, false, false)]
 		public class FM_FEATURE_RESTRICTION : XmlCommonBase
 		{
 			protected String m_S;
 			protected String m_T;
 			protected String m_UUID;
 			protected IDENTIFIER m_SHORT_NAME;
-			protected SHORT_NAME_FRAGMENTSZL m_SHORT_NAME_FRAGMENTS;
+			protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 			protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 			protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 			protected CATEGORY_STRING m_CATEGORY;
 			protected ADMIN_DATA m_ADMIN_DATA;
 			protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-			protected ANNOTATIONSZN m_ANNOTATIONS;
+			protected ANNOTATIONS m_ANNOTATIONS;
 			protected FM_CONDITION_BY_FEATURES_AND_ATTRIBUTES m_RESTRICTION;
 
 			/// <summary>
@@ -94,7 +94,7 @@ namespace AR
 				retVal.m_SHORT_NAME_FRAGMENTS = null;
 				if (m_SHORT_NAME_FRAGMENTS != null)
 				{
-					retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZL)m_SHORT_NAME_FRAGMENTS.Clone();
+					retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 				}
 				retVal.m_LONG_NAME = null;
 				if (m_LONG_NAME != null)
@@ -124,7 +124,7 @@ namespace AR
 				retVal.m_ANNOTATIONS = null;
 				if (m_ANNOTATIONS != null)
 				{
-					retVal.m_ANNOTATIONS = (ANNOTATIONSZN)m_ANNOTATIONS.Clone();
+					retVal.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 				}
 				retVal.m_RESTRICTION = null;
 				if (m_RESTRICTION != null)
@@ -153,7 +153,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the S Attribute
 			/// </summary>
-			[AttributeInfoPrimitive("S","",true, ConversionType.@string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("S","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string S
 			{
 				get
@@ -180,7 +180,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the T Attribute
 			/// </summary>
-			[AttributeInfoPrimitive("T","",true, ConversionType.@string, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("T","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string T
 			{
 				get
@@ -211,7 +211,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the UUID Attribute
 			/// </summary>
-			[AttributeInfoPrimitive("UUID","",true, ConversionType.@string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("UUID","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string UUID
 			{
 				get
@@ -236,7 +236,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the SHORT-NAME Property.
 			/// </summary>
-			[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Simple, typeof(IDENTIFIER), false)]
+			[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 			public IDENTIFIER SHORT_NAME
 			{
 				get
@@ -260,7 +260,7 @@ namespace AR
 				}
 			}
 
-			public SHORT_NAME_FRAGMENTSZL SHORT_NAME_FRAGMENTS
+			public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 			{
 				get
 				{
@@ -284,7 +284,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the LONG-NAME Property.
 			/// </summary>
-			[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Simple, typeof(MULTILANGUAGE_LONG_NAME))]
+			[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 			public MULTILANGUAGE_LONG_NAME LONG_NAME
 			{
 				get
@@ -306,7 +306,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the DESC Property.
 			/// </summary>
-			[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Simple, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+			[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 			public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 			{
 				get
@@ -328,7 +328,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the CATEGORY Property.
 			/// </summary>
-			[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Simple, typeof(CATEGORY_STRING))]
+			[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 			public CATEGORY_STRING CATEGORY
 			{
 				get
@@ -350,7 +350,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the ADMIN-DATA Property.
 			/// </summary>
-			[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Simple, typeof(ADMIN_DATA))]
+			[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 			public ADMIN_DATA ADMIN_DATA
 			{
 				get
@@ -372,7 +372,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the INTRODUCTION Property.
 			/// </summary>
-			[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Simple, typeof(DOCUMENTATION_BLOCK))]
+			[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 			public DOCUMENTATION_BLOCK INTRODUCTION
 			{
 				get
@@ -391,7 +391,7 @@ namespace AR
 				}
 			}
 
-			public ANNOTATIONSZN ANNOTATIONS
+			public ANNOTATIONS ANNOTATIONS
 			{
 				get
 				{

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -23,7 +23,7 @@ namespace AR
 		///    restrictions are part of the effective semantic of an
 		///    FMFeatureSelectionSet.
 		/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotAGroup, XmlObjectBase.XmlElementType.Simple, "FM-FEATURE-SELECTION", "http://autosar.org/schema/r4.0", true, false, false)]
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FM-FEATURE-SELECTION", "http://autosar.org/schema/r4.0", true, false, false)]
 		public class FM_FEATURE_SELECTION : XmlCommonBase
 		{
 			protected String m_S;
@@ -36,7 +36,7 @@ namespace AR
 			protected CATEGORY_STRING m_CATEGORY;
 			protected ADMIN_DATA m_ADMIN_DATA;
 			protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-			protected ANNOTATIONSFH m_ANNOTATIONS;
+			protected ANNOTATIONS m_ANNOTATIONS;
 			protected FEATURE_REF m_FEATURE_REF;
 			protected FM_FEATURE_SELECTION_STATE m_STATE;
 			protected BINDING_TIME_ENUM m_MINIMUM_SELECTED_BINDING_TIME;
@@ -141,7 +141,7 @@ namespace AR
 				retVal.m_ANNOTATIONS = null;
 				if (m_ANNOTATIONS != null)
 				{
-					retVal.m_ANNOTATIONS = (ANNOTATIONSFH)m_ANNOTATIONS.Clone();
+					retVal.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 				}
 				retVal.m_FEATURE_REF = null;
 				if (m_FEATURE_REF != null)
@@ -193,7 +193,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the S Attribute
 			/// </summary>
-			[AttributeInfoPrimitive("S","",true, ConversionType.@string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("S","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string S
 			{
 				get
@@ -221,7 +221,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the T Attribute
 			/// </summary>
-			[AttributeInfoPrimitive("T","",true, ConversionType.@string, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("T","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string T
 			{
 				get
@@ -252,7 +252,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the UUID Attribute
 			/// </summary>
-			[AttributeInfoPrimitive("UUID","",true, ConversionType.@string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitive("UUID","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string UUID
 			{
 				get
@@ -277,7 +277,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the SHORT-NAME Property.
 			/// </summary>
-			[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Simple, typeof(IDENTIFIER), false)]
+			[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 			public IDENTIFIER SHORT_NAME
 			{
 				get
@@ -322,7 +322,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the LONG-NAME Property.
 			/// </summary>
-			[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Simple, typeof(MULTILANGUAGE_LONG_NAME))]
+			[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 			public MULTILANGUAGE_LONG_NAME LONG_NAME
 			{
 				get
@@ -344,7 +344,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the DESC Property.
 			/// </summary>
-			[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Simple, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+			[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 			public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 			{
 				get
@@ -366,7 +366,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the CATEGORY Property.
 			/// </summary>
-			[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Simple, typeof(CATEGORY_STRING))]
+			[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 			public CATEGORY_STRING CATEGORY
 			{
 				get
@@ -388,7 +388,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the ADMIN-DATA Property.
 			/// </summary>
-			[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Simple, typeof(ADMIN_DATA))]
+			[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 			public ADMIN_DATA ADMIN_DATA
 			{
 				get
@@ -410,7 +410,7 @@ namespace AR
 			/// <summary>
 			/// Gets/sets the value of the INTRODUCTION Property.
 			/// </summary>
-			[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Simple, typeof(DOCUMENTATION_BLOCK))]
+			[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 			public DOCUMENTATION_BLOCK INTRODUCTION
 			{
 				get
@@ -429,7 +429,7 @@ namespace AR
 				}
 			}
 
-			public ANNOTATIONSFH ANNOTATIONS
+			public ANNOTATIONS ANNOTATIONS
 			{
 				get
 				{

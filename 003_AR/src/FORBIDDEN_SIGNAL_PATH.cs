@@ -4,7 +4,7 @@ namespace AR
 
     using System;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     #endregion
 
     #region class FORBIDDEN_SIGNAL_PATH
@@ -12,7 +12,7 @@ namespace AR
     /// <summary>
     /// Represents the &lt;FORBIDDEN-SIGNAL-PATH&gt; element from the http://autosar.org/schema/r4.0 schema
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Complex, "FORBIDDEN-SIGNAL-PATH", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FORBIDDEN-SIGNAL-PATH", "http://autosar.org/schema/r4.0", true, false, false)]
     public class FORBIDDEN_SIGNAL_PATH : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Fields
@@ -134,7 +134,7 @@ namespace AR
         /// S has no pattern check, so its setter only applies the Preserve whitespace rule, which
         /// leaves the text as given.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public  String S
         {
             get{ return m_S;}
@@ -159,7 +159,7 @@ namespace AR
         /// T must match a date, optionally followed by a time and a zone, e.g. 2020-01-31 or
         /// 2020-01-31T08:15:00Z or 2020-01-31T08:15:00+02:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public  String T
         {
             get{ return m_T;}
@@ -193,7 +193,7 @@ namespace AR
         /// INTRODUCTION and VARIATION-POINT are marked optional (SeqClsOpt); OPERATIONS,
         /// PHYSICAL-CHANNEL-REFS and SIGNALS are required (SeqCls).
         /// </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public  DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION;}
@@ -214,7 +214,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public  VARIATION_POINT VARIATION_POINT
         {
             get { return m_VARIATION_POINT;}
@@ -234,7 +234,7 @@ namespace AR
         }
 
         
-        [ElementInfoSeqCls("OPERATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(OPERATIONSD))]
+        [ElementInfoSeqClsOpt("OPERATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(OPERATIONSD))]
         public  OPERATIONSD OPERATIONS
         {
             get { return m_OPERATIONS;}
@@ -253,7 +253,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqCls("PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(PHYSICAL_CHANNEL_REFSC))]
+        [ElementInfoSeqClsOpt("PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PHYSICAL_CHANNEL_REFSC))]
         public  PHYSICAL_CHANNEL_REFSC PHYSICAL_CHANNEL_REFS
         {
             get { return m_PHYSICAL_CHANNEL_REFS;}
@@ -272,7 +272,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqCls("SIGNALS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(SIGNALSC))]
+        [ElementInfoSeqClsOpt("SIGNALS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SIGNALSC))]
         public  SIGNALSC SIGNALS
         {
             get { return m_SIGNALS;}

@@ -4,7 +4,7 @@ namespace AR
 
     using System;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     #endregion
 
     #region class FOREIGN_MODEL_REFERENCE
@@ -12,7 +12,7 @@ namespace AR
     /// <summary>
     /// Represents the &lt;FOREIGN-MODEL-REFERENCE&gt; element from the http://autosar.org/schema/r4.0 schema
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Complex, "FOREIGN-MODEL-REFERENCE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FOREIGN-MODEL-REFERENCE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class FOREIGN_MODEL_REFERENCE : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Fields
@@ -95,7 +95,7 @@ namespace AR
 
         #region Attributes
 
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public  String S
         {
             get{ return m_S;}
@@ -116,7 +116,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public  String T
         {
             get{ return m_T;}
@@ -142,7 +142,7 @@ namespace AR
         /// The property is named base_ because base is a C# keyword; the XML attribute is still
         /// BASE.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", false, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BASE", "", false, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public  String base_
         {
             get{ return m_BASE;}
@@ -165,7 +165,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("DEST", "", false, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("DEST", "", false, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public  String DEST
         {
             get{ return m_DEST;}
@@ -193,7 +193,7 @@ namespace AR
         /// <summary>
         /// This object can also be used as a primitive type (String)by using the PrimitiveValue property
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
     @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public  String PrimitiveValue
         {

@@ -4,7 +4,7 @@ namespace AR
 
     using System;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     #endregion
 
     #region class FRAME_MAPPING
@@ -12,7 +12,7 @@ namespace AR
     /// <summary>
     /// Represents the &lt;FRAME-MAPPING&gt; element from the http://autosar.org/schema/r4.0 schema
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Complex, "FRAME-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FRAME-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
     public class FRAME_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Fields
@@ -118,7 +118,7 @@ namespace AR
 
         #region Attributes
 
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public  String S
         {
             get{ return m_S;}
@@ -142,7 +142,7 @@ namespace AR
         /// <summary>
         /// T takes a date with optional time and zone, e.g. 2021-06-01T12:00:00-05:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public  String T
         {
             get{ return m_T;}
@@ -172,7 +172,7 @@ namespace AR
         #endregion
         #region Elements
         
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public  DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION;}
@@ -192,7 +192,7 @@ namespace AR
         }
 
         
-        [ElementInfoSeqCls("SOURCE-FRAME-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(SOURCE_FRAME_REF))]
+        [ElementInfoSeqClsOpt("SOURCE-FRAME-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SOURCE_FRAME_REF))]
         public  SOURCE_FRAME_REF SOURCE_FRAME_REF
         {
             get { return m_SOURCE_FRAME_REF;}
@@ -213,7 +213,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqCls("TARGET-FRAME-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(TARGET_FRAME_REF))]
+        [ElementInfoSeqClsOpt("TARGET-FRAME-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TARGET_FRAME_REF))]
         public  TARGET_FRAME_REF TARGET_FRAME_REF
         {
             get { return m_TARGET_FRAME_REF;}
@@ -234,7 +234,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public  VARIATION_POINT VARIATION_POINT
         {
             get { return m_VARIATION_POINT;}

@@ -3,7 +3,7 @@ namespace AR
     #region usings
 
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     #endregion
 
     #region class FRAME_MAPPINGS
@@ -11,7 +11,7 @@ namespace AR
     /// <summary>
     /// Represents the &lt;FRAME-MAPPINGS&gt; element from the http://autosar.org/schema/r4.0 schema
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Complex, "FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class FRAME_MAPPINGS : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Fields
@@ -87,7 +87,7 @@ namespace AR
         /// <summary>
         /// The property has no setter; change the content through the collection itself.
         /// </summary>
-        [ElementInfoSeqClsReq("FRAME-MAPPING", "http://autosar.org/schema/r4.0", -1, XmlObjectBase.XmlElementType.Complex, typeof(FRAME_MAPPING))]
+        [ElementInfoSeqClsCol("FRAME-MAPPING", "http://autosar.org/schema/r4.0", -1, XmlObjectBase.XmlElementType.Element, typeof(FRAME_MAPPING))]
         public  AUTOSAR_00048Lib.XmlObjectCollection<FRAME_MAPPING> FRAME_MAPPING
         {
             get { return m_FRAME_MAPPING;}

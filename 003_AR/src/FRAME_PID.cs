@@ -4,7 +4,7 @@ namespace AR
 
     using System;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     #endregion
 
     #region class FRAME_PID
@@ -12,7 +12,7 @@ namespace AR
     /// <summary>
     /// Represents the &lt;FRAME-PID&gt; element from the http://autosar.org/schema/r4.0 schema
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Complex, "FRAME-PID", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FRAME-PID", "http://autosar.org/schema/r4.0", true, false, false)]
     public class FRAME_PID : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Fields
@@ -98,7 +98,7 @@ namespace AR
 
         #region Attributes
 
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public  String S
         {
             get{ return m_S;}
@@ -119,7 +119,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "", -1, -1, -1, null)]
         public  String T
         {
             get{ return m_T;}
@@ -147,7 +147,7 @@ namespace AR
         #endregion
         #region Elements
         
-        [ElementInfoSeqCls("INDEX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(INTEGER))]
+        [ElementInfoSeqClsOpt("INDEX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER))]
         public  INTEGER INDEX
         {
             get { return m_INDEX;}
@@ -168,7 +168,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqCls("PID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("PID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public  POSITIVE_INTEGER PID
         {
             get { return m_PID;}

@@ -3,7 +3,7 @@ namespace AR
     #region usings
 
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     #endregion
 
     #region class FRAME_PIDS
@@ -11,7 +11,7 @@ namespace AR
     /// <summary>
     /// Represents the &lt;FRAME-PIDS&gt; element from the http://autosar.org/schema/r4.0 schema
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Complex, "FRAME-PIDS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FRAME-PIDS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class FRAME_PIDS : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Fields
@@ -87,7 +87,7 @@ namespace AR
         /// <summary>
         /// The property has no setter; change the content through the returned collection.
         /// </summary>
-        [ElementInfoSeqClsOptColl("FRAME-PID", "http://autosar.org/schema/r4.0", 3, XmlObjectBase.XmlElementType.Complex, typeof(FRAME_PID))]
+        [ElementInfoSeqClsCol("FRAME-PID", "http://autosar.org/schema/r4.0", 3, XmlObjectBase.XmlElementType.Element, typeof(FRAME_PID))]
         public  AUTOSAR_00048Lib.XmlObjectCollection<FRAME_PID> FRAME_PID
         {
             get { return m_FRAME_PID;}

@@ -2,8 +2,7 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Schema;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	
 
 	using AUTOSAR_00048Lib;
@@ -12,7 +11,7 @@ namespace AR
 		  /// Maps the FRAME-PORT element in the r4.0 namespace. SHORT_NAME is mandatory and starts
 		  /// non-null; every other element starts null and stays absent until set.
 		  /// </summary>
-		  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Cls, "FRAME-PORT", "http://autosar.org/schema/r4.0", true, false, false)]
+		  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FRAME-PORT", "http://autosar.org/schema/r4.0", true, false, false)]
 		  public class FRAME_PORT : AUTOSAR_00048Lib.XmlCommonBase
 		  {
 	//class attribut(e)s
@@ -22,13 +21,13 @@ namespace AR
 
 	//class element(s)
 				protected  IDENTIFIER m_SHORT_NAME;
-				protected  SHORT_NAME_FRAGMENTSBbI m_SHORT_NAME_FRAGMENTS;
+				protected  SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 				protected  MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 				protected  MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 				protected  CATEGORY_STRING m_CATEGORY;
 				protected  ADMIN_DATA m_ADMIN_DATA;
 				protected  DOCUMENTATION_BLOCK m_INTRODUCTION;
-				protected  ANNOTATIONSBaH m_ANNOTATIONS;
+				protected  ANNOTATIONS m_ANNOTATIONS;
 				protected  COMMUNICATION_DIRECTION_TYPE m_COMMUNICATION_DIRECTION;
 				protected  VARIATION_POINT m_VARIATION_POINT;
 
@@ -93,7 +92,7 @@ namespace AR
 					clone.m_SHORT_NAME_FRAGMENTS = null; 
 					if(this.m_SHORT_NAME_FRAGMENTS != null)
 					{
-						clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbI) ((XmlObjectInterface) this.m_SHORT_NAME_FRAGMENTS).Clone();
+						clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) ((XmlObjectInterface) this.m_SHORT_NAME_FRAGMENTS).Clone();
 					}
 					clone.m_LONG_NAME = null; 
 					if(this.m_LONG_NAME != null)
@@ -123,7 +122,7 @@ namespace AR
 					clone.m_ANNOTATIONS = null; 
 					if(this.m_ANNOTATIONS != null)
 					{
-						clone.m_ANNOTATIONS = (ANNOTATIONSBaH) ((XmlObjectInterface) this.m_ANNOTATIONS).Clone();
+						clone.m_ANNOTATIONS = (ANNOTATIONS) ((XmlObjectInterface) this.m_ANNOTATIONS).Clone();
 					}
 					clone.m_COMMUNICATION_DIRECTION = null; 
 					if(this.m_COMMUNICATION_DIRECTION != null)
@@ -144,7 +143,7 @@ namespace AR
 				  }
 
 	
-				[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String )]
+				[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string )]
 				public System.String S
 				{
 					get
@@ -172,7 +171,7 @@ namespace AR
 				/// 2020-01-31T08:15:00+02:00. A time without a zone such as 2020-01-31T08:15:00
 				/// does not match.
 				/// </summary>
-				[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" )]
+				[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" )]
 				public System.String T
 				{
 					get
@@ -196,7 +195,7 @@ namespace AR
 					}
 				}
 
-				[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String )]
+				[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string )]
 				public System.String UUID
 				{
 					get
@@ -222,7 +221,7 @@ namespace AR
 				/// This is the only element declared mandatory, which is why its setter throws on
 				/// null while the others accept null.
 				/// </summary>
-				[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(IDENTIFIER), false)]
+				[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 				public IDENTIFIER SHORT_NAME
 				{
 						get
@@ -249,7 +248,7 @@ namespace AR
 				/// Unlike the other elements, this one and ANNOTATIONS and COMMUNICATION-DIRECTION
 				/// carry no ElementInfo attribute here.
 				/// </summary>
-				public SHORT_NAME_FRAGMENTSBbI SHORT_NAME_FRAGMENTS
+				public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 				{
 						get
 						{
@@ -271,7 +270,7 @@ namespace AR
 						}
 				}
 
-				[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(MULTILANGUAGE_LONG_NAME))]
+				[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 				public MULTILANGUAGE_LONG_NAME LONG_NAME
 				{
 						get
@@ -292,7 +291,7 @@ namespace AR
 						}
 				}
 
-				[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+				[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 				public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 				{
 						get
@@ -313,7 +312,7 @@ namespace AR
 						}
 				}
 
-				[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(CATEGORY_STRING))]
+				[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 				public CATEGORY_STRING CATEGORY
 				{
 						get
@@ -334,7 +333,7 @@ namespace AR
 						}
 				}
 
-				[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(ADMIN_DATA))]
+				[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 				public ADMIN_DATA ADMIN_DATA
 				{
 						get
@@ -355,7 +354,7 @@ namespace AR
 						}
 				}
 
-				[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(DOCUMENTATION_BLOCK))]
+				[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 				public DOCUMENTATION_BLOCK INTRODUCTION
 				{
 						get
@@ -376,7 +375,7 @@ namespace AR
 						}
 				}
 
-				public ANNOTATIONSBaH ANNOTATIONS
+				public ANNOTATIONS ANNOTATIONS
 				{
 						get
 						{
@@ -416,7 +415,7 @@ namespace AR
 						}
 				}
 
-				[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Cls, typeof(VARIATION_POINT))]
+				[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 				public VARIATION_POINT VARIATION_POINT
 				{
 						get

@@ -2,8 +2,7 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Schema;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	
 
 	using AUTOSAR_00048Lib;
@@ -12,7 +11,7 @@ namespace AR
 		  /// Maps a FRAME-PORT-REF element. The text content is a path to the referenced frame
 		  /// port; DEST names the type of the target.
 		  /// </summary>
-		  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Cls, "FRAME-PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+		  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FRAME-PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 		  public class FRAME_PORT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF 
 		  {
 	//class attribut(e)s
@@ -86,7 +85,7 @@ namespace AR
 				  }
 
 	
-				[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String )]
+				[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string )]
 				public System.String S
 				{
 					get
@@ -107,7 +106,7 @@ namespace AR
 					}
 				}
 
-				[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" )]
+				[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" )]
 				public System.String T
 				{
 					get
@@ -135,7 +134,7 @@ namespace AR
 				/// BASE must start with a letter and then use only letters, digits or underscores,
 				/// with at most 128 characters, for example Pkg_1.
 				/// </summary>
-				[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , @"[a-zA-Z][a-zA-Z0-9_]*" , 128 , 0 )]
+				[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , @"[a-zA-Z][a-zA-Z0-9_]*" , 128 , 0 )]
 				public System.String base_
 				{
 					get
@@ -157,7 +156,7 @@ namespace AR
 					}
 				}
 
-				[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String )]
+				[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string )]
 				public System.String BLUEPRINT_VALUE
 				{
 					get
@@ -183,7 +182,7 @@ namespace AR
 				/// example 0, +12, 0x1F, 0b101 or 017. Leading zeros select octal, so 09 is
 				/// rejected.
 				/// </summary>
-				[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" )]
+				[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" )]
 				public System.String INDEX
 				{
 					get
@@ -219,7 +218,7 @@ namespace AR
 				}
 
 	//primitive value property
-			[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" )]
+			[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" )]
 			 public System.String PrimitiveValue
 			 {
 					get

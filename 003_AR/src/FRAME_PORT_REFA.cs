@@ -2,8 +2,7 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Schema;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	
 
 	using AUTOSAR_00048Lib;
@@ -12,7 +11,7 @@ namespace AR
 		  /// This declares the same FRAME-PORT-REF tag and the same rules as FRAME_PORT_REF, so
 		  /// both classes read and write identical XML.
 		  /// </summary>
-		  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Cls, "FRAME-PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+		  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FRAME-PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 		  public class FRAME_PORT_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF 
 		  {
 	//class attribut(e)s
@@ -85,7 +84,7 @@ namespace AR
 				  }
 
 	
-				[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String )]
+				[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string )]
 				public System.String S
 				{
 					get
@@ -106,7 +105,7 @@ namespace AR
 					}
 				}
 
-				[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" )]
+				[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" )]
 				public System.String T
 				{
 					get
@@ -134,7 +133,7 @@ namespace AR
 				/// BASE is limited to 128 characters, must start with a letter, and may contain
 				/// only letters, digits or underscores.
 				/// </summary>
-				[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , @"[a-zA-Z][a-zA-Z0-9_]*" , 128 , 0 )]
+				[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , @"[a-zA-Z][a-zA-Z0-9_]*" , 128 , 0 )]
 				public System.String base_
 				{
 					get
@@ -156,7 +155,7 @@ namespace AR
 					}
 				}
 
-				[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String )]
+				[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string )]
 				public System.String BLUEPRINT_VALUE
 				{
 					get
@@ -181,7 +180,7 @@ namespace AR
 				/// INDEX accepts decimal, 0x hex, 0b binary or leading-zero octal, so 08 and -1
 				/// both fail.
 				/// </summary>
-				[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" )]
+				[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" )]
 				public System.String INDEX
 				{
 					get
@@ -217,7 +216,7 @@ namespace AR
 				}
 
 	//primitive value property
-			[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" )]
+			[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" )]
 			 public System.String PrimitiveValue
 			 {
 					get

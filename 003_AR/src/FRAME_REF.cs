@@ -6,7 +6,7 @@ namespace AR
 	using global::System.Collections.Generic;
 	using global::System.Text;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 	using global::System.Linq;
 

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 
 
@@ -74,7 +74,7 @@ namespace AR
     /// <summary>
     /// Property:S, type: string 
     /// </summary>
-    [AttributeInfoPrimitive("S","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
     public string S
     {
       get
@@ -98,7 +98,7 @@ namespace AR
     /// <summary>
     /// Property:T, type: string 
     /// </summary>
-    [AttributeInfoPrimitive("T","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
     public string T
     {
       get
@@ -124,7 +124,7 @@ namespace AR
     /// <summary>
     /// Property:BASE, type: string 
     /// </summary>
-    [AttributeInfoPrimitive("BASE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
     public string base_
     {
       get
@@ -149,7 +149,7 @@ namespace AR
     /// <summary>
     /// Property:BLUEPRINT_VALUE, type: string 
     /// </summary>
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -171,7 +171,7 @@ namespace AR
     /// <summary>
     /// Property:INDEX, type: string 
     /// </summary>
-    [AttributeInfoPrimitive("INDEX","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitive("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
     public string INDEX
     {
       get
@@ -212,7 +212,7 @@ namespace AR
     /// <summary>
     /// Primitive field stored in this class. string  
     /// </summary>
-    [PrimitiveValueInfoAttribute(ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveWhitespace,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+    [PrimitiveValueInfoAttribute(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
     public string PrimitiveValue
     {
       get

@@ -4,8 +4,7 @@ namespace AR
 
 
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.XPathNavigator;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 
 	/// <summary>
@@ -15,7 +14,7 @@ namespace AR
 	///   - FRAME_TRIGGERINGS() - Default constructor
 	///   - FRAME_TRIGGERINGS(string elementName) - Set the element name
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Anonymous, "FRAME-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FRAME-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class FRAME_TRIGGERINGS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 

@@ -5,8 +5,7 @@ namespace AR
 
 
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.XPathNavigator;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 
 	/// <summary>
@@ -16,7 +15,7 @@ namespace AR
 	///   - FRAME_TRIGGERING_REFA() - Default constructor
 	///   - FRAME_TRIGGERING_REFA(string elementName) - Set the element name
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Anonymous, "FRAME-TRIGGERING-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FRAME-TRIGGERING-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class FRAME_TRIGGERING_REFA : AUTOSAR_00048Lib.XmlCommonBase,
 		
 		IREF
@@ -117,7 +116,7 @@ namespace AR
 		/// <summary>
 		/// 	The (nominal) short name of the target. This must match the target's SHORT-NAME.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", XmlPrimitive.NO_LENGTH_SPECIFIED, -1, "", "", "", "", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", XmlPrimitive.NO_LENGTH_SPECIFIED, -1, "", "", "", "", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, null)]
 		public string S
 		{
 			get
@@ -145,7 +144,7 @@ namespace AR
 		/// <summary>
 		/// 	The time-stamp of the last change of the target. This is used to detect, if a referred target was changed.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, "", "", "", "", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, "", "", "", "", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, null)]
 		public string T
 		{
 			get
@@ -176,7 +175,7 @@ namespace AR
 		/// <summary>
 		/// 	reusable element allows to specify a base pointer that is used within the referencing element/object
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", XmlPrimitive.NO_LENGTH_SPECIFIED, 128, "", "", "", "", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", XmlPrimitive.NO_LENGTH_SPECIFIED, 128, "", "", "", "", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, null)]
 		public string base_
 		{
 			get
@@ -205,7 +204,7 @@ namespace AR
 		/// <summary>
 		/// 	reusable element allows to specify a blueprint value that shall be replaced with the actual value provided at a pointer during the study configuration process
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", XmlPrimitive.NO_LENGTH_SPECIFIED, -1, "", "", "", "", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", XmlPrimitive.NO_LENGTH_SPECIFIED, -1, "", "", "", "", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -231,7 +230,7 @@ namespace AR
 		/// <summary>
 		/// 	reusable element allows to specify an index so that individual instances of the target may be referenced
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", XmlPrimitive.NO_LENGTH_SPECIFIED, -1, "", "", "", "", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", XmlPrimitive.NO_LENGTH_SPECIFIED, -1, "", "", "", "", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, null)]
 		public string INDEX
 		{
 			get
@@ -283,7 +282,7 @@ namespace AR
 		/// <summary>
 		/// Property for the primitive value part of a complex type, or the value of a primitive element
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, "", "", "", "", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, "", "", "", "", XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED, XmlPrimitive.NO_LENGTH_SPECIFIED)]
 		public string PrimitiveValue
 		{
 			get

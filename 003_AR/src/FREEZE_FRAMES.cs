@@ -7,7 +7,7 @@ namespace AR
 	///<summary>
 	///Unbounded element.
 	///</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ClassElement, XmlObjectBase.XmlElementType.Sequence,  "FREEZE-FRAMES",  "http://autosar.org/schema/r4.0" , true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,  "FREEZE-FRAMES",  "http://autosar.org/schema/r4.0" , true, false, false)]
 	public partial class FREEZE_FRAMES: XmlCommonBase
 	{
         protected XmlObjectCollection<DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL> m_DIAGNOSTIC_FREEZE_FRAME_REF_CONDITIONAL;

@@ -8,7 +8,7 @@ namespace AR
 	///<summary>
 	///Unbounded element.
 	///</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ClassElement, XmlObjectBase.XmlElementType.Sequence,  "FREEZE-FRAME-CONTENT-REF",  "http://autosar.org/schema/r4.0" , true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,  "FREEZE-FRAME-CONTENT-REF",  "http://autosar.org/schema/r4.0" , true, true, false)]
 	public partial class FREEZE_FRAME_CONTENT_REF: XmlCommonBase, IREF, XmlObjectInterface, ICloneable
 	{
 		protected String m_S;
@@ -92,7 +92,7 @@ namespace AR
 		/// <summary>
 		/// Required attribute 'S'.<br/>
 		/// </summary>
-        [AttributeInfoPrimitive("S",  "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S",  "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S 
 		{
 			get
@@ -115,7 +115,7 @@ namespace AR
 		/// <summary>
 		/// Required attribute 'T'.<br/>
 		/// </summary>
-        [AttributeInfoPrimitive("T",  "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T",  "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T 
 		{
 			get
@@ -141,7 +141,7 @@ namespace AR
 		/// <summary>
 		/// Required attribute 'BASE'.<br/>
 		/// </summary>
-        [AttributeInfoPrimitive("BASE",  "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BASE",  "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public String base_ 
 		{
 			get
@@ -167,7 +167,7 @@ namespace AR
 		/// <summary>
 		/// Required attribute 'BLUEPRINT-VALUE'.<br/>
 		/// </summary>
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE",  "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE",  "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String BLUEPRINT_VALUE 
 		{
 			get
@@ -190,7 +190,7 @@ namespace AR
 		/// <summary>
 		/// Required attribute 'INDEX'.<br/>
 		/// </summary>
-        [AttributeInfoPrimitive("INDEX",  "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("INDEX",  "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String INDEX 
 		{
 			get
@@ -244,7 +244,7 @@ namespace AR
 		/// <para>Used when this class is between a start and stop XML element and no additional attributes were found.</para>
 		///</summary>
 		///<param name="value">The value to set on this object</param>
-        [PrimitiveValueInfo(Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -8,7 +8,7 @@ namespace AR
 	///<summary>
 	///Unbounded element.
 	///</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ClassElement, XmlObjectBase.XmlElementType.Sequence,  "FREE-FORMAT",  "http://autosar.org/schema/r4.0" , true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,  "FREE-FORMAT",  "http://autosar.org/schema/r4.0" , true, false, false)]
 	public partial class FREE_FORMAT: XmlCommonBase
 	{
 		protected String m_S;
@@ -91,7 +91,7 @@ namespace AR
 		/// <summary>
 		/// Required attribute 'S'.<br/>
 		/// </summary>
-        [AttributeInfoPrimitive("S",  "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S",  "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S 
 		{
 			get
@@ -120,7 +120,7 @@ namespace AR
 		/// <summary>
 		/// Required attribute 'T'.<br/>
 		/// </summary>
-        [AttributeInfoPrimitive("T",  "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T",  "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T 
 		{
 			get
@@ -150,7 +150,7 @@ namespace AR
 		// ---------------------------------------
 		// Elements
 		// ---------------------------------------
-		[ElementInfoSeqClsOpt( "INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof( DOCUMENTATION_BLOCK ) )]
+		[ElementInfoSeqClsOpt( "INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( DOCUMENTATION_BLOCK ) )]
 		public DOCUMENTATION_BLOCK INTRODUCTION 
 		{
 			get
@@ -172,7 +172,7 @@ namespace AR
                 }
 			}
 		}		
-		[ElementInfoSeqClsOpt( "DELAY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof( TIME_VALUE ) )]
+		[ElementInfoSeqClsOpt( "DELAY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( TIME_VALUE ) )]
 		public TIME_VALUE DELAY 
 		{
 			get
@@ -194,7 +194,7 @@ namespace AR
                 }
 			}
 		}		
-		[ElementInfoSeqClsOpt( "POSITION-IN-TABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof( INTEGER ) )]
+		[ElementInfoSeqClsOpt( "POSITION-IN-TABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( INTEGER ) )]
 		public INTEGER POSITION_IN_TABLE 
 		{
 			get
@@ -216,7 +216,7 @@ namespace AR
                 }
 			}
 		}		
-		[ElementInfoSeqClsOpt( "BYTE-VALUES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof( BYTE_VALUES ) )]
+		[ElementInfoSeqClsOpt( "BYTE-VALUES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof( BYTE_VALUES ) )]
         public BYTE_VALUES BYTE_VALUES 
 		{
 			get

@@ -11,7 +11,7 @@ namespace AR {
   /// <summary>
   /// Container for zero or more SECURE-COMMUNICATION-FRESHNESS-PROPS children.
   /// </summary>
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "FRESHNESS-PROPSS", @"http://autosar.org/schema/r4.0", true, false, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FRESHNESS-PROPSS", @"http://autosar.org/schema/r4.0", true, false, false)]
   public class FRESHNESS_PROPSS : global::AUTOSAR_00048Lib.XmlCommonBase
   {
     protected global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SECURE_COMMUNICATION_FRESHNESS_PROPS> m_SECURE_COMMUNICATION_FRESHNESS_PROPS;
@@ -58,7 +58,7 @@ namespace AR {
       }
     }
 
-    [global::LiquidTechnologies.Runtime.ElementInfoCollClsOptAttribute("SECURE-COMMUNICATION-FRESHNESS-PROPS", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(global::AR.SECURE_COMMUNICATION_FRESHNESS_PROPS))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("SECURE-COMMUNICATION-FRESHNESS-PROPS", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.SECURE_COMMUNICATION_FRESHNESS_PROPS))]
     public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SECURE_COMMUNICATION_FRESHNESS_PROPS> SECURE_COMMUNICATION_FRESHNESS_PROPS {
       get {
         return m_SECURE_COMMUNICATION_FRESHNESS_PROPS;

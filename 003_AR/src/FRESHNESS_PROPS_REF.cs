@@ -12,7 +12,7 @@ namespace AR {
   /// Maps the FRESHNESS-PROPS-REF element in the r4.0 namespace; a reference whose text is a path
   /// and whose attributes describe the target.
   /// </summary>
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "FRESHNESS-PROPS-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FRESHNESS-PROPS-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
   public class FRESHNESS_PROPS_REF : global::AUTOSAR_00048Lib.XmlCommonBase, IREF, global::LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
   {
     protected global::System.String m_S;
@@ -24,7 +24,7 @@ namespace AR {
     /// DEST accepts only the freshness-props subtype enumeration; Init sets it to the single member
     /// named here.
     /// </summary>
-    protected global::AUTOSAR_00048Lib.Enumerations.SECURE_COMMUNICATION_FRESHNESS_PROPS__SUBTYPES_ENUM m_DEST;
+    protected global::AR.Enumerations.SECURE_COMMUNICATION_FRESHNESS_PROPS__SUBTYPES_ENUM m_DEST;
 
     /// <summary>
     /// Text content of the element, kept apart from the attributes and checked against the path
@@ -53,7 +53,7 @@ namespace AR {
       m_BASE = null;
       m_BLUEPRINT_VALUE = null;
       m_INDEX = null;
-      m_DEST = global::AUTOSAR_00048Lib.Enumerations.SECURE_COMMUNICATION_FRESHNESS_PROPS__SUBTYPES_ENUM.SECUREMinusCOMMUNICATIONMinusFRESHNESSMinusPROPS;
+      m_DEST = global::AR.Enumerations.SECURE_COMMUNICATION_FRESHNESS_PROPS__SUBTYPES_ENUM.SECUREMinusCOMMUNICATIONMinusFRESHNESSMinusPROPS;
 
       // Empty rather than null so readers of PrimitiveValue need no null check; it does not match
       // the path pattern, but this assignment bypasses the setter's check.
@@ -85,7 +85,7 @@ namespace AR {
     /// <summary>
     /// S has no pattern, so its setter skips the restriction check.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.NormalizedStringToString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public global::System.String S {
       get {
         return m_S;
@@ -105,7 +105,7 @@ namespace AR {
     /// T must be a date, optionally followed by a time with Z or a signed hh:mm offset, for example
     /// 2020-01-31 or 2020-01-31T08:15:00+01:00.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.NormalizedStringToString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public global::System.String T {
       get {
         return m_T;
@@ -127,7 +127,7 @@ namespace AR {
     /// <summary>
     /// BASE must start with a letter, then letters, digits or underscores, at most 128 characters.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.NormalizedStringToString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public global::System.String base_ {
       get {
         return m_BASE;
@@ -144,7 +144,7 @@ namespace AR {
       }
     }
 
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.NormalizedStringToString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public global::System.String BLUEPRINT_VALUE {
       get {
         return m_BLUEPRINT_VALUE;
@@ -164,7 +164,7 @@ namespace AR {
     /// INDEX accepts decimal without leading zeros, 0x hex, 0b binary or leading-zero octal, so 12,
     /// +12, 0xC, 0b1100 and 014 all pass.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.NormalizedStringToString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public global::System.String INDEX {
       get {
         return m_INDEX;
@@ -183,8 +183,8 @@ namespace AR {
       }
     }
 
-    [global::LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST", "", typeof(global::AUTOSAR_00048Lib.Enumerations), "SECURE_COMMUNICATION_FRESHNESS_PROPS__SUBTYPES_ENUMFromString", "SECURE_COMMUNICATION_FRESHNESS_PROPS__SUBTYPES_ENUMToString", null)]
-    public global::AUTOSAR_00048Lib.Enumerations.SECURE_COMMUNICATION_FRESHNESS_PROPS__SUBTYPES_ENUM DEST {
+    [global::LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST", "", typeof(global::AR.Enumerations), "SECURE_COMMUNICATION_FRESHNESS_PROPS__SUBTYPES_ENUMFromString", "SECURE_COMMUNICATION_FRESHNESS_PROPS__SUBTYPES_ENUMToString", null)]
+    public global::AR.Enumerations.SECURE_COMMUNICATION_FRESHNESS_PROPS__SUBTYPES_ENUM DEST {
       get {
         return m_DEST;
       }
@@ -197,7 +197,7 @@ namespace AR {
     /// Path of one or more segments split by slashes, optionally starting with one; each segment
     /// starts with a letter and is 1 to 128 characters, e.g. /Pkg/Props_1.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.NormalizedStringToString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public global::System.String PrimitiveValue {
       get {
         return _primitiveValue;

@@ -11,7 +11,7 @@ namespace AR {
   /// <summary>
   /// Maps FR-GLOBAL-TIME-DOMAIN-PROPS, with S and T attributes and three optional child elements.
   /// </summary>
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "FR-GLOBAL-TIME-DOMAIN-PROPS", @"http://autosar.org/schema/r4.0", true, false, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FR-GLOBAL-TIME-DOMAIN-PROPS", @"http://autosar.org/schema/r4.0", true, false, false)]
   public class FR_GLOBAL_TIME_DOMAIN_PROPS : global::AUTOSAR_00048Lib.XmlCommonBase
   {
     protected global::System.String m_S;
@@ -73,7 +73,7 @@ namespace AR {
       }
     }
 
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.NormalizedStringToString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public global::System.String S {
       get {
         return m_S;
@@ -89,7 +89,7 @@ namespace AR {
       }
     }
 
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.NormalizedStringToString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public global::System.String T {
       get {
         return m_T;
@@ -109,7 +109,7 @@ namespace AR {
     /// <summary>
     /// Optional child; a null assignment removes it from the output.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(global::AR.VARIATION_POINT))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.VARIATION_POINT))]
     public global::AR.VARIATION_POINT VARIATION_POINT {
       get {
         return m_VARIATION_POINT;
@@ -127,7 +127,7 @@ namespace AR {
       }
     }
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("OFS-DATA-ID-LISTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(global::AR.OFS_DATA_ID_LISTS))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("OFS-DATA-ID-LISTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.OFS_DATA_ID_LISTS))]
     public global::AR.OFS_DATA_ID_LISTS OFS_DATA_ID_LISTS {
       get {
         return m_OFS_DATA_ID_LISTS;
@@ -145,7 +145,7 @@ namespace AR {
       }
     }
 
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SYNC-DATA-ID-LISTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(global::AR.SYNC_DATA_ID_LISTS))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SYNC-DATA-ID-LISTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.SYNC_DATA_ID_LISTS))]
     public global::AR.SYNC_DATA_ID_LISTS SYNC_DATA_ID_LISTS {
       get {
         return m_SYNC_DATA_ID_LISTS;

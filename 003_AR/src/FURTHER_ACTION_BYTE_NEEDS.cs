@@ -21,13 +21,13 @@ public class FURTHER_ACTION_BYTE_NEEDS : XmlCommonBase
 	/// <summary>
 	/// The fields are declared in schema sequence order; keep that order if members are added.
 	/// </summary>
-	protected SHORT_NAME_FRAGMENTSQP m_SHORT_NAME_FRAGMENTS; // Sequence
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; // Sequence
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME; // Sequence
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC; // Sequence
 	protected CATEGORY_STRING m_CATEGORY; // Sequence
 	protected ADMIN_DATA m_ADMIN_DATA; // Sequence
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION; // Sequence
-	protected ANNOTATIONSPW m_ANNOTATIONS; // Sequence
+	protected ANNOTATIONS m_ANNOTATIONS; // Sequence
 
 
 
@@ -92,7 +92,7 @@ public class FURTHER_ACTION_BYTE_NEEDS : XmlCommonBase
 		// Optional children are cloned only when present; otherwise they stay null as set by Init.
 		if(this.m_SHORT_NAME_FRAGMENTS != null)
 		{
-			retval.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQP)this.m_SHORT_NAME_FRAGMENTS.Clone();
+			retval.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 		if(this.m_LONG_NAME != null)
 		{
@@ -116,7 +116,7 @@ public class FURTHER_ACTION_BYTE_NEEDS : XmlCommonBase
 		}
 		if(this.m_ANNOTATIONS != null)
 		{
-			retval.m_ANNOTATIONS = (ANNOTATIONSPW)this.m_ANNOTATIONS.Clone();
+			retval.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 		}
 		return retval;
 	}
@@ -220,7 +220,7 @@ public class FURTHER_ACTION_BYTE_NEEDS : XmlCommonBase
 	}
 
 	// XmlElement Normal Element SHORT-NAME-FRAGMENTS (Type: 'SHORT_NAME_FRAGMENTSQP', Mult: '[0..1]') 
-	public SHORT_NAME_FRAGMENTSQP SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 	    // SHORT-NAME-FRAGMENTS and ANNOTATIONS carry no element-info attribute, unlike the other
 	    // children.
@@ -330,7 +330,7 @@ public class FURTHER_ACTION_BYTE_NEEDS : XmlCommonBase
 	}
 
 	// XmlElement Normal Element ANNOTATIONS (Type: 'ANNOTATIONSPW', Mult: '[0..1]') 
-	public ANNOTATIONSPW ANNOTATIONS
+	public ANNOTATIONS ANNOTATIONS
 	{
 	    set
 	    {

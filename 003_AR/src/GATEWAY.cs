@@ -1,8 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlSchema;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -10,7 +9,7 @@ namespace AR
 	/// <summary>
 	/// Encapsulates the Schema type GATEWAY.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Class,"GATEWAY","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"GATEWAY","http://autosar.org/schema/r4.0",true,false,false)]
 	public class GATEWAY : XmlCommonBase
 	{
 		#region Constructors and init
@@ -98,7 +97,7 @@ namespace AR
 			newObject.m_INTRODUCTION = null;
 			if(m_INTRODUCTION!=null) newObject.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
 			newObject.m_ANNOTATIONS = null;
-			if(m_ANNOTATIONS!=null) newObject.m_ANNOTATIONS = (ANNOTATIONSMO)m_ANNOTATIONS.Clone(); 
+			if(m_ANNOTATIONS!=null) newObject.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone(); 
 			newObject.m_VARIATION_POINT = null;
 			if(m_VARIATION_POINT!=null) newObject.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone();
 			newObject.m_ECU_REF = null;
@@ -129,7 +128,7 @@ namespace AR
 		/// <remarks>
 		/// <para>Default value = ""</para> 
 		/// </remarks>
-		[AttributeInfoPrimitive("S","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S 
 		{
 			get
@@ -156,7 +155,7 @@ namespace AR
 		/// <remarks>
 		/// <para>Default value = ""</para> 
 		/// </remarks>
-		[AttributeInfoPrimitive("T","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T 
 		{
 			get
@@ -184,7 +183,7 @@ namespace AR
 		/// <remarks>
 		/// <para>Default value = ""</para> 
 		/// </remarks>
-		[AttributeInfoPrimitive("UUID","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("UUID","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string UUID 
 		{
 			get
@@ -206,7 +205,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "SHORT-NAME"
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER),false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -227,7 +226,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "SHORT-NAME-FRAGMENTS"
 		/// </summary>
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(SHORT_NAME_FRAGMENTSMZ))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTSMZ))]
 		public SHORT_NAME_FRAGMENTSMZ SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -251,7 +250,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "LONG-NAME"
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -275,7 +274,7 @@ namespace AR
 		/// <remarks>
 		/// <para>Documentation for Flavor (overview + paragraphs)</para> 
 		/// </remarks>
-		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -299,7 +298,7 @@ namespace AR
 		/// <remarks>
 		/// <para>This attribute is specifically for categorizing i.e.  there could be a category value defined for one or all elements,  but only one category value is applicable for a particular element in case of overlaps.If the element category is not defined, the instance of this meta-model attribute should contain a * (asterisk).</para> 
 		/// </remarks>
-		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -320,7 +319,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "ADMIN-DATA"
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -341,7 +340,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "INTRODUCTION"
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -362,8 +361,8 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "ANNOTATIONS"
 		/// </summary>
-		[ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(ANNOTATIONSMO))]
-		public ANNOTATIONSMO ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -386,7 +385,7 @@ namespace AR
 		/// <remarks>
 		/// <para>This meta-class represents the ability to express variability. A VariationPoint defines the existence of a variation in another modelling element.This general ability is an integral part of the meta-model and may in principle be applied to any model element.It does not have a meta-attribute therefore no variationPoint stereotype at the moment.The VariationPoint is place at the model element which needs variability in a certain way (conditional).</para> 
 		/// </remarks>
-		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -407,7 +406,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "ECU-REF"
 		/// </summary>
-		[ElementInfoSeqClsOpt("ECU-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(ECU_REF))]
+		[ElementInfoSeqClsOpt("ECU-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ECU_REF))]
 		public ECU_REF ECU_REF
 		{
 			get
@@ -428,7 +427,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "FRAME-MAPPINGS"
 		/// </summary>
-		[ElementInfoSeqClsOpt("FRAME-MAPPINGS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(FRAME_MAPPINGS))]
+		[ElementInfoSeqClsOpt("FRAME-MAPPINGS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(FRAME_MAPPINGS))]
 		public FRAME_MAPPINGS FRAME_MAPPINGS
 		{
 			get
@@ -452,7 +451,7 @@ namespace AR
 		/// <remarks>
 		/// <para>Establishes the routing between I-PDUs.</para> 
 		/// </remarks>
-		[ElementInfoSeqClsOpt("I-PDU-MAPPINGS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(I_PDU_MAPPINGS))]
+		[ElementInfoSeqClsOpt("I-PDU-MAPPINGS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(I_PDU_MAPPINGS))]
 		public I_PDU_MAPPINGS I_PDU_MAPPINGS
 		{
 			get
@@ -473,7 +472,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "SIGNAL-MAPPINGS"
 		/// </summary>
-		[ElementInfoSeqClsOpt("SIGNAL-MAPPINGS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(SIGNAL_MAPPINGS))]
+		[ElementInfoSeqClsOpt("SIGNAL-MAPPINGS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(SIGNAL_MAPPINGS))]
 		public SIGNAL_MAPPINGS SIGNAL_MAPPINGS
 		{
 			get
@@ -521,7 +520,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSMO m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected ECU_REF m_ECU_REF;
 		protected FRAME_MAPPINGS m_FRAME_MAPPINGS;

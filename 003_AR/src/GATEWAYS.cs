@@ -1,8 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlSchema;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -10,7 +9,7 @@ namespace AR
 	/// <summary>
 	/// Encapsulates the Schema type GATEWAYS.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Class,"GATEWAYS","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"GATEWAYS","http://autosar.org/schema/r4.0",true,false,false)]
 	public class GATEWAYS : XmlCommonBase
 	{
 		#region Constructors and init
@@ -75,7 +74,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "GLOBAL-TIME-GATEWAY"
 		/// </summary>
-		[ElementInfoSeqCls("GLOBAL-TIME-GATEWAY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(GLOBAL_TIME_GATEWAY))]
+		[ElementInfoSeqClsCol("GLOBAL-TIME-GATEWAY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(GLOBAL_TIME_GATEWAY))]
 		public XmlObjectCollection<GLOBAL_TIME_GATEWAY> GLOBAL_TIME_GATEWAY
 		{
 			// There is no setter, so the collection instance is fixed for the object's life.

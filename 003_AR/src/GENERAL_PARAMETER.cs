@@ -1,8 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlSchema;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -10,7 +9,7 @@ namespace AR
 	/// <summary>
 	/// Encapsulates the Schema type GENERAL-PARAMETER.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Class,"GENERAL-PARAMETER","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"GENERAL-PARAMETER","http://autosar.org/schema/r4.0",true,false,false)]
 	public class GENERAL_PARAMETER : XmlCommonBase
 	{
 		#region Constructors and init
@@ -77,7 +76,7 @@ namespace AR
 			newObject.m_SHORT_NAME = null;
 			if(m_SHORT_NAME!=null) newObject.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
-			if(m_SHORT_NAME_FRAGMENTS!=null) newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRG)m_SHORT_NAME_FRAGMENTS.Clone();
+			if(m_SHORT_NAME_FRAGMENTS!=null) newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			newObject.m_LONG_NAME = null;
 			if(m_LONG_NAME!=null) newObject.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
 			newObject.m_DESC = null;
@@ -113,7 +112,7 @@ namespace AR
 		/// <remarks>
 		/// <para>Default value = ""</para> 
 		/// </remarks>
-		[AttributeInfoPrimitive("S","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S 
 		{
 			get
@@ -137,7 +136,7 @@ namespace AR
 		/// <remarks>
 		/// <para>Default value = ""</para> 
 		/// </remarks>
-		[AttributeInfoPrimitive("T","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T 
 		{
 			get
@@ -164,7 +163,7 @@ namespace AR
 		/// <remarks>
 		/// <para>Default value = ""</para> 
 		/// </remarks>
-		[AttributeInfoPrimitive("UUID","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("UUID","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string UUID 
 		{
 			get
@@ -186,7 +185,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "SHORT-NAME"
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER),false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -205,8 +204,8 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "SHORT-NAME-FRAGMENTS"
 		/// </summary>
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(SHORT_NAME_FRAGMENTSRG))]
-		public SHORT_NAME_FRAGMENTSRG SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -228,7 +227,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "LONG-NAME"
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -252,7 +251,7 @@ namespace AR
 		/// <remarks>
 		/// <para>Documentation for Flavor (overview + paragraphs)</para> 
 		/// </remarks>
-		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -276,7 +275,7 @@ namespace AR
 		/// <remarks>
 		/// <para>This attribute is specifically for categorizing i.e.  there could be a category value defined for one or all elements,  but only one category value is applicable for a particular element in case of overlaps.If the element category is not defined, the instance of this meta-model attribute should contain a * (asterisk).</para> 
 		/// </remarks>
-		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -297,7 +296,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "ADMIN-DATA"
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -318,7 +317,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "INTRODUCTION"
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -339,7 +338,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "ANNOTATIONS"
 		/// </summary>
-		[ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(ANNOTATIONSQM))]
+		[ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ANNOTATIONSQM))]
 		public ANNOTATIONSQM ANNOTATIONS
 		{
 			get
@@ -360,7 +359,7 @@ namespace AR
 		/// <summary>
 		/// Represents Schema element "PRM-CHAR"
 		/// </summary>
-		[ElementInfoSeqCls("PRM-CHAR","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Class,typeof(PRM_CHAR))]
+		[ElementInfoSeqClsCol("PRM-CHAR","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(PRM_CHAR))]
 		public XmlObjectCollection<PRM_CHAR> PRM_CHAR
 		{
 			// The property is read-only, so the collection set up in Init is kept. Add or remove
@@ -393,7 +392,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSRG m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;

@@ -3,7 +3,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "GENERAL-PURPOSE-CONNECTION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GENERAL-PURPOSE-CONNECTION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public partial class GENERAL_PURPOSE_CONNECTION : XmlCommonBase
 	{
 		/// <summary>
@@ -68,7 +68,7 @@ namespace AR
 			clone.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				clone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSFV)m_SHORT_NAME_FRAGMENTS.Clone();
+				clone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			clone.m_LONG_NAME = null;
 			if(m_LONG_NAME != null)
@@ -98,7 +98,7 @@ namespace AR
 			clone.m_ANNOTATIONS = null;
 			if(m_ANNOTATIONS != null)
 			{
-				clone.m_ANNOTATIONS = (AR.ANNOTATIONSFP)m_ANNOTATIONS.Clone();
+				clone.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			clone.m_VARIATION_POINT = null;
 			if(m_VARIATION_POINT != null)

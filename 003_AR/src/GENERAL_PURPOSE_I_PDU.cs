@@ -3,7 +3,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "GENERAL-PURPOSE-I-PDU", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GENERAL-PURPOSE-I-PDU", "http://autosar.org/schema/r4.0", true, false, false)]
 	public partial class GENERAL_PURPOSE_I_PDU : XmlCommonBase
 	{
 		/// <summary>
@@ -71,7 +71,7 @@ namespace AR
 			{
 				// The fragment and annotation casts use this class's own types, which differ from
 				// the connection's, so they cannot be copied across types.
-				clone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBbG)m_SHORT_NAME_FRAGMENTS.Clone();
+				clone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			clone.m_LONG_NAME = null;
 			if(m_LONG_NAME != null)
@@ -101,7 +101,7 @@ namespace AR
 			clone.m_ANNOTATIONS = null;
 			if(m_ANNOTATIONS != null)
 			{
-				clone.m_ANNOTATIONS = (AR.ANNOTATIONSBaF)m_ANNOTATIONS.Clone();
+				clone.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			clone.m_VARIATION_POINT = null;
 			if(m_VARIATION_POINT != null)

@@ -7,7 +7,7 @@ namespace AR
 /// Represents XSD element GLOBAL-ELEMENTS
 /// <para>defined by complex XSD type: GLOBAL-ELEMENTS</para>
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "GLOBAL-ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GLOBAL-ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class GLOBAL_ELEMENTS : AUTOSAR_00048Lib.XmlCommonBase
 
 {
@@ -17,7 +17,7 @@ public class GLOBAL_ELEMENTS : AUTOSAR_00048Lib.XmlCommonBase
 	/// A list of enum values rather than child objects; each one is converted to and from text
 	/// through the named Enumerations methods.
 	/// </summary>
-	[ElementInfoSeqEnumCol("GLOBAL-ELEMENT", "http://autosar.org/schema/r4.0")]
+	[ElementInfoSeqPrimCol("GLOBAL-ELEMENT", "http://autosar.org/schema/r4.0")]
 	public XmlEnumTypeCollection<AR.Enumerations.REFERRABLE__SUBTYPES_ENUM> GLOBAL_ELEMENT 
 	{
 		get { return m_GLOBAL_ELEMENT; }

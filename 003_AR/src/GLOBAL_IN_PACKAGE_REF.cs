@@ -7,7 +7,7 @@ namespace AR
 /// Represents XSD element GLOBAL-IN-PACKAGE-REF
 /// <para>defined by complex XSD type: GLOBAL-IN-PACKAGE-REF</para>
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "GLOBAL-IN-PACKAGE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GLOBAL-IN-PACKAGE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class GLOBAL_IN_PACKAGE_REF : AUTOSAR_00048Lib.XmlCommonBase , AR.IREF
 
 {
@@ -86,7 +86,7 @@ public class GLOBAL_IN_PACKAGE_REF : AUTOSAR_00048Lib.XmlCommonBase , AR.IREF
 	/// <summary>
 	///  Property for accessing the attribute "S"
 	/// </summary>
-	[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1,  -1, "", "", "", "",  -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "",  -1, -1, -1, null)]
 	public System.String S
 	{
 		get
@@ -113,7 +113,7 @@ public class GLOBAL_IN_PACKAGE_REF : AUTOSAR_00048Lib.XmlCommonBase , AR.IREF
 	/// <summary>
 	///  Property for accessing the attribute "T"
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "",  -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,  -1, "", "", "", "",  -1, -1, -1, null)]
 	public System.String T
 	{
 		get
@@ -142,7 +142,7 @@ public class GLOBAL_IN_PACKAGE_REF : AUTOSAR_00048Lib.XmlCommonBase , AR.IREF
 	/// <summary>
 	///  Property for accessing the attribute "BASE"
 	/// </summary>
-	[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1,  128, "", "", "", "",  -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1,  128, "", "", "", "",  -1, -1, -1, null)]
 	public System.String base_
 	{
 		get
@@ -171,7 +171,7 @@ public class GLOBAL_IN_PACKAGE_REF : AUTOSAR_00048Lib.XmlCommonBase , AR.IREF
 	/// <summary>
 	///  Property for accessing the attribute "BLUEPRINT-VALUE"
 	/// </summary>
-	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1,  -1, "", "", "", "",  -1, -1, -1, null)]
+	[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1,  -1, "", "", "", "",  -1, -1, -1, null)]
 	public System.String BLUEPRINT_VALUE
 	{
 		get
@@ -198,7 +198,7 @@ public class GLOBAL_IN_PACKAGE_REF : AUTOSAR_00048Lib.XmlCommonBase , AR.IREF
 	/// <summary>
 	///  Property for accessing the attribute "INDEX"
 	/// </summary>
-	[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,  -1, "", "", "", "",  -1, -1, -1, null)]
+	[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,  -1, "", "", "", "",  -1, -1, -1, null)]
 	public System.String INDEX
 	{
 		get
@@ -243,7 +243,7 @@ public class GLOBAL_IN_PACKAGE_REF : AUTOSAR_00048Lib.XmlCommonBase , AR.IREF
 	/// <summary>
 	///  Property for accessing primitive value of element
 	/// </summary>
-	[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,  -1, "", "", "", "",  -1, -1, -1)]
+	[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,  -1, "", "", "", "",  -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get

@@ -1,8 +1,6 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.UTF;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
-using AUTOSAR_00048Lib.Validation;
 
 namespace AR
 {
@@ -28,7 +26,7 @@ namespace AR
 #region Elements
 
 		protected IDENTIFIER m_SHORT_NAME = null;
-		protected SHORT_NAME_FRAGMENTSFR m_SHORT_NAME_FRAGMENTS = null;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
 		protected CATEGORY_STRING m_CATEGORY = null;
@@ -107,7 +105,7 @@ namespace AR
 			dstGLOBAL_SUPERVISION.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				dstGLOBAL_SUPERVISION.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFR)m_SHORT_NAME_FRAGMENTS.Clone();
+				dstGLOBAL_SUPERVISION.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			dstGLOBAL_SUPERVISION.m_LONG_NAME = null;
@@ -257,7 +255,7 @@ namespace AR
 				m_SHORT_NAME = value; 
 			}
 		} // End of Property SHORT_NAME
-		public SHORT_NAME_FRAGMENTSFR SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

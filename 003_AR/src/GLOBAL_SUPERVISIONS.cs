@@ -1,8 +1,6 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.UTF;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
-using AUTOSAR_00048Lib.Validation;
 
 namespace AR
 {

@@ -1,9 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.UTF;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
-using AUTOSAR_00048Lib.Validation;
 
 namespace AR
 {

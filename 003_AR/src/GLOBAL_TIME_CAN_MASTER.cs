@@ -189,7 +189,7 @@ namespace AR
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(
             "S", "", 
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString_String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,  // No restriction on property
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "", 
@@ -229,7 +229,7 @@ namespace AR
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(
             "T", "", 
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString_String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,  // No restriction on property
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", // local restriction on property
@@ -268,7 +268,7 @@ namespace AR
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(
             "UUID", "", 
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString_String,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,  // No restriction on property
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "", 

@@ -1,7 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,14 +9,14 @@ namespace AR
 	/// Binds the GLOBAL-TIME-CAN-SLAVE element in the r4.0 namespace. Attributes S, T and UUID are
 	/// plain strings, and every child element is an optional reference except SHORT_NAME.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, @"GLOBAL-TIME-CAN-SLAVE", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"GLOBAL-TIME-CAN-SLAVE", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class GLOBAL_TIME_CAN_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String		m_S;
 		protected System.String		m_T;
 		protected System.String		m_UUID;
 		protected IDENTIFIER		m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSB_XD		m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS		m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME		m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH		m_DESC;
 		protected CATEGORY_STRING		m_CATEGORY;
@@ -148,7 +148,7 @@ namespace AR
 
 			newObj.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				newObj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSB_XD)m_SHORT_NAME_FRAGMENTS.Clone();
+				newObj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 
 			newObj.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -225,7 +225,7 @@ namespace AR
 		/// No pattern is given here, so any string is accepted. Whitespace is kept exactly as
 		/// supplied.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string		S
 		{
 			get	{
@@ -250,7 +250,7 @@ namespace AR
 		/// offset. For example, "2020-01-31" and "2020-01-31T08:15:00+01:00" are accepted, but a
 		/// time without a zone is not.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string		T
 		{
 			get	{
@@ -273,7 +273,7 @@ namespace AR
 				}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string		UUID
 		{
 			get	{
@@ -299,7 +299,7 @@ namespace AR
 		/// <summary>
 		/// SHORT-NAME is the one mandatory element in this type, as the Mnd attribute marks.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public IDENTIFIER		SHORT_NAME
 		{
 			get	{
@@ -323,7 +323,7 @@ namespace AR
 		/// This property has no element-info attribute, unlike LONG_NAME and the others. The setter
 		/// still applies the SHORT-NAME-FRAGMENTS tag.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSB_XD		SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS		SHORT_NAME_FRAGMENTS
 		{
 			get	{
 					return	m_SHORT_NAME_FRAGMENTS;
@@ -345,7 +345,7 @@ namespace AR
 				}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME		LONG_NAME
 		{
 			get	{
@@ -364,7 +364,7 @@ namespace AR
 				}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH		DESC
 		{
 			get	{
@@ -383,7 +383,7 @@ namespace AR
 				}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public CATEGORY_STRING		CATEGORY
 		{
 			get	{
@@ -402,7 +402,7 @@ namespace AR
 				}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public ADMIN_DATA		ADMIN_DATA
 		{
 			get	{
@@ -421,7 +421,7 @@ namespace AR
 				}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK		INTRODUCTION
 		{
 			get	{
@@ -559,7 +559,7 @@ namespace AR
 				}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public VARIATION_POINT		VARIATION_POINT
 		{
 			get	{

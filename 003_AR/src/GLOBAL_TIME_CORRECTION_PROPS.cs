@@ -1,7 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,7 +9,7 @@ namespace AR
 	/// Binds GLOBAL-TIME-CORRECTION-PROPS. It has no UUID or naming elements, only the S and T
 	/// attributes and four optional tuning values.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, @"GLOBAL-TIME-CORRECTION-PROPS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"GLOBAL-TIME-CORRECTION-PROPS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class GLOBAL_TIME_CORRECTION_PROPS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String		m_S;
@@ -121,7 +121,7 @@ namespace AR
 
 
 		#region Attributes
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string		S
 		{
 			get	{
@@ -144,7 +144,7 @@ namespace AR
 		/// This date or date-time pattern is identical to the one in the other types. An optional
 		/// time must carry Z or a ±hh:mm offset.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string		T
 		{
 			get	{
@@ -170,7 +170,7 @@ namespace AR
 
 		#region Elements
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"OFFSET-CORRECTION-ADAPTION-INTERVAL", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.TIME_VALUE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"OFFSET-CORRECTION-ADAPTION-INTERVAL", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.TIME_VALUE))]
 		public TIME_VALUE		OFFSET_CORRECTION_ADAPTION_INTERVAL
 		{
 			get	{
@@ -194,7 +194,7 @@ namespace AR
 				}
 		}
 	
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"OFFSET-CORRECTION-JUMP-THRESHOLD", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.TIME_VALUE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"OFFSET-CORRECTION-JUMP-THRESHOLD", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.TIME_VALUE))]
 		public TIME_VALUE		OFFSET_CORRECTION_JUMP_THRESHOLD
 		{
 			get	{
@@ -215,7 +215,7 @@ namespace AR
 				}
 		}
 	
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"RATE-CORRECTION-MEASUREMENT-DURATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.TIME_VALUE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"RATE-CORRECTION-MEASUREMENT-DURATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.TIME_VALUE))]
 		public TIME_VALUE		RATE_CORRECTION_MEASUREMENT_DURATION
 		{
 			get	{
@@ -240,7 +240,7 @@ namespace AR
 		/// The type is POSITIVE_INTEGER, while the other three are TIME_VALUE. It is a count, not a
 		/// duration.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"RATE-CORRECTIONS-PER-MEASUREMENT-DURATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.POSITIVE_INTEGER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"RATE-CORRECTIONS-PER-MEASUREMENT-DURATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER		RATE_CORRECTIONS_PER_MEASUREMENT_DURATION
 		{
 			get	{

@@ -1,7 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,7 +9,7 @@ namespace AR
 	/// Binds GLOBAL-TIME-COUPLING-PORT-PROPS, which holds the S and T attributes and one optional
 	/// propagation delay.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, @"GLOBAL-TIME-COUPLING-PORT-PROPS", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"GLOBAL-TIME-COUPLING-PORT-PROPS", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class GLOBAL_TIME_COUPLING_PORT_PROPS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String		m_S;
@@ -86,7 +86,7 @@ namespace AR
 
 
 		#region Attributes
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string		S
 		{
 			get	{
@@ -105,7 +105,7 @@ namespace AR
 				}
 		}
 	
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string		T
 		{
 			get	{
@@ -132,7 +132,7 @@ namespace AR
 
 		#region Elements
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"PROPAGATION-DELAY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.TIME_VALUE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"PROPAGATION-DELAY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.TIME_VALUE))]
 		public TIME_VALUE		PROPAGATION_DELAY
 		{
 			get	{

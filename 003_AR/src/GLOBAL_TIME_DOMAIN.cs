@@ -7,7 +7,7 @@ namespace AR
     /// Children are read and written as an ordered sequence in the r4.0 namespace, so member order
     /// on the wire follows the schema, not the order of fields in this class.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, @"GLOBAL-TIME-DOMAIN",@"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"GLOBAL-TIME-DOMAIN",@"http://autosar.org/schema/r4.0", true, false, false)]
     public class GLOBAL_TIME_DOMAIN : XmlCommonBase
     {
         /// <summary>
@@ -98,7 +98,7 @@ namespace AR
             copy.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQY) m_SHORT_NAME_FRAGMENTS.Clone();
+                copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
             copy.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -128,7 +128,7 @@ namespace AR
             copy.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                copy.m_ANNOTATIONS = (ANNOTATIONSPF) m_ANNOTATIONS.Clone();
+                copy.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             }
             copy.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -315,7 +315,7 @@ namespace AR
         /// setter refuses null.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
-        [ElementInfoSeqClsMnd(@"SHORT-NAME",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(IDENTIFIER),false)]
+        [ElementInfoSeqClsMnd(@"SHORT-NAME",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER),false)]
         public IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -336,8 +336,8 @@ namespace AR
             }
         }
 
-        protected SHORT_NAME_FRAGMENTSQY m_SHORT_NAME_FRAGMENTS;
-        public SHORT_NAME_FRAGMENTSQY SHORT_NAME_FRAGMENTS 
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -358,7 +358,7 @@ namespace AR
         }
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-        [ElementInfoSeqClsOpt(@"LONG-NAME",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt(@"LONG-NAME",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -375,7 +375,7 @@ namespace AR
         }
 
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-        [ElementInfoSeqClsOpt(@"DESC",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt(@"DESC",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -392,7 +392,7 @@ namespace AR
         }
 
         protected CATEGORY_STRING m_CATEGORY;
-        [ElementInfoSeqClsOpt(@"CATEGORY",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt(@"CATEGORY",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -409,7 +409,7 @@ namespace AR
         }
 
         protected ADMIN_DATA m_ADMIN_DATA;
-        [ElementInfoSeqClsOpt(@"ADMIN-DATA",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt(@"ADMIN-DATA",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -426,7 +426,7 @@ namespace AR
         }
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        [ElementInfoSeqClsOpt(@"INTRODUCTION",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt(@"INTRODUCTION",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -442,8 +442,8 @@ namespace AR
             }
         }
 
-        protected ANNOTATIONSPF m_ANNOTATIONS;
-        public ANNOTATIONSPF ANNOTATIONS 
+        protected ANNOTATIONS m_ANNOTATIONS;
+        public ANNOTATIONS ANNOTATIONS 
         {
             get { return m_ANNOTATIONS; }
             set
@@ -459,7 +459,7 @@ namespace AR
         }
 
         protected VARIATION_POINT m_VARIATION_POINT;
-        [ElementInfoSeqClsOpt(@"VARIATION-POINT",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt(@"VARIATION-POINT",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get { return m_VARIATION_POINT; }

@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
 //******************************** Element: GLOBAL_TIME_DOMAIN_PROPERTYS ***********************************
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsSequence, XmlObjectBase.XmlElementType.XsElement, "GLOBAL-TIME-DOMAIN-PROPERTYS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GLOBAL-TIME-DOMAIN-PROPERTYS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class GLOBAL_TIME_DOMAIN_PROPERTYS: AUTOSAR_00048Lib.XmlCommonBase
 	{
     // Fields
@@ -51,7 +51,7 @@ public class GLOBAL_TIME_DOMAIN_PROPERTYS: AUTOSAR_00048Lib.XmlCommonBase
     /// The collection has a getter but no setter; callers change its contents rather than replace
     /// it.
     /// </summary>
-    [ElementInfoAttribute("GLOBAL-TIME-DOMAIN_SeqD_GLOBAL-TIME-DOMAIN-PROPERTYS_Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XsGroup, typeof(GLOBAL_TIME_DOMAIN_SeqD_GLOBAL_TIME_DOMAIN_PROPERTYS_Group), 0, -1, 0)]
+    [ElementInfoSeqClsCol("GLOBAL-TIME-DOMAIN_SeqD_GLOBAL-TIME-DOMAIN-PROPERTYS_Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PseudoElement, typeof(GLOBAL_TIME_DOMAIN_SeqD_GLOBAL_TIME_DOMAIN_PROPERTYS_Group), 0, -1, 0)]
     public XmlObjectCollection<GLOBAL_TIME_DOMAIN_SeqD_GLOBAL_TIME_DOMAIN_PROPERTYS_Group> GLOBAL_TIME_DOMAIN_SeqD_GLOBAL_TIME_DOMAIN_PROPERTYS_Group
         { get { return m_GLOBAL_TIME_DOMAIN_SeqD_GLOBAL_TIME_DOMAIN_PROPERTYS_Group; } }
     public override string Namespace

@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
 //******************************** Element: GLOBAL_TIME_DOMAIN_PROPS ***********************************
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsSequence, XmlObjectBase.XmlElementType.XsElement, "GLOBAL-TIME-DOMAIN-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GLOBAL-TIME-DOMAIN-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class GLOBAL_TIME_DOMAIN_PROPS: AUTOSAR_00048Lib.XmlCommonBase
 	{
     // Fields
@@ -49,7 +49,7 @@ public class GLOBAL_TIME_DOMAIN_PROPS: AUTOSAR_00048Lib.XmlCommonBase
     protected override string TargetNamespace
         {get {return "http://autosar.org/schema/r4.0";}}
 
-    [ElementInfoAttribute("GLOBAL-TIME-DOMAIN_SeqD_GLOBAL-TIME-DOMAIN-PROPS_Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XsGroup, typeof(GLOBAL_TIME_DOMAIN_SeqD_GLOBAL_TIME_DOMAIN_PROPS_Group), 1, 1, 0)]
+    [ElementInfoSeqClsOpt("GLOBAL-TIME-DOMAIN_SeqD_GLOBAL-TIME-DOMAIN-PROPS_Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PseudoElement, typeof(GLOBAL_TIME_DOMAIN_SeqD_GLOBAL_TIME_DOMAIN_PROPS_Group), 1, 1, 0)]
     public GLOBAL_TIME_DOMAIN_SeqD_GLOBAL_TIME_DOMAIN_PROPS_Group GLOBAL_TIME_DOMAIN_SeqD_GLOBAL_TIME_DOMAIN_PROPS_Group
         {
         get

@@ -5,7 +5,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
 //******************************** Element: GLOBAL_TIME_DOMAIN_REF_CONDITIONAL ***********************************
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsSequence, XmlObjectBase.XmlElementType.XsElement, "GLOBAL-TIME-DOMAIN-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GLOBAL-TIME-DOMAIN-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
 public class GLOBAL_TIME_DOMAIN_REF_CONDITIONAL: AUTOSAR_00048Lib.XmlCommonBase
 	{
     // Fields
@@ -62,7 +62,7 @@ public class GLOBAL_TIME_DOMAIN_REF_CONDITIONAL: AUTOSAR_00048Lib.XmlCommonBase
     protected override string TargetNamespace
         {get {return "http://autosar.org/schema/r4.0";}}
 
-    [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
         {
         get
@@ -82,7 +82,7 @@ public class GLOBAL_TIME_DOMAIN_REF_CONDITIONAL: AUTOSAR_00048Lib.XmlCommonBase
             }
         }
 
-    [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
         {
         get
@@ -133,7 +133,7 @@ public class GLOBAL_TIME_DOMAIN_REF_CONDITIONAL: AUTOSAR_00048Lib.XmlCommonBase
     /// <summary>
     /// The variation point is optional; null means the element is left out.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XsElement, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
         {
         get

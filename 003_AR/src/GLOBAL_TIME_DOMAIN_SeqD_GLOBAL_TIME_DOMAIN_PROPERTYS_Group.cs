@@ -7,7 +7,7 @@ namespace AR
     /// Models an XML choice group: at most one of the CAN, Ethernet or FlexRay property objects is
     /// held at a time, and _validElement names the one in use.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "GLOBAL-TIME-DOMAIN_SeqD_GLOBAL-TIME-DOMAIN-PROPERTYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "GLOBAL-TIME-DOMAIN_SeqD_GLOBAL-TIME-DOMAIN-PROPERTYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class GLOBAL_TIME_DOMAIN_SeqD_GLOBAL_TIME_DOMAIN_PROPERTYS_Group : XmlCommonBase
     {
 

@@ -7,7 +7,7 @@ namespace AR
     /// Same choice rule as the PROPERTYS group: only one of the CAN, Ethernet or FlexRay property
     /// objects is held, and _validElement records which one.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "GLOBAL-TIME-DOMAIN_SeqD_GLOBAL-TIME-DOMAIN-PROPS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "GLOBAL-TIME-DOMAIN_SeqD_GLOBAL-TIME-DOMAIN-PROPS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class GLOBAL_TIME_DOMAIN_SeqD_GLOBAL_TIME_DOMAIN_PROPS_Group : XmlCommonBase
     {
 

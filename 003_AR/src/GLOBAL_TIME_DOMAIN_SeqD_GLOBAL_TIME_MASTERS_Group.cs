@@ -7,7 +7,7 @@ namespace AR
     /// Choice of the time master kind: one of the CAN, Ethernet, FlexRay or user-defined master
     /// objects, or none.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "GLOBAL-TIME-DOMAIN_SeqD_GLOBAL-TIME-MASTERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "GLOBAL-TIME-DOMAIN_SeqD_GLOBAL-TIME-MASTERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class GLOBAL_TIME_DOMAIN_SeqD_GLOBAL_TIME_MASTERS_Group : XmlCommonBase
     {
 

@@ -7,7 +7,7 @@ namespace AR
     /// Choice of one global time master of the same four kinds as the MASTERS group; at most one is
     /// held at a time.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "GLOBAL-TIME-DOMAIN_SeqD_MASTER_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "GLOBAL-TIME-DOMAIN_SeqD_MASTER_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class GLOBAL_TIME_DOMAIN_SeqD_MASTER_Group : XmlCommonBase
     {
 

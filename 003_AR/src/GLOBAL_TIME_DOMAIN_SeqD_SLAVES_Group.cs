@@ -7,8 +7,8 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
 //******************************** Group: GLOBAL_TIME_DOMAIN_SeqD_SLAVES_Group ***********************************
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XsChoice, //Group Type
-XmlObjectBase.XmlElementType.XsGroup, //Item Type
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, //Group Type
+XmlObjectBase.XmlElementType.PseudoElement, //Item Type
 "GLOBAL-TIME-DOMAIN_SeqD_SLAVES_Group", //Wrapper element name
 "http://autosar.org/schema/r4.0", //Target namespace
 false, //sequence type
@@ -96,9 +96,9 @@ public class GLOBAL_TIME_DOMAIN_SeqD_SLAVES_Group: XmlCommonBase
     protected override string TargetNamespace
         {get {return "http://autosar.org/schema/r4.0";}}
 
-    [ElementInfoGroupChoiceAttribute("GLOBAL-TIME-CAN-SLAVE", 
+    [ElementInfoChoiceClsOpt("GLOBAL-TIME-CAN-SLAVE", 
     "http://autosar.org/schema/r4.0", 
-    XmlObjectBase.XmlElementType.XsElement, 
+    XmlObjectBase.XmlElementType.Element, 
     typeof(GLOBAL_TIME_CAN_SLAVE), 
     "GLOBAL_TIME_CAN_SLAVE")]
     public GLOBAL_TIME_CAN_SLAVE GLOBAL_TIME_CAN_SLAVE
@@ -125,9 +125,9 @@ public class GLOBAL_TIME_DOMAIN_SeqD_SLAVES_Group: XmlCommonBase
             }
         }
 
-    [ElementInfoGroupChoiceAttribute("GLOBAL-TIME-ETH-SLAVE", 
+    [ElementInfoChoiceClsOpt("GLOBAL-TIME-ETH-SLAVE", 
     "http://autosar.org/schema/r4.0", 
-    XmlObjectBase.XmlElementType.XsElement, 
+    XmlObjectBase.XmlElementType.Element, 
     typeof(GLOBAL_TIME_ETH_SLAVE), 
     "GLOBAL_TIME_ETH_SLAVE")]
     public GLOBAL_TIME_ETH_SLAVE GLOBAL_TIME_ETH_SLAVE
@@ -152,9 +152,9 @@ public class GLOBAL_TIME_DOMAIN_SeqD_SLAVES_Group: XmlCommonBase
             }
         }
 
-    [ElementInfoGroupChoiceAttribute("GLOBAL-TIME-FR-SLAVE", 
+    [ElementInfoChoiceClsOpt("GLOBAL-TIME-FR-SLAVE", 
     "http://autosar.org/schema/r4.0", 
-    XmlObjectBase.XmlElementType.XsElement, 
+    XmlObjectBase.XmlElementType.Element, 
     typeof(GLOBAL_TIME_FR_SLAVE), 
     "GLOBAL_TIME_FR_SLAVE")]
     public GLOBAL_TIME_FR_SLAVE GLOBAL_TIME_FR_SLAVE
@@ -178,9 +178,9 @@ public class GLOBAL_TIME_DOMAIN_SeqD_SLAVES_Group: XmlCommonBase
             }
         }
 
-    [ElementInfoGroupChoiceAttribute("USER-DEFINED-GLOBAL-TIME-SLAVE", 
+    [ElementInfoChoiceClsOpt("USER-DEFINED-GLOBAL-TIME-SLAVE", 
     "http://autosar.org/schema/r4.0", 
-    XmlObjectBase.XmlElementType.XsElement, 
+    XmlObjectBase.XmlElementType.Element, 
     typeof(USER_DEFINED_GLOBAL_TIME_SLAVE), 
     "USER_DEFINED_GLOBAL_TIME_SLAVE")]
     public USER_DEFINED_GLOBAL_TIME_SLAVE USER_DEFINED_GLOBAL_TIME_SLAVE

@@ -6,7 +6,7 @@ namespace AR
 	/// The group type is Sequence, so child elements are read and written in the order declared in
 	/// the schema, not in the order they are set.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "GLOBAL-TIME-ETH-SLAVE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GLOBAL-TIME-ETH-SLAVE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class GLOBAL_TIME_ETH_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -18,7 +18,7 @@ namespace AR
 		protected string m_T ;
 		protected string m_UUID ;
 		protected IDENTIFIER m_SHORT_NAME ;
-		protected SHORT_NAME_FRAGMENTSB_ID m_SHORT_NAME_FRAGMENTS ;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS ;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME ;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC ;
 		protected CATEGORY_STRING m_CATEGORY ;
@@ -94,7 +94,7 @@ namespace AR
 			// because strings are immutable.
 			if(m_SHORT_NAME != null) {tempObj.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();}
 			tempObj.m_SHORT_NAME_FRAGMENTS = null;
-			if(m_SHORT_NAME_FRAGMENTS != null) {tempObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_ID)m_SHORT_NAME_FRAGMENTS.Clone();}
+			if(m_SHORT_NAME_FRAGMENTS != null) {tempObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();}
 			tempObj.m_LONG_NAME = null;
 			if(m_LONG_NAME != null) {tempObj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();}
 			tempObj.m_DESC = null;
@@ -126,7 +126,7 @@ namespace AR
 			return tempObj;
 		}
 		// Attributes
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XsToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get {return m_S;}
@@ -146,7 +146,7 @@ namespace AR
 				m_S = value;  
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XsToString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get {return m_T;}
@@ -167,7 +167,7 @@ namespace AR
 				m_T = value;  
 			}
 		}
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.XsToString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get {return m_UUID;}
@@ -186,7 +186,7 @@ namespace AR
 		}
 		
 		// Elements
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get {return m_SHORT_NAME;}
@@ -202,7 +202,7 @@ namespace AR
 				m_SHORT_NAME = value;	
 			}
 		}
-		public SHORT_NAME_FRAGMENTSB_ID SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get {return m_SHORT_NAME_FRAGMENTS;}
 
@@ -220,7 +220,7 @@ namespace AR
 				m_SHORT_NAME_FRAGMENTS = value;  
 			}
 		}
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get {return m_LONG_NAME;}
@@ -237,7 +237,7 @@ namespace AR
 				m_LONG_NAME = value;  
 			}
 		}
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get {return m_DESC;}
@@ -254,7 +254,7 @@ namespace AR
 				m_DESC = value;  
 			}
 		}
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get {return m_CATEGORY;}
@@ -271,7 +271,7 @@ namespace AR
 				m_CATEGORY = value;  
 			}
 		}
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get {return m_ADMIN_DATA;}
@@ -288,7 +288,7 @@ namespace AR
 				m_ADMIN_DATA = value;  
 			}
 		}
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get {return m_INTRODUCTION;}
@@ -408,7 +408,7 @@ namespace AR
 				m_TIME_LEAP_PAST_THRESHOLD = value;  
 			}
 		}
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get {return m_VARIATION_POINT;}

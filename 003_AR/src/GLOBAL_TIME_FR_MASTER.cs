@@ -3,27 +3,25 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
 
-using Converter = AUTOSAR_00048Lib.Converter;
-using Util = AUTOSAR_00048Lib.Util;
 namespace AR
 {
 	// Element holder (and non-global complex types) starts here
 	
 	
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, (string) "GLOBAL-TIME-FR-MASTER", (string) "http://autosar.org/schema/r4.0", (bool) true, (bool) false, (bool) false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, (string) "GLOBAL-TIME-FR-MASTER", (string) "http://autosar.org/schema/r4.0", (bool) true, (bool) false, (bool) false)]
 	public class GLOBAL_TIME_FR_MASTER : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBbE m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSBaD m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected COMMUNICATION_CONNECTOR_REFM m_COMMUNICATION_CONNECTOR_REF;
 		protected TIME_VALUE m_IMMEDIATE_RESUME_TIME;
 		protected boolean_ m_IS_SYSTEM_WIDE_GLOBAL_TIME_MASTER;
@@ -102,7 +100,7 @@ namespace AR
 			
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbE)m_SHORT_NAME_FRAGMENTS.Clone();
+				tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			
 			tmp.m_LONG_NAME = null;
@@ -144,7 +142,7 @@ namespace AR
 			
 			if (m_ANNOTATIONS != null)
 			{
-				tmp.m_ANNOTATIONS = (ANNOTATIONSBaD)m_ANNOTATIONS.Clone();
+				tmp.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			
 			tmp.m_COMMUNICATION_CONNECTOR_REF = null;
@@ -206,7 +204,7 @@ namespace AR
 		/// <summary>
 		/// S, T and UUID are optional string attributes; assigning null removes them.
 		/// </summary>
-		[AttributeInfoPrimitive("S", (string) "", (bool) true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, (string) "", -1L, -1L, (string) "", (string) "", (string) "", (string) "", -1L, -1L, -1L, (string) null)]
+		[AttributeInfoPrimitive("S", (string) "", (bool) true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, (string) "", -1L, -1L, (string) "", (string) "", (string) "", (string) "", -1L, -1L, -1L, (string) null)]
 		public string S
 		{
 			get
@@ -226,7 +224,7 @@ namespace AR
 				this.m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive("T", (string) "", (bool) true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, (string) "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, (string) "", (string) "", (string) "", (string) "", -1L, -1L, -1L, (string) null)]
+		[AttributeInfoPrimitive("T", (string) "", (bool) true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, (string) "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, (string) "", (string) "", (string) "", (string) "", -1L, -1L, -1L, (string) null)]
 		public string T
 		{
 			get
@@ -248,7 +246,7 @@ namespace AR
 				this.m_T = value;
 			}
 		}
-		[AttributeInfoPrimitive("UUID", (string) "", (bool) true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, (string) "", -1L, -1L, (string) "", (string) "", (string) "", (string) "", -1L, -1L, -1L, (string) null)]
+		[AttributeInfoPrimitive("UUID", (string) "", (bool) true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, (string) "", -1L, -1L, (string) "", (string) "", (string) "", (string) "", -1L, -1L, -1L, (string) null)]
 		public string UUID
 		{
 			get
@@ -268,7 +266,7 @@ namespace AR
 				this.m_UUID = value;
 			}
 		}
-		[ElementInfoSeqClsMndAttribute((string) "SHORT-NAME", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), (bool) false)]
+		[ElementInfoSeqClsMndAttribute((string) "SHORT-NAME", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), (bool) false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -293,8 +291,8 @@ namespace AR
 		/// The order of these element properties follows the schema sequence, which is the order
 		/// the children are written in.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute((string) "SHORT-NAME-FRAGMENTS", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(SHORT_NAME_FRAGMENTSBbE), (bool) false)]
-		public SHORT_NAME_FRAGMENTSBbE SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsMndAttribute((string) "SHORT-NAME-FRAGMENTS", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), (bool) false)]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -314,7 +312,7 @@ namespace AR
 		/// The optional elements below all work the same way: null clears the element, and any
 		/// other value gets the matching tag name before it is stored.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute((string) "LONG-NAME", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute((string) "LONG-NAME", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -331,7 +329,7 @@ namespace AR
 				this.m_LONG_NAME = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute((string) "DESC", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute((string) "DESC", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -348,7 +346,7 @@ namespace AR
 				this.m_DESC = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute((string) "CATEGORY", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute((string) "CATEGORY", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -365,7 +363,7 @@ namespace AR
 				this.m_CATEGORY = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute((string) "ADMIN-DATA", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute((string) "ADMIN-DATA", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -382,7 +380,7 @@ namespace AR
 				this.m_ADMIN_DATA = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute((string) "INTRODUCTION", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute((string) "INTRODUCTION", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -399,8 +397,8 @@ namespace AR
 				this.m_INTRODUCTION = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute((string) "ANNOTATIONS", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ANNOTATIONSBaD))]
-		public ANNOTATIONSBaD ANNOTATIONS
+		[ElementInfoSeqClsOptAttribute((string) "ANNOTATIONS", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -416,7 +414,7 @@ namespace AR
 				this.m_ANNOTATIONS = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute((string) "COMMUNICATION-CONNECTOR-REF", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(COMMUNICATION_CONNECTOR_REFM))]
+		[ElementInfoSeqClsOptAttribute((string) "COMMUNICATION-CONNECTOR-REF", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COMMUNICATION_CONNECTOR_REFM))]
 		public COMMUNICATION_CONNECTOR_REFM COMMUNICATION_CONNECTOR_REF
 		{
 			get
@@ -433,7 +431,7 @@ namespace AR
 				this.m_COMMUNICATION_CONNECTOR_REF = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute((string) "IMMEDIATE-RESUME-TIME", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(TIME_VALUE))]
+		[ElementInfoSeqClsOptAttribute((string) "IMMEDIATE-RESUME-TIME", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
 		public TIME_VALUE IMMEDIATE_RESUME_TIME
 		{
 			get
@@ -450,7 +448,7 @@ namespace AR
 				this.m_IMMEDIATE_RESUME_TIME = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute((string) "IS-SYSTEM-WIDE-GLOBAL-TIME-MASTER", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(boolean_))]
+		[ElementInfoSeqClsOptAttribute((string) "IS-SYSTEM-WIDE-GLOBAL-TIME-MASTER", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
 		public boolean_ IS_SYSTEM_WIDE_GLOBAL_TIME_MASTER
 		{
 			get
@@ -467,7 +465,7 @@ namespace AR
 				this.m_IS_SYSTEM_WIDE_GLOBAL_TIME_MASTER = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute((string) "SYNC-PERIOD", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(TIME_VALUE))]
+		[ElementInfoSeqClsOptAttribute((string) "SYNC-PERIOD", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
 		public TIME_VALUE SYNC_PERIOD
 		{
 			get
@@ -484,7 +482,7 @@ namespace AR
 				this.m_SYNC_PERIOD = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute((string) "VARIATION-POINT", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute((string) "VARIATION-POINT", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -501,7 +499,7 @@ namespace AR
 				this.m_VARIATION_POINT = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute((string) "CRC-SECURED", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(GLOBAL_TIME_CRC_SUPPORT_ENUM))]
+		[ElementInfoSeqClsOptAttribute((string) "CRC-SECURED", (string) "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(GLOBAL_TIME_CRC_SUPPORT_ENUM))]
 		public GLOBAL_TIME_CRC_SUPPORT_ENUM CRC_SECURED
 		{
 			get

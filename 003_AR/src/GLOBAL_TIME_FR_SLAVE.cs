@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Xml.Schema;
 
 namespace AR
@@ -9,7 +9,7 @@ namespace AR
 /// The element sequence is ordered, so members are written in the order declared below; moving a
 /// property changes the element order in the output.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "GLOBAL-TIME-FR-SLAVE", "http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "GLOBAL-TIME-FR-SLAVE", "http://autosar.org/schema/r4.0", true, false, false)]
 public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 {
 	public GLOBAL_TIME_FR_SLAVE()
@@ -68,13 +68,13 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 		// original untouched; null stays null instead of reverting to the default SHORT_NAME from
 		// Init.
 		c.m_SHORT_NAME=null; if(m_SHORT_NAME!=null) c.m_SHORT_NAME=(IDENTIFIER)m_SHORT_NAME.Clone();
-		c.m_SHORT_NAME_FRAGMENTS=null; if(m_SHORT_NAME_FRAGMENTS!=null) c.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSV)m_SHORT_NAME_FRAGMENTS.Clone();
+		c.m_SHORT_NAME_FRAGMENTS=null; if(m_SHORT_NAME_FRAGMENTS!=null) c.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 		c.m_LONG_NAME=null; if(m_LONG_NAME!=null) c.m_LONG_NAME=(MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
 		c.m_DESC=null; if(m_DESC!=null) c.m_DESC=(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)m_DESC.Clone();
 		c.m_CATEGORY=null; if(m_CATEGORY!=null) c.m_CATEGORY=(CATEGORY_STRING)m_CATEGORY.Clone();
 		c.m_ADMIN_DATA=null; if(m_ADMIN_DATA!=null) c.m_ADMIN_DATA=(ADMIN_DATA)m_ADMIN_DATA.Clone();
 		c.m_INTRODUCTION=null; if(m_INTRODUCTION!=null) c.m_INTRODUCTION=(DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
-		c.m_ANNOTATIONS=null; if(m_ANNOTATIONS!=null) c.m_ANNOTATIONS=(ANNOTATIONST)m_ANNOTATIONS.Clone();
+		c.m_ANNOTATIONS=null; if(m_ANNOTATIONS!=null) c.m_ANNOTATIONS=(ANNOTATIONS)m_ANNOTATIONS.Clone();
 		c.m_COMMUNICATION_CONNECTOR_REF=null; if(m_COMMUNICATION_CONNECTOR_REF!=null) c.m_COMMUNICATION_CONNECTOR_REF=(COMMUNICATION_CONNECTOR_REF)m_COMMUNICATION_CONNECTOR_REF.Clone();
 		c.m_FOLLOW_UP_TIMEOUT_VALUE=null; if(m_FOLLOW_UP_TIMEOUT_VALUE!=null) c.m_FOLLOW_UP_TIMEOUT_VALUE=(TIME_VALUE)m_FOLLOW_UP_TIMEOUT_VALUE.Clone();
 		c.m_TIME_LEAP_FUTURE_THRESHOLD=null; if(m_TIME_LEAP_FUTURE_THRESHOLD!=null) c.m_TIME_LEAP_FUTURE_THRESHOLD=(TIME_VALUE)m_TIME_LEAP_FUTURE_THRESHOLD.Clone();
@@ -97,7 +97,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 	/// S, T and UUID carry no element name; they are plain strings, copied by reference in Clone,
 	/// which is enough because .NET strings are immutable.
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -120,7 +120,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 	/// T takes a date alone or a date with a time part; when the time is present it must end in Z
 	/// or in a signed offset, for example 2020-01-31 or 2020-01-31T08:30:00+02:00.
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -142,7 +142,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected string m_UUID;
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string UUID
 	{
 		get
@@ -161,7 +161,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected IDENTIFIER m_SHORT_NAME;
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.IDENTIFIER), false)]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 	public IDENTIFIER SHORT_NAME
 	{
 		get
@@ -182,9 +182,9 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 	}
 
 
-	protected SHORT_NAME_FRAGMENTSV m_SHORT_NAME_FRAGMENTS;
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.SHORT_NAME_FRAGMENTSV))]
-	public SHORT_NAME_FRAGMENTSV SHORT_NAME_FRAGMENTS
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get
 		{
@@ -208,7 +208,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get
@@ -230,7 +230,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get
@@ -252,7 +252,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected CATEGORY_STRING m_CATEGORY;
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.CATEGORY_STRING))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 		get
@@ -274,7 +274,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected ADMIN_DATA m_ADMIN_DATA;
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.ADMIN_DATA))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		get
@@ -296,7 +296,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.DOCUMENTATION_BLOCK))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get
@@ -317,12 +317,12 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 	}
 
 
-	protected ANNOTATIONST m_ANNOTATIONS;
+	protected ANNOTATIONS m_ANNOTATIONS;
 	/// <summary>
 	/// ANNOTATIONS and the members after it, apart from VARIATION_POINT, have no element info
 	/// attribute here, unlike the members above; only their setters tie them to an element name.
 	/// </summary>
-	public ANNOTATIONST ANNOTATIONS
+	public ANNOTATIONS ANNOTATIONS
 	{
 		get
 		{
@@ -453,7 +453,7 @@ public class GLOBAL_TIME_FR_SLAVE : AUTOSAR_00048Lib.XmlCommonBase
 
 
 	protected VARIATION_POINT m_VARIATION_POINT;
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.VARIATION_POINT))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 		get

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Wrapper element that holds only a list of GLOBAL-TIME-DOMAIN-REF-CONDITIONAL children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "GLOBAL-TIME-SUB-DOMAINS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GLOBAL-TIME-SUB-DOMAINS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class GLOBAL_TIME_SUB_DOMAINS : AUTOSAR_00048Lib.XmlCommonBase
 	{	
 	   protected AUTOSAR_00048Lib.XmlObjectCollection<GLOBAL_TIME_DOMAIN_REF_CONDITIONAL> m_GLOBAL_TIME_DOMAIN_REF_CONDITIONAL;

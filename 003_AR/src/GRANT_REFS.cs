@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// List wrapper whose only content is GRANT-REF children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "GRANT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GRANT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class GRANT_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{	
 	   protected AUTOSAR_00048Lib.XmlObjectCollection<GRANT_REF> m_GRANT_REF;

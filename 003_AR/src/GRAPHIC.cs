@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 namespace AR
@@ -156,7 +156,7 @@ namespace AR
 	/// <summary>
 	/// S
 	/// </summary>
-    	[AttributeInfoPrimitive("S", "", true, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    	[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			set
@@ -181,7 +181,7 @@ namespace AR
 	/// <summary>
 	/// T
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			set
@@ -207,7 +207,7 @@ namespace AR
 	/// <summary>
 	/// EDIT_HEIGHT
 	/// </summary>
-    [AttributeInfoPrimitive("EDIT-HEIGHT", "", false, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"[\+]?[0]*[1-9][0-9]*(\.[0-9]+)?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("EDIT-HEIGHT", "", false, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"[\+]?[0]*[1-9][0-9]*(\.[0-9]+)?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string EDIT_HEIGHT
 		{
 			// The attribute pattern asks for a positive number, for example "10" or "+0012.5", but
@@ -232,7 +232,7 @@ namespace AR
 	/// <summary>
 	/// EDIT_WIDTH
 	/// </summary>
-    [AttributeInfoPrimitive("EDIT-WIDTH", "", false, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"[\+]?[0]*[1-9][0-9]*(\.[0-9]+)?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("EDIT-WIDTH", "", false, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"[\+]?[0]*[1-9][0-9]*(\.[0-9]+)?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string EDIT_WIDTH
 		{
 			set
@@ -269,7 +269,7 @@ namespace AR
 	/// <summary>
 	/// EDITSCALE
 	/// </summary>
-    [AttributeInfoPrimitive("EDITSCALE", "", true, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("EDITSCALE", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string EDITSCALE
 		{
 			set
@@ -292,7 +292,7 @@ namespace AR
 	/// <summary>
 	/// FILENAME
 	/// </summary>
-    [AttributeInfoPrimitive("FILENAME", "", true, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @".+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("FILENAME", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @".+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string FILENAME
 		{
 			set
@@ -328,7 +328,7 @@ namespace AR
 	/// <summary>
 	/// GENERATOR
 	/// </summary>
-    [AttributeInfoPrimitive("GENERATOR", "", false, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("GENERATOR", "", false, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string GENERATOR
 		{
 			// GENERATOR is the only attribute here that collapses whitespace. Runs of spaces
@@ -353,7 +353,7 @@ namespace AR
 	/// <summary>
 	/// HEIGHT
 	/// </summary>
-    [AttributeInfoPrimitive("HEIGHT", "", true, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"[\+]?[0]*[1-9][0-9]*(\.[0-9]+)?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("HEIGHT", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"[\+]?[0]*[1-9][0-9]*(\.[0-9]+)?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string HEIGHT
 		{
 			set
@@ -389,7 +389,7 @@ namespace AR
 	/// <summary>
 	/// HTML_HEIGHT
 	/// </summary>
-    [AttributeInfoPrimitive("HTML-HEIGHT", "", true, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("HTML-HEIGHT", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string HTML_HEIGHT
 		{
 			set
@@ -412,7 +412,7 @@ namespace AR
 	/// <summary>
 	/// HTML_SCALE
 	/// </summary>
-    [AttributeInfoPrimitive("HTML-SCALE", "", true, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("HTML-SCALE", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string HTML_SCALE
 		{
 			set
@@ -435,7 +435,7 @@ namespace AR
 	/// <summary>
 	/// HTML_WIDTH
 	/// </summary>
-    [AttributeInfoPrimitive("HTML-WIDTH", "", true, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("HTML-WIDTH", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string HTML_WIDTH
 		{
 			set
@@ -471,7 +471,7 @@ namespace AR
 	/// <summary>
 	/// SCALE
 	/// </summary>
-    [AttributeInfoPrimitive("SCALE", "", false, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"[\+]?[0-9]+(\.[0-9]+)?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("SCALE", "", false, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"[\+]?[0-9]+(\.[0-9]+)?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SCALE
 		{
 			// The SCALE pattern allows zero, for example "0" or "1.5", unlike the height and width
@@ -496,7 +496,7 @@ namespace AR
 	/// <summary>
 	/// WIDTH
 	/// </summary>
-    [AttributeInfoPrimitive("WIDTH", "", true, ConversionType.BuiltinString, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"[\+]?[0]*[1-9][0-9]*(\.[0-9]+)?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("WIDTH", "", true, ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"[\+]?[0]*[1-9][0-9]*(\.[0-9]+)?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string WIDTH
 		{
 			set

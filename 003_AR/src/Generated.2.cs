@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime;
 namespace AR {
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DO-IP-LOGIC-ADDRESS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DO-IP-LOGIC-ADDRESS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DO_IP_LOGIC_ADDRESS : AUTOSAR_00048Lib.XmlCommonBase {
     protected string m_S;
     protected string m_T;
@@ -103,7 +103,7 @@ public class DO_IP_LOGIC_ADDRESS : AUTOSAR_00048Lib.XmlCommonBase {
     /// The pattern field is empty here, so S takes any non-null string. A null value removes the
     /// attribute instead of storing an empty one.
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.SysXsd_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S {
         get {
             return this.m_S;
@@ -122,7 +122,7 @@ public class DO_IP_LOGIC_ADDRESS : AUTOSAR_00048Lib.XmlCommonBase {
     /// "2020-01-31T12:00:00+01:00". The setter checks the value against this pattern before storing
     /// it.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.SysXsd_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T {
         get {
             return this.m_T;
@@ -140,7 +140,7 @@ public class DO_IP_LOGIC_ADDRESS : AUTOSAR_00048Lib.XmlCommonBase {
             this.m_T=value;
         }
     }
-    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.SysXsd_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string UUID {
         get {
             return this.m_UUID;
@@ -154,7 +154,7 @@ public class DO_IP_LOGIC_ADDRESS : AUTOSAR_00048Lib.XmlCommonBase {
             this.m_UUID=value;
         }
     }
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
     public AR.IDENTIFIER SHORT_NAME {
         get {
             return this.m_SHORT_NAME;
@@ -192,7 +192,7 @@ public class DO_IP_LOGIC_ADDRESS : AUTOSAR_00048Lib.XmlCommonBase {
             this.m_SHORT_NAME_FRAGMENTS=value;
         }
     }
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
     public AR.MULTILANGUAGE_LONG_NAME LONG_NAME {
         get {
             return this.m_LONG_NAME;
@@ -206,7 +206,7 @@ public class DO_IP_LOGIC_ADDRESS : AUTOSAR_00048Lib.XmlCommonBase {
             this.m_LONG_NAME=value;
         }
     }
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
         get {
             return this.m_DESC;
@@ -220,7 +220,7 @@ public class DO_IP_LOGIC_ADDRESS : AUTOSAR_00048Lib.XmlCommonBase {
             this.m_DESC=value;
         }
     }
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
     public AR.CATEGORY_STRING CATEGORY {
         get {
             return this.m_CATEGORY;
@@ -234,7 +234,7 @@ public class DO_IP_LOGIC_ADDRESS : AUTOSAR_00048Lib.XmlCommonBase {
             this.m_CATEGORY=value;
         }
     }
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
     public AR.ADMIN_DATA ADMIN_DATA {
         get {
             return this.m_ADMIN_DATA;
@@ -248,7 +248,7 @@ public class DO_IP_LOGIC_ADDRESS : AUTOSAR_00048Lib.XmlCommonBase {
             this.m_ADMIN_DATA=value;
         }
     }
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(AR.DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
     public AR.DOCUMENTATION_BLOCK INTRODUCTION {
         get {
             return this.m_INTRODUCTION;
@@ -307,7 +307,7 @@ namespace AR {
 /// This is a container for zero or more logical addresses. The type and element names end in a
 /// double S, and that spelling has to stay as written to keep matching XML.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DO-IP-LOGIC-ADDRESSS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DO-IP-LOGIC-ADDRESSS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DO_IP_LOGIC_ADDRESSS : AUTOSAR_00048Lib.XmlCommonBase {
     protected AUTOSAR_00048Lib.XmlObjectCollection<AR.DO_IP_LOGIC_ADDRESS> m_DO_IP_LOGIC_ADDRESS;
     public DO_IP_LOGIC_ADDRESSS() {
@@ -359,7 +359,7 @@ namespace AR {
 /// This class holds the DoIP network settings. Every child is optional and starts as null, so none
 /// of the limits or timeouts has a default at this level; an absent element simply stays null.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "DO-IP-NETWORK-CONFIGURATION", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DO-IP-NETWORK-CONFIGURATION", "http://autosar.org/schema/r4.0", true, false, false)]
 public class DO_IP_NETWORK_CONFIGURATION : AUTOSAR_00048Lib.XmlCommonBase {
     protected string m_S;
     protected string m_T;
@@ -463,7 +463,7 @@ public class DO_IP_NETWORK_CONFIGURATION : AUTOSAR_00048Lib.XmlCommonBase {
             return "http://autosar.org/schema/r4.0";
         }
     }
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.SysXsd_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S {
         get {
             return this.m_S;
@@ -477,7 +477,7 @@ public class DO_IP_NETWORK_CONFIGURATION : AUTOSAR_00048Lib.XmlCommonBase {
             this.m_S=value;
         }
     }
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.SysXsd_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T {
         get {
             return this.m_T;

@@ -6,7 +6,7 @@ namespace AR
     /// UML container for data values used as constant values in PDU data mapping (incoming or outgoing).
     /// <para>Tags: atp.recommendedPackage=PduMappingDefaultValues</para>
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PDU-MAPPING-DEFAULT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-MAPPING-DEFAULT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
     public partial class PDU_MAPPING_DEFAULT_VALUE : AUTOSAR_00048Lib.XmlCommonBase
     {
         // The attributes etc.
@@ -96,7 +96,7 @@ namespace AR
         /// PDU MAPPING DEFAULT VALUE.S attribute
         /// (Optional), Type STRING, e.g. &lt;... S="value"/XX&gt;
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -125,7 +125,7 @@ namespace AR
         ///<para><p>Optional Regular Expression Restriction: <c> ([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))? </c></p>
         ///</para>
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get

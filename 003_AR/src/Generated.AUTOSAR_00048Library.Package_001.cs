@@ -5,7 +5,7 @@ namespace AR
     /// <summary>
     /// <para>Tags: atp.recommendedPackage=PduPools</para>
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PDU-POOLS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-POOLS", "http://autosar.org/schema/r4.0", true, false, false)]
     public partial class PDU_POOLS : AUTOSAR_00048Lib.XmlCommonBase
     {
         // The attributes etc.

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime;
 namespace AR
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PDU-POOLS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-POOLS", "http://autosar.org/schema/r4.0", true, false, false)]
     public partial class PDU_POOLSA : AUTOSAR_00048Lib.XmlCommonBase
     {
         // The attributes etc.

@@ -6,7 +6,7 @@ namespace AR
     /// UML container for references to the replications of I-signal-I-PDUs that shall not be written / transmitted independently.
     /// <para>Tags: atp.recommendedPackage=PduReplications</para>
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PDU-REPLICATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-REPLICATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public partial class PDU_REPLICATIONS : AUTOSAR_00048Lib.XmlCommonBase
     {
         // The attributes etc.

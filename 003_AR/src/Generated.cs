@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime;
 
 namespace AR
 {
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None), "ACL-ROLE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), "ACL-ROLE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class ACL_ROLE_REFS : XmlCommonBase
   {
     protected XmlObjectCollection<ACL_ROLE_REF> m_ACL_ROLE_REF;
@@ -46,7 +46,7 @@ namespace AR
       return copyClass;
     }
     protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("ACL-ROLE-REF", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("ACL-ROLE-REF", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element))]
     public XmlObjectCollection<ACL_ROLE_REF> ACL_ROLE_REF { get { return m_ACL_ROLE_REF; } }
     
     public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -54,7 +54,7 @@ namespace AR
     
   }
 
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None), "ACL-SCOPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), "ACL-SCOPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
   public class ACL_SCOPE_ENUM : XmlCommonBase
   {
     protected string m_S;
@@ -95,7 +95,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
     
     }
     protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]public string S
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]public string S
     {
       get { return m_S; }
       set
@@ -112,7 +112,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
       
       }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]public string T
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]public string T
     {
       get { return m_T; }
       set
@@ -134,7 +134,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
       
       }
     }
-    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
     public string PrimitiveValue
     {
       get { return _primitiveValue; }
@@ -153,7 +153,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
     
   }
 
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None), "ACTION-LIST-ITEM-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), "ACTION-LIST-ITEM-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class ACTION_LIST_ITEM_REF : XmlCommonBase, IREF
   {
     protected string m_S;
@@ -215,7 +215,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
       return copyClass;
     }
     protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]public string S
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]public string S
     {
       get { return m_S; }
       set
@@ -230,7 +230,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
       
       }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]public string T
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]public string T
     {
       get { return m_T; }
       set
@@ -250,7 +250,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
     /// The C# name has a trailing underscore because "base" is a reserved word. The XML attribute
     /// name is still BASE.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]public string base_
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]public string base_
     {
       get { return m_BASE; }
       set
@@ -269,7 +269,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
       
       }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]public string BLUEPRINT_VALUE
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]public string BLUEPRINT_VALUE
     {
       get { return m_BLUEPRINT_VALUE; }
       set
@@ -284,7 +284,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
       
       }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]public string INDEX
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]public string INDEX
     {
       get { return m_INDEX; }
       set
@@ -315,7 +315,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
     /// /Pkg/Item. Each segment is a letter followed by up to 127 letters, digits or underscores, so
     /// a segment can hold at most 128 characters.
     /// </summary>
-    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
     public string PrimitiveValue
     {
       get { return _primitiveValue; }
@@ -338,7 +338,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
     
   }
 
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None), "ACTION-LIST-ITEM-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), "ACTION-LIST-ITEM-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class ACTION_LIST_ITEM_REFS : XmlCommonBase
   {
     protected XmlObjectCollection<ACTION_LIST_ITEM_REF> m_ACTION_LIST_ITEM_REF;
@@ -370,7 +370,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
       return copyClass;
     }
     protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("ACTION-LIST-ITEM-REF", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("ACTION-LIST-ITEM-REF", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element))]
     public XmlObjectCollection<ACTION_LIST_ITEM_REF> ACTION_LIST_ITEM_REF { get { return m_ACTION_LIST_ITEM_REF; } }
     
     public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -378,7 +378,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
     
   }
 
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None), "ACTION-LISTS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), "ACTION-LISTS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class ACTION_LISTS : XmlCommonBase
   {
     protected XmlObjectCollection<PHM_ACTION_LIST> m_PHM_ACTION_LIST;
@@ -410,7 +410,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
       return copyClass;
     }
     protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("PHM-ACTION-LIST", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("PHM-ACTION-LIST", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element))]
     public XmlObjectCollection<PHM_ACTION_LIST> PHM_ACTION_LIST { get { return m_PHM_ACTION_LIST; } }
     
     public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -418,7 +418,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
     
   }
 
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None), "ACTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), "ACTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class ACTIONS : XmlCommonBase
   {
     protected XmlObjectCollection<PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_SeqD_ACTIONS_Group> m_PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_SeqD_ACTIONS_Group;
@@ -456,7 +456,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
     /// ClassHasSimpleContent is set for this group's items, unlike the other list properties in
     /// this file.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION_SeqD_ACTIONS_Group", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ClassHasSimpleContent))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION_SeqD_ACTIONS_Group", "", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement))]
     public XmlObjectCollection<PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_SeqD_ACTIONS_Group> PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_SeqD_ACTIONS_Group { get { return m_PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_SeqD_ACTIONS_Group; } }
     
     public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -464,7 +464,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
     
   }
 
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None), "ACTIVATION-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), "ACTIVATION-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class ACTIVATION_POINTS : XmlCommonBase
   {
     protected XmlObjectCollection<BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL> m_BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL;
@@ -496,7 +496,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
       return copyClass;
     }
     protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element))]
     public XmlObjectCollection<BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL> BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL { get { return m_BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL; } }
     
     public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -507,7 +507,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
   /// This class maps to the same element name and namespace as ACTIVATION_POINTS and has the same
   /// content. The A and B classes differ only by their C# type.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None), "ACTIVATION-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), "ACTIVATION-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class ACTIVATION_POINTSA : XmlCommonBase
   {
     protected XmlObjectCollection<BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL> m_BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL;
@@ -539,7 +539,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
       return copyClass;
     }
     protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element))]
     public XmlObjectCollection<BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL> BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL { get { return m_BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL; } }
     
     public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
@@ -549,7 +549,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
   /// <summary>
   /// Same element and content as ACTIVATION_POINTS and ACTIVATION_POINTSA.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None), "ACTIVATION-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), "ACTIVATION-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class ACTIVATION_POINTSB : XmlCommonBase
   {
     protected XmlObjectCollection<BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL> m_BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL;
@@ -581,7 +581,7 @@ return new ACL_SCOPE_ENUM(_elementName) {
       return copyClass;
     }
     protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("BSW-INTERNAL-TRIGGERING-POINT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element))]
     public XmlObjectCollection<BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL> BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL { get { return m_BSW_INTERNAL_TRIGGERING_POINT_REF_CONDITIONAL; } }
     
     public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }

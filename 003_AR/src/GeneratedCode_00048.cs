@@ -2,7 +2,7 @@ namespace AR
 {
 	using System.Xml;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using System;
 	
 
@@ -13,20 +13,20 @@ namespace AR
 	/// then the connections, control unit reference, protocol kind and service instance references
 	/// in schema sequence order.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE,XmlObjectBase.XmlElementType.CLASS,"DIAGNOSTIC-SERVICE-TABLE","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"DIAGNOSTIC-SERVICE-TABLE","http://autosar.org/schema/r4.0",true,false,false)]
 	public class DIAGNOSTIC_SERVICE_TABLE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME = null;
-		protected SHORT_NAME_FRAGMENTSQS m_SHORT_NAME_FRAGMENTS = null;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
 		protected CATEGORY_STRING m_CATEGORY = null;
 		protected ADMIN_DATA m_ADMIN_DATA = null;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-		protected ANNOTATIONSPZ m_ANNOTATIONS = null;
+		protected ANNOTATIONS m_ANNOTATIONS = null;
 		protected VARIATION_POINT m_VARIATION_POINT = null;
 		protected DIAGNOSTIC_CONNECTIONSA m_DIAGNOSTIC_CONNECTIONS = null;
 		protected ECU_INSTANCE_REFH m_ECU_INSTANCE_REF = null;
@@ -93,7 +93,7 @@ namespace AR
 			obj.m_SHORT_NAME_FRAGMENTS = null;
 			if(this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				obj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSQS)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				obj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			obj.m_LONG_NAME = null;
 			if(this.m_LONG_NAME != null)
@@ -123,7 +123,7 @@ namespace AR
 			obj.m_ANNOTATIONS = null;
 			if(this.m_ANNOTATIONS != null)
 			{
-				obj.m_ANNOTATIONS = (AR.ANNOTATIONSPZ)this.m_ANNOTATIONS.Clone();
+				obj.m_ANNOTATIONS = (AR.ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			obj.m_VARIATION_POINT = null;
 			if(this.m_VARIATION_POINT != null)
@@ -163,7 +163,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.DOMSTRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public string S
 		{
 			get { return m_S; }
@@ -189,7 +189,7 @@ namespace AR
 		/// hours:minutes offset; for example "2000-01-02" and "2000-01-02T03:04:05+01:00" pass, but
 		/// a time without a zone fails.
 		/// </summary>
-		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.DOMSTRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
 		public string T
 		{
 			get { return m_T; }
@@ -212,7 +212,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.DOMSTRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -231,7 +231,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CLASS, typeof(AR.IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER),false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -251,7 +251,7 @@ namespace AR
 		}
 
 
-		public AR.SHORT_NAME_FRAGMENTSQS SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set 
@@ -269,7 +269,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.CLASS, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -288,7 +288,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.CLASS, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -307,7 +307,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.CLASS, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -326,7 +326,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.CLASS, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -345,7 +345,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.CLASS, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -364,7 +364,7 @@ namespace AR
 		}
 
 
-		public AR.ANNOTATIONSPZ ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set 
@@ -382,7 +382,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.CLASS, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }
@@ -498,7 +498,7 @@ namespace AR
 	/// A reference whose text content is a path to a service table, with DEST naming which kind of
 	/// table is meant.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE,XmlObjectBase.XmlElementType.CLASS,"DIAGNOSTIC-SERVICE-TABLE-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"DIAGNOSTIC-SERVICE-TABLE-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class DIAGNOSTIC_SERVICE_TABLE_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, ICloneable
 	{
 		protected string m_S;
@@ -566,7 +566,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.DOMSTRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public string S
 		{
 			get { return m_S; }
@@ -585,7 +585,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.DOMSTRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
 		public string T
 		{
 			get { return m_T; }
@@ -609,7 +609,7 @@ namespace AR
 		/// BASE takes one identifier segment of up to 128 characters that starts with a letter, so
 		/// "Base_1" passes and "_Base" fails.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","",true,Conversions.ConversionType.DOMSTRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("BASE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -629,7 +629,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,Conversions.ConversionType.DOMSTRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -653,7 +653,7 @@ namespace AR
 		/// leading 0; for example "0x1F", "0b101", "017" and "+12" pass, while "08" fails because 8
 		/// is not an octal digit.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","",true,Conversions.ConversionType.DOMSTRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("INDEX","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -694,7 +694,7 @@ namespace AR
 		/// "/Pkg/Table1" passes, "1Pkg" fails. Whitespace is preserved before the check, so leading
 		/// or trailing spaces make the value fail rather than being trimmed away.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.DOMSTRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)] 
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)] 
 		public string PrimitiveValue 
 		{ 
 			get 
@@ -737,7 +737,7 @@ namespace AR
 	/// A table reference that applies only when the optional variation point holds; without a
 	/// variation point it is unconditional.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE,XmlObjectBase.XmlElementType.CLASS,"DIAGNOSTIC-SERVICE-TABLE-REF-CONDITIONAL","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"DIAGNOSTIC-SERVICE-TABLE-REF-CONDITIONAL","http://autosar.org/schema/r4.0",true,false,false)]
 	public class DIAGNOSTIC_SERVICE_TABLE_REF_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -796,7 +796,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.DOMSTRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public string S
 		{
 			get { return m_S; }
@@ -815,7 +815,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.DOMSTRING,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
 		public string T
 		{
 			get { return m_T; }
@@ -855,7 +855,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.CLASS, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",  XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

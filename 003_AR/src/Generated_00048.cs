@@ -12,7 +12,7 @@ namespace AR
   /// This is the choice group for blueprint policies, where at most one of the list, not-modifiable
   /// or single forms is held at a time.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE_SeqD_BLUEPRINT_POLICYS_Group: global::AUTOSAR_00048Lib.XmlCommonBase
   { 
   
@@ -145,7 +145,7 @@ namespace AR
   /// This is the choice group for ports, where the group holds at most one of a P, PR or R port
   /// prototype at a time.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE_SeqE_PORTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ADAPTIVE-APPLICATION-SW-COMPONENT-TYPE_SeqE_PORTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class ADAPTIVE_APPLICATION_SW_COMPONENT_TYPE_SeqE_PORTS_Group: global::AUTOSAR_00048Lib.XmlCommonBase
   { 
   
@@ -310,7 +310,7 @@ namespace AR
       // unset, even though the setter rejects null.
       if (this.m_SHORT_NAME != null) { tmp.m_SHORT_NAME = (IDENTIFIER)((XmlObjectBase)this.m_SHORT_NAME).Clone(); }
       tmp.m_SHORT_NAME_FRAGMENTS = null;
-      if (this.m_SHORT_NAME_FRAGMENTS != null) { tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSOR)((XmlObjectBase)this.m_SHORT_NAME_FRAGMENTS).Clone(); }
+      if (this.m_SHORT_NAME_FRAGMENTS != null) { tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)this.m_SHORT_NAME_FRAGMENTS).Clone(); }
       tmp.m_LONG_NAME = null;
       if (this.m_LONG_NAME != null) { tmp.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)((XmlObjectBase)this.m_LONG_NAME).Clone(); }
       tmp.m_DESC = null;
@@ -420,8 +420,8 @@ namespace AR
         m_SHORT_NAME = value;
       }
     }
-    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSOR))]
-    public SHORT_NAME_FRAGMENTSOR SHORT_NAME_FRAGMENTS 
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
     {
       get
       {
@@ -594,7 +594,7 @@ namespace AR
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSOR m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;

@@ -12,7 +12,7 @@ namespace AR
 	/// http://autosar.org/schema/r4.0
 	/// </summary>
 
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Simple, XmlObjectBase.XmlElementType.Simple, "HANDLE-OUT-OF-RANGE-STATUS-ENUM", "http://autosar.org/schema/r4.0", true, false, false)] 
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HANDLE-OUT-OF-RANGE-STATUS-ENUM", "http://autosar.org/schema/r4.0", true, false, false)] 
 	public class HANDLE_OUT_OF_RANGE_STATUS_ENUM : XmlCommonBase
 	{
 		// Attributes for HANDLE_OUT_OF_RANGE_STATUS_ENUM
@@ -78,7 +78,7 @@ namespace AR
 
 		// Attributes for HANDLE_OUT_OF_RANGE_STATUS_ENUM
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -103,7 +103,7 @@ namespace AR
 		/// T accepts a date such as 2020-01-31, optionally followed by a time with Z or an offset,
 		/// for example 2020-01-31T08:00:00+01:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -128,7 +128,7 @@ namespace AR
 		}
 
 
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -14,7 +14,7 @@ namespace AR
 	/// Elements: ADDITIONAL-INFORMATION, PROCESSOR-MODE, PROCESSOR-SPEED
 	/// </summary>
 
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Simple, XmlObjectBase.XmlElementType.Simple, "HARDWARE-CONFIGURATION", "http://autosar.org/schema/r4.0", true, false, false)] 
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HARDWARE-CONFIGURATION", "http://autosar.org/schema/r4.0", true, false, false)] 
 	public class HARDWARE_CONFIGURATION : XmlCommonBase
 	{
 		// Element properties
@@ -104,7 +104,7 @@ namespace AR
 
 		// Attributes for HARDWARE_CONFIGURATION
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -128,7 +128,7 @@ namespace AR
 		/// <summary>
 		/// T accepts a date like 2022-03-01, optionally with a time and zone such as T10:00:00Z.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get

@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
 	/// <summary>HEALTH-CHANNEL-SUPERVISION</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "HEALTH-CHANNEL-SUPERVISION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HEALTH-CHANNEL-SUPERVISION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class HEALTH_CHANNEL_SUPERVISION : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -19,7 +19,7 @@ namespace AR
 
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSB_GA m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -31,7 +31,7 @@ namespace AR
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		protected ANNOTATIONSB_E m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 		protected HC_SUPERVISION_CONDITION_TYPE_ENUM m_SUPERVISION_CONDITION;
 
@@ -96,7 +96,7 @@ namespace AR
 			obj.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_GA)m_SHORT_NAME_FRAGMENTS.Clone();
+				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			obj.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -126,7 +126,7 @@ namespace AR
 			obj.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				obj.m_ANNOTATIONS = (ANNOTATIONSB_E)m_ANNOTATIONS.Clone();
+				obj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			obj.m_SUPERVISION_CONDITION = null;
 			if (m_SUPERVISION_CONDITION != null)
@@ -221,7 +221,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -245,8 +245,8 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(SHORT_NAME_FRAGMENTSB_GA))]
-		public SHORT_NAME_FRAGMENTSB_GA SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -268,7 +268,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -289,7 +289,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -310,7 +310,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -331,7 +331,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -352,7 +352,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -373,8 +373,8 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ANNOTATIONSB_E))]
-		public ANNOTATIONSB_E ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -394,7 +394,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SUPERVISION-CONDITION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(HC_SUPERVISION_CONDITION_TYPE_ENUM))]
+		[ElementInfoSeqClsOpt("SUPERVISION-CONDITION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(HC_SUPERVISION_CONDITION_TYPE_ENUM))]
 		public HC_SUPERVISION_CONDITION_TYPE_ENUM SUPERVISION_CONDITION
 		{
 			get
@@ -417,7 +417,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SUPERVISION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(SUPERVISION_REF))]
+		[ElementInfoSeqClsOpt("SUPERVISION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SUPERVISION_REF))]
 		public SUPERVISION_REF SUPERVISION_REF
 		{
 			get

@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
 	/// <summary>HEAP-USAGES</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "HEAP-USAGES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HEAP-USAGES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class HEAP_USAGES : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected XmlObjectCollection<RESOURCE_CONSUMPTION_SeqC_HEAP_USAGES_Group> m_RESOURCE_CONSUMPTION_SeqC_HEAP_USAGES_Group;

@@ -2,7 +2,7 @@ namespace AR
 {
     // PROVIDED-REQUIRED-INTERFACE-TREF _GROUP
     // Absolute Element Name : //PROVIDED-REQUIRED-INTERFACE-TREF
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "PROVIDED-REQUIRED-INTERFACE-TREF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PROVIDED-REQUIRED-INTERFACE-TREF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class PROVIDED_REQUIRED_INTERFACE_TREF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
     {
         // Element Properties
@@ -88,9 +88,9 @@ namespace AR
         //---------------------------------------------------------------------
         [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "",
              true,
-             LiquidTechnologies.Runtime.Conversions.ConversionType.STRING,
+             LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
              (string) null,
-             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,
+             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
              "",
              -1, // -1 means no minimum value has been specified
              -1, // -1 means no maximum value has been specified
@@ -128,9 +128,9 @@ namespace AR
         //---------------------------------------------------------------------
         [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "",
              true,
-             LiquidTechnologies.Runtime.Conversions.ConversionType.STRING,
+             LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
              (string) null,
-             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,
+             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
              "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
              -1, // -1 means no minimum value has been specified
              -1, // -1 means no maximum value has been specified
@@ -171,9 +171,9 @@ namespace AR
         //---------------------------------------------------------------------
         [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "",
              true,
-             LiquidTechnologies.Runtime.Conversions.ConversionType.STRING,
+             LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
              (string) null,
-             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,
+             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
              "[a-zA-Z][a-zA-Z0-9_]*",
              -1, // -1 means no minimum value has been specified
              128, // maximum value
@@ -212,9 +212,9 @@ namespace AR
         //---------------------------------------------------------------------
         [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "",
              true,
-             LiquidTechnologies.Runtime.Conversions.ConversionType.STRING,
+             LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
              (string) null,
-             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,
+             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
              "",
              -1, // -1 means no minimum value has been specified
              -1, // -1 means no maximum value has been specified
@@ -251,9 +251,9 @@ namespace AR
         //---------------------------------------------------------------------
         [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "",
              true,
-             LiquidTechnologies.Runtime.Conversions.ConversionType.STRING,
+             LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
              (string) null,
-             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,
+             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
              "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
              -1, // -1 means no minimum value has been specified
              -1, // -1 means no maximum value has been specified
@@ -312,9 +312,9 @@ namespace AR
         // This element is derived from a primitive type
 
         [LiquidTechnologies.Runtime.PrimitiveValueInfo(
-             LiquidTechnologies.Runtime.Conversions.ConversionType.STRING,
+             LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
              (string) null,
-             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE,
+             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
              "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
              -1, // -1 means no minimum value has been specified
              -1, // -1 means no maximum value has been specified

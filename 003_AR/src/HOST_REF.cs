@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
 	/// <summary>HOST-REF. Option class with primitive value.</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "HOST-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HOST-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class HOST_REF : global::AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		protected string m_S;

@@ -5,8 +5,8 @@ namespace AR
     /// </summary>
     [
     LiquidTechnologies.Runtime.XmlObjectInfo(
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequential,
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "HW-ATTRIBUTE-DEF",
         "http://autosar.org/schema/r4.0",
         true,
@@ -205,7 +205,7 @@ namespace AR
             "S",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "",
@@ -238,7 +238,7 @@ namespace AR
             "T",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -274,7 +274,7 @@ namespace AR
             "UUID",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "",
@@ -306,7 +306,7 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd(
             "SHORT-NAME",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.IDENTIFIER),
             false
         )]
@@ -338,7 +338,7 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(
             "SHORT-NAME-FRAGMENTS",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.SHORT_NAME_FRAGMENTSBM)
         )]
         public AR.SHORT_NAME_FRAGMENTSBM SHORT_NAME_FRAGMENTS
@@ -368,7 +368,7 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(
             "LONG-NAME",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.MULTILANGUAGE_LONG_NAME)
         )]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
@@ -396,7 +396,7 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(
             "DESC",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
         )]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
@@ -424,7 +424,7 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(
             "CATEGORY",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.CATEGORY_STRING)
         )]
         public AR.CATEGORY_STRING CATEGORY
@@ -452,7 +452,7 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(
             "ADMIN-DATA",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.ADMIN_DATA)
         )]
         public AR.ADMIN_DATA ADMIN_DATA
@@ -480,7 +480,7 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(
             "INTRODUCTION",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.DOCUMENTATION_BLOCK)
         )]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
@@ -508,7 +508,7 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(
             "ANNOTATIONS",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.ANNOTATIONSBJ)
         )]
         public AR.ANNOTATIONSBJ ANNOTATIONS
@@ -541,7 +541,7 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(
             "HW-ATTRIBUTE-LITERALS",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.HW_ATTRIBUTE_LITERALS)
         )]
         public AR.HW_ATTRIBUTE_LITERALS HW_ATTRIBUTE_LITERALS
@@ -571,7 +571,7 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(
             "IS-REQUIRED",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.boolean_)
         )]
         public AR.boolean_ IS_REQUIRED
@@ -601,7 +601,7 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(
             "UNIT-REF",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.UNIT_REF)
         )]
         public AR.UNIT_REF UNIT_REF

@@ -6,8 +6,8 @@ namespace AR
     /// </summary>
     [
     LiquidTechnologies.Runtime.XmlObjectInfo(
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequential,
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "HW-ATTRIBUTE-DEFS",
         "http://autosar.org/schema/r4.0",
         true,

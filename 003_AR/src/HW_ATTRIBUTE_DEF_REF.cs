@@ -5,8 +5,8 @@ namespace AR
     /// </summary>
     [
     LiquidTechnologies.Runtime.XmlObjectInfo(
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequential,
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "HW-ATTRIBUTE-DEF-REF",
         "http://autosar.org/schema/r4.0",
         true,
@@ -105,7 +105,7 @@ namespace AR
             "S",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "",
@@ -136,7 +136,7 @@ namespace AR
             "T",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -170,7 +170,7 @@ namespace AR
             "BASE",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "[a-zA-Z][a-zA-Z0-9_]*",
@@ -205,7 +205,7 @@ namespace AR
             "BLUEPRINT-VALUE",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "",
@@ -236,7 +236,7 @@ namespace AR
             "INDEX",
             "",
             true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
@@ -296,7 +296,7 @@ namespace AR
         ///&lt;/d:ch&gt;
         /// </summary>
         [LiquidTechnologies.Runtime.PrimitiveValueInfo(
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaString,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",

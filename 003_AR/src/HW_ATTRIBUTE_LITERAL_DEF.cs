@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 #pragma warning disable 0164, 0169, 0219, 0660, 0661
@@ -18,13 +18,13 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBbC m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSBaB m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         /// <summary>
         /// Default constructor
@@ -94,7 +94,7 @@ namespace AR
             newDuplicate.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                newDuplicate.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbC)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                newDuplicate.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
             newDuplicate.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -124,7 +124,7 @@ namespace AR
             newDuplicate.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                newDuplicate.m_ANNOTATIONS = (ANNOTATIONSBaB)this.m_ANNOTATIONS.Clone();
+                newDuplicate.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
             }
             return newDuplicate;
         }
@@ -231,7 +231,7 @@ namespace AR
         /// This property and ANNOTATIONS have no element attribute, unlike their neighbours, though
         /// their setters still rename the value they are given.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSBbC SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -344,7 +344,7 @@ namespace AR
             }
         }
         
-        public ANNOTATIONSBaB ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

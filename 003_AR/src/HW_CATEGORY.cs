@@ -22,7 +22,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY ; // zero to one
 		protected ADMIN_DATA m_ADMIN_DATA ; // zero to one
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION ; // zero to one
-		protected ANNOTATIONSMQ m_ANNOTATIONS ; // zero to one
+		protected ANNOTATIONS m_ANNOTATIONS ; // zero to one
 		protected VARIATION_POINT m_VARIATION_POINT ; // zero to one
 		protected HW_ATTRIBUTE_DEFS m_HW_ATTRIBUTE_DEFS ; // zero to one
 	
@@ -135,7 +135,7 @@ namespace AR
 			_target.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				_target.m_ANNOTATIONS = (ANNOTATIONSMQ)((XmlObjectBase)this.m_ANNOTATIONS).Clone();
+				_target.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)this.m_ANNOTATIONS).Clone();
 			}
 
 			_target.m_VARIATION_POINT = null;
@@ -162,7 +162,7 @@ namespace AR
 				}
 			}
 			
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdToken, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]	
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]	
 		public string S 
 		{
 			get
@@ -192,7 +192,7 @@ namespace AR
 		/// T must be a date, optionally followed by a time and a zone, for example "2024-01-31" or
 		/// "2024-01-31T12:00:00+01:00". A zone is required whenever a time is given.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdToken, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]	
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]	
 		public string T 
 		{
 			get
@@ -224,7 +224,7 @@ namespace AR
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdToken, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]	
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]	
 		public string UUID 
 		{
 			get
@@ -405,7 +405,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSMQ ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -1,3 +1,4 @@
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
@@ -10,8 +11,8 @@ namespace AR
   /// </summary>
   [XmlObjectInfoAttribute
   (
-    XmlObjectBase.XmlElementGroupType.Unknown,
-    XmlObjectBase.XmlElementType.ElementContent,
+    XmlObjectBase.XmlElementGroupType.Sequence,
+    XmlObjectBase.XmlElementType.Element,
     "HW-COMMUNICATION-PORT-REF",
     "http://autosar.org/schema/r4.0",
     true,
@@ -50,7 +51,7 @@ namespace AR
     }
     protected override void Init()
     {
-      Registration.iRegistrationIndicator = (uint)0;
+      Registration.iRegistrationIndicator = 0;
       m_S = null;
       m_T = null;
       m_BASE = null;
@@ -87,7 +88,7 @@ namespace AR
     #endregion
     #region Public Properties
 		
-    [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Unknown, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -113,7 +114,7 @@ namespace AR
     /// Accepts a date alone, for example "2010-05-03", or a date with a time and either Z or an
     /// offset such as "+02:00".
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Unknown, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -142,7 +143,7 @@ namespace AR
     /// <summary>
     /// Allowed values start with a letter and hold at most 128 letters, digits or underscores.
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Unknown, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_
     {
       get
@@ -166,7 +167,7 @@ namespace AR
       }
     }
     
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Unknown, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -192,7 +193,7 @@ namespace AR
     /// Accepts decimal without leading zeros ("42", "+42"), hex ("0x2A"), binary ("0b101010") or
     /// octal ("052").
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Unknown, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX
     {
       get
@@ -233,7 +234,7 @@ namespace AR
     /// The path is one or more segments split by "/", with an optional leading "/"; each segment
     /// starts with a letter and is at most 128 characters, for example "/Ecu/Pins".
     /// </summary>
-    [PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Unknown, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get

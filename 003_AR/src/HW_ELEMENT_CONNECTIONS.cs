@@ -9,8 +9,8 @@ namespace AR
   /// </summary>
   [XmlObjectInfoAttribute
   (
-    XmlObjectBase.XmlElementGroupType.Unknown,
-    XmlObjectBase.XmlElementType.ElementContent,
+    XmlObjectBase.XmlElementGroupType.Sequence,
+    XmlObjectBase.XmlElementType.Element,
     "HW-ELEMENT-CONNECTIONS",
     "http://autosar.org/schema/r4.0",
     true,
@@ -37,7 +37,7 @@ namespace AR
     }
     protected override void Init()
     {
-      Registration.iRegistrationIndicator = (uint)0;
+      Registration.iRegistrationIndicator = 0;
       // The list allows zero to any number of connectors, -1 meaning no upper bound.
       m_HW_ELEMENT_CONNECTOR = new XmlObjectCollection<HW_ELEMENT_CONNECTOR>("HW-ELEMENT-CONNECTOR", "http://autosar.org/schema/r4.0", 0, -1, false);
     }
@@ -66,7 +66,7 @@ namespace AR
     /// The property is read-only: callers add or remove connectors in the list that already exists
     /// and cannot replace the list.
     /// </summary>
-    [AggregationCollectionInfo("HW-ELEMENT-CONNECTOR", "http://autosar.org/schema/r4.0", 0, -1, false, typeof(XmlObjectCollection<HW_ELEMENT_CONNECTOR>), typeof(HW_ELEMENT_CONNECTOR))]
+    [ElementInfoSeqClsCol("HW-ELEMENT-CONNECTOR", "http://autosar.org/schema/r4.0", 0, -1, false, typeof(XmlObjectCollection<HW_ELEMENT_CONNECTOR>), typeof(HW_ELEMENT_CONNECTOR))]
     public XmlObjectCollection<HW_ELEMENT_CONNECTOR> HW_ELEMENT_CONNECTOR
     {
       get

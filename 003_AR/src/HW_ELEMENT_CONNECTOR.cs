@@ -1,8 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net20;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlSerialization;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -13,7 +11,7 @@ namespace AR
 	/// Maps this class to the HW-ELEMENT-CONNECTOR element in the r4.0 namespace. Every child
 	/// element below is optional and is stored as null when absent.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "HW-ELEMENT-CONNECTOR", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HW-ELEMENT-CONNECTOR", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class HW_ELEMENT_CONNECTOR : XmlCommonBase
 	{
 		#region Constructors
@@ -153,7 +151,7 @@ namespace AR
 		/// <summary>
         /// u 
 		/// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
 		public string S
 		{
 			get
@@ -189,7 +187,7 @@ namespace AR
 		/// <summary>
         /// u 
 		/// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
 		public string T
 		{
 			get
@@ -228,7 +226,7 @@ namespace AR
         /// Gets or sets the value of the [DESC]
         /// element in this HW_ELEMENT_CONNECTOR.
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -265,7 +263,7 @@ namespace AR
         /// <summary>
         /// u
         /// </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -292,7 +290,7 @@ namespace AR
         #region INTRODUCTION
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -327,7 +325,7 @@ namespace AR
         /// Gets or sets the value of the [ADMIN-DATA]
         /// element in this HW_ELEMENT_CONNECTOR.
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -358,7 +356,7 @@ namespace AR
         /// </summary>
         protected HW_ELEMENT_REFSC m_HW_ELEMENT_REFS;
 
-        [ElementInfoSeqClsOpt("HW-ELEMENT-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(HW_ELEMENT_REFSC))]
+        [ElementInfoSeqClsOpt("HW-ELEMENT-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(HW_ELEMENT_REFSC))]
         public HW_ELEMENT_REFSC HW_ELEMENT_REFS
         {
             get
@@ -389,7 +387,7 @@ namespace AR
         /// </summary>
         protected HW_PIN_GROUP_CONNECTIONS m_HW_PIN_GROUP_CONNECTIONS;
 
-        [ElementInfoSeqClsOpt("HW-PIN-GROUP-CONNECTIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(HW_PIN_GROUP_CONNECTIONS))]
+        [ElementInfoSeqClsOpt("HW-PIN-GROUP-CONNECTIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(HW_PIN_GROUP_CONNECTIONS))]
         public HW_PIN_GROUP_CONNECTIONS HW_PIN_GROUP_CONNECTIONS
         {
             get
@@ -419,7 +417,7 @@ namespace AR
         /// </summary>
         protected HW_PIN_CONNECTIONSA m_HW_PIN_CONNECTIONS;
 
-        [ElementInfoSeqClsOpt("HW-PIN-CONNECTIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(HW_PIN_CONNECTIONSA))]
+        [ElementInfoSeqClsOpt("HW-PIN-CONNECTIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(HW_PIN_CONNECTIONSA))]
         public HW_PIN_CONNECTIONSA HW_PIN_CONNECTIONS
         {
             get
@@ -446,7 +444,7 @@ namespace AR
         #region VARIATION_POINT
         protected VARIATION_POINT m_VARIATION_POINT;
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -1,8 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net20;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlSerialization;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -13,7 +11,7 @@ namespace AR
 	/// Maps to the same HW-ELEMENT-REF tag and attributes as HW_ELEMENT_REF. The two are separate
 	/// types, so instances of one cannot be assigned to members typed as the other.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "HW-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HW-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class HW_ELEMENT_REFA : XmlCommonBase, IREF
 	{
 		#region Constructors
@@ -99,7 +97,7 @@ namespace AR
 		/// <summary>
         /// u 
 		/// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
 		public string S
 		{
 			get
@@ -132,7 +130,7 @@ namespace AR
 		/// <summary>
         /// u 
 		/// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
 		public string T
 		{
 			get
@@ -167,7 +165,7 @@ namespace AR
 		/// <summary>
         /// u 
 		/// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (Int64)(-1), (Int64)128, "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
+        [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", (Int64)(-1), (Int64)128, "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
 		public string base_
 		{
 			get
@@ -202,7 +200,7 @@ namespace AR
 		/// <summary>
         /// u 
 		/// </summary>
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -235,7 +233,7 @@ namespace AR
 		/// <summary>
         /// u 
 		/// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
+        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
 		public string INDEX
 		{
 			get
@@ -297,7 +295,7 @@ namespace AR
         /// Gets or sets the primitive value of this element. 
         /// Generally this is the character data contained within the element.
         /// </summary>
-        [PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1))]
+        [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (Int64)(-1), (Int64)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1))]
         public string PrimitiveValue
         {
             get

@@ -1,9 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Binary;
-using LiquidTechnologies.Runtime.Json;
-using LiquidTechnologies.Runtime.Xml;
+using static LiquidTechnologies.Runtime.Conversions;
 using AR;
 
 namespace AR
@@ -83,7 +80,7 @@ namespace AR
 	
 		[AttributeInfoPrimitive("S", "",
 			true,
-			ConversionType.String, null,
+			ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
@@ -102,7 +99,7 @@ namespace AR
 	
 		[AttributeInfoPrimitive("T", "",
 			true,
-			ConversionType.String, null,
+			ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
@@ -123,7 +120,7 @@ namespace AR
 	
 		[AttributeInfoPrimitive("BASE", "",
 			true,
-			ConversionType.String, null,
+			ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
@@ -144,7 +141,7 @@ namespace AR
 	
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "",
 			true,
-			ConversionType.String, null,
+			ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
@@ -162,7 +159,7 @@ namespace AR
 	
 		[AttributeInfoPrimitive("INDEX", "",
 			true,
-			ConversionType.String, null,
+			ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
@@ -195,7 +192,7 @@ namespace AR
 			}
 		}
 	
-		[PrimitiveValueInfo(ConversionType.String, null,
+		[PrimitiveValueInfo(ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{

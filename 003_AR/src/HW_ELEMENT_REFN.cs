@@ -8,7 +8,7 @@ namespace AR
   /// One reference to a hardware element: the text content is a slash-separated path of short
   /// names, and DEST records which element kind the path points at.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.eNotGroup, XmlObjectBase.XmlElementType.eElement, "HW-ELEMENT-REF", "http://autosar.org/schema/r4.0",
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HW-ELEMENT-REF", "http://autosar.org/schema/r4.0",
       true, true, false)]
   public class HW_ELEMENT_REFN : AUTOSAR_00048Lib.XmlCommonBase, IREF
   {
@@ -87,7 +87,7 @@ namespace AR
 
 
     ///<summary> Define an attribute @see S </summary>
-    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.eString, null, WhitespaceUtils.WhitespaceRule.eWhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String S
     {
       get { return m_S; }
@@ -107,7 +107,7 @@ namespace AR
 
 
     ///<summary> Define an attribute @see T </summary>
-    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.eString, null, WhitespaceUtils.WhitespaceRule.eWhitespacePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String T
     {
       get { return m_T; }
@@ -131,7 +131,7 @@ namespace AR
 
 
     ///<summary> Define an attribute @see base_ </summary>
-    [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.eString, null, WhitespaceUtils.WhitespaceRule.eWhitespacePreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public String base_
     {
       get { return m_BASE; }
@@ -154,7 +154,7 @@ namespace AR
 
 
     ///<summary> Define an attribute @see BLUEPRINT_VALUE </summary>
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.eString, null, WhitespaceUtils.WhitespaceRule.eWhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String BLUEPRINT_VALUE
     {
       get { return m_BLUEPRINT_VALUE; }
@@ -174,7 +174,7 @@ namespace AR
 
 
     ///<summary> Define an attribute @see INDEX </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.eString, null, WhitespaceUtils.WhitespaceRule.eWhitespacePreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String INDEX
     {
       get { return m_INDEX; }
@@ -211,7 +211,7 @@ namespace AR
     /// the content of this tag contains a single primitive type and the schema declaration is of 
     /// the form xsd:extension base="xsdPrimitiveType"
     ///</summary>
-    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.eString, null, WhitespaceUtils.WhitespaceRule.eWhitespacePreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public String PrimitiveValue
     {
       get { return _primitiveValue; }

@@ -5,7 +5,7 @@ namespace AR
   /// <summary>
   /// A list of references to hardware elements whose items are HW_ELEMENT_REFK.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.eNotGroup, XmlObjectBase.XmlElementType.eElement, "HW-ELEMENT-REFS", "http://autosar.org/schema/r4.0",
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HW-ELEMENT-REFS", "http://autosar.org/schema/r4.0",
       true, false, false)]
   public class HW_ELEMENT_REFS : AUTOSAR_00048Lib.XmlCommonBase
   {

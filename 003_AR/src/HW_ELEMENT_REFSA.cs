@@ -5,7 +5,7 @@ namespace AR
   /// <summary>
   /// Same element name as the other reference lists, but the items are HW_ELEMENT_REFL.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.eNotGroup, XmlObjectBase.XmlElementType.eElement, "HW-ELEMENT-REFS", "http://autosar.org/schema/r4.0",
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HW-ELEMENT-REFS", "http://autosar.org/schema/r4.0",
       true, false, false)]
   public class HW_ELEMENT_REFSA : AUTOSAR_00048Lib.XmlCommonBase
   {

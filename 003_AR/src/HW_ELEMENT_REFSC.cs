@@ -6,7 +6,7 @@ namespace AR
   /// Unlike the other reference lists, this one holds HW_ELEMENT_REFN items and allows at most two
   /// of them.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.eNotGroup, XmlObjectBase.XmlElementType.eElement, "HW-ELEMENT-REFS", "http://autosar.org/schema/r4.0",
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HW-ELEMENT-REFS", "http://autosar.org/schema/r4.0",
       true, false, false)]
   public class HW_ELEMENT_REFSC : AUTOSAR_00048Lib.XmlCommonBase
   {

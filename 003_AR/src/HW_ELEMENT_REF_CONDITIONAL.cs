@@ -1,9 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Binary;
-using LiquidTechnologies.Runtime.Json;
-using LiquidTechnologies.Runtime.Xml;
+using static LiquidTechnologies.Runtime.Conversions;
 using AR;
 
 namespace AR
@@ -75,7 +72,7 @@ namespace AR
 	
 		[AttributeInfoPrimitive("S", "",
 			true,
-			ConversionType.String, null,
+			ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
@@ -93,7 +90,7 @@ namespace AR
 	
 		[AttributeInfoPrimitive("T", "",
 			true,
-			ConversionType.String, null,
+			ConversionType.type_string, null,
 			WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{

@@ -7,7 +7,7 @@ namespace AR
   /// <summary>
   /// Describes one hardware pin. SHORT-NAME is mandatory and every other child element is optional.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.eNotGroup, XmlObjectBase.XmlElementType.eElement, "HW-PIN", "http://autosar.org/schema/r4.0",
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HW-PIN", "http://autosar.org/schema/r4.0",
       true, false, false)]
   public class HW_PIN : AUTOSAR_00048Lib.XmlCommonBase
   {
@@ -15,7 +15,7 @@ namespace AR
     protected String m_T;
     protected String m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSRZ m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -85,7 +85,7 @@ namespace AR
       obj.m_SHORT_NAME = null;
       if (m_SHORT_NAME != null) { obj.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); }
       obj.m_SHORT_NAME_FRAGMENTS = null;
-      if (m_SHORT_NAME_FRAGMENTS != null) { obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRZ)m_SHORT_NAME_FRAGMENTS.Clone(); }
+      if (m_SHORT_NAME_FRAGMENTS != null) { obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
       obj.m_LONG_NAME = null;
       if (m_LONG_NAME != null) { obj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
       obj.m_DESC = null;
@@ -121,7 +121,7 @@ namespace AR
 
 
     ///<summary> Define an attribute @see S </summary>
-    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.eString, null, WhitespaceUtils.WhitespaceRule.eWhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String S
     {
       get { return m_S; }
@@ -141,7 +141,7 @@ namespace AR
 
 
     ///<summary> Define an attribute @see T </summary>
-    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.eString, null, WhitespaceUtils.WhitespaceRule.eWhitespacePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String T
     {
       get { return m_T; }
@@ -164,7 +164,7 @@ namespace AR
 
 
     ///<summary> Define an attribute @see UUID </summary>
-    [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.eString, null, WhitespaceUtils.WhitespaceRule.eWhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String UUID
     {
       get { return m_UUID; }
@@ -185,7 +185,7 @@ namespace AR
 
 
     ///<summary> Define an element @see SHORT_NAME </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get { return m_SHORT_NAME; }
@@ -203,7 +203,7 @@ namespace AR
 
 
     ///<summary> Define an element @see SHORT_NAME_FRAGMENTS </summary>
-    public SHORT_NAME_FRAGMENTSRZ SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get { return m_SHORT_NAME_FRAGMENTS; }
       set
@@ -222,7 +222,7 @@ namespace AR
 
 
     ///<summary> Define an element @see LONG_NAME </summary>
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get { return m_LONG_NAME; }
@@ -242,7 +242,7 @@ namespace AR
 
 
     ///<summary> Define an element @see DESC </summary>
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get { return m_DESC; }
@@ -260,7 +260,7 @@ namespace AR
 
 
     ///<summary> Define an element @see CATEGORY </summary>
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get { return m_CATEGORY; }
@@ -278,7 +278,7 @@ namespace AR
 
 
     ///<summary> Define an element @see ADMIN_DATA </summary>
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get { return m_ADMIN_DATA; }
@@ -296,7 +296,7 @@ namespace AR
 
 
     ///<summary> Define an element @see INTRODUCTION </summary>
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get { return m_INTRODUCTION; }
@@ -401,7 +401,7 @@ namespace AR
 
 
     ///<summary> Define an element @see VARIATION_POINT </summary>
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.eElement, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get { return m_VARIATION_POINT; }

@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XPath;
 namespace AR
 {
     /// <summary>
@@ -7,7 +6,7 @@ namespace AR
     /// children. The XML runtime reads this attribute to map the element name and namespace to the
     /// class.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CompositorNone, XmlObjectBase.XmlElementType.Normal, "HW-PIN-CONNECTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HW-PIN-CONNECTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class HW_PIN_CONNECTIONS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected AUTOSAR_00048Lib.XmlObjectCollection<HW_PIN_CONNECTOR> m_HW_PIN_CONNECTOR;
@@ -50,7 +49,7 @@ namespace AR
         /// The collection is exposed only through a getter, so callers add and remove connectors in
         /// place and cannot swap in a collection with other bounds or another element name.
         /// </summary>
-        [ElementInfoSeqClsReqDfltAttribute("HW-PIN-CONNECTOR", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(HW_PIN_CONNECTOR), 0)]
+        [ElementInfoSeqClsCol("HW-PIN-CONNECTOR", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(HW_PIN_CONNECTOR), 0)]
         public AUTOSAR_00048Lib.XmlObjectCollection<HW_PIN_CONNECTOR> HW_PIN_CONNECTOR
         {
             get

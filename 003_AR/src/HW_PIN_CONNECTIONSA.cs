@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XPath;
 namespace AR
 {
     /// <summary>
@@ -7,7 +6,7 @@ namespace AR
     /// to one has to be made to the other as well, or the two will write different XML for the same
     /// element.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CompositorNone, XmlObjectBase.XmlElementType.Normal, "HW-PIN-CONNECTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HW-PIN-CONNECTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class HW_PIN_CONNECTIONSA : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected AUTOSAR_00048Lib.XmlObjectCollection<HW_PIN_CONNECTOR> m_HW_PIN_CONNECTOR;
@@ -45,7 +44,7 @@ namespace AR
                 return "http://autosar.org/schema/r4.0";
             }
         }
-        [ElementInfoSeqClsReqDfltAttribute("HW-PIN-CONNECTOR", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(HW_PIN_CONNECTOR), 0)]
+        [ElementInfoSeqClsCol("HW-PIN-CONNECTOR", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(HW_PIN_CONNECTOR), 0)]
         public AUTOSAR_00048Lib.XmlObjectCollection<HW_PIN_CONNECTOR> HW_PIN_CONNECTOR
         {
             get

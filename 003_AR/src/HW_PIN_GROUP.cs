@@ -1,25 +1,24 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XPath;
 namespace AR
 {
     /// <summary>
     /// Binding class for one HW-PIN-GROUP element. SHORT-NAME is the only mandatory child; all
     /// others are optional.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CompositorNone, XmlObjectBase.XmlElementType.Normal, "HW-PIN-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "HW-PIN-GROUP", "http://autosar.org/schema/r4.0", true, false, false)]
     public class HW_PIN_GROUP : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSMG m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSMU m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected HW_TYPE_REFB m_HW_TYPE_REF;
         protected HW_CATEGORY_REFSB m_HW_CATEGORY_REFS;
         protected HW_ATTRIBUTE_VALUESB m_HW_ATTRIBUTE_VALUES;
@@ -77,7 +76,7 @@ namespace AR
             theClone.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSMG)m_SHORT_NAME_FRAGMENTS.Clone();
+                theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             theClone.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -107,7 +106,7 @@ namespace AR
             theClone.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                theClone.m_ANNOTATIONS = (ANNOTATIONSMU)m_ANNOTATIONS.Clone();
+                theClone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             theClone.m_HW_TYPE_REF = null;
             if (m_HW_TYPE_REF != null)
@@ -143,7 +142,7 @@ namespace AR
                 return "http://autosar.org/schema/r4.0";
             }
         }
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -165,7 +164,7 @@ namespace AR
         /// T accepts a date, optionally followed by a time and a zone, e.g. 2021-06-01 or
         /// 2021-06-01T12:00:00-05:00.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -189,7 +188,7 @@ namespace AR
         /// <summary>
         /// UUID is stored as given; its format is not checked here.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID
         {
             get
@@ -210,7 +209,7 @@ namespace AR
         /// <summary>
         /// A mandatory element: unlike the optional fields, it cannot be cleared by assigning null.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -234,8 +233,8 @@ namespace AR
         /// <summary>
         /// Optional: assigning null removes SHORT-NAME-FRAGMENTS from the output.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(SHORT_NAME_FRAGMENTSMG))]
-        public SHORT_NAME_FRAGMENTSMG SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -252,7 +251,7 @@ namespace AR
                 m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -270,7 +269,7 @@ namespace AR
                 m_LONG_NAME = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -288,7 +287,7 @@ namespace AR
                 m_DESC = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -306,7 +305,7 @@ namespace AR
                 m_CATEGORY = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -324,7 +323,7 @@ namespace AR
                 m_ADMIN_DATA = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -342,8 +341,8 @@ namespace AR
                 m_INTRODUCTION = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ANNOTATIONSMU))]
-        public ANNOTATIONSMU ANNOTATIONS
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -364,7 +363,7 @@ namespace AR
         /// The reference type carries the element name HW-TYPE-REF so that it is written under that
         /// tag wherever the object came from.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("HW-TYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(HW_TYPE_REFB))]
+        [ElementInfoSeqClsOptAttribute("HW-TYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(HW_TYPE_REFB))]
         public HW_TYPE_REFB HW_TYPE_REF
         {
             get
@@ -382,7 +381,7 @@ namespace AR
                 m_HW_TYPE_REF = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("HW-CATEGORY-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(HW_CATEGORY_REFSB))]
+        [ElementInfoSeqClsOptAttribute("HW-CATEGORY-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(HW_CATEGORY_REFSB))]
         public HW_CATEGORY_REFSB HW_CATEGORY_REFS
         {
             get
@@ -400,7 +399,7 @@ namespace AR
                 m_HW_CATEGORY_REFS = value;
             }
         }
-        [ElementInfoSeqClsOptAttribute("HW-ATTRIBUTE-VALUES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(HW_ATTRIBUTE_VALUESB))]
+        [ElementInfoSeqClsOptAttribute("HW-ATTRIBUTE-VALUES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(HW_ATTRIBUTE_VALUESB))]
         public HW_ATTRIBUTE_VALUESB HW_ATTRIBUTE_VALUES
         {
             get
@@ -421,7 +420,7 @@ namespace AR
         /// <summary>
         /// Optional nested content of the group; a null value leaves the element out.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("HW-PIN-GROUP-CONTENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(HW_PIN_GROUP_CONTENT))]
+        [ElementInfoSeqClsOptAttribute("HW-PIN-GROUP-CONTENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(HW_PIN_GROUP_CONTENT))]
         public HW_PIN_GROUP_CONTENT HW_PIN_GROUP_CONTENT
         {
             get
@@ -443,7 +442,7 @@ namespace AR
         /// Optional VARIATION-POINT; null means the group has no variation point and the element is
         /// not written.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 using System.Xml.Serialization;
 
@@ -11,7 +11,7 @@ namespace AR
 	/// Binds the HW-TYPE-REF element in the r4.0 namespace. The text content holds the reference
 	/// path, and each attribute has its own property.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.eNoGrouping,XmlObjectBase.XmlElementType.eSequence,"HW-TYPE-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"HW-TYPE-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class HW_TYPE_REF : AUTOSAR_00048Lib.XmlCommonBase , AR.IREF
 	{
 		 protected string m_S;
@@ -84,7 +84,7 @@ namespace AR
 		{
 			get{return "http://autosar.org/schema/r4.0";}
 		}
-		[AttributeInfoPrimitive("S","",true, ConversionType.eNone,null, WhitespaceUtils.WhitespaceRule.ePreserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("S","",true, ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
 			get
@@ -106,7 +106,7 @@ namespace AR
 		/// T must be a date, optionally followed by a time that ends in Z or a +hh:mm or -hh:mm
 		/// offset. A bare time without the Z or offset is rejected.
 		/// </summary>
-		[AttributeInfoPrimitive("T","",true, ConversionType.eNone,null, WhitespaceUtils.WhitespaceRule.ePreserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("T","",true, ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			get
@@ -131,7 +131,7 @@ namespace AR
 		/// BASE must start with a letter, may continue with letters, digits or underscores, and
 		/// allows at most 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","",true, ConversionType.eNone,null, WhitespaceUtils.WhitespaceRule.ePreserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BASE","",true, ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_
 		{
 			get
@@ -150,7 +150,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true, ConversionType.eNone,null, WhitespaceUtils.WhitespaceRule.ePreserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true, ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -173,7 +173,7 @@ namespace AR
 		/// octal with a leading zero. For example "+12", "0x1F", "0b101" and "017" all pass, but
 		/// "-3" and "08" do not.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","",true, ConversionType.eNone,null, WhitespaceUtils.WhitespaceRule.ePreserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("INDEX","",true, ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{
 			get
@@ -214,7 +214,7 @@ namespace AR
 		/// Path of letter-led segments, each at most 128 characters, with an optional leading
 		/// slash. For example "/Pkg/Hw1" passes, but "Pkg//Hw" and "1Hw" fail.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.eNone,null,WhitespaceUtils.WhitespaceRule.ePreserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,-1, "", "","", "",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,-1, "", "","", "",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 using System.Xml.Serialization;
 
@@ -11,7 +11,7 @@ namespace AR
 	/// Binds the HW-TYPE-REF element in the r4.0 namespace. The element text holds the reference
 	/// path, and each attribute has its own property.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.eNoGrouping,XmlObjectBase.XmlElementType.eSequence,"HW-TYPE-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"HW-TYPE-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class HW_TYPE_REFC : AUTOSAR_00048Lib.XmlCommonBase , AR.IREF
 	{
 		 protected string m_S;
@@ -83,7 +83,7 @@ namespace AR
 		{
 			get{return "http://autosar.org/schema/r4.0";}
 		}
-		[AttributeInfoPrimitive("S","",true, ConversionType.eNone,null, WhitespaceUtils.WhitespaceRule.ePreserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("S","",true, ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
 			get
@@ -105,7 +105,7 @@ namespace AR
 		/// T is a date with an optional time. When a time is given it must end in Z or a signed
 		/// hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitive("T","",true, ConversionType.eNone,null, WhitespaceUtils.WhitespaceRule.ePreserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("T","",true, ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			get
@@ -130,7 +130,7 @@ namespace AR
 		/// BASE must begin with a letter, may continue with letters, digits or underscores, and may
 		/// be at most 128 characters long.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","",true, ConversionType.eNone,null, WhitespaceUtils.WhitespaceRule.ePreserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BASE","",true, ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_
 		{
 			get
@@ -149,7 +149,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true, ConversionType.eNone,null, WhitespaceUtils.WhitespaceRule.ePreserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true, ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -171,7 +171,7 @@ namespace AR
 		/// INDEX accepts 0, decimal with an optional plus sign, hex such as "0x1F", binary such as
 		/// "0b101", or octal such as "017". Negative numbers and "08" are rejected.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","",true, ConversionType.eNone,null, WhitespaceUtils.WhitespaceRule.ePreserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("INDEX","",true, ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{
 			get
@@ -212,7 +212,7 @@ namespace AR
 		/// Slash-separated path of segments that each start with a letter and run to at most 128
 		/// characters, with an optional leading slash. "/Pkg/Hw1" passes, while "Pkg//Hw" fails.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.eNone,null,WhitespaceUtils.WhitespaceRule.ePreserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,-1, "", "","", "",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,-1, "", "","", "",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get

@@ -7,7 +7,7 @@ namespace AR
     /// one mandatory child, and every other child element and attribute is optional and may be
     /// null.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtSeqCls, XmlObjectBase.XmlElementType.xreDef, "IAM-MODULE-INSTANTIATION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IAM-MODULE-INSTANTIATION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class IAM_MODULE_INSTANTIATION:AUTOSAR_00048Lib.XmlCommonBase
     {
         
@@ -33,7 +33,7 @@ namespace AR
         
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        protected ANNOTATIONSKE m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         
         protected GRANT_REFS m_GRANT_REFS;
         
@@ -131,7 +131,7 @@ namespace AR
             newObj.m_ANNOTATIONS = null;
             if(m_ANNOTATIONS != null)
             {
-                newObj.m_ANNOTATIONS = (ANNOTATIONSKE)m_ANNOTATIONS.Clone();
+                newObj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             newObj.m_GRANT_REFS = null;
             if(m_GRANT_REFS != null)
@@ -150,7 +150,7 @@ namespace AR
           }
         }
         
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
         public string S
         {
             get
@@ -172,7 +172,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1,-1,-1, null)]
         public string T
         {
             get
@@ -197,7 +197,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
         public string UUID
         {
             get
@@ -218,7 +218,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xreDef, typeof(AR.IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -269,7 +269,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xreDef, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -291,7 +291,7 @@ namespace AR
         }
 
         
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xreDef, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -313,7 +313,7 @@ namespace AR
         }
 
         
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xreDef, typeof(AR.CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -335,7 +335,7 @@ namespace AR
         }
 
         
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xreDef, typeof(AR.ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -357,7 +357,7 @@ namespace AR
         }
 
         
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xreDef, typeof(AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -379,7 +379,7 @@ namespace AR
         }
         
         
-        public ANNOTATIONSKE ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -6,7 +6,7 @@ namespace AR
     /// Has the same element name, fields and rules as IDENTIFIABLE_REF, but it is a separate type,
     /// so the two cannot be cast to each other.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtSeqCls, XmlObjectBase.XmlElementType.xreDef, "IDENTIFIABLE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IDENTIFIABLE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class IDENTIFIABLE_REFA:AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         
@@ -79,7 +79,7 @@ namespace AR
           }
         }
         
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
         public string S
         {
             get
@@ -100,7 +100,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1,-1,-1, null)]
         public string T
         {
             get
@@ -122,7 +122,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "[a-zA-Z][a-zA-Z0-9_]*", -1,128, "", "", "", "", -1,-1,-1, null)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1,128, "", "", "", "", -1,-1,-1, null)]
         public string base_
         {
             get
@@ -146,7 +146,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -167,7 +167,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1, "", "", "", "", -1,-1,-1, null)]
         public string INDEX
         {
             get
@@ -203,7 +203,7 @@ namespace AR
              }
         }
         
-        [PrimitiveValueInfo(Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,-1, "", "", "", "", -1,-1,-1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,-1, "", "", "", "", -1,-1,-1)]
         public string PrimitiveValue
         {
             get

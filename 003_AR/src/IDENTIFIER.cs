@@ -6,7 +6,7 @@ namespace AR
     /// Name value used for SHORT-NAME and similar elements. It holds the text value plus optional
     /// attributes.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtSeqCls, XmlObjectBase.XmlElementType.xreDef, "IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IDENTIFIER", "http://autosar.org/schema/r4.0", true, false, false)]
     public class IDENTIFIER:AUTOSAR_00048Lib.XmlCommonBase
     {
         
@@ -72,7 +72,7 @@ namespace AR
           }
         }
         
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
         public string S
         {
             get
@@ -93,7 +93,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "", "", "", -1,-1,-1, null)]
         public string T
         {
             get
@@ -116,7 +116,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.ctypeString, null, WhitespaceUtils.WhitespaceRule.PreserveWhiteSpace, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
         public string BLUEPRINT_VALUE
         {
             get

@@ -26,7 +26,7 @@ namespace AR
 
 
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqCls, XmlObjectBase.XmlElementType.ElementClass,"IEEE-1722-TP", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"IEEE-1722-TP", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class IEEE_1722_TP : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// Fields
@@ -113,7 +113,7 @@ namespace AR
 		/// and the current local time
 		/// Processing => PreserveWhiteSpace
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return this.m_S; }
@@ -139,7 +139,7 @@ namespace AR
 		/// Processing => PreserveWhiteSpace
 		/// Must Match Regular Expression "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return this.m_T; }
@@ -165,7 +165,7 @@ namespace AR
 
 
 		/// </summary>
-		[ElementInfoSeqClsMnd("RELATIVE-REPRESENTATION-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(TIME_VALUE), false)]
+		[ElementInfoSeqClsMnd("RELATIVE-REPRESENTATION-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE), false)]
 		public TIME_VALUE RELATIVE_REPRESENTATION_TIME
 		{
 			get
@@ -196,7 +196,7 @@ namespace AR
 
 
 		/// </summary>
-		[ElementInfoSeqClsMnd("STREAM-IDENTIFIER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(POSITIVE_INTEGER), false)]
+		[ElementInfoSeqClsMnd("STREAM-IDENTIFIER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER), false)]
 		public POSITIVE_INTEGER STREAM_IDENTIFIER
 		{
 			get
@@ -226,7 +226,7 @@ namespace AR
 
 
 		/// </summary>
-		[ElementInfoSeqClsMnd("SUB-TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(POSITIVE_INTEGER), false)]
+		[ElementInfoSeqClsMnd("SUB-TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER), false)]
 		public POSITIVE_INTEGER SUB_TYPE
 		{
 			get
@@ -255,7 +255,7 @@ namespace AR
 
 
 		/// </summary>
-		[ElementInfoSeqClsMnd("VERSION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(POSITIVE_INTEGER), false)]
+		[ElementInfoSeqClsMnd("VERSION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER), false)]
 		public POSITIVE_INTEGER VERSION
 		{
 			get

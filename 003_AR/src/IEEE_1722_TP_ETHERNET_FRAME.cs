@@ -29,7 +29,7 @@ namespace AR
 
 
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqCls, XmlObjectBase.XmlElementType.ElementClass,"IEEE-1722-TP-ETHERNET-FRAME", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,"IEEE-1722-TP-ETHERNET-FRAME", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class IEEE_1722_TP_ETHERNET_FRAME : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// Fields
@@ -38,7 +38,7 @@ namespace AR
 		protected string m_UUID = null;
 
 		protected IDENTIFIER m_SHORT_NAME = null;
-		protected SHORT_NAME_FRAGMENTSB_YC m_SHORT_NAME_FRAGMENTS = null;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
 		protected CATEGORY_STRING m_CATEGORY = null;
@@ -112,7 +112,7 @@ namespace AR
 			objectToClone.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				objectToClone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSB_YC)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				objectToClone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			objectToClone.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -196,7 +196,7 @@ namespace AR
 		/// and the current local time
 		/// Processing => PreserveWhiteSpace
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return this.m_S; }
@@ -222,7 +222,7 @@ namespace AR
 		/// Processing => PreserveWhiteSpace
 		/// Must Match Regular Expression "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return this.m_T; }
@@ -246,7 +246,7 @@ namespace AR
 		/// Attribute Value is an Universally Unique ID.
 		/// Processing => PreserveWhiteSpace
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return this.m_UUID; }
@@ -268,7 +268,7 @@ namespace AR
 		/// within its name space.
 		/// AddInfo: Usage is mandatory.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass,typeof(IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER),false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -292,8 +292,8 @@ namespace AR
 		/// into a short-name that is adequate for the corresponding tool chain
 		/// or environment.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass,typeof(SHORT_NAME_FRAGMENTSB_YC),false)]
-		public SHORT_NAME_FRAGMENTSB_YC SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsMnd("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTS),false)]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -314,7 +314,7 @@ namespace AR
 		/// <summary>
 		/// The multilanguage long name of the model element.
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -336,7 +336,7 @@ namespace AR
 		/// <summary>
 		/// A general but []brief[] explanation about the model element.
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -360,7 +360,7 @@ namespace AR
 		/// &lt;CATEGORY&gt;
 		///  meta-class.
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -384,7 +384,7 @@ namespace AR
 		/// &lt;ADMIN-DATA&gt;
 		///  meta-class.
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -407,7 +407,7 @@ namespace AR
 		/// An introductionary text about this model element. It can be used to
 		/// describe the given model element for the casual reader.
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -459,7 +459,7 @@ namespace AR
 		/// The model element shall be extended by a simple text element to
 		/// hold the rendered documentation
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -490,7 +490,7 @@ namespace AR
 
 
 		/// </summary>
-		[ElementInfoSeqClsMnd("FRAME-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(INTEGER), false)]
+		[ElementInfoSeqClsMnd("FRAME-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER), false)]
 		public INTEGER FRAME_LENGTH
 		{
 			get
@@ -514,7 +514,7 @@ namespace AR
 		/// mappings. There shall be exactly one such mapping for each PDU
 		/// referenced by the PDU router.
 		/// </summary>
-		[ElementInfoSeqClsMnd("PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(PDU_TO_FRAME_MAPPINGSF), false)]
+		[ElementInfoSeqClsMnd("PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PDU_TO_FRAME_MAPPINGSF), false)]
 		public PDU_TO_FRAME_MAPPINGSF PDU_TO_FRAME_MAPPINGS
 		{
 			get
@@ -541,7 +541,7 @@ namespace AR
 
 
 		/// </summary>
-		[ElementInfoSeqClsOpt("RELATIVE-REPRESENTATION-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(TIME_VALUE))]
+		[ElementInfoSeqClsOpt("RELATIVE-REPRESENTATION-TIME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
 		public TIME_VALUE RELATIVE_REPRESENTATION_TIME
 		{
 			get
@@ -573,7 +573,7 @@ namespace AR
 
 
 		/// </summary>
-		[ElementInfoSeqClsOpt("STREAM-IDENTIFIER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("STREAM-IDENTIFIER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER STREAM_IDENTIFIER
 		{
 			get
@@ -602,7 +602,7 @@ namespace AR
 
 
 		/// </summary>
-		[ElementInfoSeqClsOpt("SUB-TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("SUB-TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER SUB_TYPE
 		{
 			get
@@ -629,7 +629,7 @@ namespace AR
 
 
 		/// </summary>
-		[ElementInfoSeqClsOpt("VERSION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementClass, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("VERSION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER VERSION
 		{
 			get

@@ -10,8 +10,8 @@ namespace AR
    /// <summary>
    ///    Class to represent the XmlSchema INCLUDED-DATA-TYPE-SET element.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, // Model group type
-    XmlObjectBase.XmlElementType.ComplexObject, // Was defined by a primitive type or simple type
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, // Model group type
+    XmlObjectBase.XmlElementType.Element, // Was defined by a primitive type or simple type
     "INCLUDED-DATA-TYPE-SET", // Element name
     "http://autosar.org/schema/r4.0", // Namespace
     true, // Mixed
@@ -122,7 +122,7 @@ namespace AR
       "S", // Attribute name in XML
       "", // Comment
       true, // Optional
-      Conversions.ConversionType.NormalizedString, // Conversion type
+      Conversions.ConversionType.type_string, // Conversion type
       (string)null, // Default value
       WhitespaceUtils.WhitespaceRule.Replace, // Whitespace rule
       "", // Restriction
@@ -171,7 +171,7 @@ namespace AR
       "T", // Attribute name in XML
       "", // Comment
       true, // Optional
-      Conversions.ConversionType.NormalizedString, // Conversion type
+      Conversions.ConversionType.type_string, // Conversion type
       (string)null, // Default value
       WhitespaceUtils.WhitespaceRule.Replace, // Whitespace rule
       "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", // Restriction

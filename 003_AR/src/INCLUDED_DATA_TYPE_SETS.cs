@@ -8,8 +8,8 @@ namespace AR
    /// <summary>
    ///    Class to represent the XmlSchema INCLUDED-DATA-TYPE-SETS element.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, // Model group type
-    XmlObjectBase.XmlElementType.ComplexObject, // Was defined by a primitive type or simple type
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, // Model group type
+    XmlObjectBase.XmlElementType.Element, // Was defined by a primitive type or simple type
     "INCLUDED-DATA-TYPE-SETS", // Element name
     "http://autosar.org/schema/r4.0", // Namespace
     true, // Mixed

@@ -10,8 +10,8 @@ namespace AR
    /// <summary>
    ///    Class to represent the XmlSchema INCLUDED-LIBRARY-REF element.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, // Model group type
-    XmlObjectBase.XmlElementType.ComplexObject, // Was defined by a primitive type or simple type
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, // Model group type
+    XmlObjectBase.XmlElementType.Element, // Was defined by a primitive type or simple type
     "INCLUDED-LIBRARY-REF", // Element name
     "http://autosar.org/schema/r4.0", // Namespace
     true, // Mixed
@@ -144,7 +144,7 @@ namespace AR
       "S", // Attribute name in XML
       "", // Comment
       true, // Optional
-      Conversions.ConversionType.NormalizedString, // Conversion type
+      Conversions.ConversionType.type_string, // Conversion type
       (string)null, // Default value
       WhitespaceUtils.WhitespaceRule.Replace, // Whitespace rule
       "", // Restriction
@@ -194,7 +194,7 @@ namespace AR
       "T", // Attribute name in XML
       "", // Comment
       true, // Optional
-      Conversions.ConversionType.NormalizedString, // Conversion type
+      Conversions.ConversionType.type_string, // Conversion type
       (string)null, // Default value
       WhitespaceUtils.WhitespaceRule.Replace, // Whitespace rule
       "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", // Restriction
@@ -240,7 +240,7 @@ namespace AR
       "BASE", // Attribute name in XML
       "", // Comment
       true, // Optional
-      Conversions.ConversionType.NormalizedString, // Conversion type
+      Conversions.ConversionType.type_string, // Conversion type
       (string)null, // Default value
       WhitespaceUtils.WhitespaceRule.Replace, // Whitespace rule
       "[a-zA-Z][a-zA-Z0-9_]*", // Restriction
@@ -289,7 +289,7 @@ namespace AR
       "BLUEPRINT-VALUE", // Attribute name in XML
       "", // Comment
       true, // Optional
-      Conversions.ConversionType.NormalizedString, // Conversion type
+      Conversions.ConversionType.type_string, // Conversion type
       (string)null, // Default value
       WhitespaceUtils.WhitespaceRule.Replace, // Whitespace rule
       "", // Restriction
@@ -334,7 +334,7 @@ namespace AR
       "INDEX", // Attribute name in XML
       "", // Comment
       true, // Optional
-      Conversions.ConversionType.NormalizedString, // Conversion type
+      Conversions.ConversionType.type_string, // Conversion type
       (string)null, // Default value
       WhitespaceUtils.WhitespaceRule.Replace, // Whitespace rule
       "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", // Restriction
@@ -415,7 +415,7 @@ namespace AR
       /// <para>A primitive model object contains no attributes or sub elements.</para>
       /// </remarks>
       [PrimitiveValueInfo(
-      Conversions.ConversionType.NormalizedString, // Conversion type
+      Conversions.ConversionType.type_string, // Conversion type
       null, // Default value
       WhitespaceUtils.WhitespaceRule.Replace, // Whitespace rule
       "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", //Pattern 

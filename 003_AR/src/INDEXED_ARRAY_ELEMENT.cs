@@ -2,7 +2,7 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 	#pragma warning disable 219
 	#pragma warning disable 1591
@@ -11,7 +11,7 @@ namespace AR
 	 	/// Maps this class to the INDEXED-ARRAY-ELEMENT element, which holds an application or
 	 	/// implementation array element reference plus an index.
 	 	/// </summary>
-	 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceElement, XmlObjectBase.XmlElementType.Element, "INDEXED-ARRAY-ELEMENT","http://autosar.org/schema/r4.0",true,false,false)]
+	 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INDEXED-ARRAY-ELEMENT","http://autosar.org/schema/r4.0",true,false,false)]
 
 	public class INDEXED_ARRAY_ELEMENT : XmlCommonBase
 	{
@@ -92,7 +92,7 @@ namespace AR
 		#region "Attributes"
 		 
 		///<value>A primitive string value from the infoset</value>
-	 	[AttributeInfoPrimitiveAttribute("S", "", true , ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	 	[AttributeInfoPrimitiveAttribute("S", "", true , ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String S { get { return m_S; }
 			set
 			{
@@ -109,7 +109,7 @@ namespace AR
 
 		 
 		///<value>A primitive string value from the infoset</value>
-	 	[AttributeInfoPrimitiveAttribute("T", "", true , ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	 	[AttributeInfoPrimitiveAttribute("T", "", true , ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String T { get { return m_T; }
 			set
 			{

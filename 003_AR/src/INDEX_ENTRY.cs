@@ -2,7 +2,7 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 	#pragma warning disable 219
 	#pragma warning disable 1591
@@ -11,7 +11,7 @@ namespace AR
 	 	/// Maps this class to the INDEX-ENTRY element, which holds optional text plus any number of
 	 	/// superscript or subscript parts.
 	 	/// </summary>
-	 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceElement, XmlObjectBase.XmlElementType.Element, "INDEX-ENTRY","http://autosar.org/schema/r4.0",true,false,false)]
+	 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INDEX-ENTRY","http://autosar.org/schema/r4.0",true,false,false)]
 
 	public class INDEX_ENTRY : XmlCommonBase
 	{
@@ -80,7 +80,7 @@ namespace AR
 		#region "Attributes"
 		 
 		///<value>A primitive string value from the infoset</value>
-	 	[AttributeInfoPrimitiveAttribute("S", "", true , ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	 	[AttributeInfoPrimitiveAttribute("S", "", true , ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String S { get { return m_S; }
 			set
 			{
@@ -97,7 +97,7 @@ namespace AR
 
 		 
 		///<value>A primitive string value from the infoset</value>
-	 	[AttributeInfoPrimitiveAttribute("T", "", true , ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	 	[AttributeInfoPrimitiveAttribute("T", "", true , ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String T { get { return m_T; }
 			set
 			{
@@ -130,7 +130,7 @@ namespace AR
 		/// The actual value of the xml element
 		///</summary>
 		///<value>A primitive string value from the infoset</value>
-		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public System.String PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -10,7 +10,7 @@ namespace AR
 	 	/// Maps this class to the INDICATIONS element, which holds a list of variable data
 	 	/// prototypes.
 	 	/// </summary>
-	 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceElement, XmlObjectBase.XmlElementType.Element, "INDICATIONS","http://autosar.org/schema/r4.0",true,false,false)]
+	 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INDICATIONS","http://autosar.org/schema/r4.0",true,false,false)]
 
 	public class INDICATIONS : XmlCommonBase
 	{

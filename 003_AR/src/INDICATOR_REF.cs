@@ -2,7 +2,7 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 	#pragma warning disable 219
 	#pragma warning disable 1591
@@ -11,7 +11,7 @@ namespace AR
 	 	/// Maps this class to INDICATOR-REF, a reference whose text is a slash-separated path to a
 	 	/// diagnostic indicator.
 	 	/// </summary>
-	 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceElement, XmlObjectBase.XmlElementType.Element, "INDICATOR-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INDICATOR-REF","http://autosar.org/schema/r4.0",true,true,false)]
 
 	public class INDICATOR_REF : XmlCommonBase, IREF
 	{
@@ -88,7 +88,7 @@ namespace AR
 		#region "Attributes"
 		 
 		///<value>A primitive string value from the infoset</value>
-	 	[AttributeInfoPrimitiveAttribute("S", "", true , ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	 	[AttributeInfoPrimitiveAttribute("S", "", true , ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String S { get { return m_S; }
 			set
 			{
@@ -105,7 +105,7 @@ namespace AR
 
 		 
 		///<value>A primitive string value from the infoset</value>
-	 	[AttributeInfoPrimitiveAttribute("T", "", true , ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	 	[AttributeInfoPrimitiveAttribute("T", "", true , ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String T { get { return m_T; }
 			set
 			{
@@ -125,7 +125,7 @@ namespace AR
 
 		 
 		///<value>A primitive string value from the infoset</value>
-	 	[AttributeInfoPrimitiveAttribute("BASE", "", true , ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128, "", "", "", "", -1L, -1L, -1L, null)]
+	 	[AttributeInfoPrimitiveAttribute("BASE", "", true , ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String base_ { get { return m_BASE; }
 			set
 			{
@@ -145,7 +145,7 @@ namespace AR
 
 		 
 		///<value>A primitive string value from the infoset</value>
-	 	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true , ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	 	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true , ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String BLUEPRINT_VALUE { get { return m_BLUEPRINT_VALUE; }
 			set
 			{
@@ -162,7 +162,7 @@ namespace AR
 
 		 
 		///<value>A primitive string value from the infoset</value>
-	 	[AttributeInfoPrimitiveAttribute("INDEX", "", true , ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	 	[AttributeInfoPrimitiveAttribute("INDEX", "", true , ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String INDEX { get { return m_INDEX; }
 			set
 			{
@@ -201,7 +201,7 @@ namespace AR
 		/// The actual value of the xml element
 		///</summary>
 		///<value>A primitive string value from the infoset</value>
-		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public System.String PrimitiveValue
 		{
 			get { return _primitiveValue; }

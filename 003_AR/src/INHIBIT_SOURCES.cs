@@ -8,7 +8,7 @@ namespace AR
   /// <summary>
   /// A wrapper for representing element INHIBIT_SOURCES.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.TAGGED_VALUE, "INHIBIT-SOURCES", "http://autosar.org/schema/r4.0", TypeHierarchy = false, ExampleXML = @"<INHIBIT-SOURCES>
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INHIBIT-SOURCES", "http://autosar.org/schema/r4.0", false, @"<INHIBIT-SOURCES>
   <DIAGNOSTIC-FUNCTION-INHIBIT-SOURCE>
     <DIAGNOSTIC-FUNCTION-INHIBIT-SOURCE-ENUM>dTCDisablesEventAvailable</DIAGNOSTIC-FUNCTION-INHIBIT-SOURCE-ENUM>
   </DIAGNOSTIC-FUNCTION-INHIBIT-SOURCE>

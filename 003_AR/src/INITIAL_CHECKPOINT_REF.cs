@@ -9,7 +9,7 @@ namespace AR
   /// <summary>
   /// A wrapper for representing element INITIAL_CHECKPOINT_REF.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.TAGGED_VALUE, "INITIAL-CHECKPOINT-REF", "http://autosar.org/schema/r4.0", PrimitiveValue = true, AllowReferences = true, TypeHierarchy = false, ExampleXML = @"<INITIAL-CHECKPOINT-REF DEST=""SUPERVISION-CHECKPOINT"" BASE=""TEST"" BLUEPRINT-VALUE=""String"" INDEX=""0"">1</INITIAL-CHECKPOINT-REF>
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INITIAL-CHECKPOINT-REF", "http://autosar.org/schema/r4.0", true, true, false, @"<INITIAL-CHECKPOINT-REF DEST=""SUPERVISION-CHECKPOINT"" BASE=""TEST"" BLUEPRINT-VALUE=""String"" INDEX=""0"">1</INITIAL-CHECKPOINT-REF>
 ")]
   public class INITIAL_CHECKPOINT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface
   {
@@ -77,7 +77,7 @@ namespace AR
         return "http://autosar.org/schema/r4.0";
       }
     }  // property TargetNamespace
-    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, WhitespaceRule = WhitespaceUtils.WhitespaceRule.Replace)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, WhitespaceUtils.WhitespaceRule.Replace)]
     public string S
     {
       get
@@ -95,7 +95,7 @@ namespace AR
         m_S = value;
     }
     }  // property S
-    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, WhitespaceRule = WhitespaceUtils.WhitespaceRule.Replace, RegexPattern = "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
       get
@@ -118,7 +118,7 @@ namespace AR
     /// Checked restriction: at most 128 characters, a letter followed by letters, digits or
     /// underscores, such as TEST.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String, WhitespaceRule = WhitespaceUtils.WhitespaceRule.Replace, MaxLength = 128, RegexPattern = "[a-zA-Z][a-zA-Z0-9_]*")]
+    [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, WhitespaceUtils.WhitespaceRule.Replace, 128, "[a-zA-Z][a-zA-Z0-9_]*")]
     public string base_
     {
       get
@@ -137,7 +137,7 @@ namespace AR
         m_BASE = value;
     }
     }  // property base_
-    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, WhitespaceRule = WhitespaceUtils.WhitespaceRule.Replace)]
+    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, WhitespaceUtils.WhitespaceRule.Replace)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -159,7 +159,7 @@ namespace AR
     /// Accepts one non-negative integer form: 0, decimal such as +12, hexadecimal such as 0x1F,
     /// binary such as 0b101, or octal such as 017.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String, WhitespaceRule = WhitespaceUtils.WhitespaceRule.Replace, RegexPattern = "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+    [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, WhitespaceUtils.WhitespaceRule.Replace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
     public string INDEX
     {
       get
@@ -196,7 +196,7 @@ namespace AR
     /// The reference path is one or more identifier segments separated by slashes, with an optional
     /// leading slash; each segment has at most 128 characters, as in /Pkg/Checkpoint1.
     /// </summary>
-    [PrimitiveValueInfo(Conversions.ConversionType.String, WhitespaceRule = WhitespaceUtils.WhitespaceRule.Replace, RegexPattern = "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, WhitespaceUtils.WhitespaceRule.Replace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
     public string PrimitiveValue
     {
       get

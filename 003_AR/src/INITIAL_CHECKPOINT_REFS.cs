@@ -9,7 +9,7 @@ namespace AR
   /// <summary>
   /// A wrapper for representing element INITIAL_CHECKPOINT_REFS.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.TAGGED_VALUE, "INITIAL-CHECKPOINT-REFS", "http://autosar.org/schema/r4.0", TypeHierarchy = false, ExampleXML = @"<INITIAL-CHECKPOINT-REFS>
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INITIAL-CHECKPOINT-REFS", "http://autosar.org/schema/r4.0", false, @"<INITIAL-CHECKPOINT-REFS>
   <INITIAL-CHECKPOINT-REF DEST=""SUPERVISION-CHECKPOINT"" BASE=""TEST"" BLUEPRINT-VALUE=""String"" INDEX=""0"">1</INITIAL-CHECKPOINT-REF>
 </INITIAL-CHECKPOINT-REFS>
 ")]

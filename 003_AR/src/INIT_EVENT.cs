@@ -9,7 +9,7 @@ namespace AR
   /// <summary>
   /// A wrapper for representing element INIT_EVENT.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.TAGGED_VALUE, "INIT-EVENT", "http://autosar.org/schema/r4.0", TypeHierarchy = false, ExampleXML = @"<INIT-EVENT>
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INIT-EVENT", "http://autosar.org/schema/r4.0", false, @"<INIT-EVENT>
   <SHORT-NAME>Identifier</SHORT-NAME>
   <SHORT-NAME-FRAGMENTS>
     <SHORT-NAME-FRAGMENT>
@@ -209,13 +209,13 @@ namespace AR
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSMO m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSLB m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected ACTIVATION_REASON_REPRESENTATION_REFH m_ACTIVATION_REASON_REPRESENTATION_REF;
     protected DISABLED_MODE_IREFSE m_DISABLED_MODE_IREFS;
     protected START_ON_EVENT_REFE m_START_ON_EVENT_REF;
@@ -274,7 +274,7 @@ namespace AR
       o.m_SHORT_NAME_FRAGMENTS = null;
       if (this.m_SHORT_NAME_FRAGMENTS != null)
       {
-        o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSMO) m_SHORT_NAME_FRAGMENTS.Clone();
+        o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       }
       o.m_LONG_NAME = null;
       if (this.m_LONG_NAME != null)
@@ -304,7 +304,7 @@ namespace AR
       o.m_ANNOTATIONS = null;
       if (this.m_ANNOTATIONS != null)
       {
-        o.m_ANNOTATIONS = (ANNOTATIONSLB) m_ANNOTATIONS.Clone();
+        o.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
       }
       o.m_ACTIVATION_REASON_REPRESENTATION_REF = null;
       if (this.m_ACTIVATION_REASON_REPRESENTATION_REF != null)
@@ -339,7 +339,7 @@ namespace AR
     }  // property TargetNamespace
     // Nulls are stored as given and not run through whitespace handling, which removes the
     // attribute; any other value is stored unchecked.
-    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, WhitespaceRule = WhitespaceUtils.WhitespaceRule.Replace)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, WhitespaceUtils.WhitespaceRule.Replace)]
     public string S
     {
       get
@@ -360,7 +360,7 @@ namespace AR
     // Only the value is checked against the pattern in the attribute above: a date such as
     // 2024-01-31, optionally followed by a time with Z or an offset, as in
     // 2024-01-31T08:15:00+02:00.
-    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, WhitespaceRule = WhitespaceUtils.WhitespaceRule.Replace, RegexPattern = "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
       get
@@ -381,7 +381,7 @@ namespace AR
         m_T = value;
       }
     }  // property T
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, WhitespaceRule = WhitespaceUtils.WhitespaceRule.Replace)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, WhitespaceUtils.WhitespaceRule.Replace)]
     public string UUID
     {
       get
@@ -400,7 +400,7 @@ namespace AR
       }
     }  // property UUID
     // SHORT-NAME is mandatory, so the setter rejects null rather than clearing the element.
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.TAGGED_VALUE, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -423,7 +423,7 @@ namespace AR
     }  // property SHORT_NAME
     // Optional child, like the others below: assigning null removes the element, and any other
     // value is renamed to match this slot before it is stored.
-    public SHORT_NAME_FRAGMENTSMO SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -440,7 +440,7 @@ namespace AR
         m_SHORT_NAME_FRAGMENTS = value;
       }
     }  // property SHORT_NAME_FRAGMENTS
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.TAGGED_VALUE, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -460,7 +460,7 @@ namespace AR
         m_LONG_NAME = value;
       }
     }  // property LONG_NAME
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.TAGGED_VALUE, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -478,7 +478,7 @@ namespace AR
         m_DESC = value;
       }
     }  // property DESC
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.TAGGED_VALUE, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -496,7 +496,7 @@ namespace AR
         m_CATEGORY = value;
       }
     }  // property CATEGORY
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.TAGGED_VALUE, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -514,7 +514,7 @@ namespace AR
         m_ADMIN_DATA = value;
       }
     }  // property ADMIN_DATA
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.TAGGED_VALUE, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -532,7 +532,7 @@ namespace AR
         m_INTRODUCTION = value;
       }
     }  // property INTRODUCTION
-    public ANNOTATIONSLB ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get
       {
@@ -602,7 +602,7 @@ namespace AR
         m_START_ON_EVENT_REF = value;
       }
     }  // property START_ON_EVENT_REF
-    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.TAGGED_VALUE, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get

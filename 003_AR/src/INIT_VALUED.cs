@@ -10,7 +10,7 @@ namespace AR
 /// Maps the INIT-VALUE element, holding one field sender com spec init value group. Several classes
 /// map the same tag name and differ only in the group type they wrap.
 /// </summary>
-[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementHasContent, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
 public class INIT_VALUED : AUTOSAR_00048Lib.XmlCommonBase
 {
 	protected FIELD_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group	m_FIELD_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group;
@@ -71,7 +71,7 @@ public class INIT_VALUED : AUTOSAR_00048Lib.XmlCommonBase
 		get { return "http://autosar.org/schema/r4.0"; }	
 	}
 
-	[ElementInfoSeqClsMdAttribute("FIELD-SENDER-COM-SPEC-SeqA-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementHasContent, typeof(FIELD_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group))]
+	[ElementInfoSeqClsMnd("FIELD-SENDER-COM-SPEC-SeqA-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(FIELD_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group))]
 	public FIELD_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group FIELD_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group
 	{
 		get { return m_FIELD_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group; }

@@ -10,7 +10,7 @@ namespace AR
 /// Maps INIT-VALUE for the nonqueued receiver com spec. Other classes use the same tag, so the
 /// wrapped group type is what distinguishes this one.
 /// </summary>
-[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementHasContent, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
 public class INIT_VALUEF : AUTOSAR_00048Lib.XmlCommonBase
 {
 	protected NONQUEUED_RECEIVER_COM_SPEC_SeqA_INIT_VALUE_Group	m_NONQUEUED_RECEIVER_COM_SPEC_SeqA_INIT_VALUE_Group;
@@ -70,7 +70,7 @@ public class INIT_VALUEF : AUTOSAR_00048Lib.XmlCommonBase
 		get { return "http://autosar.org/schema/r4.0"; }	
 	}
 
-	[ElementInfoSeqClsMdAttribute("NONQUEUED-RECEIVER-COM-SPEC-SeqA-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementHasContent, typeof(NONQUEUED_RECEIVER_COM_SPEC_SeqA_INIT_VALUE_Group))]
+	[ElementInfoSeqClsMnd("NONQUEUED-RECEIVER-COM-SPEC-SeqA-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NONQUEUED_RECEIVER_COM_SPEC_SeqA_INIT_VALUE_Group))]
 	public NONQUEUED_RECEIVER_COM_SPEC_SeqA_INIT_VALUE_Group NONQUEUED_RECEIVER_COM_SPEC_SeqA_INIT_VALUE_Group
 	{
 		get { return m_NONQUEUED_RECEIVER_COM_SPEC_SeqA_INIT_VALUE_Group; }

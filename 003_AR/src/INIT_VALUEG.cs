@@ -10,7 +10,7 @@ namespace AR
 /// Maps INIT-VALUE for the persistency data required com spec. The tag name is shared with sibling
 /// classes, and only the group type held here differs between them.
 /// </summary>
-[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementHasContent, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
 public class INIT_VALUEG : AUTOSAR_00048Lib.XmlCommonBase
 {
 	protected PERSISTENCY_DATA_REQUIRED_COM_SPEC_Seq_INIT_VALUE_Group	m_PERSISTENCY_DATA_REQUIRED_COM_SPEC_Seq_INIT_VALUE_Group;
@@ -71,7 +71,7 @@ public class INIT_VALUEG : AUTOSAR_00048Lib.XmlCommonBase
 		get { return "http://autosar.org/schema/r4.0"; }	
 	}
 
-	[ElementInfoSeqClsMdAttribute("PERSISTENCY-DATA-REQUIRED-COM-SPEC-Seq-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementHasContent, typeof(PERSISTENCY_DATA_REQUIRED_COM_SPEC_Seq_INIT_VALUE_Group))]
+	[ElementInfoSeqClsMnd("PERSISTENCY-DATA-REQUIRED-COM-SPEC-Seq-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PERSISTENCY_DATA_REQUIRED_COM_SPEC_Seq_INIT_VALUE_Group))]
 	public PERSISTENCY_DATA_REQUIRED_COM_SPEC_Seq_INIT_VALUE_Group PERSISTENCY_DATA_REQUIRED_COM_SPEC_Seq_INIT_VALUE_Group
 	{
 		get { return m_PERSISTENCY_DATA_REQUIRED_COM_SPEC_Seq_INIT_VALUE_Group; }

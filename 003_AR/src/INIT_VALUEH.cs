@@ -10,7 +10,7 @@ namespace AR
 /// Maps INIT-VALUE for the parameter provide com spec. Sibling classes reuse the tag, so the
 /// wrapped group type decides which class applies.
 /// </summary>
-[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementHasContent, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
 public class INIT_VALUEH : AUTOSAR_00048Lib.XmlCommonBase
 {
 	protected PARAMETER_PROVIDE_COM_SPEC_Seq_INIT_VALUE_Group	m_PARAMETER_PROVIDE_COM_SPEC_Seq_INIT_VALUE_Group;
@@ -70,7 +70,7 @@ public class INIT_VALUEH : AUTOSAR_00048Lib.XmlCommonBase
 		get { return "http://autosar.org/schema/r4.0"; }	
 	}
 
-	[ElementInfoSeqClsMdAttribute("PARAMETER-PROVIDE-COM-SPEC-Seq-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementHasContent, typeof(PARAMETER_PROVIDE_COM_SPEC_Seq_INIT_VALUE_Group))]
+	[ElementInfoSeqClsMnd("PARAMETER-PROVIDE-COM-SPEC-Seq-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PARAMETER_PROVIDE_COM_SPEC_Seq_INIT_VALUE_Group))]
 	public PARAMETER_PROVIDE_COM_SPEC_Seq_INIT_VALUE_Group PARAMETER_PROVIDE_COM_SPEC_Seq_INIT_VALUE_Group
 	{
 		get { return m_PARAMETER_PROVIDE_COM_SPEC_Seq_INIT_VALUE_Group; }

@@ -10,7 +10,7 @@ namespace AR
 /// Maps INIT-VALUE for the nv require com spec. The tag is shared with sibling classes; the group
 /// type held here is the difference.
 /// </summary>
-[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementHasContent, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
 public class INIT_VALUEI : AUTOSAR_00048Lib.XmlCommonBase
 {
 	protected NV_REQUIRE_COM_SPEC_Seq_INIT_VALUE_Group	m_NV_REQUIRE_COM_SPEC_Seq_INIT_VALUE_Group;
@@ -70,7 +70,7 @@ public class INIT_VALUEI : AUTOSAR_00048Lib.XmlCommonBase
 		get { return "http://autosar.org/schema/r4.0"; }	
 	}
 
-	[ElementInfoSeqClsMdAttribute("NV-REQUIRE-COM-SPEC-Seq-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementHasContent, typeof(NV_REQUIRE_COM_SPEC_Seq_INIT_VALUE_Group))]
+	[ElementInfoSeqClsMnd("NV-REQUIRE-COM-SPEC-Seq-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NV_REQUIRE_COM_SPEC_Seq_INIT_VALUE_Group))]
 	public NV_REQUIRE_COM_SPEC_Seq_INIT_VALUE_Group NV_REQUIRE_COM_SPEC_Seq_INIT_VALUE_Group
 	{
 		get { return m_NV_REQUIRE_COM_SPEC_Seq_INIT_VALUE_Group; }

@@ -10,7 +10,7 @@ namespace AR
 /// Maps INIT-VALUE for the nonqueued sender com spec. The tag name matches sibling classes, which
 /// differ only in the group type wrapped.
 /// </summary>
-[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementHasContent, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
 public class INIT_VALUEJ : AUTOSAR_00048Lib.XmlCommonBase
 {
 	protected NONQUEUED_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group	m_NONQUEUED_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group;
@@ -70,7 +70,7 @@ public class INIT_VALUEJ : AUTOSAR_00048Lib.XmlCommonBase
 		get { return "http://autosar.org/schema/r4.0"; }	
 	}
 
-	[ElementInfoSeqClsMdAttribute("NONQUEUED-SENDER-COM-SPEC-SeqA-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementHasContent, typeof(NONQUEUED_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group))]
+	[ElementInfoSeqClsMnd("NONQUEUED-SENDER-COM-SPEC-SeqA-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NONQUEUED_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group))]
 	public NONQUEUED_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group NONQUEUED_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group
 	{
 		get { return m_NONQUEUED_SENDER_COM_SPEC_SeqA_INIT_VALUE_Group; }

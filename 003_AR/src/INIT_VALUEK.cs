@@ -10,7 +10,7 @@ namespace AR
 /// Maps INIT-VALUE for a variable data prototype. Several classes share this tag and are told apart
 /// only by the group type they hold.
 /// </summary>
-[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementHasContent, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INIT-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
 public class INIT_VALUEK : AUTOSAR_00048Lib.XmlCommonBase
 {
 	protected VARIABLE_DATA_PROTOTYPE_SeqE_INIT_VALUE_Group	m_VARIABLE_DATA_PROTOTYPE_SeqE_INIT_VALUE_Group;
@@ -70,7 +70,7 @@ public class INIT_VALUEK : AUTOSAR_00048Lib.XmlCommonBase
 		get { return "http://autosar.org/schema/r4.0"; }	
 	}
 
-	[ElementInfoSeqClsMdAttribute("VARIABLE-DATA-PROTOTYPE-SeqE-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementHasContent, typeof(VARIABLE_DATA_PROTOTYPE_SeqE_INIT_VALUE_Group))]
+	[ElementInfoSeqClsMnd("VARIABLE-DATA-PROTOTYPE-SeqE-INIT-VALUE-Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIABLE_DATA_PROTOTYPE_SeqE_INIT_VALUE_Group))]
 	public VARIABLE_DATA_PROTOTYPE_SeqE_INIT_VALUE_Group VARIABLE_DATA_PROTOTYPE_SeqE_INIT_VALUE_Group
 	{
 		get { return m_VARIABLE_DATA_PROTOTYPE_SeqE_INIT_VALUE_Group; }

@@ -9,7 +9,7 @@ namespace AR
 /// <summary>
 /// Maps INIT-VALUES, a list of port prototype blueprint init value entries.
 /// </summary>
-[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementHasContent, "INIT-VALUES", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INIT-VALUES", "http://autosar.org/schema/r4.0", true, false, false)]
 public class INIT_VALUES : AUTOSAR_00048Lib.XmlCommonBase
 {
 	protected AUTOSAR_00048Lib.XmlObjectCollection<PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE>	m_PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE;
@@ -67,7 +67,7 @@ public class INIT_VALUES : AUTOSAR_00048Lib.XmlCommonBase
 	/// Read-only property. Callers change entries through the collection itself; the collection
 	/// cannot be replaced.
 	/// </summary>
-	[ElementInfoSeqClsMdAttribute("PORT-PROTOTYPE-BLUEPRINT-INIT-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementHasContent, typeof(PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE))]
+	[ElementInfoSeqClsCol("PORT-PROTOTYPE-BLUEPRINT-INIT-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE))]
 	public AUTOSAR_00048Lib.XmlObjectCollection<PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE> PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE
 	{
 		get { return m_PORT_PROTOTYPE_BLUEPRINT_INIT_VALUE; }

@@ -10,7 +10,7 @@ namespace AR
 /// Maps an instance reference to a target data prototype group, reached through a chain of context
 /// component prototype refs, with optional S and T attributes and an optional variation point.
 /// </summary>
-[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementHasContent, "INNER-DATA-PROTOTYPE-GROUP-IN-COMPOSITION-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INNER-DATA-PROTOTYPE-GROUP-IN-COMPOSITION-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
 public class INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF : AUTOSAR_00048Lib.XmlCommonBase
 {
 	protected String	m_S;
@@ -86,7 +86,7 @@ public class INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF : AUTOSAR_00
 		get { return "http://autosar.org/schema/r4.0"; }	
 	}
 
-	[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String S
 	{
 		get { return m_S; }
@@ -109,7 +109,7 @@ public class INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF : AUTOSAR_00
 	/// T must match the pattern: a date written as four digits, two, two, separated by hyphens,
 	/// optionally followed by T, a time as hh:mm:ss, and then either Z or a signed hh:mm offset.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public String T
 	{
 		get { return m_T; }
@@ -130,13 +130,13 @@ public class INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF : AUTOSAR_00
 		}
 	}	// public String T
 
-	[ElementInfoSeqClsOptAttribute("CONTEXT-SW-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementHasContent, typeof(CONTEXT_SW_COMPONENT_PROTOTYPE_REF))]
+	[ElementInfoSeqClsOptAttribute("CONTEXT-SW-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CONTEXT_SW_COMPONENT_PROTOTYPE_REF))]
 	public AUTOSAR_00048Lib.XmlObjectCollection<CONTEXT_SW_COMPONENT_PROTOTYPE_REF> CONTEXT_SW_COMPONENT_PROTOTYPE_REF
 	{
 		get { return m_CONTEXT_SW_COMPONENT_PROTOTYPE_REF; }
 	}
 
-	[ElementInfoSeqClsMdAttribute("TARGET-DATA-PROTOTYPE-GROUP-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementHasContent, typeof(TARGET_DATA_PROTOTYPE_GROUP_REF))]
+	[ElementInfoSeqClsMnd("TARGET-DATA-PROTOTYPE-GROUP-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TARGET_DATA_PROTOTYPE_GROUP_REF))]
 	public TARGET_DATA_PROTOTYPE_GROUP_REF TARGET_DATA_PROTOTYPE_GROUP_REF
 	{
 		get { return m_TARGET_DATA_PROTOTYPE_GROUP_REF; }
@@ -156,7 +156,7 @@ public class INNER_DATA_PROTOTYPE_GROUP_IN_COMPOSITION_INSTANCE_REF : AUTOSAR_00
 		}
 	}	// public TARGET_DATA_PROTOTYPE_GROUP_REF TARGET_DATA_PROTOTYPE_GROUP_REF
 
-	[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ElementHasContent, typeof(VARIATION_POINT))]
+	[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 		get { return m_VARIATION_POINT; }

@@ -86,7 +86,7 @@ namespace AR
 		  } 
 		} 
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string S
 		{
 		  get
@@ -112,7 +112,7 @@ namespace AR
 		/// <summary>
 		/// T accepts a date with an optional time and zone, for example 2020-01-31T12:00:00Z.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 		public string T
 		{
 		  get

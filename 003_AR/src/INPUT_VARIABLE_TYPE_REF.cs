@@ -85,7 +85,7 @@ namespace AR
 		  } 
 		} 
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string S
 		{
 		  get
@@ -108,7 +108,7 @@ namespace AR
 		  }
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 		public string T
 		{
 		  get
@@ -136,7 +136,7 @@ namespace AR
 		/// BASE must start with a letter, then letters, digits or underscores, with the last figure
 		/// limiting length to 128.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
 		public string base_
 		{
 		  get
@@ -162,7 +162,7 @@ namespace AR
 		  }
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string BLUEPRINT_VALUE
 		{
 		  get
@@ -189,7 +189,7 @@ namespace AR
 		/// INDEX accepts 0, a decimal with an optional plus, hex such as 0x1F, binary such as 0b101
 		/// or octal such as 017.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
 		public string INDEX
 		{
 		  get
@@ -234,7 +234,7 @@ namespace AR
 		/// Path of one or more segments, each a letter then up to 127 letters, digits or
 		/// underscores, optionally led by a slash, for example /Types/Speed.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.@string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ePreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1)]
+		[global::LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1)]
 		public string PrimitiveValue
 		{
 		  get

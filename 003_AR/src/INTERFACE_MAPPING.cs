@@ -8,7 +8,7 @@ namespace AR
 		/// Maps one INTERFACE-MAPPING element in the r4.0 namespace. Only SHORT-NAME is mandatory;
 		/// every other child element is optional and stays null until set.
 		/// </summary>
-		[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.SequenceOrChoice, XmlElementType.Element, "INTERFACE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+		[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "INTERFACE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class INTERFACE_MAPPING : XmlCommonBase
 	{
 		#region Attributes
@@ -19,7 +19,7 @@ namespace AR
 
 		#region Elements
 		protected IDENTIFIER m_SHORT_NAME = null;
-		protected SHORT_NAME_FRAGMENTSBbZ m_SHORT_NAME_FRAGMENTS = null;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
 		protected CATEGORY_STRING m_CATEGORY = null;
@@ -89,7 +89,7 @@ namespace AR
 			target.m_SHORT_NAME = null;
 			if (this.m_SHORT_NAME != null) target.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone();
 			target.m_SHORT_NAME_FRAGMENTS = null;
-			if (this.m_SHORT_NAME_FRAGMENTS != null) target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbZ)this.m_SHORT_NAME_FRAGMENTS.Clone();
+			if (this.m_SHORT_NAME_FRAGMENTS != null) target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			target.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null) target.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
 			target.m_DESC = null;
@@ -122,7 +122,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 	      set
@@ -143,7 +143,7 @@ namespace AR
 		  }
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 	      set
@@ -167,7 +167,7 @@ namespace AR
 		  }
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 	      set
@@ -210,7 +210,7 @@ namespace AR
 	    /// This property and the four mapping lists and ANNOTATIONS carry no element info attribute
 	    /// here, unlike the other children.
 	    /// </summary>
-	    public SHORT_NAME_FRAGMENTSBbZ SHORT_NAME_FRAGMENTS
+	    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 	      set
 		  {

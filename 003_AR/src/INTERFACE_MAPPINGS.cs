@@ -3,7 +3,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-		[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.SequenceOrChoice, XmlElementType.Element, "INTERFACE-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+		[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "INTERFACE-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class INTERFACE_MAPPINGS : XmlCommonBase
 	{
 		#region Elements

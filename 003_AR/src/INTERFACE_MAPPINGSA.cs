@@ -7,7 +7,7 @@ namespace AR
 		/// Serialises under the same "INTERFACE-MAPPINGS" element name as INTERFACE_MAPPINGS but
 		/// holds INTERFACE-MAPPING children instead of service interface mappings.
 		/// </summary>
-		[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.SequenceOrChoice, XmlElementType.Element, "INTERFACE-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+		[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "INTERFACE-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class INTERFACE_MAPPINGSA : XmlCommonBase
 	{
 		#region Elements

@@ -1,6 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XPath;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -13,7 +12,7 @@ namespace AR
 	/// <summary>
 	/// A reference to a PORT-INTERFACE.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.ComplexType, "INTERFACE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INTERFACE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class INTERFACE_REF : XmlCommonBase, IREF
 	{
 		protected string m_S;
@@ -94,7 +93,7 @@ namespace AR
 		/// <summary>
 		/// Type version number
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 		    get { return this.m_S; }
@@ -114,7 +113,7 @@ namespace AR
 		/// <summary>
 		/// Type version date
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 		    get { return this.m_T; }
@@ -135,7 +134,7 @@ namespace AR
 		/// <summary>
 		/// An optional attribute identifying a forest name. This attribute may be used to guard the referenced element if it only exists in a specific AUTOSAR forest. The default value is the (special) Base forest. If the BASE attribute is specified as EMPTY, no forest guard will be applied for this reference.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string base_
 		{
 		    get { return this.m_BASE; }
@@ -159,7 +158,7 @@ namespace AR
 		/// <summary>
 		/// An optional attribute holding a converted short name for this reference in the form as required for a specified target format(e.g. as implementation data type name in C-code or as essential symbol in ARXML-Ecuc value description of the Function Dictionary. Definition of short name is given by AUTOSAR General Application Design Guide
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
 		    get { return this.m_BLUEPRINT_VALUE; }
@@ -179,7 +178,7 @@ namespace AR
 		/// <summary>
 		/// This attribute is superfluous for reference producing software. Reference consuming software may use this attribute for optimized storage and/or speed of lookup of models with a large number of instances of the referenced object type. As long as this attribute is missing the reference (values) has semantic meaning. When the attribute is present the content is superfluous. No code generation will use this attribute.\:SDG Such an attribute may be dynamically added to reference instances during an import operation into calibration and production tools. Authoring and design tools must not care for this attribute and can assume that the ARXML is error-free with respect to the reference values and therefore are not obliged to try resolving the reference if the attribute is present. This attribute is attached to all reference types. It is impossible to add it conditionally for just a subset of reference types. Other implementations should treat this attribute as any other optional attribute\:ENDSDG
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
 		    get { return this.m_INDEX; }
@@ -210,7 +209,7 @@ namespace AR
 			set { this.m_DEST = value;}
 		}
 
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 			get 

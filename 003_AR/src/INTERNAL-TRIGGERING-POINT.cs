@@ -9,13 +9,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSQC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSPH m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected SW_IMPL_POLICY_ENUM m_SW_IMPL_POLICY;
 		protected VARIATION_POINT m_VARIATION_POINT;
 
@@ -83,7 +83,7 @@ namespace AR
 			newObj.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null) 
 			{
-				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQC) this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			// Clone LONG_NAME
@@ -125,7 +125,7 @@ namespace AR
 			newObj.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null) 
 			{
-				newObj.m_ANNOTATIONS = (ANNOTATIONSPH) this.m_ANNOTATIONS.Clone();
+				newObj.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
 			}
 
 			// Clone SW_IMPL_POLICY
@@ -238,7 +238,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSQC SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return this.m_SHORT_NAME_FRAGMENTS; }
 			set 
@@ -356,7 +356,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSPH ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return this.m_ANNOTATIONS; }
 			set 

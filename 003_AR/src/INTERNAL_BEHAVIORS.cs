@@ -1,6 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XPath;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -14,7 +13,7 @@ namespace AR
 	/// Container of SWC-INTERNAL-BEHAVIOR elements
 	/// </summary>
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.ComplexType, "INTERNAL-BEHAVIORS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INTERNAL-BEHAVIORS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class INTERNAL_BEHAVIORS : XmlCommonBase
 	{
 		protected XmlObjectCollection<SWC_INTERNAL_BEHAVIOR> m_SWC_INTERNAL_BEHAVIOR;

@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// A class representing the &lt;INTERNAL-BEHAVIORS&gt; element.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Unknown, "INTERNAL-BEHAVIORS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INTERNAL-BEHAVIORS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class INTERNAL_BEHAVIORSH : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>

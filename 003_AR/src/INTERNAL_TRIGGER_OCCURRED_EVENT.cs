@@ -1,6 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime;
-using ConversionSupport = LiquidTechnologies.Runtime.Conversions.Support;
 
 namespace AR
 {
@@ -8,7 +7,7 @@ namespace AR
 	// Class: INTERNAL_TRIGGER_OCCURRED_EVENT
 	//**********************************************
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.CLASS, "INTERNAL-TRIGGER-OCCURRED-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INTERNAL-TRIGGER-OCCURRED-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class INTERNAL_TRIGGER_OCCURRED_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -19,7 +18,7 @@ namespace AR
 		protected String m_T;
 		protected String m_UUID;
 		protected AR.IDENTIFIER m_SHORT_NAME;
-		protected AR.SHORT_NAME_FRAGMENTSBfX m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected AR.CATEGORY_STRING m_CATEGORY;
@@ -84,7 +83,7 @@ namespace AR
 			x.m_SHORT_NAME = (AR.IDENTIFIER)(m_SHORT_NAME != null ? m_SHORT_NAME.Clone() : null);
 			// The guarded form gives the same result as the unguarded lines, since the fresh
 			// copy's field is already null from Init.
-			if (m_SHORT_NAME_FRAGMENTS != null) x.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBfX)(m_SHORT_NAME_FRAGMENTS != null ? m_SHORT_NAME_FRAGMENTS.Clone() : null);
+			if (m_SHORT_NAME_FRAGMENTS != null) x.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS != null ? m_SHORT_NAME_FRAGMENTS.Clone() : null);
 			x.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)(m_LONG_NAME != null ? m_LONG_NAME.Clone() : null);
 			x.m_DESC = (AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)(m_DESC != null ? m_DESC.Clone() : null);
 			x.m_CATEGORY = (AR.CATEGORY_STRING)(m_CATEGORY != null ? m_CATEGORY.Clone() : null);
@@ -103,7 +102,7 @@ namespace AR
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
 		#region Attribute S accessor
-		[AttributeInfoPrimitive(@"S", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive(@"S", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public String S { get { return m_S; } set { if (value == null) m_S = null; else m_S = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); } }
 		#endregion
 
@@ -113,17 +112,17 @@ namespace AR
 		/// for example 2020-01-31T08:15:00+01:00; the pattern is passed to the runtime as
 		/// restriction data.
 		/// </summary>
-		[AttributeInfoPrimitive(@"T", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive(@"T", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public String T { get { return m_T; } set { if (value == null) m_T = null; else { CheckAttributeRestriction(1, (Object)value); m_T = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); } } }
 		#endregion
 
 		#region Attribute UUID accessor
-		[AttributeInfoPrimitive(@"UUID", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive(@"UUID", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public String UUID { get { return m_UUID; } set { if (value == null) m_UUID = null; else m_UUID = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); } }
 		#endregion
 
 		#region Member SHORT_NAME accessor
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -145,7 +144,7 @@ namespace AR
 		/// Members without an ElementInfo attribute still set their element name on assignment, so
 		/// they are written under the expected tag.
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSBfX SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -162,7 +161,7 @@ namespace AR
 		#endregion
 
 		#region Member LONG_NAME accessor
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -179,7 +178,7 @@ namespace AR
 		#endregion
 
 		#region Member DESC accessor
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -196,7 +195,7 @@ namespace AR
 		#endregion
 
 		#region Member CATEGORY accessor
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -213,7 +212,7 @@ namespace AR
 		#endregion
 
 		#region Member ADMIN_DATA accessor
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -230,7 +229,7 @@ namespace AR
 		#endregion
 
 		#region Member INTRODUCTION accessor
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -311,7 +310,7 @@ namespace AR
 		#endregion
 
 		#region Member VARIATION_POINT accessor
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

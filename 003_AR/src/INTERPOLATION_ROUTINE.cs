@@ -1,6 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime;
-using ConversionSupport = LiquidTechnologies.Runtime.Conversions.Support;
 
 namespace AR
 {
@@ -8,7 +7,7 @@ namespace AR
 	// Class: INTERPOLATION_ROUTINE
 	//**********************************************
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.CLASS, "INTERPOLATION-ROUTINE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INTERPOLATION-ROUTINE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class INTERPOLATION_ROUTINE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -57,7 +56,7 @@ namespace AR
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
 		#region Attribute S accessor
-		[AttributeInfoPrimitive(@"S", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive(@"S", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public String S { get { return m_S; } set { if (value == null) m_S = null; else m_S = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); } }
 		#endregion
 
@@ -66,12 +65,12 @@ namespace AR
 		/// T uses the same date and optional time pattern as the other types, for example
 		/// 2021-06-30T12:00:00Z.
 		/// </summary>
-		[AttributeInfoPrimitive(@"T", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
+		[AttributeInfoPrimitive(@"T", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long)-1, (long)-1, @"", @"", @"", @"", (long)-1, (long)-1, (long)-1, null)]
 		public String T { get { return m_T; } set { if (value == null) m_T = null; else { CheckAttributeRestriction(1, (Object)value); m_T = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); } } }
 		#endregion
 
 		#region Member SHORT_LABEL accessor
-		[ElementInfoSeqClsOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.IDENTIFIER))]
+		[ElementInfoSeqClsOpt("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.IDENTIFIER))]
 		public AR.IDENTIFIER SHORT_LABEL
 		{
 			get { return m_SHORT_LABEL; }

@@ -1,6 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime;
-using ConversionSupport = LiquidTechnologies.Runtime.Conversions.Support;
 
 namespace AR
 {
@@ -8,7 +7,7 @@ namespace AR
 	// Class: INTERPOLATION_ROUTINE_MAPPINGS
 	//**********************************************
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.CLASS, "INTERPOLATION-ROUTINE-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INTERPOLATION-ROUTINE-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class INTERPOLATION_ROUTINE_MAPPINGS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using WhitespaceRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule;
 using AUTOSAR_00048Lib;
 
@@ -66,7 +66,7 @@ namespace AR
                 clonedObject.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                clonedObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbX) ((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
+                clonedObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) ((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
             }
                 clonedObject.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -96,7 +96,7 @@ namespace AR
                 clonedObject.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                clonedObject.m_ANNOTATIONS = (ANNOTATIONSBaW) ((XmlObjectBase) m_ANNOTATIONS).Clone();
+                clonedObject.m_ANNOTATIONS = (ANNOTATIONS) ((XmlObjectBase) m_ANNOTATIONS).Clone();
             }
                 clonedObject.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -217,7 +217,7 @@ namespace AR
 		///<summary>
 		///Gets or sets the value of the class member SHORT_NAME_FRAGMENTS which represents the XML element 'SHORT-NAME-FRAGMENTS'
 		///</summary> 
-		public SHORT_NAME_FRAGMENTSBbX SHORT_NAME_FRAGMENTS     
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS     
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set 
@@ -333,7 +333,7 @@ namespace AR
 		///<summary>
 		///Gets or sets the value of the class member ANNOTATIONS which represents the XML element 'ANNOTATIONS'
 		///</summary> 
-		public ANNOTATIONSBaW ANNOTATIONS     
+		public ANNOTATIONS ANNOTATIONS     
         {
             get { return m_ANNOTATIONS; }
             set 
@@ -406,13 +406,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBbX m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSBaW m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected INTERPOLATION_ROUTINE_MAPPINGS m_INTERPOLATION_ROUTINE_MAPPINGS;
 	}

@@ -1,5 +1,4 @@
 using System;
-using LiquidTechnologies.Runtime.ActiveSchema;
 using LiquidTechnologies.Runtime;
 namespace AR
 {
@@ -8,7 +7,7 @@ namespace AR
     /// are plain strings, and every child element is a nullable reference that stays null when
     /// absent.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase. XmlElementGroupType. Sequence, XmlObjectBase. XmlElementType. ComplexType, "IO-HW-ABSTRACTION-SERVER-ANNOTATION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase. XmlElementGroupType. Sequence, XmlObjectBase. XmlElementType. Element, "IO-HW-ABSTRACTION-SERVER-ANNOTATION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class IO_HW_ABSTRACTION_SERVER_ANNOTATION : AUTOSAR_00048Lib.XmlCommonBase
     {
         public IO_HW_ABSTRACTION_SERVER_ANNOTATION() 
@@ -144,7 +143,7 @@ namespace AR
         /// Attribute S has no pattern, so any string is accepted; null clears it.
         /// </summary>
         protected string m_S;
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S 
         {
             get 
@@ -170,7 +169,7 @@ namespace AR
         /// T must match a date, optionally followed by a time and zone, for example "2011-05-04" or
         /// "2011-05-04T10:20:30+02:00".
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T 
         {
             get 
@@ -194,7 +193,7 @@ namespace AR
 
         // Elements
         protected MULTILANGUAGE_LONG_NAME m_LABEL;
-        [ElementInfoSeqClsOpt("LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LABEL
         {
             get 
@@ -216,7 +215,7 @@ namespace AR
         }
 
         protected string_ m_ANNOTATION_ORIGIN;
-        [ElementInfoSeqClsOpt("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.string_))]
+        [ElementInfoSeqClsOpt("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.string_))]
         public AR.string_ ANNOTATION_ORIGIN
         {
             get 
@@ -236,7 +235,7 @@ namespace AR
         }
 
         protected DOCUMENTATION_BLOCK m_ANNOTATION_TEXT;
-        [ElementInfoSeqClsOpt("ANNOTATION-TEXT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("ANNOTATION-TEXT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK ANNOTATION_TEXT
         {
             get 

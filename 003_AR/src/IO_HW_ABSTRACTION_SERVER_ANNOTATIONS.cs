@@ -1,4 +1,3 @@
-using LiquidTechnologies.Runtime.ActiveSchema;
 using LiquidTechnologies.Runtime;
 namespace AR
 {
@@ -6,7 +5,7 @@ namespace AR
     /// Container holding any number of IO-HW-ABSTRACTION-SERVER-ANNOTATION children in sequence
     /// order.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase. XmlElementGroupType. Sequence, XmlObjectBase. XmlElementType. ComplexType, "IO-HW-ABSTRACTION-SERVER-ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase. XmlElementGroupType. Sequence, XmlObjectBase. XmlElementType. Element, "IO-HW-ABSTRACTION-SERVER-ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class IO_HW_ABSTRACTION_SERVER_ANNOTATIONS : AUTOSAR_00048Lib.XmlCommonBase
     {
         public IO_HW_ABSTRACTION_SERVER_ANNOTATIONS() 

@@ -1,4 +1,3 @@
-using LiquidTechnologies.Runtime.ActiveSchema;
 using LiquidTechnologies.Runtime;
 namespace AR
 {
@@ -6,7 +5,7 @@ namespace AR
     /// Same shape and element name as the IO-HW-ABSTRACTION-SERVER-ANNOTATIONS container, as a
     /// separate type.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase. XmlElementGroupType. Sequence, XmlObjectBase. XmlElementType. ComplexType, "IO-HW-ABSTRACTION-SERVER-ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase. XmlElementGroupType. Sequence, XmlObjectBase. XmlElementType. Element, "IO-HW-ABSTRACTION-SERVER-ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class IO_HW_ABSTRACTION_SERVER_ANNOTATIONSA : AUTOSAR_00048Lib.XmlCommonBase
     {
         public IO_HW_ABSTRACTION_SERVER_ANNOTATIONSA() 

@@ -1,12 +1,11 @@
 using System;
-using LiquidTechnologies.Runtime.ActiveSchema;
 using LiquidTechnologies.Runtime;
 namespace AR
 {
     /// <summary>
     /// IPv4 address text with S and T attributes; the address itself lives in PrimitiveValue.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase. XmlElementGroupType. Sequence, XmlObjectBase. XmlElementType. ComplexType, "IP4-ADDRESS-STRING", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase. XmlElementGroupType. Sequence, XmlObjectBase. XmlElementType. Element, "IP4-ADDRESS-STRING", "http://autosar.org/schema/r4.0", true, false, false)]
     public class IP4_ADDRESS_STRING : AUTOSAR_00048Lib.XmlCommonBase
     {
         public IP4_ADDRESS_STRING() 
@@ -53,7 +52,7 @@ namespace AR
         }
 
         protected string m_S;
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S 
         {
             get 
@@ -73,7 +72,7 @@ namespace AR
         }
 
         protected string m_T;
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T 
         {
             get 

@@ -8,7 +8,7 @@ namespace AR
 	/// Simple-content element whose text value sits in PrimitiveValue, with optional S and T
 	/// attributes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "IPV-4-ADDRESS-SOURCE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IPV-4-ADDRESS-SOURCE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class IPV_4_ADDRESS_SOURCE_ENUM : XmlCommonBase
 	{
 		#region Constructors...
@@ -52,8 +52,8 @@ namespace AR
 			return obj;
 		}
 
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", 
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, 
 			-1, "", "", "", "", 
 			-1, 
@@ -78,8 +78,8 @@ namespace AR
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
 			-1, 
 			-1, "", "", "", "", 
 			-1, 
@@ -108,8 +108,8 @@ namespace AR
 				m_T = value;
 			}
 		}
-		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, 
-			null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", 
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
+			null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, 
 			-1, "", "", "", "", 
 			-1, 

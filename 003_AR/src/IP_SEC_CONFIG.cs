@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net11;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -21,7 +20,7 @@ namespace AR
 	/// T attribute (1%ptg_nopt%t)
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,
-		XmlObjectBase.XmlElementType.Cls,
+		XmlObjectBase.XmlElementType.Element,
 		"IP-SEC-CONFIG",
 		"http://autosar.org/schema/r4.0",
 		true,
@@ -105,7 +104,7 @@ namespace AR
 		[AttributeInfoPrimitive("S"
 			, ""
 			, true
-			, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string
+			, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 			, null
 			, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
 			, ""
@@ -144,7 +143,7 @@ namespace AR
 		[AttributeInfoPrimitive("T"
 			, ""
 			, true
-			, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string
+			, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 			, null
 			, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
 			, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"

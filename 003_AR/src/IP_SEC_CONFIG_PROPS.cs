@@ -9,7 +9,7 @@ namespace AR
 /// Maps this class to the IP-SEC-CONFIG-PROPS element in the r4.0 schema namespace as a sequence,
 /// so child elements are read and written in the order the properties are declared below.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceObjectType, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, "IP-SEC-CONFIG-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "IP-SEC-CONFIG-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
 {
     /// <summary>
@@ -24,7 +24,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
     /// child starts null and is omitted until set.
     /// </summary>
     protected IDENTIFIER m_SHORT_NAME; 
-    protected SHORT_NAME_FRAGMENTSNY m_SHORT_NAME_FRAGMENTS; 
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; 
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME; 
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC; 
     protected CATEGORY_STRING m_CATEGORY; 
@@ -133,7 +133,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
         newObject.m_SHORT_NAME_FRAGMENTS = null;
         if(m_SHORT_NAME_FRAGMENTS != null)
         {
-            newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSNY)m_SHORT_NAME_FRAGMENTS.Clone(); 
+            newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); 
         }
 
         newObject.m_LONG_NAME = null;
@@ -266,7 +266,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
     ///  XML element SHORT-NAME, which has restricted contents.
     ///  TypeName="stringNotNullNotEmpty"
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
         null, 
         LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
         "",
@@ -295,7 +295,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
     /// <summary>Attribute that specifies the time when the object was last modified.
     ///  Optional
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
         null, 
         LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
         "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
@@ -324,7 +324,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
 
     /// <summary>Attribute specifies a globally unique identifier for the object instance.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
         null, 
         LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
         "",
@@ -352,7 +352,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
     /// <summary>Nested XML element containing the object's short name.
     ///  Gets or sets the short name of the object
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(IDENTIFIER), false )]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false )]
     public IDENTIFIER SHORT_NAME
     { 
         get { return m_SHORT_NAME; } 
@@ -371,8 +371,8 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(SHORT_NAME_FRAGMENTSNY))]
-    public SHORT_NAME_FRAGMENTSNY SHORT_NAME_FRAGMENTS
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     { 
         get { return m_SHORT_NAME_FRAGMENTS; } 
         set 
@@ -393,7 +393,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
 
     /// <summary>Nested XML element representing if the element is a long name of the object
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(MULTILANGUAGE_LONG_NAME))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     { 
         get { return m_LONG_NAME; } 
@@ -413,7 +413,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
 
     /// <summary>Nested XML element containing a description or summary of the object
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     { 
         get { return m_DESC; } 
@@ -436,7 +436,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
     ///  to categories mentioned in the AUTOSAR templates. Note that adding new categories
     ///  to the autosar object model is ONLY acceptable if a corresponding AUTOSAR change is raised.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(CATEGORY_STRING))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     { 
         get { return m_CATEGORY; } 
@@ -457,7 +457,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
     /// <summary>ADMIN-DATA is an optional element, which can be used to add some administrative
     ///  information for various kinds of AUTOSAR documents.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(ADMIN_DATA))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     { 
         get { return m_ADMIN_DATA; } 
@@ -477,7 +477,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
  
     /// <summary>Nested XML element containing an introduction (documentation) of the object
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(DOCUMENTATION_BLOCK))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     { 
         get { return m_INTRODUCTION; } 
@@ -495,7 +495,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(ANNOTATIONSMK))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSMK))]
     public ANNOTATIONSMK ANNOTATIONS
     { 
         get { return m_ANNOTATIONS; } 
@@ -516,7 +516,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
 
     /// <summary>Nested XML element representing if the element is beyond the variation point
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(VARIATION_POINT))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     { 
         get { return m_VARIATION_POINT; } 
@@ -534,7 +534,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("AH-CIPHER-SUITE-NAMES","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(AH_CIPHER_SUITE_NAMES))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("AH-CIPHER-SUITE-NAMES","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AH_CIPHER_SUITE_NAMES))]
     public AH_CIPHER_SUITE_NAMES AH_CIPHER_SUITE_NAMES
     { 
         get { return m_AH_CIPHER_SUITE_NAMES; } 
@@ -556,7 +556,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
     /// The DPD-ACTION and DPD-DELAY slots hold the action taken when a peer stops answering and the
     /// time allowed before it is taken.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DPD-ACTION","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(I_PSEC_DPD_ACTION_ENUM))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DPD-ACTION","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(I_PSEC_DPD_ACTION_ENUM))]
     public I_PSEC_DPD_ACTION_ENUM DPD_ACTION
     { 
         get { return m_DPD_ACTION; } 
@@ -574,7 +574,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DPD-DELAY","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(TIME_VALUE))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DPD-DELAY","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE DPD_DELAY
     { 
         get { return m_DPD_DELAY; } 
@@ -592,7 +592,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ESP-CIPHER-SUITE-NAMES","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(ESP_CIPHER_SUITE_NAMES))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ESP-CIPHER-SUITE-NAMES","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ESP_CIPHER_SUITE_NAMES))]
     public ESP_CIPHER_SUITE_NAMES ESP_CIPHER_SUITE_NAMES
     { 
         get { return m_ESP_CIPHER_SUITE_NAMES; } 
@@ -614,7 +614,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
     /// Only a single IKE cipher suite name is held, whereas the AH and ESP slots hold lists of
     /// names.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IKE-CIPHER-SUITE-NAME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(string_))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IKE-CIPHER-SUITE-NAME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(string_))]
     public string_ IKE_CIPHER_SUITE_NAME
     { 
         get { return m_IKE_CIPHER_SUITE_NAME; } 
@@ -636,7 +636,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
     /// IKE-OVER-TIME, IKE-REAUTH-TIME and IKE-REKEY-TIME set the key-exchange lifetimes; the SA
     /// slots below do the same for each security association.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IKE-OVER-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(TIME_VALUE))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IKE-OVER-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE IKE_OVER_TIME
     { 
         get { return m_IKE_OVER_TIME; } 
@@ -658,7 +658,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
     /// IKE-RAND-TIME and SA-OVER-TIME are typed as positive integers, while the neighbouring times
     /// use TIME_VALUE, so values moved between these slots need converting.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IKE-RAND-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(POSITIVE_INTEGER))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IKE-RAND-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER IKE_RAND_TIME
     { 
         get { return m_IKE_RAND_TIME; } 
@@ -676,7 +676,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IKE-REAUTH-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(TIME_VALUE))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IKE-REAUTH-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE IKE_REAUTH_TIME
     { 
         get { return m_IKE_REAUTH_TIME; } 
@@ -694,7 +694,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
  
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IKE-REKEY-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(TIME_VALUE))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IKE-REKEY-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE IKE_REKEY_TIME
     { 
         get { return m_IKE_REKEY_TIME; } 
@@ -712,7 +712,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SA-OVER-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(POSITIVE_INTEGER))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SA-OVER-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER SA_OVER_TIME
     { 
         get { return m_SA_OVER_TIME; } 
@@ -730,7 +730,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SA-RAND-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(TIME_VALUE))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SA-RAND-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE SA_RAND_TIME
     { 
         get { return m_SA_RAND_TIME; } 
@@ -748,7 +748,7 @@ public class IP_SEC_CONFIG_PROPS : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SA-REKEY-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, typeof(TIME_VALUE))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SA-REKEY-TIME","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
     public TIME_VALUE SA_REKEY_TIME
     { 
         get { return m_SA_REKEY_TIME; } 

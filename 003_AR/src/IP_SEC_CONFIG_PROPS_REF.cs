@@ -8,7 +8,7 @@ namespace AR
 /// Unlike the settings class, this reference type is declared with a primitive text value, which
 /// holds the path to the referenced object.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceObjectType, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceClass, "IP-SEC-CONFIG-PROPS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "IP-SEC-CONFIG-PROPS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class IP_SEC_CONFIG_PROPS_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 {
     protected string m_S;
@@ -105,7 +105,7 @@ public class IP_SEC_CONFIG_PROPS_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
     ///  XML element SHORT-NAME, which has restricted contents.
     ///  TypeName="stringNotNullNotEmpty"
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
         null, 
         LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
         "",
@@ -132,7 +132,7 @@ public class IP_SEC_CONFIG_PROPS_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
     /// <summary>Attribute that specifies the time when the object was last modified.
     ///  Optional
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
         null, 
         LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
         "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
@@ -168,7 +168,7 @@ public class IP_SEC_CONFIG_PROPS_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
     ///  The delimiting character is '/'.
     /// TypeName="lrStringType"
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
         null, 
         LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
         "[a-zA-Z][a-zA-Z0-9_]*",
@@ -197,7 +197,7 @@ public class IP_SEC_CONFIG_PROPS_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 
     /// <summary>Attribute holding the blueprint value of the reference.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
         null, 
         LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
         "",
@@ -225,7 +225,7 @@ public class IP_SEC_CONFIG_PROPS_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
     ///  order of the sibling objects, inside the encapsulating object.
     ///  TypeName="positiveIntegerOrHex"
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, 
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
         null, 
         LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
         "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
@@ -273,7 +273,7 @@ public class IP_SEC_CONFIG_PROPS_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
     /// TypeName="lrStringType"
     /// </summary>
     [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(
-        LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, 
+        LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 
         null,
         LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,  
         "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",

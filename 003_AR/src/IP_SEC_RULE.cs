@@ -8,7 +8,7 @@ namespace AR
 	/// Maps the IP-SEC-RULE element of the AUTOSAR r4.0 schema. SHORT-NAME is the one mandatory
 	/// child, so every other child field may be null and is then left out of the XML.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "IP-SEC-RULE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IP-SEC-RULE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class IP_SEC_RULE : XmlCommonBase
 	{
 		#region Constructors...
@@ -86,7 +86,7 @@ namespace AR
 			obj.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIA) m_SHORT_NAME_FRAGMENTS.Clone();
+				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			obj.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -116,7 +116,7 @@ namespace AR
 			obj.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				obj.m_ANNOTATIONS = (ANNOTATIONSIR) m_ANNOTATIONS.Clone();
+				obj.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			}
 			obj.m_DIRECTION = null;
 			if (m_DIRECTION != null)
@@ -181,8 +181,8 @@ namespace AR
 			return obj;
 		}
 
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", 
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, 
 			-1, "", "", "", "", 
 			-1, 
@@ -209,8 +209,8 @@ namespace AR
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
 			-1, 
 			-1, "", "", "", "", 
 			-1, 
@@ -240,8 +240,8 @@ namespace AR
 				m_T = value;
 			}
 		}
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", 
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, 
 			-1, "", "", "", "", 
 			-1, 
@@ -267,7 +267,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", 
-			XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+			XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -288,7 +288,7 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
-		public SHORT_NAME_FRAGMENTSIA SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -310,7 +310,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", 
-			XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+			XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -329,7 +329,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", 
-			XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+			XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -348,7 +348,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", 
-			XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+			XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -367,7 +367,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", 
-			XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+			XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -386,7 +386,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", 
-			XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+			XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -404,7 +404,7 @@ namespace AR
 				m_INTRODUCTION = value;
 			}
 		}
-		public ANNOTATIONSIR ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -560,7 +560,7 @@ namespace AR
 			}
 		}
 		[ElementInfoSeqClsOpt("PRIORITY", "http://autosar.org/schema/r4.0", 
-			XmlObjectBase.XmlElementType.None, typeof(POSITIVE_INTEGER))]
+			XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER PRIORITY
 		{
 			get
@@ -635,13 +635,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSIA m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSIR m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected COMMUNICATION_DIRECTION_TYPE m_DIRECTION;
 		protected I_PSEC_HEADER_TYPE_ENUM m_HEADER_TYPE;
 		protected IKE_AUTHENTICATION_METHOD_ENUM m_IKE_AUTHENTICATION_METHOD;

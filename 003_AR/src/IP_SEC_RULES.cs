@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Container for a sequence of IP-SEC-RULE elements in the AUTOSAR r4.0 namespace.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "IP-SEC-RULES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IP-SEC-RULES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class IP_SEC_RULES : XmlCommonBase
 	{
 		#region Constructors...

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime;
 
 namespace AR
 {
-	public interface IREF : XmlObjectInterface, ICloneable
+	public partial interface IREF : XmlObjectInterface, ICloneable
 	{
 		string S{ get; set; }
 		string T{ get; set; }

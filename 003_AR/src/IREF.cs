@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -10,7 +10,7 @@ namespace AR
     /// <summary>
     /// Marker interface shared by the reference element classes; it adds no members of its own.
     /// </summary>
-    public interface IREF : XmlObjectInterface
+    public partial interface IREF : XmlObjectInterface
     {
     } // End of class 'IREF'
 }

@@ -7,7 +7,7 @@ namespace AR
 /// <summary>
 /// Wraps a repeatable list of TRIGGER-REF-CONDITIONAL elements.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqCls, XmlObjectBase.XmlElementType.Regular, "ISSUED-TRIGGERS", "http://autosar.org/schema/r4.0", true, false, false)]	
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ISSUED-TRIGGERS", "http://autosar.org/schema/r4.0", true, false, false)]	
 public class ISSUED_TRIGGERS : XmlCommonBase
 {
 	protected XmlObjectCollection<TRIGGER_REF_CONDITIONAL> m_TRIGGER_REF_CONDITIONAL;
@@ -62,7 +62,7 @@ public class ISSUED_TRIGGERS : XmlCommonBase
 	/// <summary>
 	/// Child TRIGGER_REF_CONDITIONAL element collection property
 	/// </summary>
-	[ElementInfoSeqClsRepOpt("TRIGGER-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(TRIGGER_REF_CONDITIONAL))]
+	[ElementInfoSeqClsCol("TRIGGER-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TRIGGER_REF_CONDITIONAL))]
 	public XmlObjectCollection<TRIGGER_REF_CONDITIONAL> TRIGGER_REF_CONDITIONAL
 	{
 		get

@@ -8,7 +8,7 @@ namespace AR
 /// Same content as ISSUED_TRIGGERS, a list of TRIGGER-REF-CONDITIONAL under the ISSUED-TRIGGERS
 /// tag.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqCls, XmlObjectBase.XmlElementType.Regular, "ISSUED-TRIGGERS", "http://autosar.org/schema/r4.0", true, false, false)]	
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ISSUED-TRIGGERS", "http://autosar.org/schema/r4.0", true, false, false)]	
 public class ISSUED_TRIGGERSA : XmlCommonBase
 {
 	protected XmlObjectCollection<TRIGGER_REF_CONDITIONAL> m_TRIGGER_REF_CONDITIONAL;
@@ -63,7 +63,7 @@ public class ISSUED_TRIGGERSA : XmlCommonBase
 	/// <summary>
 	/// Child TRIGGER_REF_CONDITIONAL element collection property
 	/// </summary>
-	[ElementInfoSeqClsRepOpt("TRIGGER-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(TRIGGER_REF_CONDITIONAL))]
+	[ElementInfoSeqClsCol("TRIGGER-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TRIGGER_REF_CONDITIONAL))]
 	public XmlObjectCollection<TRIGGER_REF_CONDITIONAL> TRIGGER_REF_CONDITIONAL
 	{
 		get

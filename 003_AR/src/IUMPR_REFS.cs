@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
 using System.Runtime.CompilerServices;
 #if !DEBUG
 #pragma warning disable 1591,1570,1584,1587
@@ -8,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 namespace AR
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Root,"IUMPR-REFS",targetNamespace="http://autosar.org/schema/r4.0")]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"IUMPR-REFS","http://autosar.org/schema/r4.0")]
 	public class IUMPR_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<IUMPR_REF> m_IUMPR_REF;

@@ -2,13 +2,12 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net11;
 using AUTOSAR_00048Lib;
 
 namespace AR
 {
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,
-		XmlObjectBase.XmlElementType.Cls,
+		XmlObjectBase.XmlElementType.Element,
 		"I-PDUS",
 		"http://autosar.org/schema/r4.0",
 		true,
@@ -56,9 +55,9 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoSeqClsMany("PDU-TRIGGERING-REF-CONDITIONAL"
+		[ElementInfoSeqClsCol("PDU-TRIGGERING-REF-CONDITIONAL"
 			, "http://autosar.org/schema/r4.0"
-			, XmlObjectBase.XmlElementType.Cls
+			, XmlObjectBase.XmlElementType.Element
 			, typeof(PDU_TRIGGERING_REF_CONDITIONAL)
 			, 0, -1)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<AR.PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL

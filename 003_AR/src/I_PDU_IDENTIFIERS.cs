@@ -195,7 +195,7 @@ namespace AR
 		}
 
 		
-		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.String)]		
+		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.type_string)]		
 		public string S
 		{
 			get
@@ -216,7 +216,7 @@ namespace AR
 		/// Takes a date as YYYY-MM-DD, optionally followed by THH:MM:SS. If a time is given, it
 		/// must end in Z or a +HH:MM / -HH:MM offset; a time without a zone is rejected.
 		/// </summary>
-		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]		
+		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]		
 		public string T
 		{
 			get
@@ -238,7 +238,7 @@ namespace AR
 		/// Must start with a letter, followed by letters, digits or underscores. The -1 and 128 are
 		/// the length bounds handed to the runtime.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]		
+		[AttributeInfoPrimitive("BASE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]		
 		public string base_
 		{
 			get
@@ -256,7 +256,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.String)]		
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.type_string)]		
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -275,7 +275,7 @@ namespace AR
 		/// Accepts 0, decimal with an optional plus sign and no leading zero (+12), hex (0x1F),
 		/// binary (0b101) or octal with a leading zero (017). A minus sign is never accepted.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]		
+		[AttributeInfoPrimitive("INDEX", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]		
 		public string INDEX
 		{
 			get
@@ -314,7 +314,7 @@ namespace AR
 		/// digits or underscores, so at most 128 characters. A leading slash is optional, for
 		/// example /Pkg/Conn_1 or Conn_1.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]			
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]			
 		public string PrimitiveValue
 		{
 			get
@@ -463,7 +463,7 @@ namespace AR
 		}
 
 		
-		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.String)]		
+		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.type_string)]		
 		public string S
 		{
 			get
@@ -478,7 +478,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]		
+		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]		
 		public string T
 		{
 			get
@@ -495,7 +495,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("BASE", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]		
+		[AttributeInfoPrimitive("BASE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]		
 		public string base_
 		{
 			get
@@ -511,7 +511,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.String)]		
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.type_string)]		
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -529,7 +529,7 @@ namespace AR
 		/// <summary>
 		/// Same numeric forms as the TCP INDEX: decimal, hex, binary or octal, with no negatives.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]		
+		[AttributeInfoPrimitive("INDEX", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]		
 		public string INDEX
 		{
 			get
@@ -561,7 +561,7 @@ namespace AR
 		/// Same path rule as the TCP reference: segments of up to 128 characters and an optional
 		/// leading slash.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]			
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]			
 		public string PrimitiveValue
 		{
 			get

@@ -3,7 +3,7 @@ namespace AR
 	/// <summary>
 	///  http://autosar.org/schema/r4.0:I-PDU-MAPPINGS element
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotPartOfGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "I-PDU-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "I-PDU-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class I_PDU_MAPPINGS : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 		/// <summary>

@@ -6,7 +6,7 @@ namespace AR
     /// <summary>
     /// Container for any number of I-PDU-PORT-REF children, from zero upward with no limit.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "I-PDU-PORT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "I-PDU-PORT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class I_PDU_PORT_REFS : XmlCommonBase
     {
         protected XmlObjectCollection<I_PDU_PORT_REF> m_I_PDU_PORT_REF;

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net11;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -21,7 +20,7 @@ namespace AR
 	/// BLUEPRINT-VALUE attribute (0%ptg_opt%xs:string)
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,
-		XmlObjectBase.XmlElementType.Cls,
+		XmlObjectBase.XmlElementType.Element,
 		"I-PDU-REF",
 		"http://autosar.org/schema/r4.0",
 		true,
@@ -113,7 +112,7 @@ namespace AR
 		[AttributeInfoPrimitive("S"
 			, ""
 			, true
-			, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string
+			, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 			, null
 			, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
 			, ""
@@ -154,7 +153,7 @@ namespace AR
 		[AttributeInfoPrimitive("T"
 			, ""
 			, true
-			, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string
+			, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 			, null
 			, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
 			, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"
@@ -200,7 +199,7 @@ namespace AR
 		[AttributeInfoPrimitive("BASE"
 			, ""
 			, true
-			, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string
+			, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 			, null
 			, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
 			, "[a-zA-Z][a-zA-Z0-9_]*"
@@ -244,7 +243,7 @@ namespace AR
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE"
 			, ""
 			, true
-			, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string
+			, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 			, null
 			, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
 			, ""
@@ -284,7 +283,7 @@ namespace AR
 		[AttributeInfoPrimitive("INDEX"
 			, ""
 			, true
-			, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string
+			, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 			, null
 			, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
 			, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"
@@ -346,7 +345,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the primitive value
 		/// </summary>
-		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 			, null
 			, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
 			, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"

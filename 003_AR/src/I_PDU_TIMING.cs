@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net11;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -25,7 +24,7 @@ namespace AR
 	/// T attribute (1%ptg_nopt%t)
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,
-		XmlObjectBase.XmlElementType.Cls,
+		XmlObjectBase.XmlElementType.Element,
 		"I-PDU-TIMING",
 		"http://autosar.org/schema/r4.0",
 		true,
@@ -142,7 +141,7 @@ namespace AR
 		[AttributeInfoPrimitive("S"
 			, ""
 			, true
-			, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string
+			, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 			, null
 			, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
 			, ""
@@ -181,7 +180,7 @@ namespace AR
 		[AttributeInfoPrimitive("T"
 			, ""
 			, true
-			, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string
+			, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
 			, null
 			, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
 			, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"
@@ -222,7 +221,7 @@ namespace AR
 		///</summary>
 		[ElementInfoSeqClsOpt("DESC"
 			, "http://autosar.org/schema/r4.0"
-			, XmlObjectBase.XmlElementType.Cls
+			, XmlObjectBase.XmlElementType.Element
 			, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
 			)]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
@@ -248,7 +247,7 @@ namespace AR
 		///</summary>
 		[ElementInfoSeqClsOpt("CATEGORY"
 			, "http://autosar.org/schema/r4.0"
-			, XmlObjectBase.XmlElementType.Cls
+			, XmlObjectBase.XmlElementType.Element
 			, typeof(AR.CATEGORY_STRING)
 			)]
 		public AR.CATEGORY_STRING CATEGORY
@@ -274,7 +273,7 @@ namespace AR
 		///</summary>
 		[ElementInfoSeqClsOpt("INTRODUCTION"
 			, "http://autosar.org/schema/r4.0"
-			, XmlObjectBase.XmlElementType.Cls
+			, XmlObjectBase.XmlElementType.Element
 			, typeof(AR.DOCUMENTATION_BLOCK)
 			)]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
@@ -298,7 +297,7 @@ namespace AR
 		///</summary>
 		[ElementInfoSeqClsOpt("ADMIN-DATA"
 			, "http://autosar.org/schema/r4.0"
-			, XmlObjectBase.XmlElementType.Cls
+			, XmlObjectBase.XmlElementType.Element
 			, typeof(AR.ADMIN_DATA)
 			)]
 		public AR.ADMIN_DATA ADMIN_DATA
@@ -366,7 +365,7 @@ namespace AR
 		///</summary>
 		[ElementInfoSeqClsOpt("VARIATION-POINT"
 			, "http://autosar.org/schema/r4.0"
-			, XmlObjectBase.XmlElementType.Cls
+			, XmlObjectBase.XmlElementType.Element
 			, typeof(AR.VARIATION_POINT)
 			)]
 		public AR.VARIATION_POINT VARIATION_POINT

@@ -1,17 +1,12 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.Serialization;
-using LiquidTechnologies.Runtime.Interfaces;
-using LiquidTechnologies.Runtime.XPath;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Schema;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
 /// <summary>
 /// Maps this class to the I-PV-6-EXT-HEADER-FILTER-LIST element in the r4.0 namespace; the element
 /// name given here must match the one set in the parameterless constructor.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "I-PV-6-EXT-HEADER-FILTER-LIST", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "I-PV-6-EXT-HEADER-FILTER-LIST", "http://autosar.org/schema/r4.0", true, false, false)]
 public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
 {
  
@@ -20,7 +15,7 @@ public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
     protected string m_UUID;
 
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSEF m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -121,7 +116,7 @@ public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
         my_Clone.m_SHORT_NAME_FRAGMENTS = null;
         if (m_SHORT_NAME_FRAGMENTS != null)
         {
-            my_Clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSEF)(m_SHORT_NAME_FRAGMENTS.Clone());
+            my_Clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone());
         }
         my_Clone.m_LONG_NAME = null;
         if (m_LONG_NAME != null)
@@ -187,7 +182,7 @@ public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
 /// <summary>
 /// S is an optional attribute with no pattern, so any text is stored with its whitespace kept.
 /// </summary>
-[AttributeInfoPrimitive("S", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]    public string S
+[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]    public string S
     {
 
         get
@@ -221,7 +216,7 @@ public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
 /// T accepts only a date, optionally followed by a time and a zone, e.g. "2020-01-31" or
 /// "2020-01-31T12:00:00+02:00"; the pattern is checked on set.
 /// </summary>
-[AttributeInfoPrimitive("T", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]    public string T
+[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]    public string T
     {
 
         get
@@ -254,7 +249,7 @@ public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
 
 
 
-[AttributeInfoPrimitive("UUID", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]    public string UUID
+[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]    public string UUID
     {
 
         get
@@ -289,7 +284,7 @@ public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
 /// SHORT_NAME cannot be set to null, because the element is mandatory; Throw_IfPropertyIsNull
 /// rejects null before any field changes.
 /// </summary>
-[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]    public IDENTIFIER SHORT_NAME
+[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]    public IDENTIFIER SHORT_NAME
 		{
             get
 			{
@@ -319,7 +314,7 @@ public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
         /// Optional; null removes the element, and a non-null value is renamed to
         /// SHORT-NAME-FRAGMENTS before it is stored.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSEF SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
             get
 			{
@@ -340,7 +335,7 @@ public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
 			}
 		}
 
-[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]    public MULTILANGUAGE_LONG_NAME LONG_NAME
+[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]    public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
             get
 			{
@@ -365,7 +360,7 @@ public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
 
 
 
-[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]    public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]    public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
             get
 			{
@@ -387,7 +382,7 @@ public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
 		}
 
 
-[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]    public CATEGORY_STRING CATEGORY
+[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]    public CATEGORY_STRING CATEGORY
 		{
             get
 			{
@@ -408,7 +403,7 @@ public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
 			}
 		}
 
-[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]    public ADMIN_DATA ADMIN_DATA
+[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]    public ADMIN_DATA ADMIN_DATA
 		{
             get
 			{
@@ -429,7 +424,7 @@ public class I_PV_6_EXT_HEADER_FILTER_LIST : AUTOSAR_00048Lib.XmlCommonBase
 			}
 		}
 
-[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]    public DOCUMENTATION_BLOCK INTRODUCTION
+[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]    public DOCUMENTATION_BLOCK INTRODUCTION
 		{
             get
 			{

@@ -1,17 +1,12 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.Serialization;
-using LiquidTechnologies.Runtime.Interfaces;
-using LiquidTechnologies.Runtime.XPath;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Schema;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
 /// <summary>
 /// Maps this class to the I-PV-6-EXT-HEADER-FILTER-SET element; the attribute name must match the
 /// default element name in the constructor.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "I-PV-6-EXT-HEADER-FILTER-SET", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "I-PV-6-EXT-HEADER-FILTER-SET", "http://autosar.org/schema/r4.0", true, false, false)]
 public class I_PV_6_EXT_HEADER_FILTER_SET : AUTOSAR_00048Lib.XmlCommonBase
 {
  
@@ -194,7 +189,7 @@ public class I_PV_6_EXT_HEADER_FILTER_SET : AUTOSAR_00048Lib.XmlCommonBase
 
 
 
-[AttributeInfoPrimitive("S", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]    public string S
+[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]    public string S
     {
 
         get
@@ -228,7 +223,7 @@ public class I_PV_6_EXT_HEADER_FILTER_SET : AUTOSAR_00048Lib.XmlCommonBase
 /// T must match a date with an optional time and zone, e.g. "2021-06-15T08:30:00Z"; a value that
 /// does not match is rejected before it is stored.
 /// </summary>
-[AttributeInfoPrimitive("T", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]    public string T
+[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]    public string T
     {
 
         get
@@ -261,7 +256,7 @@ public class I_PV_6_EXT_HEADER_FILTER_SET : AUTOSAR_00048Lib.XmlCommonBase
 
 
 
-[AttributeInfoPrimitive("UUID", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]    public string UUID
+[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]    public string UUID
     {
 
         get
@@ -296,7 +291,7 @@ public class I_PV_6_EXT_HEADER_FILTER_SET : AUTOSAR_00048Lib.XmlCommonBase
 /// Mandatory element: null is rejected on set, and a value is renamed to SHORT-NAME so it
 /// serializes correctly.
 /// </summary>
-[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]    public IDENTIFIER SHORT_NAME
+[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]    public IDENTIFIER SHORT_NAME
 		{
             get
 			{
@@ -341,7 +336,7 @@ public class I_PV_6_EXT_HEADER_FILTER_SET : AUTOSAR_00048Lib.XmlCommonBase
 			}
 		}
 
-[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]    public MULTILANGUAGE_LONG_NAME LONG_NAME
+[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]    public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
             get
 			{
@@ -366,7 +361,7 @@ public class I_PV_6_EXT_HEADER_FILTER_SET : AUTOSAR_00048Lib.XmlCommonBase
 
 
 
-[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]    public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]    public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
             get
 			{
@@ -388,7 +383,7 @@ public class I_PV_6_EXT_HEADER_FILTER_SET : AUTOSAR_00048Lib.XmlCommonBase
 		}
 
 
-[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]    public CATEGORY_STRING CATEGORY
+[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]    public CATEGORY_STRING CATEGORY
 		{
             get
 			{
@@ -409,7 +404,7 @@ public class I_PV_6_EXT_HEADER_FILTER_SET : AUTOSAR_00048Lib.XmlCommonBase
 			}
 		}
 
-[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]    public ADMIN_DATA ADMIN_DATA
+[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]    public ADMIN_DATA ADMIN_DATA
 		{
             get
 			{
@@ -430,7 +425,7 @@ public class I_PV_6_EXT_HEADER_FILTER_SET : AUTOSAR_00048Lib.XmlCommonBase
 			}
 		}
 
-[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]    public DOCUMENTATION_BLOCK INTRODUCTION
+[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]    public DOCUMENTATION_BLOCK INTRODUCTION
 		{
             get
 			{
@@ -479,7 +474,7 @@ public class I_PV_6_EXT_HEADER_FILTER_SET : AUTOSAR_00048Lib.XmlCommonBase
 /// Optional variation point for the set; null omits it, otherwise the child is renamed to
 /// VARIATION-POINT.
 /// </summary>
-[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]    public VARIATION_POINT VARIATION_POINT
+[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]    public VARIATION_POINT VARIATION_POINT
 		{
             get
 			{

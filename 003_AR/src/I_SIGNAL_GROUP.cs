@@ -21,7 +21,7 @@ namespace AR
 		protected string	m_UUID;
 		//ElementNormal
 		protected IDENTIFIER	m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBbB	m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS;
 		//ElementNormal
 		protected MULTILANGUAGE_LONG_NAME	m_LONG_NAME;
 		//ElementNormal
@@ -31,7 +31,7 @@ namespace AR
 		//ElementNormal
 		protected ADMIN_DATA	m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK	m_INTRODUCTION;
-		protected ANNOTATIONSBaA	m_ANNOTATIONS;
+		protected ANNOTATIONS	m_ANNOTATIONS;
 		protected VARIATION_POINT	m_VARIATION_POINT;
 		/// <summary>
 		/// Unlike the attributed properties, these element properties carry no element-info
@@ -117,7 +117,7 @@ namespace AR
 			copy.m_SHORT_NAME_FRAGMENTS = null;
 			if(this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbB)this.m_SHORT_NAME_FRAGMENTS.Clone(); 
+				copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone(); 
 			}
 			copy.m_LONG_NAME = null;
 			if(this.m_LONG_NAME != null)
@@ -147,7 +147,7 @@ namespace AR
 			copy.m_ANNOTATIONS = null;
 			if(this.m_ANNOTATIONS != null)
 			{
-				copy.m_ANNOTATIONS = (ANNOTATIONSBaA)this.m_ANNOTATIONS.Clone(); 
+				copy.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone(); 
 			}
 			copy.m_VARIATION_POINT = null;
 			if(this.m_VARIATION_POINT != null)
@@ -258,7 +258,7 @@ namespace AR
 		/// <summary>
 		/// The short name decomposed into its textual fragments This item is available for every IdentifiableAbstract.shortName that consists of more than one fragment
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSBbB SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get{ return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -392,7 +392,7 @@ namespace AR
 		/// <summary>
 		/// Possibility to specify additional text  attachments. They should be used carefully. These annotations are not intended for humans, but Non-human readable tags can be generated. Refer to SpecificationDocument for details.
 		/// </summary>
-		public ANNOTATIONSBaA ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get{ return m_ANNOTATIONS; }
 			set

@@ -1,6 +1,6 @@
 using System.Xml; // Needed for XmlReader - always
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 //-----------------------------------------------------------
 // Generated from
@@ -129,7 +129,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("S", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "", // regexp, 
@@ -169,7 +169,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("T", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", // regexp, 
@@ -212,7 +212,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("BASE", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "[a-zA-Z][a-zA-Z0-9_]*", // regexp, 
@@ -253,7 +253,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "", // regexp, 
@@ -293,7 +293,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("INDEX", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", // regexp, 
@@ -362,7 +362,7 @@ namespace AR
         /// segment starts with a letter and is at most 128 characters, e.g. "/Pkg/SigGroup" or
         /// "SigGroup".
         /// </summary>
-        [PrimitiveValueInfoAttribute(ConversionType.ctString, // type of the XML element
+        [PrimitiveValueInfoAttribute(ConversionType.type_string, // type of the XML element
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule            
               "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", // regexp, 

@@ -1,6 +1,6 @@
 using System.Xml; // Needed for XmlReader - always
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 //-----------------------------------------------------------
 // Generated from
@@ -128,7 +128,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("S", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "", // regexp, 
@@ -167,7 +167,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("T", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", // regexp, 
@@ -209,7 +209,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("BASE", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "[a-zA-Z][a-zA-Z0-9_]*", // regexp, 
@@ -249,7 +249,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "", // regexp, 
@@ -289,7 +289,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("INDEX", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", // regexp, 
@@ -357,7 +357,7 @@ namespace AR
         /// Path rule: segments joined by '/', an optional leading '/', and each segment a letter
         /// followed by up to 127 letters, digits or underscores. "/A/B_2" passes and "/A//B" fails.
         /// </summary>
-        [PrimitiveValueInfoAttribute(ConversionType.ctString, // type of the XML element
+        [PrimitiveValueInfoAttribute(ConversionType.type_string, // type of the XML element
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule            
               "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", // regexp, 

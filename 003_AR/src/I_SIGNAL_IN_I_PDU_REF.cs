@@ -1,6 +1,6 @@
 using System.Xml; // Needed for XmlReader - always
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 //-----------------------------------------------------------
 // Generated from
@@ -129,7 +129,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("S", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "", // regexp, 
@@ -168,7 +168,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("T", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", // regexp, 
@@ -211,7 +211,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("BASE", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "[a-zA-Z][a-zA-Z0-9_]*", // regexp, 
@@ -251,7 +251,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "", // regexp, 
@@ -291,7 +291,7 @@ namespace AR
         /// </summary>
         [AttributeInfoPrimitiveAttribute("INDEX", "",
               true, // Is optional
-              ConversionType.ctString, // type of the XML attribute
+              ConversionType.type_string, // type of the XML attribute
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule  
               "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", // regexp, 
@@ -359,7 +359,7 @@ namespace AR
         /// The path is '/'-separated segments with an optional leading '/', each a letter followed
         /// by at most 127 letters, digits or underscores, e.g. "/Pdu/SigMapping".
         /// </summary>
-        [PrimitiveValueInfoAttribute(ConversionType.ctString, // type of the XML element
+        [PrimitiveValueInfoAttribute(ConversionType.type_string, // type of the XML element
               null, // default Value
               WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Rule            
               "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", // regexp, 

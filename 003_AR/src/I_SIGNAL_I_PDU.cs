@@ -213,13 +213,13 @@ public class I_SIGNAL_I_PDU : XmlCommonBase
 	// Declare the local Elements (including any inherited from a base)
 	//==========================================
 	protected IDENTIFIER m_SHORT_NAME = null;
-	protected SHORT_NAME_FRAGMENTSSK m_SHORT_NAME_FRAGMENTS = null;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
 	protected CATEGORY_STRING m_CATEGORY = null;
 	protected ADMIN_DATA m_ADMIN_DATA = null;
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-	protected ANNOTATIONSSQ m_ANNOTATIONS = null;
+	protected ANNOTATIONS m_ANNOTATIONS = null;
 	protected VARIATION_POINT m_VARIATION_POINT = null;
 	protected boolean_ m_HAS_DYNAMIC_LENGTH = null;
 	protected INTEGER m_LENGTH = null;
@@ -301,7 +301,7 @@ public class I_SIGNAL_I_PDU : XmlCommonBase
 		NewI_SIGNAL_I_PDU.m_SHORT_NAME_FRAGMENTS = null;
 		if(m_SHORT_NAME_FRAGMENTS != null)
 		{
-			NewI_SIGNAL_I_PDU.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSSK)this.m_SHORT_NAME_FRAGMENTS.Clone());
+			NewI_SIGNAL_I_PDU.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone());
 		}
 		NewI_SIGNAL_I_PDU.m_LONG_NAME = null;
 		if(m_LONG_NAME != null)
@@ -331,7 +331,7 @@ public class I_SIGNAL_I_PDU : XmlCommonBase
 		NewI_SIGNAL_I_PDU.m_ANNOTATIONS = null;
 		if(m_ANNOTATIONS != null)
 		{
-			NewI_SIGNAL_I_PDU.m_ANNOTATIONS = ((ANNOTATIONSSQ)this.m_ANNOTATIONS.Clone());
+			NewI_SIGNAL_I_PDU.m_ANNOTATIONS = ((ANNOTATIONS)this.m_ANNOTATIONS.Clone());
 		}
 		NewI_SIGNAL_I_PDU.m_VARIATION_POINT = null;
 		if(m_VARIATION_POINT != null)
@@ -590,7 +590,7 @@ public class I_SIGNAL_I_PDU : XmlCommonBase
 	///<seealso cref="AR.SHORT_NAME_FRAGMENTSSK"/>
 	///<seealso cref="AR.I_SIGNAL_I_PDU"/>
 	#endregion
-	public SHORT_NAME_FRAGMENTSSK SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get
 		{
@@ -818,7 +818,7 @@ public class I_SIGNAL_I_PDU : XmlCommonBase
 	///<seealso cref="AR.ANNOTATIONSSQ"/>
 	///<seealso cref="AR.I_SIGNAL_I_PDU"/>
 	#endregion
-	public ANNOTATIONSSQ ANNOTATIONS
+	public ANNOTATIONS ANNOTATIONS
 	{
 		get
 		{

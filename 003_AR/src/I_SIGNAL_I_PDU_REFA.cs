@@ -3,7 +3,7 @@ using System;
 namespace AR
 {
     // XmlObjectInfo Attribute
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.e_NoneGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.e_GlobalElement, "I-SIGNAL-I-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]    
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "I-SIGNAL-I-PDU-REF", "http://autosar.org/schema/r4.0", true, true, false)]    
     public class I_SIGNAL_I_PDU_REFA : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF
     {
         protected string m_S;
@@ -81,7 +81,7 @@ namespace AR
         }
 
         // Attribute property
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.e_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.e_preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -101,7 +101,7 @@ namespace AR
         }
 
         // Attribute property
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.e_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.e_preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -122,7 +122,7 @@ namespace AR
         }
 
         // Attribute property
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.e_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.e_preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -146,7 +146,7 @@ namespace AR
         }
 
         // Attribute property
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.e_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.e_preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -166,7 +166,7 @@ namespace AR
         }
 
         // Attribute property
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.e_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.e_preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute( "INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -206,7 +206,7 @@ namespace AR
         /// Path segments follow the same rule as BASE, e.g. Pkg/Sub; a trailing slash fails the
         /// pattern.
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.e_String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.e_preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "","", "", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "","", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

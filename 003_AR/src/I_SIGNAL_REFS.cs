@@ -7,7 +7,7 @@ namespace AR
   /// <summary>
   ///  used to reference a set of ISignal.
 /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.DocMemberElement, "I-SIGNAL-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "I-SIGNAL-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class I_SIGNAL_REFS : XmlCommonBase 
   {
     /// <summary>

@@ -10,7 +10,7 @@ namespace AR
     /// expects at most one of the element properties below to be populated when reading or writing
     /// XML.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "I-SIGNAL_SeqD_INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "I-SIGNAL_SeqD_INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class I_SIGNAL_SeqD_INIT_VALUE_Group : XmlCommonBase
     {
         /// <summary>

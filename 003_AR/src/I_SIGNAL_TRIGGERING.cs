@@ -2,7 +2,7 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 
 	/// <summary>
@@ -10,8 +10,8 @@ namespace AR
 	/// as typed members and copied deeply by Clone.
 	/// </summary>
 	[XmlObjectInfo(
-		XmlObjectBase.XmlElementGroupType.UnsetGroup,
-		XmlObjectBase.XmlElementType.CanBeSpecified,
+		XmlObjectBase.XmlElementGroupType.Sequence,
+		XmlObjectBase.XmlElementType.Element,
 		"I-SIGNAL-TRIGGERING",
 		"http://autosar.org/schema/r4.0",
 		true,
@@ -23,13 +23,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSRU m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSQA m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected I_SIGNAL_GROUP_REFB m_I_SIGNAL_GROUP_REF;
 		protected I_SIGNAL_PORT_REFS m_I_SIGNAL_PORT_REFS;
 		protected I_SIGNAL_REFB m_I_SIGNAL_REF;
@@ -95,7 +95,7 @@ namespace AR
 			result.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				result.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRU)m_SHORT_NAME_FRAGMENTS.Clone();
+				result.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			result.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -125,7 +125,7 @@ namespace AR
 			result.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				result.m_ANNOTATIONS = (ANNOTATIONSQA)m_ANNOTATIONS.Clone();
+				result.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			result.m_I_SIGNAL_GROUP_REF = null;
 			if (m_I_SIGNAL_GROUP_REF != null)
@@ -162,9 +162,9 @@ namespace AR
 			"S",
 			"",
 			true,
-			ConversionType.String,
+			ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
 			-1,
 			-1,
@@ -204,9 +204,9 @@ namespace AR
 			"T",
 			"",
 			true,
-			ConversionType.String,
+			ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 			-1,
 			-1,
@@ -243,9 +243,9 @@ namespace AR
 			"UUID",
 			"",
 			true,
-			ConversionType.String,
+			ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
 			-1,
 			-1,
@@ -278,7 +278,7 @@ namespace AR
 		[ElementInfoSeqClsMnd(
 			"SHORT-NAME",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.CanBeSpecified,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(IDENTIFIER),
 			false)]
 		public IDENTIFIER SHORT_NAME
@@ -305,7 +305,7 @@ namespace AR
 		/// This child and some others below carry no element-info attribute, unlike the rest, but
 		/// they still take their fixed element name when assigned.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSRU SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -328,7 +328,7 @@ namespace AR
 		[ElementInfoSeqClsOpt(
 			"LONG-NAME",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.CanBeSpecified,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
@@ -351,7 +351,7 @@ namespace AR
 		[ElementInfoSeqClsOpt(
 			"DESC",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.CanBeSpecified,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
@@ -374,7 +374,7 @@ namespace AR
 		[ElementInfoSeqClsOpt(
 			"CATEGORY",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.CanBeSpecified,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
@@ -397,7 +397,7 @@ namespace AR
 		[ElementInfoSeqClsOpt(
 			"ADMIN-DATA",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.CanBeSpecified,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
@@ -420,7 +420,7 @@ namespace AR
 		[ElementInfoSeqClsOpt(
 			"INTRODUCTION",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.CanBeSpecified,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
@@ -440,7 +440,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSQA ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -515,7 +515,7 @@ namespace AR
 		[ElementInfoSeqClsOpt(
 			"VARIATION-POINT",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.CanBeSpecified,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{

@@ -7,7 +7,7 @@ namespace AR
 /// <summary>
 /// Wraps a repeatable list of I-SIGNAL-TRIGGERING-REF-CONDITIONAL elements.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqCls, XmlObjectBase.XmlElementType.Regular, "I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]	
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]	
 public class I_SIGNAL_TRIGGERINGS : XmlCommonBase
 {
 	protected XmlObjectCollection<I_SIGNAL_TRIGGERING_REF_CONDITIONAL> m_I_SIGNAL_TRIGGERING_REF_CONDITIONAL;
@@ -64,7 +64,7 @@ public class I_SIGNAL_TRIGGERINGS : XmlCommonBase
 	/// <summary>
 	/// Child I_SIGNAL_TRIGGERING_REF_CONDITIONAL element collection property
 	/// </summary>
-	[ElementInfoSeqClsRepOpt("I-SIGNAL-TRIGGERING-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(I_SIGNAL_TRIGGERING_REF_CONDITIONAL))]
+	[ElementInfoSeqClsCol("I-SIGNAL-TRIGGERING-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(I_SIGNAL_TRIGGERING_REF_CONDITIONAL))]
 	public XmlObjectCollection<I_SIGNAL_TRIGGERING_REF_CONDITIONAL> I_SIGNAL_TRIGGERING_REF_CONDITIONAL
 	{
 		// Read-only: callers change the contents of the list but cannot replace it.

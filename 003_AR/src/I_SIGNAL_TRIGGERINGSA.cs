@@ -8,7 +8,7 @@ namespace AR
 /// Holds a list of I-SIGNAL-TRIGGERING items under the same I-SIGNAL-TRIGGERINGS tag used by the
 /// other variants.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqCls, XmlObjectBase.XmlElementType.Regular, "I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]	
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "I-SIGNAL-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]	
 public class I_SIGNAL_TRIGGERINGSA : XmlCommonBase
 {
 	protected XmlObjectCollection<I_SIGNAL_TRIGGERING> m_I_SIGNAL_TRIGGERING;
@@ -63,7 +63,7 @@ public class I_SIGNAL_TRIGGERINGSA : XmlCommonBase
 	/// <summary>
 	/// Child I_SIGNAL_TRIGGERING element collection property
 	/// </summary>
-	[ElementInfoSeqClsRepOpt("I-SIGNAL-TRIGGERING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(I_SIGNAL_TRIGGERING))]
+	[ElementInfoSeqClsCol("I-SIGNAL-TRIGGERING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(I_SIGNAL_TRIGGERING))]
 	public XmlObjectCollection<I_SIGNAL_TRIGGERING> I_SIGNAL_TRIGGERING
 	{
 		get

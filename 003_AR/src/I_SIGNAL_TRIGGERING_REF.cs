@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -10,8 +10,8 @@ namespace AR
 	/// simpleContent with attributes.
 	/// </summary>
 	[XmlObjectInfo(
-		XmlObjectBase.XmlElementGroupType.UnsetGroup,
-		XmlObjectBase.XmlElementType.CanBeSpecified,
+		XmlObjectBase.XmlElementGroupType.Sequence,
+		XmlObjectBase.XmlElementType.Element,
 		"I-SIGNAL-TRIGGERING-REF",
 		"http://autosar.org/schema/r4.0",
 		true /* Is this a primitive simpleContent */,
@@ -86,9 +86,9 @@ namespace AR
             "S", //XML attribute name
             "", //Attribute prefix
             true, //Is the relative to a global attribute,
-            ConversionType.String, //This attribute has string content
+            ConversionType.type_string, //This attribute has string content
             null, //Without a default value.
-            WhitespaceUtils.WhitespaceRule.PreserveWhitespace, //This attribute preserves whitespace
+            WhitespaceUtils.WhitespaceRule.Preserve, //This attribute preserves whitespace
             "",//No regular expression validation
 			-1,//No minLength
 			-1,//No maxLength
@@ -124,9 +124,9 @@ namespace AR
             "T", //XML attribute name
             "", //Attribute prefix
             true, //Is the relative to a global attribute,
-            ConversionType.String, //This attribute has string content
+            ConversionType.type_string, //This attribute has string content
             null, //Without a default value.
-            WhitespaceUtils.WhitespaceRule.PreserveWhitespace, //This attribute preserves whitespace
+            WhitespaceUtils.WhitespaceRule.Preserve, //This attribute preserves whitespace
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 			-1,//No minLength
 			-1,//No maxLength
@@ -168,9 +168,9 @@ namespace AR
             "BASE", //XML attribute name
             "", //Attribute prefix
             true, //Is the relative to a global attribute,
-            ConversionType.String, //This attribute has string content
+            ConversionType.type_string, //This attribute has string content
             null, //Without a default value.
-            WhitespaceUtils.WhitespaceRule.PreserveWhitespace, //This attribute preserves whitespace
+            WhitespaceUtils.WhitespaceRule.Preserve, //This attribute preserves whitespace
             "[a-zA-Z][a-zA-Z0-9_]*",
 			-1,//No minLength
 			128,
@@ -208,9 +208,9 @@ namespace AR
             "BLUEPRINT-VALUE", //XML attribute name
             "", //Attribute prefix
             true, //Is the relative to a global attribute,
-            ConversionType.String, //This attribute has string content
+            ConversionType.type_string, //This attribute has string content
             null, //Without a default value.
-            WhitespaceUtils.WhitespaceRule.PreserveWhitespace, //This attribute preserves whitespace
+            WhitespaceUtils.WhitespaceRule.Preserve, //This attribute preserves whitespace
             "",//No regular expression validation
 			-1,//No minLength
 			-1,//No maxLength
@@ -250,9 +250,9 @@ namespace AR
             "INDEX", //XML attribute name
             "", //Attribute prefix
             true, //Is the relative to a global attribute,
-            ConversionType.String, //This attribute has string content
+            ConversionType.type_string, //This attribute has string content
             null, //Without a default value.
-            WhitespaceUtils.WhitespaceRule.PreserveWhitespace, //This attribute preserves whitespace
+            WhitespaceUtils.WhitespaceRule.Preserve, //This attribute preserves whitespace
             "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
 			-1,//No minLength
 			-1,//No maxLength
@@ -307,8 +307,8 @@ namespace AR
 		/// The path is slash-separated segments, each a letter followed by at most 127 letters,
 		/// digits or underscores, with an optional leading slash: "/Pkg/Trig1" or "Trig1".
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.String, null,
-		WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+		[PrimitiveValueInfo(ConversionType.type_string, null,
+		WhitespaceUtils.WhitespaceRule.Preserve,
 		"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
 		-1,//No minLength
 		-1,//No maxLength

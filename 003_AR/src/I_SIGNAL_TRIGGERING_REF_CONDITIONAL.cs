@@ -8,7 +8,7 @@ namespace AR
 /// Maps the I-SIGNAL-TRIGGERING-REF-CONDITIONAL element: optional S and T attributes, a reference
 /// child and an optional VARIATION-POINT child.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqCls, XmlObjectBase.XmlElementType.Regular, "I-SIGNAL-TRIGGERING-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]	
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "I-SIGNAL-TRIGGERING-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]	
 public class I_SIGNAL_TRIGGERING_REF_CONDITIONAL : XmlCommonBase
 {
 	protected string m_S;
@@ -81,7 +81,7 @@ public class I_SIGNAL_TRIGGERING_REF_CONDITIONAL : XmlCommonBase
 	/// <summary>
 	/// S attribute
 	/// </summary>
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -106,7 +106,7 @@ public class I_SIGNAL_TRIGGERING_REF_CONDITIONAL : XmlCommonBase
 	/// <summary>
 	/// T attribute
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -159,7 +159,7 @@ public class I_SIGNAL_TRIGGERING_REF_CONDITIONAL : XmlCommonBase
 	/// <summary>
 	/// Child VARIATION-POINT element property
 	/// </summary>
-	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(VARIATION_POINT))]
+	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 		get

@@ -8,7 +8,7 @@ namespace AR
 /// Text-content element: the value is held in PrimitiveValue, alongside optional S and T
 /// attributes.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqCls, XmlObjectBase.XmlElementType.Regular, "I-SIGNAL-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "I-SIGNAL-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 public class I_SIGNAL_TYPE_ENUM : XmlCommonBase
 {
 	protected string m_S;
@@ -67,7 +67,7 @@ public class I_SIGNAL_TYPE_ENUM : XmlCommonBase
 	/// <summary>
 	/// S attribute
 	/// </summary>
-	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -91,7 +91,7 @@ public class I_SIGNAL_TYPE_ENUM : XmlCommonBase
 	/// <summary>
 	/// T attribute
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -118,7 +118,7 @@ public class I_SIGNAL_TYPE_ENUM : XmlCommonBase
 	/// <summary>
 	/// PrimitiveValue property
 	/// </summary>
-	[PrimitiveValueInfo(Conversions.ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get

@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// Holds a list of SEC-OC-JOB-REQUIREMENT entries and nothing else.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "JOB-REQUIREMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "JOB-REQUIREMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class JOB_REQUIREMENTS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 

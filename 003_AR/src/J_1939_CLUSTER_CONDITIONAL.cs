@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
 using System.Runtime.CompilerServices;
 #if !DEBUG
 #pragma warning disable 1591,1570,1584,1587
@@ -8,7 +7,7 @@ using System.Runtime.CompilerServices;
 
 namespace AR
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Root,"J-1939-CLUSTER-CONDITIONAL",targetNamespace="http://autosar.org/schema/r4.0")]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"J-1939-CLUSTER-CONDITIONAL","http://autosar.org/schema/r4.0")]
 	public class J_1939_CLUSTER_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -79,14 +78,14 @@ namespace AR
 		{
 			get { return "http://autosar.org/schema/r4.0";}
 		}
-		[AttributeInfoPrimitive("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string S { get { return m_S; } set {
 			if(value == null) { m_S = null;return;  }
 
 				value = WhitespaceUtils.Preserve(value);
 				m_S = value;
 			}}
-		[AttributeInfoPrimitive("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string T { get { return m_T; } set {
 			if(value == null) { m_T = null;return;  }
 				CheckAttributeRestriction(1, value);
@@ -103,7 +102,7 @@ namespace AR
 		public POSITIVE_INTEGER NETWORK_ID { get {return m_NETWORK_ID;} set {if(value == null) { m_NETWORK_ID = null;return;  } SetElementName(value, "NETWORK-ID"); m_NETWORK_ID = value; }}
 		public boolean_ REQUEST_2_SUPPORT { get {return m_REQUEST_2_SUPPORT;} set {if(value == null) { m_REQUEST_2_SUPPORT = null;return;  } SetElementName(value, "REQUEST-2-SUPPORT"); m_REQUEST_2_SUPPORT = value; }}
 		public boolean_ USES_ADDRESS_ARBITRATION { get {return m_USES_ADDRESS_ARBITRATION;} set {if(value == null) { m_USES_ADDRESS_ARBITRATION = null;return;  } SetElementName(value, "USES-ADDRESS-ARBITRATION"); m_USES_ADDRESS_ARBITRATION = value; }}
-		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Root, typeof (VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT { get {return m_VARIATION_POINT;} set {if(value == null) { m_VARIATION_POINT = null;return;  } SetElementName(value, "VARIATION-POINT"); m_VARIATION_POINT = value; }}
 
 

@@ -5,7 +5,7 @@ namespace AR {
     /// <summary>
     /// Sequence holding zero or more J-1939-CLUSTER-CONDITIONAL variants in document order.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NonReference, "J-1939-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "J-1939-CLUSTER-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class J_1939_CLUSTER_VARIANTS : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected AUTOSAR_00048Lib.XmlObjectCollection<J_1939_CLUSTER_CONDITIONAL> m_J_1939_CLUSTER_CONDITIONAL;

@@ -6,7 +6,7 @@ namespace AR {
     /// Sequence element for one J1939 controller application. SHORT-NAME is mandatory; every other
     /// child element and all three attributes are optional and null when absent.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NonReference, "J-1939-CONTROLLER-APPLICATION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "J-1939-CONTROLLER-APPLICATION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class J_1939_CONTROLLER_APPLICATION : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected string m_S;
@@ -17,7 +17,7 @@ namespace AR {
         
         protected IDENTIFIER m_SHORT_NAME;
         
-        protected SHORT_NAME_FRAGMENTSQH m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -29,7 +29,7 @@ namespace AR {
         
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        protected ANNOTATIONSPM m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         
         protected VARIATION_POINT m_VARIATION_POINT;
         
@@ -82,7 +82,7 @@ namespace AR {
             }
             result.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-                result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSQH)(((XmlObjectBase)(this.m_SHORT_NAME_FRAGMENTS)).Clone()));
+                result.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(((XmlObjectBase)(this.m_SHORT_NAME_FRAGMENTS)).Clone()));
             }
             result.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) {
@@ -106,7 +106,7 @@ namespace AR {
             }
             result.m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null)) {
-                result.m_ANNOTATIONS = ((ANNOTATIONSPM)(((XmlObjectBase)(this.m_ANNOTATIONS)).Clone()));
+                result.m_ANNOTATIONS = ((ANNOTATIONS)(((XmlObjectBase)(this.m_ANNOTATIONS)).Clone()));
             }
             result.m_VARIATION_POINT = null;
             if ((this.m_VARIATION_POINT != null)) {
@@ -132,7 +132,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the attribute 'S'.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return this.m_S;
@@ -152,7 +152,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the attribute 'T'.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return this.m_T;
@@ -174,7 +174,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the attribute 'UUID'.
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID {
             get {
                 return this.m_UUID;
@@ -192,7 +192,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'SHORT_NAME'.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonReference, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
             get {
                 return this.m_SHORT_NAME;
@@ -213,7 +213,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'SHORT_NAME_FRAGMENTS'.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSQH SHORT_NAME_FRAGMENTS {
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }
@@ -233,7 +233,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'LONG_NAME'.
         /// </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonReference, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return this.m_LONG_NAME;
@@ -251,7 +251,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'DESC'.
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonReference, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return this.m_DESC;
@@ -269,7 +269,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'CATEGORY'.
         /// </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonReference, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get {
                 return this.m_CATEGORY;
@@ -287,7 +287,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'ADMIN_DATA'.
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonReference, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return this.m_ADMIN_DATA;
@@ -305,7 +305,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'INTRODUCTION'.
         /// </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonReference, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return this.m_INTRODUCTION;
@@ -323,7 +323,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'ANNOTATIONS'.
         /// </summary>
-        public ANNOTATIONSPM ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
             }
@@ -341,7 +341,7 @@ namespace AR {
         /// <summary>
         ///     Getter and setter for the element 'VARIATION_POINT'.
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NonReference, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 
@@ -22,13 +22,13 @@ namespace AR
 
 		#region element fields
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBbR m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSBaQ m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected boolean_ m_HAS_DYNAMIC_LENGTH;
 		protected INTEGER m_LENGTH;
@@ -106,7 +106,7 @@ namespace AR
 			newObj.m_SHORT_NAME_FRAGMENTS = null ;
 			if(m_SHORT_NAME_FRAGMENTS != null )
 			{
-				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbR)m_SHORT_NAME_FRAGMENTS.Clone();
+				newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			newObj.m_LONG_NAME = null ;
@@ -142,7 +142,7 @@ namespace AR
 			newObj.m_ANNOTATIONS = null ;
 			if(m_ANNOTATIONS != null )
 			{
-				newObj.m_ANNOTATIONS = (ANNOTATIONSBaQ)m_ANNOTATIONS.Clone();
+				newObj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 
 			newObj.m_VARIATION_POINT = null ;
@@ -197,7 +197,7 @@ namespace AR
 
 		#region S
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.StringNoHAT, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1,
 			-1,
 			"",
@@ -231,7 +231,7 @@ namespace AR
 		#endregion
 		#region T
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.StringNoHAT, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
 			-1,
 			-1,
 			"",
@@ -267,7 +267,7 @@ namespace AR
 		#endregion
 		#region UUID
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.StringNoHAT, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1,
 			-1,
 			"",
@@ -323,7 +323,7 @@ namespace AR
 		#region SHORT_NAME_FRAGMENTS
 
 
-		public SHORT_NAME_FRAGMENTSBbR SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -462,7 +462,7 @@ namespace AR
 		#region ANNOTATIONS
 
 
-		public ANNOTATIONSBaQ ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -8,8 +8,8 @@ namespace AR
 	/// <summary>
 	/// Class representing the 'J_1939_NM_CLUSTER' element. 
 	/// </summary>	
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.PlainGroup,
-							XmlObjectBase.XmlElementType.ComplexElement,
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,
+							XmlObjectBase.XmlElementType.Element,
 							"J-1939-NM-CLUSTER",
 							"http://autosar.org/schema/r4.0",
 							true, false, false )]
@@ -32,7 +32,7 @@ namespace AR
 		/// </summary>
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSOZ m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -106,7 +106,7 @@ namespace AR
 			// The name "SHORT-NAME" is passed here because the object is built directly rather
 			// than through the SHORT_NAME setter, which would otherwise apply the element name.
 			m_SHORT_NAME = new IDENTIFIER("SHORT-NAME"); 
-			m_SHORT_NAME_FRAGMENTS = default(SHORT_NAME_FRAGMENTSOZ);
+			m_SHORT_NAME_FRAGMENTS = default(SHORT_NAME_FRAGMENTS);
 			m_LONG_NAME = default(MULTILANGUAGE_LONG_NAME);
 			m_DESC = default(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH);
 			m_CATEGORY = default(CATEGORY_STRING);
@@ -153,7 +153,7 @@ namespace AR
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSOZ) m_SHORT_NAME_FRAGMENTS.Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			newObject.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -262,7 +262,7 @@ namespace AR
 		/// <summary>
 		/// Accessor functions for the 'S' attribute. 
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.NoConversion, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{			
             get
@@ -290,7 +290,7 @@ namespace AR
 		/// <summary>
 		/// Accessor functions for the 'T' attribute. 
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.NoConversion, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{			
             get
@@ -323,7 +323,7 @@ namespace AR
 		/// <summary>
 		/// Accessor functions for the 'UUID' attribute. 
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.NoConversion, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{			
             get
@@ -352,7 +352,7 @@ namespace AR
 		/// </summary>
         [ElementInfoSeqClsMnd("SHORT-NAME",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.ComplexElement,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
@@ -381,7 +381,7 @@ namespace AR
 		/// <summary>
 		/// Accessor functions for the 'SHORT_NAME_FRAGMENTS' element. 
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSOZ SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -393,7 +393,7 @@ namespace AR
 				// output.
 				if (value == null)
 				{
-					m_SHORT_NAME_FRAGMENTS = default(SHORT_NAME_FRAGMENTSOZ);
+					m_SHORT_NAME_FRAGMENTS = default(SHORT_NAME_FRAGMENTS);
 					return;
 				}
 				// SetElementName fixes the tag of the passed object itself. The caller's object is
@@ -411,7 +411,7 @@ namespace AR
 		/// </summary>
         [ElementInfoSeqClsOpt("LONG-NAME",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.ComplexElement,
+			XmlObjectBase.XmlElementType.Element,
             typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
@@ -439,7 +439,7 @@ namespace AR
 		/// </summary>
         [ElementInfoSeqClsOpt("DESC",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.ComplexElement,
+			XmlObjectBase.XmlElementType.Element,
             typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
@@ -467,7 +467,7 @@ namespace AR
 		/// </summary>
         [ElementInfoSeqClsOpt("CATEGORY",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.ComplexElement,
+			XmlObjectBase.XmlElementType.Element,
             typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
@@ -495,7 +495,7 @@ namespace AR
 		/// </summary>
         [ElementInfoSeqClsOpt("ADMIN-DATA",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.ComplexElement,
+			XmlObjectBase.XmlElementType.Element,
             typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
@@ -523,7 +523,7 @@ namespace AR
 		/// </summary>
         [ElementInfoSeqClsOpt("INTRODUCTION",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.ComplexElement,
+			XmlObjectBase.XmlElementType.Element,
             typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
@@ -793,7 +793,7 @@ namespace AR
 		/// </summary>
         [ElementInfoSeqClsOpt("VARIATION-POINT",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.ComplexElement,
+			XmlObjectBase.XmlElementType.Element,
             typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{

@@ -8,8 +8,8 @@ namespace AR
 	/// <summary>
 	/// Class representing the 'J_1939_NM_CLUSTER_SeqC_NM_NODES_Group' element. 
 	/// </summary>	
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ChoiceGroup,
-							XmlObjectBase.XmlElementType.Group,
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice,
+							XmlObjectBase.XmlElementType.PseudoElement,
 							"J-1939-NM-CLUSTER_SeqC_NM-NODES_Group",
 							"http://autosar.org/schema/r4.0",
 							false, false, false)]

@@ -8,8 +8,8 @@ namespace AR
 	/// <summary>
 	/// Class representing the 'J_1939_NM_ECU' element. 
 	/// </summary>	
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.PlainGroup,
-							XmlObjectBase.XmlElementType.ComplexElement,
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,
+							XmlObjectBase.XmlElementType.Element,
 							"J-1939-NM-ECU",
 							"http://autosar.org/schema/r4.0",
 							true, false, false )]
@@ -88,7 +88,7 @@ namespace AR
 		/// <summary>
 		/// Accessor functions for the 'S' attribute. 
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.NoConversion, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{			
             get
@@ -115,7 +115,7 @@ namespace AR
 		/// <summary>
 		/// Accessor functions for the 'T' attribute. 
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.NoConversion, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{			
             get

@@ -8,7 +8,7 @@ namespace AR
     /// are read and written as an ordered sequence, so their order in the XML must match the order
     /// of the properties below.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Seq, "J-1939-NM-NODE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "J-1939-NM-NODE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class J_1939_NM_NODE : AUTOSAR_00048Lib.XmlCommonBase
     {
         // List the class' attributes
@@ -18,7 +18,7 @@ namespace AR
 
         // List the class' properties
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSNK m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -116,7 +116,7 @@ namespace AR
             obj.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSNK)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
             obj.m_LONG_NAME = null;
             if (this.m_LONG_NAME != null)
@@ -222,9 +222,9 @@ namespace AR
             "S",
             "",
             true,
-            Conversions.ConversionType.MIN_MAX_STRLEN,
+            Conversions.ConversionType.type_string,
             (string)null,
-            WhitespaceUtils.WhitespaceRule.PRESERVE,
+            WhitespaceUtils.WhitespaceRule.Preserve,
             "",
             -1,
             -1,
@@ -265,9 +265,9 @@ namespace AR
             "T",
             "",
             true,
-            Conversions.ConversionType.MIN_MAX_STRLEN,
+            Conversions.ConversionType.type_string,
             (string)null,
-            WhitespaceUtils.WhitespaceRule.PRESERVE,
+            WhitespaceUtils.WhitespaceRule.Preserve,
             @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
             -1,
             -1,
@@ -308,9 +308,9 @@ namespace AR
             "UUID",
             "",
             true,
-            Conversions.ConversionType.MIN_MAX_STRLEN,
+            Conversions.ConversionType.type_string,
             (string)null,
-            WhitespaceUtils.WhitespaceRule.PRESERVE,
+            WhitespaceUtils.WhitespaceRule.Preserve,
             "",
             -1,
             -1,
@@ -348,7 +348,7 @@ namespace AR
         [ElementInfoSeqClsMnd(
             "SHORT-NAME",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(IDENTIFIER),
             false
             )]
@@ -377,7 +377,7 @@ namespace AR
         /// Unlike its neighbours this property has no element-info attribute, so the serialiser's
         /// metadata lookup does not list SHORT-NAME-FRAGMENTS among the sequence members.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSNK SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -402,7 +402,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "LONG-NAME",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(MULTILANGUAGE_LONG_NAME)
             )]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
@@ -426,7 +426,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "DESC",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
             )]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
@@ -450,7 +450,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "CATEGORY",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(CATEGORY_STRING)
             )]
         public CATEGORY_STRING CATEGORY
@@ -474,7 +474,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "ADMIN-DATA",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(ADMIN_DATA)
             )]
         public ADMIN_DATA ADMIN_DATA
@@ -498,7 +498,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "INTRODUCTION",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(DOCUMENTATION_BLOCK)
             )]
         public DOCUMENTATION_BLOCK INTRODUCTION
@@ -522,7 +522,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "ANNOTATIONS",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(ANNOTATIONSNW)
             )]
         public ANNOTATIONSNW ANNOTATIONS
@@ -546,7 +546,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "CONTROLLER-REF",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(CONTROLLER_REFA)
             )]
         public CONTROLLER_REFA CONTROLLER_REF
@@ -570,7 +570,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "MACHINE-REF",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(MACHINE_REFB)
             )]
         public MACHINE_REFB MACHINE_REF
@@ -598,7 +598,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "NM-COORD-CLUSTER",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(POSITIVE_INTEGER)
             )]
         public POSITIVE_INTEGER NM_COORD_CLUSTER
@@ -622,7 +622,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "NM-COORDINATOR-ROLE",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(NM_COORDINATOR_ROLE_ENUM)
             )]
         public NM_COORDINATOR_ROLE_ENUM NM_COORDINATOR_ROLE
@@ -646,7 +646,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "NM-IF-ECU-REF",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(NM_IF_ECU_REFA)
             )]
         public NM_IF_ECU_REFA NM_IF_ECU_REF
@@ -674,7 +674,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "NM-NODE-ID",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(INTEGER)
             )]
         public INTEGER NM_NODE_ID
@@ -698,7 +698,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "NM-PASSIVE-MODE-ENABLED",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(boolean_)
             )]
         public boolean_ NM_PASSIVE_MODE_ENABLED
@@ -726,7 +726,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "RX-NM-PDU-REFS",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(RX_NM_PDU_REFSA)
             )]
         public RX_NM_PDU_REFSA RX_NM_PDU_REFS
@@ -750,7 +750,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "TX-NM-PDU-REFS",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(TX_NM_PDU_REFSA)
             )]
         public TX_NM_PDU_REFSA TX_NM_PDU_REFS
@@ -774,7 +774,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "VARIATION-POINT",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(VARIATION_POINT)
             )]
         public VARIATION_POINT VARIATION_POINT
@@ -801,7 +801,7 @@ namespace AR
         [ElementInfoSeqClsOpt(
             "NODE-NAME",
             "http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.Seq,
+            XmlObjectBase.XmlElementType.Element,
             typeof(J_1939_NODE_NAME)
             )]
         public J_1939_NODE_NAME NODE_NAME

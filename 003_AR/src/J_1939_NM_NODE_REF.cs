@@ -8,7 +8,7 @@ namespace AR
     /// Reference element: its text content is the path to the target, and the attributes qualify
     /// that path.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Seq, "J-1939-NM-NODE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "J-1939-NM-NODE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class J_1939_NM_NODE_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
     {
         // List the class' attributes
@@ -71,9 +71,9 @@ namespace AR
             "S",
             "",
             true,
-            Conversions.ConversionType.MIN_MAX_STRLEN,
+            Conversions.ConversionType.type_string,
             (string)null,
-            WhitespaceUtils.WhitespaceRule.PRESERVE,
+            WhitespaceUtils.WhitespaceRule.Preserve,
             "",
             -1,
             -1,
@@ -108,9 +108,9 @@ namespace AR
             "T",
             "",
             true,
-            Conversions.ConversionType.MIN_MAX_STRLEN,
+            Conversions.ConversionType.type_string,
             (string)null,
-            WhitespaceUtils.WhitespaceRule.PRESERVE,
+            WhitespaceUtils.WhitespaceRule.Preserve,
             @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
             -1,
             -1,
@@ -150,9 +150,9 @@ namespace AR
             "BASE",
             "",
             true,
-            Conversions.ConversionType.MIN_MAX_STRLEN,
+            Conversions.ConversionType.type_string,
             (string)null,
-            WhitespaceUtils.WhitespaceRule.PRESERVE,
+            WhitespaceUtils.WhitespaceRule.Preserve,
             @"[a-zA-Z][a-zA-Z0-9_]*",
             -1,
             128,
@@ -190,9 +190,9 @@ namespace AR
             "BLUEPRINT-VALUE",
             "",
             true,
-            Conversions.ConversionType.MIN_MAX_STRLEN,
+            Conversions.ConversionType.type_string,
             (string)null,
-            WhitespaceUtils.WhitespaceRule.PRESERVE,
+            WhitespaceUtils.WhitespaceRule.Preserve,
             "",
             -1,
             -1,
@@ -231,9 +231,9 @@ namespace AR
             "INDEX",
             "",
             true,
-            Conversions.ConversionType.MIN_MAX_STRLEN,
+            Conversions.ConversionType.type_string,
             (string)null,
-            WhitespaceUtils.WhitespaceRule.PRESERVE,
+            WhitespaceUtils.WhitespaceRule.Preserve,
             @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
             -1,
             -1,
@@ -293,9 +293,9 @@ namespace AR
         /// joined by slashes with an optional leading slash, for example /Pkg/Node1.
         /// </summary>
         [PrimitiveValueInfoAttribute(
-            Conversions.ConversionType.MIN_MAX_STRLEN,
+            Conversions.ConversionType.type_string,
             (string)null,
-            WhitespaceUtils.WhitespaceRule.PRESERVE,
+            WhitespaceUtils.WhitespaceRule.Preserve,
             @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
             -1,
             -1,

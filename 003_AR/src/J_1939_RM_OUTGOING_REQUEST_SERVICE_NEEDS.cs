@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -7,7 +7,7 @@ namespace AR
 	/// Maps this class to the J-1939-RM-OUTGOING-REQUEST-SERVICE-NEEDS element in the r4.0 schema
 	/// namespace; the element name can be overridden per instance through the second constructor.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "J-1939-RM-OUTGOING-REQUEST-SERVICE-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "J-1939-RM-OUTGOING-REQUEST-SERVICE-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region fields
@@ -15,13 +15,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBbQ m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSBaP m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		#endregion
 
 		public J_1939_RM_OUTGOING_REQUEST_SERVICE_NEEDS ()
@@ -78,7 +78,7 @@ namespace AR
 				tmp.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone ();
 			tmp.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbQ) m_SHORT_NAME_FRAGMENTS.Clone ();
+				tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone ();
 			tmp.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
 				tmp.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone ();
@@ -96,7 +96,7 @@ namespace AR
 				tmp.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone ();
 			tmp.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
-				tmp.m_ANNOTATIONS = (ANNOTATIONSBaP) m_ANNOTATIONS.Clone ();
+				tmp.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone ();
 
 			return tmp;
 		}
@@ -114,7 +114,7 @@ namespace AR
 		/// <summary>
 		/// The attribute is optional, and its value is stored literally with whitespace preserved.
 		/// </summary>
-		[AttributeInfoPrimitive ("S", "", true, ConversionType.KeepAsLiteral, null, WhitespaceUtils.WhitespaceRule.PreserveIt, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -140,7 +140,7 @@ namespace AR
 		/// Accepts a date, optionally followed by a time with Z or an offset; for example
 		/// 2020-01-31 or 2020-01-31T08:15:00+01:00.
 		/// </summary>
-		[AttributeInfoPrimitive ("T", "", true, ConversionType.KeepAsLiteral, null, WhitespaceUtils.WhitespaceRule.PreserveIt, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -165,7 +165,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive ("UUID", "", true, ConversionType.KeepAsLiteral, null, WhitespaceUtils.WhitespaceRule.PreserveIt, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -192,7 +192,7 @@ namespace AR
 		/// The mandatory SHORT-NAME element: the setter rejects null, so this property is never
 		/// cleared once it is set.
 		/// </summary>
-		[ElementInfoSeqClsMnd ("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd ("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -214,7 +214,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSBbQ SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -234,7 +234,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt ("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt ("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -254,7 +254,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt ("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt ("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -274,7 +274,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt ("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt ("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -294,7 +294,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt ("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (ADMIN_DATA))]
+		[ElementInfoSeqClsOpt ("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -314,7 +314,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt ("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt ("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -334,7 +334,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSBaP ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

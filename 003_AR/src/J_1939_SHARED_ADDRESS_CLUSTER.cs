@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -8,7 +8,7 @@ namespace AR
 	/// the same identifiable fields as the service-needs class, plus cluster references and a
 	/// variation point.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "J-1939-SHARED-ADDRESS-CLUSTER", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "J-1939-SHARED-ADDRESS-CLUSTER", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class J_1939_SHARED_ADDRESS_CLUSTER : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region fields
@@ -16,13 +16,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBbP m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSBaO m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected PARTICIPATING_J_1939_CLUSTER_REFS m_PARTICIPATING_J_1939_CLUSTER_REFS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		#endregion
@@ -82,7 +82,7 @@ namespace AR
 				tmp.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone ();
 			tmp.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbP) m_SHORT_NAME_FRAGMENTS.Clone ();
+				tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone ();
 			tmp.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
 				tmp.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone ();
@@ -100,7 +100,7 @@ namespace AR
 				tmp.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone ();
 			tmp.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
-				tmp.m_ANNOTATIONS = (ANNOTATIONSBaO) m_ANNOTATIONS.Clone ();
+				tmp.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone ();
 			tmp.m_PARTICIPATING_J_1939_CLUSTER_REFS = null;
 			if (m_PARTICIPATING_J_1939_CLUSTER_REFS != null)
 				tmp.m_PARTICIPATING_J_1939_CLUSTER_REFS = (PARTICIPATING_J_1939_CLUSTER_REFS) m_PARTICIPATING_J_1939_CLUSTER_REFS.Clone ();
@@ -121,7 +121,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive ("S", "", true, ConversionType.KeepAsLiteral, null, WhitespaceUtils.WhitespaceRule.PreserveIt, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -146,7 +146,7 @@ namespace AR
 		/// Optional timestamp: a date with an optional time and zone, for example
 		/// 2021-06-01T12:00:00Z.
 		/// </summary>
-		[AttributeInfoPrimitive ("T", "", true, ConversionType.KeepAsLiteral, null, WhitespaceUtils.WhitespaceRule.PreserveIt, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -171,7 +171,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive ("UUID", "", true, ConversionType.KeepAsLiteral, null, WhitespaceUtils.WhitespaceRule.PreserveIt, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive ("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -198,7 +198,7 @@ namespace AR
 		/// The setter rejects null because the element is mandatory; the value is renamed to
 		/// SHORT-NAME before it is stored.
 		/// </summary>
-		[ElementInfoSeqClsMnd ("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd ("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -222,7 +222,7 @@ namespace AR
 		/// Each optional element setter forces the child's element name to match this slot, and
 		/// null removes the element.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSBbP SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -241,7 +241,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt ("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt ("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -261,7 +261,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt ("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt ("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -281,7 +281,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt ("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt ("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -301,7 +301,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt ("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (ADMIN_DATA))]
+		[ElementInfoSeqClsOpt ("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -321,7 +321,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt ("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt ("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -341,7 +341,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSBaO ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -384,7 +384,7 @@ namespace AR
 		/// <summary>
 		/// Optional VARIATION-POINT child; null leaves it out of the output.
 		/// </summary>
-		[ElementInfoSeqClsOpt ("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof (VARIATION_POINT))]
+		[ElementInfoSeqClsOpt ("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -7,7 +7,7 @@ namespace AR
 	/// The container element J-1939-SHARED-ADDRESS-CLUSTERS, which holds any number of shared
 	/// address clusters.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "J-1939-SHARED-ADDRESS-CLUSTERS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "J-1939-SHARED-ADDRESS-CLUSTERS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class J_1939_SHARED_ADDRESS_CLUSTERS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region fields

@@ -2,8 +2,7 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using QName = LiquidTechnologies.Runtime.Conversions.QName;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -11,7 +10,7 @@ namespace AR
 	/// <summary>
 	/// J-1939-TP-CONFIG (J-1939-TP-CONFIG)
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.IsSequence, XmlObjectBase.XmlElementType.IsReference, "J-1939-TP-CONFIG", "http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "J-1939-TP-CONFIG", "http://autosar.org/schema/r4.0",true,false,false)]
 	public class J_1939_TP_CONFIG : XmlCommonBase
 	{
 		/// <summary>
@@ -97,7 +96,7 @@ namespace AR
 		/// Optional Property. Property S in Class J-1939-TP-CONFIG (J-1939-TP-CONFIG).
 		/// </summary>
 
-		[AttributeInfoPrimitive("S","",true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "",-1,-1, "","","","", -1,-1,-1,null )]
+		[AttributeInfoPrimitive("S","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1, "","","","", -1,-1,-1,null )]
 		public string S
 		{
 			get{return m_S;}
@@ -116,7 +115,7 @@ namespace AR
 		/// Optional Property. Property T in Class J-1939-TP-CONFIG (J-1939-TP-CONFIG).
 		/// </summary>
 
-		[AttributeInfoPrimitive("T","",true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1, "","","","", -1,-1,-1,null )]
+		[AttributeInfoPrimitive("T","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1, "","","","", -1,-1,-1,null )]
 		public string T
 		{
 			get{return m_T;}
@@ -138,7 +137,7 @@ namespace AR
 		/// Optional Property. Property UUID in Class J-1939-TP-CONFIG (J-1939-TP-CONFIG).
 		/// </summary>
 
-		[AttributeInfoPrimitive("UUID","",true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "",-1,-1, "","","","", -1,-1,-1,null )]
+		[AttributeInfoPrimitive("UUID","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1, "","","","", -1,-1,-1,null )]
 		public string UUID
 		{
 			get{return m_UUID;}
@@ -154,7 +153,7 @@ namespace AR
 		/// <summary>
 		/// Mandatory Property. Property SHORT_NAME in Class J-1939-TP-CONFIG (J-1939-TP-CONFIG).
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.IsReference, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME;}
@@ -192,7 +191,7 @@ namespace AR
 		/// <summary>
 		/// Optional Property. Property LONG_NAME in Class J-1939-TP-CONFIG (J-1939-TP-CONFIG).
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.IsReference, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME;}
@@ -208,7 +207,7 @@ namespace AR
 		/// <summary>
 		/// Optional Property. Property DESC in Class J-1939-TP-CONFIG (J-1939-TP-CONFIG).
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.IsReference, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC;}
@@ -224,7 +223,7 @@ namespace AR
 		/// <summary>
 		/// Optional Property. Property CATEGORY in Class J-1939-TP-CONFIG (J-1939-TP-CONFIG).
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.IsReference, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY;}
@@ -240,7 +239,7 @@ namespace AR
 		/// <summary>
 		/// Optional Property. Property ADMIN_DATA in Class J-1939-TP-CONFIG (J-1939-TP-CONFIG).
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.IsReference, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA;}
@@ -256,7 +255,7 @@ namespace AR
 		/// <summary>
 		/// Optional Property. Property INTRODUCTION in Class J-1939-TP-CONFIG (J-1939-TP-CONFIG).
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.IsReference, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION;}
@@ -288,7 +287,7 @@ namespace AR
 		/// <summary>
 		/// Optional Property. Property VARIATION_POINT in Class J-1939-TP-CONFIG (J-1939-TP-CONFIG).
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.IsReference, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT;}

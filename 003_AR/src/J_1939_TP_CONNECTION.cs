@@ -2,8 +2,7 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using QName = LiquidTechnologies.Runtime.Conversions.QName;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -11,7 +10,7 @@ namespace AR
 	/// <summary>
 	/// J-1939-TP-CONNECTION (J-1939-TP-CONNECTION)
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.IsSequence, XmlObjectBase.XmlElementType.IsReference, "J-1939-TP-CONNECTION", "http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "J-1939-TP-CONNECTION", "http://autosar.org/schema/r4.0",true,false,false)]
 	public class J_1939_TP_CONNECTION : XmlCommonBase
 	{
 		/// <summary>
@@ -106,7 +105,7 @@ namespace AR
 		/// Optional Property. Property S in Class J-1939-TP-CONNECTION (J-1939-TP-CONNECTION).
 		/// </summary>
 
-		[AttributeInfoPrimitive("S","",true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "",-1,-1, "","","","", -1,-1,-1,null )]
+		[AttributeInfoPrimitive("S","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1, "","","","", -1,-1,-1,null )]
 		public string S
 		{
 			get{return m_S;}
@@ -125,7 +124,7 @@ namespace AR
 		/// Optional Property. Property T in Class J-1939-TP-CONNECTION (J-1939-TP-CONNECTION).
 		/// </summary>
 
-		[AttributeInfoPrimitive("T","",true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1, "","","","", -1,-1,-1,null )]
+		[AttributeInfoPrimitive("T","",true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1, "","","","", -1,-1,-1,null )]
 		public string T
 		{
 			get{return m_T;}
@@ -391,7 +390,7 @@ namespace AR
 		/// <summary>
 		/// Optional Property. Property VARIATION_POINT in Class J-1939-TP-CONNECTION (J-1939-TP-CONNECTION).
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.IsReference, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT;}

@@ -6,7 +6,7 @@ namespace AR
 	/// KEY wraps one optional group of map element values; the group holds the children instead of
 	/// the KEY itself.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "KEY", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "KEY", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class KEY : AUTOSAR_00048Lib.XmlCommonBase
 	{
 

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -21,7 +21,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSK m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected BLUEPRINT_POLICYSB m_BLUEPRINT_POLICYS;
 		protected string_ m_SHORT_NAME_PATTERN;
@@ -105,7 +105,7 @@ namespace AR
 
 			obj.m_ANNOTATIONS = null;
 				if(this.m_ANNOTATIONS != null) 
-					obj.m_ANNOTATIONS = (ANNOTATIONSK) this.m_ANNOTATIONS.Clone();
+					obj.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
 
 			obj.m_VARIATION_POINT = null;
 				if(this.m_VARIATION_POINT != null) 
@@ -131,7 +131,7 @@ namespace AR
 		/// <summary>
 		///  Represents the attribute 'S'
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "","","", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "","","", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -143,7 +143,7 @@ namespace AR
 		/// <summary>
 		///  Represents the attribute 'T'
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "","","", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1, "", "","","", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -157,7 +157,7 @@ namespace AR
 		/// <summary>
 		///  Represents the attribute 'UUID'
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "","","", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "","","", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -248,7 +248,7 @@ namespace AR
 		/// Represents the element
 		///     'ANNOTATIONS'
 		/// </summary>
-		public ANNOTATIONSK ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			// This property carries no element-info attribute, unlike LONG-NAME or DESC. Its null

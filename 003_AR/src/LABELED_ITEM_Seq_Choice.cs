@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,7 +9,7 @@ namespace AR
     /// Choice group with a single option; _validElement records which option is in use, "" meaning
     /// none.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "LABELED-ITEM_Seq_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "LABELED-ITEM_Seq_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
     public class LABELED_ITEM_Seq_Choice : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Member Variables

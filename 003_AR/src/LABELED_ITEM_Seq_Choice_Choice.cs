@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -10,7 +10,7 @@ namespace AR
     /// Choice group whose only option is a repeating collection; a non-empty collection counts as
     /// the selected option.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "LABELED-ITEM_Seq_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "LABELED-ITEM_Seq_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
     public class LABELED_ITEM_Seq_Choice_Choice : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Member Variables

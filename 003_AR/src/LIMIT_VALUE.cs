@@ -8,7 +8,7 @@ namespace AR
 	/// Binds the LIMIT-VALUE element: optional S, T and INTERVAL-TYPE attributes plus a string text
 	/// body.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "LIMIT-VALUE", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIMIT-VALUE", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIMIT_VALUE : AUTOSAR_00048Lib.XmlCommonBase
 	{
         protected string m_S;
@@ -60,7 +60,7 @@ namespace AR
 		//accessors
 		protected override string TargetNamespace { get { return @"http://autosar.org/schema/r4.0"; } }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             set
@@ -86,7 +86,7 @@ namespace AR
         /// T accepts a date, optionally followed by a time and a zone: "2010-05-01" and
         /// "2010-05-01T08:30:00Z" match, "2010-05-01T08:30" does not.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             set

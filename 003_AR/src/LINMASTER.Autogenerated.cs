@@ -21,13 +21,13 @@ namespace AR
 
 		#region Fields
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSPF m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSPN m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected LIN_MASTER_VARIANTS m_LIN_MASTER_VARIANTS;
 		#endregion
@@ -88,7 +88,7 @@ namespace AR
 			// matters only if the base rejection in the setter was bypassed.
 			if(m_SHORT_NAME != null) newObj.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 			newObj.m_SHORT_NAME_FRAGMENTS = null;
-			if(m_SHORT_NAME_FRAGMENTS != null) newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPF)m_SHORT_NAME_FRAGMENTS.Clone();
+			if(m_SHORT_NAME_FRAGMENTS != null) newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			newObj.m_LONG_NAME = null;
 			if(m_LONG_NAME != null) newObj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
 			newObj.m_DESC = null;
@@ -100,7 +100,7 @@ namespace AR
 			newObj.m_INTRODUCTION = null;
 			if(m_INTRODUCTION != null) newObj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
 			newObj.m_ANNOTATIONS = null;
-			if(m_ANNOTATIONS != null) newObj.m_ANNOTATIONS = (ANNOTATIONSPN)m_ANNOTATIONS.Clone();
+			if(m_ANNOTATIONS != null) newObj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			newObj.m_VARIATION_POINT = null;
 			if(m_VARIATION_POINT != null) newObj.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone();
 			newObj.m_LIN_MASTER_VARIANTS = null;
@@ -161,7 +161,7 @@ namespace AR
 		#endregion
 		#region SHORT_NAME_FRAGMENTS
 		/// <summary>Definition of the Opt element 'SHORT_NAME_FRAGMENTS</summary>
-		public SHORT_NAME_FRAGMENTSPF SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -262,7 +262,7 @@ namespace AR
 		#endregion
 		#region ANNOTATIONS
 		/// <summary>Definition of the Opt element 'ANNOTATIONS</summary>
-		public ANNOTATIONSPN ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set

@@ -8,14 +8,14 @@ namespace AR
 	/// Binds the LIN-CLUSTER element; SHORT-NAME is the only mandatory child, the rest are optional
 	/// or filled per variant.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "LIN-CLUSTER", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIN-CLUSTER", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIN_CLUSTER : AUTOSAR_00048Lib.XmlCommonBase
 	{
         protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSNM m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -78,7 +78,7 @@ namespace AR
 			o.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSNM)m_SHORT_NAME_FRAGMENTS.Clone();
+				o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			o.m_LONG_NAME = null;
 			if(m_LONG_NAME != null)
@@ -126,7 +126,7 @@ namespace AR
 		//accessors
 		protected override string TargetNamespace { get { return @"http://autosar.org/schema/r4.0"; } }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             set
@@ -148,7 +148,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             set
@@ -180,7 +180,7 @@ namespace AR
         /// <summary>
         /// UUID has no pattern restriction, so any string is accepted after whitespace handling.
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             set
@@ -203,7 +203,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsMnd("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -229,8 +229,8 @@ namespace AR
             }
         }
 
-        [ElementInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(SHORT_NAME_FRAGMENTSNM), false, false, null, -1, -1)]
-        public SHORT_NAME_FRAGMENTSNM SHORT_NAME_FRAGMENTS //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
+        [ElementInfoSeqClsOpt(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), false, false, null, -1, -1)]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
 			set
@@ -250,7 +250,7 @@ namespace AR
 				return 	m_SHORT_NAME_FRAGMENTS;
             }
         }
-        [ElementInfoSeqClsOpt("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -269,7 +269,7 @@ namespace AR
 				return 	m_LONG_NAME;
             }
         }
-        [ElementInfoSeqClsOpt("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -288,7 +288,7 @@ namespace AR
 				return 	m_DESC;
             }
         }
-        [ElementInfoSeqClsOpt("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -307,7 +307,7 @@ namespace AR
 				return 	m_CATEGORY;
             }
         }
-        [ElementInfoSeqClsOpt("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -326,7 +326,7 @@ namespace AR
 				return 	m_ADMIN_DATA;
             }
         }
-        [ElementInfoSeqClsOpt("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -345,7 +345,7 @@ namespace AR
 				return 	m_INTRODUCTION;
             }
         }
-        [ElementInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ANNOTATIONSNY), false, false, null, -1, -1)]
+        [ElementInfoSeqClsOpt(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSNY), false, false, null, -1, -1)]
         public ANNOTATIONSNY ANNOTATIONS //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -365,7 +365,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -388,7 +388,7 @@ namespace AR
         /// The settings that may vary between variants, such as baud rate and channels, sit in this
         /// optional container rather than on the cluster itself.
         /// </summary>
-        [ElementInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "LIN-CLUSTER-VARIANTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(LIN_CLUSTER_VARIANTS), false, false, null, -1, -1)]
+        [ElementInfoSeqClsOpt(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIN-CLUSTER-VARIANTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(LIN_CLUSTER_VARIANTS), false, false, null, -1, -1)]
         public LIN_CLUSTER_VARIANTS LIN_CLUSTER_VARIANTS //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE

@@ -8,7 +8,7 @@ namespace AR
 	/// Binds LIN-CLUSTER-CONDITIONAL, one variant's settings: baud rate, physical channels,
 	/// protocol name and version, speed.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "LIN-CLUSTER-CONDITIONAL", @"http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIN-CLUSTER-CONDITIONAL", @"http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIN_CLUSTER_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase
 	{
         protected string m_S;
@@ -91,7 +91,7 @@ namespace AR
 		//accessors
 		protected override string TargetNamespace { get { return @"http://autosar.org/schema/r4.0"; } }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             set
@@ -113,7 +113,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             set
@@ -144,7 +144,7 @@ namespace AR
         /// The trailing 1, 1 on these element attributes give the occurrence bounds the runtime
         /// uses, yet each setter here still takes null and clears the child.
         /// </summary>
-        [ElementInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "BAUDRATE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(POSITIVE_UNLIMITED_INTEGER), false, false, null, 1, 1)]
+        [ElementInfoSeqClsOpt(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BAUDRATE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_UNLIMITED_INTEGER), false, false, null, 1, 1)]
         public POSITIVE_UNLIMITED_INTEGER BAUDRATE //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -165,7 +165,7 @@ namespace AR
 				return 	m_BAUDRATE;
             }
         }
-        [ElementInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "PHYSICAL-CHANNELS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(PHYSICAL_CHANNELSE), false, false, null, 1, 1)]
+        [ElementInfoSeqClsOpt(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PHYSICAL_CHANNELSE), false, false, null, 1, 1)]
         public PHYSICAL_CHANNELSE PHYSICAL_CHANNELS //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -188,7 +188,7 @@ namespace AR
         /// PROTOCOL-NAME and PROTOCOL-VERSION share the type string_, so only this rename tells the
         /// two slots apart in the output.
         /// </summary>
-        [ElementInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "PROTOCOL-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(string_), false, false, null, 1, 1)]
+        [ElementInfoSeqClsOpt(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROTOCOL-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_), false, false, null, 1, 1)]
         public string_ PROTOCOL_NAME //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -207,7 +207,7 @@ namespace AR
 				return 	m_PROTOCOL_NAME;
             }
         }
-        [ElementInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "PROTOCOL-VERSION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(string_), false, false, null, 1, 1)]
+        [ElementInfoSeqClsOpt(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROTOCOL-VERSION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_), false, false, null, 1, 1)]
         public string_ PROTOCOL_VERSION //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -230,7 +230,7 @@ namespace AR
         /// SPEED is held as INTEGER while BAUDRATE uses POSITIVE_UNLIMITED_INTEGER, so the two
         /// accept different value ranges.
         /// </summary>
-        [ElementInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "SPEED", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(INTEGER), false, false, null, 1, 1)]
+        [ElementInfoSeqClsOpt(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SPEED", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER), false, false, null, 1, 1)]
         public INTEGER SPEED //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE
@@ -254,7 +254,7 @@ namespace AR
         /// The optional VARIATION-POINT carries the condition under which this variant applies;
         /// null leaves it absent.
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT //dirty property (CLASSIC) to keep a get and set method which will do the necessary type conversions
         {
             //type eATP_CLASS_SINGLE

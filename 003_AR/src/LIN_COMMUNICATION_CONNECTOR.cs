@@ -16,7 +16,7 @@ namespace AR
           /// already has an empty name rather than null.
           /// </summary>
           protected IDENTIFIER m_SHORT_NAME;
-          protected SHORT_NAME_FRAGMENTSGI m_SHORT_NAME_FRAGMENTS;
+          protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
           protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
           protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
           protected CATEGORY_STRING m_CATEGORY;
@@ -97,7 +97,7 @@ namespace AR
       newObj.m_SHORT_NAME_FRAGMENTS = null;
          if(m_SHORT_NAME_FRAGMENTS  != null)
          {
-        newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSGI) m_SHORT_NAME_FRAGMENTS.Clone();
+        newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
          }
 
       newObj.m_LONG_NAME = null;
@@ -301,7 +301,7 @@ namespace AR
             } 
         }
 
-        public AR.SHORT_NAME_FRAGMENTSGI SHORT_NAME_FRAGMENTS
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {

@@ -2,8 +2,7 @@ namespace AR
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Xml;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using AUTOSAR_00048Lib;
@@ -16,7 +15,7 @@ namespace AR
 	/// if its transmission is not valid.  An ETF must contain one or more Lin Pdu's but only one PDU may be valid for transmission at any time.
 	/// The requirements for transmission of one Lin Pdu or the other are the province of the Master and as such OUT OF SCOPE.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, "LIN-EVENT-TRIGGERED-FRAME", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIN-EVENT-TRIGGERED-FRAME", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIN_EVENT_TRIGGERED_FRAME : XmlCommonBase
 	{
 		/// <summary>
@@ -86,7 +85,7 @@ namespace AR
 			newInstance.m_SHORT_NAME_FRAGMENTS=null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newInstance.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSOT)m_SHORT_NAME_FRAGMENTS.Clone();
+				newInstance.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			newInstance.m_LONG_NAME=null;
 			if(m_LONG_NAME != null)
@@ -156,9 +155,9 @@ namespace AR
 		/// This field suggests a specific content and structure for y, but none is defined in this version of the schema
 		/// </summary>
 #if !WindowsCE
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.CT_STRING_DEFAULT, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 #else
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.CT_STRING_DEFAULT, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1)]
 #endif
 		public string S
 		{
@@ -189,9 +188,9 @@ namespace AR
 		/// This field suggests a specific content and structure for y, but none is defined in this version of the schema
 		/// </summary>
 #if !WindowsCE
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.CT_STRING_DEFAULT, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 #else
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.CT_STRING_DEFAULT, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
 #endif
 		public string T
 		{
@@ -223,9 +222,9 @@ namespace AR
 		/// This field suggests a specific content and structure for y, but none is defined in this version of the schema
 		/// </summary>
 #if !WindowsCE
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.CT_STRING_DEFAULT, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 #else
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.CT_STRING_DEFAULT, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1)]
 #endif
 		public string UUID
 		{
@@ -264,7 +263,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value for m_SHORT_NAME.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -303,13 +302,13 @@ namespace AR
 		/// the fixed separator / is omitted. It is the responsibility of this language to define a
 		/// reasonable separator between model element names.
 		/// </summary>
-		protected SHORT_NAME_FRAGMENTSOT m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		/// <summary>
 		/// Get/Set value for m_SHORT_NAME_FRAGMENTS.
 		/// </summary>
-		[ElementInfoSeqNonClsAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(SHORT_NAME_FRAGMENTSOT), false)]
-		public SHORT_NAME_FRAGMENTSOT SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), false)]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -337,7 +336,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value for m_LONG_NAME.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -368,7 +367,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value for m_DESC.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -398,7 +397,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value for m_CATEGORY.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -427,7 +426,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value for m_ADMIN_DATA.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -457,7 +456,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value for m_INTRODUCTION.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -487,7 +486,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value for m_ANNOTATIONS.
 		/// </summary>
-		[ElementInfoSeqNonClsAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(ANNOTATIONSNE), false)]
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSNE), false)]
 		public ANNOTATIONSNE ANNOTATIONS
 		{
 			get
@@ -538,7 +537,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value for m_VARIATION_POINT.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -567,7 +566,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value for m_FRAME_LENGTH.
 		/// </summary>
-		[ElementInfoSeqNonClsAttribute("FRAME-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(INTEGER), false)]
+		[ElementInfoSeqClsOpt("FRAME-LENGTH", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER), false)]
 		public INTEGER FRAME_LENGTH
 		{
 			get
@@ -600,7 +599,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value for m_PDU_TO_FRAME_MAPPINGS.
 		/// </summary>
-		[ElementInfoSeqNonClsAttribute("PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(PDU_TO_FRAME_MAPPINGSB), false)]
+		[ElementInfoSeqClsOpt("PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PDU_TO_FRAME_MAPPINGSB), false)]
 		public PDU_TO_FRAME_MAPPINGSB PDU_TO_FRAME_MAPPINGS
 		{
 			get
@@ -629,7 +628,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value for m_COLLISION_RESOLVING_SCHEDULE_REF.
 		/// </summary>
-		[ElementInfoSeqNonClsAttribute("COLLISION-RESOLVING-SCHEDULE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(COLLISION_RESOLVING_SCHEDULE_REF), false)]
+		[ElementInfoSeqClsOpt("COLLISION-RESOLVING-SCHEDULE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COLLISION_RESOLVING_SCHEDULE_REF), false)]
 		public COLLISION_RESOLVING_SCHEDULE_REF COLLISION_RESOLVING_SCHEDULE_REF
 		{
 			get
@@ -658,7 +657,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value for m_LIN_UNCONDITIONAL_FRAME_REFS.
 		/// </summary>
-		[ElementInfoSeqNonClsAttribute("LIN-UNCONDITIONAL-FRAME-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XML_ELEMENT_LOCAL, typeof(LIN_UNCONDITIONAL_FRAME_REFS), false)]
+		[ElementInfoSeqClsOpt("LIN-UNCONDITIONAL-FRAME-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(LIN_UNCONDITIONAL_FRAME_REFS), false)]
 		public LIN_UNCONDITIONAL_FRAME_REFS LIN_UNCONDITIONAL_FRAME_REFS
 		{
 			get

@@ -39,7 +39,7 @@ namespace AR
 		/// <summary>
 		/// This is the holder for the child element SHORT-NAME-FRAGMENTS
 		/// </summary>
-		protected SHORT_NAME_FRAGMENTSB_VB m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		/// <summary>
 		/// This is the holder for the child element LONG-NAME
@@ -224,7 +224,7 @@ namespace AR
 			// in the copy, and no child object is ever shared between the original and the clone.
 			_t.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null) {
-				_t.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_VB) m_SHORT_NAME_FRAGMENTS.Clone();
+				_t.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			_t.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) {
@@ -305,7 +305,7 @@ namespace AR
 		/// <summary>
 		/// Secure indication
 		/// </summary>
-		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null) ]
+		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null) ]
 		public string S
 		{
 			get
@@ -330,7 +330,7 @@ namespace AR
 		/// <summary>
 		/// Secure time value
 		/// </summary>
-		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null) ]
+		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null) ]
 		public string T
 		{
 			get
@@ -357,7 +357,7 @@ namespace AR
 		/// <summary>
 		/// UUID
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", @"", true, Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null) ]
+		[AttributeInfoPrimitive("UUID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null) ]
 		public string UUID
 		{
 			get
@@ -405,7 +405,7 @@ namespace AR
 		/// <summary>
 		/// This element 'SHORT-NAME-FRAGMENTS' has a type of 'SHORT_NAME_FRAGMENTSB_VB'
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSB_VB SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			 {

@@ -5,7 +5,7 @@ namespace AR
 {
 	// XmlElementGroupType:Choice, XmlElementType:ContentOfParentElement, Name:LIN-NM-CLUSTER_SeqC_NM-NODES_Group, TargetNamespace:http://autosar.org/schema/r4.0
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.ContentOfParentElement, "LIN-NM-CLUSTER_SeqC_NM-NODES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "LIN-NM-CLUSTER_SeqC_NM-NODES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class LIN_NM_CLUSTER_SeqC_NM_NODES_Group : XmlCommonBase
 	{
 		/// <summary>

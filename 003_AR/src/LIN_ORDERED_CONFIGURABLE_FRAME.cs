@@ -103,7 +103,7 @@ namespace AR
 		/// <summary>
 		/// Secure indication
 		/// </summary>
-		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null) ]
+		[AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null) ]
 		public string S
 		{
 			get
@@ -126,7 +126,7 @@ namespace AR
 		/// <summary>
 		/// Secure time value
 		/// </summary>
-		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null) ]
+		[AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null) ]
 		public string T
 		{
 			get

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -8,8 +8,8 @@ namespace AR
 	/// Schema = AUTOSAR_00048.xsd
 	/// Creates LIN-ORDERED-CONFIGURABLE-FRAMES elements
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlElementGroupType.seq,
-							XmlElementType.normal,
+	[XmlObjectInfoAttribute(XmlElementGroupType.Sequence,
+							XmlElementType.Element,
 							"LIN-ORDERED-CONFIGURABLE-FRAMES",
 							"http://autosar.org/schema/r4.0",
 							true,
@@ -66,9 +66,9 @@ namespace AR
 
 		protected override string TargetNamespace { get { return  "http://autosar.org/schema/r4.0"; } }
 
-		[ElementInfoCollectionAttribute("LIN-ORDERED-CONFIGURABLE-FRAME",
+		[ElementInfoSeqClsCol("LIN-ORDERED-CONFIGURABLE-FRAME",
 								  "http://autosar.org/schema/r4.0",
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(LIN_ORDERED_CONFIGURABLE_FRAME),
 								  0,
 								  -1,

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -8,8 +8,8 @@ namespace AR
 	/// Schema = AUTOSAR_00048.xsd
 	/// Creates LIN-PHYSICAL-CHANNEL elements
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlElementGroupType.seq,
-							XmlElementType.normal,
+	[XmlObjectInfoAttribute(XmlElementGroupType.Sequence,
+							XmlElementType.Element,
 							"LIN-PHYSICAL-CHANNEL",
 							"http://autosar.org/schema/r4.0",
 							true,
@@ -31,7 +31,7 @@ namespace AR
 		protected CATEGORY_STRING	m_CATEGORY;
 		protected ADMIN_DATA	m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK	m_INTRODUCTION;
-		protected ANNOTATIONSB_LD	m_ANNOTATIONS;
+		protected ANNOTATIONS	m_ANNOTATIONS;
 		protected COMM_CONNECTORSE	m_COMM_CONNECTORS;
 		protected FRAME_TRIGGERINGSE	m_FRAME_TRIGGERINGS;
 		protected I_SIGNAL_TRIGGERINGSF	m_I_SIGNAL_TRIGGERINGS;
@@ -138,7 +138,7 @@ namespace AR
 			clonedObj.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				clonedObj.m_ANNOTATIONS = (ANNOTATIONSB_LD)m_ANNOTATIONS.Clone();
+				clonedObj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			clonedObj.m_COMM_CONNECTORS = null;
 			if (m_COMM_CONNECTORS != null)
@@ -197,9 +197,9 @@ namespace AR
 		[AttributeInfoPrimitiveAttribute("S",
 								   "",
 								   true,
-								   ConversionType.String,
+								   ConversionType.type_string,
 								   null,
-								   WhitespaceUtils.WhitespaceRule.collapse,
+								   WhitespaceUtils.WhitespaceRule.Collapse,
 								   "",
 								   -1,
 								   -1,
@@ -244,9 +244,9 @@ namespace AR
 		[AttributeInfoPrimitiveAttribute("T",
 								   "",
 								   true,
-								   ConversionType.String,
+								   ConversionType.type_string,
 								   null,
-								   WhitespaceUtils.WhitespaceRule.collapse,
+								   WhitespaceUtils.WhitespaceRule.Collapse,
 								   "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 								   -1,
 								   -1,
@@ -292,9 +292,9 @@ namespace AR
 		[AttributeInfoPrimitiveAttribute("UUID",
 								   "",
 								   true,
-								   ConversionType.String,
+								   ConversionType.type_string,
 								   null,
-								   WhitespaceUtils.WhitespaceRule.collapse,
+								   WhitespaceUtils.WhitespaceRule.Collapse,
 								   "",
 								   -1,
 								   -1,
@@ -337,7 +337,7 @@ namespace AR
 		/// </summary>
 		[ElementInfoSeqClsMndAttribute("SHORT-NAME", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(IDENTIFIER),
 								  false)]
 		public IDENTIFIER SHORT_NAME
@@ -369,7 +369,7 @@ namespace AR
 		/// </summary>
 		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(SHORT_NAME_FRAGMENTSB_LE))]
 		public SHORT_NAME_FRAGMENTSB_LE SHORT_NAME_FRAGMENTS
 		{
@@ -401,7 +401,7 @@ namespace AR
 
 		[ElementInfoSeqClsOptAttribute("LONG-NAME", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
@@ -431,7 +431,7 @@ namespace AR
 
 		[ElementInfoSeqClsOptAttribute("DESC", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
@@ -459,7 +459,7 @@ namespace AR
 
 		[ElementInfoSeqClsOptAttribute("CATEGORY", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
@@ -487,7 +487,7 @@ namespace AR
 
 		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
@@ -515,7 +515,7 @@ namespace AR
 
 		[ElementInfoSeqClsOptAttribute("INTRODUCTION", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
@@ -546,9 +546,9 @@ namespace AR
 		/// </summary>
 		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
-								  typeof(ANNOTATIONSB_LD))]
-		public ANNOTATIONSB_LD ANNOTATIONS
+								  XmlElementType.Element,
+								  typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -577,7 +577,7 @@ namespace AR
 		/// </summary>
 		[ElementInfoSeqClsOptAttribute("COMM-CONNECTORS", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(COMM_CONNECTORSE))]
 		public COMM_CONNECTORSE COMM_CONNECTORS
 		{
@@ -608,7 +608,7 @@ namespace AR
 		/// </summary>
 		[ElementInfoSeqClsOptAttribute("FRAME-TRIGGERINGS", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(FRAME_TRIGGERINGSE))]
 		public FRAME_TRIGGERINGSE FRAME_TRIGGERINGS
 		{
@@ -639,7 +639,7 @@ namespace AR
 		/// </summary>
 		[ElementInfoSeqClsOptAttribute("I-SIGNAL-TRIGGERINGS", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(I_SIGNAL_TRIGGERINGSF))]
 		public I_SIGNAL_TRIGGERINGSF I_SIGNAL_TRIGGERINGS
 		{
@@ -667,7 +667,7 @@ namespace AR
 
 		[ElementInfoSeqClsOptAttribute("MANAGED-PHYSICAL-CHANNEL-REFS", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(MANAGED_PHYSICAL_CHANNEL_REFSE))]
 		public MANAGED_PHYSICAL_CHANNEL_REFSE MANAGED_PHYSICAL_CHANNEL_REFS
 		{
@@ -698,7 +698,7 @@ namespace AR
 		/// </summary>
 		[ElementInfoSeqClsOptAttribute("PDU-TRIGGERINGS", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(PDU_TRIGGERINGSJ))]
 		public PDU_TRIGGERINGSJ PDU_TRIGGERINGS
 		{
@@ -726,7 +726,7 @@ namespace AR
 
 		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
@@ -757,7 +757,7 @@ namespace AR
 		/// </summary>
 		[ElementInfoSeqClsOptAttribute("BUS-IDLE-TIMEOUT-PERIOD", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(TIME_VALUE))]
 		public TIME_VALUE BUS_IDLE_TIMEOUT_PERIOD
 		{
@@ -790,7 +790,7 @@ namespace AR
 		/// </summary>
 		[ElementInfoSeqClsOptAttribute("SCHEDULE-TABLES", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(SCHEDULE_TABLES))]
 		public SCHEDULE_TABLES SCHEDULE_TABLES
 		{

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -105,9 +105,9 @@ namespace AR
 
 		#region Element CAN_FRAME_TRIGGERING
 
-		[ElementInfoChoiceAttribute("CAN-FRAME-TRIGGERING", 
+		[ElementInfoChoiceClsOpt("CAN-FRAME-TRIGGERING", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(CAN_FRAME_TRIGGERING))]
 		public CAN_FRAME_TRIGGERING CAN_FRAME_TRIGGERING
 		{
@@ -140,9 +140,9 @@ namespace AR
 
 		#region Element ETHERNET_FRAME_TRIGGERING
 
-		[ElementInfoChoiceAttribute("ETHERNET-FRAME-TRIGGERING", 
+		[ElementInfoChoiceClsOpt("ETHERNET-FRAME-TRIGGERING", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(ETHERNET_FRAME_TRIGGERING))]
 		public ETHERNET_FRAME_TRIGGERING ETHERNET_FRAME_TRIGGERING
 		{
@@ -172,9 +172,9 @@ namespace AR
 
 		#region Element FLEXRAY_FRAME_TRIGGERING
 
-		[ElementInfoChoiceAttribute("FLEXRAY-FRAME-TRIGGERING", 
+		[ElementInfoChoiceClsOpt("FLEXRAY-FRAME-TRIGGERING", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(FLEXRAY_FRAME_TRIGGERING))]
 		public FLEXRAY_FRAME_TRIGGERING FLEXRAY_FRAME_TRIGGERING
 		{
@@ -202,9 +202,9 @@ namespace AR
 
 		#region Element LIN_FRAME_TRIGGERING
 
-		[ElementInfoChoiceAttribute("LIN-FRAME-TRIGGERING", 
+		[ElementInfoChoiceClsOpt("LIN-FRAME-TRIGGERING", 
 								  "http://autosar.org/schema/r4.0", 
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(LIN_FRAME_TRIGGERING))]
 		public LIN_FRAME_TRIGGERING LIN_FRAME_TRIGGERING
 		{

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -8,8 +8,8 @@ namespace AR
 	/// Schema = AUTOSAR_00048.xsd
 	/// Creates LIN-PID-TO-CAN-ID-MAPPINGS elements
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlElementGroupType.seq,
-							XmlElementType.normal,
+	[XmlObjectInfoAttribute(XmlElementGroupType.Sequence,
+							XmlElementType.Element,
 							"LIN-PID-TO-CAN-ID-MAPPINGS",
 							"http://autosar.org/schema/r4.0",
 							true,
@@ -66,9 +66,9 @@ namespace AR
 
 		protected override string TargetNamespace { get { return  "http://autosar.org/schema/r4.0"; } }
 
-		[ElementInfoCollectionAttribute("BUS-MIRROR-LIN-PID-TO-CAN-ID-MAPPING",
+		[ElementInfoSeqClsCol("BUS-MIRROR-LIN-PID-TO-CAN-ID-MAPPING",
 								  "http://autosar.org/schema/r4.0",
-								  XmlElementType.normal,
+								  XmlElementType.Element,
 								  typeof(BUS_MIRROR_LIN_PID_TO_CAN_ID_MAPPING),
 								  0,
 								  -1,

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 
@@ -12,7 +12,7 @@ namespace AR {
   /// <summary>
   /// XML type <LIN-SCHEDULE-TABLE> in namespace "http://autosar.org/schema/r4.0"
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, "LIN-SCHEDULE-TABLE", "http://autosar.org/schema/r4.0", true, false, false)] 
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "LIN-SCHEDULE-TABLE", "http://autosar.org/schema/r4.0", true, false, false)] 
   public class LIN_SCHEDULE_TABLE : AUTOSAR_00048Lib.XmlCommonBase {
 
     
@@ -20,7 +20,7 @@ namespace AR {
       /// <summary>
       /// Attribute "S"
       /// </summary>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XML_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
       public string S {
         // Attribute S is stored as given apart from whitespace handling; a null value removes the
         // attribute rather than storing an empty string.
@@ -44,7 +44,7 @@ namespace AR {
       /// <summary>
       /// Attribute "T"
       /// </summary>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XML_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
       public string T {
         get { return this.m_T; }
         
@@ -69,7 +69,7 @@ namespace AR {
       /// <summary>
       /// Attribute "UUID"
       /// </summary>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XML_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
       public string UUID {
         get { return this.m_UUID; }
         
@@ -89,7 +89,7 @@ namespace AR {
       /// <summary>
       /// Element "SHORT-NAME"
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(IDENTIFIER), false)] 
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)] 
       public IDENTIFIER SHORT_NAME {
         get { return this.m_SHORT_NAME; }
         
@@ -117,8 +117,8 @@ namespace AR {
       /// <summary>
       /// Element "SHORT-NAME-FRAGMENTS"
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(SHORT_NAME_FRAGMENTSYY))] 
-      public SHORT_NAME_FRAGMENTSYY SHORT_NAME_FRAGMENTS {
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))] 
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
         get { return this.m_SHORT_NAME_FRAGMENTS; }
         
         set {
@@ -135,14 +135,14 @@ namespace AR {
       }
       
       
-      protected SHORT_NAME_FRAGMENTSYY m_SHORT_NAME_FRAGMENTS;
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       
       
       
       /// <summary>
       /// Element "LONG-NAME"
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(MULTILANGUAGE_LONG_NAME))] 
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))] 
       public MULTILANGUAGE_LONG_NAME LONG_NAME {
         get { return this.m_LONG_NAME; }
         
@@ -163,7 +163,7 @@ namespace AR {
       /// <summary>
       /// Element "DESC"
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] 
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] 
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
         get { return this.m_DESC; }
         
@@ -184,7 +184,7 @@ namespace AR {
       /// <summary>
       /// Element "CATEGORY"
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(CATEGORY_STRING))] 
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))] 
       public CATEGORY_STRING CATEGORY {
         get { return this.m_CATEGORY; }
         
@@ -205,7 +205,7 @@ namespace AR {
       /// <summary>
       /// Element "ADMIN-DATA"
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(ADMIN_DATA))] 
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))] 
       public ADMIN_DATA ADMIN_DATA {
         get { return this.m_ADMIN_DATA; }
         
@@ -226,7 +226,7 @@ namespace AR {
       /// <summary>
       /// Element "INTRODUCTION"
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(DOCUMENTATION_BLOCK))] 
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))] 
       public DOCUMENTATION_BLOCK INTRODUCTION {
         get { return this.m_INTRODUCTION; }
         
@@ -246,7 +246,7 @@ namespace AR {
       /// <summary>
       /// Element "ANNOTATIONS"
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(ANNOTATIONSXX))] 
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSXX))] 
       public ANNOTATIONSXX ANNOTATIONS {
         get { return this.m_ANNOTATIONS; }
         
@@ -266,7 +266,7 @@ namespace AR {
       /// <summary>
       /// Element "RESUME-POSITION"
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("RESUME-POSITION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(RESUME_POSITION))] 
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("RESUME-POSITION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(RESUME_POSITION))] 
       public RESUME_POSITION RESUME_POSITION {
         get { return this.m_RESUME_POSITION; }
         
@@ -286,7 +286,7 @@ namespace AR {
       /// <summary>
       /// Element "RUN-MODE"
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("RUN-MODE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(RUN_MODE))] 
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("RUN-MODE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(RUN_MODE))] 
       public RUN_MODE RUN_MODE {
         get { return this.m_RUN_MODE; }
         
@@ -306,7 +306,7 @@ namespace AR {
       /// <summary>
       /// Element "TABLE-ENTRYS"
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TABLE-ENTRYS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(TABLE_ENTRYS))] 
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TABLE-ENTRYS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TABLE_ENTRYS))] 
       public TABLE_ENTRYS TABLE_ENTRYS {
         get { return this.m_TABLE_ENTRYS; }
         
@@ -328,7 +328,7 @@ namespace AR {
       /// <summary>
       /// Element "VARIATION-POINT"
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(VARIATION_POINT))] 
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))] 
       public VARIATION_POINT VARIATION_POINT {
         get { return this.m_VARIATION_POINT; }
         
@@ -431,7 +431,7 @@ namespace AR {
       c.m_SHORT_NAME_FRAGMENTS = null;
       if (this.m_SHORT_NAME_FRAGMENTS != null) 
       { 
-          c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYY)m_SHORT_NAME_FRAGMENTS.Clone();
+          c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       }
       c.m_LONG_NAME = null;
       if (this.m_LONG_NAME != null) 

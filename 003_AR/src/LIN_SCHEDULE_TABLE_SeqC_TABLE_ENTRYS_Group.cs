@@ -1,7 +1,7 @@
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 
@@ -11,13 +11,13 @@ namespace AR {
   /// <summary>
   /// XML type <LIN-SCHEDULE-TABLE_SeqC_TABLE-ENTRYS_Group> in namespace "http://autosar.org/schema/r4.0"
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.CHOICE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.GROUP_TYPE, "LIN-SCHEDULE-TABLE_SeqC_TABLE-ENTRYS_Group", "http://autosar.org/schema/r4.0", false, false, false)] 
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "LIN-SCHEDULE-TABLE_SeqC_TABLE-ENTRYS_Group", "http://autosar.org/schema/r4.0", false, false, false)] 
   public class LIN_SCHEDULE_TABLE_SeqC_TABLE_ENTRYS_Group : AUTOSAR_00048Lib.XmlCommonBase {
 
     /// <summary>
     /// Element "APPLICATION-ENTRY"
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoChoice("APPLICATION-ENTRY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(APPLICATION_ENTRY))] 
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("APPLICATION-ENTRY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_ENTRY))] 
       public APPLICATION_ENTRY APPLICATION_ENTRY {          
         get { return this.m_APPLICATION_ENTRY; }
         
@@ -42,7 +42,7 @@ namespace AR {
     /// <summary>
     /// Element "ASSIGN-FRAME-ID"
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoChoice("ASSIGN-FRAME-ID", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(ASSIGN_FRAME_ID))] 
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("ASSIGN-FRAME-ID", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ASSIGN_FRAME_ID))] 
       public ASSIGN_FRAME_ID ASSIGN_FRAME_ID {          
         get { return this.m_ASSIGN_FRAME_ID; }
         
@@ -61,7 +61,7 @@ namespace AR {
     /// <summary>
     /// Element "ASSIGN-FRAME-ID-RANGE"
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoChoice("ASSIGN-FRAME-ID-RANGE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(ASSIGN_FRAME_ID_RANGE))] 
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("ASSIGN-FRAME-ID-RANGE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ASSIGN_FRAME_ID_RANGE))] 
       public ASSIGN_FRAME_ID_RANGE ASSIGN_FRAME_ID_RANGE {          
         get { return this.m_ASSIGN_FRAME_ID_RANGE; }
         
@@ -80,7 +80,7 @@ namespace AR {
     /// <summary>
     /// Element "ASSIGN-NAD"
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoChoice("ASSIGN-NAD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(ASSIGN_NAD))] 
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("ASSIGN-NAD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ASSIGN_NAD))] 
       public ASSIGN_NAD ASSIGN_NAD {          
         get { return this.m_ASSIGN_NAD; }
         
@@ -99,7 +99,7 @@ namespace AR {
     /// <summary>
     /// Element "CONDITIONAL-CHANGE-NAD"
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoChoice("CONDITIONAL-CHANGE-NAD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(CONDITIONAL_CHANGE_NAD))] 
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("CONDITIONAL-CHANGE-NAD", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONDITIONAL_CHANGE_NAD))] 
       public CONDITIONAL_CHANGE_NAD CONDITIONAL_CHANGE_NAD {          
         get { return this.m_CONDITIONAL_CHANGE_NAD; }
         
@@ -118,7 +118,7 @@ namespace AR {
     /// <summary>
     /// Element "DATA-DUMP-ENTRY"
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoChoice("DATA-DUMP-ENTRY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(DATA_DUMP_ENTRY))] 
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("DATA-DUMP-ENTRY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_DUMP_ENTRY))] 
       public DATA_DUMP_ENTRY DATA_DUMP_ENTRY {          
         get { return this.m_DATA_DUMP_ENTRY; }
         
@@ -137,7 +137,7 @@ namespace AR {
     /// <summary>
     /// Element "FREE-FORMAT"
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoChoice("FREE-FORMAT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(FREE_FORMAT))] 
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("FREE-FORMAT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(FREE_FORMAT))] 
       public FREE_FORMAT FREE_FORMAT {          
         get { return this.m_FREE_FORMAT; }
         
@@ -156,7 +156,7 @@ namespace AR {
     /// <summary>
     /// Element "SAVE-CONFIGURATION-ENTRY"
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoChoice("SAVE-CONFIGURATION-ENTRY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(SAVE_CONFIGURATION_ENTRY))] 
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("SAVE-CONFIGURATION-ENTRY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SAVE_CONFIGURATION_ENTRY))] 
       public SAVE_CONFIGURATION_ENTRY SAVE_CONFIGURATION_ENTRY {          
         get { return this.m_SAVE_CONFIGURATION_ENTRY; }
         
@@ -175,7 +175,7 @@ namespace AR {
     /// <summary>
     /// Element "UNASSIGN-FRAME-ID"
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoChoice("UNASSIGN-FRAME-ID", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLASS_TYPE, typeof(UNASSIGN_FRAME_ID))] 
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("UNASSIGN-FRAME-ID", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(UNASSIGN_FRAME_ID))] 
       public UNASSIGN_FRAME_ID UNASSIGN_FRAME_ID {          
         get { return this.m_UNASSIGN_FRAME_ID; }
         

@@ -7,7 +7,7 @@ namespace AR
 	/// Maps LIN-SLAVES, a list of slave configs. The collection is created once and is exposed
 	/// without a setter.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.isSequence, XmlObjectBase.XmlElementType.hasGeneratedElementNameAsDefault, "LIN-SLAVES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIN-SLAVES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIN_SLAVES : XmlCommonBase
 	{
 		#region Private Members

@@ -6,7 +6,7 @@ namespace AR
   /// Maps to the LIN-SLAVE-CONDITIONAL element in the AUTOSAR r4.0 namespace; every child here is
   /// optional and no setter throws on null.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unspecified, "LIN-SLAVE-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "LIN-SLAVE-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
   public class LIN_SLAVE_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase
   {
     /// <summary>
@@ -471,7 +471,7 @@ namespace AR
     /// <summary>
     /// VARIATION-POINT is declared optional in the sequence; null removes it.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Unspecified, typeof(AR.VARIATION_POINT))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
     public VARIATION_POINT VARIATION_POINT
     {

@@ -7,7 +7,7 @@ namespace AR
 	/// Maps the LIN-SLAVE-CONFIG element in the r4.0 namespace; every child is optional and stays
 	/// null until a value is set.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.isSequence, XmlObjectBase.XmlElementType.hasGeneratedElementNameAsDefault, "LIN-SLAVE-CONFIG", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIN-SLAVE-CONFIG", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIN_SLAVE_CONFIG : XmlCommonBase
 	{
 		#region Private Members
@@ -186,7 +186,7 @@ namespace AR
 		/// S is an optional attribute; it keeps its whitespace and is not checked against a
 		/// pattern.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.isNMTOKEN, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -206,7 +206,7 @@ namespace AR
 		/// T must match a date, optionally followed by a time and zone, for example 2020-01-31 or
 		/// 2020-01-31T08:00:00Z.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.isNMTOKEN, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -219,7 +219,7 @@ namespace AR
 				}
                 // The pattern is checked before the value is stored, so a rejected value leaves
                 // the previous T unchanged.
-                CheckAttributeRestriction(IRegistration.enmXmlCommon.XmlCommon_t, value);
+                CheckAttributeRestriction(1, value);
 				value = WhitespaceUtils.Preserve(value);
 				m_T = value;
 			}

@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Maps LIN-SLAVE-CONFIG-IDENT. SHORT-NAME is mandatory, while the fragments child is optional.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.isSequence, XmlObjectBase.XmlElementType.hasGeneratedElementNameAsDefault, "LIN-SLAVE-CONFIG-IDENT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIN-SLAVE-CONFIG-IDENT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIN_SLAVE_CONFIG_IDENT : XmlCommonBase
 	{
 		#region Private Members
@@ -14,7 +14,7 @@ namespace AR
 		protected string m_S;
 		protected string m_T;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSNQ m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		
 		#endregion Private Members
@@ -81,7 +81,7 @@ namespace AR
 			
 			
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				r.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSNQ)m_SHORT_NAME_FRAGMENTS.Clone();
+				r.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 
    
 			return r;
@@ -99,7 +99,7 @@ namespace AR
 		{
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.isNMTOKEN, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -115,7 +115,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.isNMTOKEN, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -126,13 +126,13 @@ namespace AR
 					m_T = null;
 					return;
 				}
-                CheckAttributeRestriction(IRegistration.enmXmlCommon.XmlCommon_t, value);
+                CheckAttributeRestriction(1, value);
 				value = WhitespaceUtils.Preserve(value);
 				m_T = value;
 			}
 		}
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.hasGeneratedElementNameAsDefault, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -140,7 +140,7 @@ namespace AR
 			set { Throw_IfPropertyIsNull(value,"SHORT_NAME"); if (value != null) SetElementName(value, "SHORT-NAME"); m_SHORT_NAME = value; }
 		}
 
-		public SHORT_NAME_FRAGMENTSNQ SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set { if (value != null) SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS = value; }

@@ -8,7 +8,7 @@ namespace AR
 	/// Maps LIN-SLAVE-ECU-REF, a reference whose text content is a path and whose DEST attribute
 	/// names the kind of target.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.isSequence, XmlObjectBase.XmlElementType.hasGeneratedElementNameAsDefault, "LIN-SLAVE-ECU-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIN-SLAVE-ECU-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class LIN_SLAVE_ECU_REF : XmlCommonBase, IREF
 	{
 		#region Private Members
@@ -96,7 +96,7 @@ namespace AR
 		{
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.isNMTOKEN, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -112,7 +112,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.isNMTOKEN, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -123,7 +123,7 @@ namespace AR
 					m_T = null;
 					return;
 				}
-                CheckAttributeRestriction(IRegistration.enmXmlCommon.XmlCommon_t, value);
+                CheckAttributeRestriction(1, value);
 				value = WhitespaceUtils.Preserve(value);
 				m_T = value;
 			}
@@ -134,7 +134,7 @@ namespace AR
 		/// class. Code that accesses them through a base-typed variable reaches the base members,
 		/// not these.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.isNMTOKEN, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		new public string base_
 		{
 			get { return m_BASE; }
@@ -147,13 +147,13 @@ namespace AR
 				}
                 // BASE must start with a letter and is limited to 128 characters, for example
                 // Ecu_1.
-                CheckAttributeRestriction(IRegistration.enmXmlCommon.XmlCommon_base, value);
+                CheckAttributeRestriction(2, value);
 				value = WhitespaceUtils.Preserve(value);
 				m_BASE = value;
 			}
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.isNMTOKEN, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		new public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -173,7 +173,7 @@ namespace AR
 		/// INDEX accepts decimal, hex, binary or octal text: 12, +12, 0x1F, 0b101 and 017 all pass.
 		/// A leading zero followed by digits is read as octal.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.isNMTOKEN, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -184,7 +184,7 @@ namespace AR
 					m_INDEX = null;
 					return;
 				}
-                CheckAttributeRestriction(IRegistration.enmXmlCommon.XmlCommon_index, value);
+                CheckAttributeRestriction(4, value);
 				value = WhitespaceUtils.Preserve(value);
 				m_INDEX = value;
 			}
@@ -201,7 +201,7 @@ namespace AR
 		/// The path is made of segments separated by slashes, each starting with a letter and up to
 		/// 128 characters long; a leading slash is optional. For example /Pkg/Ecu1 or Ecu1.
 		/// </summary>
-		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.isNMTOKEN, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		new public String PrimitiveValue
 		{
 			get { return _primitiveValue; }

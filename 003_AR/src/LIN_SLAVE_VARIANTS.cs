@@ -7,7 +7,7 @@ namespace AR
 	/// Maps LIN-SLAVE-VARIANTS, a list of conditional slave entries. The collection is read-only
 	/// and built in Init.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.isSequence, XmlObjectBase.XmlElementType.hasGeneratedElementNameAsDefault, "LIN-SLAVE-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIN-SLAVE-VARIANTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIN_SLAVE_VARIANTS : XmlCommonBase
 	{
 		#region Private Members

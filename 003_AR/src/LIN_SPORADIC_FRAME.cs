@@ -8,7 +8,7 @@ namespace AR
 	/// elements read and written as an ordered sequence.
 	/// </summary>
 	[LiquidTechnologies.Runtime.XmlObjectInfo(
-		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceStandard,
+		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
 		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 		"LIN-SPORADIC-FRAME",
 		"http://autosar.org/schema/r4.0",
@@ -114,7 +114,7 @@ namespace AR
 			retVal.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				retVal.m_ANNOTATIONS = (ANNOTATIONSCG)this.m_ANNOTATIONS.Clone();
+				retVal.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			retVal.m_VARIATION_POINT = null;
 			if (this.m_VARIATION_POINT != null)
@@ -156,7 +156,7 @@ namespace AR
 			"S",
 			"",
 			true,
-			Conversions.ConversionType.SystemString,
+			Conversions.ConversionType.type_string,
 			null,
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
@@ -195,7 +195,7 @@ namespace AR
 			"T",
 			"",
 			true,
-			Conversions.ConversionType.SystemString,
+			Conversions.ConversionType.type_string,
 			null,
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -233,7 +233,7 @@ namespace AR
 			"UUID",
 			"",
 			true,
-			Conversions.ConversionType.SystemString,
+			Conversions.ConversionType.type_string,
 			null,
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
@@ -442,8 +442,8 @@ namespace AR
 			 "ANNOTATIONS",
 			"http://autosar.org/schema/r4.0",
 			XmlObjectBase.XmlElementType.Element,
-			typeof(ANNOTATIONSCG))]
-		public ANNOTATIONSCG ANNOTATIONS
+			typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -594,7 +594,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSCG m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected INTEGER m_FRAME_LENGTH;
 		protected PDU_TO_FRAME_MAPPINGS m_PDU_TO_FRAME_MAPPINGS;

@@ -8,7 +8,7 @@ namespace AR
 	/// read and written as an ordered sequence.
 	/// </summary>
 	[LiquidTechnologies.Runtime.XmlObjectInfo(
-		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceStandard,
+		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
 		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 		"LIN-TP-CONFIG",
 		"http://autosar.org/schema/r4.0",
@@ -162,7 +162,7 @@ namespace AR
 			"S",
 			"",
 			true,
-			Conversions.ConversionType.SystemString,
+			Conversions.ConversionType.type_string,
 			null,
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
@@ -201,7 +201,7 @@ namespace AR
 			"T",
 			"",
 			true,
-			Conversions.ConversionType.SystemString,
+			Conversions.ConversionType.type_string,
 			null,
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
@@ -239,7 +239,7 @@ namespace AR
 			"UUID",
 			"",
 			true,
-			Conversions.ConversionType.SystemString,
+			Conversions.ConversionType.type_string,
 			null,
 			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 			"",

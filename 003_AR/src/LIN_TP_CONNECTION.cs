@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,7 +9,7 @@ namespace AR
 	/// Maps this class to the LIN-TP-CONNECTION element of the r4.0 schema, with child elements
 	/// read and written as a sequence.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "LIN-TP-CONNECTION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIN-TP-CONNECTION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIN_TP_CONNECTION : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -469,7 +469,7 @@ namespace AR
 		/// VARIATION-POINT is the only child here marked optional in the sequence by attribute. The
 		/// others carry no element attribute in this class.
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,7 +9,7 @@ namespace AR
 	/// Maps this class to the LIN-TP-NODE element of the r4.0 schema, with child elements in
 	/// sequence order.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "LIN-TP-NODE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIN-TP-NODE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIN_TP_NODE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -69,7 +69,7 @@ namespace AR
 			if (this.m_SHORT_NAME != null) { clone.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone(); }
 
 			clone.m_SHORT_NAME_FRAGMENTS = null;
-			if (this.m_SHORT_NAME_FRAGMENTS != null) { clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPX)this.m_SHORT_NAME_FRAGMENTS.Clone(); }
+			if (this.m_SHORT_NAME_FRAGMENTS != null) { clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone(); }
 
 			clone.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null) { clone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone(); }
@@ -87,7 +87,7 @@ namespace AR
 			if (this.m_INTRODUCTION != null) { clone.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone(); }
 
 			clone.m_ANNOTATIONS = null;
-			if (this.m_ANNOTATIONS != null) { clone.m_ANNOTATIONS = (ANNOTATIONSOF)this.m_ANNOTATIONS.Clone(); }
+			if (this.m_ANNOTATIONS != null) { clone.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone(); }
 
 			clone.m_CONNECTOR_REF = null;
 			if (this.m_CONNECTOR_REF != null) { clone.m_CONNECTOR_REF = (CONNECTOR_REFA)this.m_CONNECTOR_REF.Clone(); }
@@ -198,7 +198,7 @@ namespace AR
 		/// SHORT-NAME is marked mandatory in the element sequence, unlike the optional LONG-NAME,
 		/// DESC, CATEGORY and the rest.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -221,8 +221,8 @@ namespace AR
 		/// Like the other children without an element attribute, this one is named only through
 		/// SetElementName.
 		/// </summary>
-		protected SHORT_NAME_FRAGMENTSPX m_SHORT_NAME_FRAGMENTS;
-		public SHORT_NAME_FRAGMENTSPX SHORT_NAME_FRAGMENTS
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -242,7 +242,7 @@ namespace AR
 		}
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -263,7 +263,7 @@ namespace AR
 		}
 
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -284,7 +284,7 @@ namespace AR
 		}
 
 		protected CATEGORY_STRING m_CATEGORY;
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -305,7 +305,7 @@ namespace AR
 		}
 
 		protected ADMIN_DATA m_ADMIN_DATA;
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -326,7 +326,7 @@ namespace AR
 		}
 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -346,8 +346,8 @@ namespace AR
 			}
 		}
 
-		protected ANNOTATIONSOF m_ANNOTATIONS;
-		public ANNOTATIONSOF ANNOTATIONS
+		protected ANNOTATIONS m_ANNOTATIONS;
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -473,7 +473,7 @@ namespace AR
 		}
 
 		protected VARIATION_POINT m_VARIATION_POINT;
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

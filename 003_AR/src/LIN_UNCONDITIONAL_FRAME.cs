@@ -2,11 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
-using avt = AUTOSAR_00048Lib.Enumerations.AUTOSAR_VariationTime_ENUM;
-using vct = AUTOSAR_00048Lib.Enumerations.AUTOSAR_VariationConstraintType_ENUM;
-using vtype = AUTOSAR_00048Lib.Enumerations.AUTOSAR_VariableParameterType_ENUM;
 
 namespace AR
 {
@@ -14,23 +11,23 @@ namespace AR
 	/// Maps this class to the LIN-UNCONDITIONAL-FRAME element, an identifiable element with naming,
 	/// documentation and variation children, followed by its frame length and PDU mappings.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Normal, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, "LIN-UNCONDITIONAL-FRAME", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "LIN-UNCONDITIONAL-FRAME", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIN_UNCONDITIONAL_FRAME : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;
 		protected System.String m_T;
 		protected System.String m_UUID;
-		protected AUTOSAR_00048Lib.IDENTIFIER m_SHORT_NAME;
-		protected AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSXF m_SHORT_NAME_FRAGMENTS;
-		protected AUTOSAR_00048Lib.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-		protected AUTOSAR_00048Lib.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-		protected AUTOSAR_00048Lib.CATEGORY_STRING m_CATEGORY;
-		protected AUTOSAR_00048Lib.ADMIN_DATA m_ADMIN_DATA;
-		protected AUTOSAR_00048Lib.DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected AUTOSAR_00048Lib.ANNOTATIONSWF m_ANNOTATIONS;
-		protected AUTOSAR_00048Lib.VARIATION_POINT m_VARIATION_POINT;
-		protected AUTOSAR_00048Lib.INTEGER m_FRAME_LENGTH;
-		protected AUTOSAR_00048Lib.PDU_TO_FRAME_MAPPINGSE m_PDU_TO_FRAME_MAPPINGS;
+		protected global::AR.IDENTIFIER m_SHORT_NAME;
+		protected global::AR.SHORT_NAME_FRAGMENTSXF m_SHORT_NAME_FRAGMENTS;
+		protected global::AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
+		protected global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
+		protected global::AR.CATEGORY_STRING m_CATEGORY;
+		protected global::AR.ADMIN_DATA m_ADMIN_DATA;
+		protected global::AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
+		protected global::AR.ANNOTATIONSWF m_ANNOTATIONS;
+		protected global::AR.VARIATION_POINT m_VARIATION_POINT;
+		protected global::AR.INTEGER m_FRAME_LENGTH;
+		protected global::AR.PDU_TO_FRAME_MAPPINGSE m_PDU_TO_FRAME_MAPPINGS;
 
 		public LIN_UNCONDITIONAL_FRAME()
 		{
@@ -56,7 +53,7 @@ namespace AR
 			m_UUID = null;
 			// SHORT-NAME is mandatory, so an empty IDENTIFIER is created up front; a new frame
 			// therefore never has a null short name, although its content is still empty.
-			m_SHORT_NAME = new AUTOSAR_00048Lib.IDENTIFIER("SHORT-NAME");
+			m_SHORT_NAME = new global::AR.IDENTIFIER("SHORT-NAME");
 			m_SHORT_NAME_FRAGMENTS = null;
 			m_LONG_NAME = null;
 			m_DESC = null;
@@ -84,57 +81,57 @@ namespace AR
 			tempLIN_UNCONDITIONAL_FRAME.m_SHORT_NAME = null;
 			if (m_SHORT_NAME != null)
 			{
-				tempLIN_UNCONDITIONAL_FRAME.m_SHORT_NAME = (AUTOSAR_00048Lib.IDENTIFIER ) m_SHORT_NAME.Clone();
+				tempLIN_UNCONDITIONAL_FRAME.m_SHORT_NAME = (global::AR.IDENTIFIER ) m_SHORT_NAME.Clone();
 			}
 			tempLIN_UNCONDITIONAL_FRAME.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				tempLIN_UNCONDITIONAL_FRAME.m_SHORT_NAME_FRAGMENTS = (AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSXF ) m_SHORT_NAME_FRAGMENTS.Clone();
+				tempLIN_UNCONDITIONAL_FRAME.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTSXF ) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			tempLIN_UNCONDITIONAL_FRAME.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
 			{
-				tempLIN_UNCONDITIONAL_FRAME.m_LONG_NAME = (AUTOSAR_00048Lib.MULTILANGUAGE_LONG_NAME ) m_LONG_NAME.Clone();
+				tempLIN_UNCONDITIONAL_FRAME.m_LONG_NAME = (global::AR.MULTILANGUAGE_LONG_NAME ) m_LONG_NAME.Clone();
 			}
 			tempLIN_UNCONDITIONAL_FRAME.m_DESC = null;
 			if (m_DESC != null)
 			{
-				tempLIN_UNCONDITIONAL_FRAME.m_DESC = (AUTOSAR_00048Lib.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ) m_DESC.Clone();
+				tempLIN_UNCONDITIONAL_FRAME.m_DESC = (global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ) m_DESC.Clone();
 			}
 			tempLIN_UNCONDITIONAL_FRAME.m_CATEGORY = null;
 			if (m_CATEGORY != null)
 			{
-				tempLIN_UNCONDITIONAL_FRAME.m_CATEGORY = (AUTOSAR_00048Lib.CATEGORY_STRING ) m_CATEGORY.Clone();
+				tempLIN_UNCONDITIONAL_FRAME.m_CATEGORY = (global::AR.CATEGORY_STRING ) m_CATEGORY.Clone();
 			}
 			tempLIN_UNCONDITIONAL_FRAME.m_ADMIN_DATA = null;
 			if (m_ADMIN_DATA != null)
 			{
-				tempLIN_UNCONDITIONAL_FRAME.m_ADMIN_DATA = (AUTOSAR_00048Lib.ADMIN_DATA ) m_ADMIN_DATA.Clone();
+				tempLIN_UNCONDITIONAL_FRAME.m_ADMIN_DATA = (global::AR.ADMIN_DATA ) m_ADMIN_DATA.Clone();
 			}
 			tempLIN_UNCONDITIONAL_FRAME.m_INTRODUCTION = null;
 			if (m_INTRODUCTION != null)
 			{
-				tempLIN_UNCONDITIONAL_FRAME.m_INTRODUCTION = (AUTOSAR_00048Lib.DOCUMENTATION_BLOCK ) m_INTRODUCTION.Clone();
+				tempLIN_UNCONDITIONAL_FRAME.m_INTRODUCTION = (global::AR.DOCUMENTATION_BLOCK ) m_INTRODUCTION.Clone();
 			}
 			tempLIN_UNCONDITIONAL_FRAME.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				tempLIN_UNCONDITIONAL_FRAME.m_ANNOTATIONS = (AUTOSAR_00048Lib.ANNOTATIONSWF ) m_ANNOTATIONS.Clone();
+				tempLIN_UNCONDITIONAL_FRAME.m_ANNOTATIONS = (global::AR.ANNOTATIONSWF ) m_ANNOTATIONS.Clone();
 			}
 			tempLIN_UNCONDITIONAL_FRAME.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
 			{
-				tempLIN_UNCONDITIONAL_FRAME.m_VARIATION_POINT = (AUTOSAR_00048Lib.VARIATION_POINT ) m_VARIATION_POINT.Clone();
+				tempLIN_UNCONDITIONAL_FRAME.m_VARIATION_POINT = (global::AR.VARIATION_POINT ) m_VARIATION_POINT.Clone();
 			}
 			tempLIN_UNCONDITIONAL_FRAME.m_FRAME_LENGTH = null;
 			if (m_FRAME_LENGTH != null)
 			{
-				tempLIN_UNCONDITIONAL_FRAME.m_FRAME_LENGTH = (AUTOSAR_00048Lib.INTEGER ) m_FRAME_LENGTH.Clone();
+				tempLIN_UNCONDITIONAL_FRAME.m_FRAME_LENGTH = (global::AR.INTEGER ) m_FRAME_LENGTH.Clone();
 			}
 			tempLIN_UNCONDITIONAL_FRAME.m_PDU_TO_FRAME_MAPPINGS = null;
 			if (m_PDU_TO_FRAME_MAPPINGS != null)
 			{
-				tempLIN_UNCONDITIONAL_FRAME.m_PDU_TO_FRAME_MAPPINGS = (AUTOSAR_00048Lib.PDU_TO_FRAME_MAPPINGSE ) m_PDU_TO_FRAME_MAPPINGS.Clone();
+				tempLIN_UNCONDITIONAL_FRAME.m_PDU_TO_FRAME_MAPPINGS = (global::AR.PDU_TO_FRAME_MAPPINGSE ) m_PDU_TO_FRAME_MAPPINGS.Clone();
 			}
 			return tempLIN_UNCONDITIONAL_FRAME;
 		}
@@ -147,7 +144,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypeString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
 		{
 			get
@@ -166,7 +163,7 @@ namespace AR
 				m_S = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypeString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
 		{
 			get
@@ -188,7 +185,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.TypeString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String UUID
 		{
 			get
@@ -208,8 +205,8 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, typeof(AUTOSAR_00048Lib.IDENTIFIER), false)]
-		public AUTOSAR_00048Lib.IDENTIFIER SHORT_NAME
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
+		public global::AR.IDENTIFIER SHORT_NAME
 		{
 			get
 			{
@@ -233,7 +230,7 @@ namespace AR
 		/// <summary>
 		/// Unlike the neighbouring children, this one has no element-info attribute.
 		/// </summary>
-		public AUTOSAR_00048Lib.SHORT_NAME_FRAGMENTSXF SHORT_NAME_FRAGMENTS
+		public global::AR.SHORT_NAME_FRAGMENTSXF SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -253,8 +250,8 @@ namespace AR
 				m_SHORT_NAME_FRAGMENTS = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, typeof(AUTOSAR_00048Lib.MULTILANGUAGE_LONG_NAME))]
-		public AUTOSAR_00048Lib.MULTILANGUAGE_LONG_NAME LONG_NAME
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+		public global::AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
 			{
@@ -272,8 +269,8 @@ namespace AR
 				m_LONG_NAME = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, typeof(AUTOSAR_00048Lib.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
-		public AUTOSAR_00048Lib.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		public global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
 			{
@@ -291,8 +288,8 @@ namespace AR
 				m_DESC = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, typeof(AUTOSAR_00048Lib.CATEGORY_STRING))]
-		public AUTOSAR_00048Lib.CATEGORY_STRING CATEGORY
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
+		public global::AR.CATEGORY_STRING CATEGORY
 		{
 			get
 			{
@@ -310,8 +307,8 @@ namespace AR
 				m_CATEGORY = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, typeof(AUTOSAR_00048Lib.ADMIN_DATA))]
-		public AUTOSAR_00048Lib.ADMIN_DATA ADMIN_DATA
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
+		public global::AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
 			{
@@ -329,8 +326,8 @@ namespace AR
 				m_ADMIN_DATA = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, typeof(AUTOSAR_00048Lib.DOCUMENTATION_BLOCK))]
-		public AUTOSAR_00048Lib.DOCUMENTATION_BLOCK INTRODUCTION
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
+		public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
 			{
@@ -352,7 +349,7 @@ namespace AR
 		/// Like SHORT_NAME_FRAGMENTS, this has no element-info attribute; the same holds for
 		/// FRAME_LENGTH and PDU_TO_FRAME_MAPPINGS below.
 		/// </summary>
-		public AUTOSAR_00048Lib.ANNOTATIONSWF ANNOTATIONS
+		public global::AR.ANNOTATIONSWF ANNOTATIONS
 		{
 			get
 			{
@@ -370,8 +367,8 @@ namespace AR
 				m_ANNOTATIONS = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, typeof(AUTOSAR_00048Lib.VARIATION_POINT))]
-		public AUTOSAR_00048Lib.VARIATION_POINT VARIATION_POINT
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.VARIATION_POINT))]
+		public global::AR.VARIATION_POINT VARIATION_POINT
 		{
 			get
 			{
@@ -389,7 +386,7 @@ namespace AR
 				m_VARIATION_POINT = value;
 			}
 		}
-		public AUTOSAR_00048Lib.INTEGER FRAME_LENGTH
+		public global::AR.INTEGER FRAME_LENGTH
 		{
 			get
 			{
@@ -409,7 +406,7 @@ namespace AR
 				m_FRAME_LENGTH = value;
 			}
 		}
-		public AUTOSAR_00048Lib.PDU_TO_FRAME_MAPPINGSE PDU_TO_FRAME_MAPPINGS
+		public global::AR.PDU_TO_FRAME_MAPPINGSE PDU_TO_FRAME_MAPPINGS
 		{
 			get
 			{

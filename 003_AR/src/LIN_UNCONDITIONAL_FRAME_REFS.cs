@@ -2,18 +2,15 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
-using avt = AUTOSAR_00048Lib.Enumerations.AUTOSAR_VariationTime_ENUM;
-using vct = AUTOSAR_00048Lib.Enumerations.AUTOSAR_VariationConstraintType_ENUM;
-using vtype = AUTOSAR_00048Lib.Enumerations.AUTOSAR_VariableParameterType_ENUM;
 
 namespace AR
 {
 	/// <summary>
 	/// Wrapper element that holds any number of LIN-UNCONDITIONAL-FRAME-REF children in order.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Normal, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, "LIN-UNCONDITIONAL-FRAME-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "LIN-UNCONDITIONAL-FRAME-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIN_UNCONDITIONAL_FRAME_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.LIN_UNCONDITIONAL_FRAME_REF> m_LIN_UNCONDITIONAL_FRAME_REF;

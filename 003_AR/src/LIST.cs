@@ -9,7 +9,7 @@ namespace AR
 	/// Maps the LIST element of the r4.0 namespace; attributes are optional, ITEM children repeat
 	/// in order and VARIATION-POINT is an optional trailing child.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "LIST", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIST", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LIST : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -95,7 +95,7 @@ namespace AR
 
 		#region Attributes
 
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			set 
@@ -120,7 +120,7 @@ namespace AR
 		/// T must match a date, optionally followed by a time with Z or an offset, such as
 		/// 2010-05-31 or 2010-05-31T12:00:00+02:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			set 
@@ -144,7 +144,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("SI", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("SI", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SI
 		{
 			set 
@@ -166,7 +166,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("VIEW", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("VIEW", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string VIEW
 		{
 			set 
@@ -240,7 +240,7 @@ namespace AR
 
 		#region Elements
 
-		[ElementInfoSeqCls("ITEM", "http://autosar.org/schema/r4.0", 0, typeof(ITEM))]
+		[ElementInfoSeqClsCol("ITEM", "http://autosar.org/schema/r4.0", 0, typeof(ITEM))]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ITEM> ITEM
 		{
 			get 
@@ -250,7 +250,7 @@ namespace AR
 		}
 
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			set 

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Wraps a sequence of ECUC-ENUMERATION-LITERAL-DEF elements in the r4.0 namespace.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "LITERALS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LITERALS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LITERALS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<ECUC_ENUMERATION_LITERAL_DEF> m_ECUC_ENUMERATION_LITERAL_DEF;
@@ -57,7 +57,7 @@ namespace AR
 
 		#region Elements
 
-		[ElementInfoSeqCls("ECUC-ENUMERATION-LITERAL-DEF", "http://autosar.org/schema/r4.0", 0, typeof(ECUC_ENUMERATION_LITERAL_DEF))]
+		[ElementInfoSeqClsCol("ECUC-ENUMERATION-LITERAL-DEF", "http://autosar.org/schema/r4.0", 0, typeof(ECUC_ENUMERATION_LITERAL_DEF))]
 		public AUTOSAR_00048Lib.XmlObjectCollection<ECUC_ENUMERATION_LITERAL_DEF> ECUC_ENUMERATION_LITERAL_DEF
 		{
 			get 

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Wraps a sequence of IMPLEMENTATION-DATA-TYPE-ELEMENT entries in the r4.0 namespace.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "LOCAL-DEBUG-DATAS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LOCAL-DEBUG-DATAS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LOCAL_DEBUG_DATAS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<IMPLEMENTATION_DATA_TYPE_ELEMENT> m_IMPLEMENTATION_DATA_TYPE_ELEMENT;
@@ -58,7 +58,7 @@ namespace AR
 
 		#region Elements
 
-		[ElementInfoSeqCls("IMPLEMENTATION-DATA-TYPE-ELEMENT", "http://autosar.org/schema/r4.0", 0, typeof(IMPLEMENTATION_DATA_TYPE_ELEMENT))]
+		[ElementInfoSeqClsCol("IMPLEMENTATION-DATA-TYPE-ELEMENT", "http://autosar.org/schema/r4.0", 0, typeof(IMPLEMENTATION_DATA_TYPE_ELEMENT))]
 		public AUTOSAR_00048Lib.XmlObjectCollection<IMPLEMENTATION_DATA_TYPE_ELEMENT> IMPLEMENTATION_DATA_TYPE_ELEMENT
 		{
 			get 

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -9,7 +9,7 @@ namespace AR
 	/// Maps a LOCAL-SUPERVISION element. Child elements are written in the declared sequence order,
 	/// so the property order here matters for output.
 	/// </summary>
-	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassElement, "LOCAL-SUPERVISION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LOCAL-SUPERVISION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class LOCAL_SUPERVISION : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 		public LOCAL_SUPERVISION()
@@ -101,7 +101,7 @@ namespace AR
 			target.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				target.m_ANNOTATIONS = (AR.ANNOTATIONSS)m_ANNOTATIONS.Clone();
+				target.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			target.m_ALIVE_SUPERVISIONS = null;
 			if (m_ALIVE_SUPERVISIONS != null)
@@ -138,7 +138,7 @@ namespace AR
 		}
 
 		protected string m_S;
-        [AttributeInfoPrimitiveAttribute( "S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -156,7 +156,7 @@ namespace AR
 		}
 	
 		protected string m_T;
-        [AttributeInfoPrimitiveAttribute( "T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -177,7 +177,7 @@ namespace AR
 		}
 	
 		protected string m_UUID;
-        [AttributeInfoPrimitiveAttribute( "UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute( "UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -197,7 +197,7 @@ namespace AR
 		}
 	
 		protected AR.IDENTIFIER m_SHORT_NAME;
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -217,7 +217,7 @@ namespace AR
 		}
 	
 		protected AR.SHORT_NAME_FRAGMENTSU m_SHORT_NAME_FRAGMENTS;
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.SHORT_NAME_FRAGMENTSU))]
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSU))]
 		public AR.SHORT_NAME_FRAGMENTSU SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
@@ -239,7 +239,7 @@ namespace AR
 		}
 	
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -256,7 +256,7 @@ namespace AR
 		}
 	
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -273,7 +273,7 @@ namespace AR
 		}
 	
 		protected AR.CATEGORY_STRING m_CATEGORY;
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -290,7 +290,7 @@ namespace AR
 		}
 	
 		protected AR.ADMIN_DATA m_ADMIN_DATA;
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -307,7 +307,7 @@ namespace AR
 		}
 	
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -323,9 +323,9 @@ namespace AR
 			}
 		}
 	
-		protected AR.ANNOTATIONSS m_ANNOTATIONS;
-        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.ANNOTATIONSS))]
-		public AR.ANNOTATIONSS ANNOTATIONS
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set 
@@ -341,7 +341,7 @@ namespace AR
 		}
 	
 		protected AR.ALIVE_SUPERVISIONS m_ALIVE_SUPERVISIONS;
-        [ElementInfoSeqClsOptAttribute("ALIVE-SUPERVISIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.ALIVE_SUPERVISIONS))]
+        [ElementInfoSeqClsOptAttribute("ALIVE-SUPERVISIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ALIVE_SUPERVISIONS))]
 		public AR.ALIVE_SUPERVISIONS ALIVE_SUPERVISIONS
 		{
 			get { return m_ALIVE_SUPERVISIONS; }
@@ -358,7 +358,7 @@ namespace AR
 		}
 	
 		protected AR.DEADLINE_SUPERVISIONS m_DEADLINE_SUPERVISIONS;
-        [ElementInfoSeqClsOptAttribute("DEADLINE-SUPERVISIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.DEADLINE_SUPERVISIONS))]
+        [ElementInfoSeqClsOptAttribute("DEADLINE-SUPERVISIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DEADLINE_SUPERVISIONS))]
 		public AR.DEADLINE_SUPERVISIONS DEADLINE_SUPERVISIONS
 		{
 			get { return m_DEADLINE_SUPERVISIONS; }
@@ -375,7 +375,7 @@ namespace AR
 		}
 	
 		protected AR.POSITIVE_INTEGER m_FAILED_SUPERVISION_CYCLES_TOLERANCE;
-        [ElementInfoSeqClsOptAttribute("FAILED-SUPERVISION-CYCLES-TOLERANCE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOptAttribute("FAILED-SUPERVISION-CYCLES-TOLERANCE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
 		public AR.POSITIVE_INTEGER FAILED_SUPERVISION_CYCLES_TOLERANCE
 		{
 			get { return m_FAILED_SUPERVISION_CYCLES_TOLERANCE; }
@@ -394,7 +394,7 @@ namespace AR
 		}
 	
 		protected AR.LOGICAL_SUPERVISIONS m_LOGICAL_SUPERVISIONS;
-        [ElementInfoSeqClsOptAttribute("LOGICAL-SUPERVISIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.LOGICAL_SUPERVISIONS))]
+        [ElementInfoSeqClsOptAttribute("LOGICAL-SUPERVISIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.LOGICAL_SUPERVISIONS))]
 		public AR.LOGICAL_SUPERVISIONS LOGICAL_SUPERVISIONS
 		{
 			get { return m_LOGICAL_SUPERVISIONS; }
@@ -411,7 +411,7 @@ namespace AR
 		}
 	
 		protected AR.TRANSITIONS m_TRANSITIONS;
-        [ElementInfoSeqClsOptAttribute("TRANSITIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ClassElement, typeof(AR.TRANSITIONS))]
+        [ElementInfoSeqClsOptAttribute("TRANSITIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.TRANSITIONS))]
 		public AR.TRANSITIONS TRANSITIONS
 		{
 			get { return m_TRANSITIONS; }

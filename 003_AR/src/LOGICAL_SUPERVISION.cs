@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ELEMENT , XmlObjectBase.XmlElementType.STRUCT , "LOGICAL-SUPERVISION" , "http://autosar.org/schema/r4.0" , true , false , false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , "LOGICAL-SUPERVISION" , "http://autosar.org/schema/r4.0" , true , false , false )]
 	public partial class LOGICAL_SUPERVISION : XmlCommonBase {
 
 		#region XmlObjectMemberDataDeclarations
@@ -25,7 +25,7 @@ namespace AR
 			/// </summary>
 			protected IDENTIFIER m_SHORT_NAME = null;
 
-			protected SHORT_NAME_FRAGMENTSPO m_SHORT_NAME_FRAGMENTS = null;
+			protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 
 			protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 
@@ -37,7 +37,7 @@ namespace AR
 
 			protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
 
-			protected ANNOTATIONSOY m_ANNOTATIONS = null;
+			protected ANNOTATIONS m_ANNOTATIONS = null;
 
 			protected INITIAL_CHECKPOINT_REFS m_INITIAL_CHECKPOINT_REFS = null;
 
@@ -128,7 +128,7 @@ namespace AR
 
 			retVal.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null) {
-				retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPO)m_SHORT_NAME_FRAGMENTS.Clone();
+				retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			retVal.m_LONG_NAME = null;
@@ -153,7 +153,7 @@ namespace AR
 			}
 			retVal.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null) {
-				retVal.m_ANNOTATIONS = (ANNOTATIONSOY)m_ANNOTATIONS.Clone();
+				retVal.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			retVal.m_INITIAL_CHECKPOINT_REFS = null;
 			if (m_INITIAL_CHECKPOINT_REFS != null) {
@@ -177,7 +177,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive ( "S" , "" , true , Conversions.ConversionType.XSD_STRING , null , WhitespaceUtils.WhitespaceRule.preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null )]
+		[AttributeInfoPrimitive ( "S" , "" , true , Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null )]
 		public string /*attribute*/ S
 		{
 			get {
@@ -198,7 +198,7 @@ namespace AR
 		/// T must match the pattern date, optionally followed by a time and a zone, e.g. 2020-01-31
 		/// or 2020-01-31T08:15:00Z or 2020-01-31T08:15:00+02:00.
 		/// </summary>
-		[AttributeInfoPrimitive ( "T" , "" , true , Conversions.ConversionType.XSD_STRING , null , WhitespaceUtils.WhitespaceRule.preserve , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null )]
+		[AttributeInfoPrimitive ( "T" , "" , true , Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null )]
 		public string /*attribute*/ T
 		{
 			get {
@@ -218,7 +218,7 @@ namespace AR
 	}
 		}
 
-		[AttributeInfoPrimitive ( "UUID" , "" , true , Conversions.ConversionType.XSD_STRING , null , WhitespaceUtils.WhitespaceRule.preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null )]
+		[AttributeInfoPrimitive ( "UUID" , "" , true , Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null )]
 		public string /*attribute*/ UUID
 		{
 			get {
@@ -235,7 +235,7 @@ namespace AR
 	}
 		}
 
-		[ElementInfoSeqClsMnd( "SHORT-NAME" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.STRUCT , typeof(IDENTIFIER) , false )]
+		[ElementInfoSeqClsMnd( "SHORT-NAME" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element , typeof(IDENTIFIER) , false )]
 		public IDENTIFIER SHORT_NAME {
 			get {
 				return m_SHORT_NAME;
@@ -258,7 +258,7 @@ namespace AR
 		/// attribute here, but setting them follows the same pattern: null clears, anything else is
 		/// renamed to its tag.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSPO SHORT_NAME_FRAGMENTS {
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return m_SHORT_NAME_FRAGMENTS;
 			}
@@ -272,7 +272,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt( "LONG-NAME" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.STRUCT , typeof(MULTILANGUAGE_LONG_NAME) )]
+		[ElementInfoSeqClsOpt( "LONG-NAME" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element , typeof(MULTILANGUAGE_LONG_NAME) )]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME {
 			get {
 				return m_LONG_NAME;
@@ -287,7 +287,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt( "DESC" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.STRUCT , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
+		[ElementInfoSeqClsOpt( "DESC" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get {
 				return m_DESC;
@@ -302,7 +302,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt( "CATEGORY" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.STRUCT , typeof(CATEGORY_STRING) )]
+		[ElementInfoSeqClsOpt( "CATEGORY" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element , typeof(CATEGORY_STRING) )]
 		public CATEGORY_STRING CATEGORY {
 			get {
 				return m_CATEGORY;
@@ -317,7 +317,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt( "ADMIN-DATA" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.STRUCT , typeof(ADMIN_DATA) )]
+		[ElementInfoSeqClsOpt( "ADMIN-DATA" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element , typeof(ADMIN_DATA) )]
 		public ADMIN_DATA ADMIN_DATA {
 			get {
 				return m_ADMIN_DATA;
@@ -332,7 +332,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt( "INTRODUCTION" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.STRUCT , typeof(DOCUMENTATION_BLOCK) )]
+		[ElementInfoSeqClsOpt( "INTRODUCTION" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element , typeof(DOCUMENTATION_BLOCK) )]
 		public DOCUMENTATION_BLOCK INTRODUCTION {
 			get {
 				return m_INTRODUCTION;
@@ -347,7 +347,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSOY ANNOTATIONS {
+		public ANNOTATIONS ANNOTATIONS {
 			get {
 				return m_ANNOTATIONS;
 			}

@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ELEMENT , XmlObjectBase.XmlElementType.STRUCT , "LOGICAL-SUPERVISIONS" , "http://autosar.org/schema/r4.0" , true , false , false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , "LOGICAL-SUPERVISIONS" , "http://autosar.org/schema/r4.0" , true , false , false )]
 	public partial class LOGICAL_SUPERVISIONS : XmlCommonBase {
 
 		#region XmlObjectMemberDataDeclarations
@@ -70,7 +70,7 @@ namespace AR
 		/// Read-only: the collection itself cannot be replaced, and callers add or remove items
 		/// through it.
 		/// </summary>
-		[RepeatableElementInfo( "LOGICAL-SUPERVISION" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.STRUCT , 0 , -1 , typeof(LOGICAL_SUPERVISION) )]
+		[ElementInfoSeqClsCol( "LOGICAL-SUPERVISION" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element , 0 , -1 , typeof(LOGICAL_SUPERVISION) )]
 		public XmlObjectCollection<LOGICAL_SUPERVISION> LOGICAL_SUPERVISION {
 			get {
 				return m_LOGICAL_SUPERVISION;

@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ELEMENT , XmlObjectBase.XmlElementType.STRUCT , "LOG-TRACE-LOG-MODES" , "http://autosar.org/schema/r4.0" , true , false , false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , "LOG-TRACE-LOG-MODES" , "http://autosar.org/schema/r4.0" , true , false , false )]
 	public partial class LOG_TRACE_LOG_MODES : XmlCommonBase {
 
 		#region XmlObjectMemberDataDeclarations
@@ -68,7 +68,7 @@ namespace AR
 		/// Marked PRIMITIVE because each entry holds only a text value and attributes, with no
 		/// child elements.
 		/// </summary>
-		[RepeatableElementInfo( "LOG-TRACE-LOG-MODE" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.PRIMITIVE , 0 , -1 , typeof(LOG_TRACE_LOG_MODE_ENUM) )]
+		[ElementInfoSeqClsCol( "LOG-TRACE-LOG-MODE" , "http://autosar.org/schema/r4.0" , XmlObjectBase.XmlElementType.Element , 0 , -1 , typeof(LOG_TRACE_LOG_MODE_ENUM) )]
 		public XmlObjectCollection<LOG_TRACE_LOG_MODE_ENUM> LOG_TRACE_LOG_MODE {
 			get {
 				return m_LOG_TRACE_LOG_MODE;

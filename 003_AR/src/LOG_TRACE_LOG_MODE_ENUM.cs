@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ELEMENT , XmlObjectBase.XmlElementType.STRUCT , "LOG-TRACE-LOG-MODE-ENUM" , "http://autosar.org/schema/r4.0" , true , false , false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence , XmlObjectBase.XmlElementType.Element , "LOG-TRACE-LOG-MODE-ENUM" , "http://autosar.org/schema/r4.0" , true , false , false )]
 	public partial class LOG_TRACE_LOG_MODE_ENUM : XmlCommonBase {
 
 		#region XmlObjectMemberDataDeclarations
@@ -76,7 +76,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive ( "S" , "" , true , Conversions.ConversionType.XSD_STRING , null , WhitespaceUtils.WhitespaceRule.preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null )]
+		[AttributeInfoPrimitive ( "S" , "" , true , Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null )]
 		public string /*attribute*/ S
 		{
 			get {
@@ -93,7 +93,7 @@ namespace AR
 	}
 		}
 
-		[AttributeInfoPrimitive ( "T" , "" , true , Conversions.ConversionType.XSD_STRING , null , WhitespaceUtils.WhitespaceRule.preserve , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null )]
+		[AttributeInfoPrimitive ( "T" , "" , true , Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null )]
 		public string /*attribute*/ T
 		{
 			get {
@@ -113,7 +113,7 @@ namespace AR
 	}
 		}
 
-		[PrimitiveValueInfo ( Conversions.ConversionType.XSD_STRING , null , WhitespaceUtils.WhitespaceRule.preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
+		[PrimitiveValueInfo ( Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
 		public string PrimitiveValue
 		{
 			get {

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -25,7 +25,7 @@ namespace AR
 		  protected Enumerations.L_ENUM__SIMPLE m_L;
 		  
 		  
-		  protected AA.Enumerations.Space m_Space;
+		  protected global::TALRETRA.Enumerations.Space m_Space;
 		  
 		  
 		 #endregion
@@ -51,7 +51,7 @@ namespace AR
 			
 			// xml:space defaults to Preserve, which matches the whitespace rule used on the text
 			// content.
-			m_Space = AA.Enumerations.Space.Preserve;
+			m_Space = global::TALRETRA.Enumerations.Space.Preserve;
 			
 			
 			
@@ -122,7 +122,7 @@ namespace AR
 
 		#region Attribute Accessors
 		
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
             {
                 get {	return m_S; }
@@ -144,7 +144,7 @@ namespace AR
         /// T is optional, but when set it must be a date, optionally with a time and a zone, e.g.
         /// "2010-05-12T08:30:00-05:00".
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
             {
                 get {	return m_T; }
@@ -177,8 +177,8 @@ namespace AR
         /// Mapped to the "space" attribute in the XML namespace, so it is written as xml:space and
         /// not as a plain attribute.
         /// </summary>
-        [AttributeInfoEnum("space", "http://www.w3.org/XML/1998/namespace", typeof(AA.Enumerations), "SpaceFromString", "SpaceToString", null)]
-		public AA.Enumerations.Space Space
+        [AttributeInfoEnum("space", "http://www.w3.org/XML/1998/namespace", typeof(global::TALRETRA.Enumerations), "SpaceFromString", "SpaceToString", null)]
+		public global::TALRETRA.Enumerations.Space Space
             {
                 get {	return m_Space; }
                 set {	m_Space = value; }
@@ -190,7 +190,7 @@ namespace AR
 		
 		
 		#region PrimitiveValue
-		[PrimitiveValueInfoAttribute(ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	    public string PrimitiveValue
        	{ 
             get { return _primitiveValue; }

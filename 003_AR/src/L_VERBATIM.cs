@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -25,7 +25,7 @@ namespace AR
 		  protected Enumerations.L_ENUM__SIMPLE m_L;
 		  
 		  
-		  protected AA.Enumerations.Space m_Space;
+		  protected global::TALRETRA.Enumerations.Space m_Space;
 		  
 		  
 		 #endregion
@@ -58,7 +58,7 @@ namespace AR
 			
 			// Preserve by default, so line breaks and indentation in verbatim text are kept when
 			// it is read and written.
-			m_Space = AA.Enumerations.Space.Preserve;
+			m_Space = global::TALRETRA.Enumerations.Space.Preserve;
 			
 			
 			
@@ -133,7 +133,7 @@ namespace AR
 
 		#region Attribute Accessors
 		
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
             {
                 get {	return m_S; }
@@ -155,7 +155,7 @@ namespace AR
         /// Optional. A non-null value must match a date with an optional time and zone, e.g.
         /// "2010-05-12".
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
             {
                 get {	return m_T; }
@@ -186,8 +186,8 @@ namespace AR
         /// <summary>
         /// Written as xml:space in the XML namespace, not as an attribute in the r4.0 namespace.
         /// </summary>
-        [AttributeInfoEnum("space", "http://www.w3.org/XML/1998/namespace", typeof(AA.Enumerations), "SpaceFromString", "SpaceToString", null)]
-		public AA.Enumerations.Space Space
+        [AttributeInfoEnum("space", "http://www.w3.org/XML/1998/namespace", typeof(global::TALRETRA.Enumerations), "SpaceFromString", "SpaceToString", null)]
+		public global::TALRETRA.Enumerations.Space Space
             {
                 get {	return m_Space; }
                 set {	m_Space = value; }
@@ -211,7 +211,7 @@ namespace AR
 		#endregion
 		
 		#region PrimitiveValue
-		[PrimitiveValueInfoAttribute(ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	    public string PrimitiveValue
        	{ 
             get { return _primitiveValue; }

@@ -10,7 +10,7 @@ namespace AR
    /// </summary>/// <remarks>
 	/// Source Location: AUTOSAR_FO.xsd(3837:2) 
    /// </remarks>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ISSUED-TRIGGERS", "http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ISSUED-TRIGGERS", "http://autosar.org/schema/r4.0", true, false, false)]
    public class ISSUED_TRIGGERSB : XmlCommonBase
       {
       #region Collection Fields
@@ -123,7 +123,7 @@ namespace AR
    /// </summary>/// <remarks>
 	/// Source Location: AUTOSAR_TPS_BSWModuleDescription.xsd(484:3) 
    /// </remarks>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ITEM", "http://autosar.org/schema/r4.0", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ITEM", "http://autosar.org/schema/r4.0", true, false, false)]
    public class ITEM : XmlCommonBase
       {
       #region Fields
@@ -274,7 +274,7 @@ namespace AR
             // date such as 2020-01-31 and may add a time with Z or an offset, as in
             // 2020-01-31T08:15:00+02:00. Null clears the attribute and skips the check.
             CheckAttributeRestriction(
-                           (int)Registration.AttributeConstants.T,
+                           1,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -335,7 +335,7 @@ namespace AR
             // VIEW is checked against its registered restriction before it is stored. The
             // attribute above lists no pattern or length for it.
             CheckAttributeRestriction(
-                           (int)Registration.AttributeConstants.VIEW,
+                           3,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -407,7 +407,7 @@ namespace AR
          
          }
 
-      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 
       public VARIATION_POINT VARIATION_POINT
       {
@@ -759,7 +759,7 @@ namespace AR
    /// </summary>/// <remarks>
 	/// Source Location: AUTOSAR_TPS_DiagnosticExtract.xsd(158:4) 
    /// </remarks>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "IUMPR-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IUMPR-REF", "http://autosar.org/schema/r4.0", true, true, false)]
    public class IUMPR_REF : XmlCommonBase, IREF
       {
       #region Fields
@@ -899,7 +899,7 @@ namespace AR
 			else
 			{
             CheckAttributeRestriction(
-                           (int)Registration.AttributeConstants.T,
+                           1,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -931,7 +931,7 @@ namespace AR
             // BASE must be a letter followed by letters, digits or underscores. The attribute
             // above also gives 128 as its length limit.
             CheckAttributeRestriction(
-                           (int)Registration.AttributeConstants.BASE,
+                           2,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -990,7 +990,7 @@ namespace AR
             // INDEX accepts 0, a decimal with an optional plus sign such as +12, hex such as 0x1F,
             // binary such as 0b101, or octal such as 017.
             CheckAttributeRestriction(
-                           (int)Registration.AttributeConstants.INDEX,
+                           4,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -1071,7 +1071,7 @@ namespace AR
    /// </summary>/// <remarks>
 	/// Source Location: AUTOSAR_TPS_FIBEXElements.xsd(7225:4) 
    /// </remarks>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "IUMPR-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IUMPR-REF", "http://autosar.org/schema/r4.0", true, true, false)]
    public class IUMPR_REFA : XmlCommonBase, IREF
       {
       #region Fields
@@ -1209,7 +1209,7 @@ namespace AR
             // Non-null values must match the date, or date and time, pattern on the attribute
             // above; null skips the check.
             CheckAttributeRestriction(
-                           (int)Registration.AttributeConstants.T,
+                           1,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -1241,7 +1241,7 @@ namespace AR
             // Same identifier rule as base_ in IUMPR_REF: a leading letter, then letters, digits
             // or underscores, 128 characters at most per the attribute above.
             CheckAttributeRestriction(
-                           (int)Registration.AttributeConstants.BASE,
+                           2,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -1299,7 +1299,7 @@ namespace AR
 			{
             // Same integer forms as IUMPR_REF.INDEX: decimal, hex, binary or octal text.
             CheckAttributeRestriction(
-                           (int)Registration.AttributeConstants.INDEX,
+                           4,
                            value);
             value = WhitespaceUtils.Preserve(value);
             

@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {
     // ********** CONFIG-ELEMENT-DEF-GLOBAL-REF ********************
-    [XmlObjectInfo(  XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, 
+    [XmlObjectInfo(  XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "CONFIG-ELEMENT-DEF-GLOBAL-REF","http://autosar.org/schema/r4.0", true, true, false)]
     
     public class CONFIG_ELEMENT_DEF_GLOBAL_REF: XmlCommonBase, IREF
@@ -101,7 +101,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string S {
             get {
@@ -132,7 +132,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string T {
             get {
@@ -167,7 +167,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get {
@@ -201,7 +201,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string BLUEPRINT_VALUE {
             get {
@@ -232,7 +232,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string INDEX {
             get {
@@ -292,7 +292,7 @@ namespace AR
         /// _identPackage
         /// _identPackage/_identSubPackage
         /// </remarks>
-        [PrimitiveValueInfo(Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 
         [System.Xml.Serialization.XmlIgnore()]
         
@@ -331,7 +331,7 @@ namespace AR
     }
 
     // ********** CONFIG-ELEMENT-DEF-LOCAL-REF ********************
-    [XmlObjectInfo(  XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, 
+    [XmlObjectInfo(  XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "CONFIG-ELEMENT-DEF-LOCAL-REF","http://autosar.org/schema/r4.0", true, true, false)]
     
     public class CONFIG_ELEMENT_DEF_LOCAL_REF: XmlCommonBase, IREF
@@ -413,7 +413,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string S {
             get {
@@ -443,7 +443,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string T {
             get {
@@ -476,7 +476,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get {
@@ -509,7 +509,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string BLUEPRINT_VALUE {
             get {
@@ -539,7 +539,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string INDEX {
             get {
@@ -595,7 +595,7 @@ namespace AR
         /// _identPackage
         /// _identPackage/_identSubPackage
         /// </remarks>
-        [PrimitiveValueInfo(Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 
         [System.Xml.Serialization.XmlIgnore()]
         
@@ -629,7 +629,7 @@ namespace AR
     }
 
     // ********** CONNECTED-INDICATORS ********************
-    [XmlObjectInfo(  XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, 
+    [XmlObjectInfo(  XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "CONNECTED-INDICATORS","http://autosar.org/schema/r4.0", true, false, false)]
     
     public class CONNECTED_INDICATORS: XmlCommonBase
@@ -705,7 +705,7 @@ namespace AR
     }
 
     // ********** CONNECTION-BUNDLES ********************
-    [XmlObjectInfo(  XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, 
+    [XmlObjectInfo(  XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "CONNECTION-BUNDLES","http://autosar.org/schema/r4.0", true, false, false)]
     
     public class CONNECTION_BUNDLES: XmlCommonBase
@@ -778,7 +778,7 @@ namespace AR
     }
 
     // ********** CONNECTIONS ********************
-    [XmlObjectInfo(  XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, 
+    [XmlObjectInfo(  XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "CONNECTIONS","http://autosar.org/schema/r4.0", true, false, false)]
     
     public class CONNECTIONS: XmlCommonBase
@@ -850,7 +850,7 @@ namespace AR
     }
 
     // ********** CONNECTOR-REF ********************
-    [XmlObjectInfo(  XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, 
+    [XmlObjectInfo(  XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "CONNECTOR-REF","http://autosar.org/schema/r4.0", true, true, false)]
     
     public class CONNECTOR_REF: XmlCommonBase, IREF
@@ -937,7 +937,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string S {
             get {
@@ -967,7 +967,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string T {
             get {
@@ -999,7 +999,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get {
@@ -1032,7 +1032,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string BLUEPRINT_VALUE {
             get {
@@ -1062,7 +1062,7 @@ namespace AR
         /// <p/>
         /// Used by W3C Xml schema source file XMLSchema.xsd
         /// </remarks>
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public string INDEX {
             get {
@@ -1118,7 +1118,7 @@ namespace AR
         /// _identPackage
         /// _identPackage/_identSubPackage
         /// </remarks>
-        [PrimitiveValueInfo(Conversions.ConversionType.ST_STRING, null, WhitespaceUtils.WhitespaceRule.ePreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 
         [System.Xml.Serialization.XmlIgnore()]
         

@@ -10,7 +10,7 @@ using AUTOSAR_00048Lib;
   /// Machine type constraint     
   /// 
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "MACHINE-DESIGN", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MACHINE-DESIGN", "http://autosar.org/schema/r4.0", true, false, false)]
   public class MACHINE_DESIGN : XmlCommonBase
   {
     /*---------------------------------------------------------------------------
@@ -97,7 +97,7 @@ using AUTOSAR_00048Lib;
       obj.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_PC)m_SHORT_NAME_FRAGMENTS.Clone();
+        obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       }
       obj.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -182,7 +182,7 @@ using AUTOSAR_00048Lib;
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSB_PC m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -199,7 +199,7 @@ using AUTOSAR_00048Lib;
       /// <summary>
       ///     contains reference to the source-file where the element was originally specified. To achieve this the source file was tagged by PI elements, namely either <?File filename="..."?> or <?FileBegin filename="..."?> to indicate the beginning of the file, and <?FileEnd filename="..."?> to indicate the binds of the file filename. The attribute S always references the file beginning PI where the element, for start tag, or the element content, for end tag, resides.
       /// </summary>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string S
       {
         get
@@ -227,7 +227,7 @@ using AUTOSAR_00048Lib;
       /// <summary>
       ///     contains information about the date of the last update of the containing element. It can be used to associate an extra xtionMetaData element which holds data about the historical updates of the element.
       /// </summary>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string T
       {
         get
@@ -245,7 +245,7 @@ using AUTOSAR_00048Lib;
           // The value is checked against the date pattern declared in the metadata before it is
           // stored. For example, "2020-01-31" or "2020-01-31T12:00:00Z" match, and "2020-1-31"
           // does not. A value that fails the check is not assigned.
-          CheckAttributeRestriction(EnumDocumentRestrictionId.PATTERN, value);
+          CheckAttributeRestriction(1, value);
           value = WhitespaceUtils.Preserve(value);
           m_T = value;
         }
@@ -255,7 +255,7 @@ using AUTOSAR_00048Lib;
       /// <summary>
       ///     contains information about the unique identifier of the element globally and universally used across models, e.g. an instance of an element in a different model shall get the same identifier as the element that this instance refers to.
       /// </summary>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string UUID
       {
         get
@@ -280,7 +280,7 @@ using AUTOSAR_00048Lib;
       /// <summary>
       /// This specifies an identifying shortName for the object. It needs to be unique within its context and is intended for humans but even more for technical reference. 
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME
       {
         get 
@@ -304,7 +304,7 @@ using AUTOSAR_00048Lib;
       /// <summary>
       /// Reference to a bijunctive and unidirectional fragmentation of shortNames. The containing structural element must be tagged with shortNameFragment where this shortNamePath Pragma plays the role of the source and the associated target element of the PragmaInstance plays the role of the sink. 
       /// </summary>
-      public SHORT_NAME_FRAGMENTSB_PC SHORT_NAME_FRAGMENTS 
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
       {
         get 
         { 
@@ -332,7 +332,7 @@ using AUTOSAR_00048Lib;
       /// <summary>
       /// This specifies the long name of the object. This is multi-lingual. 
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME 
       {
         get 
@@ -357,7 +357,7 @@ using AUTOSAR_00048Lib;
       /// <summary>
       /// This specifies a general but brief explanation about the object the containing meta-class stands for. This is multi-lingual.
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
       {
         get 
@@ -382,7 +382,7 @@ using AUTOSAR_00048Lib;
       /// <summary>
       ///     This category shall correpsond to the corresponding element of CDD, i.e. the machine description of the hardware target for runtime measurements. This information may be used to access specifications stored in the machine description of the CDD tool chain.
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY 
       {
         get 
@@ -407,7 +407,7 @@ using AUTOSAR_00048Lib;
       /// <summary>
       ///     This is a container for various types of meta information such as source, ownership, validity, etc.
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA 
       {
         get 
@@ -432,7 +432,7 @@ using AUTOSAR_00048Lib;
       /// <summary>
       ///     This class describes an overall introductory text that can be given when specifying how to use an ECU Extract of System Description (ECU Configuration Parameter Values ).
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION 
       {
         get 
@@ -481,7 +481,7 @@ using AUTOSAR_00048Lib;
       /// <summary>
       ///     This aggregation is a container for configuration variabilities. It represents the binary points of a product-line, i.e. the data structures arranged between two asetic variabilities.
       /// </summary>
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
       public VARIATION_POINT VARIATION_POINT 
       {
         get 

@@ -1,7 +1,7 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,13 +9,13 @@ namespace AR
 	///  <p class="JustificationLong"> The user can name an object with this element to reference it.  The ARPackage field is mandatory and must be used to indicate the ARPackage of the object referenced (e.g., Machine). The DEST attribute is optional and will be used to indicate the specific implementation type of the element (e.g., MACHINE-DESIGN).</p>
 	///               
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.TopLevel, XmlObjectBase.XmlElementType.Xsd, "MACHINE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MACHINE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class MACHINE_REFD : XmlCommonBase, IREF, XmlObjectInterface, System.ICloneable
 	{
 		/// <summary>
 		/// Attribute: S.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null,
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve,
 		"",
 		-1, -1, "", "", "", "", -1, -1, -1, null)]
@@ -42,7 +42,7 @@ namespace AR
 		/// <summary>
 		/// Attribute: T.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null,
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve,
 		@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
 		-1, -1, "", "", "", "", -1, -1, -1, null)]
@@ -70,7 +70,7 @@ namespace AR
 		/// <summary>
 		/// Attribute: BASE.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null,
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve,
 		"[a-zA-Z][a-zA-Z0-9_]*",
 		-1, 128, "", "", "", "", -1, -1, -1, null)]
@@ -98,7 +98,7 @@ namespace AR
 		/// <summary>
 		/// Attribute: BLUEPRINT-VALUE.
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null,
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve,
 		"",
 		-1, -1, "", "", "", "", -1, -1, -1, null)]
@@ -123,7 +123,7 @@ namespace AR
 		/// <summary>
 		/// Attribute: INDEX.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null,
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve,
 		@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
 		-1, -1, "", "", "", "", -1, -1, -1, null)]
@@ -167,7 +167,7 @@ namespace AR
 		/// <summary>
 		/// Primitive Type.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.String, null,
+		[PrimitiveValueInfo(ConversionType.type_string, null,
 		WhitespaceUtils.WhitespaceRule.Preserve,
 		@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
 		-1, -1, "", "", "", "", -1, -1, -1)]

@@ -3,7 +3,7 @@ namespace AR
   /// <summary>
   /// Class representing a choice group of parameters for elements of type "MACHINE_SeqD_MODULE-INSTANTIATIONS_Group"
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.xsdChoice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xsdGroup, "MACHINE_SeqD_MODULE-INSTANTIATIONS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "MACHINE_SeqD_MODULE-INSTANTIATIONS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class MACHINE_SeqD_MODULE_INSTANTIATIONS_Group : AUTOSAR_00048Lib.XmlCommonBase
   {
 

@@ -1,9 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.RegEx;
-using LiquidTechnologies.Runtime.Schema;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 using AR;
 namespace AR {
@@ -78,7 +75,7 @@ namespace AR {
 		}
 		
 		//Attribute: S
-		[AttributeInfoPrimitiveAttribute("S","",true, Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveElement,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("S","",true, Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
 			// S and BLUEPRINT_VALUE carry an empty pattern, so any non-null string is stored
@@ -88,7 +85,7 @@ namespace AR {
 		}
 		
 		//Attribute: T
-		[AttributeInfoPrimitiveAttribute("T","",true, Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveElement,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("T","",true, Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			// The check index matches the attribute's position (S is 0, T is 1). T takes a date
@@ -99,7 +96,7 @@ namespace AR {
 		}
 		
 		//Attribute: base_
-		[AttributeInfoPrimitiveAttribute("BASE","",true, Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveElement,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("BASE","",true, Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_
 		{
 			// BASE must start with a letter and is limited by the attribute to 128 characters;
@@ -109,7 +106,7 @@ namespace AR {
 		}
 		
 		//Attribute: BLUEPRINT_VALUE
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true, Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveElement,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true, Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
 			get	{return m_BLUEPRINT_VALUE;}	set
@@ -117,7 +114,7 @@ namespace AR {
 		}
 		
 		//Attribute: INDEX
-		[AttributeInfoPrimitiveAttribute("INDEX","",true, Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveElement,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("INDEX","",true, Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{
 			// INDEX accepts decimal, hex, binary or octal text, e.g. "0", "+12", "0x1F", "0b101",
@@ -135,7 +132,7 @@ namespace AR {
 		}
 		
 		//primitiveValue
-		[PrimitiveValueInfoAttribute( ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveElement,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfoAttribute( ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			// Unlike the attributes, this setter has no null branch and always runs the pattern

@@ -1,9 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.RegEx;
-using LiquidTechnologies.Runtime.Schema;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 using AR;
 namespace AR {

@@ -1,9 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.RegEx;
-using LiquidTechnologies.Runtime.Schema;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 using AR;
 namespace AR {
@@ -69,7 +66,7 @@ namespace AR {
 		}
 		
 		//Attribute: S
-		[AttributeInfoPrimitiveAttribute("S","",true, Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveElement,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("S","",true, Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
 			get	{return m_S;}	set
@@ -77,7 +74,7 @@ namespace AR {
 		}
 		
 		//Attribute: T
-		[AttributeInfoPrimitiveAttribute("T","",true, Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveElement,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("T","",true, Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			// T must be a date, optionally followed by a time with Z or a ±hh:mm offset, e.g.
@@ -87,7 +84,7 @@ namespace AR {
 		}
 		
 		//Attribute: base_
-		[AttributeInfoPrimitiveAttribute("BASE","",true, Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveElement,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("BASE","",true, Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_
 		{
 			// BASE must start with a letter and is capped at 128 characters by the attribute.
@@ -96,7 +93,7 @@ namespace AR {
 		}
 		
 		//Attribute: BLUEPRINT_VALUE
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true, Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveElement,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true, Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
 			get	{return m_BLUEPRINT_VALUE;}	set
@@ -104,7 +101,7 @@ namespace AR {
 		}
 		
 		//Attribute: INDEX
-		[AttributeInfoPrimitiveAttribute("INDEX","",true, Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveElement,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("INDEX","",true, Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{
 			// INDEX accepts decimal, 0x hex, 0b binary or leading-zero octal text; "08" fails the
@@ -122,7 +119,7 @@ namespace AR {
 		}
 		
 		//primitiveValue
-		[PrimitiveValueInfoAttribute( ConversionType.String,null,WhitespaceUtils.WhitespaceRule.PreserveElement,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfoAttribute( ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			// No null branch: every value, including the empty string, goes through the path

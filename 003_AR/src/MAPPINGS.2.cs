@@ -4,7 +4,7 @@ namespace AR
     /// <summary>
     /// Binds the MAPPINGS element: zero or more SYSTEM-MAPPING children in the schema namespace.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.CanHaveElements, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class MAPPINGS : AUTOSAR_00048Lib.XmlCommonBase
     {
         

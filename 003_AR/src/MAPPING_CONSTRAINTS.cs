@@ -5,7 +5,7 @@ namespace AR
     /// Binds the MAPPING-CONSTRAINTS element; its only content is an ordered, unbounded list of
     /// constraint groups, which Clone copies element by element.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.CanHaveElements, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "MAPPING-CONSTRAINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MAPPING-CONSTRAINTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class MAPPING_CONSTRAINTS : AUTOSAR_00048Lib.XmlCommonBase
     {
         

@@ -1,9 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.HelperFunctions;
-using LiquidTechnologies.Runtime.ValidationRules;
-using LiquidTechnologies.Runtime.Exceptions;
-using LiquidTechnologies.Runtime.LiquidData;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -11,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Binds MAP-ELEMENT-TUPLES, which holds only a list of value-specification children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.Element, "MAP-ELEMENT-TUPLES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MAP-ELEMENT-TUPLES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MAP_ELEMENT_TUPLES : XmlCommonBase
 	{
 		protected XmlObjectCollection<APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATION> m_APPLICATION_ASSOC_MAP_ELEMENT_VALUE_SPECIFICATION;

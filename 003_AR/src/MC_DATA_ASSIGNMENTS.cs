@@ -6,7 +6,7 @@ namespace AR
     /// Maps the MC-DATA-ASSIGNMENTS element as an ordered sequence whose only content is a list of
     /// role-based assignments.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementSequence, XmlObjectBase.XmlElementType.XmlChildElement, "MC-DATA-ASSIGNMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MC-DATA-ASSIGNMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class MC_DATA_ASSIGNMENTS :
         XmlCommonBase
     {

@@ -6,7 +6,7 @@ namespace AR
     /// Same shape as MC_DATA_ASSIGNMENTS and bound to the same element name; the copies are kept as
     /// separate types.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementSequence, XmlObjectBase.XmlElementType.XmlChildElement, "MC-DATA-ASSIGNMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MC-DATA-ASSIGNMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class MC_DATA_ASSIGNMENTSA :
         XmlCommonBase
     {

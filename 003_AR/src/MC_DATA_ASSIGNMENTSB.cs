@@ -5,7 +5,7 @@ namespace AR
     /// <summary>
     /// Same shape as MC_DATA_ASSIGNMENTS and bound to the same element name, kept as its own type.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementSequence, XmlObjectBase.XmlElementType.XmlChildElement, "MC-DATA-ASSIGNMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MC-DATA-ASSIGNMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class MC_DATA_ASSIGNMENTSB :
         XmlCommonBase
     {

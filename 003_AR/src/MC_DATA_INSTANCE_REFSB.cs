@@ -6,7 +6,7 @@ namespace AR
 	///         <para>Qualified name: MC-DATA-INSTANCE-REFS </para>
 	/// 
 	///     </remarks>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Normal, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "MC-DATA-INSTANCE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MC-DATA-INSTANCE-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MC_DATA_INSTANCE_REFSB : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Public constructors

@@ -4,7 +4,7 @@ namespace AR
 {
 #region XmlObject - MC-FUNCTION
 
-[XmlObjectInfo(XmlElementGroupType.None,XmlElementType.None,"MC-FUNCTION","http://autosar.org/schema/r4.0",true,false,false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence,XmlElementType.Element,"MC-FUNCTION","http://autosar.org/schema/r4.0",true,false,false)]
 public class MC_FUNCTION : AUTOSAR_00048Lib.XmlCommonBase
 {
 #region Fields
@@ -13,7 +13,7 @@ protected string m_S;
 protected string m_T;
 protected string m_UUID;
 protected IDENTIFIER m_SHORT_NAME;
-protected SHORT_NAME_FRAGMENTSB_XC m_SHORT_NAME_FRAGMENTS;
+protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 protected CATEGORY_STRING m_CATEGORY;
@@ -80,7 +80,7 @@ newObj.m_UUID = m_UUID;
 newObj.m_SHORT_NAME = null;
 if (m_SHORT_NAME != null) {newObj.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();}
 newObj.m_SHORT_NAME_FRAGMENTS = null;
-if (m_SHORT_NAME_FRAGMENTS != null) {newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_XC)m_SHORT_NAME_FRAGMENTS.Clone();}
+if (m_SHORT_NAME_FRAGMENTS != null) {newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();}
 newObj.m_LONG_NAME = null;
 if (m_LONG_NAME != null) {newObj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();}
 newObj.m_DESC = null;
@@ -120,7 +120,7 @@ protected override string TargetNamespace {get {return "http://autosar.org/schem
 
 #region Attributes - Public properties
 [AttributeInfoPrimitive("S","",true,
-Conversions.ConversionType.StringType,
+Conversions.ConversionType.type_string,
 null,WhitespaceUtils.WhitespaceRule.Preserve,
 "",-1,-1,"","","","",-1,-1,-1,null) ]
 public string S
@@ -137,7 +137,7 @@ m_S = value;
 }
 
 [AttributeInfoPrimitive("T","",true,
-Conversions.ConversionType.StringType,
+Conversions.ConversionType.type_string,
 null,WhitespaceUtils.WhitespaceRule.Preserve,
 "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null) ]
 public string T
@@ -157,7 +157,7 @@ m_T = value;
 }
 
 [AttributeInfoPrimitive("UUID","",true,
-Conversions.ConversionType.StringType,
+Conversions.ConversionType.type_string,
 null,WhitespaceUtils.WhitespaceRule.Preserve,
 "",-1,-1,"","","","",-1,-1,-1,null) ]
 public string UUID
@@ -174,7 +174,7 @@ m_UUID = value;
 
 #region Element Properties - Public properties
 
-[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.None,typeof(IDENTIFIER),false)]
+[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(IDENTIFIER),false)]
 public IDENTIFIER SHORT_NAME
 {
  get {return m_SHORT_NAME;}
@@ -184,7 +184,7 @@ public IDENTIFIER SHORT_NAME
  if (value!=null) {SetElementName(value,"SHORT-NAME");}
   m_SHORT_NAME = value;}
 }
-public SHORT_NAME_FRAGMENTSB_XC SHORT_NAME_FRAGMENTS
+public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 {
  get {return m_SHORT_NAME_FRAGMENTS;}
  set
@@ -195,7 +195,7 @@ public SHORT_NAME_FRAGMENTSB_XC SHORT_NAME_FRAGMENTS
  SetElementName(value,"SHORT-NAME-FRAGMENTS");m_SHORT_NAME_FRAGMENTS = value;
  }
 }
-[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.None,typeof(MULTILANGUAGE_LONG_NAME))]
+[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
 public MULTILANGUAGE_LONG_NAME LONG_NAME
 {
  get {return m_LONG_NAME;}
@@ -203,7 +203,7 @@ public MULTILANGUAGE_LONG_NAME LONG_NAME
  if (value==null) {m_LONG_NAME = null; return;}
  SetElementName(value,"LONG-NAME");m_LONG_NAME = value;}
 }
-[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlElementType.None,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 {
  get {return m_DESC;}
@@ -211,7 +211,7 @@ public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
  if (value==null) {m_DESC = null; return;}
  SetElementName(value,"DESC");m_DESC = value;}
 }
-[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.None,typeof(CATEGORY_STRING))]
+[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(CATEGORY_STRING))]
 public CATEGORY_STRING CATEGORY
 {
  get {return m_CATEGORY;}
@@ -219,7 +219,7 @@ public CATEGORY_STRING CATEGORY
  if (value==null) {m_CATEGORY = null; return;}
  SetElementName(value,"CATEGORY");m_CATEGORY = value;}
 }
-[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.None,typeof(ADMIN_DATA))]
+[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(ADMIN_DATA))]
 public ADMIN_DATA ADMIN_DATA
 {
  get {return m_ADMIN_DATA;}
@@ -227,7 +227,7 @@ public ADMIN_DATA ADMIN_DATA
  if (value==null) {m_ADMIN_DATA = null; return;}
  SetElementName(value,"ADMIN-DATA");m_ADMIN_DATA = value;}
 }
-[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.None,typeof(DOCUMENTATION_BLOCK))]
+[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
 public DOCUMENTATION_BLOCK INTRODUCTION
 {
  get {return m_INTRODUCTION;}
@@ -244,7 +244,7 @@ public ANNOTATIONSB_WB ANNOTATIONS
  SetElementName(value,"ANNOTATIONS");m_ANNOTATIONS = value;
  }
 }
-[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.None,typeof(VARIATION_POINT))]
+[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(VARIATION_POINT))]
 public VARIATION_POINT VARIATION_POINT
 {
  get {return m_VARIATION_POINT;}
@@ -347,7 +347,7 @@ public override string Namespace
 
 #region XmlObject - MC-FUNCTION-DATA-REF-SET
 
-[XmlObjectInfoAttribute(XmlElementGroupType.None, XmlElementType.None,
+[XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element,
 "MC-FUNCTION-DATA-REF-SET","http://autosar.org/schema/r4.0",true,false,false)]
 public class MC_FUNCTION_DATA_REF_SET : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -392,7 +392,7 @@ protected override string TargetNamespace {get {return "http://autosar.org/schem
 
 #region Attributes - Public properties
 [AttributeInfoPrimitive("S","",true,
-Conversions.ConversionType.StringType,
+Conversions.ConversionType.type_string,
 null,WhitespaceUtils.WhitespaceRule.Preserve,
 "",-1,-1,"","","","",-1,-1,-1,null) ]
 public string S
@@ -407,7 +407,7 @@ m_S = value;
 }
 
 [AttributeInfoPrimitive("T","",true,
-Conversions.ConversionType.StringType,
+Conversions.ConversionType.type_string,
 null,WhitespaceUtils.WhitespaceRule.Preserve,
 "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null) ]
 public string T
@@ -454,7 +454,7 @@ public override string Namespace
 
 #region XmlObject - MC-FUNCTION-DATA-REF-SET-CONDITIONAL
 
-[XmlObjectInfoAttribute(XmlElementGroupType.None, XmlElementType.None,
+[XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element,
 "MC-FUNCTION-DATA-REF-SET-CONDITIONAL","http://autosar.org/schema/r4.0",true,false,false)]
 public class MC_FUNCTION_DATA_REF_SET_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase
 {
@@ -508,7 +508,7 @@ protected override string TargetNamespace {get {return "http://autosar.org/schem
 
 #region Attributes - Public properties
 [AttributeInfoPrimitive("S","",true,
-Conversions.ConversionType.StringType,
+Conversions.ConversionType.type_string,
 null,WhitespaceUtils.WhitespaceRule.Preserve,
 "",-1,-1,"","","","",-1,-1,-1,null) ]
 public string S
@@ -523,7 +523,7 @@ m_S = value;
 }
 
 [AttributeInfoPrimitive("T","",true,
-Conversions.ConversionType.StringType,
+Conversions.ConversionType.type_string,
 null,WhitespaceUtils.WhitespaceRule.Preserve,
 "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null) ]
 public string T
@@ -560,7 +560,7 @@ public MC_DATA_INSTANCE_REFSB MC_DATA_INSTANCE_REFS
  SetElementName(value,"MC-DATA-INSTANCE-REFS");m_MC_DATA_INSTANCE_REFS = value;
  }
 }
-[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.None,typeof(VARIATION_POINT))]
+[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(VARIATION_POINT))]
 public VARIATION_POINT VARIATION_POINT
 {
  get {return m_VARIATION_POINT;}

@@ -4,8 +4,8 @@ namespace AR {
 #pragma warning disable 1591
     // AUTOSAR Meta Model generated classes
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementOrGroup,
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonPrimitive,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "MC-GROUP-DATA-REF-SET",
         "http://autosar.org/schema/r4.0",
         true, false, false)
@@ -66,9 +66,9 @@ namespace AR {
         /// Pattern and length limits are empty or -1 here, so no restriction check runs for S.
         /// </summary>
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.STRING,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
-            LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE,
+            LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse,
             "",
             -1,
             -1,
@@ -93,9 +93,9 @@ namespace AR {
         }
 
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.STRING,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
-            LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE,
+            LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
             -1,
             -1,

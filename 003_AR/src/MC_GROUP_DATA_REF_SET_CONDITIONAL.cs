@@ -4,8 +4,8 @@ namespace AR {
 #pragma warning disable 1591
     // AUTOSAR Meta Model generated classes
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementOrGroup,
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonPrimitive,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "MC-GROUP-DATA-REF-SET-CONDITIONAL",
         "http://autosar.org/schema/r4.0",
         true, false, false)
@@ -70,9 +70,9 @@ namespace AR {
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.STRING,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
-            LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE,
+            LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse,
             "",
             -1,
             -1,
@@ -101,9 +101,9 @@ namespace AR {
         /// "2020-01-31T08:00:00Z".
         /// </summary>
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.STRING,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
-            LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE,
+            LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
             -1,
             -1,
@@ -167,7 +167,7 @@ namespace AR {
         /// </summary>
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonPrimitive,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(global::AR.VARIATION_POINT))
         ]
         public global::AR.VARIATION_POINT VARIATION_POINT {

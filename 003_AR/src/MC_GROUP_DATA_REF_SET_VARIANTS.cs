@@ -4,8 +4,8 @@ namespace AR {
 #pragma warning disable 1591
     // AUTOSAR Meta Model generated classes
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementOrGroup,
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonPrimitive,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "MC-GROUP-DATA-REF-SET-VARIANTS",
         "http://autosar.org/schema/r4.0",
         true, false, false)

@@ -4,8 +4,8 @@ namespace AR {
 #pragma warning disable 1591
     // AUTOSAR Meta Model generated classes
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementOrGroup,
-        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonPrimitive,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+        LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
         "MC-PARAMETER-ELEMENT-GROUP",
         "http://autosar.org/schema/r4.0",
         true, false, false)
@@ -67,9 +67,9 @@ namespace AR {
         /// S carries no pattern or length limits, so any string is kept after whitespace handling.
         /// </summary>
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.STRING,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
-            LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE,
+            LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse,
             "",
             -1,
             -1,
@@ -94,9 +94,9 @@ namespace AR {
         }
 
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.STRING,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,
             null,
-            LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE,
+            LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse,
             "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
             -1,
             -1,
@@ -128,7 +128,7 @@ namespace AR {
         /// </summary>
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-LABEL",
             "http://autosar.org/schema/r4.0",
-            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonPrimitive,
+            LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(global::AR.IDENTIFIER))
         ]
         public global::AR.IDENTIFIER SHORT_LABEL {

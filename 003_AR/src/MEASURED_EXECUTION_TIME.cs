@@ -2,7 +2,7 @@ using System;
 using System.Xml.Schema;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
     /// <summary>
@@ -24,7 +24,7 @@ namespace AR {
         protected  CATEGORY_STRING m_CATEGORY;
         protected  ADMIN_DATA m_ADMIN_DATA;
         protected  DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected  ANNOTATIONSFI m_ANNOTATIONS;
+        protected  ANNOTATIONS m_ANNOTATIONS;
         protected  EXCLUSIVE_AREA_REFD m_EXCLUSIVE_AREA_REF;
         protected  EXECUTABLE_ENTITY_REFD m_EXECUTABLE_ENTITY_REF;
         protected  HARDWARE_CONFIGURATION m_HARDWARE_CONFIGURATION;
@@ -118,7 +118,7 @@ namespace AR {
             obj.m_INTRODUCTION = null;
             if (this.m_INTRODUCTION != null) { obj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone(); }
             obj.m_ANNOTATIONS = null;
-            if (this.m_ANNOTATIONS != null) { obj.m_ANNOTATIONS = (ANNOTATIONSFI)this.m_ANNOTATIONS.Clone(); }
+            if (this.m_ANNOTATIONS != null) { obj.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone(); }
             obj.m_EXCLUSIVE_AREA_REF = null;
             if (this.m_EXCLUSIVE_AREA_REF != null) { obj.m_EXCLUSIVE_AREA_REF = (EXCLUSIVE_AREA_REFD)this.m_EXCLUSIVE_AREA_REF.Clone(); }
             obj.m_EXECUTABLE_ENTITY_REF = null;
@@ -159,7 +159,7 @@ namespace AR {
         /// Optional attribute S. Its whitespace is kept as given, and it has no pattern
         /// restriction.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "")]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
         public  string S { get { return this.m_S ; } set {
             // Null removes the attribute, and the whitespace and restriction steps are skipped.
             if (value == null) { this.m_S  = null; return ; }
@@ -171,7 +171,7 @@ namespace AR {
         /// two-digit month and a two-digit day joined by hyphens. An optional time part may follow:
         /// "T", then hh:mm:ss, then either "Z" or a signed hh:mm offset.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public  string T { get { return this.m_T ; } set {
             if (value == null) { this.m_T  = null; return ; }
             // The check runs on the value as passed in, before the whitespace step. A value with
@@ -180,7 +180,7 @@ namespace AR {
             value = WhitespaceUtils.Preserve(  value);
             this.m_T  = value;
         } }
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "")]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
         public  string UUID { get { return this.m_UUID ; } set {
             if (value == null) { this.m_UUID  = null; return ; }
             value = WhitespaceUtils.Preserve(  value);
@@ -241,7 +241,7 @@ namespace AR {
             this.SetElementName(  value, "INTRODUCTION" );
             this.m_INTRODUCTION = value;
         } } }
-        public ANNOTATIONSFI ANNOTATIONS { get { return this.m_ANNOTATIONS; } set { {
+        public ANNOTATIONS ANNOTATIONS { get { return this.m_ANNOTATIONS; } set { {
             if (value == null) { this.m_ANNOTATIONS  = null; return ; }
             this.SetElementName(  value, "ANNOTATIONS" );
             this.m_ANNOTATIONS = value;

@@ -7,7 +7,7 @@ namespace AR
 			/// <summary>
 				/// &lt;MEASURED-HEAP-USAGE /&gt;
 				/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Class, "MEASURED-HEAP-USAGE", "http://autosar.org/schema/r4.0", true, false, false)]
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MEASURED-HEAP-USAGE", "http://autosar.org/schema/r4.0", true, false, false)]
 		public class MEASURED_HEAP_USAGE : XmlCommonBase
 		{				
 		#region Constructors
@@ -92,7 +92,7 @@ namespace AR
 				newObject.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFF)m_SHORT_NAME_FRAGMENTS.Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			newObject.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
 				newObject.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -160,7 +160,7 @@ namespace AR
 		/// <summary>
 		/// Attribute: S. An identifier or version number for the release the document applies to.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
 		public string S
 		{
 			get
@@ -189,7 +189,7 @@ namespace AR
 		/// <summary>
 		/// Attribute: T. The date the document was published.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]		
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]		
 		public string T
 		{
 			get
@@ -222,7 +222,7 @@ namespace AR
 		/// <summary>
 		/// Attribute: UUID. Universal Unique Identifier.Stored as per RFC4122.It is applied on every meta-class instance.
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
 		public string UUID
 		{
 			get
@@ -250,7 +250,7 @@ namespace AR
 		/// <summary>
 		/// Element: SHORT_NAME. Short name of an identifiable meta-class.
 		/// </summary>
-			[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]		
+			[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]		
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -276,12 +276,12 @@ namespace AR
 		}
 		#endregion
 		#region element 'SHORT_NAME_FRAGMENTS'
-		protected SHORT_NAME_FRAGMENTSFF m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	
 		/// <summary>
 		/// Element: SHORT_NAME_FRAGMENTS. No documentation for group element 'SHORT_NAME_FRAGMENTS'
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSFF SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -309,7 +309,7 @@ namespace AR
 		/// <summary>
 		/// Element: LONG_NAME. Long name, that is more expressive than the short name. Can be used e.g. in HMIs.
 		/// </summary>
-				[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+				[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -340,7 +340,7 @@ namespace AR
 		/// <summary>
 		/// Element: DESC. Description.Use DESC inside M1 documents to name a identifiable meta-class. If the object is not derived from Identifiable (and hence has no SHORT-NAME) then use DESC INSIDE &lt;ADMIN-DATA&gt; to name the object.
 		/// </summary>
-				[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+				[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -369,7 +369,7 @@ namespace AR
 		/// <summary>
 		/// Element: CATEGORY. This represents the category (string value) of any object that derives from ARObject. Parsers may look at the value of this attribute to associate semantics for a given use.It may not exceed 127 characters for interoperability reasons.
 		/// </summary>
-				[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(CATEGORY_STRING))]
+				[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -398,7 +398,7 @@ namespace AR
 		/// <summary>
 		/// Element: ADMIN_DATA. This meta-class represents the ability to add life-cycle related administrative data to an object.
 		/// </summary>
-				[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]
+				[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -427,7 +427,7 @@ namespace AR
 		/// <summary>
 		/// Element: INTRODUCTION. This represents an introductory documentary block. Its content is owned by the AUTOSAR consortium. A user must not alter the given wording.
 		/// </summary>
-				[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+				[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -481,7 +481,7 @@ namespace AR
 		/// <summary>
 		/// Element: HARDWARE_CONFIGURATION. This meta-class identifies the hardware settings for which this relation applies.
 		/// </summary>
-				[ElementInfoSeqClsOpt("HARDWARE-CONFIGURATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(HARDWARE_CONFIGURATION))]
+				[ElementInfoSeqClsOpt("HARDWARE-CONFIGURATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(HARDWARE_CONFIGURATION))]
 		public HARDWARE_CONFIGURATION HARDWARE_CONFIGURATION
 		{
 			get
@@ -535,7 +535,7 @@ namespace AR
 		/// <summary>
 		/// Element: SOFTWARE_CONTEXT. This meta-class identifies the software conditions such as mode declarations to which this relation applies. This is typically used for debug or measurement related mappings.
 		/// </summary>
-				[ElementInfoSeqClsOpt("SOFTWARE-CONTEXT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(SOFTWARE_CONTEXT))]
+				[ElementInfoSeqClsOpt("SOFTWARE-CONTEXT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SOFTWARE_CONTEXT))]
 		public SOFTWARE_CONTEXT SOFTWARE_CONTEXT
 		{
 			get
@@ -564,7 +564,7 @@ namespace AR
 		/// <summary>
 		/// Element: VARIATION_POINT. This meta-class represents the ability to describe a variation point in an AUTOSAR model element using Variability mechanisms that are sanctioned by AUTOSAR.
 		/// </summary>
-				[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(VARIATION_POINT))]
+				[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

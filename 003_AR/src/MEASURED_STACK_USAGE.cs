@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -8,7 +8,7 @@ namespace AR
 	/// Maps this class to the MEASURED-STACK-USAGE element in the AUTOSAR r4.0 namespace, read and
 	/// written as an ordered sequence of child elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementGroup, XmlObjectBase.XmlElementType.Sequence, "MEASURED-STACK-USAGE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MEASURED-STACK-USAGE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MEASURED_STACK_USAGE :
 		AUTOSAR_00048Lib.XmlCommonBase
 	{
@@ -83,7 +83,7 @@ namespace AR
 			newObj.m_SHORT_NAME_FRAGMENTS  = null ;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObj.m_SHORT_NAME_FRAGMENTS  = (SHORT_NAME_FRAGMENTSPQ) m_SHORT_NAME_FRAGMENTS.Clone();
+				newObj.m_SHORT_NAME_FRAGMENTS  = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 	
 			newObj.m_LONG_NAME  = null ;
@@ -119,7 +119,7 @@ namespace AR
 			newObj.m_ANNOTATIONS  = null ;
 			if (m_ANNOTATIONS != null)
 			{
-				newObj.m_ANNOTATIONS  = (ANNOTATIONSOZ) m_ANNOTATIONS.Clone();
+				newObj.m_ANNOTATIONS  = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			}
 	
 			newObj.m_EXECUTABLE_ENTITY_REF  = null ;
@@ -189,7 +189,7 @@ namespace AR
 
 		[AttributeInfoPrimitiveAttribute("S",
 @"",
-			true, ConversionType.String)]
+			true, ConversionType.type_string)]
 		public string S
 		{
 			get { return m_S; }
@@ -214,7 +214,7 @@ namespace AR
 		/// </summary>
 		[AttributeInfoPrimitiveAttribute("T",
 @"",
-			true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
+			true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
 		public string T
 		{
 			get { return m_T; }
@@ -236,7 +236,7 @@ namespace AR
 
 		[AttributeInfoPrimitiveAttribute("UUID",
 @"",
-			true, ConversionType.String)]
+			true, ConversionType.type_string)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -255,7 +255,7 @@ namespace AR
 
 		[ElementInfoSeqClsMndAttribute("SHORT-NAME",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Sequence,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
@@ -276,7 +276,7 @@ namespace AR
 		}
 
 
-		public SHORT_NAME_FRAGMENTSPQ SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set 
@@ -299,7 +299,7 @@ namespace AR
    
 		[ElementInfoSeqClsOptAttribute("LONG-NAME",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Sequence,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
@@ -320,7 +320,7 @@ namespace AR
    
 		[ElementInfoSeqClsOptAttribute("DESC",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Sequence,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
@@ -341,7 +341,7 @@ namespace AR
    
 		[ElementInfoSeqClsOptAttribute("CATEGORY",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Sequence,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
@@ -362,7 +362,7 @@ namespace AR
    
 		[ElementInfoSeqClsOptAttribute("ADMIN-DATA",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Sequence,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
@@ -383,7 +383,7 @@ namespace AR
    
 		[ElementInfoSeqClsOptAttribute("INTRODUCTION",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Sequence,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
@@ -403,7 +403,7 @@ namespace AR
 		}
 
 
-		public ANNOTATIONSOZ ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set 
@@ -440,7 +440,7 @@ namespace AR
    
 		[ElementInfoSeqClsOptAttribute("HARDWARE-CONFIGURATION",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Sequence,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(HARDWARE_CONFIGURATION))]
 		public HARDWARE_CONFIGURATION HARDWARE_CONFIGURATION
 		{
@@ -479,7 +479,7 @@ namespace AR
    
 		[ElementInfoSeqClsOptAttribute("SOFTWARE-CONTEXT",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Sequence,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(SOFTWARE_CONTEXT))]
 		public SOFTWARE_CONTEXT SOFTWARE_CONTEXT
 		{
@@ -500,7 +500,7 @@ namespace AR
    
 		[ElementInfoSeqClsOptAttribute("VARIATION-POINT",
 			"http://autosar.org/schema/r4.0",
-			XmlObjectBase.XmlElementType.Sequence,
+			XmlObjectBase.XmlElementType.Element,
 			typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
@@ -606,13 +606,13 @@ namespace AR
 
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSPQ m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSOZ m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected EXECUTABLE_ENTITY_REFE m_EXECUTABLE_ENTITY_REF;
 		protected HARDWARE_CONFIGURATION m_HARDWARE_CONFIGURATION;
 		protected HW_ELEMENT_REFH m_HW_ELEMENT_REF;

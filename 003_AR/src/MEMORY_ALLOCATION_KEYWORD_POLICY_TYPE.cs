@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -8,7 +8,7 @@ namespace AR
 	/// Maps this class to a text-only element: a value held in PrimitiveValue plus the S and T
 	/// attributes.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementGroup, XmlObjectBase.XmlElementType.Sequence, "MEMORY-ALLOCATION-KEYWORD-POLICY-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MEMORY-ALLOCATION-KEYWORD-POLICY-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MEMORY_ALLOCATION_KEYWORD_POLICY_TYPE :
 		AUTOSAR_00048Lib.XmlCommonBase
 	{
@@ -58,7 +58,7 @@ namespace AR
 
 		[AttributeInfoPrimitiveAttribute("S",
 @"",
-			true, ConversionType.String)]
+			true, ConversionType.type_string)]
 		public string S
 		{
 			get { return m_S; }
@@ -80,7 +80,7 @@ namespace AR
 		/// </summary>
 		[AttributeInfoPrimitiveAttribute("T",
 @"",
-			true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
+			true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
 		public string T
 		{
 			get { return m_T; }
@@ -98,7 +98,7 @@ namespace AR
 			}
 		}
 
-		[PrimitiveValueInfoAttribute(ConversionType.String)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

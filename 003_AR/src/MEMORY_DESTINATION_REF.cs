@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -8,7 +8,7 @@ namespace AR
 	/// Maps this class to the MEMORY-DESTINATION-REF reference element; it implements IREF, and its
 	/// text is a path to the referenced destination.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementGroup, XmlObjectBase.XmlElementType.Sequence, "MEMORY-DESTINATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MEMORY-DESTINATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class MEMORY_DESTINATION_REF :
 		AUTOSAR_00048Lib.XmlCommonBase,
 		IREF
@@ -67,7 +67,7 @@ namespace AR
 
 		[AttributeInfoPrimitiveAttribute("S",
 @"",
-			true, ConversionType.String)]
+			true, ConversionType.type_string)]
 		public string S
 		{
 			get { return m_S; }
@@ -86,7 +86,7 @@ namespace AR
 
 		[AttributeInfoPrimitiveAttribute("T",
 @"",
-			true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
+			true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1)]
 		public string T
 		{
 			get { return m_T; }
@@ -110,7 +110,7 @@ namespace AR
 		/// </summary>
 		[AttributeInfoPrimitiveAttribute("BASE",
 @"",
-			true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
+			true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -132,7 +132,7 @@ namespace AR
 
 		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE",
 @"",
-			true, ConversionType.String)]
+			true, ConversionType.type_string)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -155,7 +155,7 @@ namespace AR
 		/// </summary>
 		[AttributeInfoPrimitiveAttribute("INDEX",
 @"",
-			true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1)]
+			true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -193,7 +193,7 @@ namespace AR
 		/// The path consists of identifier segments joined by '/', each up to 128 characters, with
 		/// an optional leading '/', e.g. /Pkg/Dest_1.
 		/// </summary>
-		[PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

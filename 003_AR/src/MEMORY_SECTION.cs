@@ -1,7 +1,7 @@
 using AUTOSAR_00048Lib;
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,7 +9,7 @@ namespace AR
 	/// Maps this class to the MEMORY-SECTION element of the r4.0 namespace, whose children form an
 	/// ordered sequence.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "MEMORY-SECTION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MEMORY-SECTION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MEMORY_SECTION : XmlCommonBase
 	{
 		protected string   m_S;
@@ -22,7 +22,7 @@ namespace AR
 		protected CATEGORY_STRING    m_CATEGORY;
 		protected ADMIN_DATA    m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK    m_INTRODUCTION;
-		protected ANNOTATIONSSA    m_ANNOTATIONS;
+		protected ANNOTATIONS    m_ANNOTATIONS;
 		protected ALIGNMENT_TYPE    m_ALIGNMENT;
 		protected EXECUTABLE_ENTITY_REFS    m_EXECUTABLE_ENTITY_REFS;
 		protected C_IDENTIFIER    m_MEM_CLASS_SYMBOL;
@@ -155,7 +155,7 @@ namespace AR
 			clonedObject.m_ANNOTATIONS = null;
 			if(m_ANNOTATIONS != null)
 			{		
-				clonedObject.m_ANNOTATIONS = (ANNOTATIONSSA)m_ANNOTATIONS.Clone();
+				clonedObject.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}		
 			clonedObject.m_ALIGNMENT = null;
 			if(m_ALIGNMENT != null)
@@ -212,7 +212,7 @@ namespace AR
 		/// <summary>
 		/// S is kept as given: Preserve whitespace means no trimming or collapsing.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S { get { return m_S; } set {if(value==null) m_S= null; else {value = WhitespaceUtils.Preserve(value);m_S = value; }  } } 
 
 
@@ -220,18 +220,18 @@ namespace AR
 		/// T must match a date with an optional time and zone, for example "2020-01-31" or
 		/// "2020-01-31T12:00:00+01:00". The setter checks this before storing the value.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T { get { return m_T; } set {if(value==null) m_T= null; else {CheckAttributeRestriction(1, value);value = WhitespaceUtils.Preserve(value);m_T = value; }  } } 
 
 
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string UUID { get { return m_UUID; } set {if(value==null) m_UUID= null; else {value = WhitespaceUtils.Preserve(value);m_UUID = value; }  } } 
 
 
 		/// <summary>
 		/// The final argument marks SHORT-NAME as mandatory; the setter throws when given null.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME { get { return m_SHORT_NAME; } set {Throw_IfPropertyIsNull(value, "SHORT_NAME"); if(value != null) { SetElementName(value, "SHORT-NAME"); } m_SHORT_NAME = value; }  }
 
 
@@ -242,23 +242,23 @@ namespace AR
 		/// </summary>
 		public SHORT_NAME_FRAGMENTSTU SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set {if(value==null)m_SHORT_NAME_FRAGMENTS=null; else{SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS = value; } } } 
 
-		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME { get { return m_LONG_NAME; } set {if(value==null)m_LONG_NAME=null; else{SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; } } } 
 
-		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC { get { return m_DESC; } set {if(value==null)m_DESC=null; else{SetElementName(value, "DESC"); m_DESC = value; } } } 
 
-		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY { get { return m_CATEGORY; } set {if(value==null)m_CATEGORY=null; else{SetElementName(value, "CATEGORY"); m_CATEGORY = value; } } } 
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA { get { return m_ADMIN_DATA; } set {if(value==null)m_ADMIN_DATA=null; else{SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value; } } } 
 
-		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION { get { return m_INTRODUCTION; } set {if(value==null)m_INTRODUCTION=null; else{SetElementName(value, "INTRODUCTION"); m_INTRODUCTION = value; } } } 
 
 
-		public ANNOTATIONSSA ANNOTATIONS { get { return m_ANNOTATIONS; } set {if(value==null)m_ANNOTATIONS=null; else{SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value; } } } 
+		public ANNOTATIONS ANNOTATIONS { get { return m_ANNOTATIONS; } set {if(value==null)m_ANNOTATIONS=null; else{SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value; } } } 
 
 
 		/// <summary>
@@ -288,7 +288,7 @@ namespace AR
 
 		public IDENTIFIER SYMBOL { get { return m_SYMBOL; } set {if(value==null)m_SYMBOL=null; else{SetElementName(value, "SYMBOL"); m_SYMBOL = value; } } } 
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT { get { return m_VARIATION_POINT; } set {if(value==null)m_VARIATION_POINT=null; else{SetElementName(value, "VARIATION-POINT"); m_VARIATION_POINT = value; } } } 
 
 

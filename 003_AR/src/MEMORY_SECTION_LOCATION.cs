@@ -1,7 +1,7 @@
 using AUTOSAR_00048Lib;
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,7 +9,7 @@ namespace AR
 	/// Places one software memory section within provided memory. Both references are optional
 	/// children of a sequence.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "MEMORY-SECTION-LOCATION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MEMORY-SECTION-LOCATION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MEMORY_SECTION_LOCATION : XmlCommonBase
 	{
 		protected string   m_S;
@@ -78,7 +78,7 @@ namespace AR
 		/// Target namespace of the Xsd document
 		/// </summary>
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0";} }
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S { get { return m_S; } set {if(value==null) m_S= null; else {value = WhitespaceUtils.Preserve(value);m_S = value; }  } } 
 
 
@@ -86,7 +86,7 @@ namespace AR
 		/// T accepts only a date or a date with time and zone, for example "2021-06-01T08:30:00Z".
 		/// The setter checks before it stores.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T { get { return m_T; } set {if(value==null) m_T= null; else {CheckAttributeRestriction(1, value);value = WhitespaceUtils.Preserve(value);m_T = value; }  } } 
 
 

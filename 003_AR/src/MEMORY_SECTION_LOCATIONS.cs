@@ -1,13 +1,13 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
 	/// <summary>
 	/// Wrapper element that holds any number of MEMORY-SECTION-LOCATION children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "MEMORY-SECTION-LOCATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MEMORY-SECTION-LOCATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MEMORY_SECTION_LOCATIONS : XmlCommonBase
 	{
 		protected XmlObjectCollection<MEMORY_SECTION_LOCATION>  m_MEMORY_SECTION_LOCATION;

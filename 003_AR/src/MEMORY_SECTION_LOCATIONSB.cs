@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -8,7 +8,7 @@ namespace AR
 	/// Another type for the same MEMORY-SECTION-LOCATIONS element, with the same contents and rules
 	/// as the other two wrappers.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "MEMORY-SECTION-LOCATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MEMORY-SECTION-LOCATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MEMORY_SECTION_LOCATIONSB : XmlCommonBase
 	{
 		protected XmlObjectCollection<MEMORY_SECTION_LOCATION>  m_MEMORY_SECTION_LOCATION;

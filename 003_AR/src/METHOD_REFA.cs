@@ -110,7 +110,7 @@ namespace AR
       /// </summary>
       [AttributeInfoPrimitiveAttribute("S",""
       ,true
-      ,LiquidTechnologies.Runtime.Conversions.ConversionType.@string
+      ,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
       ,null
       ,WhitespaceUtils.WhitespaceRule.Preserve
       ,""
@@ -157,7 +157,7 @@ namespace AR
       /// </summary>
       [AttributeInfoPrimitiveAttribute("T",""
       ,true
-      ,LiquidTechnologies.Runtime.Conversions.ConversionType.@string
+      ,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
       ,null
       ,WhitespaceUtils.WhitespaceRule.Preserve
       ,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
@@ -205,7 +205,7 @@ namespace AR
       /// </summary>
       [AttributeInfoPrimitiveAttribute("BASE",""
       ,true
-      ,LiquidTechnologies.Runtime.Conversions.ConversionType.@string
+      ,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
       ,null
       ,WhitespaceUtils.WhitespaceRule.Preserve
       ,@"[a-zA-Z][a-zA-Z0-9_]*"
@@ -250,7 +250,7 @@ namespace AR
 
       [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE",""
       ,true
-      ,LiquidTechnologies.Runtime.Conversions.ConversionType.@string
+      ,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
       ,null
       ,WhitespaceUtils.WhitespaceRule.Preserve
       ,""
@@ -295,7 +295,7 @@ namespace AR
       /// </summary>
       [AttributeInfoPrimitiveAttribute("INDEX",""
       ,true
-      ,LiquidTechnologies.Runtime.Conversions.ConversionType.@string
+      ,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
       ,null
       ,WhitespaceUtils.WhitespaceRule.Preserve
       ,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"
@@ -358,7 +358,7 @@ namespace AR
       /// Each segment is a letter followed by at most 127 letters, digits or underscores, for
       /// example "/Pkg/Iface/Op".
       /// </summary>
-      [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.@string
+      [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
       ,null
       ,WhitespaceUtils.WhitespaceRule.Preserve
       ,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"

@@ -5,14 +5,12 @@ using System.Text;
 using LiquidTechnologies.Runtime;
 
 using AUTOSAR_00048Lib;
-using Enumerations = AUTOSAR_00048Lib.Enumerations;
-using CallBackClass = AUTOSAR_00048Lib.Registration.RegistrationCallBackClass;
 
 	/// <remarks>
 	/// <para>XML Namespace "http://autosar.org/schema/r4.0"</para>
 	/// <para>Base (.NET) Namespace "AR"</para>
 	/// </remarks> 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Undefined, XmlObjectBase.XmlElementType.Element, "METHOD-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "METHOD-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class METHOD_REFE : XmlCommonBase, IREF
 	{
 		// -------------------------------------------------
@@ -134,9 +132,9 @@ using CallBackClass = AUTOSAR_00048Lib.Registration.RegistrationCallBackClass;
 		[AttributeInfoPrimitive("S",
 			"",
 			true,
-			Conversions.ConversionType.String,
+			Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
 			-1,
 			-1,
@@ -171,9 +169,9 @@ using CallBackClass = AUTOSAR_00048Lib.Registration.RegistrationCallBackClass;
 		[AttributeInfoPrimitive("T",
 			"",
 			true,
-			Conversions.ConversionType.String,
+			Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
 			-1,
 			-1,
@@ -209,9 +207,9 @@ using CallBackClass = AUTOSAR_00048Lib.Registration.RegistrationCallBackClass;
 		[AttributeInfoPrimitive("BASE",
 			"",
 			true,
-			Conversions.ConversionType.String,
+			Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			@"[a-zA-Z][a-zA-Z0-9_]*",
 			-1,
 			128,
@@ -248,9 +246,9 @@ using CallBackClass = AUTOSAR_00048Lib.Registration.RegistrationCallBackClass;
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE",
 			"",
 			true,
-			Conversions.ConversionType.String,
+			Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"",
 			-1,
 			-1,
@@ -284,9 +282,9 @@ using CallBackClass = AUTOSAR_00048Lib.Registration.RegistrationCallBackClass;
 		[AttributeInfoPrimitive("INDEX",
 			"",
 			true,
-			Conversions.ConversionType.String,
+			Conversions.ConversionType.type_string,
 			null,
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
 			-1,
 			-1,
@@ -322,7 +320,7 @@ using CallBackClass = AUTOSAR_00048Lib.Registration.RegistrationCallBackClass;
 
 		[AttributeInfoEnum("DEST",
 			"",
-			typeof(AUTOSAR_00048Lib.Enumerations),
+			typeof(global::AR.Enumerations),
 			"CLIENT_SERVER_OPERATION__SUBTYPES_ENUMFromString",
 			"CLIENT_SERVER_OPERATION__SUBTYPES_ENUMToString",
 			null)]
@@ -341,7 +339,7 @@ using CallBackClass = AUTOSAR_00048Lib.Registration.RegistrationCallBackClass;
 
 
 		// The primitive value held by this element
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get

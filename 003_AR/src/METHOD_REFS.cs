@@ -5,7 +5,7 @@ namespace AR {
     /// <summary>
     /// Wrapper element METHOD-REFS holding METHOD-REF items of type METHOD_REFI.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Null, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Any, "METHOD-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "METHOD-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class METHOD_REFS : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected AUTOSAR_00048Lib.XmlObjectCollection<AR.METHOD_REFI> m_METHOD_REF;

@@ -5,7 +5,7 @@ namespace AR {
     /// <summary>
     /// Same METHOD-REFS wrapper as METHOD_REFS, but its items are METHOD_REFJ.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Null, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Any, "METHOD-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "METHOD-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class METHOD_REFSA : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected AUTOSAR_00048Lib.XmlObjectCollection<AR.METHOD_REFJ> m_METHOD_REF;

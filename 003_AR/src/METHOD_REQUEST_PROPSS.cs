@@ -6,7 +6,7 @@ namespace AR {
     /// Wrapper element METHOD-REQUEST-PROPSS holding SOMEIP-METHOD-PROPS entries for the request
     /// side.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Null, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Any, "METHOD-REQUEST-PROPSS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "METHOD-REQUEST-PROPSS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class METHOD_REQUEST_PROPSS : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected AUTOSAR_00048Lib.XmlObjectCollection<AR.SOMEIP_METHOD_PROPS> m_SOMEIP_METHOD_PROPS;

@@ -6,7 +6,7 @@ namespace AR {
     /// Wrapper element METHOD-RESPONSE-PROPSS holding SOMEIP-METHOD-PROPS entries for the response
     /// side.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Null, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Any, "METHOD-RESPONSE-PROPSS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "METHOD-RESPONSE-PROPSS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class METHOD_RESPONSE_PROPSS : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected AUTOSAR_00048Lib.XmlObjectCollection<AR.SOMEIP_METHOD_PROPS> m_SOMEIP_METHOD_PROPS;

@@ -10,7 +10,7 @@ namespace AR
     /// checks, but DEST here uses the group-prototype subtype enumeration while B and C use the
     /// mode-declaration one.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Sequence, "MODE-DECLARATION-REF", "http://autosar.org/schema/r4.0"
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-DECLARATION-REF", "http://autosar.org/schema/r4.0"
     ,true, true, false)]
     public class MODE_DECLARATION_REFA : XmlCommonBase, AR.IREF
     {
@@ -19,7 +19,7 @@ namespace AR
         protected string m_BASE;
         protected string m_BLUEPRINT_VALUE;
         protected string m_INDEX;
-        protected AUTOSAR_00048Lib.Enumerations.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
+        protected global::AR.Enumerations.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM m_DEST;
         protected string _primitiveValue;
 
         public MODE_DECLARATION_REFA()
@@ -75,7 +75,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute S
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", 
     -1, -1, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -101,7 +101,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute T
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
     -1, -1, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -132,7 +132,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute BASE
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
     -1, 128, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -162,7 +162,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute BLUEPRINT_VALUE
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", 
     -1, -1, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -188,7 +188,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute INDEX
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
     -1, -1, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -219,11 +219,11 @@ namespace AR
 /// Gets or sets a value for attribute DEST
 /// </summary>
         [LiquidTechnologies.Runtime.AttributeInfoEnum(@"DEST", @"",
-    typeof(AUTOSAR_00048Lib.Enumerations),
+    typeof(global::AR.Enumerations),
     @"MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUMFromString",
     @"MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUMToString",
     null)]
-        public AUTOSAR_00048Lib.Enumerations.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM DEST
+        public global::AR.Enumerations.MODE_DECLARATION_GROUP_PROTOTYPE__SUBTYPES_ENUM DEST
         {
             get { return m_DEST; }
             // There is no validation here because any value of the enum type is accepted. Text
@@ -236,7 +236,7 @@ namespace AR
 /// <summary>
 /// Gets or sets the simple primitive value
 /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }
@@ -269,7 +269,7 @@ namespace AR
     /// Same layout and checks as MODE_DECLARATION_REFA, but DEST is restricted to the
     /// mode-declaration subtype enumeration. This is the item type held by MODE_DECLARATION_REFS.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Sequence, "MODE-DECLARATION-REF", "http://autosar.org/schema/r4.0"
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-DECLARATION-REF", "http://autosar.org/schema/r4.0"
     ,true, true, false)]
     public class MODE_DECLARATION_REFB : XmlCommonBase, AR.IREF
     {
@@ -278,7 +278,7 @@ namespace AR
         protected string m_BASE;
         protected string m_BLUEPRINT_VALUE;
         protected string m_INDEX;
-        protected AUTOSAR_00048Lib.Enumerations.MODE_DECLARATION__SUBTYPES_ENUM m_DEST;
+        protected global::AR.Enumerations.MODE_DECLARATION__SUBTYPES_ENUM m_DEST;
         protected string _primitiveValue;
 
         public MODE_DECLARATION_REFB()
@@ -330,7 +330,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute S
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", 
     -1, -1, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -354,7 +354,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute T
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
     -1, -1, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -381,7 +381,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute BASE
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
     -1, 128, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -406,7 +406,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute BLUEPRINT_VALUE
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", 
     -1, -1, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -430,7 +430,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute INDEX
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
     -1, -1, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -456,11 +456,11 @@ namespace AR
 /// Gets or sets a value for attribute DEST
 /// </summary>
         [LiquidTechnologies.Runtime.AttributeInfoEnum(@"DEST", @"",
-    typeof(AUTOSAR_00048Lib.Enumerations),
+    typeof(global::AR.Enumerations),
     @"MODE_DECLARATION__SUBTYPES_ENUMFromString",
     @"MODE_DECLARATION__SUBTYPES_ENUMToString",
     null)]
-        public AUTOSAR_00048Lib.Enumerations.MODE_DECLARATION__SUBTYPES_ENUM DEST
+        public global::AR.Enumerations.MODE_DECLARATION__SUBTYPES_ENUM DEST
         {
             get { return m_DEST; }
             set { m_DEST = value; }
@@ -470,7 +470,7 @@ namespace AR
 /// <summary>
 /// Gets or sets the simple primitive value
 /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }
@@ -495,7 +495,7 @@ namespace AR
     /// Identical in members and checks to MODE_DECLARATION_REFB, but a separate type. It is the
     /// item type of MODE_DECLARATION_REFSA, so the two list classes cannot hold each other's items.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Sequence, "MODE-DECLARATION-REF", "http://autosar.org/schema/r4.0"
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-DECLARATION-REF", "http://autosar.org/schema/r4.0"
     ,true, true, false)]
     public class MODE_DECLARATION_REFC : XmlCommonBase, AR.IREF
     {
@@ -504,7 +504,7 @@ namespace AR
         protected string m_BASE;
         protected string m_BLUEPRINT_VALUE;
         protected string m_INDEX;
-        protected AUTOSAR_00048Lib.Enumerations.MODE_DECLARATION__SUBTYPES_ENUM m_DEST;
+        protected global::AR.Enumerations.MODE_DECLARATION__SUBTYPES_ENUM m_DEST;
         protected string _primitiveValue;
 
         public MODE_DECLARATION_REFC()
@@ -552,7 +552,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute S
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", 
     -1, -1, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -576,7 +576,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute T
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
     -1, -1, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -601,7 +601,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute BASE
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
     -1, 128, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -626,7 +626,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute BLUEPRINT_VALUE
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", 
     -1, -1, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -650,7 +650,7 @@ namespace AR
 /// <summary>
 /// Gets or sets a value for attribute INDEX
 /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
     -1, -1, @"", @"", @"", @"", -1, -1, 
     -1, 
     null)]
@@ -676,11 +676,11 @@ namespace AR
 /// Gets or sets a value for attribute DEST
 /// </summary>
         [LiquidTechnologies.Runtime.AttributeInfoEnum(@"DEST", @"",
-    typeof(AUTOSAR_00048Lib.Enumerations),
+    typeof(global::AR.Enumerations),
     @"MODE_DECLARATION__SUBTYPES_ENUMFromString",
     @"MODE_DECLARATION__SUBTYPES_ENUMToString",
     null)]
-        public AUTOSAR_00048Lib.Enumerations.MODE_DECLARATION__SUBTYPES_ENUM DEST
+        public global::AR.Enumerations.MODE_DECLARATION__SUBTYPES_ENUM DEST
         {
             get { return m_DEST; }
             set { m_DEST = value; }
@@ -690,7 +690,7 @@ namespace AR
 /// <summary>
 /// Gets or sets the simple primitive value
 /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }
@@ -713,7 +713,7 @@ namespace AR
     /// List wrapper whose items are MODE_DECLARATION_REFB objects written as MODE-DECLARATION-REF
     /// elements.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Sequence, "MODE-DECLARATION-REFS", "http://autosar.org/schema/r4.0"
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-DECLARATION-REFS", "http://autosar.org/schema/r4.0"
     ,true, false, false)]
     public class MODE_DECLARATION_REFS : XmlCommonBase
     {
@@ -778,7 +778,7 @@ namespace AR
     /// Same shape as MODE_DECLARATION_REFS but holding MODE_DECLARATION_REFC items. Both classes
     /// map to the element name MODE-DECLARATION-REFS.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Sequence, "MODE-DECLARATION-REFS", "http://autosar.org/schema/r4.0"
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-DECLARATION-REFS", "http://autosar.org/schema/r4.0"
     ,true, false, false)]
     public class MODE_DECLARATION_REFSA : XmlCommonBase
     {
@@ -832,7 +832,7 @@ namespace AR
     /// <summary>
     /// List wrapper for MODE-DECLARATION child elements.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Sequence, "MODE-DECLARATIONS", "http://autosar.org/schema/r4.0"
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-DECLARATIONS", "http://autosar.org/schema/r4.0"
     ,true, false, false)]
     public class MODE_DECLARATIONS : XmlCommonBase
     {
@@ -891,7 +891,7 @@ namespace AR
     /// List wrapper for MODE-DRIVEN-TRANSMISSION-MODE-CONDITION child elements under
     /// MODE-DRIVEN-FALSE-CONDITIONS.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Sequence, "MODE-DRIVEN-FALSE-CONDITIONS", "http://autosar.org/schema/r4.0"
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-DRIVEN-FALSE-CONDITIONS", "http://autosar.org/schema/r4.0"
     ,true, false, false)]
     public class MODE_DRIVEN_FALSE_CONDITIONS : XmlCommonBase
     {

@@ -18,7 +18,7 @@ namespace AR
     /// subordinate ModeDeclarationGroupPrototypeRef object and a VariationPoint in the final work result, however within the content of the ModeDeclarationGroupPrototypeRef 
     /// the Multiple <code>&lt;elementType&gt;</code>Ref meta-class shall contain all role-associated objects managed by the ModeDeclarationGroupPrototypeRefConditional object.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, 
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "MODE-DECLARATION-GROUP-PROTOTYPE-REF-CONDITIONAL", 
     "http://autosar.org/schema/r4.0", 
     true,     // Ordered
@@ -132,7 +132,7 @@ namespace AR
         ///</summary>
         #endregion
         [AttributeInfoPrimitiveAttribute("S", "", 
-        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
+        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
         		@"", -1, -1, @"", @"", @"", @"")]
         public string S
         {
@@ -173,7 +173,7 @@ namespace AR
         ///</summary>
         #endregion
         [AttributeInfoPrimitiveAttribute("T", "", 
-        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
+        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
         		@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"")]
         public string T
         {
@@ -243,7 +243,7 @@ namespace AR
         /// </summary>
         #endregion
         [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0",
-    XmlObjectBase.XmlElementType.Class, typeof(AR.VARIATION_POINT))]
+    XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT
         { 
           get

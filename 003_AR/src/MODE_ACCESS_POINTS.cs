@@ -4,7 +4,7 @@ namespace AR
 	/// <summary>
 	/// A list wrapper whose only content is any number of MODE-ACCESS-POINT entries.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementsAreUnbounded, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Free, "MODE-ACCESS-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MODE-ACCESS-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_ACCESS_POINTS : XmlCommonBase
 	{
 		/// <summary>Constructor - Initializes a new instance of the <see cref="MODE_ACCESS_POINTS"/> class.</summary>

@@ -21,7 +21,7 @@ public class MODE_DECLARATION_GROUP : AUTOSAR_00048Lib.XmlCommonBase
     protected CATEGORY_STRING				m_CATEGORY;
     protected ADMIN_DATA					m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK			m_INTRODUCTION;
-    protected ANNOTATIONSUO					m_ANNOTATIONS;
+    protected ANNOTATIONS					m_ANNOTATIONS;
     protected VARIATION_POINT				m_VARIATION_POINT;
     protected BLUEPRINT_POLICYSCY			m_BLUEPRINT_POLICYS;
     protected string_						m_SHORT_NAME_PATTERN;
@@ -133,7 +133,7 @@ public class MODE_DECLARATION_GROUP : AUTOSAR_00048Lib.XmlCommonBase
         cl.m_ANNOTATIONS = null;
         if ( m_ANNOTATIONS != null )
         {
-            cl.m_ANNOTATIONS = (ANNOTATIONSUO)m_ANNOTATIONS.Clone();
+            cl.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
         }
         cl.m_VARIATION_POINT = null;
         if ( m_VARIATION_POINT != null )
@@ -196,7 +196,7 @@ public class MODE_DECLARATION_GROUP : AUTOSAR_00048Lib.XmlCommonBase
     /// Optional attribute S, kept exactly as given; whitespace preservation leaves the text
     /// unchanged.
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
         get
@@ -219,7 +219,7 @@ public class MODE_DECLARATION_GROUP : AUTOSAR_00048Lib.XmlCommonBase
     /// The pattern accepts a date alone or a date with time and zone, e.g. 2020-01-31 or
     /// 2020-01-31T08:15:00+01:00.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
         get
@@ -240,7 +240,7 @@ public class MODE_DECLARATION_GROUP : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
         get
@@ -415,7 +415,7 @@ public class MODE_DECLARATION_GROUP : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    public ANNOTATIONSUO ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
         get
         {

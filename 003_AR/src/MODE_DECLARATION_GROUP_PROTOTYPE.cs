@@ -7,7 +7,7 @@ namespace AR
 	/// child elements. Attributes S, T and UUID are optional strings, and SHORT-NAME is the one
 	/// child the setters never let become null.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.SeqCls, "MODE-DECLARATION-GROUP-PROTOTYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-DECLARATION-GROUP-PROTOTYPE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_DECLARATION_GROUP_PROTOTYPE : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 		protected string m_S;
@@ -98,7 +98,7 @@ namespace AR
 			ret.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPH)((XmlObjectBase)this.m_SHORT_NAME_FRAGMENTS).Clone();
+				ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)this.m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			ret.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
@@ -128,7 +128,7 @@ namespace AR
 			ret.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				ret.m_ANNOTATIONS = (ANNOTATIONSPP)((XmlObjectBase)this.m_ANNOTATIONS).Clone();
+				ret.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)this.m_ANNOTATIONS).Clone();
 			}
 			ret.m_SW_CALIBRATION_ACCESS = null;
 			if (this.m_SW_CALIBRATION_ACCESS != null)
@@ -167,7 +167,7 @@ namespace AR
 		/// Gets or sets the value of the "S" attribute.
 		/// </summary>
 		/// <value>The value</value>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", 
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
@@ -190,7 +190,7 @@ namespace AR
 		/// Gets or sets the value of the "T" attribute.
 		/// </summary>
 		/// <value>The value</value>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
@@ -216,7 +216,7 @@ namespace AR
 		/// Gets or sets the value of the "UUID" attribute.
 		/// </summary>
 		/// <value>The value</value>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", 
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
@@ -238,7 +238,7 @@ namespace AR
 		/// Gets or sets the value of the "SHORT_NAME" element.
 		/// </summary>
 		/// <value>The value</value>
-		[ElementInfoSeqClsMnd("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -267,7 +267,7 @@ namespace AR
 		/// Gets or sets the value of the "SHORT_NAME_FRAGMENTS" element.
 		/// </summary>
 		/// <value>The value</value>
-		public SHORT_NAME_FRAGMENTSPH SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -288,13 +288,13 @@ namespace AR
             }
 		}
 
-		protected SHORT_NAME_FRAGMENTSPH m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		/// <summary>
 		/// Gets or sets the value of the "LONG_NAME" element.
 		/// </summary>
 		/// <value>The value</value>
-		[ElementInfoSeqClsOpt("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -320,7 +320,7 @@ namespace AR
 		/// Gets or sets the value of the "DESC" element.
 		/// </summary>
 		/// <value>The value</value>
-		[ElementInfoSeqClsOpt("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -346,7 +346,7 @@ namespace AR
 		/// Gets or sets the value of the "CATEGORY" element.
 		/// </summary>
 		/// <value>The value</value>
-		[ElementInfoSeqClsOpt("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -372,7 +372,7 @@ namespace AR
 		/// Gets or sets the value of the "ADMIN_DATA" element.
 		/// </summary>
 		/// <value>The value</value>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -398,7 +398,7 @@ namespace AR
 		/// Gets or sets the value of the "INTRODUCTION" element.
 		/// </summary>
 		/// <value>The value</value>
-		[ElementInfoSeqClsOpt("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -424,7 +424,7 @@ namespace AR
 		/// Gets or sets the value of the "ANNOTATIONS" element.
 		/// </summary>
 		/// <value>The value</value>
-		public ANNOTATIONSPP ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -443,7 +443,7 @@ namespace AR
             }
 		}
 
-		protected ANNOTATIONSPP m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 		/// <summary>
 		/// Gets or sets the value of the "SW_CALIBRATION_ACCESS" element.
@@ -499,7 +499,7 @@ namespace AR
 		/// Gets or sets the value of the "VARIATION_POINT" element.
 		/// </summary>
 		/// <value>The value</value>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqCls, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -6,7 +6,7 @@ namespace AR
 	/// Maps a pair of mode group references together with a reference to a mapping set. Every child
 	/// is optional and starts out null.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.SeqCls, "MODE-DECLARATION-GROUP-PROTOTYPE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-DECLARATION-GROUP-PROTOTYPE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_DECLARATION_GROUP_PROTOTYPE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase 
 	{
 		protected string m_S;
@@ -104,7 +104,7 @@ namespace AR
 		/// Gets or sets the value of the "S" attribute.
 		/// </summary>
 		/// <value>The value</value>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", 
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
@@ -125,7 +125,7 @@ namespace AR
 		/// Gets or sets the value of the "T" attribute.
 		/// </summary>
 		/// <value>The value</value>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
 			-1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{

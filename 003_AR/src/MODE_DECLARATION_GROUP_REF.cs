@@ -13,7 +13,7 @@ namespace AR
     /// 
     /// Reference to a ModeDeclarationGroup
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, 
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "MODE-DECLARATION-GROUP-REF", 
     "http://autosar.org/schema/r4.0", 
     true,     // Ordered
@@ -124,7 +124,7 @@ namespace AR
         ///</summary>
         #endregion
         [AttributeInfoPrimitiveAttribute("S", "", 
-        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
+        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
         		@"", -1, -1, @"", @"", @"", @"")]
         public string S
         {
@@ -160,7 +160,7 @@ namespace AR
         ///</summary>
         #endregion
         [AttributeInfoPrimitiveAttribute("T", "", 
-        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
+        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
         		@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"")]
         public string T
         {
@@ -200,7 +200,7 @@ namespace AR
         ///</summary>
         #endregion
         [AttributeInfoPrimitiveAttribute("BASE", "", 
-        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
+        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
         		@"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"")]
         public string base_
         {
@@ -242,7 +242,7 @@ namespace AR
         ///</summary>
         #endregion
         [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", 
-        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
+        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
         		@"", -1, -1, @"", @"", @"", @"")]
         public string BLUEPRINT_VALUE
         {
@@ -279,7 +279,7 @@ namespace AR
         ///</summary>
         #endregion
         [AttributeInfoPrimitiveAttribute("INDEX", "", 
-        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
+        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
         		@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"")]
         public string INDEX
         {
@@ -340,7 +340,7 @@ namespace AR
         /// </pre>
         /// </summary>
         #endregion
-        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1)]
+        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1)]
         public string PrimitiveValue
         {
             get

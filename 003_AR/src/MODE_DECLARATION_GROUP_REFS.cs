@@ -9,7 +9,7 @@ namespace AR
     /// 
     /// This denotes a list of references to mode declaration groups.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, 
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "MODE-DECLARATION-GROUP-REFS", 
     "http://autosar.org/schema/r4.0", 
     true,     // Ordered

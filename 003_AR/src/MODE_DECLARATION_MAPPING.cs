@@ -8,7 +8,7 @@ namespace AR
     /// This element maps two mode declarations to each other. The two mode declarations refer to mode declaration groups or 
     /// to mode declaration groups in a role of compositions. [TPS_MDG_01076] (DRAFT)
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, 
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "MODE-DECLARATION-MAPPING", 
     "http://autosar.org/schema/r4.0", 
     true,     // Ordered
@@ -183,7 +183,7 @@ namespace AR
         ///</summary>
         #endregion
         [AttributeInfoPrimitiveAttribute("S", "", 
-        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
+        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
         		@"", -1, -1, @"", @"", @"", @"")]
         public string S
         {
@@ -219,7 +219,7 @@ namespace AR
         ///</summary>
         #endregion
         [AttributeInfoPrimitiveAttribute("T", "", 
-        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
+        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
         		@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"")]
         public string T
         {
@@ -256,7 +256,7 @@ namespace AR
         ///</summary>
         #endregion
         [AttributeInfoPrimitiveAttribute("UUID", "", 
-        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
+        		true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
         		@"", -1, -1, @"", @"", @"", @"")]
         public string UUID
         {
@@ -287,7 +287,7 @@ namespace AR
         /// </summary>
         #endregion
         [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0",
-    XmlObjectBase.XmlElementType.Class, typeof(IDENTIFIER), false)]
+    XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         { 
           get
@@ -350,7 +350,7 @@ namespace AR
         /// </summary>
         #endregion
         [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",
-    XmlObjectBase.XmlElementType.Class, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+    XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         { 
           get
@@ -380,7 +380,7 @@ namespace AR
         /// </summary>
         #endregion
         [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",
-    XmlObjectBase.XmlElementType.Class, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         { 
           get
@@ -410,7 +410,7 @@ namespace AR
         /// </summary>
         #endregion
         [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",
-    XmlObjectBase.XmlElementType.Class, typeof(AR.CATEGORY_STRING))]
+    XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY
         { 
           get
@@ -440,7 +440,7 @@ namespace AR
         /// </summary>
         #endregion
         [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",
-    XmlObjectBase.XmlElementType.Class, typeof(AR.ADMIN_DATA))]
+    XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA
         { 
           get
@@ -470,7 +470,7 @@ namespace AR
         /// </summary>
         #endregion
         [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",
-    XmlObjectBase.XmlElementType.Class, typeof(AR.DOCUMENTATION_BLOCK))]
+    XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         { 
           get

@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// This class is used to group mode declaration mappings. [TPS_MDG_01077] (DRAFT)
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, 
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, 
     "MODE-DECLARATION-MAPPINGS", 
     "http://autosar.org/schema/r4.0", 
     true,     // Ordered

@@ -8,7 +8,7 @@ namespace AR
     /// XML Type Name: MODE-DECLARATION-MAPPING-SET
     /// </summary>
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.GroupSequence, XmlObjectBase.XmlElementType.Class, "MODE-DECLARATION-MAPPING-SET", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-DECLARATION-MAPPING-SET", "http://autosar.org/schema/r4.0", true, false, false)]
     public class MODE_DECLARATION_MAPPING_SET : global::AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary />
@@ -20,7 +20,7 @@ namespace AR
         /// <summary />
         protected AR.IDENTIFIER m_SHORT_NAME;
         /// <summary />
-        protected AR.SHORT_NAME_FRAGMENTSBaH m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         /// <summary />
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         /// <summary />
@@ -32,7 +32,7 @@ namespace AR
         /// <summary />
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
         /// <summary />
-        protected AR.ANNOTATIONSB_GE m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         /// <summary />
         protected AR.VARIATION_POINT m_VARIATION_POINT;
         /// <summary />
@@ -111,7 +111,7 @@ namespace AR
             }
             target.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null) {
-                target.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBaH)((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
+                target.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
             }
             target.m_LONG_NAME = null;
             if (m_LONG_NAME != null) {
@@ -135,7 +135,7 @@ namespace AR
             }
             target.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null) {
-                target.m_ANNOTATIONS = (AR.ANNOTATIONSB_GE)((XmlObjectBase) m_ANNOTATIONS).Clone();
+                target.m_ANNOTATIONS = (AR.ANNOTATIONS)((XmlObjectBase) m_ANNOTATIONS).Clone();
             }
             target.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null) {
@@ -159,7 +159,7 @@ namespace AR
         }
 
         /// <summary />
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return this.m_S;
@@ -177,7 +177,7 @@ namespace AR
         }
 
         /// <summary />
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return this.m_T;
@@ -197,7 +197,7 @@ namespace AR
         }
 
         /// <summary />
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID {
             get {
                 return this.m_UUID;
@@ -213,7 +213,7 @@ namespace AR
         }
 
         /// <summary />
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME {
             get {
                 return this.m_SHORT_NAME;
@@ -233,7 +233,7 @@ namespace AR
         }
 
         /// <summary />
-        public AR.SHORT_NAME_FRAGMENTSBaH SHORT_NAME_FRAGMENTS {
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return this.m_SHORT_NAME_FRAGMENTS;
             }
@@ -250,7 +250,7 @@ namespace AR
         }
 
         /// <summary />
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return this.m_LONG_NAME;
@@ -266,7 +266,7 @@ namespace AR
         }
 
         /// <summary />
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return this.m_DESC;
@@ -282,7 +282,7 @@ namespace AR
         }
 
         /// <summary />
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY {
             get {
                 return this.m_CATEGORY;
@@ -298,7 +298,7 @@ namespace AR
         }
 
         /// <summary />
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA {
             get {
                 return this.m_ADMIN_DATA;
@@ -314,7 +314,7 @@ namespace AR
         }
 
         /// <summary />
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return this.m_INTRODUCTION;
@@ -330,7 +330,7 @@ namespace AR
         }
 
         /// <summary />
-        public AR.ANNOTATIONSB_GE ANNOTATIONS {
+        public AR.ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
             }
@@ -345,7 +345,7 @@ namespace AR
         }
 
         /// <summary />
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT {
             get {
                 return this.m_VARIATION_POINT;

@@ -5,7 +5,7 @@ namespace AR
     /// <summary>
     /// There are no comments for MODE_INSTANCE in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "MODE-INSTANCE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MODE-INSTANCE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class MODE_INSTANCE : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Constructors
@@ -68,7 +68,7 @@ namespace AR
 
         #region Sub-Elements
 
-        [LiquidTechnologies.Runtime.ElementInfoAttribute(0, 1, "TIMING-MODE-INSTANCE-SeqC-MODE-INSTANCE-Group", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(0, 1, "TIMING-MODE-INSTANCE-SeqC-MODE-INSTANCE-Group", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public AR.TIMING_MODE_INSTANCE_SeqC_MODE_INSTANCE_Group TIMING_MODE_INSTANCE_SeqC_MODE_INSTANCE_Group
         {
             get

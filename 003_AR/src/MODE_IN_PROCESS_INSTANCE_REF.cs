@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// There are no comments for MODE_IN_PROCESS_INSTANCE_REF in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "MODE-IN-PROCESS-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MODE-IN-PROCESS-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
     public class MODE_IN_PROCESS_INSTANCE_REF : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Constructors
@@ -86,7 +86,7 @@ namespace AR
         }
         #region Attributes
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -108,7 +108,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -136,7 +136,7 @@ namespace AR
 
         #region Sub-Elements
 
-        [LiquidTechnologies.Runtime.ElementInfoAttribute(0, 1, "CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Primitive)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(0, 1, "CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public AR.CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REFA CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF
         {
             get
@@ -159,7 +159,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoAttribute(1, 1, "TARGET-MODE-DECLARATION-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Primitive)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(1, 1, "TARGET-MODE-DECLARATION-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public AR.TARGET_MODE_DECLARATION_REFA TARGET_MODE_DECLARATION_REF
         {
             get

@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// There are no comments for MODE_IN_SWC_INSTANCE_REF in the schema.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "MODE-IN-SWC-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MODE-IN-SWC-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
     public class MODE_IN_SWC_INSTANCE_REF : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Constructors
@@ -105,7 +105,7 @@ namespace AR
         }
         #region Attributes
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -126,7 +126,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -157,7 +157,7 @@ namespace AR
         /// This property is read-only. Callers change the contents of the collection but can never
         /// replace the collection itself.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<AR.CONTEXT_COMPONENT_REFH> CONTEXT_COMPONENT_REF
         {
             get
@@ -166,7 +166,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoAttribute(1, 1, "CONTEXT-PORT-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Primitive)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(1, 1, "CONTEXT-PORT-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public AR.CONTEXT_PORT_REFC CONTEXT_PORT_REF
         {
             get
@@ -189,7 +189,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoAttribute(2, 1, "CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Primitive)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(2, 1, "CONTEXT-MODE-DECLARATION-GROUP-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public AR.CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REFB CONTEXT_MODE_DECLARATION_GROUP_PROTOTYPE_REF
         {
             get
@@ -212,7 +212,7 @@ namespace AR
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoAttribute(3, 1, "TARGET-MODE-DECLARATION-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Primitive)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt(3, 1, "TARGET-MODE-DECLARATION-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public AR.TARGET_MODE_DECLARATION_REFB TARGET_MODE_DECLARATION_REF
         {
             get

@@ -3,10 +3,8 @@ namespace AR
 	using System;
 	using System.Xml.Schema;
 
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.CustomTypes;
-	using LiquidTechnologies.Runtime.Net10;
 
 	#region ModePortAnnotation
 
@@ -17,7 +15,7 @@ namespace AR
 	/// Maps this class to the MODE-PORT-ANNOTATION element in the r4.0 namespace, with its children
 	/// read and written as a sequence in the order of the properties below.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq,XmlObjectBase.XmlElementType.Tag, "MODE-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "MODE-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_PORT_ANNOTATION : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;
@@ -84,7 +82,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)((int)ConversionType.String), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)((int)ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
 		{
 			get
@@ -107,7 +105,7 @@ namespace AR
 		/// T accepts a date such as 2010-05-31, optionally followed by a time and a zone, for
 		/// example 2010-05-31T12:00:00Z or 2010-05-31T12:00:00+02:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)((int)ConversionType.String), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)((int)ConversionType.type_string), null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
 		{
 			get
@@ -129,7 +127,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LABEL", "http://autosar.org/schema/r4.0", XmlElementType.Tag, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LABEL", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LABEL
 		{
 			get
@@ -150,7 +148,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0", XmlElementType.Tag, typeof(AR.string_))]
+		[ElementInfoSeqClsOpt("ANNOTATION-ORIGIN", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.string_))]
 		public AR.string_ ANNOTATION_ORIGIN
 		{
 			get
@@ -169,7 +167,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ANNOTATION-TEXT", "http://autosar.org/schema/r4.0", XmlElementType.Tag, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("ANNOTATION-TEXT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK ANNOTATION_TEXT
 		{
 			get

@@ -3,10 +3,8 @@ namespace AR
 	using System;
 	using System.Xml.Schema;
 
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.CustomTypes;
-	using LiquidTechnologies.Runtime.Net10;
 
 	#region ModePortAnnotationsA
 
@@ -16,7 +14,7 @@ namespace AR
 	/// <summary>
 	/// Same XML element and contents as MODE_PORT_ANNOTATIONS, kept as a separate type.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq,XmlObjectBase.XmlElementType.Tag, "MODE-PORT-ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "MODE-PORT-ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_PORT_ANNOTATIONSA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.MODE_PORT_ANNOTATION> m_MODE_PORT_ANNOTATION;

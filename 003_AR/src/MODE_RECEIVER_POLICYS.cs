@@ -3,10 +3,8 @@ namespace AR
 	using System;
 	using System.Xml.Schema;
 
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.CustomTypes;
-	using LiquidTechnologies.Runtime.Net10;
 
 	#region ModeReceiverPolicys
 
@@ -16,7 +14,7 @@ namespace AR
 	/// <summary>
 	/// Wrapper element MODE-RECEIVER-POLICYS holding only BSW-MODE-RECEIVER-POLICY children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq,XmlObjectBase.XmlElementType.Tag, "MODE-RECEIVER-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "MODE-RECEIVER-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_RECEIVER_POLICYS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.BSW_MODE_RECEIVER_POLICY> m_BSW_MODE_RECEIVER_POLICY;

@@ -3,10 +3,8 @@ namespace AR
 	using System;
 	using System.Xml.Schema;
 
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.CustomTypes;
-	using LiquidTechnologies.Runtime.Net10;
 
 	#region ModeRequestTypeMaps
 
@@ -16,7 +14,7 @@ namespace AR
 	/// <summary>
 	/// Wrapper element MODE-REQUEST-TYPE-MAPS holding only MODE-REQUEST-TYPE-MAP children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq,XmlObjectBase.XmlElementType.Tag, "MODE-REQUEST-TYPE-MAPS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "MODE-REQUEST-TYPE-MAPS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_REQUEST_TYPE_MAPS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.MODE_REQUEST_TYPE_MAP> m_MODE_REQUEST_TYPE_MAP;

@@ -3,16 +3,14 @@ namespace AR
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.XPathParser;
+using static LiquidTechnologies.Runtime.Conversions;
 
 /// <summary>
 /// Maps the MODE-SWITCH-POINT element of the r4.0 schema. Child elements are written as a sequence,
 /// so their order on the wire follows the schema and not the order in which properties are set
 /// here.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Regular, "MODE-SWITCH-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-SWITCH-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
 public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 {
 	
@@ -20,7 +18,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 	protected string m_T;
 	protected string m_UUID;
 	protected IDENTIFIER m_SHORT_NAME;
-	protected SHORT_NAME_FRAGMENTSBaF m_SHORT_NAME_FRAGMENTS;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 	protected CATEGORY_STRING m_CATEGORY;
@@ -82,7 +80,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 		target.m_SHORT_NAME = null;
 		if (this.m_SHORT_NAME != null) target.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone();
 		target.m_SHORT_NAME_FRAGMENTS = null;
-		if (this.m_SHORT_NAME_FRAGMENTS != null) target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaF)this.m_SHORT_NAME_FRAGMENTS.Clone();
+		if (this.m_SHORT_NAME_FRAGMENTS != null) target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 		target.m_LONG_NAME = null;
 		if (this.m_LONG_NAME != null) target.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
 		target.m_DESC = null;
@@ -110,7 +108,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 		}
 
 	}
-	[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -142,7 +140,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 	/// zone, as in 2020-01-31T12:00:00Z or 2020-01-31T12:00:00+02:00. A time without a zone does
 	/// not match.
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get
@@ -173,7 +171,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 	
 
 	
-	[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string UUID
 	{
 		get
@@ -201,7 +199,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 	/// The last argument is false, which marks this child as mandatory. A null value is therefore
 	/// rejected instead of being treated as absent.
 	/// </summary>
-	[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(IDENTIFIER), false)]
+	[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 	public IDENTIFIER SHORT_NAME
 	{
 		get
@@ -231,7 +229,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 	/// No element attribute is declared on this property. It is still renamed and cloned like the
 	/// other optional children.
 	/// </summary>
-	public SHORT_NAME_FRAGMENTSBaF SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get
 		{
@@ -256,7 +254,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 		
 	}
 
-	[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(MULTILANGUAGE_LONG_NAME))]
+	[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get
@@ -280,7 +278,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 		
 	}
 
-	[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get
@@ -304,7 +302,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 		
 	}
 
-	[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(CATEGORY_STRING))]
+	[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 		get
@@ -328,7 +326,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 		
 	}
 
-	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(ADMIN_DATA))]
+	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		get
@@ -352,7 +350,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 		
 	}
 
-	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get
@@ -426,7 +424,7 @@ public class MODE_SWITCH_POINT: AUTOSAR_00048Lib.XmlCommonBase
 		
 	}
 
-	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Regular, typeof(VARIATION_POINT))]
+	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 		get

@@ -2,14 +2,12 @@ namespace AR
 {
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.XPathParser;
+using static LiquidTechnologies.Runtime.Conversions;
 
 /// <summary>
 /// Container element that only holds a repeated list of MODE-SWITCH-POINT children.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Regular, "MODE-SWITCH-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-SWITCH-POINTS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class MODE_SWITCH_POINTS: AUTOSAR_00048Lib.XmlCommonBase
 {
 	

@@ -3,15 +3,13 @@ namespace AR
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.XPathParser;
+using static LiquidTechnologies.Runtime.Conversions;
 
 /// <summary>
 /// Receiver-side communication settings for mode switching. Apart from the attributes, every child
 /// is optional and starts as null.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Regular, "MODE-SWITCH-RECEIVER-COM-SPEC", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-SWITCH-RECEIVER-COM-SPEC", "http://autosar.org/schema/r4.0", true, false, false)]
 public class MODE_SWITCH_RECEIVER_COM_SPEC: AUTOSAR_00048Lib.XmlCommonBase
 {
 	
@@ -68,7 +66,7 @@ public class MODE_SWITCH_RECEIVER_COM_SPEC: AUTOSAR_00048Lib.XmlCommonBase
 		}
 
 	}
-	[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -99,7 +97,7 @@ public class MODE_SWITCH_RECEIVER_COM_SPEC: AUTOSAR_00048Lib.XmlCommonBase
 	/// The same timestamp pattern as the other classes uses. A date alone, or a date with a time
 	/// and a zone such as Z or +01:00, passes the check.
 	/// </summary>
-	[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get

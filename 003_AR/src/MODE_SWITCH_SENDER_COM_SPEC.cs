@@ -3,15 +3,13 @@ namespace AR
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.XPathParser;
+using static LiquidTechnologies.Runtime.Conversions;
 
 /// <summary>
 /// Sender-side communication settings for mode switching. It adds an acknowledgement request and a
 /// queue length to what the receiver side carries.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Regular, "MODE-SWITCH-SENDER-COM-SPEC", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODE-SWITCH-SENDER-COM-SPEC", "http://autosar.org/schema/r4.0", true, false, false)]
 public class MODE_SWITCH_SENDER_COM_SPEC: AUTOSAR_00048Lib.XmlCommonBase
 {
 	
@@ -71,7 +69,7 @@ public class MODE_SWITCH_SENDER_COM_SPEC: AUTOSAR_00048Lib.XmlCommonBase
 		}
 
 	}
-	[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -98,7 +96,7 @@ public class MODE_SWITCH_SENDER_COM_SPEC: AUTOSAR_00048Lib.XmlCommonBase
 	
 
 	
-	[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get

@@ -6,7 +6,7 @@ namespace AR
 {
 //M3: class MULTICAST_REFA
 
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "MULTICAST-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MULTICAST-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class MULTICAST_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, ICloneable
 {
   protected string m_S;
@@ -76,7 +76,7 @@ public class MULTICAST_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInt
 //M3:         property S
 
 
-  [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string S
   {
     get{ return m_S; }
@@ -100,7 +100,7 @@ public class MULTICAST_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInt
 //M3:         property T
 
 
-  [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string T
   {
     get{ return m_T; }
@@ -127,7 +127,7 @@ public class MULTICAST_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInt
 //M3:         property BASE
 
 
-  [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
   public string base_
   {
     get{ return m_BASE; }
@@ -154,7 +154,7 @@ public class MULTICAST_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInt
 //M3:         property BLUEPRINT_VALUE
 
 
-  [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string BLUEPRINT_VALUE
   {
     get{ return m_BLUEPRINT_VALUE; }
@@ -178,7 +178,7 @@ public class MULTICAST_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInt
 //M3:         property INDEX
 
 
-  [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string INDEX
   {
     get{ return m_INDEX; }
@@ -220,7 +220,7 @@ public class MULTICAST_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInt
 //M3:         property PrimitiveValue
 
 
-  [PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+  [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
   public string PrimitiveValue
   {
     get{ return _primitiveValue; }

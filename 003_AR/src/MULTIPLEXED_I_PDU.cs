@@ -4,7 +4,7 @@ namespace AR
 	/// Binding for MULTIPLEXED-I-PDU. SHORT-NAME is the only mandatory child element, and all other
 	/// members are optional and start out null.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.RegularElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NamedElement, "MULTIPLEXED-I-PDU", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MULTIPLEXED-I-PDU", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MULTIPLEXED_I_PDU : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public MULTIPLEXED_I_PDU()
@@ -75,7 +75,7 @@ namespace AR
 			c.m_SHORT_NAME_FRAGMENTS = null;
 			if(this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRQ)(this.m_SHORT_NAME_FRAGMENTS.Clone());
+				c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone());
 			}
 			c.m_LONG_NAME = null;
 			if(this.m_LONG_NAME != null)
@@ -105,7 +105,7 @@ namespace AR
 			c.m_ANNOTATIONS = null;
 			if(this.m_ANNOTATIONS != null)
 			{
-				c.m_ANNOTATIONS = (ANNOTATIONSQW)(this.m_ANNOTATIONS.Clone());
+				c.m_ANNOTATIONS = (ANNOTATIONS)(this.m_ANNOTATIONS.Clone());
 			}
 			c.m_VARIATION_POINT = null;
 			if(this.m_VARIATION_POINT != null)
@@ -185,7 +185,7 @@ namespace AR
 		/// Default: 
 		/// Whitespace: Preserve
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
 		public string S
 		{
 			get
@@ -209,7 +209,7 @@ namespace AR
 		/// The restricted regular expression to validate values on type xsd:string is:
 		///   ([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 		public string T
 		{
 			get
@@ -235,7 +235,7 @@ namespace AR
 		/// Default: 
 		/// Whitespace: Preserve
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
 		public string UUID
 		{
 			get
@@ -257,7 +257,7 @@ namespace AR
 		/// Class Member: MULTIPLEXED_I_PDU.SHORT_NAME
 		/// Type: IDENTIFIER
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NamedElement, typeof(IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -277,8 +277,8 @@ namespace AR
 			}
 
 		}
-		protected SHORT_NAME_FRAGMENTSRQ m_SHORT_NAME_FRAGMENTS;
-		public SHORT_NAME_FRAGMENTSRQ SHORT_NAME_FRAGMENTS
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -299,7 +299,7 @@ namespace AR
 		/// Class Member: MULTIPLEXED_I_PDU.LONG_NAME
 		/// Type: MULTILANGUAGE_LONG_NAME
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NamedElement, typeof(MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -319,7 +319,7 @@ namespace AR
 		/// Class Member: MULTIPLEXED_I_PDU.DESC
 		/// Type: MULTI_LANGUAGE_OVERVIEW_PARAGRAPH
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NamedElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -339,7 +339,7 @@ namespace AR
 		/// Class Member: MULTIPLEXED_I_PDU.CATEGORY
 		/// Type: CATEGORY_STRING
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NamedElement, typeof(CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -359,7 +359,7 @@ namespace AR
 		/// Class Member: MULTIPLEXED_I_PDU.ADMIN_DATA
 		/// Type: ADMIN_DATA
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NamedElement, typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -379,7 +379,7 @@ namespace AR
 		/// Class Member: MULTIPLEXED_I_PDU.INTRODUCTION
 		/// Type: DOCUMENTATION_BLOCK
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NamedElement, typeof(DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -394,8 +394,8 @@ namespace AR
 			}
 
 		}
-		protected ANNOTATIONSQW m_ANNOTATIONS;
-		public ANNOTATIONSQW ANNOTATIONS
+		protected ANNOTATIONS m_ANNOTATIONS;
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -414,7 +414,7 @@ namespace AR
 		/// Class Member: MULTIPLEXED_I_PDU.VARIATION_POINT
 		/// Type: VARIATION_POINT
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NamedElement, typeof(VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -7,7 +7,7 @@ namespace AR
 
 
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Class,"MULTIPLICITY-CONFIG-CLASSES",NameSpace="http://autosar.org/schema/r4.0",HasMixedContent=true)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"MULTIPLICITY-CONFIG-CLASSES","http://autosar.org/schema/r4.0",true)]
     public class MULTIPLICITY_CONFIG_CLASSESJ : AUTOSAR_00048Lib.XmlCommonBase
     {
 

@@ -7,7 +7,7 @@ namespace AR
 
 
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Class,"MULTIPLICITY-RESTRICTION-WITH-SEVERITY",NameSpace="http://autosar.org/schema/r4.0",HasMixedContent=true)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"MULTIPLICITY-RESTRICTION-WITH-SEVERITY","http://autosar.org/schema/r4.0",true)]
     public class MULTIPLICITY_RESTRICTION_WITH_SEVERITY : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -101,7 +101,7 @@ namespace AR
         }
 
 		
-        [AttributeInfoPrimitive("S",Namespace="",OptionalToWrite=true,CType=LiquidTechnologies.Runtime.Conversions.ConversionType.UnicodeString,PreservesWhitespace=true)]
+        [AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,true)]
         public string S
         {
             set
@@ -130,7 +130,7 @@ namespace AR
         /// T must match a date, optionally followed by a time and a zone, for example 2000-01-31 or
         /// 2000-01-31T12:00:00Z.
         /// </summary>
-        [AttributeInfoPrimitive("T",Namespace="",OptionalToWrite=true,CType=LiquidTechnologies.Runtime.Conversions.ConversionType.UnicodeString,PreservesWhitespace=true,Pattern="([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,true,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T
         {
             set
@@ -182,7 +182,7 @@ namespace AR
         }
 
 		
-        [ElementInfoSeqClsOpt("LOWER-MULTIPLICITY",TargetNamespace = "http://autosar.org/schema/r4.0",ElementType=XmlObjectBase.XmlElementType.Class,CType=typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("LOWER-MULTIPLICITY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER LOWER_MULTIPLICITY
         {
             set
@@ -206,7 +206,7 @@ namespace AR
         }
 
 		
-        [ElementInfoSeqClsOpt("UPPER-MULTIPLICITY",TargetNamespace = "http://autosar.org/schema/r4.0",ElementType=XmlObjectBase.XmlElementType.Class,CType=typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("UPPER-MULTIPLICITY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER UPPER_MULTIPLICITY
         {
             set
@@ -232,7 +232,7 @@ namespace AR
         /// The code does not enforce that this flag and UPPER-MULTIPLICITY exclude each other; both
         /// may be set at once.
         /// </summary>
-        [ElementInfoSeqClsOpt("UPPER-MULTIPLICITY-INFINITE",TargetNamespace = "http://autosar.org/schema/r4.0",ElementType=XmlObjectBase.XmlElementType.Class,CType=typeof(boolean_))]
+        [ElementInfoSeqClsOpt("UPPER-MULTIPLICITY-INFINITE","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(boolean_))]
         public boolean_ UPPER_MULTIPLICITY_INFINITE
         {
             set

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR 
@@ -26,7 +26,7 @@ namespace AR
     /// </list>    
     /// </list>
     /// </remarks>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Global, XmlObjectBase.XmlElementType.Element, "NM-PDUS",
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NM-PDUS",
 		"http://autosar.org/schema/r4.0", true, false, false)]
 	public class NM_PDUS : XmlCommonBase
 	{
@@ -148,7 +148,7 @@ namespace AR
 	/// <summary>
 	/// Represents the <b>AR:NMTOKENS-STRING</b> XML complex type.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Global, XmlObjectBase.XmlElementType.Element, "NMTOKENS-STRING",
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NMTOKENS-STRING",
 		"http://autosar.org/schema/r4.0", true, false, false)]
 	public class NMTOKENS_STRING : XmlCommonBase
 	{
@@ -229,7 +229,7 @@ namespace AR
 		/// Gets or sets the S attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
@@ -253,7 +253,7 @@ namespace AR
 		/// Gets or sets the T attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
@@ -320,7 +320,7 @@ namespace AR
 	/// <summary>
 	/// Represents the <b>AR:NMTOKEN-STRING</b> XML complex type.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Global, XmlObjectBase.XmlElementType.Element, "NMTOKEN-STRING",
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NMTOKEN-STRING",
 		"http://autosar.org/schema/r4.0", true, false, false)]
 	public class NMTOKEN_STRING : XmlCommonBase
 	{
@@ -401,7 +401,7 @@ namespace AR
 		/// Gets or sets the S attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
@@ -423,7 +423,7 @@ namespace AR
 		/// Gets or sets the T attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
@@ -486,7 +486,7 @@ namespace AR
 	/// <summary>
 	/// Represents reference attributes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Global, XmlObjectBase.XmlElementType.Element, "NODE-REF",
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NODE-REF",
 		"http://autosar.org/schema/r4.0", true, true, false)]
 	public class NODE_REF : XmlCommonBase,IREF
 	{
@@ -592,7 +592,7 @@ namespace AR
 		/// Gets or sets the S attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
@@ -614,7 +614,7 @@ namespace AR
 		/// Gets or sets the T attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
@@ -637,7 +637,7 @@ namespace AR
 		/// Gets or sets the BASE attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*",
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*",
 			-1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string base_
 		{
@@ -663,7 +663,7 @@ namespace AR
 		/// Gets or sets the BLUEPRINT_VALUE attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
@@ -685,7 +685,7 @@ namespace AR
 		/// Gets or sets the INDEX attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
@@ -726,7 +726,7 @@ namespace AR
 		/// <code>/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*</code>
 		/// </para>
 		/// </summary><value><b>xs:string</b></value>
-		[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
@@ -772,7 +772,7 @@ namespace AR
 	/// <summary>
 	/// Represents reference attributes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Global, XmlObjectBase.XmlElementType.Element, "NODE-REF",
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NODE-REF",
 		"http://autosar.org/schema/r4.0", true, true, false)]
 	public class NODE_REFA : XmlCommonBase,IREF
 	{
@@ -876,7 +876,7 @@ namespace AR
 		/// Gets or sets the S attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
@@ -898,7 +898,7 @@ namespace AR
 		/// Gets or sets the T attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
@@ -921,7 +921,7 @@ namespace AR
 		/// Gets or sets the BASE attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*",
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*",
 			-1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string base_
 		{
@@ -944,7 +944,7 @@ namespace AR
 		/// Gets or sets the BLUEPRINT_VALUE attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
@@ -966,7 +966,7 @@ namespace AR
 		/// Gets or sets the INDEX attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
@@ -1000,7 +1000,7 @@ namespace AR
 		/// <code>/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*</code>
 		/// </para>
 		/// </summary><value><b>xs:string</b></value>
-		[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
@@ -1042,7 +1042,7 @@ namespace AR
 	/// <summary>
 	/// Represents reference attributes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Global, XmlObjectBase.XmlElementType.Element, "NODE-REF",
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NODE-REF",
 		"http://autosar.org/schema/r4.0", true, true, false)]
 	public class NODE_REFB : XmlCommonBase,IREF
 	{
@@ -1145,7 +1145,7 @@ namespace AR
 		/// Gets or sets the S attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
@@ -1167,7 +1167,7 @@ namespace AR
 		/// Gets or sets the T attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
@@ -1190,7 +1190,7 @@ namespace AR
 		/// Gets or sets the BASE attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*",
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*",
 			-1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string base_
 		{
@@ -1215,7 +1215,7 @@ namespace AR
 		/// Gets or sets the BLUEPRINT_VALUE attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string BLUEPRINT_VALUE
 		{
@@ -1237,7 +1237,7 @@ namespace AR
 		/// Gets or sets the INDEX attribute (note the Namespace is ignored at present).
 		/// </summary>
 		/// <value>An optional value, to remove the attribute set to null. </value>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string INDEX
 		{
@@ -1269,7 +1269,7 @@ namespace AR
 		/// <code>/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*</code>
 		/// </para>
 		/// </summary><value><b>xs:string</b></value>
-		[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
 			-1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{

@@ -909,7 +909,7 @@ namespace AR
 		
 		/// <summary>
 		/// </summary>
-		protected AR.ANNOTATIONSTG m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 		
 		/// <summary>
 		/// </summary>
@@ -1046,7 +1046,7 @@ namespace AR
 			_fIRE_AND_FORGET_MAPPING.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				_fIRE_AND_FORGET_MAPPING.m_ANNOTATIONS = (AR.ANNOTATIONSTG)m_ANNOTATIONS.Clone();
+				_fIRE_AND_FORGET_MAPPING.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 
 			_fIRE_AND_FORGET_MAPPING.m_DATA_ELEMENT_REF = null;
@@ -1361,7 +1361,7 @@ namespace AR
 		///            &lt;para&gt;&lt;strong&gt;XSD Type:&lt;/strong&gt; http://autosar.org/schema/r4.0::AR4.2.2::BaseStructure.Constraints::Annotations&lt;/para&gt;
 		///            &lt;para&gt;&lt;strong&gt;Change Status:&lt;/strong&gt; UNMODIFIED&lt;/para&gt;
 		/// </summary>
-		public AR.ANNOTATIONSTG ANNOTATIONS {
+		public AR.ANNOTATIONS ANNOTATIONS {
 			get { return m_ANNOTATIONS; }
 			set
 			{

@@ -7,7 +7,7 @@ namespace AR
 
 
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Class,"NAMESPACES",NameSpace="http://autosar.org/schema/r4.0",HasMixedContent=true)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"NAMESPACES","http://autosar.org/schema/r4.0",true)]
     public class NAMESPACES : AUTOSAR_00048Lib.XmlCommonBase
     {
 

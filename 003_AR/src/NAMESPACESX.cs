@@ -7,7 +7,7 @@ namespace AR
     /// Maps this class to the NAMESPACES element in the r4.0 schema as a sequence, and the runtime
     /// uses this attribute to read and write it.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.Sequence,XmlElementType.RegularElement,"NAMESPACES","http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence,XmlElementType.Element,"NAMESPACES","http://autosar.org/schema/r4.0",true,false,false)]
     public class NAMESPACESX : XmlCommonBase
     {
         protected XmlObjectCollection<SYMBOL_PROPS> m_SYMBOL_PROPS;

@@ -9,7 +9,7 @@ namespace AR
     /// Element that carries a string text value plus optional attributes and a repeating group of
     /// variation-point choices.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.Sequence,XmlElementType.RegularElement,"NAME-TOKEN-VALUE-VARIATION-POINT","http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence,XmlElementType.Element,"NAME-TOKEN-VALUE-VARIATION-POINT","http://autosar.org/schema/r4.0",true,false,false)]
     public class NAME_TOKEN_VALUE_VARIATION_POINT : XmlCommonBase
     {
         protected string m_S;
@@ -77,7 +77,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.STRING,(string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
+        [AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,(string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
         public string S {
             get
             {
@@ -95,7 +95,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.STRING,(string)null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,(string)null)]
+        [AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,(string)null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,(string)null)]
         public string T {
             get
             {
@@ -128,7 +128,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,Conversions.ConversionType.STRING,(string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,Conversions.ConversionType.type_string,(string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
         public string BLUEPRINT_VALUE {
             get
             {
@@ -189,7 +189,7 @@ namespace AR
             }
         }
 
-        [PrimitiveValueInfo(Conversions.ConversionType.STRING,(string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string,(string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
         public string PrimitiveValue {
             get
             {

@@ -9,7 +9,7 @@ namespace AR
   /// <summary>
   /// Primitive string based variant of native language declaration of a symbol
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "NATIVE-DECLARATION-STRING", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NATIVE-DECLARATION-STRING", "http://autosar.org/schema/r4.0", true, false, false)]
   public class NATIVE_DECLARATION_STRING : XmlCommonBase
   {
     /// <summary>
@@ -65,7 +65,7 @@ namespace AR
       get { return "http://autosar.org/schema/r4.0"; }
     }
     
-		[AttributeInfoPrimitive("S", "", true, ConversionType.XsString, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get { return m_S; }
@@ -80,7 +80,7 @@ namespace AR
       }
     }
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.XsString, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get { return m_T; }
@@ -95,7 +95,7 @@ namespace AR
       }
     }
 
-		[PrimitiveValueInfo(ConversionType.XsString, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get {

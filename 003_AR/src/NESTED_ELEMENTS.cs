@@ -8,7 +8,7 @@ namespace AR
   /// A HW-ELEMENT that is an aggregation of sub elements (which may in turn
 	///consist of sub elements, ...). 
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "NESTED-ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NESTED-ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class NESTED_ELEMENTS : XmlCommonBase
   {
     /// <summary>

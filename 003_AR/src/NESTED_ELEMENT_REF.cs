@@ -9,7 +9,7 @@ namespace AR
   /// <summary>
   /// Reference to an ELEMENT that may have sub-elements or not
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "NESTED-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NESTED-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class NESTED_ELEMENT_REF : XmlCommonBase, IREF
   {
     protected string m_S;
@@ -73,7 +73,7 @@ namespace AR
       get { return "http://autosar.org/schema/r4.0"; }
     }
     
-		[AttributeInfoPrimitive("S", "", true, ConversionType.XsString, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get { return m_S; }
@@ -87,7 +87,7 @@ namespace AR
       }
     }
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.XsString, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get { return m_T; }
@@ -105,7 +105,7 @@ namespace AR
 		/// Restriction 2 requires a leading letter followed by letters, digits or underscores. The
 		/// attribute info also gives a maximum length of 128.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.XsString, null, WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_
     {
       get { return m_BASE; }
@@ -117,7 +117,7 @@ namespace AR
       }
     }
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.XsString, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string BLUEPRINT_VALUE
     {
       get { return m_BLUEPRINT_VALUE; }
@@ -136,7 +136,7 @@ namespace AR
 		/// "+12", "0x1F", "0b101" or "017". The value is stored as a string, never converted to a
 		/// number.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.XsString, null, WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string INDEX
     {
       get { return m_INDEX; }
@@ -169,7 +169,7 @@ namespace AR
 		/// Each segment starts with a letter and is at most 128 characters long, for example
 		/// "/Pkg/Element".
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.XsString, null, WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get {

@@ -7,7 +7,7 @@ namespace AR
   /// <summary>
   /// Aggregates multiple instances of NESTED-ELEMENT-REF.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "NESTED-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NESTED-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class NESTED_ELEMENT_REFS : XmlCommonBase
   {
     /// <summary>

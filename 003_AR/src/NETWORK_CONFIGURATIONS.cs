@@ -7,7 +7,7 @@ namespace AR
   /// <summary>
   /// The set of ETHERNET-NETWORK-CONFIGURATIONs.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "NETWORK-CONFIGURATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NETWORK-CONFIGURATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class NETWORK_CONFIGURATIONS : XmlCommonBase
   {
     /// <summary>

@@ -3,8 +3,7 @@ using System.Resources;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 using AR;
 namespace AR {
@@ -76,7 +75,7 @@ namespace AR {
          _copy.m_SHORT_NAME_FRAGMENTS = null;
          if (this.m_SHORT_NAME_FRAGMENTS != null) 
          {
-            _copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaT) this.m_SHORT_NAME_FRAGMENTS.Clone();
+            _copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
          }
          _copy.m_LONG_NAME = null;
          if (this.m_LONG_NAME != null) 
@@ -106,7 +105,7 @@ namespace AR {
          _copy.m_ANNOTATIONS = null;
          if (this.m_ANNOTATIONS != null) 
          {
-            _copy.m_ANNOTATIONS = (ANNOTATIONSB_SD) this.m_ANNOTATIONS.Clone();
+            _copy.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
          }
          _copy.m_FULLY_QUALIFIED_DOMAIN_NAME = null;
          if (this.m_FULLY_QUALIFIED_DOMAIN_NAME != null) 
@@ -210,7 +209,7 @@ namespace AR {
 
       /// <summary>Element 'SHORT-NAME-FRAGMENTS' (0,1)
       /// </summary>
-      public SHORT_NAME_FRAGMENTSBaT SHORT_NAME_FRAGMENTS {
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
          get {return m_SHORT_NAME_FRAGMENTS;}
          set {
             if (value == null) { m_SHORT_NAME_FRAGMENTS = null; return;}
@@ -220,7 +219,7 @@ namespace AR {
             m_SHORT_NAME_FRAGMENTS = value;
          }
       }
-      protected SHORT_NAME_FRAGMENTSBaT m_SHORT_NAME_FRAGMENTS;
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
       /// <summary>Element 'LONG-NAME' (0,1)
       /// </summary>
@@ -289,7 +288,7 @@ namespace AR {
 
       /// <summary>Element 'ANNOTATIONS' (0,1)
       /// </summary>
-      public ANNOTATIONSB_SD ANNOTATIONS {
+      public ANNOTATIONS ANNOTATIONS {
          get {return m_ANNOTATIONS;}
          set {
             if (value == null) { m_ANNOTATIONS = null; return;}
@@ -297,7 +296,7 @@ namespace AR {
             m_ANNOTATIONS = value;
          }
       }
-      protected ANNOTATIONSB_SD m_ANNOTATIONS;
+      protected ANNOTATIONS m_ANNOTATIONS;
 
       /// <summary>Element 'FULLY-QUALIFIED-DOMAIN-NAME' (0,1)
       /// </summary>

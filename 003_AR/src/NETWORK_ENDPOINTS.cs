@@ -3,7 +3,7 @@ namespace AR
     /// <summary>
     /// Wrapper element NETWORK-ENDPOINTS. It holds any number of NETWORK_ENDPOINT children.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Block, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NETWORK-ENDPOINTS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NETWORK-ENDPOINTS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class NETWORK_ENDPOINTS : AUTOSAR_00048Lib.XmlCommonBase
     {
         // XML ELEMENTS

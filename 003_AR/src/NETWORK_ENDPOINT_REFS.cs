@@ -4,7 +4,7 @@ namespace AR
     /// Wrapper element NETWORK-ENDPOINT-REFS. It holds any number of NETWORK_ENDPOINT_REFA
     /// children.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Block, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NETWORK-ENDPOINT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NETWORK-ENDPOINT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class NETWORK_ENDPOINT_REFS : AUTOSAR_00048Lib.XmlCommonBase
     {
         // XML ELEMENTS

@@ -3,7 +3,7 @@ namespace AR
     /// <summary>
     /// Wrapper element NETWORK-HANDLES. It holds any number of NM_NETWORK_HANDLE children.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Block, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NETWORK-HANDLES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NETWORK-HANDLES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class NETWORK_HANDLES : AUTOSAR_00048Lib.XmlCommonBase
     {
         // XML ELEMENTS

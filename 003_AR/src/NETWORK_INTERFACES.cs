@@ -4,7 +4,7 @@ namespace AR
     /// Wrapper element NETWORK-INTERFACES. It holds any number of DO_IP_NETWORK_CONFIGURATION
     /// children.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Block, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NETWORK-INTERFACES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NETWORK-INTERFACES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class NETWORK_INTERFACES : AUTOSAR_00048Lib.XmlCommonBase
     {
         // XML ELEMENTS

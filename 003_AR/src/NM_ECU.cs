@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -35,7 +35,7 @@ public class NM_ECU : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// ElementInfo_MemberVariable
 	/// </summary>
-	protected SHORT_NAME_FRAGMENTSYR m_SHORT_NAME_FRAGMENTS;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	
 	/// <summary>
 	/// ElementInfo_MemberVariable
@@ -241,7 +241,7 @@ public class NM_ECU : AUTOSAR_00048Lib.XmlCommonBase
 		newObj.m_SHORT_NAME_FRAGMENTS  = null;
 		if (this.m_SHORT_NAME_FRAGMENTS  != null)
 		{
-			newObj.m_SHORT_NAME_FRAGMENTS  = (SHORT_NAME_FRAGMENTSYR)this.m_SHORT_NAME_FRAGMENTS.Clone();
+			newObj.m_SHORT_NAME_FRAGMENTS  = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 		newObj.m_LONG_NAME  = null;
 		if (this.m_LONG_NAME  != null)
@@ -476,7 +476,7 @@ public class NM_ECU : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Get/Set property for SHORT_NAME_FRAGMENTS
 	/// </summary>
-	public SHORT_NAME_FRAGMENTSYR SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 	    get { return m_SHORT_NAME_FRAGMENTS; }
 	    

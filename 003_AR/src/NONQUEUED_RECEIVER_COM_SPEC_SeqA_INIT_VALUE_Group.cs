@@ -8,7 +8,7 @@ namespace AR
     /// <remarks>
     /// XSD definition from file &apos;AUTOSAR-variable-data-prototype_auxiliary_type.xsd:214:5&apos;.
     /// </remarks>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "NONQUEUED-RECEIVER-COM-SPEC_SeqA_INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "NONQUEUED-RECEIVER-COM-SPEC_SeqA_INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class NONQUEUED_RECEIVER_COM_SPEC_SeqA_INIT_VALUE_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>This member field holds value for the 'NONQUEUED-RECEIVER-COM-SPEC_SeqA_INIT-VALUE_Group.APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION choice element, with Element type.

@@ -4,11 +4,8 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Resources;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net10;
 using Conversions=LiquidTechnologies.Runtime.Conversions;
 using WhitespaceUtils=LiquidTechnologies.Runtime.WhitespaceUtils;
-using NumberUtils=LiquidTechnologies.Runtime.NumberUtils;
-using RegexCache=LiquidTechnologies.Runtime.RegexCache;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -154,7 +151,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the S attribute.
 		/// </summary>
-		[AttributeInfoPrimitive  (@"S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive  (@"S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public  string S
 		{
 			get
@@ -181,7 +178,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the T attribute.
 		/// </summary>
-		[AttributeInfoPrimitive  (@"T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive  (@"T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public  string T
 		{
 			get

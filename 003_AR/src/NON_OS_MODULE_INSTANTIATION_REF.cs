@@ -16,7 +16,7 @@ namespace AR
     /// Maps this class to the NON-OS-MODULE-INSTANTIATION-REF element in the r4.0 namespace; the
     /// runtime takes the element name and namespace from here, not from the class name.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.E_STANDARD, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.E_ELEMENT, "NON-OS-MODULE-INSTANTIATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NON-OS-MODULE-INSTANTIATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class NON_OS_MODULE_INSTANTIATION_REF : XmlCommonBase, IREF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
     {
         
@@ -100,7 +100,7 @@ namespace AR
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
         #region Accessor Methods
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.E_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.E_PRESERVE, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public System.String S
         {
             get   // Getter 
@@ -124,7 +124,7 @@ namespace AR
         /// Only a date, or a date plus time with Z or a +hh:mm or -hh:mm offset, passes, e.g.
         /// 2021-06-01T08:30:00Z.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.E_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.E_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public System.String T
         {
             get   // Getter 
@@ -149,7 +149,7 @@ namespace AR
         /// <summary>
         /// A letter followed by letters, digits or underscores, 128 characters at most.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.E_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.E_PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
         public System.String base_
         {
             get   // Getter 
@@ -169,7 +169,7 @@ namespace AR
                 m_BASE = value;
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.E_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.E_PRESERVE, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public System.String BLUEPRINT_VALUE
         {
             get   // Getter 
@@ -192,7 +192,7 @@ namespace AR
         /// Integer text in decimal, hex (0x), binary (0b) or octal (leading 0); e.g. 10, 0xA,
         /// 0b1010 and 012 all pass.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.E_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.E_PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public System.String INDEX
         {
             get   // Getter 
@@ -232,7 +232,7 @@ public Enumerations.NON_OS_MODULE_INSTANTIATION__SUBTYPES_ENUM DEST
         /// <summary>
         /// Represents the primitive content in the element (if any)
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.E_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.E_PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue
         {
             get   // Getter 

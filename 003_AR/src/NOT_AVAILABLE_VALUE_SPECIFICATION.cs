@@ -71,7 +71,7 @@ public class NOT_AVAILABLE_VALUE_SPECIFICATION:XmlCommonBase
 	}
 
 
-	[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.CTDateTimeStamp,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"",-1,-1,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 	public string S
 	{
 		set
@@ -92,7 +92,7 @@ public class NOT_AVAILABLE_VALUE_SPECIFICATION:XmlCommonBase
 	}
 
 
-	[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.CTDateTimeStamp,null,WhitespaceUtils.WhitespaceRule.PRESERVE,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 	public string T
 	{
 		set

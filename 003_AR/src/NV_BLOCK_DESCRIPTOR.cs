@@ -8,7 +8,7 @@ namespace AR
 	/// This element describes an NV block together with its RAM and ROM blocks,
 	/// its ports and its mappings.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "NV-BLOCK-DESCRIPTOR", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NV-BLOCK-DESCRIPTOR", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class NV_BLOCK_DESCRIPTOR : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -93,7 +93,7 @@ namespace AR
 			if (SHORT_NAME != null)
 				_destObj.m_SHORT_NAME = (AR.IDENTIFIER)(m_SHORT_NAME.Clone());
 			if (SHORT_NAME_FRAGMENTS != null)
-				_destObj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBaZ)(m_SHORT_NAME_FRAGMENTS.Clone());
+				_destObj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone());
 			if (LONG_NAME != null)
 				_destObj.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)(m_LONG_NAME.Clone());
 			if (DESC != null)
@@ -105,7 +105,7 @@ namespace AR
 			if (INTRODUCTION != null)
 				_destObj.m_INTRODUCTION = (AR.DOCUMENTATION_BLOCK)(m_INTRODUCTION.Clone());
 			if (ANNOTATIONS != null)
-				_destObj.m_ANNOTATIONS = (AR.ANNOTATIONSB_YD)(m_ANNOTATIONS.Clone());
+				_destObj.m_ANNOTATIONS = (AR.ANNOTATIONS)(m_ANNOTATIONS.Clone());
 			if (CLIENT_SERVER_PORTS != null)
 				_destObj.m_CLIENT_SERVER_PORTS = (AR.CLIENT_SERVER_PORTS)(m_CLIENT_SERVER_PORTS.Clone());
 			if (CONSTANT_VALUE_MAPPING_REFS != null)
@@ -153,13 +153,13 @@ namespace AR
 		protected string				m_T;
 		protected string				m_UUID;
 		protected AR.IDENTIFIER				m_SHORT_NAME;
-		protected AR.SHORT_NAME_FRAGMENTSBaZ				m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS				m_SHORT_NAME_FRAGMENTS;
 		protected AR.MULTILANGUAGE_LONG_NAME				m_LONG_NAME;
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH				m_DESC;
 		protected AR.CATEGORY_STRING				m_CATEGORY;
 		protected AR.ADMIN_DATA				m_ADMIN_DATA;
 		protected AR.DOCUMENTATION_BLOCK				m_INTRODUCTION;
-		protected AR.ANNOTATIONSB_YD				m_ANNOTATIONS;
+		protected AR.ANNOTATIONS				m_ANNOTATIONS;
 		protected AR.CLIENT_SERVER_PORTS				m_CLIENT_SERVER_PORTS;
 		protected AR.CONSTANT_VALUE_MAPPING_REFSC				m_CONSTANT_VALUE_MAPPING_REFS;
 		protected AR.DATA_TYPE_MAPPING_REFSD				m_DATA_TYPE_MAPPING_REFS;
@@ -267,7 +267,7 @@ namespace AR
 		/// <summary className="NV_BLOCK_DESCRIPTOR">
 		///  The short name that identifies this element. It is mandatory.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER		SHORT_NAME
 		{
 			get
@@ -295,7 +295,7 @@ namespace AR
 		/// elements with a separation character in-between.  This element shall be used
 		/// for the mixed content mode.
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSBaZ				SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS				SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -327,7 +327,7 @@ namespace AR
 		/// so its value depends on the language. Tags: xml.name=L-4; xml.sequenceOffset=70;
 		/// xml.table.widths=17 40;
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME		LONG_NAME
 		{
 			get
@@ -359,7 +359,7 @@ namespace AR
 		/// recommendation: could make it singular by adding MultiLanguage Tag 	Tags:
 		/// <LANGUAGE>=EN; atp.Splitkey=DESC.L-2, DESC.ORIGINAL-TEXT, L-2.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH		DESC
 		{
 			get
@@ -388,7 +388,7 @@ namespace AR
 		/// xml.sequenceOffset=0; xml.deprecated=Not used for a meta-class as official
 		/// Identifier. Only use if needed as parameterization;
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING		CATEGORY
 		{
 			get
@@ -418,7 +418,7 @@ namespace AR
 		/// consistency or data to support tooling in a proper handling of model elements.
 		/// Tags: plugIn.name=adminData
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA		ADMIN_DATA
 		{
 			get
@@ -445,7 +445,7 @@ namespace AR
 		/// Release 3.0 Generation this is coded as a Description and hence reduplicates the
 		/// DESC paragraph.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK		INTRODUCTION
 		{
 			get
@@ -471,7 +471,7 @@ namespace AR
 		///  Textual annotations. Stereotype: atpSplitable Tag:
 		/// atp.Splitkey=annotations.annotation;
 		/// </summary>
-		public AR.ANNOTATIONSB_YD		ANNOTATIONS
+		public AR.ANNOTATIONS		ANNOTATIONS
 		{
 			get
 			{
@@ -808,7 +808,7 @@ namespace AR
 		/// the validity of signal descriptors, PortInterfaces and other elements referring
 		/// to a data object
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Class, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT		VARIATION_POINT
 		{
 			get

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// A list wrapper whose only content is a sequence of NV-BLOCK-DESCRIPTOR elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "NV-BLOCK-DESCRIPTORS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NV-BLOCK-DESCRIPTORS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class NV_BLOCK_DESCRIPTORS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public			NV_BLOCK_DESCRIPTORS()

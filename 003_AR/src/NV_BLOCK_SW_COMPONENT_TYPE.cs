@@ -16,13 +16,13 @@ namespace AR
         /// </summary>
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBaX m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSB_WD m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected BLUEPRINT_POLICYSDG m_BLUEPRINT_POLICYS;
         protected string_ m_SHORT_NAME_PATTERN;
@@ -100,7 +100,7 @@ namespace AR
                 }
             (clone).m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null)) {
-                    (clone).m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSBaX)(this.m_SHORT_NAME_FRAGMENTS).Clone());
+                    (clone).m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS).Clone());
                 }
             (clone).m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null)) {
@@ -124,7 +124,7 @@ namespace AR
                 }
             (clone).m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null)) {
-                    (clone).m_ANNOTATIONS = ((ANNOTATIONSB_WD)(this.m_ANNOTATIONS).Clone());
+                    (clone).m_ANNOTATIONS = ((ANNOTATIONS)(this.m_ANNOTATIONS).Clone());
                 }
             (clone).m_VARIATION_POINT = null;
             if ((this.m_VARIATION_POINT != null)) {
@@ -290,7 +290,7 @@ namespace AR
         /// No element-info attribute sits on this property, unlike LONG_NAME and the other optional
         /// children; it still uses the same null-clears and rename-on-set rules.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSBaX SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -425,7 +425,7 @@ namespace AR
         /// Same rules as the other optional children: null clears it, and anything else is renamed
         /// to ANNOTATIONS.
         /// </summary>
-        public ANNOTATIONSB_WD ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -4,7 +4,7 @@ namespace AR
     using AUTOSAR_00048Lib;
 
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "NV-PROVIDE-COM-SPEC_Seq_RAM-BLOCK-INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "NV-PROVIDE-COM-SPEC_Seq_RAM-BLOCK-INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public partial class NV_PROVIDE_COM_SPEC_Seq_RAM_BLOCK_INIT_VALUE_Group : XmlCommonBase
     {
         public NV_PROVIDE_COM_SPEC_Seq_RAM_BLOCK_INIT_VALUE_Group()

@@ -8,7 +8,7 @@ namespace AR
 	/// Maps an XML choice group, so at most one of the twelve value kinds below is meant to be set
 	/// at any time, and ChoiceSelectedElement names which one it is.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "NV-PROVIDE-COM-SPEC_Seq_ROM-BLOCK-INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "NV-PROVIDE-COM-SPEC_Seq_ROM-BLOCK-INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class  NV_PROVIDE_COM_SPEC_Seq_ROM_BLOCK_INIT_VALUE_Group
 		: AUTOSAR_00048Lib.XmlCommonBase
 	{

@@ -7,7 +7,7 @@ namespace AR
     /// constructors, Init and Clone must list the same fields, so a new child element needs a
     /// field, an Init reset, a Clone branch and a property.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Complex, XmlObjectBase.XmlElementType.Normal, "OBD-CONTROL-SERVICE-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OBD-CONTROL-SERVICE-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class OBD_CONTROL_SERVICE_NEEDS : global::AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -22,14 +22,14 @@ namespace AR
         /// SHORT_NAME.
         /// </summary>
         protected AR.IDENTIFIER m_SHORT_NAME;
-        protected AR.SHORT_NAME_FRAGMENTSRW m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected AR.CATEGORY_STRING m_CATEGORY;
         protected AR.ADMIN_DATA m_ADMIN_DATA;
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected AR.ANNOTATIONSQC m_ANNOTATIONS;
-        protected AR.AUDIENCESI m_AUDIENCES;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
+        protected AR.AUDIENCES m_AUDIENCES;
         /// <summary>
         /// All optional children start as null in Init. A null field means the element is absent,
         /// not empty.
@@ -105,7 +105,7 @@ namespace AR
             o.m_SHORT_NAME_FRAGMENTS = null;
             if (null != ((object)this.m_SHORT_NAME_FRAGMENTS))
             {
-                o.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSRW)((AR.SHORT_NAME_FRAGMENTSRW)(this.m_SHORT_NAME_FRAGMENTS)).Clone();
+                o.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)((AR.SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS)).Clone();
             }
             o.m_LONG_NAME = null;
             if (null != ((object)this.m_LONG_NAME))
@@ -135,12 +135,12 @@ namespace AR
             o.m_ANNOTATIONS = null;
             if (null != ((object)this.m_ANNOTATIONS))
             {
-                o.m_ANNOTATIONS = (AR.ANNOTATIONSQC)((AR.ANNOTATIONSQC)(this.m_ANNOTATIONS)).Clone();
+                o.m_ANNOTATIONS = (AR.ANNOTATIONS)((AR.ANNOTATIONS)(this.m_ANNOTATIONS)).Clone();
             }
             o.m_AUDIENCES = null;
             if (null != ((object)this.m_AUDIENCES))
             {
-                o.m_AUDIENCES = (AR.AUDIENCESI)((AR.AUDIENCESI)(this.m_AUDIENCES)).Clone();
+                o.m_AUDIENCES = (AR.AUDIENCES)((AR.AUDIENCES)(this.m_AUDIENCES)).Clone();
             }
             o.m_DIAG_REQUIREMENT = null;
             if (null != ((object)this.m_DIAG_REQUIREMENT))
@@ -168,7 +168,7 @@ namespace AR
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -192,7 +192,7 @@ namespace AR
         /// and either Z or an offset, such as 2020-01-31T08:15:00+02:00. A time without a zone part
         /// does not match.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -214,7 +214,7 @@ namespace AR
                 m_T = value;
             }
         }
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -237,7 +237,7 @@ namespace AR
         /// The trailing false marks this mandatory element as non-nullable, which matches the null
         /// check in the setter below.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(global::AR.IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME
         {
             get
@@ -262,7 +262,7 @@ namespace AR
         /// <summary>
         /// This property has no element-info attribute, unlike LONG_NAME and the others.
         /// </summary>
-        public AR.SHORT_NAME_FRAGMENTSRW SHORT_NAME_FRAGMENTS
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -282,7 +282,7 @@ namespace AR
                 this.m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -301,7 +301,7 @@ namespace AR
                 this.m_LONG_NAME = value;
             }
         }
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -320,7 +320,7 @@ namespace AR
                 this.m_DESC = value;
             }
         }
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(global::AR.CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY
         {
             get
@@ -339,7 +339,7 @@ namespace AR
                 this.m_CATEGORY = value;
             }
         }
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(global::AR.ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA
         {
             get
@@ -358,7 +358,7 @@ namespace AR
                 this.m_ADMIN_DATA = value;
             }
         }
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(global::AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -377,7 +377,7 @@ namespace AR
                 this.m_INTRODUCTION = value;
             }
         }
-        public AR.ANNOTATIONSQC ANNOTATIONS
+        public AR.ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -395,7 +395,7 @@ namespace AR
                 this.m_ANNOTATIONS = value;
             }
         }
-        public AR.AUDIENCESI AUDIENCES
+        public AR.AUDIENCES AUDIENCES
         {
             get
             {

@@ -3,20 +3,20 @@ namespace AR
   using System;
   using LiquidTechnologies.Runtime;
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqCls, XmlObjectBase.XmlElementType.CT_Object, "OBD-MONITOR-SERVICE-NEEDS","http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OBD-MONITOR-SERVICE-NEEDS","http://autosar.org/schema/r4.0", true, false, false)]
   public class OBD_MONITOR_SERVICE_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S;
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSBaU m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSB_TD m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected AUDIENCESW m_AUDIENCES;
     protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
     protected POSITIVE_INTEGER m_SECURITY_ACCESS_LEVEL;
@@ -88,7 +88,7 @@ namespace AR
         own.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone();
       own.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
-        own.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaU) m_SHORT_NAME_FRAGMENTS.Clone();
+        own.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       own.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
         own.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
@@ -106,7 +106,7 @@ namespace AR
         own.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
       own.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null)
-        own.m_ANNOTATIONS = (ANNOTATIONSB_TD) m_ANNOTATIONS.Clone();
+        own.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
       own.m_AUDIENCES = null;
       if (m_AUDIENCES != null)
         own.m_AUDIENCES = (AUDIENCESW) m_AUDIENCES.Clone();
@@ -203,7 +203,7 @@ namespace AR
         m_UUID = value;
       }
     }
-    [ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CT_Object,typeof(IDENTIFIER),false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER),false)]
     public IDENTIFIER SHORT_NAME
     {
       get 
@@ -227,7 +227,7 @@ namespace AR
     /// This property and the ones after it carry no element attribute here, unlike LONG-NAME
     /// through INTRODUCTION.
     /// </summary>
-    public SHORT_NAME_FRAGMENTSBaU SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get 
       {
@@ -247,7 +247,7 @@ namespace AR
         m_SHORT_NAME_FRAGMENTS = value;
       }
     }
-    [ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CT_Object,typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get 
@@ -265,7 +265,7 @@ namespace AR
         m_LONG_NAME = value;
       }
     }
-    [ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CT_Object,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get 
@@ -283,7 +283,7 @@ namespace AR
         m_DESC = value;
       }
     }
-    [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CT_Object,typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get 
@@ -301,7 +301,7 @@ namespace AR
         m_CATEGORY = value;
       }
     }
-    [ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CT_Object,typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get 
@@ -319,7 +319,7 @@ namespace AR
         m_ADMIN_DATA = value;
       }
     }
-    [ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.CT_Object,typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get 
@@ -337,7 +337,7 @@ namespace AR
         m_INTRODUCTION = value;
       }
     }
-    public ANNOTATIONSB_TD ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get 
       {

@@ -8,7 +8,7 @@ namespace AR
 /// read and written as an ordered sequence, so property order below matches element order.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-    XmlObjectBase.XmlElementType.Class,
+    XmlObjectBase.XmlElementType.Element,
     "OBD-PID-SERVICE-NEEDS",
     "http://autosar.org/schema/r4.0",
     true,
@@ -29,8 +29,8 @@ namespace AR
             protected CATEGORY_STRING m_CATEGORY;
             protected ADMIN_DATA m_ADMIN_DATA;
             protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-            protected ANNOTATIONSSI m_ANNOTATIONS;
-            protected AUDIENCESM m_AUDIENCES;
+            protected ANNOTATIONS m_ANNOTATIONS;
+            protected AUDIENCES m_AUDIENCES;
             protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
             protected POSITIVE_INTEGER m_SECURITY_ACCESS_LEVEL;
             protected POSITIVE_INTEGER m_DATA_LENGTH;
@@ -106,8 +106,8 @@ namespace AR
             elm.m_CATEGORY = (m_CATEGORY == null) ? null : (CATEGORY_STRING) m_CATEGORY.Clone();
             elm.m_ADMIN_DATA = (m_ADMIN_DATA == null) ? null : (ADMIN_DATA) m_ADMIN_DATA.Clone();
             elm.m_INTRODUCTION = (m_INTRODUCTION == null) ? null : (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
-            elm.m_ANNOTATIONS = (m_ANNOTATIONS == null) ? null : (ANNOTATIONSSI) m_ANNOTATIONS.Clone();
-            elm.m_AUDIENCES = (m_AUDIENCES == null) ? null : (AUDIENCESM) m_AUDIENCES.Clone();
+            elm.m_ANNOTATIONS = (m_ANNOTATIONS == null) ? null : (ANNOTATIONS) m_ANNOTATIONS.Clone();
+            elm.m_AUDIENCES = (m_AUDIENCES == null) ? null : (AUDIENCES) m_AUDIENCES.Clone();
             elm.m_DIAG_REQUIREMENT = (m_DIAG_REQUIREMENT == null) ? null : (DIAG_REQUIREMENT_ID_STRING) m_DIAG_REQUIREMENT.Clone();
             elm.m_SECURITY_ACCESS_LEVEL = (m_SECURITY_ACCESS_LEVEL == null) ? null : (POSITIVE_INTEGER) m_SECURITY_ACCESS_LEVEL.Clone();
             elm.m_DATA_LENGTH = (m_DATA_LENGTH == null) ? null : (POSITIVE_INTEGER) m_DATA_LENGTH.Clone();
@@ -134,7 +134,7 @@ namespace AR
         /// Optional S attribute stored as free text with whitespace preserved; null removes the
         /// attribute.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.StringPrimitive, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
         public string S
         {
             get
@@ -162,7 +162,7 @@ namespace AR
         /// T is checked against the date pattern: a yyyy-mm-dd date with an optional time part
         /// ending in Z or an offset, e.g. 2020-01-31 or 2020-01-31T08:00:00+01:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.StringPrimitive, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
         public string T
         {
             get
@@ -192,7 +192,7 @@ namespace AR
         /// <summary>
         /// Optional UUID attribute; no pattern is checked here, so any string is accepted.
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.StringPrimitive, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
         public string UUID
         {
             get
@@ -220,7 +220,7 @@ namespace AR
         /// Marked mandatory in the sequence, so unlike the other children it is not meant to be
         /// null.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
                  get
@@ -249,7 +249,7 @@ namespace AR
         /// Optional children follow one rule: null clears the element so it is omitted, and any
         /// other value is renamed to this tag before it is kept.
         /// </summary>
-        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(SHORT_NAME_FRAGMENTSTD))]
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSTD))]
         public SHORT_NAME_FRAGMENTSTD SHORT_NAME_FRAGMENTS
         {
                  get
@@ -275,7 +275,7 @@ namespace AR
 
         #region Complex Child Elements
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
                  get
@@ -299,7 +299,7 @@ namespace AR
 
         #region Complex Child Elements
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
                  get
@@ -323,7 +323,7 @@ namespace AR
 
         #region Complex Child Elements
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
                  get
@@ -347,7 +347,7 @@ namespace AR
 
         #region Complex Child Elements
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
                  get
@@ -371,7 +371,7 @@ namespace AR
 
         #region Complex Child Elements
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
                  get
@@ -395,8 +395,8 @@ namespace AR
 
         #region Complex Child Elements
 
-        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(ANNOTATIONSSI))]
-        public ANNOTATIONSSI ANNOTATIONS
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS))]
+        public ANNOTATIONS ANNOTATIONS
         {
                  get
             {
@@ -419,8 +419,8 @@ namespace AR
 
         #region Complex Child Elements
 
-        [ElementInfoSeqClsOpt("AUDIENCES", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(AUDIENCESM))]
-        public AUDIENCESM AUDIENCES
+        [ElementInfoSeqClsOpt("AUDIENCES", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AUDIENCES))]
+        public AUDIENCES AUDIENCES
         {
                  get
             {
@@ -443,7 +443,7 @@ namespace AR
 
         #region Complex Child Elements
 
-        [ElementInfoSeqClsOpt("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(DIAG_REQUIREMENT_ID_STRING))]
+        [ElementInfoSeqClsOpt("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DIAG_REQUIREMENT_ID_STRING))]
         public DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT
         {
                  get
@@ -471,7 +471,7 @@ namespace AR
         /// SECURITY-ACCESS-LEVEL, DATA-LENGTH and PARAMETER-ID share the POSITIVE_INTEGER type;
         /// only the tag set here tells them apart when written.
         /// </summary>
-        [ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER SECURITY_ACCESS_LEVEL
         {
                  get
@@ -497,7 +497,7 @@ namespace AR
 
         #region Complex Child Elements
 
-        [ElementInfoSeqClsOpt("DATA-LENGTH", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("DATA-LENGTH", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER DATA_LENGTH
         {
                  get
@@ -521,7 +521,7 @@ namespace AR
 
         #region Complex Child Elements
 
-        [ElementInfoSeqClsOpt("PARAMETER-ID", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("PARAMETER-ID", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER PARAMETER_ID
         {
                  get
@@ -549,7 +549,7 @@ namespace AR
         /// STANDARD is held as a string_ element, not a plain string, so it is cloned and renamed
         /// like the other children.
         /// </summary>
-        [ElementInfoSeqClsOpt("STANDARD", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(string_))]
+        [ElementInfoSeqClsOpt("STANDARD", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(string_))]
         public string_ STANDARD
         {
                  get

@@ -8,7 +8,7 @@ namespace AR
 /// value plus optional S and T attributes.
 /// </summary>
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,
-    XmlObjectBase.XmlElementType.Class,
+    XmlObjectBase.XmlElementType.Element,
     "OBD-RATIO-CONNECTION-KIND-ENUM",
     "http://autosar.org/schema/r4.0",
     true,
@@ -71,7 +71,7 @@ namespace AR
         #region Children1
         #region Simple Primitives
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.StringPrimitive, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
         public string S
         {
             get
@@ -95,7 +95,7 @@ namespace AR
 
         #region Simple Primitives
 
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.StringPrimitive, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
         public string T
         {
             get
@@ -125,7 +125,7 @@ namespace AR
         /// The element's text content; the enumeration literal is held as a plain string and not
         /// checked against a list here.
         /// </summary>
-        [PrimitiveValueInfo((Conversions.ConversionType.StringPrimitive), (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo((Conversions.ConversionType.type_string), (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

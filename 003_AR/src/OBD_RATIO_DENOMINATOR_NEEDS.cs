@@ -1,8 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 
@@ -16,7 +15,7 @@ namespace AR
     /// sequence. The property attributes below describe each child's tag, namespace, type and
     /// whether it is mandatory, and the XML binding runtime reads and writes the element from them.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup,XmlObjectBase.XmlElementType.ClassElement,"OBD-RATIO-DENOMINATOR-NEEDS","http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"OBD-RATIO-DENOMINATOR-NEEDS","http://autosar.org/schema/r4.0",true,false,false)]
     public class OBD_RATIO_DENOMINATOR_NEEDS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -30,7 +29,7 @@ namespace AR
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         protected ANNOTATIONSWD m_ANNOTATIONS;
-        protected AUDIENCESO m_AUDIENCES;
+        protected AUDIENCES m_AUDIENCES;
         protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
         protected POSITIVE_INTEGER m_SECURITY_ACCESS_LEVEL;
         protected DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM m_DENOMINATOR_CONDITION;
@@ -130,7 +129,7 @@ namespace AR
             xl_returnClone.m_AUDIENCES = null;
             if(m_AUDIENCES != null)
             {
-                xl_returnClone.m_AUDIENCES = (AUDIENCESO)m_AUDIENCES.Clone();
+                xl_returnClone.m_AUDIENCES = (AUDIENCES)m_AUDIENCES.Clone();
             }
             xl_returnClone.m_DIAG_REQUIREMENT = null;
             if(m_DIAG_REQUIREMENT != null)
@@ -174,7 +173,7 @@ namespace AR
             return this;
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)] 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)] 
         public string S
         {
             get { return m_S; }
@@ -201,7 +200,7 @@ namespace AR
         /// digits, optionally followed by a time and a Z or a signed hour:minute offset. For
         /// example, 2020-01-31 and 2020-01-31T08:15:00+02:00 match, while 2020-1-31 does not.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)] 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)] 
         public string T
         {
             get { return m_T; }
@@ -220,7 +219,7 @@ namespace AR
         
         
   
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)] 
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)] 
         public string UUID
         {
             get { return m_UUID; }
@@ -240,7 +239,7 @@ namespace AR
         
         
   
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ClassElement,typeof(AR.IDENTIFIER),false)] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.IDENTIFIER),false)] 
         public AR.IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -264,7 +263,7 @@ namespace AR
         /// optional sequence member, so the runtime treats it under choice rules when reading and
         /// writing.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoice("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ClassElement,typeof(SHORT_NAME_FRAGMENTSXD))] 
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTSXD))] 
         public SHORT_NAME_FRAGMENTSXD SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
@@ -284,7 +283,7 @@ namespace AR
         
         
   
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ClassElement,typeof(AR.MULTILANGUAGE_LONG_NAME))] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.MULTILANGUAGE_LONG_NAME))] 
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -298,7 +297,7 @@ namespace AR
         
         
   
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ClassElement,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))] 
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -309,7 +308,7 @@ namespace AR
         
         
   
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ClassElement,typeof(AR.CATEGORY_STRING))] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.CATEGORY_STRING))] 
         public AR.CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -320,7 +319,7 @@ namespace AR
         
         
   
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ClassElement,typeof(AR.ADMIN_DATA))] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.ADMIN_DATA))] 
         public AR.ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -331,7 +330,7 @@ namespace AR
         
         
   
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ClassElement,typeof(AR.DOCUMENTATION_BLOCK))] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.DOCUMENTATION_BLOCK))] 
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -342,7 +341,7 @@ namespace AR
         
         
   
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ClassElement,typeof(AR.ANNOTATIONSWD))] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.ANNOTATIONSWD))] 
         public AR.ANNOTATIONSWD ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
@@ -353,8 +352,8 @@ namespace AR
         
         
   
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("AUDIENCES","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ClassElement,typeof(AR.AUDIENCESO))] 
-        public AR.AUDIENCESO AUDIENCES
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("AUDIENCES","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.AUDIENCES))] 
+        public AR.AUDIENCES AUDIENCES
         {
             get { return m_AUDIENCES; }
             set { 
@@ -364,7 +363,7 @@ namespace AR
         
         
   
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DIAG-REQUIREMENT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ClassElement,typeof(AR.DIAG_REQUIREMENT_ID_STRING))] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DIAG-REQUIREMENT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.DIAG_REQUIREMENT_ID_STRING))] 
         public AR.DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT
         {
             get { return m_DIAG_REQUIREMENT; }
@@ -375,7 +374,7 @@ namespace AR
         
         
   
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ClassElement,typeof(AR.POSITIVE_INTEGER))] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.POSITIVE_INTEGER))] 
         public AR.POSITIVE_INTEGER SECURITY_ACCESS_LEVEL
         {
             get { return m_SECURITY_ACCESS_LEVEL; }
@@ -386,7 +385,7 @@ namespace AR
         
         
   
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DENOMINATOR-CONDITION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ClassElement,typeof(AR.DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM))] 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DENOMINATOR-CONDITION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM))] 
         public AR.DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM DENOMINATOR_CONDITION
         {
             get { return m_DENOMINATOR_CONDITION; }

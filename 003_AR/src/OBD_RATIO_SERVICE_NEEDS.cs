@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.ErrorHandling;
+using static LiquidTechnologies.Runtime.Conversions;
 using Conversions = LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
@@ -10,7 +9,7 @@ namespace AR
 	/// Maps the OBD-RATIO-SERVICE-NEEDS element of the r4.0 schema; child elements are kept as one
 	/// sequence group in the order the properties are declared.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Class, "OBD-RATIO-SERVICE-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OBD-RATIO-SERVICE-NEEDS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class OBD_RATIO_SERVICE_NEEDS : XmlCommonBase
 	{
 		/// <summary>
@@ -81,7 +80,7 @@ namespace AR
 			ret.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaS)m_SHORT_NAME_FRAGMENTS.Clone();
+				ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			// Clone element LONG-NAME
 			ret.m_LONG_NAME = null;
@@ -117,7 +116,7 @@ namespace AR
 			ret.m_ANNOTATIONS = null;
 			if(m_ANNOTATIONS != null)
 			{
-				ret.m_ANNOTATIONS = (ANNOTATIONSB_RD)m_ANNOTATIONS.Clone();
+				ret.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			// Clone element AUDIENCES
 			ret.m_AUDIENCES = null;
@@ -180,7 +179,7 @@ namespace AR
 			get { return Namespace; }
 		}
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string S
 		{
 			get
@@ -200,7 +199,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string UUID
 		{
 			get
@@ -220,7 +219,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.Text, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string T
 		{
 			get
@@ -242,7 +241,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -263,8 +262,8 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(SHORT_NAME_FRAGMENTSBaS))]
-		public SHORT_NAME_FRAGMENTSBaS SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -284,7 +283,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -302,7 +301,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -320,7 +319,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -338,7 +337,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -356,7 +355,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -374,8 +373,8 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(ANNOTATIONSB_RD))]
-		public ANNOTATIONSB_RD ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -392,7 +391,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("AUDIENCES", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(AUDIENCESV))]
+		[ElementInfoSeqClsOpt("AUDIENCES", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AUDIENCESV))]
 		public AUDIENCESV AUDIENCES
 		{
 			get
@@ -410,7 +409,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(DIAG_REQUIREMENT_ID_STRING))]
+		[ElementInfoSeqClsOpt("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DIAG_REQUIREMENT_ID_STRING))]
 		public DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT
 		{
 			get
@@ -428,7 +427,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOpt("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER SECURITY_ACCESS_LEVEL
 		{
 			get
@@ -446,7 +445,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CONNECTION-TYPE", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(OBD_RATIO_CONNECTION_KIND_ENUM))]
+		[ElementInfoSeqClsOpt("CONNECTION-TYPE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(OBD_RATIO_CONNECTION_KIND_ENUM))]
 		public OBD_RATIO_CONNECTION_KIND_ENUM CONNECTION_TYPE
 		{
 			get
@@ -464,7 +463,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DENOMINATOR-GROUP", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM))]
+		[ElementInfoSeqClsOpt("DENOMINATOR-GROUP", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM))]
 		public DIAGNOSTIC_DENOMINATOR_CONDITION_ENUM DENOMINATOR_GROUP
 		{
 			get
@@ -482,7 +481,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("IUMPR-GROUP", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(NMTOKEN_STRING))]
+		[ElementInfoSeqClsOpt("IUMPR-GROUP", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(NMTOKEN_STRING))]
 		public NMTOKEN_STRING IUMPR_GROUP
 		{
 			get
@@ -500,7 +499,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("RATE-BASED-MONITORED-EVENT-REF", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(RATE_BASED_MONITORED_EVENT_REF))]
+		[ElementInfoSeqClsOpt("RATE-BASED-MONITORED-EVENT-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(RATE_BASED_MONITORED_EVENT_REF))]
 		public RATE_BASED_MONITORED_EVENT_REF RATE_BASED_MONITORED_EVENT_REF
 		{
 			get
@@ -518,7 +517,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("USED-FID-REF", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(USED_FID_REF))]
+		[ElementInfoSeqClsOpt("USED-FID-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(USED_FID_REF))]
 		public USED_FID_REF USED_FID_REF
 		{
 			get
@@ -536,7 +535,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("USED-SECONDARY-FID-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(USED_SECONDARY_FID_REFS))]
+		[ElementInfoSeqClsOpt("USED-SECONDARY-FID-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(USED_SECONDARY_FID_REFS))]
 		public USED_SECONDARY_FID_REFS USED_SECONDARY_FID_REFS
 		{
 			get
@@ -564,13 +563,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBaS m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSB_RD m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected AUDIENCESV m_AUDIENCES;
 		protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
 		protected POSITIVE_INTEGER m_SECURITY_ACCESS_LEVEL;

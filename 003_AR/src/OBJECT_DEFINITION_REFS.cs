@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.ErrorHandling;
+using static LiquidTechnologies.Runtime.Conversions;
 using Conversions = LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
@@ -10,7 +9,7 @@ namespace AR
 	/// Maps the OBJECT-DEFINITION-REFS wrapper element, which holds any number of
 	/// OBJECT-DEFINITION-REF children in order.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Class, "OBJECT-DEFINITION-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OBJECT-DEFINITION-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class OBJECT_DEFINITION_REFS : XmlCommonBase
 	{
 		protected override void Init( )

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Unions.Merging;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -69,7 +68,7 @@ namespace AR
             get { return "http://autosar.org/schema/r4.0" ; }
 		}
 
-		[ElementInfoCollection("OFS-DATA-ID-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER), 0, 16, false, false)]
+		[ElementInfoSeqClsCol("OFS-DATA-ID-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER), 0, 16, false, false)]
 		public XmlObjectCollection<POSITIVE_INTEGER> OFS_DATA_ID_LIST
 		{
 			get { return m_OFS_DATA_ID_LIST; }

@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Container element that holds only a list of operation-argument mappings between components.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ContentComplexType, XmlObjectBase.XmlElementType.Element, "OPERATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OPERATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class OPERATIONS :   AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected  AUTOSAR_00048Lib.XmlObjectCollection<SWC_TO_SWC_OPERATION_ARGUMENTS> m_SWC_TO_SWC_OPERATION_ARGUMENTS;

@@ -12,7 +12,7 @@ namespace AR
     /// mandatory SHORT-NAME, and a set of optional descriptive, mode, variation and operation
     /// reference children.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Invalid, XmlObjectBase.XmlElementType.Invalid, "OPERATION-INVOKED-EVENT", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OPERATION-INVOKED-EVENT", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class OPERATION_INVOKED_EVENT : XmlCommonBase
     {
 
@@ -22,7 +22,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSYV m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -104,7 +104,7 @@ namespace AR
                 theClone.m_SHORT_NAME_FRAGMENTS = null;
                 if (m_SHORT_NAME_FRAGMENTS != null)
                 {
-                    theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYV)m_SHORT_NAME_FRAGMENTS.Clone();
+                    theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
                 }
                 theClone.m_LONG_NAME = null;
                 if (m_LONG_NAME != null)
@@ -282,7 +282,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -311,8 +311,8 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
-        public SHORT_NAME_FRAGMENTSYV SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -343,7 +343,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -372,7 +372,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -401,7 +401,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -430,7 +430,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -459,7 +459,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -488,7 +488,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
+        [ElementInfoSeqClsOpt("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public ANNOTATIONSXU ANNOTATIONS
         {
             get
@@ -517,7 +517,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("ACTIVATION-REASON-REPRESENTATION-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
+        [ElementInfoSeqClsOpt("ACTIVATION-REASON-REPRESENTATION-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public ACTIVATION_REASON_REPRESENTATION_REFN ACTIVATION_REASON_REPRESENTATION_REF
         {
             get
@@ -548,7 +548,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("DISABLED-MODE-IREFS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
+        [ElementInfoSeqClsOpt("DISABLED-MODE-IREFS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public DISABLED_MODE_IREFSJ DISABLED_MODE_IREFS
         {
             get
@@ -577,7 +577,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("START-ON-EVENT-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
+        [ElementInfoSeqClsOpt("START-ON-EVENT-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public START_ON_EVENT_REFJ START_ON_EVENT_REF
         {
             get
@@ -606,7 +606,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get
@@ -635,7 +635,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("OPERATION-IREF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
+        [ElementInfoSeqClsOpt("OPERATION-IREF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public P_OPERATION_IN_ATOMIC_SWC_INSTANCE_REF OPERATION_IREF
         {
             get

@@ -12,7 +12,7 @@ namespace AR
     /// an optional composition context, any number of component contexts, an optional port context
     /// and an optional target operation.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Invalid, XmlObjectBase.XmlElementType.Invalid, "OPERATION-IN-SYSTEM-INSTANCE-REF", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OPERATION-IN-SYSTEM-INSTANCE-REF", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class OPERATION_IN_SYSTEM_INSTANCE_REF : XmlCommonBase
     {
 
@@ -189,7 +189,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("CONTEXT-COMPOSITION-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
+        [ElementInfoSeqClsOpt("CONTEXT-COMPOSITION-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public CONTEXT_COMPOSITION_REFA CONTEXT_COMPOSITION_REF
         {
             get
@@ -221,7 +221,7 @@ namespace AR
         /// <summary>
         /// collection
         /// </summary>
-        [@ElementInfoSeqClsCol("CONTEXT-COMPONENT-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
+        [ElementInfoSeqClsCol("CONTEXT-COMPONENT-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CONTEXT_COMPONENT_REFE> CONTEXT_COMPONENT_REF
         {
             // The collection is read-only as a property. Callers add or remove references on it
@@ -236,7 +236,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("CONTEXT-PORT-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
+        [ElementInfoSeqClsOpt("CONTEXT-PORT-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public CONTEXT_PORT_REFA CONTEXT_PORT_REF
         {
             get
@@ -267,7 +267,7 @@ namespace AR
         /// <summary>
         /// Container
         /// </summary>
-        [ElementInfoSeqClsOpt("TARGET-OPERATION-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
+        [ElementInfoSeqClsOpt("TARGET-OPERATION-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public TARGET_OPERATION_REF TARGET_OPERATION_REF
         {
             get

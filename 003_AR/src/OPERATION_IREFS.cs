@@ -11,7 +11,7 @@ namespace AR
     /// Typed form of the OPERATION-IREFS element. It is a list of operation instance references,
     /// each written as an OPERATION-IREF child.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Invalid, XmlObjectBase.XmlElementType.Invalid, "OPERATION-IREFS", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OPERATION-IREFS", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class OPERATION_IREFS : XmlCommonBase
     {
 
@@ -81,7 +81,7 @@ namespace AR
         /// <summary>
         /// collection
         /// </summary>
-        [@ElementInfoSeqClsCol("OPERATION-IREF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
+        [ElementInfoSeqClsCol("OPERATION-IREF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<OPERATION_IN_SYSTEM_INSTANCE_REF> OPERATION_IREF
         {
             // The collection is read-only as a property. Entries are changed through the

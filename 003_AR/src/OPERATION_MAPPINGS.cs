@@ -11,7 +11,7 @@ namespace AR
     /// Typed form of the OPERATION-MAPPINGS element. It is an unbounded list of client-server
     /// operation mappings.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Invalid, XmlObjectBase.XmlElementType.Invalid, "OPERATION-MAPPINGS", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OPERATION-MAPPINGS", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class OPERATION_MAPPINGS : XmlCommonBase
     {
 
@@ -79,7 +79,7 @@ namespace AR
         /// <summary>
         /// collection
         /// </summary>
-        [@ElementInfoSeqClsCol("CLIENT-SERVER-OPERATION-MAPPING", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
+        [ElementInfoSeqClsCol("CLIENT-SERVER-OPERATION-MAPPING", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CLIENT_SERVER_OPERATION_MAPPING> CLIENT_SERVER_OPERATION_MAPPING
         {
             // The property is read-only and returns the same collection every time. Edits made

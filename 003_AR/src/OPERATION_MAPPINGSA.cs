@@ -12,7 +12,7 @@ namespace AR
     /// blueprint mappings. Two types share the tag, so the parent's declared type decides which one
     /// is used when reading.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Invalid, XmlObjectBase.XmlElementType.Invalid, "OPERATION-MAPPINGS", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OPERATION-MAPPINGS", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class OPERATION_MAPPINGSA : XmlCommonBase
     {
 
@@ -80,7 +80,7 @@ namespace AR
         /// <summary>
         /// collection
         /// </summary>
-        [@ElementInfoSeqClsCol("CLIENT-SERVER-OPERATION-BLUEPRINT-MAPPING", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Invalid)]
+        [ElementInfoSeqClsCol("CLIENT-SERVER-OPERATION-BLUEPRINT-MAPPING", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING> CLIENT_SERVER_OPERATION_BLUEPRINT_MAPPING
         {
             // The property is read-only. The collection object stays fixed and only its contents

@@ -8,7 +8,7 @@ namespace AR
 	/// Maps the same OPERATION-REF element and attributes as the other reference classes; each
 	/// class keeps its own fields.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ContentComplexType, XmlObjectBase.XmlElementType.Element, "OPERATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OPERATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class OPERATION_REFC :   AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		protected  string m_S;
@@ -74,7 +74,7 @@ namespace AR
 
 		#region Attribute Properties
 
-		[AttributeInfoPrimitive("S", "" , true, Conversions.ConversionType.XmlNCName, null , WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "" , true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public  string S
 		{
 			get
@@ -99,7 +99,7 @@ namespace AR
 		/// T accepts a date with an optional time and zone, e.g. "2020-01-31" or
 		/// "2020-01-31T08:00:00+02:00".
 		/// </summary>
-		[AttributeInfoPrimitive("T", "" , true, Conversions.ConversionType.XmlNCName, null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "" , true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public  string T
 		{
 			get
@@ -126,7 +126,7 @@ namespace AR
 		/// <summary>
 		/// BASE must start with a letter and is capped at 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "" , true, Conversions.ConversionType.XmlNCName, null , WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*" , -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "" , true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*" , -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public  string base_
 		{
 			get
@@ -148,7 +148,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "" , true, Conversions.ConversionType.XmlNCName, null , WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "" , true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public  string BLUEPRINT_VALUE
 		{
 			get
@@ -173,7 +173,7 @@ namespace AR
 		/// INDEX accepts decimal, hex, binary or octal forms, e.g. "12", "0x1F", "0b101", "017";
 		/// "007" matches as octal.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "" , true, Conversions.ConversionType.XmlNCName, null , WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "" , true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" , -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public  string INDEX
 		{
 			get
@@ -216,7 +216,7 @@ namespace AR
 		/// Each path segment is a letter plus up to 127 more characters, e.g. "/Pkg/Op_1"; an
 		/// optional leading slash marks an absolute path.
 		/// </summary>
-		[PrimitiveValueInfo( Conversions.ConversionType.XmlNCName, null , WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo( Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , -1, -1, "", "", "", "", -1, -1, -1)]
 		public  string PrimitiveValue
 		{
 			get

@@ -1,9 +1,9 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Standard, "ORDERED-ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ORDERED-ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ORDERED_ELEMENTS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<EXECUTION_ORDER_CONSTRAINT_SeqE_ORDERED_ELEMENTS_Group> m_EXECUTION_ORDER_CONSTRAINT_SeqE_ORDERED_ELEMENTS_Group;

@@ -3,13 +3,12 @@ using LQ = LiquidTechnologies.Runtime;
 using System.Xml.Schema;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Plus;
 namespace AR
 {
 	/// <summary>
 	/// This meta-class represents the ability to define instantiations of BSW modules.
     /// </summary>
-	[LQ.XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.NamedType,"OS-MODULE-INSTANTIATION","http://autosar.org/schema/r4.0" ,true, false, false)] 
+	[LQ.XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element,"OS-MODULE-INSTANTIATION","http://autosar.org/schema/r4.0" ,true, false, false)] 
 	public class OS_MODULE_INSTANTIATION : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	
@@ -21,7 +20,7 @@ namespace AR
            protected string m_S;
 
 	    // Attribute: S
-        [LQ.AttributeInfoPrimitiveAttribute("S","", true, LQ.Conversions.ConversionType.String, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LQ.AttributeInfoPrimitiveAttribute("S","", true, LQ.Conversions.ConversionType.type_string, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	    public string S
         { 
             get { return m_S; }
@@ -49,7 +48,7 @@ namespace AR
 	    /// <summary>
 	    /// An attribute that defines when the xml-file content was created.
 	    /// </summary>
-        [LQ.AttributeInfoPrimitiveAttribute("T","", true, LQ.Conversions.ConversionType.String, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LQ.AttributeInfoPrimitiveAttribute("T","", true, LQ.Conversions.ConversionType.type_string, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	    public string T
         { 
             get { return m_T; }
@@ -73,7 +72,7 @@ namespace AR
            protected string m_UUID;
 
 	    // Attribute: UUID
-        [LQ.AttributeInfoPrimitiveAttribute("UUID","", true, LQ.Conversions.ConversionType.String, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LQ.AttributeInfoPrimitiveAttribute("UUID","", true, LQ.Conversions.ConversionType.type_string, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	    public string UUID
         { 
             get { return m_UUID; }
@@ -98,7 +97,7 @@ namespace AR
 	   protected IDENTIFIER m_SHORT_NAME;
 	   
 		// Element: SHORT_NAME
-		[LQ.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NamedType, typeof(IDENTIFIER), false)]
+		[LQ.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 	    public IDENTIFIER SHORT_NAME
 	 	{
 	 		get 
@@ -125,7 +124,7 @@ namespace AR
 	   protected SHORT_NAME_FRAGMENTSB_XA m_SHORT_NAME_FRAGMENTS;
 	   
 		// Element: SHORT_NAME_FRAGMENTS
-		[LQ.ElementInfoSeqClsNillableOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedType, typeof(SHORT_NAME_FRAGMENTSB_XA) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_XA) )]
 	    public SHORT_NAME_FRAGMENTSB_XA SHORT_NAME_FRAGMENTS
 	 	{
 	 		get 
@@ -153,7 +152,7 @@ namespace AR
 	    /// <summary>
 	    /// This meta-class is used to represent multiple language long name for model element.
         /// </summary>
-		[LQ.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedType, typeof(MULTILANGUAGE_LONG_NAME) )]
+		[LQ.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME) )]
 	    public MULTILANGUAGE_LONG_NAME LONG_NAME
 	 	{
 	 		get 
@@ -175,7 +174,7 @@ namespace AR
 	   protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 	   
 		// Element: DESC
-		[LQ.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedType, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
+		[LQ.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) )]
 	    public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	 	{
 	 		get 
@@ -197,7 +196,7 @@ namespace AR
 	   protected CATEGORY_STRING m_CATEGORY;
 	   
 		// Element: CATEGORY
-		[LQ.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedType, typeof(CATEGORY_STRING) )]
+		[LQ.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING) )]
 	    public CATEGORY_STRING CATEGORY
 	 	{
 	 		get 
@@ -219,7 +218,7 @@ namespace AR
 	   protected ADMIN_DATA m_ADMIN_DATA;
 	   
 		// Element: ADMIN_DATA
-		[LQ.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedType, typeof(ADMIN_DATA) )]
+		[LQ.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA) )]
 	    public ADMIN_DATA ADMIN_DATA
 	 	{
 	 		get 
@@ -244,7 +243,7 @@ namespace AR
 	    /// <summary>
 	    /// This represents an introductory documentation describing the concept an AUTOSAR artifact is based on.
         /// </summary>
-		[LQ.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedType, typeof(DOCUMENTATION_BLOCK) )]
+		[LQ.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK) )]
 	    public DOCUMENTATION_BLOCK INTRODUCTION
 	 	{
 	 		get 
@@ -266,7 +265,7 @@ namespace AR
 	   protected ANNOTATIONSB_U m_ANNOTATIONS;
 	   
 		// Element: ANNOTATIONS
-		[LQ.ElementInfoSeqClsNillableOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedType, typeof(ANNOTATIONSB_U) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSB_U) )]
 	    public ANNOTATIONSB_U ANNOTATIONS
 	 	{
 	 		get 
@@ -291,7 +290,7 @@ namespace AR
 	    /// <summary>
 	    /// This aggregation specifies separations of resources
         /// </summary>
-		[LQ.ElementInfoSeqClsOptAttribute("RESOURCE-GROUPS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedType, typeof(RESOURCE_GROUPS) )]
+		[LQ.ElementInfoSeqClsOptAttribute("RESOURCE-GROUPS", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(RESOURCE_GROUPS) )]
 	    public RESOURCE_GROUPS RESOURCE_GROUPS
 	 	{
 	 		get 
@@ -316,7 +315,7 @@ namespace AR
 	   protected TIME_VALUE m_SUPPORTED_TIMER_GRANULARITY;
 	   
 		// Element: SUPPORTED_TIMER_GRANULARITY
-		[LQ.ElementInfoSeqClsNillableOptAttribute("SUPPORTED-TIMER-GRANULARITY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedType, typeof(TIME_VALUE) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SUPPORTED-TIMER-GRANULARITY", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE) )]
 	    public TIME_VALUE SUPPORTED_TIMER_GRANULARITY
 	 	{
 	 		get 

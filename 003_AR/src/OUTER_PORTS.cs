@@ -2,13 +2,12 @@ using LQ = LiquidTechnologies.Runtime;
 using System.Xml.Schema;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Plus;
 namespace AR
 {
 	/// <summary>
 	/// This element specifies a set of Outer-Ports in a composition
     /// </summary>
-	[LQ.XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.NamedType,"OUTER-PORTS","http://autosar.org/schema/r4.0" ,true, false, false)] 
+	[LQ.XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element,"OUTER-PORTS","http://autosar.org/schema/r4.0" ,true, false, false)] 
 	public class OUTER_PORTS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	
@@ -23,7 +22,7 @@ namespace AR
 	    /// <summary>
 	    /// It serves for defining a condition as a model element that will then be referred to
 	    /// </summary>
-		[LQ.ElementInfoSeqClsStarAttribute("PORT-PROTOTYPE-REF-CONDITIONAL", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedType, typeof(PORT_PROTOTYPE_REF_CONDITIONAL) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("PORT-PROTOTYPE-REF-CONDITIONAL", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(PORT_PROTOTYPE_REF_CONDITIONAL) )]
 		public AUTOSAR_00048Lib.XmlObjectCollection<PORT_PROTOTYPE_REF_CONDITIONAL> PORT_PROTOTYPE_REF_CONDITIONAL
 	 	{
 	 		get 

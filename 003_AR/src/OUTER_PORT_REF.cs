@@ -3,13 +3,12 @@ using LQ = LiquidTechnologies.Runtime;
 using System.Xml.Schema;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Plus;
 namespace AR
 {
 	/// <summary>
 	/// This meta-class represents the ability to point to a prototype in the port interface of a composition
     /// </summary>
-	[LQ.XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.NamedType,"OUTER-PORT-REF","http://autosar.org/schema/r4.0" ,true, true, false)] 
+	[LQ.XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element,"OUTER-PORT-REF","http://autosar.org/schema/r4.0" ,true, true, false)] 
 	public class OUTER_PORT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 	
@@ -20,7 +19,7 @@ namespace AR
            protected string m_S;
 
 	    // Attribute: S
-        [LQ.AttributeInfoPrimitiveAttribute("S","", true, LQ.Conversions.ConversionType.String, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LQ.AttributeInfoPrimitiveAttribute("S","", true, LQ.Conversions.ConversionType.type_string, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	    public string S
         { 
             get { return m_S; }
@@ -44,7 +43,7 @@ namespace AR
 	    /// <summary>
 	    /// An attribute that defines when the xml-file content was created.
 	    /// </summary>
-        [LQ.AttributeInfoPrimitiveAttribute("T","", true, LQ.Conversions.ConversionType.String, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LQ.AttributeInfoPrimitiveAttribute("T","", true, LQ.Conversions.ConversionType.type_string, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	    public string T
         { 
             get { return m_T; }
@@ -70,7 +69,7 @@ namespace AR
            protected string m_BASE;
 
 	    // Attribute: BASE
-        [LQ.AttributeInfoPrimitiveAttribute("BASE","", true, LQ.Conversions.ConversionType.String, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LQ.AttributeInfoPrimitiveAttribute("BASE","", true, LQ.Conversions.ConversionType.type_string, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	    public string base_
         { 
             get { return m_BASE; }
@@ -94,7 +93,7 @@ namespace AR
            protected string m_BLUEPRINT_VALUE;
 
 	    // Attribute: BLUEPRINT_VALUE
-        [LQ.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","", true, LQ.Conversions.ConversionType.String, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LQ.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","", true, LQ.Conversions.ConversionType.type_string, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	    public string BLUEPRINT_VALUE
         { 
             get { return m_BLUEPRINT_VALUE; }
@@ -119,7 +118,7 @@ namespace AR
            protected string m_INDEX;
 
 	    // Attribute: INDEX
-        [LQ.AttributeInfoPrimitiveAttribute("INDEX","", true, LQ.Conversions.ConversionType.String, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LQ.AttributeInfoPrimitiveAttribute("INDEX","", true, LQ.Conversions.ConversionType.type_string, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	    public string INDEX
         { 
             get { return m_INDEX; }
@@ -163,7 +162,7 @@ namespace AR
         /// The reference text itself must be a path of identifiers of 1 to 128 characters each,
         /// optionally with a leading slash, for example "/Pkg/Comp/Port".
         /// </summary>
-        [LQ.PrimitiveValueInfoAttribute(LQ.Conversions.ConversionType.String, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,"", "", "", "", -1, -1, -1)]  
+        [LQ.PrimitiveValueInfoAttribute(LQ.Conversions.ConversionType.type_string, null, LQ.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,"", "", "", "", -1, -1, -1)]  
         public string PrimitiveValue
         {
  			get { return _primitiveValue; }

@@ -2,13 +2,12 @@ using LQ = LiquidTechnologies.Runtime;
 using System.Xml.Schema;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Plus;
 namespace AR
 {
 	/// <summary>
 	/// This meta-class represents the ability to define  outgoing-callbacks
     /// </summary>
-	[LQ.XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.NamedType,"OUTGOING-CALLBACKS","http://autosar.org/schema/r4.0" ,true, false, false)] 
+	[LQ.XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element,"OUTGOING-CALLBACKS","http://autosar.org/schema/r4.0" ,true, false, false)] 
 	public class OUTGOING_CALLBACKS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 	
@@ -23,7 +22,7 @@ namespace AR
 	    /// <summary>
 	    /// It serves for defining a condition as a model element that will then be referred to
 	    /// </summary>
-		[LQ.ElementInfoSeqClsStarAttribute("BSW-MODULE-ENTRY-REF-CONDITIONAL", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NamedType, typeof(BSW_MODULE_ENTRY_REF_CONDITIONAL) )]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("BSW-MODULE-ENTRY-REF-CONDITIONAL", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(BSW_MODULE_ENTRY_REF_CONDITIONAL) )]
 		public AUTOSAR_00048Lib.XmlObjectCollection<BSW_MODULE_ENTRY_REF_CONDITIONAL> BSW_MODULE_ENTRY_REF_CONDITIONAL
 	 	{
 	 		get 

@@ -15,7 +15,7 @@ namespace AR
 {
     using System;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
 
     /// <summary>Definition of the interface providing exactly one parameter to the client. 
     /// 
@@ -35,7 +35,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSZQ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -47,7 +47,7 @@ namespace AR
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        protected ANNOTATIONSYQ m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         protected VARIATION_POINT m_VARIATION_POINT;
 
@@ -117,7 +117,7 @@ namespace AR
             r.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                r.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZQ) m_SHORT_NAME_FRAGMENTS.Clone();
+                r.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
             r.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -147,7 +147,7 @@ namespace AR
             r.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                r.m_ANNOTATIONS = (ANNOTATIONSYQ) m_ANNOTATIONS.Clone();
+                r.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             }
             r.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -201,8 +201,8 @@ namespace AR
         ///  <xs:attribute name="S" type="xs:string" use="required" fixed="AUTOSAR"/>
         /// </xsd>
         [AttributeInfoPrimitiveAttribute("S", "",
-             true, ConversionType.String, null,
-            WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+             true, ConversionType.type_string, null,
+            WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -229,8 +229,8 @@ namespace AR
         ///	  </xs:attribute>
         /// </xsd>
         [AttributeInfoPrimitiveAttribute("T", "",
-             true, ConversionType.String, null,
-            WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+             true, ConversionType.type_string, null,
+            WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -256,8 +256,8 @@ namespace AR
         ///  <xs:attribute name="UUID" type="xs:string" use="required"/>
         /// </xsd>
         [AttributeInfoPrimitiveAttribute("UUID", "",
-             true, ConversionType.String, null,
-            WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+             true, ConversionType.type_string, null,
+            WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -304,7 +304,7 @@ namespace AR
         /// <xsd>
         ///  <xs:element name="SHORT-NAME-FRAGMENTS" form="qualified" minOccurs="0" maxOccurs="unbounded" type="SHORT-NAME-FRAGMENTS"/>
         /// </xsd>
-        public SHORT_NAME_FRAGMENTSZQ SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -452,7 +452,7 @@ namespace AR
         /// <xsd>
         ///  <xs:element name="ANNOTATIONS" form="qualified" minOccurs="0" type="ANNOTATIONS"/>
         /// </xsd>
-        public ANNOTATIONSYQ ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -15,7 +15,7 @@ namespace AR
 {
     using System;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
 
     /// <summary>This meta-class represents the ability to consider several BswParameterPolicies in role parameterPolicyGroup as (i.e. being equivalent to) a single BswParameterPolicyGroup BswParameterPolicy. 
     /// 

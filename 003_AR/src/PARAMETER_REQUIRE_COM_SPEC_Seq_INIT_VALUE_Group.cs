@@ -9,7 +9,7 @@ namespace AR
     /// _validElement names which one. Every setter goes through ClearChoice so selecting one kind
     /// drops any other.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "PARAMETER-REQUIRE-COM-SPEC_Seq_INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "PARAMETER-REQUIRE-COM-SPEC_Seq_INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class PARAMETER_REQUIRE_COM_SPEC_Seq_INIT_VALUE_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION m_APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION;

@@ -1,7 +1,7 @@
 namespace AR {
 
   // ELEMENT PARAMETER-SW-COMPONENT-TYPE
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, "PARAMETER-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PARAMETER-SW-COMPONENT-TYPE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class PARAMETER_SW_COMPONENT_TYPE : AUTOSAR_00048Lib.XmlCommonBase {
 
     #region Fields
@@ -19,7 +19,7 @@ namespace AR {
     /// mandatory. Every other element field starts null, meaning not present.
     /// </summary>
     protected IDENTIFIER   m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSYD   m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS   m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME   m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH   m_DESC;
     protected CATEGORY_STRING   m_CATEGORY;
@@ -110,7 +110,7 @@ namespace AR {
         b.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
       b.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
-        b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYD)m_SHORT_NAME_FRAGMENTS.Clone();
+        b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       b.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
         b.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -179,7 +179,7 @@ namespace AR {
     /// <summary>
     /// get / set attribute S
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get  { return m_S;  }
       set {
@@ -199,7 +199,7 @@ namespace AR {
     /// <summary>
     /// get / set attribute T
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get  { return m_T;  }
       set {
@@ -220,7 +220,7 @@ namespace AR {
     /// <summary>
     /// get / set attribute UUID
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.NMTOKEN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID {
       get  { return m_UUID;  }
       set {
@@ -239,7 +239,7 @@ namespace AR {
     /// <summary>
     /// get / set element SHORT_NAME [mandatory]
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(IDENTIFIER), false)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME {
       get  { return m_SHORT_NAME; }
       set {
@@ -256,8 +256,8 @@ namespace AR {
     /// <summary>
     /// get / set element SHORT_NAME_FRAGMENTS [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(SHORT_NAME_FRAGMENTSYD))]
-    public SHORT_NAME_FRAGMENTSYD SHORT_NAME_FRAGMENTS {
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
       get  { return m_SHORT_NAME_FRAGMENTS; }
       set {
         // For this and every optional element below, null means "not present" and simply clears
@@ -277,7 +277,7 @@ namespace AR {
     /// <summary>
     /// get / set element LONG_NAME [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(MULTILANGUAGE_LONG_NAME))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
       get  { return m_LONG_NAME; }
       set {
@@ -293,7 +293,7 @@ namespace AR {
     /// <summary>
     /// get / set element DESC [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
       get  { return m_DESC; }
       set {
@@ -309,7 +309,7 @@ namespace AR {
     /// <summary>
     /// get / set element CATEGORY [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(CATEGORY_STRING))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
       get  { return m_CATEGORY; }
       set {
@@ -327,7 +327,7 @@ namespace AR {
     /// <summary>
     /// get / set element ADMIN_DATA [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(ADMIN_DATA))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       get  { return m_ADMIN_DATA; }
       set {
@@ -343,7 +343,7 @@ namespace AR {
     /// <summary>
     /// get / set element INTRODUCTION [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(DOCUMENTATION_BLOCK))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
       get  { return m_INTRODUCTION; }
       set {
@@ -359,7 +359,7 @@ namespace AR {
     /// <summary>
     /// get / set element ANNOTATIONS [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(ANNOTATIONSXC))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSXC))]
     public ANNOTATIONSXC ANNOTATIONS {
       get  { return m_ANNOTATIONS; }
       set {
@@ -375,7 +375,7 @@ namespace AR {
     /// <summary>
     /// get / set element VARIATION_POINT [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(VARIATION_POINT))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT {
       get  { return m_VARIATION_POINT; }
       set {
@@ -391,7 +391,7 @@ namespace AR {
     /// <summary>
     /// get / set element BLUEPRINT_POLICYS [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(BLUEPRINT_POLICYSCI))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICYSCI))]
     public BLUEPRINT_POLICYSCI BLUEPRINT_POLICYS {
       get  { return m_BLUEPRINT_POLICYS; }
       set {
@@ -409,7 +409,7 @@ namespace AR {
     /// <summary>
     /// get / set element SHORT_NAME_PATTERN [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(string_))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(string_))]
     public string_ SHORT_NAME_PATTERN {
       get  { return m_SHORT_NAME_PATTERN; }
       set {
@@ -427,7 +427,7 @@ namespace AR {
     /// <summary>
     /// get / set element SW_COMPONENT_DOCUMENTATIONS [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-COMPONENT-DOCUMENTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(SW_COMPONENT_DOCUMENTATIONSC))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-COMPONENT-DOCUMENTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SW_COMPONENT_DOCUMENTATIONSC))]
     public SW_COMPONENT_DOCUMENTATIONSC SW_COMPONENT_DOCUMENTATIONS {
       get  { return m_SW_COMPONENT_DOCUMENTATIONS; }
       set {
@@ -443,7 +443,7 @@ namespace AR {
     /// <summary>
     /// get / set element CONSISTENCY_NEEDSS [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CONSISTENCY-NEEDSS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(CONSISTENCY_NEEDSSD))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CONSISTENCY-NEEDSS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONSISTENCY_NEEDSSD))]
     public CONSISTENCY_NEEDSSD CONSISTENCY_NEEDSS {
       get  { return m_CONSISTENCY_NEEDSS; }
       set {
@@ -459,7 +459,7 @@ namespace AR {
     /// <summary>
     /// get / set element PORTS [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PORTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(PORTSC))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PORTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PORTSC))]
     public PORTSC PORTS {
       get  { return m_PORTS; }
       set {
@@ -477,7 +477,7 @@ namespace AR {
     /// <summary>
     /// get / set element PORT_GROUPS [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PORT-GROUPS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(PORT_GROUPSC))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PORT-GROUPS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PORT_GROUPSC))]
     public PORT_GROUPSC PORT_GROUPS {
       get  { return m_PORT_GROUPS; }
       set {
@@ -493,7 +493,7 @@ namespace AR {
     /// <summary>
     /// get / set element UNIT_GROUP_REFS [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UNIT-GROUP-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(UNIT_GROUP_REFSC))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UNIT-GROUP-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(UNIT_GROUP_REFSC))]
     public UNIT_GROUP_REFSC UNIT_GROUP_REFS {
       get  { return m_UNIT_GROUP_REFS; }
       set {
@@ -509,7 +509,7 @@ namespace AR {
     /// <summary>
     /// get / set element CONSTANT_MAPPING_REFS [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CONSTANT-MAPPING-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(CONSTANT_MAPPING_REFS))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CONSTANT-MAPPING-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONSTANT_MAPPING_REFS))]
     public CONSTANT_MAPPING_REFS CONSTANT_MAPPING_REFS {
       get  { return m_CONSTANT_MAPPING_REFS; }
       set {
@@ -525,7 +525,7 @@ namespace AR {
     /// <summary>
     /// get / set element DATA_TYPE_MAPPING_REFS [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-TYPE-MAPPING-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(DATA_TYPE_MAPPING_REFSB))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-TYPE-MAPPING-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_TYPE_MAPPING_REFSB))]
     public DATA_TYPE_MAPPING_REFSB DATA_TYPE_MAPPING_REFS {
       get  { return m_DATA_TYPE_MAPPING_REFS; }
       set {
@@ -541,7 +541,7 @@ namespace AR {
     /// <summary>
     /// get / set element INSTANTIATION_DATA_DEF_PROPSS [null=not present).
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INSTANTIATION-DATA-DEF-PROPSS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(INSTANTIATION_DATA_DEF_PROPSSA))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INSTANTIATION-DATA-DEF-PROPSS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(INSTANTIATION_DATA_DEF_PROPSSA))]
     public INSTANTIATION_DATA_DEF_PROPSSA INSTANTIATION_DATA_DEF_PROPSS {
       get  { return m_INSTANTIATION_DATA_DEF_PROPSS; }
       set {

@@ -1,7 +1,7 @@
 namespace AR {
 
   // ELEMENT PARAMETER-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NamedChoice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Choice, "PARAMETER-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "PARAMETER-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class PARAMETER_SW_COMPONENT_TYPE_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase {
 
     #region Fields
@@ -80,7 +80,7 @@ namespace AR {
       return b;
     }
     protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
-    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(BLUEPRINT_POLICY_LIST))]
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
     public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST {
       get { return m_BLUEPRINT_POLICY_LIST; }
       set {
@@ -97,7 +97,7 @@ namespace AR {
         m_BLUEPRINT_POLICY_LIST = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
     public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE {
       get { return m_BLUEPRINT_POLICY_NOT_MODIFIABLE; }
       set {
@@ -111,7 +111,7 @@ namespace AR {
         m_BLUEPRINT_POLICY_NOT_MODIFIABLE = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Seq, typeof(BLUEPRINT_POLICY_SINGLE))]
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
     public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE {
       get { return m_BLUEPRINT_POLICY_SINGLE; }
       set {

@@ -62,7 +62,7 @@ namespace AR {
         /// <summary>
         /// Field that stores the element [ANNOTATIONS]
         /// </summary>
-        protected ANNOTATIONSB_JD m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         
         /// <summary>
         /// Field that stores the element [VARIATION-POINT]
@@ -175,7 +175,7 @@ namespace AR {
             }
             newObj.m_ANNOTATIONS = null;
             if ((m_ANNOTATIONS != null)) {
-                newObj.m_ANNOTATIONS = ((ANNOTATIONSB_JD)(m_ANNOTATIONS.Clone()));
+                newObj.m_ANNOTATIONS = ((ANNOTATIONS)(m_ANNOTATIONS.Clone()));
             }
             newObj.m_VARIATION_POINT = null;
             if ((m_VARIATION_POINT != null)) {
@@ -402,7 +402,7 @@ namespace AR {
         /// <summary>
         /// The [ANNOTATIONS] element
         /// </summary>
-        public ANNOTATIONSB_JD ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return this.m_ANNOTATIONS;
             }

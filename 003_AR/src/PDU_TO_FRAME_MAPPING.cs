@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// A Class to represent the AUTOSAR element PDU_TO_FRAME_MAPPING
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.IsNotPartOfChoice, XmlObjectBase.XmlElementType.IsSequence, "PDU-TO-FRAME-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TO-FRAME-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
  	public class PDU_TO_FRAME_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 
 	{
@@ -19,7 +19,7 @@ namespace AR
 
 		// Define all the potential child elements
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSRC m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -105,7 +105,7 @@ namespace AR
 			newClone.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null) 
 			{ 
-				newClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRC) m_SHORT_NAME_FRAGMENTS.Clone();
+				newClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			newClone.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) 
@@ -182,7 +182,7 @@ namespace AR
 		}
 
 		// S attribute
-		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Is_String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -201,7 +201,7 @@ namespace AR
 			}
 		}
 		// T attribute
-		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Is_String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -222,7 +222,7 @@ namespace AR
 			}
 		}
 		// UUID attribute
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Is_String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -240,7 +240,7 @@ namespace AR
 
 
 		// SHORT_NAME = IDENTIFIER
- 		[ElementInfoSeqClsMndAttribute(@"SHORT-NAME",@"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.IsSequence, typeof(IDENTIFIER), false)]
+ 		[ElementInfoSeqClsMndAttribute(@"SHORT-NAME",@"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get {return m_SHORT_NAME;}
@@ -262,7 +262,7 @@ namespace AR
 		}
 
 		// SHORT_NAME_FRAGMENTS = SHORT_NAME_FRAGMENTSRC
-		public SHORT_NAME_FRAGMENTSRC SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get {return m_SHORT_NAME_FRAGMENTS;}
 			set
@@ -281,7 +281,7 @@ namespace AR
 		}
 
 		// LONG_NAME = MULTILANGUAGE_LONG_NAME
- 		[ElementInfoSeqClsOptAttribute(@"LONG-NAME",@"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.IsSequence, typeof(MULTILANGUAGE_LONG_NAME))]
+ 		[ElementInfoSeqClsOptAttribute(@"LONG-NAME",@"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get {return m_LONG_NAME;}
@@ -300,7 +300,7 @@ namespace AR
 		}
 
 		// DESC = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.IsSequence, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get {return m_DESC;}
@@ -317,7 +317,7 @@ namespace AR
 		}
 
 		// CATEGORY = CATEGORY_STRING
- 		[ElementInfoSeqClsOptAttribute("CATEGORY",@"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.IsSequence, typeof(CATEGORY_STRING))]
+ 		[ElementInfoSeqClsOptAttribute("CATEGORY",@"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get {return m_CATEGORY;}
@@ -334,7 +334,7 @@ namespace AR
 		}
 
 		// ADMIN_DATA = ADMIN_DATA
- 		[ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.IsSequence, typeof(ADMIN_DATA))]
+ 		[ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get {return m_ADMIN_DATA;}
@@ -351,7 +351,7 @@ namespace AR
 		}
 
 		// INTRODUCTION = DOCUMENTATION_BLOCK
- 		[ElementInfoSeqClsOptAttribute("INTRODUCTION",@"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.IsSequence, typeof(DOCUMENTATION_BLOCK))]
+ 		[ElementInfoSeqClsOptAttribute("INTRODUCTION",@"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get {return m_INTRODUCTION;}
@@ -453,7 +453,7 @@ namespace AR
 		}
 
 		// VARIATION_POINT = VARIATION_POINT
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.IsSequence, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get {return m_VARIATION_POINT;}

@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// A Class to represent the AUTOSAR element PDU_TO_FRAME_MAPPINGS
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.IsNotPartOfChoice, XmlObjectBase.XmlElementType.IsSequence, "PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
  	public class PDU_TO_FRAME_MAPPINGS : AUTOSAR_00048Lib.XmlCommonBase
 
 	{
@@ -109,7 +109,7 @@ namespace AR
 	/// <summary>
 	/// A Class to represent the AUTOSAR element PDU_TO_FRAME_MAPPINGSA
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.IsNotPartOfChoice, XmlObjectBase.XmlElementType.IsSequence, "PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
  	public class PDU_TO_FRAME_MAPPINGSA : AUTOSAR_00048Lib.XmlCommonBase
 
 	{
@@ -201,7 +201,7 @@ namespace AR
 	/// <summary>
 	/// A Class to represent the AUTOSAR element PDU_TO_FRAME_MAPPINGSB
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.IsNotPartOfChoice, XmlObjectBase.XmlElementType.IsSequence, "PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
  	public class PDU_TO_FRAME_MAPPINGSB : AUTOSAR_00048Lib.XmlCommonBase
 
 	{
@@ -292,7 +292,7 @@ namespace AR
 	/// <summary>
 	/// A Class to represent the AUTOSAR element PDU_TO_FRAME_MAPPINGSC
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.IsNotPartOfChoice, XmlObjectBase.XmlElementType.IsSequence, "PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
  	public class PDU_TO_FRAME_MAPPINGSC : AUTOSAR_00048Lib.XmlCommonBase
 
 	{
@@ -383,7 +383,7 @@ namespace AR
 	/// <summary>
 	/// A Class to represent the AUTOSAR element PDU_TO_FRAME_MAPPINGSD
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.IsNotPartOfChoice, XmlObjectBase.XmlElementType.IsSequence, "PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
  	public class PDU_TO_FRAME_MAPPINGSD : AUTOSAR_00048Lib.XmlCommonBase
 
 	{
@@ -474,7 +474,7 @@ namespace AR
 	/// <summary>
 	/// A Class to represent the AUTOSAR element PDU_TO_FRAME_MAPPINGSE
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.IsNotPartOfChoice, XmlObjectBase.XmlElementType.IsSequence, "PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PDU-TO-FRAME-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
  	public class PDU_TO_FRAME_MAPPINGSE : AUTOSAR_00048Lib.XmlCommonBase
 
 	{

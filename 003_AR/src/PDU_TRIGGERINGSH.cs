@@ -12,14 +12,14 @@ namespace AR
     /// Holds conditional references under the shared PDU-TRIGGERINGS tag.
     /// </summary>
     [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "PDU-TRIGGERINGS", "http://autosar.org/schema/r4.0", true, false, false)]
-    public class PDU_TRIGGERINGSH : global::AR.AUTOSAR_00048Lib.XmlCommonBase
+    public class PDU_TRIGGERINGSH : global::AUTOSAR_00048Lib.XmlCommonBase
     { // start of class PDU_TRIGGERINGSH
     
         // start of attributes
         // end of attributes
         
         // start of elements
-        public global::AR.AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL
+        public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_TRIGGERING_REF_CONDITIONAL> PDU_TRIGGERING_REF_CONDITIONAL
         { // start of PDU_TRIGGERING_REF_CONDITIONAL
             get
             {
@@ -27,7 +27,7 @@ namespace AR
                 return m_PDU_TRIGGERING_REF_CONDITIONAL;
             }
         } // end of PDU_TRIGGERING_REF_CONDITIONAL
-        protected global::AR.AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL = null;
+        protected global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_TRIGGERING_REF_CONDITIONAL> m_PDU_TRIGGERING_REF_CONDITIONAL = null;
         // end of elements
     
 
@@ -49,9 +49,9 @@ namespace AR
 
         protected override void Init()
         { // start of Init
-            global::AR.AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            global::AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             // Bounds 0 to -1 mean the list may be empty or hold any number of entries.
-            m_PDU_TRIGGERING_REF_CONDITIONAL = new global::AR.AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_TRIGGERING_REF_CONDITIONAL>("PDU-TRIGGERING-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_PDU_TRIGGERING_REF_CONDITIONAL = new global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_TRIGGERING_REF_CONDITIONAL>("PDU-TRIGGERING-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", 0, -1, false);
         } // end of Init
 
         /// <summary>

@@ -12,14 +12,14 @@ namespace AR
     /// Wrapper element that holds a list of PDU-TRIGGERING-REF children.
     /// </summary>
     [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "PDU-TRIGGERING-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
-    public class PDU_TRIGGERING_REFS : global::AR.AUTOSAR_00048Lib.XmlCommonBase
+    public class PDU_TRIGGERING_REFS : global::AUTOSAR_00048Lib.XmlCommonBase
     { // start of class PDU_TRIGGERING_REFS
     
         // start of attributes
         // end of attributes
         
         // start of elements
-        public global::AR.AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_TRIGGERING_REFC> PDU_TRIGGERING_REF
+        public global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_TRIGGERING_REFC> PDU_TRIGGERING_REF
         { // start of PDU_TRIGGERING_REF
             get
             {
@@ -28,7 +28,7 @@ namespace AR
                 return m_PDU_TRIGGERING_REF;
             }
         } // end of PDU_TRIGGERING_REF
-        protected global::AR.AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_TRIGGERING_REFC> m_PDU_TRIGGERING_REF = null;
+        protected global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_TRIGGERING_REFC> m_PDU_TRIGGERING_REF = null;
         // end of elements
     
 
@@ -50,10 +50,10 @@ namespace AR
 
         protected override void Init()
         { // start of Init
-            global::AR.AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            global::AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             // Collection bounds 0 to -1 allow any number of items, including none; an empty list
             // writes an empty wrapper.
-            m_PDU_TRIGGERING_REF = new global::AR.AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_TRIGGERING_REFC>("PDU-TRIGGERING-REF", "http://autosar.org/schema/r4.0", 0, -1, false);
+            m_PDU_TRIGGERING_REF = new global::AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PDU_TRIGGERING_REFC>("PDU-TRIGGERING-REF", "http://autosar.org/schema/r4.0", 0, -1, false);
         } // end of Init
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace AR
     /// the runtime uses when reading and writing XML.
     /// </summary>
     [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "PDU-TRIGGERING-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
-    public class PDU_TRIGGERING_REF_CONDITIONAL : global::AR.AUTOSAR_00048Lib.XmlCommonBase
+    public class PDU_TRIGGERING_REF_CONDITIONAL : global::AUTOSAR_00048Lib.XmlCommonBase
     { // start of class PDU_TRIGGERING_REF_CONDITIONAL
     
         // start of attributes
@@ -146,7 +146,7 @@ namespace AR
         protected override void Init()
         { // start of Init
             // Runtime registration hook, set on every construction.
-            global::AR.AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
+            global::AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             // Resets all fields to absent, so a new object writes no attributes or children until
             // they are set.
             m_S = null;

@@ -1,4 +1,3 @@
-using Enumerations = AUTOSAR_00048Enum.Enumerations;
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
@@ -8,7 +7,7 @@ namespace AR
     /// <summary>
     /// Maps PER-INSTANCE-PARAMETERS as a list of PARAMETER-DATA-PROTOTYPE children.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Group, XmlObjectBase.XmlElementType.Sequence, "PER-INSTANCE-PARAMETERS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PER-INSTANCE-PARAMETERS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PER_INSTANCE_PARAMETERS : XmlCommonBase
     {
         protected XmlObjectCollection<PARAMETER_DATA_PROTOTYPE> m_PARAMETER_DATA_PROTOTYPE;
@@ -74,7 +73,7 @@ namespace AR
     /// Same element name, namespace and contents as PER_INSTANCE_PARAMETERS, but as a separate
     /// type, so the two cannot be swapped where one of them is required.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Group, XmlObjectBase.XmlElementType.Sequence, "PER-INSTANCE-PARAMETERS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PER-INSTANCE-PARAMETERS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PER_INSTANCE_PARAMETERSA : XmlCommonBase
     {
         protected XmlObjectCollection<PARAMETER_DATA_PROTOTYPE> m_PARAMETER_DATA_PROTOTYPE;

@@ -8,7 +8,7 @@ namespace AR
 	/// SHORT-NAME and optional child elements. Each child setter stamps the child's XML element
 	/// name so it is written under the tag this parent expects, whatever name it was built with.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence_Class, XmlObjectBase.XmlElementType.Element_Content, "PERIODIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PERIODIC-EVENT-TRIGGERING", "http://autosar.org/schema/r4.0", true, false, false)]
 	public 
 	class PERIODIC_EVENT_TRIGGERING : AUTOSAR_00048Lib.XmlCommonBase
 	{
@@ -25,7 +25,7 @@ namespace AR
 		protected CATEGORY_STRING	m_CATEGORY;
 		protected ADMIN_DATA	m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK	m_INTRODUCTION;
-		protected ANNOTATIONSB_HD	m_ANNOTATIONS;
+		protected ANNOTATIONS	m_ANNOTATIONS;
 		protected TRACE_REFSJ	m_TRACE_REFS;
 		protected TIMING_CONDITION_REFI	m_TIMING_CONDITION_REF;
 		protected VARIATION_POINT	m_VARIATION_POINT;
@@ -82,7 +82,7 @@ namespace AR
 
 		#region Attributes
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String_Class, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
 		{
 			get
@@ -110,7 +110,7 @@ namespace AR
 		/// The T pattern requires a four-two-two digit date. An optional time part follows it, with
 		/// either Z or a signed hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String_Class, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
 		{
 			get
@@ -133,7 +133,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String_Class, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID
 		{
 			get
@@ -160,7 +160,7 @@ namespace AR
 		/// SHORT-NAME is declared as a required element, unlike the optional children declared
 		/// below.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element_Content, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -200,7 +200,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element_Content, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -220,7 +220,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element_Content, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -240,7 +240,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element_Content, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -260,7 +260,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element_Content, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -280,7 +280,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element_Content, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -300,7 +300,7 @@ namespace AR
 			}
 		}
 
-        public ANNOTATIONSB_HD ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -357,7 +357,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element_Content, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -499,7 +499,7 @@ namespace AR
 			
 			oCopy.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
-				oCopy.m_ANNOTATIONS = (ANNOTATIONSB_HD)m_ANNOTATIONS.Clone();
+				oCopy.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			
 			oCopy.m_TRACE_REFS = null;
 			if (m_TRACE_REFS != null)

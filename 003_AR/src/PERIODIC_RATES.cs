@@ -6,7 +6,7 @@ namespace AR
 	/// <summary>
 	/// Binding for PERIODIC-RATES, a list wrapper holding only DIAGNOSTIC-PERIODIC-RATE children.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence_Class, XmlObjectBase.XmlElementType.Element_Content, "PERIODIC-RATES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PERIODIC-RATES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public 
 	class PERIODIC_RATES : AUTOSAR_00048Lib.XmlCommonBase
 	{

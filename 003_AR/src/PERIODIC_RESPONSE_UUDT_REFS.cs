@@ -7,7 +7,7 @@ namespace AR
 	/// Binding for PERIODIC-RESPONSE-UUDT-REFS, a list wrapper holding only
 	/// PERIODIC-RESPONSE-UUDT-REF children.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence_Class, XmlObjectBase.XmlElementType.Element_Content, "PERIODIC-RESPONSE-UUDT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PERIODIC-RESPONSE-UUDT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public 
 	class PERIODIC_RESPONSE_UUDT_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{

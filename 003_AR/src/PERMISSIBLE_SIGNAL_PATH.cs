@@ -6,7 +6,7 @@ namespace AR
     /// Maps the PERMISSIBLE-SIGNAL-PATH element of the r4.0 namespace; every child element is
     /// optional, so a fresh instance holds only nulls until content is assigned.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Normal, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "PERMISSIBLE-SIGNAL-PATH", "http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PERMISSIBLE-SIGNAL-PATH", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PERMISSIBLE_SIGNAL_PATH : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -102,13 +102,13 @@ namespace AR
         /// </summary>
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
         //----------
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S { get { return m_S; } set { if (value == null) { this.m_S = null; return; } value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); this.m_S = value; } }
         //----------
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T { get { return m_T; } set { if (value == null) { this.m_T = null; return; } CheckAttributeRestriction(1, (System.Object)value); value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); this.m_T = value; } }
         //----------
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION { get { return m_INTRODUCTION; } set { if (value == null) { m_INTRODUCTION = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "INTRODUCTION"); this.m_INTRODUCTION = value; } }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace AR
         /// one shared type serialises under the right name; null clears the slot without renaming
         /// anything.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT { get { return m_VARIATION_POINT; } set { if (value == null) { m_VARIATION_POINT = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "VARIATION-POINT"); this.m_VARIATION_POINT = value; } }
         //----------
         public OPERATIONS OPERATIONS { get { return m_OPERATIONS; } set { if (value == null) { m_OPERATIONS = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "OPERATIONS"); this.m_OPERATIONS = value; } }

@@ -8,7 +8,7 @@ namespace AR
     /// Binds the PERSISTENCY-FILE element in the AUTOSAR r4.0 namespace; its children form a
     /// sequence, so they are read and written in the order the properties are declared below.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.e_seq, XmlObjectBase.XmlElementType.e_cls, "PERSISTENCY-FILE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PERSISTENCY-FILE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PERSISTENCY_FILE : XmlCommonBase
 	{
 
@@ -22,7 +22,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY; 
 		protected ADMIN_DATA m_ADMIN_DATA; 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION; 
-		protected ANNOTATIONSB_GD m_ANNOTATIONS; 
+		protected ANNOTATIONS m_ANNOTATIONS; 
 		protected VARIATION_POINT m_VARIATION_POINT; 
 		protected URI_STRING m_CONTENT_URI; 
 		protected string_ m_FILE_NAME; 
@@ -132,7 +132,7 @@ namespace AR
 			retObj.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				retObj.m_ANNOTATIONS = (ANNOTATIONSB_GD)(this.m_ANNOTATIONS.Clone());
+				retObj.m_ANNOTATIONS = (ANNOTATIONS)(this.m_ANNOTATIONS.Clone());
 			}
 			retObj.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
@@ -173,7 +173,7 @@ namespace AR
 		/// <summary>
 		/// S is optional and keeps its whitespace exactly as given.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.e_string, null, WhitespaceUtils.WhitespaceRule.e_preserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -190,7 +190,7 @@ namespace AR
                 m_S = value; 
             }
 		}
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.e_string, null, WhitespaceUtils.WhitespaceRule.e_preserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -209,7 +209,7 @@ namespace AR
                 m_T = value; 
             }
 		}
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.e_string, null, WhitespaceUtils.WhitespaceRule.e_preserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -226,7 +226,7 @@ namespace AR
 		}
 
 		// Mandatory class for element 'SHORT-NAME'
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.e_cls, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -252,7 +252,7 @@ namespace AR
 		/// This child and ANNOTATIONS, CONTENT-URI, FILE-NAME and UPDATE-STRATEGY use namespaces
 		/// other than the element's own, and they collapse whitespace.
 		/// </summary>
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.e_cls, typeof(SHORT_NAME_FRAGMENTSB_GE), WhitespaceUtils.WhitespaceRule.e_collapseWhitespace)]
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://www.asam.net/xml", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_GE), WhitespaceUtils.WhitespaceRule.Collapse)]
 		public SHORT_NAME_FRAGMENTSB_GE SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -274,7 +274,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.e_cls, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -293,7 +293,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.e_cls, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -312,7 +312,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.e_cls, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -331,7 +331,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.e_cls, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -350,7 +350,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.e_cls, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -369,8 +369,8 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://tooling-vendor.example/schema/tooling/4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.e_cls, typeof(ANNOTATIONSB_GD), WhitespaceUtils.WhitespaceRule.e_collapseWhitespace)]
-		public ANNOTATIONSB_GD ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://tooling-vendor.example/schema/tooling/4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS), WhitespaceUtils.WhitespaceRule.Collapse)]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -388,7 +388,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.e_cls, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -411,7 +411,7 @@ namespace AR
 		/// CONTENT-URI and FILE-NAME are separate optional children, and either one may be set
 		/// without the other.
 		/// </summary>
-		[ElementInfoSeqClsOpt("CONTENT-URI", "http://automotive.tooling-vendor.example/schema/persistency/FCM/v2.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.e_cls, typeof(URI_STRING), WhitespaceUtils.WhitespaceRule.e_collapseWhitespace)]
+		[ElementInfoSeqClsOpt("CONTENT-URI", "http://automotive.tooling-vendor.example/schema/persistency/FCM/v2.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(URI_STRING), WhitespaceUtils.WhitespaceRule.Collapse)]
 		public URI_STRING CONTENT_URI
 		{
 			get
@@ -430,7 +430,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("FILE-NAME", "http://automotive.tooling-vendor.example/schema/persistency/FCM/v2.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.e_cls, typeof(string_), WhitespaceUtils.WhitespaceRule.e_collapseWhitespace)]
+		[ElementInfoSeqClsOpt("FILE-NAME", "http://automotive.tooling-vendor.example/schema/persistency/FCM/v2.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(string_), WhitespaceUtils.WhitespaceRule.Collapse)]
 		public string_ FILE_NAME
 		{
 			get
@@ -449,7 +449,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("UPDATE-STRATEGY", "http://automotive.tooling-vendor.example/schema/persistency/FCM/v2.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.e_cls, typeof(PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM), WhitespaceUtils.WhitespaceRule.e_collapseWhitespace)]
+		[ElementInfoSeqClsOpt("UPDATE-STRATEGY", "http://automotive.tooling-vendor.example/schema/persistency/FCM/v2.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM), WhitespaceUtils.WhitespaceRule.Collapse)]
 		public PERSISTENCY_ELEMENT_LEVEL_UPDATE_STRATEGY_ENUM UPDATE_STRATEGY
 		{
 			get

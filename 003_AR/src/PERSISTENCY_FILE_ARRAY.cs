@@ -1,6 +1,6 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AR;
 
 namespace AR
@@ -85,7 +85,7 @@ namespace AR
             newObject.m_SHORT_NAME_FRAGMENTS=null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                newObject.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSWI)m_SHORT_NAME_FRAGMENTS.Clone();
+                newObject.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             newObject.m_LONG_NAME=null;
             if (m_LONG_NAME != null)
@@ -263,7 +263,7 @@ namespace AR
         /// This property carries no element-info attribute, unlike its neighbours. How it takes
         /// part in reading and writing is not fixed by this code.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSWI SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get {return m_SHORT_NAME_FRAGMENTS;}
             set 
@@ -493,7 +493,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSWI m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;

@@ -1,6 +1,6 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AR;
 
 namespace AR
@@ -9,7 +9,7 @@ namespace AR
     /// A choice group: at most one of CRC or M-out-of-N is held at a time. _validElement records
     /// which one is held, and is "" when neither is.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "PERSISTENCY-FILE-ARRAY_SeqD_REDUNDANCY-HANDLINGS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "PERSISTENCY-FILE-ARRAY_SeqD_REDUNDANCY-HANDLINGS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class PERSISTENCY_FILE_ARRAY_SeqD_REDUNDANCY_HANDLINGS_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         // Constructors

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
 	/// <summary>
@@ -15,7 +15,7 @@ namespace AR
 		protected string m_T = null;
 		protected string m_UUID = null;
 		protected IDENTIFIER m_SHORT_NAME = null;
-		protected SHORT_NAME_FRAGMENTSIQ m_SHORT_NAME_FRAGMENTS = null;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
 		protected CATEGORY_STRING m_CATEGORY = null;
@@ -84,7 +84,7 @@ namespace AR
 			theClone.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				theClone.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSIQ) this.m_SHORT_NAME_FRAGMENTS.Clone());
+				theClone.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone());
 			}
 			theClone.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
@@ -236,7 +236,7 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
-		public SHORT_NAME_FRAGMENTSIQ SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

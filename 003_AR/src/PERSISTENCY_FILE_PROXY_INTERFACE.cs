@@ -1,11 +1,11 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
   // xs:complexType:PERSISTENCY-FILE-PROXY-INTERFACE
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NA,XmlObjectBase.XmlElementType.NA,"PERSISTENCY-FILE-PROXY-INTERFACE","http://autosar.org/schema/r4.0",true,false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"PERSISTENCY-FILE-PROXY-INTERFACE","http://autosar.org/schema/r4.0",true,false, false)]
   public class PERSISTENCY_FILE_PROXY_INTERFACE:AUTOSAR_00048Lib.XmlCommonBase
   {
     /// <summary>
@@ -27,7 +27,7 @@ namespace AR
     /// </summary>
     protected IDENTIFIER        m_SHORT_NAME;
 
-    protected SHORT_NAME_FRAGMENTSYB m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -39,7 +39,7 @@ namespace AR
 
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-    protected ANNOTATIONSXA     m_ANNOTATIONS;
+    protected ANNOTATIONS     m_ANNOTATIONS;
 
     protected VARIATION_POINT   m_VARIATION_POINT;
 
@@ -138,7 +138,7 @@ namespace AR
       newClone.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null) 
       {
-        newClone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSYB) m_SHORT_NAME_FRAGMENTS.Clone();
+        newClone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       }
       newClone.m_LONG_NAME = null;
       if (m_LONG_NAME != null) 
@@ -168,7 +168,7 @@ namespace AR
       newClone.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null) 
       {
-        newClone.m_ANNOTATIONS = (AR.ANNOTATIONSXA) m_ANNOTATIONS.Clone();
+        newClone.m_ANNOTATIONS = (AR.ANNOTATIONS) m_ANNOTATIONS.Clone();
       }
       newClone.m_VARIATION_POINT = null;
       if (m_VARIATION_POINT != null) 
@@ -238,7 +238,7 @@ namespace AR
     /// </summary>
     protected override string TargetNamespace {get { return "http://autosar.org/schema/r4.0"; } }
 
-    [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S 
     {
       get {return m_S;}
@@ -258,7 +258,7 @@ namespace AR
     /// The pattern accepts a date such as 2020-01-31, optionally followed by a time and either Z or
     /// an offset, e.g. T08:30:00+01:00.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T 
     {
       get {return m_T;}
@@ -277,7 +277,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID 
     {
       get {return m_UUID;}
@@ -297,7 +297,7 @@ namespace AR
     /// Declared mandatory in the sequence, so a document lacking SHORT-NAME does not match this
     /// type.
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NA,typeof(AR.IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.IDENTIFIER), false)]
     public AR.IDENTIFIER SHORT_NAME
     {
       get
@@ -322,7 +322,7 @@ namespace AR
     /// Optional child; assigning null removes it, and any other value is renamed to
     /// SHORT-NAME-FRAGMENTS before being stored.
     /// </summary>
-    public AR.SHORT_NAME_FRAGMENTSYB SHORT_NAME_FRAGMENTS
+    public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -340,7 +340,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NA,typeof(AR.MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.MULTILANGUAGE_LONG_NAME))]
     public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -359,7 +359,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NA,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -378,7 +378,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NA,typeof(AR.CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.CATEGORY_STRING))]
     public AR.CATEGORY_STRING CATEGORY
     {
       get
@@ -397,7 +397,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NA,typeof(AR.ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.ADMIN_DATA))]
     public AR.ADMIN_DATA ADMIN_DATA
     {
       get
@@ -416,7 +416,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NA,typeof(AR.DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.DOCUMENTATION_BLOCK))]
     public AR.DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -435,7 +435,7 @@ namespace AR
       }
     }
 
-    public AR.ANNOTATIONSXA ANNOTATIONS
+    public AR.ANNOTATIONS ANNOTATIONS
     {
       get
       {
@@ -453,7 +453,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NA,typeof(AR.VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.VARIATION_POINT))]
     public AR.VARIATION_POINT VARIATION_POINT
     {
       get
@@ -493,7 +493,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NA,typeof(AR.string_))]
+    [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.string_))]
     public AR.string_ SHORT_NAME_PATTERN
     {
       get

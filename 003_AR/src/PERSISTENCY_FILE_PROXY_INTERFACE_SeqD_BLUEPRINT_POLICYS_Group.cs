@@ -1,11 +1,11 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
   // xs:complexType:PERSISTENCY-FILE-PROXY-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.Choice,"PERSISTENCY-FILE-PROXY-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group","http://autosar.org/schema/r4.0",false,false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.PseudoElement,"PERSISTENCY-FILE-PROXY-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group","http://autosar.org/schema/r4.0",false,false, false)]
   public class PERSISTENCY_FILE_PROXY_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group:AUTOSAR_00048Lib.XmlCommonBase
   {
     /// <summary>
@@ -83,7 +83,7 @@ namespace AR
 
     protected override string TargetNamespace {get { return "http://autosar.org/schema/r4.0"; } }
 
-    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NA,typeof(AR.BLUEPRINT_POLICY_LIST))]
+    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.BLUEPRINT_POLICY_LIST))]
     public AR.BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
     {
       get
@@ -105,7 +105,7 @@ namespace AR
       }
     }
 
-    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NA,typeof(AR.BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.BLUEPRINT_POLICY_NOT_MODIFIABLE))]
     public AR.BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
     {
       get
@@ -126,7 +126,7 @@ namespace AR
       }
     }
 
-    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NA,typeof(AR.BLUEPRINT_POLICY_SINGLE))]
+    [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(AR.BLUEPRINT_POLICY_SINGLE))]
     public AR.BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
     {
       get

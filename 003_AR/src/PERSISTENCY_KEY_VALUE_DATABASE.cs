@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 using AUTOSAR_00048Lib;
 
@@ -9,7 +9,7 @@ namespace AR
   /// Maps to the PERSISTENCY-KEY-VALUE-DATABASE element in the r4.0 namespace as a sequence.
   /// SHORT-NAME is the only element here declared mandatory. Every other child element may be null.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClas, XmlObjectBase.XmlElementType.Normal, "PERSISTENCY-KEY-VALUE-DATABASE", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PERSISTENCY-KEY-VALUE-DATABASE", "http://autosar.org/schema/r4.0", true, false, false)]
   public class PERSISTENCY_KEY_VALUE_DATABASE : XmlCommonBase
   {
     protected string m_S;
@@ -22,7 +22,7 @@ namespace AR
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSCF m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected POSITIVE_UNLIMITED_INTEGER m_MAXIMUM_ALLOWED_SIZE;
     protected POSITIVE_INTEGER m_MINIMUM_SUSTAINED_SIZE;
@@ -111,7 +111,7 @@ namespace AR
       if (this.m_INTRODUCTION != null) { oThis.m_INTRODUCTION = (DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone(); }
 
       oThis.m_ANNOTATIONS = null;
-      if (this.m_ANNOTATIONS != null) { oThis.m_ANNOTATIONS = (ANNOTATIONSCF)this.m_ANNOTATIONS.Clone(); }
+      if (this.m_ANNOTATIONS != null) { oThis.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone(); }
 
       oThis.m_VARIATION_POINT = null;
       if (this.m_VARIATION_POINT != null) { oThis.m_VARIATION_POINT = (VARIATION_POINT)this.m_VARIATION_POINT.Clone(); }
@@ -149,7 +149,7 @@ namespace AR
     }
 
 
-    [AttributeInfoPrimitive("S", "", true, ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string) null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string) null)]
     public string S
     {
       get
@@ -173,7 +173,7 @@ namespace AR
     }
 
 
-    [AttributeInfoPrimitive("T", "", true, ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string) null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string) null)]
     public string T
     {
       get
@@ -202,7 +202,7 @@ namespace AR
     }
 
 
-    [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string) null)]
+    [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, (string) null)]
     public string UUID
     {
       get
@@ -225,7 +225,7 @@ namespace AR
 
     // This is the first element.
 
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -271,7 +271,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -293,7 +293,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -315,7 +315,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -337,7 +337,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -359,7 +359,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -381,7 +381,7 @@ namespace AR
     }
 
 
-    public ANNOTATIONSCF ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get
       {
@@ -402,7 +402,7 @@ namespace AR
     }
 
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get

@@ -16,13 +16,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSK m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSI m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected BLUEPRINT_POLICYSA m_BLUEPRINT_POLICYS;
 		protected string_ m_SHORT_NAME_PATTERN;
@@ -109,7 +109,7 @@ namespace AR
 			ret.m_SHORT_NAME_FRAGMENTS = null;
 			if ( m_SHORT_NAME_FRAGMENTS != null )
 			{
-				ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSK)((global::LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((global::LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			ret.m_LONG_NAME = null;
 			if ( m_LONG_NAME != null )
@@ -139,7 +139,7 @@ namespace AR
 			ret.m_ANNOTATIONS = null;
 			if ( m_ANNOTATIONS != null )
 			{
-				ret.m_ANNOTATIONS = (ANNOTATIONSI)((global::LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
+				ret.m_ANNOTATIONS = (ANNOTATIONS)((global::LiquidTechnologies.Runtime.XmlObjectBase)m_ANNOTATIONS).Clone();
 			}
 			ret.m_VARIATION_POINT = null;
 			if ( m_VARIATION_POINT != null )
@@ -322,8 +322,8 @@ namespace AR
 		/// non-null value is retagged to this property's element name and then stored by reference,
 		/// not copied.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(SHORT_NAME_FRAGMENTSK), true)]
-		public SHORT_NAME_FRAGMENTSK SHORT_NAME_FRAGMENTS
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), true)]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -456,8 +456,8 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(ANNOTATIONSI), true)]
-		public ANNOTATIONSI ANNOTATIONS
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS), true)]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -504,7 +504,7 @@ namespace AR
 		/// BLUEPRINT-POLICYS holds a container of blueprint policy entries. Each entry chooses one
 		/// policy kind.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(BLUEPRINT_POLICYSA), true)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICYSA), true)]
 		public BLUEPRINT_POLICYSA BLUEPRINT_POLICYS
 		{
 			get
@@ -552,7 +552,7 @@ namespace AR
 		/// IS-SERVICE is stored as a wrapper object rather than a .NET bool, so null can mean the
 		/// element is absent.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IS-SERVICE", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(boolean_), true)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IS-SERVICE", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(boolean_), true)]
 		public boolean_ IS_SERVICE
 		{
 			get
@@ -574,7 +574,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NAMESPACES", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(NAMESPACESA), true)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NAMESPACES", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NAMESPACESA), true)]
 		public NAMESPACESA NAMESPACES
 		{
 			get
@@ -596,7 +596,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SERVICE-KIND", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(SERVICE_PROVIDER_ENUM), false)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SERVICE-KIND", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SERVICE_PROVIDER_ENUM), false)]
 		public SERVICE_PROVIDER_ENUM SERVICE_KIND
 		{
 			get
@@ -622,7 +622,7 @@ namespace AR
 		/// MINIMUM-SUSTAINED-SIZE uses the schema's positive-integer type. Any range rule comes
 		/// from that type, not from this setter.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MINIMUM-SUSTAINED-SIZE", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(POSITIVE_INTEGER), false)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MINIMUM-SUSTAINED-SIZE", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER), false)]
 		public POSITIVE_INTEGER MINIMUM_SUSTAINED_SIZE
 		{
 			get
@@ -644,7 +644,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REDUNDANCY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(PERSISTENCY_REDUNDANCY_ENUM), false)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REDUNDANCY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PERSISTENCY_REDUNDANCY_ENUM), false)]
 		public PERSISTENCY_REDUNDANCY_ENUM REDUNDANCY
 		{
 			get
@@ -666,7 +666,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UPDATE-STRATEGY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(PERSISTENCY_COLLECTION_LEVEL_UPDATE_STRATEGY_ENUM), false)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UPDATE-STRATEGY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PERSISTENCY_COLLECTION_LEVEL_UPDATE_STRATEGY_ENUM), false)]
 		public PERSISTENCY_COLLECTION_LEVEL_UPDATE_STRATEGY_ENUM UPDATE_STRATEGY
 		{
 			get
@@ -688,7 +688,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-ELEMENTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(DATA_ELEMENTS), false)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-ELEMENTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_ELEMENTS), false)]
 		public DATA_ELEMENTS DATA_ELEMENTS
 		{
 			get
@@ -714,7 +714,7 @@ namespace AR
 		/// DATA-TYPE-FOR-SERIALIZATION-REFS is the last child in the sequence order declared by
 		/// these property attributes.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-TYPE-FOR-SERIALIZATION-REFS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(DATA_TYPE_FOR_SERIALIZATION_REFS), false)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-TYPE-FOR-SERIALIZATION-REFS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_TYPE_FOR_SERIALIZATION_REFS), false)]
 		public DATA_TYPE_FOR_SERIALIZATION_REFS DATA_TYPE_FOR_SERIALIZATION_REFS
 		{
 			get

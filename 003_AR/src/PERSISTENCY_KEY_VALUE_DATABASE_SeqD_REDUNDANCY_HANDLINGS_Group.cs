@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -8,7 +8,7 @@ namespace AR
   /// A choice group: at most one of the two redundancy elements should be set at a time.
   /// ChoiceSelectedElement names the one that is set.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.BaseClassElement, "PERSISTENCY-KEY-VALUE-DATABASE_SeqD_REDUNDANCY-HANDLINGS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "PERSISTENCY-KEY-VALUE-DATABASE_SeqD_REDUNDANCY-HANDLINGS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class PERSISTENCY_KEY_VALUE_DATABASE_SeqD_REDUNDANCY_HANDLINGS_Group : XmlCommonBase
   {
     protected PERSISTENCY_REDUNDANCY_CRC m_PERSISTENCY_REDUNDANCY_CRC;

@@ -4,14 +4,14 @@ namespace AR
    /// Binding for the PERSISTENCY-KEY-VALUE-PAIR element in the r4.0 namespace; child elements are
    /// written as a sequence in the order the properties declare them.
    /// </summary>
-   [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Nillable, "PERSISTENCY-KEY-VALUE-PAIR", "http://autosar.org/schema/r4.0", true, false,false)]
+   [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PERSISTENCY-KEY-VALUE-PAIR", "http://autosar.org/schema/r4.0", true, false,false)]
    public class PERSISTENCY_KEY_VALUE_PAIR : AUTOSAR_00048Lib.XmlCommonBase
    {
       protected string  m_S;
       protected string  m_T;
       protected string  m_UUID;
       protected IDENTIFIER m_SHORT_NAME;
-      protected SHORT_NAME_FRAGMENTSEV m_SHORT_NAME_FRAGMENTS;
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
       protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
       protected CATEGORY_STRING m_CATEGORY;
@@ -87,7 +87,7 @@ namespace AR
          o.m_SHORT_NAME_FRAGMENTS = null;
          if (m_SHORT_NAME_FRAGMENTS != null) 
          {
-            o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSEV)m_SHORT_NAME_FRAGMENTS.Clone();
+            o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
          }
          o.m_LONG_NAME = null;
          if (m_LONG_NAME != null) 
@@ -156,7 +156,7 @@ namespace AR
       }
 
       // Property S
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string,  null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","",true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string S
       {
          get            
@@ -179,7 +179,7 @@ namespace AR
          }
       }
       // Property T
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string,  null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","",true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string T
       {
          get            
@@ -204,7 +204,7 @@ namespace AR
          }
       }
       // Property UUID
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID","",true, LiquidTechnologies.Runtime.Conversions.ConversionType.@string,  null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID","",true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string UUID
       {
          get            
@@ -225,7 +225,7 @@ namespace AR
          }
       }
       // Property SHORT_NAME
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Nillable, typeof(IDENTIFIER), false)]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME
       {
          get            
@@ -247,7 +247,7 @@ namespace AR
          }
       }
       // Property SHORT_NAME_FRAGMENTS
-      public SHORT_NAME_FRAGMENTSEV SHORT_NAME_FRAGMENTS
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
          get            
          {
@@ -269,7 +269,7 @@ namespace AR
          }
       }
       // Property LONG_NAME
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Nillable, typeof(MULTILANGUAGE_LONG_NAME))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME
       {
          get            
@@ -290,7 +290,7 @@ namespace AR
          }
       }
       // Property DESC
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Nillable, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
          get            
@@ -311,7 +311,7 @@ namespace AR
          }
       }
       // Property CATEGORY
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Nillable, typeof(CATEGORY_STRING))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
       {
          get            
@@ -332,7 +332,7 @@ namespace AR
          }
       }
       // Property ADMIN_DATA
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Nillable, typeof(ADMIN_DATA))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA
       {
          get            
@@ -353,7 +353,7 @@ namespace AR
          }
       }
       // Property INTRODUCTION
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Nillable, typeof(DOCUMENTATION_BLOCK))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
          get            

@@ -7,7 +7,7 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {
 	/// <summary>Optional Sequence/Choice Group element</summary>
-	[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.Group, "PERSISTENCY-KEY-VALUE-PAIR_SeqC_INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "PERSISTENCY-KEY-VALUE-PAIR_SeqC_INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class PERSISTENCY_KEY_VALUE_PAIR_SeqC_INIT_VALUE_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// The Item to hold the value

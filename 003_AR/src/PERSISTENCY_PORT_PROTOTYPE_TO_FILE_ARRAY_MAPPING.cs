@@ -1,7 +1,4 @@
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Exceptions;
-using LiquidTechnologies.Runtime.Factories;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -30,7 +27,7 @@ namespace AR
         protected CATEGORY_STRING                     m_CATEGORY             = null;
         protected ADMIN_DATA                          m_ADMIN_DATA           = null;
         protected DOCUMENTATION_BLOCK                 m_INTRODUCTION         = null;
-        protected ANNOTATIONSKZ                       m_ANNOTATIONS          = null;
+        protected ANNOTATIONS                       m_ANNOTATIONS          = null;
         protected VARIATION_POINT                     m_VARIATION_POINT      = null;
         protected PERSISTENCY_FILE_ARRAY_REF          m_PERSISTENCY_FILE_ARRAY_REF = null;
         protected PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF m_PORT_PROTOTYPE_IREF = null;
@@ -142,7 +139,7 @@ namespace AR
             newPARENT.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                newPARENT.m_ANNOTATIONS = (ANNOTATIONSKZ)m_ANNOTATIONS.Clone();
+                newPARENT.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             newPARENT.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -405,7 +402,7 @@ namespace AR
             }
         }
 
-        public ANNOTATIONSKZ ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

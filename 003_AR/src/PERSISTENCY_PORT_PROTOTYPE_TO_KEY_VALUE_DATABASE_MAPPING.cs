@@ -1,7 +1,4 @@
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Exceptions;
-using LiquidTechnologies.Runtime.Factories;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -24,13 +21,13 @@ namespace AR
         /// the public setter.
         /// </summary>
         protected IDENTIFIER                          m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSSC              m_SHORT_NAME_FRAGMENTS = null;
+        protected SHORT_NAME_FRAGMENTS              m_SHORT_NAME_FRAGMENTS = null;
         protected MULTILANGUAGE_LONG_NAME             m_LONG_NAME            = null;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH   m_DESC                 = null;
         protected CATEGORY_STRING                     m_CATEGORY             = null;
         protected ADMIN_DATA                          m_ADMIN_DATA           = null;
         protected DOCUMENTATION_BLOCK                 m_INTRODUCTION         = null;
-        protected ANNOTATIONSRH                       m_ANNOTATIONS          = null;
+        protected ANNOTATIONS                       m_ANNOTATIONS          = null;
         protected VARIATION_POINT                     m_VARIATION_POINT      = null;
         protected KEY_VALUE_STORAGE_REF               m_KEY_VALUE_STORAGE_REF = null;
         protected PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF m_PORT_PROTOTYPE_IREF = null;
@@ -111,7 +108,7 @@ namespace AR
             newPARENT.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                newPARENT.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSC)m_SHORT_NAME_FRAGMENTS.Clone();
+                newPARENT.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             newPARENT.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -141,7 +138,7 @@ namespace AR
             newPARENT.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                newPARENT.m_ANNOTATIONS = (ANNOTATIONSRH)m_ANNOTATIONS.Clone();
+                newPARENT.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             newPARENT.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -270,7 +267,7 @@ namespace AR
         /// <summary>
         /// Has no ElementInfo attribute. Its element name comes only from SetElementName below.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSSC SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -391,7 +388,7 @@ namespace AR
             }
         }
 
-        public ANNOTATIONSRH ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -9,7 +9,7 @@ namespace AR
 	/// Maps this class to the PERSISTENCY-REDUNDANCY-CRC element in the r4.0 namespace. Every child
 	/// property stays null until it is set, so an empty instance has no child elements.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.NotMixedContent, "PERSISTENCY-REDUNDANCY-CRC", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PERSISTENCY-REDUNDANCY-CRC", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PERSISTENCY_REDUNDANCY_CRC : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Constructors etc.
@@ -89,7 +89,7 @@ namespace AR
 
 		#region Properties
 		protected string m_S;
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -115,7 +115,7 @@ namespace AR
 		/// for example T12:30:00Z or T12:30:00+02:00. A bare time without the date part is
 		/// rejected.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get

@@ -9,7 +9,7 @@ namespace AR
 	/// Maps to PERSISTENCY-REDUNDANCY-M-OUT-OF-N. SCOPE, M and N are all optional and start out
 	/// null.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.NotMixedContent, "PERSISTENCY-REDUNDANCY-M-OUT-OF-N", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PERSISTENCY-REDUNDANCY-M-OUT-OF-N", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PERSISTENCY_REDUNDANCY_M_OUT_OF_N : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Constructors etc.
@@ -84,7 +84,7 @@ namespace AR
 
 		#region Properties
 		protected string m_S;
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -108,7 +108,7 @@ namespace AR
 		/// <summary>
 		/// T accepts a date with an optional time and zone, such as 2024-01-31T08:00:00-05:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get

@@ -1,4 +1,3 @@
-using Enumerations = AUTOSAR_00048Enum.Enumerations;
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
@@ -9,7 +8,7 @@ namespace AR
     /// Maps the element PER-INSTANCE-MEMORY-SIZE in the r4.0 namespace as a sequence of optional
     /// children, each held in one field below and left null when absent.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Group, XmlObjectBase.XmlElementType.Sequence, "PER-INSTANCE-MEMORY-SIZE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PER-INSTANCE-MEMORY-SIZE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PER_INSTANCE_MEMORY_SIZE : XmlCommonBase
     {
         protected String m_S;
@@ -91,7 +90,7 @@ namespace AR
 
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
         {
             get
@@ -111,7 +110,7 @@ namespace AR
                 m_S = value;
             }
         }
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
         {
             get
@@ -132,7 +131,7 @@ namespace AR
                 m_T = value;
             }
         }
-        [ElementInfoSeqClsOpt("ALIGNMENT", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("ALIGNMENT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER ALIGNMENT
         {
             get
@@ -192,7 +191,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

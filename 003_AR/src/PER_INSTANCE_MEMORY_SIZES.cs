@@ -1,4 +1,3 @@
-using Enumerations = AUTOSAR_00048Enum.Enumerations;
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
@@ -9,7 +8,7 @@ namespace AR
     /// Maps PER-INSTANCE-MEMORY-SIZES, a container that holds only a list of
     /// PER-INSTANCE-MEMORY-SIZE entries.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Group, XmlObjectBase.XmlElementType.Sequence, "PER-INSTANCE-MEMORY-SIZES", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PER-INSTANCE-MEMORY-SIZES", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PER_INSTANCE_MEMORY_SIZES : XmlCommonBase
     {
         protected XmlObjectCollection<PER_INSTANCE_MEMORY_SIZE> m_PER_INSTANCE_MEMORY_SIZE;

@@ -22,7 +22,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY = null;
         protected ADMIN_DATA m_ADMIN_DATA = null;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-        protected @ANNOTATIONSJA m_ANNOTATIONS = null;
+        protected @ANNOTATIONS m_ANNOTATIONS = null;
         protected VARIATION_POINT m_VARIATION_POINT = null;
         protected @MACHINE_REFA m_MACHINE_REF = null;
         protected @PHM_CONTRIBUTION_REFS m_PHM_CONTRIBUTION_REFS = null;
@@ -102,7 +102,7 @@ namespace AR
             if (m_INTRODUCTION != null) { newcopy.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone(); }
 
             newcopy.m_ANNOTATIONS = null;
-            if (m_ANNOTATIONS != null) { newcopy.m_ANNOTATIONS = (ANNOTATIONSJA)m_ANNOTATIONS.Clone(); }
+            if (m_ANNOTATIONS != null) { newcopy.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone(); }
 
             newcopy.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null) { newcopy.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone(); }
@@ -282,7 +282,7 @@ namespace AR
             }
         }
 
-        public @ANNOTATIONSJA ANNOTATIONS
+        public @ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set

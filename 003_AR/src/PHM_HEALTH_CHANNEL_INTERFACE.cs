@@ -1,18 +1,13 @@
 namespace AR {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.WhitespaceUtils;
-	using LiquidTechnologies.Runtime.ValidationUtils;
-	using GACOA = LiquidTechnologies.Runtime.GetAttributeChildByOffsetArgs;
-	using GECOA = LiquidTechnologies.Runtime.GetElementChildByOffsetArgs;
-	using GNCCA = LiquidTechnologies.Runtime.GetNameCurrentCountArgs;
-	using CXO = LiquidTechnologies.Runtime.CreateXmlObject;
+	using static LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.WhitespaceUtils;
 	/// <summary>
 	/// Maps to the PHM-HEALTH-CHANNEL-INTERFACE element; children are read and written as an
 	/// ordered sequence, so the field order here follows the element order.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "PHM-HEALTH-CHANNEL-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHM-HEALTH-CHANNEL-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PHM_HEALTH_CHANNEL_INTERFACE : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -25,7 +20,7 @@ namespace AR {
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSHZ m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected BLUEPRINT_POLICYSW m_BLUEPRINT_POLICYS;
 		protected string_ m_SHORT_NAME_PATTERN;
@@ -125,7 +120,7 @@ namespace AR {
 			_x.m_ANNOTATIONS = null;
 			if(this.m_ANNOTATIONS != null)
 			{
-				_x.m_ANNOTATIONS = (ANNOTATIONSHZ)m_ANNOTATIONS.Clone();
+				_x.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			_x.m_VARIATION_POINT = null;
 			if(this.m_VARIATION_POINT != null)
@@ -180,7 +175,7 @@ namespace AR {
 				/// <summary>
 				/// Optional attribute kept verbatim; whitespace is preserved, not collapsed.
 				/// </summary>
-				[AttributeInfoPrimitive("S", @"", true, ConversionType.DOMString, null, WhitespaceRule.preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+				[AttributeInfoPrimitive("S", @"", true, ConversionType.type_string, null, WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -207,7 +202,7 @@ namespace AR {
 				/// Optional attribute restricted to a date, optionally followed by a time and a
 				/// zone, for example "2020-01-31" or "2020-01-31T08:15:00+01:00".
 				/// </summary>
-				[AttributeInfoPrimitive("T", @"", true, ConversionType.DOMString, null, WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+				[AttributeInfoPrimitive("T", @"", true, ConversionType.type_string, null, WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -233,7 +228,7 @@ namespace AR {
 				}
 			}
 		}
-				[AttributeInfoPrimitive("UUID", @"", true, ConversionType.DOMString, null, WhitespaceRule.preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+				[AttributeInfoPrimitive("UUID", @"", true, ConversionType.type_string, null, WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -263,7 +258,7 @@ namespace AR {
 		/// Mandatory element: assigning null is rejected, so a serialized instance always has a
 		/// SHORT-NAME.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObject.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME {
 			get {
 				return m_SHORT_NAME;
@@ -301,7 +296,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObject.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME {
 			get {
 				return m_LONG_NAME;
@@ -317,7 +312,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObject.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get {
 				return m_DESC;
@@ -333,7 +328,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObject.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY {
 			get {
 				return m_CATEGORY;
@@ -349,7 +344,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObject.XmlElementType.Normal, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA {
 			get {
 				return m_ADMIN_DATA;
@@ -365,7 +360,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObject.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION {
 			get {
 				return m_INTRODUCTION;
@@ -385,7 +380,7 @@ namespace AR {
 		/// Also carries no element-info attribute; it is still renamed to ANNOTATIONS when
 		/// assigned.
 		/// </summary>
-		public ANNOTATIONSHZ ANNOTATIONS {
+		public ANNOTATIONS ANNOTATIONS {
 			get {
 				return m_ANNOTATIONS;
 			}
@@ -400,7 +395,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObject.XmlElementType.Normal, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT {
 			get {
 				return m_VARIATION_POINT;
@@ -431,7 +426,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObject.XmlElementType.Normal, typeof(string_))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
 		public string_ SHORT_NAME_PATTERN {
 			get {
 				return m_SHORT_NAME_PATTERN;

@@ -1,18 +1,13 @@
 namespace AR {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.WhitespaceUtils;
-	using LiquidTechnologies.Runtime.ValidationUtils;
-	using GACOA = LiquidTechnologies.Runtime.GetAttributeChildByOffsetArgs;
-	using GECOA = LiquidTechnologies.Runtime.GetElementChildByOffsetArgs;
-	using GNCCA = LiquidTechnologies.Runtime.GetNameCurrentCountArgs;
-	using CXO = LiquidTechnologies.Runtime.CreateXmlObject;
+	using static LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.WhitespaceUtils;
 	/// <summary>
 	/// Choice group with no tag of its own: at most one of the three policy kinds is meant to be
 	/// present at a time.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "PHM-HEALTH-CHANNEL-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "PHM-HEALTH-CHANNEL-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class PHM_HEALTH_CHANNEL_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;
@@ -89,7 +84,7 @@ namespace AR {
 		}
 
 		#region elements
-				[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObject.XmlElementType.Normal, typeof(BLUEPRINT_POLICY_LIST))]
+				[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
 		public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST {
 			get {
 				return m_BLUEPRINT_POLICY_LIST;
@@ -108,7 +103,7 @@ namespace AR {
 			}
 		}
 
-				[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObject.XmlElementType.Normal, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+				[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
 		public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE {
 			get {
 				return m_BLUEPRINT_POLICY_NOT_MODIFIABLE;
@@ -125,7 +120,7 @@ namespace AR {
 			}
 		}
 
-				[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObject.XmlElementType.Normal, typeof(BLUEPRINT_POLICY_SINGLE))]
+				[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
 		public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE {
 			get {
 				return m_BLUEPRINT_POLICY_SINGLE;

@@ -1,8 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
-using LiquidTechnologies.Runtime.Conversions;
-using AttributeRequiredness = LiquidTechnologies.Runtime.AttributeRequiredness;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -10,7 +9,7 @@ namespace AR
 	/// Element-bound sequence class in the r4.0 namespace; child order on read and write follows
 	/// the order of the element properties below.
 	/// </summary>
-	[XmlObjectInfo (XmlElementGroupType.Seq, XmlElementType.Cls, "PHM-HEALTH-CHANNEL-STATUS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo (XmlElementGroupType.Sequence, XmlElementType.Element, "PHM-HEALTH-CHANNEL-STATUS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PHM_HEALTH_CHANNEL_STATUS: XmlCommonBase
 	{
 		//Member variable definitions
@@ -122,7 +121,7 @@ namespace AR
         /// <summary>
         /// Attribute S
         /// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.XmlSchemaType_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -149,7 +148,7 @@ namespace AR
         /// <summary>
         /// Attribute T
         /// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.XmlSchemaType_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -179,7 +178,7 @@ namespace AR
         /// <summary>
         /// Attribute UUID
         /// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.XmlSchemaType_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -206,7 +205,7 @@ namespace AR
         /// <summary>
         /// Element SHORT_NAME
         /// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.Cls,typeof(IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(IDENTIFIER),false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -257,7 +256,7 @@ namespace AR
         /// <summary>
         /// Element LONG_NAME
         /// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.Cls,typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -282,7 +281,7 @@ namespace AR
         /// <summary>
         /// Element DESC
         /// </summary>
-		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlElementType.Cls,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -307,7 +306,7 @@ namespace AR
         /// <summary>
         /// Element CATEGORY
         /// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.Cls,typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -332,7 +331,7 @@ namespace AR
         /// <summary>
         /// Element ADMIN_DATA
         /// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.Cls,typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -357,7 +356,7 @@ namespace AR
         /// <summary>
         /// Element INTRODUCTION
         /// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.Cls,typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get

@@ -1,8 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
-using LiquidTechnologies.Runtime.Conversions;
-using AttributeRequiredness = LiquidTechnologies.Runtime.AttributeRequiredness;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -10,7 +9,7 @@ namespace AR
 	/// Instance reference locating a channel status: an optional root component, zero or more
 	/// nested component contexts, an optional required port and the target status.
 	/// </summary>
-	[XmlObjectInfo (XmlElementGroupType.Seq, XmlElementType.Cls, "PHM-HEALTH-CHANNEL-STATUS-IN-EXECUTABLE-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo (XmlElementGroupType.Sequence, XmlElementType.Element, "PHM-HEALTH-CHANNEL-STATUS-IN-EXECUTABLE-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PHM_HEALTH_CHANNEL_STATUS_IN_EXECUTABLE_INSTANCE_REF: XmlCommonBase
 	{
 		//Member variable definitions
@@ -95,7 +94,7 @@ namespace AR
         /// <summary>
         /// Attribute S
         /// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.XmlSchemaType_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -120,7 +119,7 @@ namespace AR
         /// <summary>
         /// Attribute T
         /// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.XmlSchemaType_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string T
 		{
 			get

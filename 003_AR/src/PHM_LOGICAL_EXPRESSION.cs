@@ -4,7 +4,7 @@ namespace AR
 	using AUTOSAR_00048Lib;
 	using LiquidTechnologies.Runtime;
 	using System.Xml.Schema;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	/// Maps this class to the PHM-LOGICAL-EXPRESSION element in the r4.0 namespace; its members are
@@ -114,7 +114,7 @@ namespace AR
 			clone.m_ANNOTATIONS = null;
 			if(m_ANNOTATIONS != null)
 			{
-				clone.m_ANNOTATIONS = (ANNOTATIONSHW) m_ANNOTATIONS.Clone();
+				clone.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			}
 				
 			clone.m_HEALTH_CHANNEL_ARGUMENT_REFS = null;
@@ -429,10 +429,10 @@ namespace AR
 
 		#region ANNOTATIONS Property
 
-		protected ANNOTATIONSHW m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
-		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSHW))]
-		public ANNOTATIONSHW ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -4,7 +4,7 @@ namespace AR
 	using AUTOSAR_00048Lib;
 	using LiquidTechnologies.Runtime;
 	using System.Xml.Schema;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	/// Holds one text value plus the optional S and T attributes; the operator text is kept as a

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Top level class for xsd:element globalPHM-SUPERVISED-ENTITY-INTERFACE.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Complex, XmlObjectBase.XmlElementType.Element, "PHM-SUPERVISED-ENTITY-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHM-SUPERVISED-ENTITY-INTERFACE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class  PHM_SUPERVISED_ENTITY_INTERFACE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 
@@ -92,7 +92,7 @@ namespace AR
 			_T.m_SHORT_NAME_FRAGMENTS   =  null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				_T.m_SHORT_NAME_FRAGMENTS   =  (AR.SHORT_NAME_FRAGMENTSFX)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				_T.m_SHORT_NAME_FRAGMENTS   =  (AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			_T.m_LONG_NAME   =  null;
 			if (m_LONG_NAME != null)
@@ -263,7 +263,7 @@ namespace AR
 		/// <summary>
 		/// Optional child. Null removes it, as for each property below.
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSFX SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -500,7 +500,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected AR.IDENTIFIER m_SHORT_NAME;
-		protected AR.SHORT_NAME_FRAGMENTSFX m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected AR.CATEGORY_STRING m_CATEGORY;

@@ -6,7 +6,7 @@ namespace AR
     /// PHYSICAL-CHANNELS under an Ethernet cluster. Its children are group items, not named
     /// elements.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.CHILD, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PHYSICAL_CHANNELS : XmlCommonBase
     {
         protected XmlObjectCollection<ETHERNET_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group> m_ETHERNET_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group;

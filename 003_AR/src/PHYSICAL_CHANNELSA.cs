@@ -5,7 +5,7 @@ namespace AR
     /// <summary>
     /// PHYSICAL-CHANNELS under a CAN cluster, the CAN counterpart of PHYSICAL_CHANNELS.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.CHILD, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PHYSICAL_CHANNELSA : XmlCommonBase
     {
         protected XmlObjectCollection<CAN_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group> m_CAN_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group;

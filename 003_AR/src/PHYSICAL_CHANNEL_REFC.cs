@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Extensions;
 
 using AR;
 
@@ -16,7 +15,7 @@ namespace AR
     /// BLUEPRINT-VALUE, INDEX and DEST are attributes. Null string attributes mean the attribute is
     /// absent.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false )]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false )]
     public class PHYSICAL_CHANNEL_REFC : XmlCommonBase, IREF, XmlObjectInterface, ICloneable
     {
         protected string m_S;

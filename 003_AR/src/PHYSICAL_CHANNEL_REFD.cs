@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Extensions;
 
 using AR;
 
@@ -15,7 +14,7 @@ namespace AR
     /// Same element and attribute layout as PHYSICAL_CHANNEL_REFC, with separate type identity. The
     /// same rules for attributes, content and patterns apply.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false )]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false )]
     public class PHYSICAL_CHANNEL_REFD : XmlCommonBase, IREF, XmlObjectInterface, ICloneable
     {
         protected string m_S;

@@ -6,7 +6,7 @@ namespace AR
     /// Maps a single PHYSICAL-CHANNEL-REF element. The reference path is held as the element text
     /// in PrimitiveValue, and the other members are its XML attributes.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.CHILD, "PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class PHYSICAL_CHANNEL_REFF : XmlCommonBase, IREF
     {
         protected string m_S;

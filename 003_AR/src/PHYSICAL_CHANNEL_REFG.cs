@@ -7,7 +7,7 @@ namespace AR
     /// PHYSICAL-CHANNEL-REF element. It is a separate type so that PHYSICAL_CHANNEL_REFSC can hold
     /// its own item type.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.CHILD, "PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class PHYSICAL_CHANNEL_REFG : XmlCommonBase, IREF
     {
         protected string m_S;

@@ -6,7 +6,7 @@ namespace AR
     /// A PHYSICAL-CHANNEL-REFS wrapper whose items are PHYSICAL_CHANNEL_REFD. Its siblings differ
     /// only in the item type.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.CHILD, "PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PHYSICAL_CHANNEL_REFS : XmlCommonBase
     {
         protected XmlObjectCollection<PHYSICAL_CHANNEL_REFD> m_PHYSICAL_CHANNEL_REF;

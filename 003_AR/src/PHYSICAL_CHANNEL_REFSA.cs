@@ -5,7 +5,7 @@ namespace AR
     /// <summary>
     /// Same wrapper as PHYSICAL_CHANNEL_REFS, but its items are PHYSICAL_CHANNEL_REFE.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.CHILD, "PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PHYSICAL_CHANNEL_REFSA : XmlCommonBase
     {
         protected XmlObjectCollection<PHYSICAL_CHANNEL_REFE> m_PHYSICAL_CHANNEL_REF;

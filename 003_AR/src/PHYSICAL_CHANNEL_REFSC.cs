@@ -5,7 +5,7 @@ namespace AR
     /// <summary>
     /// Same wrapper again, but its items are PHYSICAL_CHANNEL_REFG.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.CHILD, "PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PHYSICAL_CHANNEL_REFSC : XmlCommonBase
     {
         protected XmlObjectCollection<PHYSICAL_CHANNEL_REFG> m_PHYSICAL_CHANNEL_REF;

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Extensions;
 
 using AR;
 
@@ -15,7 +14,7 @@ namespace AR
     /// Wraps an optional physical channel reference together with an optional variation point. Both
     /// children start as null and are left out of the output while null.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNEL-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false )]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNEL-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false )]
     public class PHYSICAL_CHANNEL_REF_CONDITIONAL : XmlCommonBase
     {
         protected string m_S;

@@ -24,7 +24,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSIF m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected NUMERICAL_VALUE m_LENGTH_EXP;
         protected NUMERICAL_VALUE m_MASS_EXP;
@@ -285,7 +285,7 @@ namespace AR
         /// <summary>
         /// ANNOTATIONS (optional)
         /// </summary>
-        public ANNOTATIONSIF ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -603,7 +603,7 @@ namespace AR
             clone.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
             {
-                clone.m_ANNOTATIONS = (ANNOTATIONSIF)this.m_ANNOTATIONS.Clone();
+                clone.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
             }
             clone.m_VARIATION_POINT = null;
             if (this.m_VARIATION_POINT != null)

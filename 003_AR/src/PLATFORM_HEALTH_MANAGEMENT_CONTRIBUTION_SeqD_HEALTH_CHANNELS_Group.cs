@@ -5,7 +5,7 @@ namespace AR
 	/// Choice group with at most one of the two health channel members set; ChoiceSelectedElement
 	/// names the set one, or is empty when none is.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION_SeqD_HEALTH-CHANNELS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "PLATFORM-HEALTH-MANAGEMENT-CONTRIBUTION_SeqD_HEALTH-CHANNELS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class PLATFORM_HEALTH_MANAGEMENT_CONTRIBUTION_SeqD_HEALTH_CHANNELS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected HEALTH_CHANNEL_EXTERNAL_STATUS m_HEALTH_CHANNEL_EXTERNAL_STATUS;

@@ -12,7 +12,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSB_WB m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -68,7 +68,7 @@ namespace AR
 			b.m_SHORT_NAME_FRAGMENTS = null;
 			if((object) this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_WB)((LiquidTechnologies.Runtime.XmlObjectBase) this.m_SHORT_NAME_FRAGMENTS).Clone();
+				b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((LiquidTechnologies.Runtime.XmlObjectBase) this.m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			b.m_LONG_NAME = null;
 			if((object) this.m_LONG_NAME != null)
@@ -193,7 +193,7 @@ namespace AR
 		/// Optional members: assigning null removes the element from output; a non null value is
 		/// renamed to this slot's element name before being stored.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSB_WB SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get {
 				return this.m_SHORT_NAME_FRAGMENTS;

@@ -9,7 +9,7 @@ namespace AR
 /// Maps to PNC-CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUPS, a wrapper that holds only a list of
 /// conditional group references.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PNC-CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PNC-CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
  public class PNC_CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUPS : AUTOSAR_00048Lib.XmlCommonBase
  {
 

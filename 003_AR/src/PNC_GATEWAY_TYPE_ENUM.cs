@@ -10,7 +10,7 @@ namespace AR
 /// Maps to PNC-GATEWAY-TYPE-ENUM; its content is a plain string rather than a typed enumeration, so
 /// any text is accepted.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PNC-GATEWAY-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PNC-GATEWAY-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
  public class PNC_GATEWAY_TYPE_ENUM : AUTOSAR_00048Lib.XmlCommonBase
  {
 
@@ -51,7 +51,7 @@ public override object Clone()
 protected override string TargetNamespace{ get { return "http://autosar.org/schema/r4.0";}}
 
  protected string m_S;
-[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String)]
+[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string)]
 public string S
 {
  get{ return m_S;}
@@ -67,7 +67,7 @@ value = WhitespaceUtils.Preserve(value);
 }
 }
  protected string m_T;
-[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 public string T
 {
  get{ return m_T;}
@@ -91,7 +91,7 @@ value = WhitespaceUtils.Preserve(value);
 
 
  protected string _primitiveValue;
-[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String)]
+[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string)]
 public string PrimitiveValue
 {
  get { return _primitiveValue;}

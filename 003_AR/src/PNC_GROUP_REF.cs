@@ -9,7 +9,7 @@ namespace AR
 /// <summary>
 /// Maps to PNC-GROUP-REF, whose text is a slash-separated path; IREF marks it as a reference type.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PNC-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PNC-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
  public class PNC_GROUP_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
  {
 
@@ -59,7 +59,7 @@ public override object Clone()
 protected override string TargetNamespace{ get { return "http://autosar.org/schema/r4.0";}}
 
  protected string m_S;
-[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String)]
+[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string)]
 public string S
 {
  get{ return m_S;}
@@ -75,7 +75,7 @@ value = WhitespaceUtils.Preserve(value);
 }
 }
  protected string m_T;
-[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 public string T
 {
  get{ return m_T;}
@@ -96,7 +96,7 @@ value = WhitespaceUtils.Preserve(value);
 /// BASE must start with a letter, then letters, digits or underscores, up to 128 characters; for
 /// example Pkg_1 passes and 1Pkg fails.
 /// </summary>
-[AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, "[a-zA-Z][a-zA-Z0-9_]*", -1 ,128)]
+[AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, "[a-zA-Z][a-zA-Z0-9_]*", -1 ,128)]
 public string base_
 {
  get{ return m_BASE;}
@@ -113,7 +113,7 @@ value = WhitespaceUtils.Preserve(value);
 }
 }
  protected string m_BLUEPRINT_VALUE;
-[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String)]
+[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string)]
 public string BLUEPRINT_VALUE
 {
  get{ return m_BLUEPRINT_VALUE;}
@@ -133,7 +133,7 @@ value = WhitespaceUtils.Preserve(value);
 /// INDEX is kept as text but must be a whole number in decimal, hex (0x1F), binary (0b101) or octal
 /// (017) form.
 /// </summary>
-[AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+[AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
 public string INDEX
 {
  get{ return m_INDEX;}
@@ -151,7 +151,7 @@ value = WhitespaceUtils.Preserve(value);
 }
 }
  protected Enumerations.I_SIGNAL_I_PDU_GROUP__SUBTYPES_ENUM m_DEST;
-[AttributeInfoEnum("DEST", "", typeof(AUTOSAR_00048Lib.Enumerations), "I_SIGNAL_I_PDU_GROUP__SUBTYPES_ENUMFromString", "I_SIGNAL_I_PDU_GROUP__SUBTYPES_ENUMToString")]
+[AttributeInfoEnum("DEST", "", typeof(global::AR.Enumerations), "I_SIGNAL_I_PDU_GROUP__SUBTYPES_ENUMFromString", "I_SIGNAL_I_PDU_GROUP__SUBTYPES_ENUMToString")]
 public Enumerations.I_SIGNAL_I_PDU_GROUP__SUBTYPES_ENUM DEST
 {
  get{ return m_DEST;}
@@ -165,7 +165,7 @@ public Enumerations.I_SIGNAL_I_PDU_GROUP__SUBTYPES_ENUM DEST
 /// The path is one or more parts joined by slashes, with an optional leading slash; each part
 /// starts with a letter and is at most 128 characters long, so /Pkg/Group passes.
 /// </summary>
-[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 public string PrimitiveValue
 {
  get { return _primitiveValue;}

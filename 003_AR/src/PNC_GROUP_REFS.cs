@@ -8,7 +8,7 @@ namespace AR
 /// <summary>
 /// Maps to PNC-GROUP-REFS, a wrapper for an ordered list of PNC-GROUP-REF items.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PNC-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PNC-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
  public class PNC_GROUP_REFS : AUTOSAR_00048Lib.XmlCommonBase
  {
 

@@ -243,7 +243,7 @@ namespace AR
 	using System;
 	using LiquidTechnologies.Runtime;
 	using AUTOSAR_00048Lib;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	/// This class holds a path reference to a port interface. The path is the element text and is
@@ -505,7 +505,7 @@ namespace AR
 	using System;
 	using LiquidTechnologies.Runtime;
 	using AUTOSAR_00048Lib;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	/// This class keeps the same element name and the same rules as PORT_INTERFACE_REF, but it is a

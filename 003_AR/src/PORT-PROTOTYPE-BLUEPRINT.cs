@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net35;
-using LiquidTechnologies.Runtime.XmlSchema;
 namespace AR
 {
 /// <summary>
@@ -21,7 +19,7 @@ public class PORT_PROTOTYPE_BLUEPRINT : AUTOSAR_00048Lib.XmlCommonBase
     protected IDENTIFIER m_SHORT_NAME;
 
 
-    protected SHORT_NAME_FRAGMENTSDM m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
@@ -225,7 +223,7 @@ public class PORT_PROTOTYPE_BLUEPRINT : AUTOSAR_00048Lib.XmlCommonBase
         result_.m_SHORT_NAME_FRAGMENTS = null;
         if (m_SHORT_NAME_FRAGMENTS != null)
         {
-            result_.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSDM)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+            result_.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
         }
 
 
@@ -437,7 +435,7 @@ public class PORT_PROTOTYPE_BLUEPRINT : AUTOSAR_00048Lib.XmlCommonBase
       }
     }
 
-    public SHORT_NAME_FRAGMENTSDM SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {

@@ -3,7 +3,7 @@ namespace AR
 	/// <summary>
 	/// Maps the PORT-ARG-VALUES element; holds any number of PORT-DEFINED-ARGUMENT-VALUE children.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotGrouped,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,"PORT-ARG-VALUES",@"http://autosar.org/schema/r4.0",true,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"PORT-ARG-VALUES",@"http://autosar.org/schema/r4.0",true,false,false)]
 	public class PORT_ARG_VALUES : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<PORT_DEFINED_ARGUMENT_VALUE> m_PORT_DEFINED_ARGUMENT_VALUE;

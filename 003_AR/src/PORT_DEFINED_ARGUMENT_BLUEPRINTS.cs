@@ -3,7 +3,7 @@ namespace AR
 	/// <summary>
 	/// Maps the PORT-DEFINED-ARGUMENT-BLUEPRINTS element, a list of blueprints.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotGrouped,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,"PORT-DEFINED-ARGUMENT-BLUEPRINTS",@"http://autosar.org/schema/r4.0",true,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"PORT-DEFINED-ARGUMENT-BLUEPRINTS",@"http://autosar.org/schema/r4.0",true,false,false)]
 	public class PORT_DEFINED_ARGUMENT_BLUEPRINTS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<PORT_DEFINED_ARGUMENT_BLUEPRINT> m_PORT_DEFINED_ARGUMENT_BLUEPRINT;

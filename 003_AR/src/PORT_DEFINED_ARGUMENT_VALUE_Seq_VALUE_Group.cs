@@ -8,7 +8,7 @@ namespace AR
 	/// This is a schema choice group, so at most one of the twelve members is non-null at any time.
 	/// ChoiceSelectedElement names that member, or is "" when none is set.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group,"PORT-DEFINED-ARGUMENT-VALUE_Seq_VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement,"PORT-DEFINED-ARGUMENT-VALUE_Seq_VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class PORT_DEFINED_ARGUMENT_VALUE_Seq_VALUE_Group :AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Constructors

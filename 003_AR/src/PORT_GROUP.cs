@@ -14,7 +14,7 @@ namespace AR
         protected System.String m_T;
         protected System.String m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSOU m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -76,7 +76,7 @@ namespace AR
             // Optional children are cloned only when present; otherwise the clone keeps the null
             // that Init gave it.
             if (m_SHORT_NAME_FRAGMENTS != null)
-                clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSOU) this.m_SHORT_NAME_FRAGMENTS.Clone();
+                clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
 
             if (m_LONG_NAME != null)
                 clone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) this.m_LONG_NAME.Clone();
@@ -196,7 +196,7 @@ namespace AR
         // SHORT-NAME-FRAGMENTS
 
         #pragma warning disable 108
-        public SHORT_NAME_FRAGMENTSOU SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS;}
             set

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -9,7 +8,7 @@ namespace AR
     /// The children form a sequence, so the declared order of the elements is the order used for
     /// reading and writing.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.None, "PORT-INTERFACE-TO-DATA-TYPE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PORT-INTERFACE-TO-DATA-TYPE-MAPPING", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PORT_INTERFACE_TO_DATA_TYPE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;
@@ -19,7 +18,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSB_TD m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -79,7 +78,7 @@ namespace AR
             // Child objects are cloned, not shared, so later edits to the copy leave the original
             // unchanged. A null child stays null, so an omitted element stays omitted.
             c_.m_SHORT_NAME = m_SHORT_NAME == null ? null : (IDENTIFIER)m_SHORT_NAME.Clone();
-            c_.m_SHORT_NAME_FRAGMENTS = m_SHORT_NAME_FRAGMENTS == null ? null : (SHORT_NAME_FRAGMENTSB_TD)m_SHORT_NAME_FRAGMENTS.Clone();
+            c_.m_SHORT_NAME_FRAGMENTS = m_SHORT_NAME_FRAGMENTS == null ? null : (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             c_.m_LONG_NAME = m_LONG_NAME == null ? null : (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
             c_.m_DESC = m_DESC == null ? null : (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)m_DESC.Clone();
             c_.m_CATEGORY = m_CATEGORY == null ? null : (CATEGORY_STRING)m_CATEGORY.Clone();
@@ -100,7 +99,7 @@ namespace AR
             get { return "http://autosar.org/schema/r4.0"; }
         } // PORT_INTERFACE_TO_DATA_TYPE_MAPPING::TargetNamespace
 
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve
                     , "", -1, -1, "", "", "", "", -1, -1, -1, null )]
         public string S
         {
@@ -121,7 +120,7 @@ namespace AR
             }
         } // PORT_INTERFACE_TO_DATA_TYPE_MAPPING::S
 
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve
                     , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
         public string T
         {
@@ -144,7 +143,7 @@ namespace AR
             }
         } // PORT_INTERFACE_TO_DATA_TYPE_MAPPING::T
 
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve
                     , "", -1, -1, "", "", "", "", -1, -1, -1, null )]
         public string UUID
         {
@@ -163,7 +162,7 @@ namespace AR
             }
         } // PORT_INTERFACE_TO_DATA_TYPE_MAPPING::UUID
 
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -181,7 +180,7 @@ namespace AR
             }
         } // PORT_INTERFACE_TO_DATA_TYPE_MAPPING::SHORT_NAME
 
-        public SHORT_NAME_FRAGMENTSB_TD SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -200,7 +199,7 @@ namespace AR
             }
         } // PORT_INTERFACE_TO_DATA_TYPE_MAPPING::SHORT_NAME_FRAGMENTS
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -217,7 +216,7 @@ namespace AR
             }
         } // PORT_INTERFACE_TO_DATA_TYPE_MAPPING::LONG_NAME
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -234,7 +233,7 @@ namespace AR
             }
         } // PORT_INTERFACE_TO_DATA_TYPE_MAPPING::DESC
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -251,7 +250,7 @@ namespace AR
             }
         } // PORT_INTERFACE_TO_DATA_TYPE_MAPPING::CATEGORY
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -268,7 +267,7 @@ namespace AR
             }
         } // PORT_INTERFACE_TO_DATA_TYPE_MAPPING::ADMIN_DATA
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -301,7 +300,7 @@ namespace AR
             }
         } // PORT_INTERFACE_TO_DATA_TYPE_MAPPING::ANNOTATIONS
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get { return m_VARIATION_POINT; }

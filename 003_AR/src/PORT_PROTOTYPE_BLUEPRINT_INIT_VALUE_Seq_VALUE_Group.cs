@@ -10,7 +10,7 @@ namespace AR
     /// and _validElement names the property that holds it, or is empty when none is set. Every
     /// setter enforces this by calling ClearChoice before it stores its value.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group,
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement,
 	"PORT-PROTOTYPE-BLUEPRINT-INIT-VALUE_Seq_VALUE_Group",
 	"http://autosar.org/schema/r4.0",
 	false,

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -9,7 +9,7 @@ namespace AR
     /// Maps the POST-BUILD-VARIANT-CONDITION element, which pairs a criterion reference with a
     /// value. Both children are optional, with 0..1 each.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, @"POST-BUILD-VARIANT-CONDITION", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"POST-BUILD-VARIANT-CONDITION", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class POST_BUILD_VARIANT_CONDITION:  XmlCommonBase
     {
         
@@ -77,7 +77,7 @@ namespace AR
             get{ return "http://autosar.org/schema/r4.0"; }
         }
         
-        [AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1
+        [AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1
                 , -1, null)]
         public string S
         {
@@ -95,7 +95,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1
+        [AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1
                 , -1, null)]
         public string T
         {
@@ -115,7 +115,7 @@ namespace AR
             }
         }
 
-        [ElementInfoWrapper(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MATCHING_CRITERION_REF), "MATCHING_CRITERION_REF", @"MATCHING-CRITERION-REF", @"http://autosar.org/schema/r4.0", 0, 1)]
+        [ElementInfoSeqClsOpt(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MATCHING_CRITERION_REF), "MATCHING_CRITERION_REF", @"MATCHING-CRITERION-REF", @"http://autosar.org/schema/r4.0", 0, 1)]
         public MATCHING_CRITERION_REF MATCHING_CRITERION_REF
         {
             get{ return m_MATCHING_CRITERION_REF; }
@@ -137,7 +137,7 @@ namespace AR
             }
         }
         
-        [ElementInfoWrapper(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(INTEGER_VALUE_VARIATION_POINT), "VALUE", @"VALUE", @"http://autosar.org/schema/r4.0", 0, 1)]
+        [ElementInfoSeqClsOpt(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(INTEGER_VALUE_VARIATION_POINT), "VALUE", @"VALUE", @"http://autosar.org/schema/r4.0", 0, 1)]
         public INTEGER_VALUE_VARIATION_POINT VALUE
         {
             get{ return m_VALUE; }

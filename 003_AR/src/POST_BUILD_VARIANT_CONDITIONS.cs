@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -8,7 +8,7 @@ namespace AR
     /// Holds a list of POST-BUILD-VARIANT-CONDITION elements with any count from zero up, where -1
     /// means no upper limit.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, @"POST-BUILD-VARIANT-CONDITIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"POST-BUILD-VARIANT-CONDITIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class POST_BUILD_VARIANT_CONDITIONS:  XmlCommonBase
     {
         
@@ -65,7 +65,7 @@ namespace AR
         /// The property is read-only. Callers change the collection's contents and cannot swap the
         /// collection itself.
         /// </summary>
-        [ElementInfoTemplatedSeq("POST_BUILD_VARIANT_CONDITION", typeof(POST_BUILD_VARIANT_CONDITION), false)]
+        [ElementInfoSeqClsCol("POST_BUILD_VARIANT_CONDITION", typeof(POST_BUILD_VARIANT_CONDITION), false)]
         public AUTOSAR_00048Lib.XmlObjectCollection<POST_BUILD_VARIANT_CONDITION> POST_BUILD_VARIANT_CONDITION
         {
             get{ return m_POST_BUILD_VARIANT_CONDITION; }

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -8,7 +8,7 @@ namespace AR
     /// Same element name and contents as POST_BUILD_VARIANT_CONDITIONS, but a separate type, so the
     /// two cannot be cast to each other.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, @"POST-BUILD-VARIANT-CONDITIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"POST-BUILD-VARIANT-CONDITIONS", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class POST_BUILD_VARIANT_CONDITIONSA:  XmlCommonBase
     {
         
@@ -63,7 +63,7 @@ namespace AR
         /// <summary>
         /// Read-only. Changes go through the collection's own methods.
         /// </summary>
-        [ElementInfoTemplatedSeq("POST_BUILD_VARIANT_CONDITION", typeof(POST_BUILD_VARIANT_CONDITION), false)]
+        [ElementInfoSeqClsCol("POST_BUILD_VARIANT_CONDITION", typeof(POST_BUILD_VARIANT_CONDITION), false)]
         public AUTOSAR_00048Lib.XmlObjectCollection<POST_BUILD_VARIANT_CONDITION> POST_BUILD_VARIANT_CONDITION
         {
             get{ return m_POST_BUILD_VARIANT_CONDITION; }

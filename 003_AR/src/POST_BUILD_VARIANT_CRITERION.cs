@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -9,7 +9,7 @@ namespace AR
     /// Maps the POST-BUILD-VARIANT-CRITERION element. SHORT-NAME is the only required child and
     /// every other child is optional.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, @"POST-BUILD-VARIANT-CRITERION", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"POST-BUILD-VARIANT-CRITERION", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class POST_BUILD_VARIANT_CRITERION:  XmlCommonBase
     {
         
@@ -23,7 +23,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSB_PC m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected COMPU_METHOD_REFB m_COMPU_METHOD_REF;
         
@@ -123,7 +123,7 @@ namespace AR
             o.m_ANNOTATIONS = null;
             if(m_ANNOTATIONS != null)
             {
-                o.m_ANNOTATIONS = (ANNOTATIONSB_PC) m_ANNOTATIONS.Clone();
+                o.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             }
             
             o.m_VARIATION_POINT = null;
@@ -147,7 +147,7 @@ namespace AR
             get{ return "http://autosar.org/schema/r4.0"; }
         }
         
-        [AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1
+        [AttributeInfoPrimitive("S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1
                 , -1, null)]
         public string S
         {
@@ -165,7 +165,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1
+        [AttributeInfoPrimitive("T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1
                 , -1, null)]
         public string T
         {
@@ -186,7 +186,7 @@ namespace AR
             }
         }
         
-        [AttributeInfoPrimitive("UUID", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1
+        [AttributeInfoPrimitive("UUID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1
                 , -1, null)]
         public string UUID
         {
@@ -204,7 +204,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get{ return m_SHORT_NAME; }
@@ -230,7 +230,7 @@ namespace AR
         /// This slot and ANNOTATIONS and COMPU-METHOD-REF use wrapper metadata. The other optional
         /// children use sequence metadata, and every one of them is 0..1.
         /// </summary>
-        [ElementInfoWrapper(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(SHORT_NAME_FRAGMENTSB_PD), "SHORT_NAME_FRAGMENTS", @"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", 0, 1)]
+        [ElementInfoSeqClsOpt(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_PD), "SHORT_NAME_FRAGMENTS", @"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", 0, 1)]
         public SHORT_NAME_FRAGMENTSB_PD SHORT_NAME_FRAGMENTS
         {
             get{ return m_SHORT_NAME_FRAGMENTS; }
@@ -248,7 +248,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get{ return m_LONG_NAME; }
@@ -268,7 +268,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get{ return m_DESC; }
@@ -286,7 +286,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get{ return m_CATEGORY; }
@@ -304,7 +304,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get{ return m_ADMIN_DATA; }
@@ -322,7 +322,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get{ return m_INTRODUCTION; }
@@ -340,8 +340,8 @@ namespace AR
             }
         }
         
-        [ElementInfoWrapper(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(ANNOTATIONSB_PC), "ANNOTATIONS", @"ANNOTATIONS", @"http://autosar.org/schema/r4.0", 0, 1)]
-        public ANNOTATIONSB_PC ANNOTATIONS
+        [ElementInfoSeqClsOpt(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS), "ANNOTATIONS", @"ANNOTATIONS", @"http://autosar.org/schema/r4.0", 0, 1)]
+        public ANNOTATIONS ANNOTATIONS
         {
             get{ return m_ANNOTATIONS; }
             set
@@ -358,7 +358,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get{ return m_VARIATION_POINT; }
@@ -378,7 +378,7 @@ namespace AR
             }
         }
         
-        [ElementInfoWrapper(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(COMPU_METHOD_REFB), "COMPU_METHOD_REF", @"COMPU-METHOD-REF", @"http://autosar.org/schema/r4.0", 0, 1)]
+        [ElementInfoSeqClsOpt(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPU_METHOD_REFB), "COMPU_METHOD_REF", @"COMPU-METHOD-REF", @"http://autosar.org/schema/r4.0", 0, 1)]
         public COMPU_METHOD_REFB COMPU_METHOD_REF
         {
             get{ return m_COMPU_METHOD_REF; }

@@ -9,7 +9,7 @@ namespace AR
 	/// <summary>
 	/// (class) POST-BUILD-VARIANT-CRITERION-VALUE
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceType, XmlObjectBase.XmlElementType.ComplexType, "POST-BUILD-VARIANT-CRITERION-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "POST-BUILD-VARIANT-CRITERION-VALUE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class POST_BUILD_VARIANT_CRITERION_VALUE : XmlCommonBase
 	{
 #region Privates / Data
@@ -108,7 +108,7 @@ namespace AR
 		/// <summary>
 		/// (attribute)
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get 
@@ -129,7 +129,7 @@ namespace AR
 		/// <summary>
 		/// (attribute)
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get 
@@ -155,7 +155,7 @@ namespace AR
 		/// <summary>
 		/// (element)
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIANT-CRITERION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(VARIANT_CRITERION_REF))]
+		[ElementInfoSeqClsOpt("VARIANT-CRITERION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIANT_CRITERION_REF))]
 		public VARIANT_CRITERION_REF VARIANT_CRITERION_REF
 		{
 			get 
@@ -177,7 +177,7 @@ namespace AR
 		/// <summary>
 		/// (element)
 		/// </summary>
-		[ElementInfoSeqClsOpt("VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(INTEGER_VALUE_VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER_VALUE_VARIATION_POINT))]
 		public INTEGER_VALUE_VARIATION_POINT VALUE
 		{
 			get 
@@ -196,7 +196,7 @@ namespace AR
 		/// <summary>
 		/// (element)
 		/// </summary>
-		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexType, typeof(ANNOTATIONSLV))]
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSLV))]
 		public ANNOTATIONSLV ANNOTATIONS
 		{
 			get 

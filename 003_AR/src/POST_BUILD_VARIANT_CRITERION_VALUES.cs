@@ -9,7 +9,7 @@ namespace AR
 	/// <summary>
 	/// (class) POST-BUILD-VARIANT-CRITERION-VALUES
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceType, XmlObjectBase.XmlElementType.ComplexType, "POST-BUILD-VARIANT-CRITERION-VALUES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "POST-BUILD-VARIANT-CRITERION-VALUES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class POST_BUILD_VARIANT_CRITERION_VALUES : XmlCommonBase
 	{
 #region Privates / Data

@@ -10,7 +10,7 @@ namespace AR
     /// Maps the PRECONFIGURED-CONFIGURATION-REF element: a path to a module configuration as text
     /// content plus optional attributes, with DEST naming the kind of the referenced element.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.TopLevelElement,XmlObjectBase.XmlElementType.DocumentEntry,"PRECONFIGURED-CONFIGURATION-REF","http://autosar.org/schema/r4.0",true,true,false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"PRECONFIGURED-CONFIGURATION-REF","http://autosar.org/schema/r4.0",true,true,false)]
     public class PRECONFIGURED_CONFIGURATION_REF : XmlCommonBase, IREF
     {
     
@@ -82,7 +82,7 @@ namespace AR
       }
 
      
-      [AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
       public System.String S
       {
           get { return m_S; }
@@ -102,7 +102,7 @@ namespace AR
       }
 
      
-      [AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
       public System.String T
       {
           get { return m_T; }
@@ -127,7 +127,7 @@ namespace AR
       /// <summary>
       /// Named base_ to avoid the C# keyword; this maps to the BASE attribute.
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
       public System.String base_
       {
           get { return m_BASE; }
@@ -149,7 +149,7 @@ namespace AR
       }
 
      
-      [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
       public System.String BLUEPRINT_VALUE
       {
           get { return m_BLUEPRINT_VALUE; }
@@ -172,7 +172,7 @@ namespace AR
       /// Kept as text, so "0x10" and "16" stay distinct even though both pass the pattern; a
       /// leading zero means octal form.
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
       public System.String INDEX
       {
           get { return m_INDEX; }
@@ -199,7 +199,7 @@ namespace AR
           set { m_DEST = value; }
       }
 
-      [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"", "", "", "", -1, -1, -1)]
+      [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"", "", "", "", -1, -1, -1)]
       public System.String PrimitiveValue
       {
         get { return _primitiveValue; }

@@ -10,7 +10,7 @@ namespace AR
     /// List element PRECONFIGURED-CONFIGURATION-REFS holding PRECONFIGURED-CONFIGURATION-REF
     /// children.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.TopLevelElement,XmlObjectBase.XmlElementType.DocumentEntry,"PRECONFIGURED-CONFIGURATION-REFS","http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"PRECONFIGURED-CONFIGURATION-REFS","http://autosar.org/schema/r4.0",true,false,false)]
     public class PRECONFIGURED_CONFIGURATION_REFS : XmlCommonBase
     {
     

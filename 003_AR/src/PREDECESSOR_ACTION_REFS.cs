@@ -9,7 +9,7 @@ namespace AR
     /// <summary>
     /// Container element PREDECESSOR-ACTION-REFS holding PREDECESSOR-ACTION-REF children.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.TopLevelElement,XmlObjectBase.XmlElementType.DocumentEntry,"PREDECESSOR-ACTION-REFS","http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"PREDECESSOR-ACTION-REFS","http://autosar.org/schema/r4.0",true,false,false)]
     public class PREDECESSOR_ACTION_REFS : XmlCommonBase
     {
     

@@ -10,7 +10,7 @@ namespace AR
     /// Wrapper element PRE-ACTIVATE-REFS holding any number of PRE-ACTIVATE-REF children, in
     /// document order.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.TopLevelElement,XmlObjectBase.XmlElementType.DocumentEntry,"PRE-ACTIVATE-REFS","http://autosar.org/schema/r4.0",true,false,false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"PRE-ACTIVATE-REFS","http://autosar.org/schema/r4.0",true,false,false)]
     public class PRE_ACTIVATE_REFS : XmlCommonBase
     {
     

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
 using System.Runtime.CompilerServices;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using Enumerations = AR.Enumerations;
 namespace AR
 {
@@ -10,7 +10,7 @@ namespace AR
 		/// slash-separated path to the referenced key and whose attributes carry the target type
 		/// and metadata.
 		/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, @"PRE-SHARED-KEY-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"PRE-SHARED-KEY-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
 		public class PRE_SHARED_KEY_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF
 		{
 			protected string m_S;
@@ -71,7 +71,7 @@ namespace AR
 				}
 			}
 
-			[AttributeInfoPrimitive(@"S", @"", true, ConversionType.StringAsStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
+			[AttributeInfoPrimitive(@"S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
 			public string S
 			{
 				get
@@ -92,7 +92,7 @@ namespace AR
 				}
 			}
 
-			[AttributeInfoPrimitive(@"T", @"", true, ConversionType.StringAsStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
+			[AttributeInfoPrimitive(@"T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
 			public string T
 			{
 				get
@@ -117,7 +117,7 @@ namespace AR
 				}
 			}
 
-			[AttributeInfoPrimitive(@"BASE", @"", true, ConversionType.StringAsStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", (long) -1, (long) 128, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
+			[AttributeInfoPrimitive(@"BASE", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", (long) -1, (long) 128, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
 			public string base_
 			{
 				get
@@ -141,7 +141,7 @@ namespace AR
 				}
 			}
 
-			[AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, ConversionType.StringAsStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
+			[AttributeInfoPrimitive(@"BLUEPRINT-VALUE", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
 			public string BLUEPRINT_VALUE
 			{
 				get
@@ -162,7 +162,7 @@ namespace AR
 				}
 			}
 
-			[AttributeInfoPrimitive(@"INDEX", @"", true, ConversionType.StringAsStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
+			[AttributeInfoPrimitive(@"INDEX", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
 			public string INDEX
 			{
 				get
@@ -219,7 +219,7 @@ namespace AR
 			/// digits or underscores, separated by slashes, with an optional leading slash; for
 			/// example "/Keys/K_1" matches.
 			/// </summary>
-			[PrimitiveValueInfo(ConversionType.StringAsStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1)]
+			[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1)]
 			public string PrimitiveValue
 			{
 				get

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
 using System.Runtime.CompilerServices;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using Enumerations = AR.Enumerations;
 namespace AR
 {
@@ -9,7 +9,7 @@ namespace AR
 		/// Conditions placed on one primitive attribute; each child element is optional, and null
 		/// means the element is absent.
 		/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, @"PRIMITIVE-ATTRIBUTE-CONDITION", @"http://autosar.org/schema/r4.0", true, false, false)]
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"PRIMITIVE-ATTRIBUTE-CONDITION", @"http://autosar.org/schema/r4.0", true, false, false)]
 		public class PRIMITIVE_ATTRIBUTE_CONDITION : AUTOSAR_00048Lib.XmlCommonBase
 		{
 			protected string m_S;
@@ -81,7 +81,7 @@ namespace AR
 				}
 			}
 
-			[AttributeInfoPrimitive(@"S", @"", true, ConversionType.StringAsStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
+			[AttributeInfoPrimitive(@"S", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
 			public string S
 			{
 				get
@@ -102,7 +102,7 @@ namespace AR
 				}
 			}
 
-			[AttributeInfoPrimitive(@"T", @"", true, ConversionType.StringAsStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
+			[AttributeInfoPrimitive(@"T", @"", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", (long) -1, (long) -1, @"", @"", @"", @"", (long) -1, (long) -1, (long) -1, null)]
 			public string T
 			{
 				get

@@ -4,7 +4,7 @@ Generated Source 'AUTOSAR_00048Lib.cs', Class 'PRIMITIVE_ATTRIBUTE_TAILORING'
 **********************************************************/
 using System.ComponentModel;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -12,7 +12,7 @@ namespace AR
 /// Binds the PRIMITIVE-ATTRIBUTE-TAILORING element of the r4.0 namespace. SHORT-NAME is the only
 /// element that Init always creates; all other children start as null and so are absent.
 /// </summary>
-[ XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotPartOfASequence, XmlObjectBase.XmlElementType.Unknown, "PRIMITIVE-ATTRIBUTE-TAILORING", "http://autosar.org/schema/r4.0", true, false, false)]
+[ XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PRIMITIVE-ATTRIBUTE-TAILORING", "http://autosar.org/schema/r4.0", true, false, false)]
 public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 {
 	public PRIMITIVE_ATTRIBUTE_TAILORING()
@@ -74,7 +74,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 			ret.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone();
 		ret.m_SHORT_NAME_FRAGMENTS = null;
 		if (m_SHORT_NAME_FRAGMENTS != null)
-			ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_HD)this.m_SHORT_NAME_FRAGMENTS.Clone();
+			ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 		ret.m_LONG_NAME = null;
 		if (m_LONG_NAME != null)
 			ret.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
@@ -196,7 +196,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 	/// <summary>
 	/// The mandatory flag on this element matches the setter, which refuses null.
 	/// </summary>
-	[ ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof(IDENTIFIER), false) ]
+	[ ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false) ]
 	public IDENTIFIER SHORT_NAME
 	{
 		get
@@ -222,7 +222,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 	/// Setting null removes the optional element. Any other value is renamed to
 	/// SHORT-NAME-FRAGMENTS before it is stored.
 	/// </summary>
-	public SHORT_NAME_FRAGMENTSB_HD SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get
 		{
@@ -241,7 +241,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 		}
 	}
 
-	[ ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof(MULTILANGUAGE_LONG_NAME)) ]
+	[ ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME)) ]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get
@@ -261,7 +261,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 		}
 	}
 
-	[ ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)) ]
+	[ ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)) ]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get
@@ -281,7 +281,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 		}
 	}
 
-	[ ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof(CATEGORY_STRING)) ]
+	[ ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING)) ]
 	public CATEGORY_STRING CATEGORY
 	{
 		get
@@ -301,7 +301,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 		}
 	}
 
-	[ ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof(ADMIN_DATA)) ]
+	[ ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA)) ]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		get
@@ -321,7 +321,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 		}
 	}
 
-	[ ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof(DOCUMENTATION_BLOCK)) ]
+	[ ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK)) ]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get
@@ -359,7 +359,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 		}
 	}
 
-	[ ElementInfoSeqClsOpt("ALTERNATIVE-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof(string_)) ]
+	[ ElementInfoSeqClsOpt("ALTERNATIVE-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_)) ]
 	public string_ ALTERNATIVE_NAME
 	{
 		get
@@ -379,7 +379,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 		}
 	}
 
-	[ ElementInfoSeqClsOpt("IN-SCOPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof(boolean_)) ]
+	[ ElementInfoSeqClsOpt("IN-SCOPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_)) ]
 	public boolean_ IN_SCOPE
 	{
 		get
@@ -399,7 +399,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 		}
 	}
 
-	[ ElementInfoSeqClsOpt("MULTIPLICITY-RESTRICTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof(MULTIPLICITY_RESTRICTION_WITH_SEVERITY)) ]
+	[ ElementInfoSeqClsOpt("MULTIPLICITY-RESTRICTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTIPLICITY_RESTRICTION_WITH_SEVERITY)) ]
 	public MULTIPLICITY_RESTRICTION_WITH_SEVERITY MULTIPLICITY_RESTRICTION
 	{
 		get
@@ -419,7 +419,7 @@ public class PRIMITIVE_ATTRIBUTE_TAILORING : XmlCommonBase
 		}
 	}
 
-	[ ElementInfoSeqClsOpt("VARIATION-RESTRICTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Unknown, typeof(VARIATION_RESTRICTION_WITH_SEVERITY)) ]
+	[ ElementInfoSeqClsOpt("VARIATION-RESTRICTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_RESTRICTION_WITH_SEVERITY)) ]
 	public VARIATION_RESTRICTION_WITH_SEVERITY VARIATION_RESTRICTION
 	{
 		get
@@ -518,7 +518,7 @@ protected string m_S;
 protected string m_T;
 protected string m_UUID;
 protected IDENTIFIER m_SHORT_NAME;
-protected SHORT_NAME_FRAGMENTSB_HD m_SHORT_NAME_FRAGMENTS;
+protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 protected CATEGORY_STRING m_CATEGORY;

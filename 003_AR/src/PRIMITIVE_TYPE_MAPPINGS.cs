@@ -4,14 +4,14 @@ Generated Source 'AUTOSAR_00048Lib.cs', Class 'PRIMITIVE_TYPE_MAPPINGS'
 **********************************************************/
 using System.ComponentModel;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
 /// <summary>
 /// Container for any number of CLIENT-SERVER-PRIMITIVE-TYPE-MAPPING entries, from zero upwards.
 /// </summary>
-[ XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotPartOfASequence, XmlObjectBase.XmlElementType.Unknown, "PRIMITIVE-TYPE-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+[ XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PRIMITIVE-TYPE-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class PRIMITIVE_TYPE_MAPPINGS : XmlCommonBase
 {
 	public PRIMITIVE_TYPE_MAPPINGS()

@@ -4,14 +4,14 @@ Generated Source 'AUTOSAR_00048Lib.cs', Class 'PRIORITYS'
 **********************************************************/
 using System.ComponentModel;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
 /// <summary>
 /// List of PRIORITY values that allows at most eight entries.
 /// </summary>
-[ XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotPartOfASequence, XmlObjectBase.XmlElementType.Unknown, "PRIORITYS", "http://autosar.org/schema/r4.0", true, false, false)]
+[ XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PRIORITYS", "http://autosar.org/schema/r4.0", true, false, false)]
 public class PRIORITYS : XmlCommonBase
 {
 	public PRIORITYS()

@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime; namespace AR {
 
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Simple, "PRMS", "http://autosar.org/schema/r4.0", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PRMS", "http://autosar.org/schema/r4.0", true, false, false)]
 public partial class PRMS : XmlCommonBase { 
 
 protected string m_S;
@@ -94,7 +94,7 @@ protected XmlObjectCollection<GENERAL_PARAMETER> m_PRM;
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Preserve, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 		"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S 
 		{
@@ -119,7 +119,7 @@ protected XmlObjectCollection<GENERAL_PARAMETER> m_PRM;
 		/// T must be a date, optionally followed by a time with Z or an offset, e.g. "2000-01-31"
 		/// or "2000-01-31T12:00:00+02:00".
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Preserve, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 		"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T 
 		{
@@ -144,7 +144,7 @@ protected XmlObjectCollection<GENERAL_PARAMETER> m_PRM;
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[System.ComponentModel.DefaultValueAttribute(null)]
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("SI", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.Collapse, null, 
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("SI", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
 		LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)]
 		public string SI 
 		{
@@ -168,7 +168,7 @@ protected XmlObjectCollection<GENERAL_PARAMETER> m_PRM;
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[System.ComponentModel.DefaultValueAttribute(null)]
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("VIEW", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.Preserve, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("VIEW", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string VIEW 
 		{
 			get 
@@ -217,7 +217,7 @@ protected XmlObjectCollection<GENERAL_PARAMETER> m_PRM;
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LABEL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Simple, typeof(MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LABEL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LABEL
 		{
 			get

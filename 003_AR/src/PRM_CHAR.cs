@@ -4,7 +4,7 @@ Generated Source 'AUTOSAR_00048Lib.cs', Class 'PRM_CHAR'
 **********************************************************/
 using System.ComponentModel;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -12,7 +12,7 @@ namespace AR
 /// Binds PRM-CHAR: an optional condition, an optional choice group and an optional remark, each of
 /// which starts as null.
 /// </summary>
-[ XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotPartOfASequence, XmlObjectBase.XmlElementType.Unknown, "PRM-CHAR", "http://autosar.org/schema/r4.0", true, false, false)]
+[ XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PRM-CHAR", "http://autosar.org/schema/r4.0", true, false, false)]
 public class PRM_CHAR : XmlCommonBase
 {
 	public PRM_CHAR()

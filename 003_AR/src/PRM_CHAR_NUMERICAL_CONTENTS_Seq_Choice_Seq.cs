@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime; namespace AR {
 
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "PRM-CHAR-NUMERICAL-CONTENTS_Seq_Choice_Seq", "http://autosar.org/schema/r4.0", false, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PRM-CHAR-NUMERICAL-CONTENTS_Seq_Choice_Seq", "http://autosar.org/schema/r4.0", false, false, false)]
 public partial class PRM_CHAR_NUMERICAL_CONTENTS_Seq_Choice_Seq : XmlCommonBase { 
 
 
@@ -74,7 +74,7 @@ protected NUMERICAL_VALUE m_TOL;
 
 
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ABS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(NUMERICAL_VALUE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ABS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_VALUE))]
 		public NUMERICAL_VALUE ABS
 		{
 			get
@@ -95,7 +95,7 @@ protected NUMERICAL_VALUE m_TOL;
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TOL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(NUMERICAL_VALUE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TOL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_VALUE))]
 		public NUMERICAL_VALUE TOL
 		{
 			get

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime; namespace AR {
 
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "PRM-CHAR-NUMERICAL-CONTENTS_Seq_Choice_SeqA", "http://autosar.org/schema/r4.0", false, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PRM-CHAR-NUMERICAL-CONTENTS_Seq_Choice_SeqA", "http://autosar.org/schema/r4.0", false, false, false)]
 public partial class PRM_CHAR_NUMERICAL_CONTENTS_Seq_Choice_SeqA : XmlCommonBase { 
 
 
@@ -82,7 +82,7 @@ protected NUMERICAL_VALUE m_MAX;
 
 
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MIN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(NUMERICAL_VALUE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MIN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_VALUE))]
 		public NUMERICAL_VALUE MIN
 		{
 			get
@@ -103,7 +103,7 @@ protected NUMERICAL_VALUE m_MAX;
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TYP", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(NUMERICAL_VALUE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TYP", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_VALUE))]
 		public NUMERICAL_VALUE TYP
 		{
 			get
@@ -123,7 +123,7 @@ protected NUMERICAL_VALUE m_MAX;
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MAX", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(NUMERICAL_VALUE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MAX", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_VALUE))]
 		public NUMERICAL_VALUE MAX
 		{
 			get

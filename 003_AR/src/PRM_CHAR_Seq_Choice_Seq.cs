@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime; namespace AR {
 
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "PRM-CHAR_Seq_Choice_Seq", "http://autosar.org/schema/r4.0", false, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PRM-CHAR_Seq_Choice_Seq", "http://autosar.org/schema/r4.0", false, false, false)]
 public partial class PRM_CHAR_Seq_Choice_Seq : XmlCommonBase { 
 
 
@@ -97,7 +97,7 @@ protected SINGLE_LANGUAGE_UNIT_NAMES m_PRM_UNIT;
 		/// <summary>
 		/// The element is optional; null leaves it out.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("PRM-UNIT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(SINGLE_LANGUAGE_UNIT_NAMES))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("PRM-UNIT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SINGLE_LANGUAGE_UNIT_NAMES))]
 		public SINGLE_LANGUAGE_UNIT_NAMES PRM_UNIT
 		{
 			get

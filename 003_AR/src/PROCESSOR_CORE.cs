@@ -66,7 +66,7 @@ public class PROCESSOR_CORE : AUTOSAR_00048Lib.XmlCommonBase
 		retObj.m_SHORT_NAME_FRAGMENTS = null;
 		if (m_SHORT_NAME_FRAGMENTS!= null)
 		{
-			retObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSII)m_SHORT_NAME_FRAGMENTS.Clone();
+			retObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 		retObj.m_LONG_NAME = null;
 		if (m_LONG_NAME!= null)
@@ -96,7 +96,7 @@ public class PROCESSOR_CORE : AUTOSAR_00048Lib.XmlCommonBase
 		retObj.m_ANNOTATIONS = null;
 		if (m_ANNOTATIONS!= null)
 		{
-			retObj.m_ANNOTATIONS = (ANNOTATIONSIZ)m_ANNOTATIONS.Clone();
+			retObj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 		}
 		retObj.m_CORE_ID = null;
 		if (m_CORE_ID!= null)
@@ -202,8 +202,8 @@ public class PROCESSOR_CORE : AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 
-	protected SHORT_NAME_FRAGMENTSII m_SHORT_NAME_FRAGMENTS;
-	public SHORT_NAME_FRAGMENTSII SHORT_NAME_FRAGMENTS
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get
 		{
@@ -323,8 +323,8 @@ public class PROCESSOR_CORE : AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 
-	protected ANNOTATIONSIZ m_ANNOTATIONS;
-	public ANNOTATIONSIZ ANNOTATIONS
+	protected ANNOTATIONS m_ANNOTATIONS;
+	public ANNOTATIONS ANNOTATIONS
 	{
 		get
 		{

@@ -17,7 +17,7 @@ namespace AR
   // VARIATION-POINT uses Link Limit: 1 - optimised for singular element
   // EXECUTABLE-REF uses Link Limit: 1 - optimised for singular element
   // DETERMINISTIC-CLIENT-RESOURCE-NEEDSS uses Link Limit: 1 - optimised for singular element
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtNone, XmlObjectBase.XmlElementType.xetStandard,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
       "PROCESS-DESIGN",
       "http://autosar.org/schema/r4.0",
       true, false, false)]
@@ -36,7 +36,7 @@ namespace AR
         /// null and counts as absent.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSB_GD m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -117,7 +117,7 @@ namespace AR
             ret.m_SHORT_NAME_FRAGMENTS = null;
             if (null != m_SHORT_NAME_FRAGMENTS)
             {
-                ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_GD)m_SHORT_NAME_FRAGMENTS.Clone();
+                ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             ret.m_LONG_NAME = null;
             if (null != m_LONG_NAME)
@@ -175,7 +175,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get {return this.m_S;}
@@ -188,7 +188,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get {return this.m_T;}
@@ -205,7 +205,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get {return this.m_UUID;}
@@ -220,7 +220,7 @@ namespace AR
         /// <summary>
         /// The attribute marks SHORT-NAME as a mandatory sequence element.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xetStandard, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get {return this.m_SHORT_NAME;}
@@ -239,7 +239,7 @@ namespace AR
         /// <summary>
         /// This property carries no element-info attribute.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSB_GD SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get {return this.m_SHORT_NAME_FRAGMENTS;}
             set
@@ -252,7 +252,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xetStandard, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get {return this.m_LONG_NAME;}
@@ -266,7 +266,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xetStandard, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get {return this.m_DESC;}
@@ -278,7 +278,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xetStandard, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get {return this.m_CATEGORY;}
@@ -290,7 +290,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xetStandard, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get {return this.m_ADMIN_DATA;}
@@ -302,7 +302,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xetStandard, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get {return this.m_INTRODUCTION;}
@@ -328,7 +328,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xetStandard, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get {return this.m_VARIATION_POINT;}

@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
 // Class PROCESS-DESIGN-REF
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtNone, XmlObjectBase.XmlElementType.xetStandard,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
       "PROCESS-DESIGN-REF",
       "http://autosar.org/schema/r4.0",
       true, true, false)]
@@ -81,7 +81,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get {return this.m_S;}
@@ -93,7 +93,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get {return this.m_T;}
@@ -113,7 +113,7 @@ namespace AR
         /// BASE must start with a letter, followed by letters, digits or underscores, with at most
         /// 128 characters. For example, Pkg_1 passes and 1Pkg fails.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get {return this.m_BASE;}
@@ -126,7 +126,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get {return this.m_BLUEPRINT_VALUE;}
@@ -142,7 +142,7 @@ namespace AR
         /// INDEX accepts 0, decimal such as +12, hex such as 0x1F, binary such as 0b101, or octal
         /// such as 017. A leading zero on a decimal, as in 012, is read under the octal branch.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get {return this.m_INDEX;}
@@ -167,7 +167,7 @@ namespace AR
         /// Path rule: an optional leading slash, then segments separated by slashes. Each segment
         /// starts with a letter and has at most 128 characters, for example /Pkg/Proc_1.
         /// </summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve,
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
 				"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue 
 		{

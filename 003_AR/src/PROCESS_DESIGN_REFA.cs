@@ -4,7 +4,7 @@ using AUTOSAR_00048Lib;
 namespace AR
 {
 // Class PROCESS-DESIGN-REF
-        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xegtNone, XmlObjectBase.XmlElementType.xetStandard,
+        [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
           "PROCESS-DESIGN-REF",
           "http://autosar.org/schema/r4.0",
           true, true, false)]
@@ -82,7 +82,7 @@ namespace AR
                 }
             }
 
-            [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
             public string S
             {
                 get {return this.m_S;}
@@ -94,7 +94,7 @@ namespace AR
                 }
             }
 
-            [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
             public string T
             {
                 get {return this.m_T;}
@@ -109,7 +109,7 @@ namespace AR
                 }
             }
 
-            [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
             public string base_
             {
                 get {return this.m_BASE;}
@@ -124,7 +124,7 @@ namespace AR
                 }
             }
 
-            [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
             public string BLUEPRINT_VALUE
             {
                 get {return this.m_BLUEPRINT_VALUE;}
@@ -136,7 +136,7 @@ namespace AR
                 }
             }
 
-            [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+            [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
             public string INDEX
             {
                 get {return this.m_INDEX;}
@@ -162,7 +162,7 @@ namespace AR
             /// Each segment is one letter plus up to 127 more, 128 characters at most, for example
             /// /A/B_2. An empty string does not match this pattern.
             /// </summary>
-            [PrimitiveValueInfo(Conversions.ConversionType.conStringXml, null, WhitespaceUtils.WhitespaceRule.wsPreserve,
+            [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
     				"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     		public string PrimitiveValue 
     		{

@@ -7,7 +7,7 @@ using LiquidTechnologies.Runtime;namespace AR
 /// The class maps one PROCESS-DESIGN-REF element: a slash-separated reference path held as the
 /// element text, plus optional attributes, with DEST naming the target type.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.CsgNone, XmlObjectBase.XmlElementType.Element, "PROCESS-DESIGN-REF","http://autosar.org/schema/r4.0",true,true,false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROCESS-DESIGN-REF","http://autosar.org/schema/r4.0",true,true,false)]
 public class PROCESS_DESIGN_REFH : AUTOSAR_00048Lib.XmlCommonBase,  IREF, XmlObjectInterface, ICloneable
 {
 	
@@ -151,7 +151,7 @@ public class PROCESS_DESIGN_REFH : AUTOSAR_00048Lib.XmlCommonBase,  IREF, XmlObj
 	/// Gets or sets the S attribute (optional)
 	/// Contains the actual stored value
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.XsString,null,WhitespaceUtils.WhitespaceRule.WsrPreserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 	public string S
 	{
 		get {return m_S;}
@@ -175,7 +175,7 @@ public class PROCESS_DESIGN_REFH : AUTOSAR_00048Lib.XmlCommonBase,  IREF, XmlObj
 	/// Gets or sets the T attribute (optional)
 	/// Contains the actual stored value
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.XsString,null,WhitespaceUtils.WhitespaceRule.WsrPreserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 	public string T
 	{
 		get {return m_T;}
@@ -203,7 +203,7 @@ public class PROCESS_DESIGN_REFH : AUTOSAR_00048Lib.XmlCommonBase,  IREF, XmlObj
 	/// Gets or sets the BASE attribute (optional)
 	/// Contains the actual stored value
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("BASE","",true,Conversions.ConversionType.XsString,null,WhitespaceUtils.WhitespaceRule.WsrPreserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("BASE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 	public string base_
 	{
 		get {return m_BASE;}
@@ -231,7 +231,7 @@ public class PROCESS_DESIGN_REFH : AUTOSAR_00048Lib.XmlCommonBase,  IREF, XmlObj
 	/// Gets or sets the BLUEPRINT_VALUE attribute (optional)
 	/// Contains the actual stored value
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,Conversions.ConversionType.XsString,null,WhitespaceUtils.WhitespaceRule.WsrPreserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 	public string BLUEPRINT_VALUE
 	{
 		get {return m_BLUEPRINT_VALUE;}
@@ -255,7 +255,7 @@ public class PROCESS_DESIGN_REFH : AUTOSAR_00048Lib.XmlCommonBase,  IREF, XmlObj
 	/// Gets or sets the INDEX attribute (optional)
 	/// Contains the actual stored value
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("INDEX","",true,Conversions.ConversionType.XsString,null,WhitespaceUtils.WhitespaceRule.WsrPreserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+	[AttributeInfoPrimitiveAttribute("INDEX","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 	public string INDEX
 	{
 		get {return m_INDEX;}
@@ -298,7 +298,7 @@ public class PROCESS_DESIGN_REFH : AUTOSAR_00048Lib.XmlCommonBase,  IREF, XmlObj
 /// <summary>
 /// Gets or sets the primitive value for this element. ie: value with no attributes or XML sub elements.
 /// </summary>
-[PrimitiveValueInfoAttribute(Conversions.ConversionType.XsString,null,WhitespaceUtils.WhitespaceRule.WsrPreserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 	public string PrimitiveValue
 	{
 		get {return _primitiveValue;}

@@ -8,7 +8,7 @@ namespace AR
 /// describe the reference. The default element name can be overridden through the second
 /// constructor.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"PROCESS-REF","http://autosar.org/schema/r4.0",true,true,false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"PROCESS-REF","http://autosar.org/schema/r4.0",true,true,false)]
 public class PROCESS_REFH : AUTOSAR_00048Lib.XmlCommonBase, IREF
 {
 	public PROCESS_REFH() 

@@ -7,7 +7,7 @@ namespace AR
 /// Binds the same PROCESS-REF element as the other variants, but DEST takes its values from the
 /// PROCESS-DESIGN subtype set.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"PROCESS-REF","http://autosar.org/schema/r4.0",true,true,false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"PROCESS-REF","http://autosar.org/schema/r4.0",true,true,false)]
 public class PROCESS_REFI : AUTOSAR_00048Lib.XmlCommonBase, IREF
 {
 	public PROCESS_REFI() 

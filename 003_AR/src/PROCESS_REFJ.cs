@@ -7,7 +7,7 @@ namespace AR
 /// Binds a PROCESS-REF element whose DEST is drawn from the PROCESS-DESIGN subtypes. Its shape
 /// matches the PROCESS-DESIGN variant above.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"PROCESS-REF","http://autosar.org/schema/r4.0",true,true,false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"PROCESS-REF","http://autosar.org/schema/r4.0",true,true,false)]
 public class PROCESS_REFJ : AUTOSAR_00048Lib.XmlCommonBase, IREF
 {
 	public PROCESS_REFJ() 

@@ -7,7 +7,7 @@ namespace AR
 /// Binds a PROCESS-REF element with DEST taken from the PROCESS subtypes, matching the PROCESS
 /// variant at the top.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"PROCESS-REF","http://autosar.org/schema/r4.0",true,true,false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"PROCESS-REF","http://autosar.org/schema/r4.0",true,true,false)]
 public class PROCESS_REFK : AUTOSAR_00048Lib.XmlCommonBase, IREF
 {
 	public PROCESS_REFK() 

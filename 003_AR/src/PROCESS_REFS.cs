@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 #pragma warning disable 1591
 
@@ -13,7 +13,7 @@ namespace AR
 	/// Maps this class to the PROCESS-REF element in the r4.0 namespace. The element's text is the
 	/// reference path and its attributes qualify it.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PROCESS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROCESS-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class PROCESS_REFS: AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		protected string  m_S;
@@ -100,7 +100,7 @@ namespace AR
 		#region Attribute Properties
 
 		//Attribute S
-		[AttributeInfoPrimitive("S","",true,ConversionType.XmlSchemaXsdDynamic,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{ 
 			get
@@ -126,7 +126,7 @@ namespace AR
 
 	
 		//Attribute T
-		[AttributeInfoPrimitive("T","",true,ConversionType.XmlSchemaXsdDynamic,null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{ 
 			get
@@ -155,7 +155,7 @@ namespace AR
 
 	
 		//Attribute BASE
-		[AttributeInfoPrimitive("BASE","",true,ConversionType.XmlSchemaXsdDynamic,null, WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BASE","",true,ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_
 		{ 
 			get
@@ -183,7 +183,7 @@ namespace AR
 
 	
 		//Attribute BLUEPRINT-VALUE
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.XmlSchemaXsdDynamic,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{ 
 			get
@@ -208,7 +208,7 @@ namespace AR
 
 	
 		//Attribute INDEX
-		[AttributeInfoPrimitive("INDEX","",true,ConversionType.XmlSchemaXsdDynamic,null, WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("INDEX","",true,ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{ 
 			get
@@ -259,7 +259,7 @@ namespace AR
 		#region PrimitiveValue Property
 
 		protected string _primitiveValue;
-		[PrimitiveValueInfo(ConversionType.XmlSchemaXsdDynamic, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,"","","","", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,"","","","", -1, -1, -1)]
 		public string PrimitiveValue
 
 		{

@@ -28,13 +28,13 @@ namespace AR
         /// null, so after construction it is never null unless Clone copied a null.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSPD m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSOL m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected DESIGN_REFD m_DESIGN_REF;
         protected MACHINE_REFC m_MACHINE_REF;
         protected NON_OS_MODULE_INSTANTIATION_REF m_NON_OS_MODULE_INSTANTIATION_REF;
@@ -112,7 +112,7 @@ namespace AR
             _newObject.m_SHORT_NAME_FRAGMENTS = null;
             if ((this.m_SHORT_NAME_FRAGMENTS != null))
             {
-                _newObject.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSPD)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+                _newObject.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             _newObject.m_LONG_NAME = null;
             if ((this.m_LONG_NAME != null))
@@ -142,7 +142,7 @@ namespace AR
             _newObject.m_ANNOTATIONS = null;
             if ((this.m_ANNOTATIONS != null))
             {
-                _newObject.m_ANNOTATIONS = ((ANNOTATIONSOL)(this.m_ANNOTATIONS.Clone()));
+                _newObject.m_ANNOTATIONS = ((ANNOTATIONS)(this.m_ANNOTATIONS.Clone()));
             }
             _newObject.m_DESIGN_REF = null;
             if ((this.m_DESIGN_REF != null))
@@ -191,7 +191,7 @@ namespace AR
         /// <summary>
         ///Property - retrieve or set the member variable m_S.
         ///</summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.XSDString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -215,7 +215,7 @@ namespace AR
         /// <summary>
         ///Property - retrieve or set the member variable m_T.
         ///</summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.XSDString, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -241,7 +241,7 @@ namespace AR
         /// <summary>
         ///Property - retrieve or set the member variable m_UUID.
         ///</summary>
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.XSDString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -288,7 +288,7 @@ namespace AR
         /// <summary>
         ///Property - retrieve or set the child element &lt;SHORT-NAME-FRAGMENTS&gt;.
         ///</summary>
-        public SHORT_NAME_FRAGMENTSPD SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -422,7 +422,7 @@ namespace AR
         /// <summary>
         ///Property - retrieve or set the child element &lt;ANNOTATIONS&gt;.
         ///</summary>
-        public ANNOTATIONSOL ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

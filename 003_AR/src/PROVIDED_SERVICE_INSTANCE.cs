@@ -33,7 +33,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSEW m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -129,7 +129,7 @@ namespace AR
             clone.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null) 
             {
-                clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSEW)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
 			clone.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null) 
@@ -261,7 +261,7 @@ namespace AR
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.CONV_UTF8_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public string S
 		{
 			get
@@ -282,7 +282,7 @@ namespace AR
 				m_S = value;
 			}
 		}
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.CONV_UTF8_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public string T
 		{
 			get
@@ -305,7 +305,7 @@ namespace AR
 				m_T = value;
 			}
 		}
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.CONV_UTF8_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
 		public string UUID
 		{
 			get
@@ -346,7 +346,7 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
-		public SHORT_NAME_FRAGMENTSEW SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

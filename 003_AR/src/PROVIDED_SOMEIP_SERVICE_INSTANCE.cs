@@ -10,7 +10,7 @@ namespace AR
 		protected string m_T = null;
 		protected string m_UUID = null;
 		protected IDENTIFIER m_SHORT_NAME = null;
-		protected SHORT_NAME_FRAGMENTSJW m_SHORT_NAME_FRAGMENTS = null;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
 		protected CATEGORY_STRING m_CATEGORY = null;
@@ -113,7 +113,7 @@ namespace AR
 			obj.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSJW)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			obj.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
@@ -325,7 +325,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSJW SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

@@ -8,7 +8,7 @@ namespace AR {
     ///This cluster is also included as a PROVIDED-SERVICE-INSTANCE-GROUNDING-CANDIDATE in user-defined service instances. It represents the port instance of a user-defined SOME/IP port.
     ///Tags: atp.recommendedPackage=ProvidedUserDefinedServiceInstances
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.XmlElementElement, "PROVIDED-USER-DEFINED-SERVICE-INSTANCE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROVIDED-USER-DEFINED-SERVICE-INSTANCE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PROVIDED_USER_DEFINED_SERVICE_INSTANCE : XmlCommonBase {
         /// <summary>
         ///ModifiedIdentifiable.S
@@ -33,7 +33,7 @@ namespace AR {
         /// <summary>
         ///Identifiable.SHORT-NAME-FRAGMENTS
         /// </summary>
-         protected SHORT_NAME_FRAGMENTSB_TC m_SHORT_NAME_FRAGMENTS;
+         protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         /// <summary>
         ///Identifiable.LONG-NAME
@@ -166,7 +166,7 @@ namespace AR {
             // the source tree.
             if (m_SHORT_NAME != null ) { clone.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); }
             clone.m_SHORT_NAME_FRAGMENTS = null;
-            if (m_SHORT_NAME_FRAGMENTS != null ) { clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_TC)m_SHORT_NAME_FRAGMENTS.Clone(); }
+            if (m_SHORT_NAME_FRAGMENTS != null ) { clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
             clone.m_LONG_NAME = null;
             if (m_LONG_NAME != null ) { clone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
             clone.m_DESC = null;
@@ -268,7 +268,7 @@ namespace AR {
 		///<summary>
 		///Gets or sets the value of SHORT_NAME
 		///</summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.XmlElementElement,  typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element,  typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME 
         {
             get { return m_SHORT_NAME; }
@@ -285,7 +285,7 @@ namespace AR {
 		///<summary>
 		///Gets or sets the value of SHORT_NAME_FRAGMENTS
 		///</summary>
-        public SHORT_NAME_FRAGMENTSB_TC SHORT_NAME_FRAGMENTS 
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set { 
@@ -303,7 +303,7 @@ namespace AR {
 		///<summary>
 		///Gets or sets the value of LONG_NAME
 		///</summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.XmlElementElement, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME 
         {
             get { return m_LONG_NAME; }
@@ -319,7 +319,7 @@ namespace AR {
 		///<summary>
 		///Gets or sets the value of DESC
 		///</summary>
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.XmlElementElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
         {
             get { return m_DESC; }
@@ -335,7 +335,7 @@ namespace AR {
 		///<summary>
 		///Gets or sets the value of CATEGORY
 		///</summary>
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.XmlElementElement, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY 
         {
             get { return m_CATEGORY; }
@@ -351,7 +351,7 @@ namespace AR {
 		///<summary>
 		///Gets or sets the value of ADMIN_DATA
 		///</summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.XmlElementElement, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA 
         {
             get { return m_ADMIN_DATA; }
@@ -367,7 +367,7 @@ namespace AR {
 		///<summary>
 		///Gets or sets the value of INTRODUCTION
 		///</summary>
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.XmlElementElement, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION 
         {
             get { return m_INTRODUCTION; }
@@ -398,7 +398,7 @@ namespace AR {
 		///<summary>
 		///Gets or sets the value of VARIATION_POINT
 		///</summary>
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.XmlElementElement, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT 
         {
             get { return m_VARIATION_POINT; }

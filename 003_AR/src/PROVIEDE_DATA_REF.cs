@@ -5,7 +5,7 @@ namespace AR {
     /// <summary>
     ///This element represents the instance reference to a provided Data
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.XmlElementElement, "PROVIEDE-DATA-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROVIEDE-DATA-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class PROVIEDE_DATA_REF : XmlCommonBase, IREF {
         /// <summary>
         ///M

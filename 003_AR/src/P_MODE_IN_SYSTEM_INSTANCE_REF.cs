@@ -10,7 +10,7 @@ namespace AR
 /// Maps this class to the P-MODE-IN-SYSTEM-INSTANCE-REF element in the r4.0 namespace; the element
 /// name given to a constructor can override the default used when writing.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "P-MODE-IN-SYSTEM-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "P-MODE-IN-SYSTEM-INSTANCE-REF", "http://autosar.org/schema/r4.0", true, false, false)]
  public class P_MODE_IN_SYSTEM_INSTANCE_REF : AUTOSAR_00048Lib.XmlCommonBase
  {
 
@@ -69,7 +69,7 @@ public override object Clone()
 protected override string TargetNamespace{ get { return "http://autosar.org/schema/r4.0";}}
 
  protected string m_S;
-[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String)]
+[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string)]
 public string S
 {
  get{ return m_S;}
@@ -85,7 +85,7 @@ value = WhitespaceUtils.Preserve(value);
 }
 }
  protected string m_T;
-[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 public string T
 {
  get{ return m_T;}
@@ -125,7 +125,7 @@ protected AUTOSAR_00048Lib.XmlObjectCollection<CONTEXT_COMPONENT_REFG> m_CONTEXT
  /// <summary>
  /// The collection has no setter; callers add and remove items on the list they get back.
  /// </summary>
- [ElementInfoSeqClsColAttribute("CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None)]
+ [ElementInfoSeqClsColAttribute("CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 public AUTOSAR_00048Lib.XmlObjectCollection<CONTEXT_COMPONENT_REFG> CONTEXT_COMPONENT_REF
 {
  get{ return m_CONTEXT_COMPONENT_REF;}

@@ -1,3 +1,4 @@
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
@@ -5,7 +6,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-	[ XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Class, "P-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[ XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "P-PORT-PROTOTYPE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public partial class P_PORT_PROTOTYPE : XmlCommonBase
 	{
 		/// <summary>
@@ -16,13 +17,13 @@ namespace AR
 		protected String m_T;
 		protected String m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBaP m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSB_OD m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected CLIENT_SERVER_ANNOTATIONSB m_CLIENT_SERVER_ANNOTATIONS;
 		protected DELEGATED_PORT_ANNOTATION m_DELEGATED_PORT_ANNOTATION;
 		protected IO_HW_ABSTRACTION_SERVER_ANNOTATIONSB m_IO_HW_ABSTRACTION_SERVER_ANNOTATIONS;
@@ -111,7 +112,7 @@ namespace AR
 			newobj.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newobj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBaP)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newobj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			
 			newobj.m_LONG_NAME = null;
@@ -147,7 +148,7 @@ namespace AR
 			newobj.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				newobj.m_ANNOTATIONS = (ANNOTATIONSB_OD)this.m_ANNOTATIONS.Clone();
+				newobj.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			
 			newobj.m_CLIENT_SERVER_ANNOTATIONS = null;
@@ -238,7 +239,7 @@ namespace AR
 		/// The metadata gives attribute S the string type and the Preserve whitespace rule. It has
 		/// no pattern and no length limits, so any text is accepted.
 		/// </summary>
-		[ AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.XmlSchemaStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
 			get {return this.m_S;}
@@ -264,7 +265,7 @@ namespace AR
 		/// and either "Z" or a signed hh:mm offset. A bare date passes the pattern. So does a full
 		/// value with a "+01:00" offset.
 		/// </summary>
-		[ AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.XmlSchemaStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
 		{
 			get {return this.m_T;}
@@ -288,7 +289,7 @@ namespace AR
 		/// <summary>
 		/// UUID has no pattern in its metadata, so any string is stored with its whitespace kept.
 		/// </summary>
-		[ AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.XmlSchemaStringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String UUID
 		{
 			get {return this.m_UUID;}
@@ -310,7 +311,7 @@ namespace AR
 		/// Throw_IfPropertyIsNull. All the optional elements below accept null instead and then
 		/// drop the element.
 		/// </summary>
-		[ ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(IDENTIFIER), false)]
+		[ ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get {return this.m_SHORT_NAME;}
@@ -334,8 +335,8 @@ namespace AR
 		/// any other value is renamed to this property's tag and then stored. The class metadata
 		/// declares a sequence, so these properties follow the order of the schema.
 		/// </summary>
-		[ ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(SHORT_NAME_FRAGMENTSBaP))]
-		public SHORT_NAME_FRAGMENTSBaP SHORT_NAME_FRAGMENTS
+		[ ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get {return this.m_SHORT_NAME_FRAGMENTS;}
 			set 
@@ -353,7 +354,7 @@ namespace AR
 			}
 		} // SHORT_NAME_FRAGMENTS property
 		
-		[ ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get {return this.m_LONG_NAME;}
@@ -370,7 +371,7 @@ namespace AR
 			}
 		} // LONG_NAME property
 		
-		[ ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get {return this.m_DESC;}
@@ -387,7 +388,7 @@ namespace AR
 			}
 		} // DESC property
 		
-		[ ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(CATEGORY_STRING))]
+		[ ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get {return this.m_CATEGORY;}
@@ -404,7 +405,7 @@ namespace AR
 			}
 		} // CATEGORY property
 		
-		[ ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(ADMIN_DATA))]
+		[ ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get {return this.m_ADMIN_DATA;}
@@ -421,7 +422,7 @@ namespace AR
 			}
 		} // ADMIN_DATA property
 		
-		[ ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(DOCUMENTATION_BLOCK))]
+		[ ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get {return this.m_INTRODUCTION;}
@@ -438,8 +439,8 @@ namespace AR
 			}
 		} // INTRODUCTION property
 		
-		[ ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(ANNOTATIONSB_OD))]
-		public ANNOTATIONSB_OD ANNOTATIONS
+		[ ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get {return this.m_ANNOTATIONS;}
 			set 
@@ -455,7 +456,7 @@ namespace AR
 			}
 		} // ANNOTATIONS property
 		
-		[ ElementInfoSeqClsOptAttribute("CLIENT-SERVER-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(CLIENT_SERVER_ANNOTATIONSB))]
+		[ ElementInfoSeqClsOptAttribute("CLIENT-SERVER-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CLIENT_SERVER_ANNOTATIONSB))]
 		public CLIENT_SERVER_ANNOTATIONSB CLIENT_SERVER_ANNOTATIONS
 		{
 			get {return this.m_CLIENT_SERVER_ANNOTATIONS;}
@@ -472,7 +473,7 @@ namespace AR
 			}
 		} // CLIENT_SERVER_ANNOTATIONS property
 		
-		[ ElementInfoSeqClsOptAttribute("DELEGATED-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(DELEGATED_PORT_ANNOTATION))]
+		[ ElementInfoSeqClsOptAttribute("DELEGATED-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DELEGATED_PORT_ANNOTATION))]
 		public DELEGATED_PORT_ANNOTATION DELEGATED_PORT_ANNOTATION
 		{
 			get {return this.m_DELEGATED_PORT_ANNOTATION;}
@@ -489,7 +490,7 @@ namespace AR
 			}
 		} // DELEGATED_PORT_ANNOTATION property
 		
-		[ ElementInfoSeqClsOptAttribute("IO-HW-ABSTRACTION-SERVER-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(IO_HW_ABSTRACTION_SERVER_ANNOTATIONSB))]
+		[ ElementInfoSeqClsOptAttribute("IO-HW-ABSTRACTION-SERVER-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IO_HW_ABSTRACTION_SERVER_ANNOTATIONSB))]
 		public IO_HW_ABSTRACTION_SERVER_ANNOTATIONSB IO_HW_ABSTRACTION_SERVER_ANNOTATIONS
 		{
 			get {return this.m_IO_HW_ABSTRACTION_SERVER_ANNOTATIONS;}
@@ -506,7 +507,7 @@ namespace AR
 			}
 		} // IO_HW_ABSTRACTION_SERVER_ANNOTATIONS property
 		
-		[ ElementInfoSeqClsOptAttribute("MODE-PORT-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(MODE_PORT_ANNOTATIONSB))]
+		[ ElementInfoSeqClsOptAttribute("MODE-PORT-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MODE_PORT_ANNOTATIONSB))]
 		public MODE_PORT_ANNOTATIONSB MODE_PORT_ANNOTATIONS
 		{
 			get {return this.m_MODE_PORT_ANNOTATIONS;}
@@ -523,7 +524,7 @@ namespace AR
 			}
 		} // MODE_PORT_ANNOTATIONS property
 		
-		[ ElementInfoSeqClsOptAttribute("NV-DATA-PORT-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(NV_DATA_PORT_ANNOTATIONSB))]
+		[ ElementInfoSeqClsOptAttribute("NV-DATA-PORT-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(NV_DATA_PORT_ANNOTATIONSB))]
 		public NV_DATA_PORT_ANNOTATIONSB NV_DATA_PORT_ANNOTATIONS
 		{
 			get {return this.m_NV_DATA_PORT_ANNOTATIONS;}
@@ -540,7 +541,7 @@ namespace AR
 			}
 		} // NV_DATA_PORT_ANNOTATIONS property
 		
-		[ ElementInfoSeqClsOptAttribute("PARAMETER-PORT-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(PARAMETER_PORT_ANNOTATIONSB))]
+		[ ElementInfoSeqClsOptAttribute("PARAMETER-PORT-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(PARAMETER_PORT_ANNOTATIONSB))]
 		public PARAMETER_PORT_ANNOTATIONSB PARAMETER_PORT_ANNOTATIONS
 		{
 			get {return this.m_PARAMETER_PORT_ANNOTATIONS;}
@@ -561,7 +562,7 @@ namespace AR
 		/// The property type here is R_PORT_PROTOTYPE_PROPS, and Clone casts to the same type. Keep
 		/// the field, the metadata and the cast in agreement if any of them changes.
 		/// </summary>
-		[ ElementInfoSeqClsOptAttribute("PORT-PROTOTYPE-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(R_PORT_PROTOTYPE_PROPS))]
+		[ ElementInfoSeqClsOptAttribute("PORT-PROTOTYPE-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(R_PORT_PROTOTYPE_PROPS))]
 		public R_PORT_PROTOTYPE_PROPS PORT_PROTOTYPE_PROPS
 		{
 			get {return this.m_PORT_PROTOTYPE_PROPS;}
@@ -578,7 +579,7 @@ namespace AR
 			}
 		} // PORT_PROTOTYPE_PROPS property
 		
-		[ ElementInfoSeqClsOptAttribute("SENDER-RECEIVER-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(SENDER_RECEIVER_ANNOTATIONSB))]
+		[ ElementInfoSeqClsOptAttribute("SENDER-RECEIVER-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SENDER_RECEIVER_ANNOTATIONSB))]
 		public SENDER_RECEIVER_ANNOTATIONSB SENDER_RECEIVER_ANNOTATIONS
 		{
 			get {return this.m_SENDER_RECEIVER_ANNOTATIONS;}
@@ -595,7 +596,7 @@ namespace AR
 			}
 		} // SENDER_RECEIVER_ANNOTATIONS property
 		
-		[ ElementInfoSeqClsOptAttribute("TRIGGER-PORT-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(TRIGGER_PORT_ANNOTATIONSB))]
+		[ ElementInfoSeqClsOptAttribute("TRIGGER-PORT-ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TRIGGER_PORT_ANNOTATIONSB))]
 		public TRIGGER_PORT_ANNOTATIONSB TRIGGER_PORT_ANNOTATIONS
 		{
 			get {return this.m_TRIGGER_PORT_ANNOTATIONS;}
@@ -612,7 +613,7 @@ namespace AR
 			}
 		} // TRIGGER_PORT_ANNOTATIONS property
 		
-		[ ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(VARIATION_POINT))]
+		[ ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get {return this.m_VARIATION_POINT;}
@@ -633,7 +634,7 @@ namespace AR
 		/// PROVIDED-COM-SPECS holds the communication specifications of this provided port. Like
 		/// every other optional child, it is written only when it is not null.
 		/// </summary>
-		[ ElementInfoSeqClsOptAttribute("PROVIDED-COM-SPECS", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(PROVIDED_COM_SPECSB))]
+		[ ElementInfoSeqClsOptAttribute("PROVIDED-COM-SPECS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(PROVIDED_COM_SPECSB))]
 		public PROVIDED_COM_SPECSB PROVIDED_COM_SPECS
 		{
 			get {return this.m_PROVIDED_COM_SPECS;}
@@ -654,7 +655,7 @@ namespace AR
 		/// This is the reference to the interface the port provides. It is optional in the
 		/// metadata, so a port can be built and written without it.
 		/// </summary>
-		[ ElementInfoSeqClsOptAttribute("PROVIDED-INTERFACE-TREF", "http://autosar.org/schema/r4.0", XmlElementType.Class, typeof(PROVIDED_INTERFACE_TREF))]
+		[ ElementInfoSeqClsOptAttribute("PROVIDED-INTERFACE-TREF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(PROVIDED_INTERFACE_TREF))]
 		public PROVIDED_INTERFACE_TREF PROVIDED_INTERFACE_TREF
 		{
 			get {return this.m_PROVIDED_INTERFACE_TREF;}

@@ -5,7 +5,7 @@ using AUTOSAR_00048Lib;
 
 namespace AR
 {
-	[XmlObjectInfoAttribute(XmlElementGroupType.Choice, XmlElementType.Group, "P-PORT-PROTOTYPE_SeqC_SENDER-RECEIVER-ANNOTATIONS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfoAttribute(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "P-PORT-PROTOTYPE_SeqC_SENDER-RECEIVER-ANNOTATIONS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	
 	public partial class P_PORT_PROTOTYPE_SeqC_SENDER_RECEIVER_ANNOTATIONS_Group : XmlCommonBase
 	{

@@ -8,7 +8,7 @@ namespace AR {
   /// Choice group: at most one of the eight com spec fields is set at a time, and
   /// ChoiceSelectedElement names the field that holds it.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "P-PORT-PROTOTYPE_SeqD_PROVIDED-COM-SPECS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "P-PORT-PROTOTYPE_SeqD_PROVIDED-COM-SPECS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class P_PORT_PROTOTYPE_SeqD_PROVIDED_COM_SPECS_Group : XmlCommonBase
   {
     protected FIELD_SENDER_COM_SPEC     m_FIELD_SENDER_COM_SPEC     ;                         // element

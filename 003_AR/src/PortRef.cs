@@ -6,11 +6,11 @@ namespace AR
 {
 	/// <summary>Class implementing: PORT-REF</summary>
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.complexType, XmlObjectBase.XmlElementType.globalElement, "PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class PORT_REFB : XmlCommonBase, IREF
 	{
 		/// <summary>Property wrapper for the S attribute.</summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
 			get
@@ -31,7 +31,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the T attribute.</summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
 		{
 			get
@@ -56,7 +56,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the BASE attribute.</summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public String base_
 		{
 			get
@@ -80,7 +80,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the BLUEPRINT-VALUE attribute.</summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String BLUEPRINT_VALUE
 		{
 			get
@@ -100,7 +100,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the INDEX attribute.</summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String INDEX
 		{
 			get
@@ -138,7 +138,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the primitive value.</summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
@@ -241,11 +241,11 @@ namespace AR
 
 	/// <summary>Class implementing: PORT-REF</summary>
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.complexType, XmlObjectBase.XmlElementType.globalElement, "PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class PORT_REFC : XmlCommonBase, IREF
 	{
 		/// <summary>Property wrapper for the S attribute.</summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
 			get
@@ -264,7 +264,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the T attribute.</summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
 		{
 			get
@@ -286,7 +286,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the BASE attribute.</summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public String base_
 		{
 			get
@@ -308,7 +308,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the BLUEPRINT-VALUE attribute.</summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String BLUEPRINT_VALUE
 		{
 			get
@@ -327,7 +327,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the INDEX attribute.</summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String INDEX
 		{
 			get
@@ -362,7 +362,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the primitive value.</summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
@@ -452,11 +452,11 @@ namespace AR
 
 	/// <summary>Class implementing: PORT-REF</summary>
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.complexType, XmlObjectBase.XmlElementType.globalElement, "PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PORT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class PORT_REFD : XmlCommonBase, IREF
 	{
 		/// <summary>Property wrapper for the S attribute.</summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String S
 		{
 			get
@@ -475,7 +475,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the T attribute.</summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String T
 		{
 			get
@@ -496,7 +496,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the BASE attribute.</summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public String base_
 		{
 			get
@@ -518,7 +518,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the BLUEPRINT-VALUE attribute.</summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String BLUEPRINT_VALUE
 		{
 			get
@@ -537,7 +537,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the INDEX attribute.</summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String INDEX
 		{
 			get
@@ -572,7 +572,7 @@ namespace AR
 			}
 		}
 		/// <summary>Property wrapper for the primitive value.</summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.UnicodeString, null, WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
@@ -662,7 +662,7 @@ namespace AR
 
 	/// <summary>Class implementing: PORTS</summary>
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.complexType, XmlObjectBase.XmlElementType.globalElement, "PORTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PORTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PORTS : XmlCommonBase
 	{
 		protected XmlObjectCollection<ECU_ABSTRACTION_SW_COMPONENT_TYPE_SeqE_PORTS_Group> m_ECU_ABSTRACTION_SW_COMPONENT_TYPE_SeqE_PORTS_Group;
@@ -737,7 +737,7 @@ namespace AR
 
 	/// <summary>Class implementing: PORTS</summary>
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.complexType, XmlObjectBase.XmlElementType.globalElement, "PORTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PORTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PORTSA : XmlCommonBase
 	{
 		protected XmlObjectCollection<SERVICE_SW_COMPONENT_TYPE_SeqE_PORTS_Group> m_SERVICE_SW_COMPONENT_TYPE_SeqE_PORTS_Group;
@@ -806,7 +806,7 @@ namespace AR
 
 	/// <summary>Class implementing: PORTS</summary>
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.complexType, XmlObjectBase.XmlElementType.globalElement, "PORTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PORTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class PORTSB : XmlCommonBase
 	{
 		protected XmlObjectCollection<SENSOR_ACTUATOR_SW_COMPONENT_TYPE_SeqE_PORTS_Group> m_SENSOR_ACTUATOR_SW_COMPONENT_TYPE_SeqE_PORTS_Group;

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.ValidationRules;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR {
@@ -31,7 +30,7 @@ namespace AR {
         /// This is a choice group, not a plain element, so its attribute carries no element name or
         /// namespace of its own.
         /// </summary>
-        protected SHORT_NAME_FRAGMENTSBE m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -95,7 +94,7 @@ namespace AR {
             // This must be a real IDENTIFIER named SHORT-NAME. Leaving it null would leave the
             // mandatory element missing.
             m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
-            m_SHORT_NAME_FRAGMENTS = default(SHORT_NAME_FRAGMENTSBE);
+            m_SHORT_NAME_FRAGMENTS = default(SHORT_NAME_FRAGMENTS);
             m_LONG_NAME = default(MULTILANGUAGE_LONG_NAME);
             m_DESC = default(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH);
             m_CATEGORY = default(CATEGORY_STRING);
@@ -130,9 +129,9 @@ namespace AR {
             if ((m_SHORT_NAME != default(IDENTIFIER))) {
                 tempRAW_DATA_STREAM_INTERFACE.m_SHORT_NAME = ((IDENTIFIER)(m_SHORT_NAME.Clone()));
             }
-            tempRAW_DATA_STREAM_INTERFACE.m_SHORT_NAME_FRAGMENTS = default(SHORT_NAME_FRAGMENTSBE);
-            if ((m_SHORT_NAME_FRAGMENTS != default(SHORT_NAME_FRAGMENTSBE))) {
-                tempRAW_DATA_STREAM_INTERFACE.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSBE)(m_SHORT_NAME_FRAGMENTS.Clone()));
+            tempRAW_DATA_STREAM_INTERFACE.m_SHORT_NAME_FRAGMENTS = default(SHORT_NAME_FRAGMENTS);
+            if ((m_SHORT_NAME_FRAGMENTS != default(SHORT_NAME_FRAGMENTS))) {
+                tempRAW_DATA_STREAM_INTERFACE.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             tempRAW_DATA_STREAM_INTERFACE.m_LONG_NAME = default(MULTILANGUAGE_LONG_NAME);
             if ((m_LONG_NAME != default(MULTILANGUAGE_LONG_NAME))) {
@@ -297,14 +296,14 @@ namespace AR {
         /// This is a mandatory choice, yet the setter still accepts null and clears the field, like
         /// an optional one.
         /// </summary>
-        [ElementInfoSeqChoiceMnd(typeof(SHORT_NAME_FRAGMENTSBE), false)]
-        public SHORT_NAME_FRAGMENTSBE SHORT_NAME_FRAGMENTS {
+        [ElementInfoChoiceClsOpt(typeof(SHORT_NAME_FRAGMENTS), false)]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return m_SHORT_NAME_FRAGMENTS;
             }
             set {
-                if ((value == default(SHORT_NAME_FRAGMENTSBE))) {
-                    m_SHORT_NAME_FRAGMENTS = default(SHORT_NAME_FRAGMENTSBE);
+                if ((value == default(SHORT_NAME_FRAGMENTS))) {
+                    m_SHORT_NAME_FRAGMENTS = default(SHORT_NAME_FRAGMENTS);
                     return;
                 }
                 // The child is renamed to its slot's tag, so an object built under another name
@@ -393,7 +392,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoSeqChoiceOpt(typeof(ANNOTATIONSBB))]
+        [ElementInfoChoiceClsOpt(typeof(ANNOTATIONSBB))]
         public ANNOTATIONSBB ANNOTATIONS {
             get {
                 return m_ANNOTATIONS;
@@ -427,7 +426,7 @@ namespace AR {
         /// Holds the group of blueprint policies. Inside that group, only one of the three policy
         /// kinds is kept at a time.
         /// </summary>
-        [ElementInfoSeqChoiceOpt(typeof(BLUEPRINT_POLICYSD))]
+        [ElementInfoChoiceClsOpt(typeof(BLUEPRINT_POLICYSD))]
         public BLUEPRINT_POLICYSD BLUEPRINT_POLICYS {
             get {
                 return m_BLUEPRINT_POLICYS;

@@ -10,7 +10,7 @@ namespace AR
   /// distinguish between "there was no such reference in this element" and "despite being the default, this reference is purposefully
   /// disabled".
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Optional, "RAW-DATA-STREAM-INTERFACE-REF", "http://autosar.org/schema/r4.0", InTypeDef = true, IsPlaceholderAllowed = true, Serializable = false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RAW-DATA-STREAM-INTERFACE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class RAW_DATA_STREAM_INTERFACE_REF : XmlCommonBase, IREF
   {
     /// <summary>
@@ -79,7 +79,7 @@ namespace AR
     #region Member Properties
 
 
-    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string S
     {
       get
@@ -107,7 +107,7 @@ namespace AR
     /// referencing object is up-to-date or not, since the modification can be purely editorial and not carry a semantic modification
     /// of the referenced object.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, RegExp = @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
       get
@@ -138,7 +138,7 @@ namespace AR
     /// 
     /// Tags: atp.Blueprint=BASE
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, RegExp = @"[a-zA-Z][a-zA-Z0-9_]*", MaxLength = 128)]
+    [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 128)]
     public string base_
     {
       get
@@ -168,7 +168,7 @@ namespace AR
     /// 
     /// Tags: atp.Blueprint=BLUEPRINT-VALUE
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace)]
+    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string BLUEPRINT_VALUE
     {
       get
@@ -194,7 +194,7 @@ namespace AR
     /// 0. If no indexing is active for the reference, this value is 0. If the reference is used for data stored within a higher-dimensionality
     /// data structure, this contains the primary index for the reference.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, RegExp = @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+    [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
     public string INDEX
     {
       get
@@ -239,7 +239,7 @@ namespace AR
     /// <summary>
     /// Simple value of this object
     /// </summary>
-    [PrimitiveValueInfo(Conversions.ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, RegExp = @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
     public string PrimitiveValue
     {
       get

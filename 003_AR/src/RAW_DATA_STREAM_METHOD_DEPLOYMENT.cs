@@ -8,7 +8,7 @@ namespace AR
   /// This element can be used to specify the non-functional (deployment) properties (e.g. method call timeout) for a method
   /// provided or required by a raw data stream interface.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceGroup, XmlObjectBase.XmlElementType.Optional, "RAW-DATA-STREAM-METHOD-DEPLOYMENT", "http://autosar.org/schema/r4.0", InTypeDef = true, Serializable = false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RAW-DATA-STREAM-METHOD-DEPLOYMENT", "http://autosar.org/schema/r4.0", true, false)]
   public class RAW_DATA_STREAM_METHOD_DEPLOYMENT : XmlCommonBase
   {
     /// <summary>
@@ -19,7 +19,7 @@ namespace AR
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSB_KC m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -88,7 +88,7 @@ namespace AR
       }
       if (null != this.m_SHORT_NAME_FRAGMENTS)
       {
-        clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_KC)this.m_SHORT_NAME_FRAGMENTS.Clone();
+        clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
       }
       else
       {
@@ -164,7 +164,7 @@ namespace AR
     #region Member Properties
 
 
-    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string S
     {
       get
@@ -188,7 +188,7 @@ namespace AR
     /// <summary>
     /// Timestamp of the last modification of an object.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, RegExp = @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
       get
@@ -215,7 +215,7 @@ namespace AR
     /// <summary>
     /// Universally unique identifier (UUID) of an object.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.StringToString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string UUID
     {
       get
@@ -247,7 +247,7 @@ namespace AR
     /// 
     /// 
     /// Tags: atp.Splitkey=SHORT-NAME
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Optional, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -279,7 +279,7 @@ namespace AR
     /// 
     /// 
     /// Tags: atp.Splitkey=SHORT-NAME
-    public SHORT_NAME_FRAGMENTSB_KC SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -307,7 +307,7 @@ namespace AR
     /// its abbreviation. This attribute may be used to provide multi-lingual information
     /// as well as reasonable abbreviations.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Optional, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -334,7 +334,7 @@ namespace AR
     /// Overview paragraph containing a general description for this object and remarks concerning
     /// e.g. applicability, implementation hints, legal stuff.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Optional, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -361,7 +361,7 @@ namespace AR
     /// 
     /// Tags: xml.sequenceOffset=70
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Optional, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -386,7 +386,7 @@ namespace AR
     /// Contains meta data for exchange
     /// with other tools or the database or other administrative information.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Optional, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -410,7 +410,7 @@ namespace AR
     /// <summary>
     /// General documentation to the enclosing element.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Optional, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get

@@ -8,7 +8,7 @@ namespace AR
 	/// ANNOTATIONS by default, always in the r4.0 schema namespace. A change to one class has to be
 	/// repeated in every sibling to keep them alike.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBaX : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -83,7 +83,7 @@ namespace AR
 		/// caller go straight into this object and into what gets written. The collection is never
 		/// replaced after Init, so the reference stays valid for the life of the object.
 		/// </summary>
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -105,7 +105,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBaY : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -156,7 +156,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -174,7 +174,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBaZ : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -222,7 +222,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -240,7 +240,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBB : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -288,7 +288,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -306,7 +306,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBbA : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -354,7 +354,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -372,7 +372,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBbB : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -420,7 +420,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -438,7 +438,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBbC : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -486,7 +486,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -504,7 +504,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBbD : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -552,7 +552,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -570,7 +570,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBbE : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -618,7 +618,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -636,7 +636,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBbF : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -684,7 +684,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -702,7 +702,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBbG : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -750,7 +750,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -768,7 +768,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBbH : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -816,7 +816,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -834,7 +834,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBbI : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -882,7 +882,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }
@@ -900,7 +900,7 @@ namespace AR
 
 	}
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ComplexTypeOrProperty, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ANNOTATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class ANNOTATIONSBbJ : XmlCommonBase
 	{
 		// Collections - Qname and fields 
@@ -948,7 +948,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ComplexTypeOrProperty)]
+		[ElementInfoSeqClsCol("ANNOTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ANNOTATION> ANNOTATION
 		{
 			get { return m_ANNOTATION; }

@@ -6,7 +6,7 @@ namespace AR
 	/// Maps the READ-DATA-CLASS-REF element; DEST is typed to the read-data-by-periodic-identifier
 	/// class subtypes.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "READ-DATA-CLASS-REF" , "http://autosar.org/schema/r4.0", true, true, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "READ-DATA-CLASS-REF" , "http://autosar.org/schema/r4.0", true, true, false)]
 	public class READ_DATA_CLASS_REF : AUTOSAR_00048Lib.XmlCommonBase, System.ICloneable, AR.IREF
 	{	public READ_DATA_CLASS_REF()
 		{
@@ -76,7 +76,7 @@ namespace AR
 		#region S property
 		protected string m_S;
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringSchemaType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null
 		)]
 		public string S
 		{
@@ -99,7 +99,7 @@ namespace AR
 		#region T property
 		protected string m_T;
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringSchemaType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null
 		)]
 		public string T
 		{
@@ -125,7 +125,7 @@ namespace AR
 		#region BASE property
 		protected string m_BASE;
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringSchemaType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null
 		)]
 		public string base_
 		{
@@ -151,7 +151,7 @@ namespace AR
 		#region BLUEPRINT_VALUE property
 		protected string m_BLUEPRINT_VALUE;
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringSchemaType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null
 		)]
 		public string BLUEPRINT_VALUE
 		{
@@ -174,7 +174,7 @@ namespace AR
 		#region INDEX property
 		protected string m_INDEX;
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringSchemaType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null
 		)]
 		public string INDEX
 		{
@@ -222,7 +222,7 @@ namespace AR
 		/// The text content is a path of names split by '/', with an optional leading '/'. Each
 		/// segment starts with a letter and is 1 to 128 characters, for example "/Pkg/Class".
 		/// </summary>
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.StringSchemaType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

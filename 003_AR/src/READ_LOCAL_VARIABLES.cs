@@ -6,7 +6,7 @@ namespace AR
 	/// Container element holding only a list of variable accesses, with no attributes or text
 	/// value.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "READ-LOCAL-VARIABLES" , "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "READ-LOCAL-VARIABLES" , "http://autosar.org/schema/r4.0", true, false, false)]
 	public class READ_LOCAL_VARIABLES : AUTOSAR_00048Lib.XmlCommonBase
 	{	public READ_LOCAL_VARIABLES()
 		{

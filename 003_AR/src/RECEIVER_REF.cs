@@ -1,9 +1,7 @@
 using System;
 using AR;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Documentation;
-using LiquidTechnologies.Runtime.XMLSchemaValidation;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Xml.Schema;
 
 namespace AR

@@ -1,8 +1,6 @@
 using AR;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Documentation;
-using LiquidTechnologies.Runtime.XMLSchemaValidation;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Xml.Schema;
 
 namespace AR

@@ -6,7 +6,7 @@ namespace AR
   /// Wrapper for a RECEIVER-REFS element holding any number of RECEIVER_REFB children in the r4.0
   /// namespace.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "RECEIVER-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RECEIVER-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class RECEIVER_REFSB : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected AUTOSAR_00048Lib.XmlObjectCollection<AR.RECEIVER_REFB> m_RECEIVER_REF = null;      

@@ -6,7 +6,7 @@ namespace AR
   /// Wrapper for a RECEPTION-POLICYS element holding any number of BSW_QUEUED_DATA_RECEPTION_POLICY
   /// children.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "RECEPTION-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RECEPTION-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class RECEPTION_POLICYS : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected AUTOSAR_00048Lib.XmlObjectCollection<AR.BSW_QUEUED_DATA_RECEPTION_POLICY> m_BSW_QUEUED_DATA_RECEPTION_POLICY = null;      

@@ -6,7 +6,7 @@ namespace AR
   /// Reference element whose text is a slash-separated path, with optional S, T, BASE,
   /// BLUEPRINT-VALUE, INDEX and DEST attributes.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "RECOMMENDED-CONFIGURATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RECOMMENDED-CONFIGURATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
   public class RECOMMENDED_CONFIGURATION_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
   {
     protected string m_S = null;      

@@ -6,7 +6,7 @@ namespace AR
   /// Wrapper for a RECOMMENDED-CONFIGURATION-REFS element holding any number of
   /// RECOMMENDED_CONFIGURATION_REF children.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "RECOMMENDED-CONFIGURATION-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RECOMMENDED-CONFIGURATION-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class RECOMMENDED_CONFIGURATION_REFS : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected AUTOSAR_00048Lib.XmlObjectCollection<AR.RECOMMENDED_CONFIGURATION_REF> m_RECOMMENDED_CONFIGURATION_REF = null;      

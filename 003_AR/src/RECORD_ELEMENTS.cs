@@ -5,7 +5,7 @@ namespace AR
   /// <summary>
   /// Wrapper for a RECORD-ELEMENTS element holding any number of DIAGNOSTIC_PARAMETER children.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "RECORD-ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RECORD-ELEMENTS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class RECORD_ELEMENTS : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected AUTOSAR_00048Lib.XmlObjectCollection<AR.DIAGNOSTIC_PARAMETER> m_DIAGNOSTIC_PARAMETER = null;      

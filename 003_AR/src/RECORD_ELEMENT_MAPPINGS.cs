@@ -6,7 +6,7 @@ namespace AR
   /// Wrapper for a RECORD-ELEMENT-MAPPINGS element holding any number of
   /// CLIENT_SERVER_RECORD_ELEMENT_MAPPING children.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "RECORD-ELEMENT-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RECORD-ELEMENT-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class RECORD_ELEMENT_MAPPINGS : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected AUTOSAR_00048Lib.XmlObjectCollection<AR.CLIENT_SERVER_RECORD_ELEMENT_MAPPING> m_CLIENT_SERVER_RECORD_ELEMENT_MAPPING = null;      

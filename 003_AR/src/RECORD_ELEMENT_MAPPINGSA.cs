@@ -6,7 +6,7 @@ namespace AR
   /// Shares the element name RECORD-ELEMENT-MAPPINGS with RECORD_ELEMENT_MAPPINGS but holds
   /// SENDER_REC_RECORD_ELEMENT_MAPPING children.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "RECORD-ELEMENT-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RECORD-ELEMENT-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
   public class RECORD_ELEMENT_MAPPINGSA : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected AUTOSAR_00048Lib.XmlObjectCollection<AR.SENDER_REC_RECORD_ELEMENT_MAPPING> m_SENDER_REC_RECORD_ELEMENT_MAPPING = null;      

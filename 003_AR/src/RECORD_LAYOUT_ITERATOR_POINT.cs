@@ -5,7 +5,7 @@ namespace AR
   /// <summary>
   /// Text-valued element with optional S and T attributes; the text starts empty.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "RECORD-LAYOUT-ITERATOR-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RECORD-LAYOUT-ITERATOR-POINT", "http://autosar.org/schema/r4.0", true, false, false)]
   public class RECORD_LAYOUT_ITERATOR_POINT : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S = null;      

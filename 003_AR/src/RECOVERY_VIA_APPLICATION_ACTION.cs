@@ -7,19 +7,19 @@ namespace AR
     /// is the one mandatory child; every other child and every attribute is optional and null means
     /// it is not present.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XT_NONE, XmlObjectBase.XmlElementType.XT_ELEMENT, "RECOVERY-VIA-APPLICATION-ACTION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RECOVERY-VIA-APPLICATION-ACTION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class RECOVERY_VIA_APPLICATION_ACTION : AUTOSAR_00048Lib.XmlCommonBase { 
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSWU m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSVU m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         /// <summary>
         /// Uses the schema element name; the other constructor lets the same type be written under
@@ -134,7 +134,7 @@ namespace AR
             pTarget.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                pTarget.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSWU) m_SHORT_NAME_FRAGMENTS.Clone();
+                pTarget.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
             pTarget.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -164,7 +164,7 @@ namespace AR
             pTarget.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                pTarget.m_ANNOTATIONS = (ANNOTATIONSVU) m_ANNOTATIONS.Clone();
+                pTarget.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             }
 
             return pTarget;
@@ -178,7 +178,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.CONV_STRING, null, WhitespaceUtils.WhitespaceRule.WSR_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -205,7 +205,7 @@ namespace AR
         /// T has to match a date such as 2010-05-31, optionally followed by a time ending in Z or
         /// an offset, for example 2010-05-31T12:00:00+02:00.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.CONV_STRING, null, WhitespaceUtils.WhitespaceRule.WSR_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -231,7 +231,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.CONV_STRING, null, WhitespaceUtils.WhitespaceRule.WSR_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -258,7 +258,7 @@ namespace AR
         /// This is the mandatory member of the sequence, flagged by the Mnd attribute where the
         /// optional members use Opt.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XT_ELEMENT, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -283,7 +283,7 @@ namespace AR
         /// <summary>
         /// This property has no element-info attribute, unlike its neighbours.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSWU SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -304,7 +304,7 @@ namespace AR
         }
 
 
-      	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XT_ELEMENT, typeof(MULTILANGUAGE_LONG_NAME))]
+      	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -324,7 +324,7 @@ namespace AR
         }
 
 
-      	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XT_ELEMENT, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -344,7 +344,7 @@ namespace AR
         }
 
 
-      	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XT_ELEMENT, typeof(CATEGORY_STRING))]
+      	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -364,7 +364,7 @@ namespace AR
         }
 
 
-      	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XT_ELEMENT, typeof(ADMIN_DATA))]
+      	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -384,7 +384,7 @@ namespace AR
         }
 
 
-      	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XT_ELEMENT, typeof(DOCUMENTATION_BLOCK))]
+      	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -407,7 +407,7 @@ namespace AR
         /// ANNOTATIONS also has no element-info attribute; its setter still renames the value to
         /// ANNOTATIONS.
         /// </summary>
-        public ANNOTATIONSVU ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

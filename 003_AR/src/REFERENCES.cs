@@ -4,7 +4,7 @@ namespace AR
 	/// Container for the REFERENCES element. Each item in its list is a group taken from the
 	/// destination URI policy sequence.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object, "REFERENCES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "REFERENCES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REFERENCES : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Fields

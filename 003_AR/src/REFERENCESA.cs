@@ -4,7 +4,7 @@ namespace AR
 	/// Uses the same REFERENCES element name as the REFERENCES class but holds container-definition
 	/// reference groups, so the two are told apart by type, not by element name.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object, "REFERENCES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "REFERENCES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REFERENCESA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Fields

@@ -6,8 +6,8 @@ namespace AR
 /// <summary>
 /// REFERENCE-BASE<p /><t>REFERENCE-BASE</t>
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None
-		, XmlObjectBase.XmlElementType.Concrete
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence
+		, XmlObjectBase.XmlElementType.Element
 		, "REFERENCE-BASE", "http://autosar.org/schema/r4.0"
 		,true, false, false
 		)]
@@ -169,7 +169,7 @@ public class REFERENCE_BASE : AUTOSAR_00048Lib.XmlCommonBase
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(IDENTIFIER))]
+		[ElementInfoSeqClsOptAttribute("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER))]
 		public IDENTIFIER SHORT_LABEL
 		{
 			get

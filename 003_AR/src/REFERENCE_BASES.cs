@@ -6,8 +6,8 @@ namespace AR
 /// <summary>
 /// REFERENCE-BASES<p /><t>REFERENCE-BASES</t>
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None
-		, XmlObjectBase.XmlElementType.Concrete
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence
+		, XmlObjectBase.XmlElementType.Element
 		, "REFERENCE-BASES", "http://autosar.org/schema/r4.0"
 		,true, false, false
 		)]

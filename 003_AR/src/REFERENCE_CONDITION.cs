@@ -6,8 +6,8 @@ namespace AR
 /// <summary>
 /// REFERENCE-CONDITION<p /><t>REFERENCE-CONDITION</t>
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None
-		, XmlObjectBase.XmlElementType.Concrete
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence
+		, XmlObjectBase.XmlElementType.Element
 		, "REFERENCE-CONDITION", "http://autosar.org/schema/r4.0"
 		,true, false, false
 		)]
@@ -156,7 +156,7 @@ public class REFERENCE_CONDITION : AUTOSAR_00048Lib.XmlCommonBase
 			this.m_T = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOptAttribute("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER LOWER_MULTIPLICITY
 		{
 			get
@@ -176,7 +176,7 @@ public class REFERENCE_CONDITION : AUTOSAR_00048Lib.XmlCommonBase
 			this.m_LOWER_MULTIPLICITY = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(POSITIVE_INTEGER))]
+		[ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER UPPER_MULTIPLICITY
 		{
 			get
@@ -194,7 +194,7 @@ public class REFERENCE_CONDITION : AUTOSAR_00048Lib.XmlCommonBase
 			this.m_UPPER_MULTIPLICITY = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Concrete, typeof(boolean_))]
+		[ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
 		public boolean_ UPPER_MULTIPLICITY_INFINITE
 		{
 			get

@@ -30,7 +30,7 @@ namespace AR
     /// <summary>
     /// Corresponding field for the XML element "SHORT-NAME-FRAGMENTS".
     /// </summary>
-    protected global::AR.SHORT_NAME_FRAGMENTSB_VD m_SHORT_NAME_FRAGMENTS;
+    protected global::AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
     /// <summary>
     /// Corresponding field for the XML element "LONG-NAME".
@@ -164,7 +164,7 @@ namespace AR
       ret.m_SHORT_NAME_FRAGMENTS = null;
       if (this.m_SHORT_NAME_FRAGMENTS != null)
       {
-        ret.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTSB_VD)this.m_SHORT_NAME_FRAGMENTS.Clone();
+        ret.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
       }
       ret.m_LONG_NAME = null;
       if (this.m_LONG_NAME != null)
@@ -243,7 +243,7 @@ namespace AR
     /// <summary>
     /// This attribute is used for version control.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.SimpleString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S
     {
       get {
@@ -265,7 +265,7 @@ namespace AR
     /// <summary>
     /// Corresponding XML attribute: "T".
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.SimpleString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
       get {
@@ -292,7 +292,7 @@ namespace AR
     /// 
     /// Note: Although the attribute is defined optional, it is mandatory for all identifiable meta-classes,i.e. all meta-classes which inherit (directly or indirectly) from Identifiable.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.SimpleString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string UUID
     {
       get {
@@ -340,8 +340,8 @@ namespace AR
     /// <summary>
     /// A short name fragment is an individual fragment of a full blown short name. Normally the short name fragments are concatenated by a simple string concatenation. For each description that is a pure string container and not inheriting from Identifiable (e.g. description contents like p, table, etc.), a short name fragment inside an Identifiable describes that it belongs to the MIMimum Set of description contents. This will be relevant for filtering of detailed description contents from base SWCD / ECUD files to collaboration structuring work splitting.
     /// </summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.SHORT_NAME_FRAGMENTSB_VD))]
-    public global::AR.SHORT_NAME_FRAGMENTSB_VD SHORT_NAME_FRAGMENTS
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.SHORT_NAME_FRAGMENTS))]
+    public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get {
         return m_SHORT_NAME_FRAGMENTS;

@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	/// Class to specify values of the reference tables which are defined in the module definition file.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "REFERENCE-VALUES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "REFERENCE-VALUES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REFERENCE_VALUES : XmlCommonBase
 	{
 		/// <summary>

@@ -10,7 +10,7 @@ namespace AR
     /// Represents the REGULAR-EXPRESSION element. Its text is stored as written, with only preserve
     /// handling and no pattern check.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.UNSET, XmlObjectBase.XmlElementType.UNSET, "REGULAR-EXPRESSION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REGULAR-EXPRESSION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class REGULAR_EXPRESSION : XmlCommonBase
     {
         // The S attribute  .
@@ -63,7 +63,7 @@ namespace AR
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [AttributeInfoPrimitive("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             set
@@ -84,7 +84,7 @@ namespace AR
         /// T takes either a date such as "2020-01-31", or a date with a time and a zone such as
         /// "2020-01-31T08:00:00Z" or "...T08:00:00+01:00". A time without a zone fails.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             set
@@ -110,7 +110,7 @@ namespace AR
         /// The pattern is empty, so no restriction applies, and the setter accordingly calls no
         /// check before it stores the text.
         /// </summary>
-        [PrimitiveValueInfo((LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo((LiquidTechnologies.Runtime.Conversions.ConversionType)23, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }

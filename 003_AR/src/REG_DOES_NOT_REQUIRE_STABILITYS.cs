@@ -8,7 +8,7 @@ namespace AR
     /// Holds the RUNNABLE-ENTITY-GROUP children of the REG-DOES-NOT-REQUIRE-STABILITYS element. It
     /// has no attributes and no text of its own.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.UNSET, XmlObjectBase.XmlElementType.UNSET, "REG-DOES-NOT-REQUIRE-STABILITYS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REG-DOES-NOT-REQUIRE-STABILITYS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class REG_DOES_NOT_REQUIRE_STABILITYS : XmlCommonBase
     {
         // RUNNABLE-ENTITY-GROUPs ( element ) - 0 to unbounded of type AR.RUNNABLE_ENTITY_GROUP 

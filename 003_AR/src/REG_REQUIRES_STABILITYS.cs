@@ -8,7 +8,7 @@ namespace AR
     /// Holds the RUNNABLE-ENTITY-GROUP children of the REG-REQUIRES-STABILITYS element. It has no
     /// attributes and no text of its own.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.UNSET, XmlObjectBase.XmlElementType.UNSET, "REG-REQUIRES-STABILITYS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REG-REQUIRES-STABILITYS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class REG_REQUIRES_STABILITYS : XmlCommonBase
     {
         // RUNNABLE-ENTITY-GROUPs ( element ) - 0 to unbounded of type AR.RUNNABLE_ENTITY_GROUP 

@@ -7,7 +7,7 @@ namespace AR
 	/// Maps this class to the RELATED-TRACE-ITEM-REF element in the r4.0 schema namespace; the
 	/// element text is a reference path and the attributes describe it.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.Complex, "RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RELATED-TRACE-ITEM-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public  class RELATED_TRACE_ITEM_REFF : AUTOSAR_00048Lib.XmlCommonBase , IREF, XmlObjectInterface, ICloneable
 	{
 
@@ -117,7 +117,7 @@ namespace AR
 		/// Arxml data type: 
 		/// Regular Expression: "", System.String
 		/// Arxml Whitespace: Preserve		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S","", true,Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve)]		
+		[AttributeInfoPrimitiveAttribute("S","", true,Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve)]		
 		public string S { 
 			get 
 			{ 
@@ -144,7 +144,7 @@ namespace AR
 		/// Arxml data type: 
 		/// Regular Expression: "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", System.String
 		/// Arxml Whitespace: Preserve		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T","", true,Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]		
+		[AttributeInfoPrimitiveAttribute("T","", true,Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]		
 		public string T { 
 			get 
 			{ 
@@ -174,7 +174,7 @@ namespace AR
 		/// Arxml data type: 
 		/// Regular Expression: "[a-zA-Z][a-zA-Z0-9_]*", System.String
 		/// Arxml Whitespace: Preserve		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE","", true,Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128)]		
+		[AttributeInfoPrimitiveAttribute("BASE","", true,Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128)]		
 		public string base_ { 
 			get 
 			{ 
@@ -202,7 +202,7 @@ namespace AR
 		/// Arxml data type: 
 		/// Regular Expression: "", System.String
 		/// Arxml Whitespace: Preserve		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","", true,Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve)]		
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","", true,Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve)]		
 		public string BLUEPRINT_VALUE { 
 			get 
 			{ 
@@ -226,7 +226,7 @@ namespace AR
 		/// Arxml data type: 
 		/// Regular Expression: "0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", System.String
 		/// Arxml Whitespace: Preserve		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX","", true,Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]		
+		[AttributeInfoPrimitiveAttribute("INDEX","", true,Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]		
 		public string INDEX { 
 			get 
 			{ 
@@ -276,7 +276,7 @@ namespace AR
 		/// Default ""
 		///		/// Regular Expression: "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", System.String	
 		/// Arxml Whitespace: Preserve		/// </summary>
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
 		public string PrimitiveValue
 		{
 			get 

@@ -6,7 +6,7 @@ namespace AR
     /// Wrapper element holding zero or more REMOTE-IP-ADDRESS-REF children; the collection is its
     /// only content.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "REMOTE-IP-ADDRESS-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REMOTE-IP-ADDRESS-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class REMOTE_IP_ADDRESS_REFS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected AUTOSAR_00048Lib.XmlObjectCollection<REMOTE_IP_ADDRESS_REF> m_REMOTE_IP_ADDRESS_REF;

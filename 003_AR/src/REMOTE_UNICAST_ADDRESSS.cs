@@ -5,7 +5,7 @@ namespace AR
     /// <summary>
     /// Element holding zero or more conditional application-endpoint references.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "REMOTE-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REMOTE-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class REMOTE_UNICAST_ADDRESSS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected AUTOSAR_00048Lib.XmlObjectCollection<APPLICATION_ENDPOINT_REF_CONDITIONAL> m_APPLICATION_ENDPOINT_REF_CONDITIONAL;

@@ -6,7 +6,7 @@ namespace AR
     /// Maps to the same REMOTE-UNICAST-ADDRESSS element name as REMOTE_UNICAST_ADDRESSS, with
     /// identical content.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "REMOTE-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REMOTE-UNICAST-ADDRESSS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class REMOTE_UNICAST_ADDRESSSA : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected AUTOSAR_00048Lib.XmlObjectCollection<APPLICATION_ENDPOINT_REF_CONDITIONAL> m_APPLICATION_ENDPOINT_REF_CONDITIONAL;

@@ -1,20 +1,14 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlStreamWrapper;
-using LiquidTechnologies.Runtime.ComplexTypeValidatorRegEx;
-using LiquidTechnologies.Runtime.ComplexTypeValidatorFiniteAutomaton;
-using LiquidTechnologies.Runtime.XmlReflection;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.XmlSerialization;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
    /// <summary>
    /// Maps to the REPLICA-PDUS-REFS element in the AUTOSAR r4.0 namespace and holds only a bounded
    /// list of child references.
    /// </summary>
-   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None,
+   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
          "REPLICA-PDUS-REFS","http://autosar.org/schema/r4.0",true,false,false)]
    public class REPLICA_PDUS_REFS : XmlCommonBase
    {

@@ -1,20 +1,14 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlStreamWrapper;
-using LiquidTechnologies.Runtime.ComplexTypeValidatorRegEx;
-using LiquidTechnologies.Runtime.ComplexTypeValidatorFiniteAutomaton;
-using LiquidTechnologies.Runtime.XmlReflection;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.XmlSerialization;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
    /// <summary>
    /// Maps to the REPORT-BEHAVIOR-ENUM element, a text value that carries the optional S and T
    /// attributes.
    /// </summary>
-   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None,
+   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
          "REPORT-BEHAVIOR-ENUM","http://autosar.org/schema/r4.0",true,false,false)]
    public class REPORT_BEHAVIOR_ENUM : XmlCommonBase
    {
@@ -68,7 +62,7 @@ namespace AR
       /// <summary>
       /// S takes any string; there is no pattern check, only whitespace preservation.
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("S","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
       public String S
       {
          get
@@ -91,7 +85,7 @@ namespace AR
       /// T must match a date such as 2020-01-31, optionally followed by a time and a zone, as in
       /// 2020-01-31T12:00:00Z or 2020-01-31T12:00:00+02:00.
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("T","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
       public String T
       {
          get
@@ -114,7 +108,7 @@ namespace AR
          }
       }
 
-      [PrimitiveValueInfoAttribute(ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
+      [PrimitiveValueInfoAttribute(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
       public String PrimitiveValue
       {
          get

@@ -1,20 +1,14 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlStreamWrapper;
-using LiquidTechnologies.Runtime.ComplexTypeValidatorRegEx;
-using LiquidTechnologies.Runtime.ComplexTypeValidatorFiniteAutomaton;
-using LiquidTechnologies.Runtime.XmlReflection;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.XmlSerialization;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
    /// <summary>
    /// Maps to the REPRESENTED-PORT-GROUP-REF element, a path reference whose DEST attribute names
    /// the kind of target.
    /// </summary>
-   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None,
+   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
          "REPRESENTED-PORT-GROUP-REF","http://autosar.org/schema/r4.0",true,true,false)]
    public class REPRESENTED_PORT_GROUP_REF : XmlCommonBase, IREF
    {
@@ -82,7 +76,7 @@ namespace AR
          }
       }
 
-      [AttributeInfoPrimitiveAttribute("S","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
       public String S
       {
          get
@@ -103,7 +97,7 @@ namespace AR
          }
       }
 
-      [AttributeInfoPrimitiveAttribute("T","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
       public String T
       {
          get
@@ -128,7 +122,7 @@ namespace AR
       /// BASE must start with a letter and contain only letters, digits and underscores, with at
       /// most 128 characters; for example "Base_1" passes and "1Base" fails.
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("BASE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
       public String base_
       {
          get
@@ -149,7 +143,7 @@ namespace AR
          }
       }
 
-      [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
       public String BLUEPRINT_VALUE
       {
          get
@@ -172,7 +166,7 @@ namespace AR
       /// INDEX takes decimal (0, +12), hexadecimal (0x1F), binary (0b101) or octal (017) integers;
       /// a value such as "012a" is rejected.
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("INDEX","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
       public String INDEX
       {
          get
@@ -215,7 +209,7 @@ namespace AR
       /// characters long, separated by "/", with an optional leading "/", for example
       /// "/Pkg/PortGroup1".
       /// </summary>
-      [PrimitiveValueInfoAttribute(ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+      [PrimitiveValueInfoAttribute(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
       public String PrimitiveValue
       {
          get

@@ -4,7 +4,7 @@ namespace AR
 
 	/// <summary>Represents the USE site element "REQUESTS"
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "REQUESTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUESTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REQUESTSA : AUTOSAR_00048Lib.XmlCommonBase
 	{
         #region Nested Members

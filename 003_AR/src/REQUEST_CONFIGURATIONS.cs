@@ -1,20 +1,14 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlStreamWrapper;
-using LiquidTechnologies.Runtime.ComplexTypeValidatorRegEx;
-using LiquidTechnologies.Runtime.ComplexTypeValidatorFiniteAutomaton;
-using LiquidTechnologies.Runtime.XmlReflection;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.XmlSerialization;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
    /// <summary>
    /// Maps to the REQUEST-CONFIGURATIONS element, which holds a list of DO-IP-REQUEST-CONFIGURATION
    /// children.
    /// </summary>
-   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None,
+   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
          "REQUEST-CONFIGURATIONS","http://autosar.org/schema/r4.0",true,false,false)]
    public class REQUEST_CONFIGURATIONS : XmlCommonBase
    {

@@ -1,20 +1,14 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlStreamWrapper;
-using LiquidTechnologies.Runtime.ComplexTypeValidatorRegEx;
-using LiquidTechnologies.Runtime.ComplexTypeValidatorFiniteAutomaton;
-using LiquidTechnologies.Runtime.XmlReflection;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.XmlSerialization;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
    /// <summary>
    /// Maps to the REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS-REF element, a path reference to a
    /// diagnostic request-control class.
    /// </summary>
-   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Element, XmlObjectBase.XmlElementType.None,
+   [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
          "REQUEST-CONTROL-OF-ON-BOARD-DEVICE-CLASS-REF","http://autosar.org/schema/r4.0",true,true,false)]
    public class REQUEST_CONTROL_OF_ON_BOARD_DEVICE_CLASS_REF : XmlCommonBase, IREF
    {
@@ -84,7 +78,7 @@ namespace AR
          }
       }
 
-      [AttributeInfoPrimitiveAttribute("S","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
       public String S
       {
          get
@@ -104,7 +98,7 @@ namespace AR
          }
       }
 
-      [AttributeInfoPrimitiveAttribute("T","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
       public String T
       {
          get
@@ -130,7 +124,7 @@ namespace AR
       /// BASE is an identifier of at most 128 characters that starts with a letter, for example
       /// "ArBase".
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("BASE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
       public String base_
       {
          get
@@ -151,7 +145,7 @@ namespace AR
          }
       }
 
-      [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
       public String BLUEPRINT_VALUE
       {
          get
@@ -174,7 +168,7 @@ namespace AR
       /// INDEX accepts decimal, 0x hexadecimal, 0b binary or leading-zero octal numbers; a leading
       /// "+" is allowed only on decimal values.
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("INDEX","",true,ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+      [AttributeInfoPrimitiveAttribute("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
       public String INDEX
       {
          get
@@ -215,7 +209,7 @@ namespace AR
       /// Path segments must each start with a letter and be 1 to 128 characters long; "/A/B_2"
       /// passes, while "A//B" and "/" fail.
       /// </summary>
-      [PrimitiveValueInfoAttribute(ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+      [PrimitiveValueInfoAttribute(ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
       public String PrimitiveValue
       {
          get

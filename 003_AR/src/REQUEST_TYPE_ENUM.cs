@@ -4,7 +4,7 @@ namespace AR
 
 	/// <summary>Represents the USE site element "REQUEST-TYPE-ENUM"
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.Unspecified, "REQUEST-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUEST-TYPE-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REQUEST_TYPE_ENUM : AUTOSAR_00048Lib.XmlCommonBase
 	{
         #region Nested Members
@@ -58,7 +58,7 @@ namespace AR
 		#region Elements
 		#region Attributes
         protected string m_S;
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.XSString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -80,7 +80,7 @@ namespace AR
 		}
 		
         protected string m_T;
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.XSString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -108,7 +108,7 @@ namespace AR
 		#region Primitive Values
         protected string _primitiveValue;
 		
-        [PrimitiveValueInfo(Conversions.ConversionType.XSString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Wrapper for any number of DEPENDENCY-ON-ARTIFACT children under REQUIRED-ARTIFACTS.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "REQUIRED-ARTIFACTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-ARTIFACTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REQUIRED_ARTIFACTS : XmlCommonBase
 	{
 		protected XmlObjectCollection<AR.DEPENDENCY_ON_ARTIFACT> m_DEPENDENCY_ON_ARTIFACT;

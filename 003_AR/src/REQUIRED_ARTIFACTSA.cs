@@ -8,7 +8,7 @@ namespace AR
 	/// Holds the same REQUIRED-ARTIFACTS element and content as REQUIRED_ARTIFACTS, but is a
 	/// separate type for another context.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "REQUIRED-ARTIFACTS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-ARTIFACTS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REQUIRED_ARTIFACTSA : XmlCommonBase
 	{
 		protected XmlObjectCollection<AR.DEPENDENCY_ON_ARTIFACT> m_DEPENDENCY_ON_ARTIFACT;

@@ -7,11 +7,11 @@ namespace AR
 	/// Maps the REQUIRED-AR-ELEMENT-REF element; the text content is the reference path and the
 	/// attributes qualify it.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "REQUIRED-AR-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-AR-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class REQUIRED_AR_ELEMENT_REF : XmlCommonBase, IREF
 	{
 		protected System.String m_S;
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", 
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", 
 			-1, -1, @"", @"", 
 			@"", @"", -1, -1, -1, null)]
 		public System.String S
@@ -30,7 +30,7 @@ namespace AR
 			}
 		}
 		protected System.String m_T;
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
 			-1, -1, @"", @"", 
 			@"", @"", -1, -1, -1, null)]
 		public System.String T
@@ -50,7 +50,7 @@ namespace AR
 			}
 		}
 		protected System.String m_BASE;
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
 			-1, 128, @"", @"", 
 			@"", @"", -1, -1, -1, null)]
 		public System.String base_
@@ -70,7 +70,7 @@ namespace AR
 			}
 		}
 		protected System.String m_BLUEPRINT_VALUE;
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", 
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", 
 			-1, -1, @"", @"", 
 			@"", @"", -1, -1, -1, null)]
 		public System.String BLUEPRINT_VALUE
@@ -91,7 +91,7 @@ namespace AR
 		/// INDEX accepts decimal, hex, binary or octal forms, e.g. "12", "+12", "0x1F", "0b101" or
 		/// "017"; "-1" does not match.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
 			-1, -1, @"", @"", 
 			@"", @"", -1, -1, -1, null)]
 		public System.String INDEX
@@ -128,7 +128,7 @@ namespace AR
 		/// The path is letter-led segments of up to 128 characters each, joined by "/" with an
 		/// optional leading "/", e.g. "/Pkg/Elem".
 		/// </summary>
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
 			-1, -1, @"", @"", 
 			@"", @"", -1, -1, -1)]
 		public System.String PrimitiveValue

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Wrapper for any number of REQUIRED-AR-ELEMENT-REF children, held in document order.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "REQUIRED-AR-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-AR-ELEMENT-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REQUIRED_AR_ELEMENT_REFS : XmlCommonBase
 	{
 		protected XmlObjectCollection<AR.REQUIRED_AR_ELEMENT_REF> m_REQUIRED_AR_ELEMENT_REF;

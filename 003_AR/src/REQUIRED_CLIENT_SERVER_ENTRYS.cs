@@ -8,7 +8,7 @@ namespace AR
 	/// Wrapper for any number of BSW-MODULE-CLIENT-SERVER-ENTRY children under
 	/// REQUIRED-CLIENT-SERVER-ENTRYS.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "REQUIRED-CLIENT-SERVER-ENTRYS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-CLIENT-SERVER-ENTRYS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REQUIRED_CLIENT_SERVER_ENTRYS : XmlCommonBase
 	{
 		protected XmlObjectCollection<AR.BSW_MODULE_CLIENT_SERVER_ENTRY> m_BSW_MODULE_CLIENT_SERVER_ENTRY;

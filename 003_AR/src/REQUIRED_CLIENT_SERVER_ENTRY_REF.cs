@@ -7,11 +7,11 @@ namespace AR
 	/// Maps REQUIRED-CLIENT-SERVER-ENTRY-REF; the text content is the path to the entry and the
 	/// attributes qualify it.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "REQUIRED-CLIENT-SERVER-ENTRY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-CLIENT-SERVER-ENTRY-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class REQUIRED_CLIENT_SERVER_ENTRY_REF : XmlCommonBase, IREF
 	{
 		protected System.String m_S;
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", 
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", 
 			-1, -1, @"", @"", 
 			@"", @"", -1, -1, -1, null)]
 		public System.String S
@@ -29,7 +29,7 @@ namespace AR
 			}
 		}
 		protected System.String m_T;
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
 			-1, -1, @"", @"", 
 			@"", @"", -1, -1, -1, null)]
 		public System.String T
@@ -49,7 +49,7 @@ namespace AR
 			}
 		}
 		protected System.String m_BASE;
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", 
 			-1, 128, @"", @"", 
 			@"", @"", -1, -1, -1, null)]
 		public System.String base_
@@ -68,7 +68,7 @@ namespace AR
 			}
 		}
 		protected System.String m_BLUEPRINT_VALUE;
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", 
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", 
 			-1, -1, @"", @"", 
 			@"", @"", -1, -1, -1, null)]
 		public System.String BLUEPRINT_VALUE
@@ -89,7 +89,7 @@ namespace AR
 		/// INDEX accepts forms like "7", "+7", "0x7", "0b111" or "07"; a negative sign is not
 		/// allowed.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
 			-1, -1, @"", @"", 
 			@"", @"", -1, -1, -1, null)]
 		public System.String INDEX
@@ -124,7 +124,7 @@ namespace AR
 		/// <summary>
 		/// Each "/"-separated segment must start with a letter and be at most 128 characters long.
 		/// </summary>
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", 
 			-1, -1, @"", @"", 
 			@"", @"", -1, -1, -1)]
 		public System.String PrimitiveValue

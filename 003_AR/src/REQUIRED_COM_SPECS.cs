@@ -8,7 +8,7 @@ namespace AR
 	/// Holds the communication specifications of a required port as a list of group items, not
 	/// named elements.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "REQUIRED-COM-SPECS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-COM-SPECS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REQUIRED_COM_SPECS : XmlCommonBase
 	{
 		protected XmlObjectCollection<R_PORT_PROTOTYPE_SeqD_REQUIRED_COM_SPECS_Group> m_R_PORT_PROTOTYPE_SeqD_REQUIRED_COM_SPECS_Group;

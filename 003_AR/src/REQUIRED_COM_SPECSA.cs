@@ -8,7 +8,7 @@ namespace AR
 	/// Same REQUIRED-COM-SPECS element as REQUIRED_COM_SPECS, but its items come from the port
 	/// prototype blueprint group.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "REQUIRED-COM-SPECS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-COM-SPECS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REQUIRED_COM_SPECSA : XmlCommonBase
 	{
 		protected XmlObjectCollection<PORT_PROTOTYPE_BLUEPRINT_SeqE_REQUIRED_COM_SPECS_Group> m_PORT_PROTOTYPE_BLUEPRINT_SeqE_REQUIRED_COM_SPECS_Group;

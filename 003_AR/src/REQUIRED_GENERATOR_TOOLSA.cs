@@ -7,7 +7,7 @@ namespace AR
 	/// Maps the REQUIRED-GENERATOR-TOOLS element, which holds any number of DEPENDENCY-ON-ARTIFACT
 	/// children in the r4.0 namespace.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SIMPLE_GROUP,XmlObjectBase.XmlElementType.UNKNOWN,"REQUIRED-GENERATOR-TOOLS","http://autosar.org/schema/r4.0",true,false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"REQUIRED-GENERATOR-TOOLS","http://autosar.org/schema/r4.0",true,false, false)]
 	public class REQUIRED_GENERATOR_TOOLSA: XmlCommonBase
 	{
 		//Methods

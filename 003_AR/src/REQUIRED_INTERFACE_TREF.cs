@@ -7,7 +7,7 @@ namespace AR
 	/// Maps a REQUIRED-INTERFACE-TREF reference whose text is a path and whose DEST attribute names
 	/// the interface subtype.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SIMPLE_GROUP,XmlObjectBase.XmlElementType.UNKNOWN,"REQUIRED-INTERFACE-TREF","http://autosar.org/schema/r4.0",true,true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"REQUIRED-INTERFACE-TREF","http://autosar.org/schema/r4.0",true,true, false)]
 	public class REQUIRED_INTERFACE_TREF: XmlCommonBase, IREF
 	{
 		//Methods
@@ -57,7 +57,7 @@ namespace AR
 
 		// Properties
 		protected string m_S;
-		[AttributeInfoPrimitiveAttribute("S","",true, Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S","",true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S  { 
 			get { return m_S; }
 			set {
@@ -71,7 +71,7 @@ namespace AR
 		/// T accepts a date such as 2020-01-31, optionally followed by a time with Z or an offset,
 		/// for example 2020-01-31T08:00:00+01:00.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T","",true, Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T","",true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T  { 
 			get { return m_T; }
 			set {
@@ -86,7 +86,7 @@ namespace AR
 		/// <summary>
 		/// The maximum length of 128 is passed along with the identifier pattern.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE","",true, Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE","",true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_  { 
 			get { return m_BASE; }
 			set {
@@ -99,7 +99,7 @@ namespace AR
 			}
 		}
 		protected string m_BLUEPRINT_VALUE;
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true, Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE  { 
 			get { return m_BLUEPRINT_VALUE; }
 			set {
@@ -113,7 +113,7 @@ namespace AR
 		/// The INDEX pattern accepts decimal, hex such as 0x1F, binary such as 0b101, or octal such
 		/// as 017.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX","",true, Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX","",true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX  { 
 			get { return m_INDEX; }
 			set {
@@ -131,7 +131,7 @@ namespace AR
 			set { m_DEST = value; }
 		}
 		protected string _primitiveValue;
-		[PrimitiveValueInfo(Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 		"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue { 
 			get { return _primitiveValue; } 

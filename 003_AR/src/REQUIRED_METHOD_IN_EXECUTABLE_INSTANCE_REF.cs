@@ -7,7 +7,7 @@ namespace AR
 	/// Maps an instance reference made of an optional root component, a chain of context
 	/// components, an optional required port and the target method.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SIMPLE_GROUP,XmlObjectBase.XmlElementType.UNKNOWN,"REQUIRED-METHOD-IN-EXECUTABLE-INSTANCE-REF","http://autosar.org/schema/r4.0",true,false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"REQUIRED-METHOD-IN-EXECUTABLE-INSTANCE-REF","http://autosar.org/schema/r4.0",true,false, false)]
 	public class REQUIRED_METHOD_IN_EXECUTABLE_INSTANCE_REF: XmlCommonBase
 	{
 		//Methods
@@ -60,7 +60,7 @@ namespace AR
 
 		// Properties
 		protected string m_S;
-		[AttributeInfoPrimitiveAttribute("S","",true, Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S","",true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S  { 
 			get { return m_S; }
 			set {
@@ -73,7 +73,7 @@ namespace AR
 		/// <summary>
 		/// T is validated on every assignment except null, which clears the attribute.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T","",true, Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T","",true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T  { 
 			get { return m_T; }
 			set {

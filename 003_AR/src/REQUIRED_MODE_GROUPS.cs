@@ -7,7 +7,7 @@ namespace AR
 	/// Maps the REQUIRED-MODE-GROUPS element, which holds zero or more
 	/// MODE-DECLARATION-GROUP-PROTOTYPE children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SIMPLE_GROUP,XmlObjectBase.XmlElementType.UNKNOWN,"REQUIRED-MODE-GROUPS","http://autosar.org/schema/r4.0",true,false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"REQUIRED-MODE-GROUPS","http://autosar.org/schema/r4.0",true,false, false)]
 	public class REQUIRED_MODE_GROUPS: XmlCommonBase
 	{
 		//Methods

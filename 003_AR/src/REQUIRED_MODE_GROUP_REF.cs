@@ -7,7 +7,7 @@ namespace AR
 	/// Maps a REQUIRED-MODE-GROUP-REF reference, which has the same attributes and path rule as the
 	/// interface reference but a mode group DEST.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SIMPLE_GROUP,XmlObjectBase.XmlElementType.UNKNOWN,"REQUIRED-MODE-GROUP-REF","http://autosar.org/schema/r4.0",true,true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"REQUIRED-MODE-GROUP-REF","http://autosar.org/schema/r4.0",true,true, false)]
 	public class REQUIRED_MODE_GROUP_REF: XmlCommonBase, IREF
 	{
 		//Methods
@@ -54,7 +54,7 @@ namespace AR
 
 		// Properties
 		protected string m_S;
-		[AttributeInfoPrimitiveAttribute("S","",true, Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S","",true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S  { 
 			get { return m_S; }
 			set {
@@ -67,7 +67,7 @@ namespace AR
 		/// <summary>
 		/// The time part of T is optional, so a bare date such as 2021-06-15 passes.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T","",true, Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T","",true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T  { 
 			get { return m_T; }
 			set {
@@ -81,7 +81,7 @@ namespace AR
 		/// <summary>
 		/// BASE must start with a letter and may be at most 128 characters long.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE","",true, Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE","",true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_  { 
 			get { return m_BASE; }
 			set {
@@ -92,7 +92,7 @@ namespace AR
 			}
 		}
 		protected string m_BLUEPRINT_VALUE;
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true, Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE  { 
 			get { return m_BLUEPRINT_VALUE; }
 			set {
@@ -105,7 +105,7 @@ namespace AR
 		/// <summary>
 		/// A plus sign is allowed only on nonzero decimals, so +5 passes and +0 does not.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX","",true, Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX","",true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX  { 
 			get { return m_INDEX; }
 			set {
@@ -122,7 +122,7 @@ namespace AR
 			set { m_DEST = value; }
 		}
 		protected string _primitiveValue;
-		[PrimitiveValueInfo(Conversions.ConversionType.UNKNOWN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 		"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue { 
 			get { return _primitiveValue; } 

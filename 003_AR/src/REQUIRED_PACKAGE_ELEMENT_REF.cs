@@ -1,7 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Runtime.CompilerServices;
 using AUTOSAR_00048Lib;
 namespace AR
@@ -11,7 +11,7 @@ namespace AR
 	/// uploadable package element type, with the same optional attributes as the other reference
 	/// classes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eNormal, "REQUIRED-PACKAGE-ELEMENT-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-PACKAGE-ELEMENT-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class REQUIRED_PACKAGE_ELEMENT_REF : AUTOSAR_00048Lib.XmlCommonBase,IREF,XmlObjectInterface,ICloneable
 	{
 		public REQUIRED_PACKAGE_ELEMENT_REF ()
@@ -63,8 +63,8 @@ namespace AR
 		protected string m_INDEX;
 		protected Enumerations.UPLOADABLE_PACKAGE_ELEMENT__SUBTYPES_ENUM m_DEST;
 		protected string _primitiveValue;
-		[AttributeInfoPrimitive("S", "", true, ConversionType.StringEmpty, null,
-		 WhitespaceUtils.WhitespaceRule.eDefault, "", 
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null,
+		 WhitespaceUtils.WhitespaceRule.Preserve, "", 
 		 -1, -1, "", "", "", "",  -1, -1, -1, null)]
 		public string S
 		{
@@ -80,8 +80,8 @@ namespace AR
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, ConversionType.StringEmpty, null,
-		 WhitespaceUtils.WhitespaceRule.eDefault, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null,
+		 WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
 		 -1, -1, "", "", "", "",  -1, -1, -1, null)]
 		public string T
 		{
@@ -100,8 +100,8 @@ namespace AR
 				m_T = value;
 			}
 		}
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.StringEmpty, null,
-		 WhitespaceUtils.WhitespaceRule.eDefault, "[a-zA-Z][a-zA-Z0-9_]*", 
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null,
+		 WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", 
 		 -1, 128, "", "", "", "",  -1, -1, -1, null)]
 		public string base_
 		{
@@ -120,8 +120,8 @@ namespace AR
 				m_BASE = value;
 			}
 		}
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.StringEmpty, null,
-		 WhitespaceUtils.WhitespaceRule.eDefault, "", 
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null,
+		 WhitespaceUtils.WhitespaceRule.Preserve, "", 
 		 -1, -1, "", "", "", "",  -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
@@ -137,8 +137,8 @@ namespace AR
 				m_BLUEPRINT_VALUE = value;
 			}
 		}
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.StringEmpty, null,
-		 WhitespaceUtils.WhitespaceRule.eDefault, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null,
+		 WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
 		 -1, -1, "", "", "", "",  -1, -1, -1, null)]
 		public string INDEX
 		{
@@ -163,8 +163,8 @@ namespace AR
 			get { return m_DEST; }
 			set { m_DEST = value; }
 		}
-		[PrimitiveValueInfo(ConversionType.StringEmpty, null,
-		 WhitespaceUtils.WhitespaceRule.eDefault, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,"","","","" , -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null,
+		 WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,"","","","" , -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Runtime.CompilerServices;
 using AUTOSAR_00048Lib;
 namespace AR
@@ -8,7 +8,7 @@ namespace AR
 	/// Maps the container element REQUIRED-PACKAGE-ELEMENT-REFS, which holds only a list of package
 	/// element references.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eNormal, "REQUIRED-PACKAGE-ELEMENT-REFS","http://autosar.org/schema/r4.0",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-PACKAGE-ELEMENT-REFS","http://autosar.org/schema/r4.0",true,false,false)]
 	public class REQUIRED_PACKAGE_ELEMENT_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public REQUIRED_PACKAGE_ELEMENT_REFS ()

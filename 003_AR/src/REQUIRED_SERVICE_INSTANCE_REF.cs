@@ -1,7 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Runtime.CompilerServices;
 using AUTOSAR_00048Lib;
 namespace AR
@@ -10,7 +10,7 @@ namespace AR
 	/// Maps the REQUIRED-SERVICE-INSTANCE-REF element: a path reference whose DEST names a provided
 	/// service instance type, with optional S, T, BASE, BLUEPRINT-VALUE and INDEX attributes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eNormal, "REQUIRED-SERVICE-INSTANCE-REF","http://autosar.org/schema/r4.0",true,true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-SERVICE-INSTANCE-REF","http://autosar.org/schema/r4.0",true,true,false)]
 	public class REQUIRED_SERVICE_INSTANCE_REF : AUTOSAR_00048Lib.XmlCommonBase,IREF,XmlObjectInterface,ICloneable
 	{
 		public REQUIRED_SERVICE_INSTANCE_REF ()
@@ -62,8 +62,8 @@ namespace AR
 		protected string m_INDEX;
 		protected Enumerations.PROVIDED_AP_SERVICE_INSTANCE__SUBTYPES_ENUM m_DEST;
 		protected string _primitiveValue;
-		[AttributeInfoPrimitive("S", "", true, ConversionType.StringEmpty, null,
-		 WhitespaceUtils.WhitespaceRule.eDefault, "", 
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null,
+		 WhitespaceUtils.WhitespaceRule.Preserve, "", 
 		 -1, -1, "", "", "", "",  -1, -1, -1, null)]
 		public string S
 		{
@@ -79,8 +79,8 @@ namespace AR
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, ConversionType.StringEmpty, null,
-		 WhitespaceUtils.WhitespaceRule.eDefault, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null,
+		 WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
 		 -1, -1, "", "", "", "",  -1, -1, -1, null)]
 		public string T
 		{
@@ -99,8 +99,8 @@ namespace AR
 				m_T = value;
 			}
 		}
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.StringEmpty, null,
-		 WhitespaceUtils.WhitespaceRule.eDefault, "[a-zA-Z][a-zA-Z0-9_]*", 
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null,
+		 WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", 
 		 -1, 128, "", "", "", "",  -1, -1, -1, null)]
 		public string base_
 		{
@@ -119,8 +119,8 @@ namespace AR
 				m_BASE = value;
 			}
 		}
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.StringEmpty, null,
-		 WhitespaceUtils.WhitespaceRule.eDefault, "", 
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null,
+		 WhitespaceUtils.WhitespaceRule.Preserve, "", 
 		 -1, -1, "", "", "", "",  -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
@@ -136,8 +136,8 @@ namespace AR
 				m_BLUEPRINT_VALUE = value;
 			}
 		}
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.StringEmpty, null,
-		 WhitespaceUtils.WhitespaceRule.eDefault, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null,
+		 WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", 
 		 -1, -1, "", "", "", "",  -1, -1, -1, null)]
 		public string INDEX
 		{
@@ -161,8 +161,8 @@ namespace AR
 			get { return m_DEST; }
 			set { m_DEST = value; }
 		}
-		[PrimitiveValueInfo(ConversionType.StringEmpty, null,
-		 WhitespaceUtils.WhitespaceRule.eDefault, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,"","","","" , -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null,
+		 WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1,"","","","" , -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

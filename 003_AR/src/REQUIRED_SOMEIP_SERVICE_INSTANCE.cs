@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime;
 	/// Maps this class to the REQUIRED-SOMEIP-SERVICE-INSTANCE element in the AUTOSAR r4.0
 	/// namespace, and holds each child element and attribute as a separate field.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.Normal, "REQUIRED-SOMEIP-SERVICE-INSTANCE", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-SOMEIP-SERVICE-INSTANCE", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REQUIRED_SOMEIP_SERVICE_INSTANCE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 
@@ -89,7 +89,7 @@ using LiquidTechnologies.Runtime;
 			clone.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSXX)this.m_SHORT_NAME_FRAGMENTS.Clone();			
+				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();			
 			}  
 			clone.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
@@ -119,7 +119,7 @@ using LiquidTechnologies.Runtime;
 			clone.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				clone.m_ANNOTATIONS = (ANNOTATIONSWY)this.m_ANNOTATIONS.Clone();			
+				clone.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();			
 			}  
 			clone.m_VARIATION_POINT = null;
 			if (this.m_VARIATION_POINT != null)
@@ -266,7 +266,7 @@ using LiquidTechnologies.Runtime;
 		/// This is mandatory. The setter rejects null, so the short name can only be replaced and
 		/// never removed.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER),false)]
 		public IDENTIFIER SHORT_NAME 
         {
             get {return (IDENTIFIER)m_SHORT_NAME;}
@@ -288,7 +288,7 @@ using LiquidTechnologies.Runtime;
 		/// Unlike LONG-NAME and the other children below, this one carries no element info
 		/// attribute; its setter still renames the value to SHORT-NAME-FRAGMENTS.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSXX SHORT_NAME_FRAGMENTS 
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
         {
             get {return m_SHORT_NAME_FRAGMENTS;}
             set
@@ -305,7 +305,7 @@ using LiquidTechnologies.Runtime;
             }
         }
 
-		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME 
         {
             get {return (MULTILANGUAGE_LONG_NAME)m_LONG_NAME;}
@@ -324,7 +324,7 @@ using LiquidTechnologies.Runtime;
             }
         }
 
-		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
         {
             get {return (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)m_DESC;}
@@ -341,7 +341,7 @@ using LiquidTechnologies.Runtime;
             }
         }
 
-		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY 
         {
             get {return (CATEGORY_STRING)m_CATEGORY;}
@@ -358,7 +358,7 @@ using LiquidTechnologies.Runtime;
             }
         }
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA 
         {
             get {return (ADMIN_DATA)m_ADMIN_DATA;}
@@ -375,7 +375,7 @@ using LiquidTechnologies.Runtime;
             }
         }
 
-		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION 
         {
             get {return (DOCUMENTATION_BLOCK)m_INTRODUCTION;}
@@ -392,7 +392,7 @@ using LiquidTechnologies.Runtime;
             }
         }
 
-		public ANNOTATIONSWY ANNOTATIONS 
+		public ANNOTATIONS ANNOTATIONS 
         {
             get {return m_ANNOTATIONS;}
             set
@@ -409,7 +409,7 @@ using LiquidTechnologies.Runtime;
             }
         }
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Normal,typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT 
         {
             get {return (VARIATION_POINT)m_VARIATION_POINT;}
@@ -643,13 +643,13 @@ using LiquidTechnologies.Runtime;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSXX m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSWY m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected E_2_E_EVENT_PROTECTION_PROPSSC m_E_2_E_EVENT_PROTECTION_PROPSS;
 		protected E_2_E_METHOD_PROTECTION_PROPSSC m_E_2_E_METHOD_PROTECTION_PROPSS;

@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime;
 	/// Maps this class to the REQUIRED-TRIGGERS element, a wrapper that holds a list of TRIGGER
 	/// children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.Normal, "REQUIRED-TRIGGERS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUIRED-TRIGGERS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class REQUIRED_TRIGGERS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 

@@ -14,7 +14,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSFQ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -92,7 +92,7 @@ namespace AR
 
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFQ)m_SHORT_NAME_FRAGMENTS.Clone();
+                ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             ret.m_LONG_NAME = null;
 
@@ -287,7 +287,7 @@ namespace AR
         /// This property has no element-info attribute, unlike its neighbours. Its setter still
         /// renames the value to SHORT-NAME-FRAGMENTS, and null clears the child.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSFQ SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {

@@ -16,7 +16,7 @@ namespace AR
 		protected string m_T = null;
 		protected string m_UUID = null;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSHW m_SHORT_NAME_FRAGMENTS = null;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
 		protected CATEGORY_STRING m_CATEGORY = null;
@@ -81,7 +81,7 @@ namespace AR
 			newRESOURCE_CONSUMPTION.m_SHORT_NAME = null;
 			if (m_SHORT_NAME != null) { newRESOURCE_CONSUMPTION.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); }
 			newRESOURCE_CONSUMPTION.m_SHORT_NAME_FRAGMENTS = null;
-			if (m_SHORT_NAME_FRAGMENTS != null) { newRESOURCE_CONSUMPTION.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSHW)m_SHORT_NAME_FRAGMENTS.Clone(); }
+			if (m_SHORT_NAME_FRAGMENTS != null) { newRESOURCE_CONSUMPTION.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
 			newRESOURCE_CONSUMPTION.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) { newRESOURCE_CONSUMPTION.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
 			newRESOURCE_CONSUMPTION.m_DESC = null;
@@ -184,7 +184,7 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
-		public SHORT_NAME_FRAGMENTSHW SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -391,7 +391,7 @@ namespace AR
 	/// Choice group for the execution-time kinds: analyzed, measured, rough estimate or simulated,
 	/// with at most one present.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlElementGroupType.Choice, XmlElementType.Group, "RESOURCE-CONSUMPTION_SeqC_EXECUTION-TIMES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfoAttribute(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "RESOURCE-CONSUMPTION_SeqC_EXECUTION-TIMES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class RESOURCE_CONSUMPTION_SeqC_EXECUTION_TIMES_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected ANALYZED_EXECUTION_TIME m_ANALYZED_EXECUTION_TIME = null;
@@ -539,7 +539,7 @@ namespace AR
 	/// Choice group for the heap-usage kinds: measured, rough estimate or worst case, with at most
 	/// one present.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlElementGroupType.Choice, XmlElementType.Group, "RESOURCE-CONSUMPTION_SeqC_HEAP-USAGES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfoAttribute(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "RESOURCE-CONSUMPTION_SeqC_HEAP-USAGES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class RESOURCE_CONSUMPTION_SeqC_HEAP_USAGES_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected MEASURED_HEAP_USAGE m_MEASURED_HEAP_USAGE = null;

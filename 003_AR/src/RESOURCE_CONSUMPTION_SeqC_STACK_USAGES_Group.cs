@@ -60,7 +60,7 @@ namespace AR
 	///      
 	/// </pre>
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "RESOURCE-CONSUMPTION_SeqC_STACK-USAGES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "RESOURCE-CONSUMPTION_SeqC_STACK-USAGES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class RESOURCE_CONSUMPTION_SeqC_STACK_USAGES_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Class members

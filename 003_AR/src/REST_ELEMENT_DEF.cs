@@ -2,8 +2,7 @@ namespace AR
 {
   using AUTOSAR_00048Lib;
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Conversions;
-  using LiquidTechnologies.Runtime.RegularExpressions;
+  using static LiquidTechnologies.Runtime.Conversions;
 
 
  /// <summary>
@@ -24,13 +23,13 @@ namespace AR
     /// fills with an object rather than null.
     /// </summary>
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSIB m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSIS m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected ENDPOINTS m_ENDPOINTS;
     protected PROPERTYS m_PROPERTYS;
 
@@ -93,7 +92,7 @@ namespace AR
       clone.m_SHORT_NAME_FRAGMENTS = null;
       if (this.m_SHORT_NAME_FRAGMENTS != null)
       {
-        clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIB)this.m_SHORT_NAME_FRAGMENTS.Clone();
+        clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
       }
       clone.m_LONG_NAME = null;
       if (this.m_LONG_NAME != null)
@@ -123,7 +122,7 @@ namespace AR
       clone.m_ANNOTATIONS = null;
       if (this.m_ANNOTATIONS != null)
       {
-        clone.m_ANNOTATIONS = (ANNOTATIONSIS)this.m_ANNOTATIONS.Clone();
+        clone.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
       }
       clone.m_ENDPOINTS = null;
       if (this.m_ENDPOINTS != null)
@@ -244,7 +243,7 @@ namespace AR
     /// <summary>
     /// Complex class property SHORT_NAME_FRAGMENTS (for Complex Class SHORT_NAME_FRAGMENTSIB)
     /// </summary>
-    public SHORT_NAME_FRAGMENTSIB SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -379,7 +378,7 @@ namespace AR
     /// <summary>
     /// Complex class property ANNOTATIONS (for Complex Class ANNOTATIONSIS)
     /// </summary>
-    public ANNOTATIONSIS ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get
       {

@@ -2,14 +2,13 @@ namespace AR
 {
   using AUTOSAR_00048Lib;
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Conversions;
-  using LiquidTechnologies.Runtime.RegularExpressions;
+  using static LiquidTechnologies.Runtime.Conversions;
 
 
  /// <summary>
  /// Class REST_ELEMENT_DEF_SeqC_ENDPOINTS_Group
  /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Pseudo, "REST-ELEMENT-DEF_SeqC_ENDPOINTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "REST-ELEMENT-DEF_SeqC_ENDPOINTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
   public class REST_ELEMENT_DEF_SeqC_ENDPOINTS_Group : XmlCommonBase
   {
     protected REST_ENDPOINT_DELETE m_REST_ENDPOINT_DELETE;

@@ -2,8 +2,7 @@ namespace AR
 {
   using AUTOSAR_00048Lib;
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Conversions;
-  using LiquidTechnologies.Runtime.RegularExpressions;
+  using static LiquidTechnologies.Runtime.Conversions;
 
 
 

@@ -19,7 +19,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSHY m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected BLUEPRINT_POLICYSV m_BLUEPRINT_POLICYS;
         protected string_ m_SHORT_NAME_PATTERN;
         protected ARGUMENTS m_ARGUMENTS;
@@ -111,7 +111,7 @@ namespace AR
             Result.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                Result.m_ANNOTATIONS = (ANNOTATIONSHY)((XmlObjectBase)m_ANNOTATIONS).Clone();
+                Result.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)m_ANNOTATIONS).Clone();
             }
             Result.m_BLUEPRINT_POLICYS = null;
             if (m_BLUEPRINT_POLICYS != null)
@@ -312,7 +312,7 @@ namespace AR
 			}
         }//End of INTRODUCTION
         // Type:         REST-ENDPOINT-GET
-        public AR.ANNOTATIONSHY ANNOTATIONS
+        public AR.ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
 			set

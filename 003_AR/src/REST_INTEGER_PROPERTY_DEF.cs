@@ -13,7 +13,7 @@ namespace AR
        protected string  m_T;
        protected string  m_UUID;
        protected IDENTIFIER  m_SHORT_NAME;
-       protected SHORT_NAME_FRAGMENTSXL  m_SHORT_NAME_FRAGMENTS;
+       protected SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
        protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
        protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC;
        protected CATEGORY_STRING  m_CATEGORY;
@@ -91,7 +91,7 @@ namespace AR
            target.m_SHORT_NAME = null;
            if(m_SHORT_NAME != null) { target.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); }
            target.m_SHORT_NAME_FRAGMENTS = null;
-           if(m_SHORT_NAME_FRAGMENTS != null) { target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSXL)m_SHORT_NAME_FRAGMENTS.Clone(); }
+           if(m_SHORT_NAME_FRAGMENTS != null) { target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
            target.m_LONG_NAME = null;
            if(m_LONG_NAME != null) { target.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
            target.m_DESC = null;
@@ -182,7 +182,7 @@ namespace AR
        /// <summary>
        /// Marked mandatory in the sequence, which is why null is refused in the setter.
        /// </summary>
-       [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, typeof(IDENTIFIER) , false)]
+       [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER) , false)]
        public IDENTIFIER  SHORT_NAME
        {
          get{ return m_SHORT_NAME;}
@@ -197,7 +197,7 @@ namespace AR
        /// Has no element-info attribute, unlike LONG-NAME and the others, so it is not described to
        /// the runtime by metadata here.
        /// </summary>
-       public SHORT_NAME_FRAGMENTSXL  SHORT_NAME_FRAGMENTS
+       public SHORT_NAME_FRAGMENTS  SHORT_NAME_FRAGMENTS
        {
          get{ return m_SHORT_NAME_FRAGMENTS;}
          set{
@@ -215,7 +215,7 @@ namespace AR
        /// <summary>
        /// Optional: setting null drops the element from the output.
        /// </summary>
-       [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, typeof(MULTILANGUAGE_LONG_NAME))]
+       [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
        public MULTILANGUAGE_LONG_NAME  LONG_NAME
        {
          get{ return m_LONG_NAME;}
@@ -231,7 +231,7 @@ namespace AR
          }
        }
 
-       [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+       [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
        public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  DESC
        {
          get{ return m_DESC;}
@@ -245,7 +245,7 @@ namespace AR
          }
        }
 
-       [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, typeof(CATEGORY_STRING))]
+       [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
        public CATEGORY_STRING  CATEGORY
        {
          get{ return m_CATEGORY;}
@@ -259,7 +259,7 @@ namespace AR
          }
        }
 
-       [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, typeof(ADMIN_DATA))]
+       [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
        public ADMIN_DATA  ADMIN_DATA
        {
          get{ return m_ADMIN_DATA;}
@@ -273,7 +273,7 @@ namespace AR
          }
        }
 
-       [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, typeof(DOCUMENTATION_BLOCK))]
+       [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
        public DOCUMENTATION_BLOCK  INTRODUCTION
        {
          get{ return m_INTRODUCTION;}

@@ -13,13 +13,13 @@ namespace AR
        protected string  m_T;
        protected string  m_UUID;
        protected IDENTIFIER  m_SHORT_NAME;
-       protected SHORT_NAME_FRAGMENTSWM  m_SHORT_NAME_FRAGMENTS;
+       protected SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
        protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
        protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC;
        protected CATEGORY_STRING  m_CATEGORY;
        protected ADMIN_DATA  m_ADMIN_DATA;
        protected DOCUMENTATION_BLOCK  m_INTRODUCTION;
-       protected ANNOTATIONSVM  m_ANNOTATIONS;
+       protected ANNOTATIONS  m_ANNOTATIONS;
        protected LIMIT_VALUE  m_LOWER_LIMIT;
        protected float_  m_RESOLUTION;
        protected string_  m_UNIT;
@@ -90,7 +90,7 @@ namespace AR
            target.m_SHORT_NAME_FRAGMENTS = null;
            // The cast must match the field type SHORT_NAME_FRAGMENTSWM, which differs from the
            // integer variant.
-           if(m_SHORT_NAME_FRAGMENTS != null) { target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSWM)m_SHORT_NAME_FRAGMENTS.Clone(); }
+           if(m_SHORT_NAME_FRAGMENTS != null) { target.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
            target.m_LONG_NAME = null;
            if(m_LONG_NAME != null) { target.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
            target.m_DESC = null;
@@ -102,7 +102,7 @@ namespace AR
            target.m_INTRODUCTION = null;
            if(m_INTRODUCTION != null) { target.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone(); }
            target.m_ANNOTATIONS = null;
-           if(m_ANNOTATIONS != null) { target.m_ANNOTATIONS = (ANNOTATIONSVM)m_ANNOTATIONS.Clone(); }
+           if(m_ANNOTATIONS != null) { target.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone(); }
            target.m_LOWER_LIMIT = null;
            if(m_LOWER_LIMIT != null) { target.m_LOWER_LIMIT = (LIMIT_VALUE)m_LOWER_LIMIT.Clone(); }
            target.m_RESOLUTION = null;
@@ -173,7 +173,7 @@ namespace AR
        /// <summary>
        /// Mandatory in the sequence; paired with the null check in the setter.
        /// </summary>
-       [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, typeof(IDENTIFIER) , false)]
+       [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER) , false)]
        public IDENTIFIER  SHORT_NAME
        {
          get{ return m_SHORT_NAME;}
@@ -185,7 +185,7 @@ namespace AR
          }
        }
 
-       public SHORT_NAME_FRAGMENTSWM  SHORT_NAME_FRAGMENTS
+       public SHORT_NAME_FRAGMENTS  SHORT_NAME_FRAGMENTS
        {
          get{ return m_SHORT_NAME_FRAGMENTS;}
          set{
@@ -198,7 +198,7 @@ namespace AR
          }
        }
 
-       [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, typeof(MULTILANGUAGE_LONG_NAME))]
+       [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
        public MULTILANGUAGE_LONG_NAME  LONG_NAME
        {
          get{ return m_LONG_NAME;}
@@ -212,7 +212,7 @@ namespace AR
          }
        }
 
-       [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+       [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
        public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  DESC
        {
          get{ return m_DESC;}
@@ -226,7 +226,7 @@ namespace AR
          }
        }
 
-       [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, typeof(CATEGORY_STRING))]
+       [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
        public CATEGORY_STRING  CATEGORY
        {
          get{ return m_CATEGORY;}
@@ -240,7 +240,7 @@ namespace AR
          }
        }
 
-       [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, typeof(ADMIN_DATA))]
+       [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
        public ADMIN_DATA  ADMIN_DATA
        {
          get{ return m_ADMIN_DATA;}
@@ -254,7 +254,7 @@ namespace AR
          }
        }
 
-       [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, typeof(DOCUMENTATION_BLOCK))]
+       [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
        public DOCUMENTATION_BLOCK  INTRODUCTION
        {
          get{ return m_INTRODUCTION;}
@@ -272,7 +272,7 @@ namespace AR
        /// Uses the list type ANNOTATIONSVM; a clone or cast to the integer variant's list type
        /// would fail.
        /// </summary>
-       public ANNOTATIONSVM  ANNOTATIONS
+       public ANNOTATIONS  ANNOTATIONS
        {
          get{ return m_ANNOTATIONS;}
          set{

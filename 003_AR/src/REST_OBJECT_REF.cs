@@ -21,13 +21,13 @@ namespace AR
 		protected String m_T;
 		protected String m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSWS m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSVS m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected OBJECT_REFSA m_OBJECT_REFS;
 		protected string_ m_ROLE;
 
@@ -78,13 +78,13 @@ namespace AR
 			myClone.m_T = m_T;
 			myClone.m_UUID = m_UUID;
 			myClone.m_SHORT_NAME = (IDENTIFIER)(m_SHORT_NAME?.Clone());
-			myClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSWS)(m_SHORT_NAME_FRAGMENTS?.Clone());
+			myClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS?.Clone());
 			myClone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)(m_LONG_NAME?.Clone());
 			myClone.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)(m_DESC?.Clone());
 			myClone.m_CATEGORY = (CATEGORY_STRING)(m_CATEGORY?.Clone());
 			myClone.m_ADMIN_DATA = (ADMIN_DATA)(m_ADMIN_DATA?.Clone());
 			myClone.m_INTRODUCTION = (DOCUMENTATION_BLOCK)(m_INTRODUCTION?.Clone());
-			myClone.m_ANNOTATIONS = (ANNOTATIONSVS)(m_ANNOTATIONS?.Clone());
+			myClone.m_ANNOTATIONS = (ANNOTATIONS)(m_ANNOTATIONS?.Clone());
 			myClone.m_OBJECT_REFS = (OBJECT_REFSA)(m_OBJECT_REFS?.Clone());
 			myClone.m_ROLE = (string_)(m_ROLE?.Clone());
 			return myClone;
@@ -92,7 +92,7 @@ namespace AR
 
 		protected override string TargetNamespace => "http://autosar.org/schema/r4.0";
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.preserve)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string S
 		{
 			get
@@ -119,7 +119,7 @@ namespace AR
 		/// The pattern takes a date with an optional time and zone, e.g. "2020-01-31" or
 		/// "2020-01-31T08:15:00+02:00"; a time without Z or an offset does not match.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
 		public string T
 		{
 			get
@@ -142,7 +142,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.preserve)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string UUID
 		{
 			get
@@ -187,7 +187,7 @@ namespace AR
 		/// Unlike the attributed children, this property and ANNOTATIONS, OBJECT-REFS and ROLE
 		/// carry no element attribute here.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSWS SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{	
 			get
 			{
@@ -304,7 +304,7 @@ namespace AR
 		}
 
 
-		public ANNOTATIONSVS ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{	
 			get
 			{

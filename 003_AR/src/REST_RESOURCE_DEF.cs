@@ -21,13 +21,13 @@ namespace AR
 		protected String m_T;
 		protected String m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSSA m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSRF m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected ELEMENTSB m_ELEMENTS;
 		protected ENDPOINTSA m_ENDPOINTS;
 		protected RESOURCESA m_RESOURCES;
@@ -82,13 +82,13 @@ namespace AR
 			myClone.m_T = m_T;
 			myClone.m_UUID = m_UUID;
 			myClone.m_SHORT_NAME = (IDENTIFIER)(m_SHORT_NAME?.Clone());
-			myClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSA)(m_SHORT_NAME_FRAGMENTS?.Clone());
+			myClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS?.Clone());
 			myClone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)(m_LONG_NAME?.Clone());
 			myClone.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)(m_DESC?.Clone());
 			myClone.m_CATEGORY = (CATEGORY_STRING)(m_CATEGORY?.Clone());
 			myClone.m_ADMIN_DATA = (ADMIN_DATA)(m_ADMIN_DATA?.Clone());
 			myClone.m_INTRODUCTION = (DOCUMENTATION_BLOCK)(m_INTRODUCTION?.Clone());
-			myClone.m_ANNOTATIONS = (ANNOTATIONSRF)(m_ANNOTATIONS?.Clone());
+			myClone.m_ANNOTATIONS = (ANNOTATIONS)(m_ANNOTATIONS?.Clone());
 			myClone.m_ELEMENTS = (ELEMENTSB)(m_ELEMENTS?.Clone());
 			myClone.m_ENDPOINTS = (ENDPOINTSA)(m_ENDPOINTS?.Clone());
 			myClone.m_RESOURCES = (RESOURCESA)(m_RESOURCES?.Clone());
@@ -98,7 +98,7 @@ namespace AR
 
 		protected override string TargetNamespace => "http://autosar.org/schema/r4.0";
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.preserve)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string S
 		{
 			get
@@ -123,7 +123,7 @@ namespace AR
 		/// Accepts a bare date such as "2021-06-30", or one followed by a time and a zone, e.g.
 		/// "2021-06-30T12:00:00Z".
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?")]
 		public string T
 		{
 			get
@@ -146,7 +146,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.preserve)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 		public string UUID
 		{
 			get
@@ -190,7 +190,7 @@ namespace AR
 		/// <summary>
 		/// The list children from here on carry no element attribute.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSSA SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{	
 			get
 			{
@@ -307,7 +307,7 @@ namespace AR
 		}
 
 
-		public ANNOTATIONSRF ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{	
 			get
 			{

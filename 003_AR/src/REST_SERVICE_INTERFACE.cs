@@ -68,7 +68,7 @@ namespace AR
          b.m_SHORT_NAME_FRAGMENTS = null;
          if (m_SHORT_NAME_FRAGMENTS != null)
          {
-           b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFO) m_SHORT_NAME_FRAGMENTS.Clone();
+           b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
          }
          b.m_LONG_NAME = null;
          if (m_LONG_NAME != null)
@@ -147,7 +147,7 @@ namespace AR
          }
       }
 
-      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.Xs_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string S
       {
           get
@@ -171,7 +171,7 @@ namespace AR
       /// The pattern accepts a date such as 2020-01-31, optionally followed by a time and a zone,
       /// for example 2020-01-31T12:00:00Z or 2020-01-31T12:00:00+02:00.
       /// </summary>
-      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.Xs_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string T
       {
           get
@@ -195,7 +195,7 @@ namespace AR
           }
       }
 
-      [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.Xs_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string UUID
       {
           get
@@ -219,7 +219,7 @@ namespace AR
       /// Mandatory element. The setter rejects null, so this slot can only be replaced and never
       /// cleared.
       /// </summary>
-      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.NoMixedContent, typeof(IDENTIFIER), false)]
+      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME 
       {
           get 
@@ -245,7 +245,7 @@ namespace AR
       /// Optional like the setters below it: null removes the element, and a non-null value is
       /// renamed to SHORT-NAME-FRAGMENTS before it is stored.
       /// </summary>
-      public SHORT_NAME_FRAGMENTSFO SHORT_NAME_FRAGMENTS 
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
       {
           get 
           { 
@@ -265,7 +265,7 @@ namespace AR
           }
       }
 
-      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.NoMixedContent, typeof(MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME 
       {
           get 
@@ -286,7 +286,7 @@ namespace AR
           }
       }
 
-      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.NoMixedContent, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
       {
           get 
@@ -307,7 +307,7 @@ namespace AR
           }
       }
 
-      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.NoMixedContent, typeof(CATEGORY_STRING))]
+      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY 
       {
           get 
@@ -328,7 +328,7 @@ namespace AR
           }
       }
 
-      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.NoMixedContent, typeof(ADMIN_DATA))]
+      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA 
       {
           get 
@@ -349,7 +349,7 @@ namespace AR
           }
       }
 
-      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.NoMixedContent, typeof(DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION 
       {
           get 
@@ -390,7 +390,7 @@ namespace AR
           }
       }
 
-      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.NoMixedContent, typeof(VARIATION_POINT))]
+      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
       public VARIATION_POINT VARIATION_POINT 
       {
           get 
@@ -431,7 +431,7 @@ namespace AR
           }
       }
 
-      [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlElementType.NoMixedContent, typeof(string_))]
+      [ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(string_))]
       public string_ SHORT_NAME_PATTERN 
       {
           get 
@@ -541,7 +541,7 @@ namespace AR
       protected string m_T;
       protected string m_UUID;
       protected IDENTIFIER m_SHORT_NAME;
-      protected SHORT_NAME_FRAGMENTSFO m_SHORT_NAME_FRAGMENTS;
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
       protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
       protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
       protected CATEGORY_STRING m_CATEGORY;

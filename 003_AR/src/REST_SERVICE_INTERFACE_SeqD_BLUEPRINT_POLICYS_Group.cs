@@ -84,7 +84,7 @@ namespace AR
       }
 
 
-      [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlElementType.NoMixedContent, typeof(BLUEPRINT_POLICY_LIST))]
+      [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
       public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST 
       {
           get 
@@ -110,7 +110,7 @@ namespace AR
           }
       }
 
-      [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlElementType.NoMixedContent, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+      [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
       public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE 
       {
           get 
@@ -132,7 +132,7 @@ namespace AR
           }
       }
 
-      [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlElementType.NoMixedContent, typeof(BLUEPRINT_POLICY_SINGLE))]
+      [ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
       public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE 
       {
           get 

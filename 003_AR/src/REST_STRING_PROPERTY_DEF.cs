@@ -1,6 +1,7 @@
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -26,7 +27,7 @@ namespace AR
         /// start out null.
         /// </summary>
         protected 		IDENTIFIER 		m_SHORT_NAME;
-        protected 		SHORT_NAME_FRAGMENTSB_ZB 		m_SHORT_NAME_FRAGMENTS;
+        protected 		SHORT_NAME_FRAGMENTS 		m_SHORT_NAME_FRAGMENTS;
         protected 		MULTILANGUAGE_LONG_NAME 		m_LONG_NAME;
         protected 		MULTI_LANGUAGE_OVERVIEW_PARAGRAPH 		m_DESC;
         protected 		CATEGORY_STRING 		m_CATEGORY;
@@ -102,7 +103,7 @@ namespace AR
             clone.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_ZB)m_SHORT_NAME_FRAGMENTS.Clone();
+                clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             clone.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -161,7 +162,7 @@ namespace AR
         /// <summary>
         /// S has no pattern or length limit, so any string is accepted.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get
@@ -191,7 +192,7 @@ namespace AR
         /// T must be a date such as "2024-01-31", optionally followed by a time and a zone, as in
         /// "2024-01-31T08:15:00Z" or "2024-01-31T08:15:00+02:00".
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get
@@ -221,7 +222,7 @@ namespace AR
         }
         
         
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String UUID
         {
             get
@@ -254,7 +255,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsMndAttribute("SHORT-NAME", 
             "http://autosar.org/schema/r4.0", 
-            XmlElementType.Default, 
+            XmlElementType.Element, 
             typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
@@ -281,8 +282,8 @@ namespace AR
         /// Optional elements follow one rule: null removes the element, and any other value is
         /// renamed to this element's tag before it is stored.
         /// </summary>
-        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Default, typeof(SHORT_NAME_FRAGMENTSB_ZB))]
-        public SHORT_NAME_FRAGMENTSB_ZB SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -308,7 +309,7 @@ namespace AR
         
         [ElementInfoSeqClsOpt("LONG-NAME", 
             "http://autosar.org/schema/r4.0", 
-            XmlElementType.Default, 
+            XmlElementType.Element, 
             typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
@@ -336,7 +337,7 @@ namespace AR
         
         [ElementInfoSeqClsOpt("DESC", 
             "http://autosar.org/schema/r4.0", 
-            XmlElementType.Default, 
+            XmlElementType.Element, 
             typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
@@ -364,7 +365,7 @@ namespace AR
         
         [ElementInfoSeqClsOpt("CATEGORY", 
             "http://autosar.org/schema/r4.0", 
-            XmlElementType.Default, 
+            XmlElementType.Element, 
             typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
@@ -392,7 +393,7 @@ namespace AR
         
         [ElementInfoSeqClsOpt("ADMIN-DATA", 
             "http://autosar.org/schema/r4.0", 
-            XmlElementType.Default, 
+            XmlElementType.Element, 
             typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
@@ -420,7 +421,7 @@ namespace AR
         
         [ElementInfoSeqClsOpt("INTRODUCTION", 
             "http://autosar.org/schema/r4.0", 
-            XmlElementType.Default, 
+            XmlElementType.Element, 
             typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
@@ -445,7 +446,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Default, typeof(ANNOTATIONSB_ZA))]
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSB_ZA))]
         public ANNOTATIONSB_ZA ANNOTATIONS
         {
             get
@@ -469,7 +470,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt("ENUMS", "http://autosar.org/schema/r4.0", XmlElementType.Default, typeof(ENUMS))]
+        [ElementInfoSeqClsOpt("ENUMS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ENUMS))]
         public ENUMS ENUMS
         {
             get
@@ -497,7 +498,7 @@ namespace AR
         /// FORMAT holds a string_ element, not a plain string, so it goes through the same rename
         /// and clone handling as the other children.
         /// </summary>
-        [ElementInfoSeqClsOpt("FORMAT", "http://autosar.org/schema/r4.0", XmlElementType.Default, typeof(string_))]
+        [ElementInfoSeqClsOpt("FORMAT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(string_))]
         public string_ FORMAT
         {
             get

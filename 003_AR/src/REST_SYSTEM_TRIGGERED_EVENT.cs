@@ -1,6 +1,7 @@
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -74,7 +75,7 @@ namespace AR
         #region - AttributeInfo -
     
         
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get
@@ -104,7 +105,7 @@ namespace AR
         /// T takes the same date or date-time pattern as on the other types, and it is checked
         /// before the value is stored.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get
@@ -137,7 +138,7 @@ namespace AR
         /// <summary>
         /// When a reference is assigned it is renamed to "ELEMENT-REF", whatever tag it had before.
         /// </summary>
-        [ElementInfoSeqClsOpt("ELEMENT-REF", "http://autosar.org/schema/r4.0", XmlElementType.Default, typeof(ELEMENT_REF))]
+        [ElementInfoSeqClsOpt("ELEMENT-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ELEMENT_REF))]
         public ELEMENT_REF ELEMENT_REF
         {
             get

@@ -1,6 +1,7 @@
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -69,7 +70,7 @@ namespace AR
         #region - AttributeInfo -
     
         
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get
@@ -99,7 +100,7 @@ namespace AR
         /// This is the same T pattern as elsewhere: a date, optionally followed by a time with Z or
         /// an offset.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get
@@ -132,7 +133,7 @@ namespace AR
         /// The text content has no pattern, so no restriction check runs; unlike the attribute
         /// setters, there is no null shortcut here.
         /// </summary>
-        [PrimitiveValueInfoAttribute(ConversionType.String, null, WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public  System.String PrimitiveValue
         {
             get

@@ -87,7 +87,7 @@ namespace AR
 		#region S property
 		
         [AttributeInfoPrimitive("S", "", true,
-		 Conversions.ConversionType.String,
+		 Conversions.ConversionType.type_string,
 		 null,
 		 WhitespaceUtils.WhitespaceRule.Preserve,
 		 "",
@@ -121,7 +121,7 @@ namespace AR
 		#region T property
 		
         [AttributeInfoPrimitive("T", "", true,
-		 Conversions.ConversionType.String,
+		 Conversions.ConversionType.type_string,
 		 null,
 		 WhitespaceUtils.WhitespaceRule.Preserve,
 		 @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
@@ -158,7 +158,7 @@ namespace AR
 		#region BASE property
 		
         [AttributeInfoPrimitive("BASE", "", true,
-		 Conversions.ConversionType.String,
+		 Conversions.ConversionType.type_string,
 		 null,
 		 WhitespaceUtils.WhitespaceRule.Preserve,
 		 @"[a-zA-Z][a-zA-Z0-9_]*",
@@ -193,7 +193,7 @@ namespace AR
 		#region BLUEPRINT_VALUE property
 		
         [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,
-		 Conversions.ConversionType.String,
+		 Conversions.ConversionType.type_string,
 		 null,
 		 WhitespaceUtils.WhitespaceRule.Preserve,
 		 "",
@@ -227,7 +227,7 @@ namespace AR
 		#region INDEX property
 		
         [AttributeInfoPrimitive("INDEX", "", true,
-		 Conversions.ConversionType.String,
+		 Conversions.ConversionType.type_string,
 		 null,
 		 WhitespaceUtils.WhitespaceRule.Preserve,
 		 @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
@@ -278,7 +278,7 @@ namespace AR
 		#endregion
 		#region PrimitiveValue property
 		
-		[PrimitiveValueInfo(Conversions.ConversionType.String,
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,
 		 null,
 		 WhitespaceUtils.WhitespaceRule.Preserve,
 		 @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",

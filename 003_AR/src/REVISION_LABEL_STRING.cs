@@ -67,7 +67,7 @@ namespace AR
 		#region S property
 		
         [AttributeInfoPrimitive("S", "", true,
-		 Conversions.ConversionType.String,
+		 Conversions.ConversionType.type_string,
 		 null,
 		 WhitespaceUtils.WhitespaceRule.Preserve,
 		 "",
@@ -101,7 +101,7 @@ namespace AR
 		#region T property
 		
         [AttributeInfoPrimitive("T", "", true,
-		 Conversions.ConversionType.String,
+		 Conversions.ConversionType.type_string,
 		 null,
 		 WhitespaceUtils.WhitespaceRule.Preserve,
 		 @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
@@ -134,7 +134,7 @@ namespace AR
 		#endregion
 		#region PrimitiveValue property
 		
-		[PrimitiveValueInfo(Conversions.ConversionType.String,
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,
 		 null,
 		 WhitespaceUtils.WhitespaceRule.Preserve,
 		 "",

@@ -1,5 +1,5 @@
 using System;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
 namespace AR
@@ -36,27 +36,27 @@ namespace AR
         /// </summary>
         public override object Clone() { ROOT_DATA_PROTOTYPE_REFB clone = new ROOT_DATA_PROTOTYPE_REFB(_elementName); clone.m_S = m_S; clone.m_T = m_T; clone.m_BASE = m_BASE; clone.m_BLUEPRINT_VALUE = m_BLUEPRINT_VALUE; clone.m_INDEX = m_INDEX; clone.m_DEST = m_DEST; clone._primitiveValue = _primitiveValue; return clone; }
         //Singleton properties
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
         public string S { get { return m_S; } set { if (value == null) { m_S = null; } else { value = WhitespaceUtils.Preserve(value); m_S = value; } } }
         /// <summary>
         /// A date alone, or a date with a time and Z or a ±hh:mm offset. The check sees the value
         /// as passed in.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         public string T { get { return m_T; } set { if (value == null) { m_T = null; } else { CheckAttributeRestriction(1, (object)value); value = WhitespaceUtils.Preserve(value); m_T = value; } } }
         /// <summary>
         /// A letter followed by letters, digits or underscores, 128 characters at most. Null clears
         /// the value without checking.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L)]
+        [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L)]
         public string base_ { get { return m_BASE; } set { if (value == null) { m_BASE = null; } else { CheckAttributeRestriction(2, (object)value); value = WhitespaceUtils.Preserve(value); m_BASE = value; } } }
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
         public string BLUEPRINT_VALUE { get { return m_BLUEPRINT_VALUE; } set { if (value == null) { m_BLUEPRINT_VALUE = null; } else { value = WhitespaceUtils.Preserve(value); m_BLUEPRINT_VALUE = value; } } }
         /// <summary>
         /// Decimal with an optional plus, 0x hex, 0b binary or leading-zero octal pass, e.g. "017".
         /// The value is held as text.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
         public string INDEX { get { return m_INDEX; } set { if (value == null) { m_INDEX = null; } else { CheckAttributeRestriction(4, (object)value); value = WhitespaceUtils.Preserve(value); m_INDEX = value; } } }
         [AttributeInfoEnum("DEST", "", typeof(Enumerations), "AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUMFromString", "AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUMToString")]
         public Enumerations.AUTOSAR_DATA_PROTOTYPE__SUBTYPES_ENUM DEST { get { return m_DEST; } set { m_DEST = value; } }
@@ -65,7 +65,7 @@ namespace AR
         /// path has an optional leading slash and letter-first segments of at most 128 characters,
         /// e.g. "/Pkg/Elem".
         /// </summary>
-        [PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
+        [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
         public string PrimitiveValue { get { return _primitiveValue; } set { value = WhitespaceUtils.Preserve(value); CheckPrimitiveRestriction((object)value); _primitiveValue = value; } }
 
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }

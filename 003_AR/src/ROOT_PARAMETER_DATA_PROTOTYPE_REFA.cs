@@ -80,7 +80,7 @@ public class ROOT_PARAMETER_DATA_PROTOTYPE_REFA: AUTOSAR_00048Lib.XmlCommonBase,
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("S", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.String , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("S", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
 		public string S
 		{
 			get {
@@ -96,7 +96,7 @@ public class ROOT_PARAMETER_DATA_PROTOTYPE_REFA: AUTOSAR_00048Lib.XmlCommonBase,
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("T", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.String , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("T", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
 		public string T
 		{
 			get {
@@ -115,7 +115,7 @@ public class ROOT_PARAMETER_DATA_PROTOTYPE_REFA: AUTOSAR_00048Lib.XmlCommonBase,
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("BASE", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.String , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"[a-zA-Z][a-zA-Z0-9_]*" , -1 , 128 , "" , "" , "" , "" , -1 , -1 , -1 )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("BASE", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"[a-zA-Z][a-zA-Z0-9_]*" , -1 , 128 , "" , "" , "" , "" , -1 , -1 , -1 )]
 		public string base_
 		{
 			get {
@@ -134,7 +134,7 @@ public class ROOT_PARAMETER_DATA_PROTOTYPE_REFA: AUTOSAR_00048Lib.XmlCommonBase,
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("BLUEPRINT-VALUE", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.String , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("BLUEPRINT-VALUE", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
 		public string BLUEPRINT_VALUE
 		{
 			get {
@@ -150,7 +150,7 @@ public class ROOT_PARAMETER_DATA_PROTOTYPE_REFA: AUTOSAR_00048Lib.XmlCommonBase,
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("INDEX", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.String , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("INDEX", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
 		public string INDEX
 		{
 			get {
@@ -185,7 +185,7 @@ public class ROOT_PARAMETER_DATA_PROTOTYPE_REFA: AUTOSAR_00048Lib.XmlCommonBase,
 		/// Each path segment is limited to 128 characters, for example "/A/B_1"; an empty string
 		/// does not match.
 		/// </summary>
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo (LiquidTechnologies.Runtime.Conversions.ConversionType.String , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1)]
 		public string PrimitiveValue
 		{
 			get {

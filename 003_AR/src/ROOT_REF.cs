@@ -80,7 +80,7 @@ public class ROOT_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("S", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.String , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("S", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
 		public string S
 		{
 			get {
@@ -96,7 +96,7 @@ public class ROOT_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("T", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.String , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("T", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
 		public string T
 		{
 			get {
@@ -115,7 +115,7 @@ public class ROOT_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("BASE", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.String , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"[a-zA-Z][a-zA-Z0-9_]*" , -1 , 128 , "" , "" , "" , "" , -1 , -1 , -1 )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("BASE", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"[a-zA-Z][a-zA-Z0-9_]*" , -1 , 128 , "" , "" , "" , "" , -1 , -1 , -1 )]
 		public string base_
 		{
 			get {
@@ -133,7 +133,7 @@ public class ROOT_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("BLUEPRINT-VALUE", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.String , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("BLUEPRINT-VALUE", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
 		public string BLUEPRINT_VALUE
 		{
 			get {
@@ -149,7 +149,7 @@ public class ROOT_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("INDEX", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.String , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive ("INDEX", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 )]
 		public string INDEX
 		{
 			get {
@@ -184,7 +184,7 @@ public class ROOT_REF: AUTOSAR_00048Lib.XmlCommonBase, IREF, LiquidTechnologies.
 		/// The target path is identifiers joined by "/", each up to 128 characters, with an
 		/// optional leading slash.
 		/// </summary>
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo (LiquidTechnologies.Runtime.Conversions.ConversionType.String , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1)]
 		public string PrimitiveValue
 		{
 			get {

@@ -1,3 +1,5 @@
+using static LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using System;
 
 using LiquidTechnologies.Runtime;
@@ -13,7 +15,7 @@ namespace AR {
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSEG m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -81,7 +83,7 @@ namespace AR {
         oRetVal.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
       oRetVal.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
-        oRetVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSEG)m_SHORT_NAME_FRAGMENTS.Clone();
+        oRetVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       oRetVal.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
         oRetVal.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -123,7 +125,7 @@ namespace AR {
     /// <value>
     /// This has type ConversionType.Guess.
     /// </value>
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.Guess, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get{
         return m_S;
@@ -144,7 +146,7 @@ namespace AR {
     /// <value>
     /// This has type ConversionType.Guess.
     /// </value>
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.Guess, null, WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get{
         return m_T;
@@ -170,7 +172,7 @@ namespace AR {
     /// <value>
     /// This has type ConversionType.Guess.
     /// </value>
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.Guess, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID {
       get{
         return m_UUID;
@@ -191,7 +193,7 @@ namespace AR {
     /// <value>
     /// This has type IDENTIFIER.
     /// </value>
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME {
       get{
         return m_SHORT_NAME;
@@ -213,8 +215,8 @@ namespace AR {
     /// <value>
     /// This has type SHORT_NAME_FRAGMENTSEG.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(SHORT_NAME_FRAGMENTSEG))]
-    public SHORT_NAME_FRAGMENTSEG SHORT_NAME_FRAGMENTS {
+    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
       get{
         return m_SHORT_NAME_FRAGMENTS;
       }
@@ -236,7 +238,7 @@ namespace AR {
     /// <value>
     /// This has type MULTILANGUAGE_LONG_NAME.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
       get{
         return m_LONG_NAME;
@@ -257,7 +259,7 @@ namespace AR {
     /// <value>
     /// This has type MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
       get{
         return m_DESC;
@@ -278,7 +280,7 @@ namespace AR {
     /// <value>
     /// This has type CATEGORY_STRING.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
       get{
         return m_CATEGORY;
@@ -299,7 +301,7 @@ namespace AR {
     /// <value>
     /// This has type ADMIN_DATA.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       get{
         return m_ADMIN_DATA;
@@ -320,7 +322,7 @@ namespace AR {
     /// <value>
     /// This has type DOCUMENTATION_BLOCK.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
       get{
         return m_INTRODUCTION;
@@ -341,7 +343,7 @@ namespace AR {
     /// <value>
     /// This has type ANNOTATIONSEA.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(ANNOTATIONSEA))]
+    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSEA))]
     public ANNOTATIONSEA ANNOTATIONS {
       get{
         return m_ANNOTATIONS;
@@ -362,7 +364,7 @@ namespace AR {
     /// <value>
     /// This has type APPLICATION_TYPE_REF.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("APPLICATION-TYPE-REF", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(APPLICATION_TYPE_REF))]
+    [ElementInfoSeqClsOptAttribute("APPLICATION-TYPE-REF", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(APPLICATION_TYPE_REF))]
     public APPLICATION_TYPE_REF APPLICATION_TYPE_REF {
       get{
         return m_APPLICATION_TYPE_REF;

@@ -1,3 +1,5 @@
+using static LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using System;
 
 using LiquidTechnologies.Runtime;
@@ -23,7 +25,7 @@ namespace AR {
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSUU m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected APPLICATION_TYPE_TREF m_APPLICATION_TYPE_TREF;
     /// <summary>
     /// The default tag is ROOT-SW-COMPONENT-PROTOTYPE. The string-taking constructor lets the same
@@ -95,7 +97,7 @@ namespace AR {
         oRetVal.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
       oRetVal.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null)
-        oRetVal.m_ANNOTATIONS = (ANNOTATIONSUU)m_ANNOTATIONS.Clone();
+        oRetVal.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
       // Unlike the cluster design variant, this type holds an APPLICATION-TYPE-TREF. Copies must
       // use the APPLICATION_TYPE_TREF cast.
       oRetVal.m_APPLICATION_TYPE_TREF = null;
@@ -120,7 +122,7 @@ namespace AR {
     /// <value>
     /// This has type ConversionType.Guess.
     /// </value>
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.Guess, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get{
         return m_S;
@@ -141,7 +143,7 @@ namespace AR {
     /// <value>
     /// This has type ConversionType.Guess.
     /// </value>
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.Guess, null, WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get{
         return m_T;
@@ -167,7 +169,7 @@ namespace AR {
     /// <value>
     /// This has type ConversionType.Guess.
     /// </value>
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.Guess, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID {
       get{
         return m_UUID;
@@ -188,7 +190,7 @@ namespace AR {
     /// <value>
     /// This has type IDENTIFIER.
     /// </value>
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME {
       get{
         return m_SHORT_NAME;
@@ -210,7 +212,7 @@ namespace AR {
     /// <value>
     /// This has type SHORT_NAME_FRAGMENTSVT.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(SHORT_NAME_FRAGMENTSVT))]
+    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSVT))]
     public SHORT_NAME_FRAGMENTSVT SHORT_NAME_FRAGMENTS {
       get{
         return m_SHORT_NAME_FRAGMENTS;
@@ -233,7 +235,7 @@ namespace AR {
     /// <value>
     /// This has type MULTILANGUAGE_LONG_NAME.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
       get{
         return m_LONG_NAME;
@@ -254,7 +256,7 @@ namespace AR {
     /// <value>
     /// This has type MULTI_LANGUAGE_OVERVIEW_PARAGRAPH.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
       get{
         return m_DESC;
@@ -275,7 +277,7 @@ namespace AR {
     /// <value>
     /// This has type CATEGORY_STRING.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
       get{
         return m_CATEGORY;
@@ -296,7 +298,7 @@ namespace AR {
     /// <value>
     /// This has type ADMIN_DATA.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       get{
         return m_ADMIN_DATA;
@@ -317,7 +319,7 @@ namespace AR {
     /// <value>
     /// This has type DOCUMENTATION_BLOCK.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
       get{
         return m_INTRODUCTION;
@@ -338,8 +340,8 @@ namespace AR {
     /// <value>
     /// This has type ANNOTATIONSUU.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(ANNOTATIONSUU))]
-    public ANNOTATIONSUU ANNOTATIONS {
+    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS))]
+    public ANNOTATIONS ANNOTATIONS {
       get{
         return m_ANNOTATIONS;
       }
@@ -359,7 +361,7 @@ namespace AR {
     /// <value>
     /// This has type APPLICATION_TYPE_TREF.
     /// </value>
-    [ElementInfoSeqClsOptAttribute("APPLICATION-TYPE-TREF", @"http://autosar.org/schema/r4.0", XmlElementType.NotSpecified, typeof(APPLICATION_TYPE_TREF))]
+    [ElementInfoSeqClsOptAttribute("APPLICATION-TYPE-TREF", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(APPLICATION_TYPE_TREF))]
     public APPLICATION_TYPE_TREF APPLICATION_TYPE_TREF {
       get{
         return m_APPLICATION_TYPE_TREF;

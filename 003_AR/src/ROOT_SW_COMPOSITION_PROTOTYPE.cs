@@ -72,7 +72,7 @@ namespace AR
 			}
 			thisClone.m_SHORT_NAME_FRAGMENTS=null;
 			if (m_SHORT_NAME_FRAGMENTS!=null) {
-				thisClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQD)m_SHORT_NAME_FRAGMENTS.Clone();
+				thisClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			thisClone.m_LONG_NAME=null;
 			if (m_LONG_NAME!=null) {
@@ -96,7 +96,7 @@ namespace AR
 			}
 			thisClone.m_ANNOTATIONS=null;
 			if (m_ANNOTATIONS!=null) {
-				thisClone.m_ANNOTATIONS = (ANNOTATIONSPI)m_ANNOTATIONS.Clone();
+				thisClone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			thisClone.m_CALIBRATION_PARAMETER_VALUE_SET_REFS=null;
 			if (m_CALIBRATION_PARAMETER_VALUE_SET_REFS!=null) {
@@ -145,7 +145,7 @@ namespace AR
 	/// Gets or sets the attribute 'S'.
 	/// <br></br><br></br>Single-line explanation
 	///</summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			    public string S
 			    {
 			        get {return this.m_S;}
@@ -167,7 +167,7 @@ namespace AR
 	/// Gets or sets the attribute 'T'.
 	/// <br></br><br></br>Datetime of source change(s)
 	///</summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			    public string T
 			    {
 			        get {return this.m_T;}
@@ -193,7 +193,7 @@ namespace AR
 	/// Gets or sets the attribute 'UUID'.
 	/// <br></br><br></br>Standardized 128 bit (52 byte) stringified UUIDs are specified according ...
 	///</summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			    public string UUID
 			    {
 			        get {return this.m_UUID;}
@@ -223,7 +223,7 @@ namespace AR
 		/// <summary>
 		/// The XML element in the model that represents the abstract base class.
 		///</summary>
-		protected SHORT_NAME_FRAGMENTSQD m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		/// <summary>
 		/// The XML element in the model that represents the abstract base class.
@@ -253,7 +253,7 @@ namespace AR
 		/// <summary>
 		/// The XML element in the model that represents the abstract base class.
 		///</summary>
-		protected ANNOTATIONSPI m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 		/// <summary>
 		/// The XML element in the model that represents the abstract base class.
@@ -287,7 +287,7 @@ namespace AR
 		///<para> </para>
 		/// <para>The property cannot be set to null. </para>
 		///</summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NestedElement, typeof(IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get {return m_SHORT_NAME;}
@@ -312,7 +312,7 @@ namespace AR
 		/// property is set. 
 		/// 
 		///</summary>
-		public SHORT_NAME_FRAGMENTSQD SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get {return m_SHORT_NAME_FRAGMENTS;}
 			set
@@ -341,7 +341,7 @@ namespace AR
 		/// property is set. 
 		/// 
 		///</summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NestedElement, typeof(MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get {return m_LONG_NAME;}
@@ -365,7 +365,7 @@ namespace AR
 		/// property is set. 
 		/// 
 		///</summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NestedElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get {return m_DESC;}
@@ -389,7 +389,7 @@ namespace AR
 		/// property is set. 
 		/// 
 		///</summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NestedElement, typeof(CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get {return m_CATEGORY;}
@@ -413,7 +413,7 @@ namespace AR
 		/// property is set. 
 		/// 
 		///</summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NestedElement, typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get {return m_ADMIN_DATA;}
@@ -437,7 +437,7 @@ namespace AR
 		/// property is set. 
 		/// 
 		///</summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NestedElement, typeof(DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get {return m_INTRODUCTION;}
@@ -461,7 +461,7 @@ namespace AR
 		/// property is set. 
 		/// 
 		///</summary>
-		public ANNOTATIONSPI ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get {return m_ANNOTATIONS;}
 			set
@@ -553,7 +553,7 @@ namespace AR
 		/// property is set. 
 		/// 
 		///</summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NestedElement, typeof(VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get {return m_VARIATION_POINT;}

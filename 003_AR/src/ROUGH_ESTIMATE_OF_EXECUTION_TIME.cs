@@ -1,6 +1,6 @@
 namespace AR {
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 	
 	/// <summary>
@@ -217,7 +217,7 @@ namespace AR {
 		/// S is a plain string attribute with whitespace kept as given and no pattern or length
 		/// limits (the -1 values).
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S {
 			get {
 				return m_S;
@@ -239,7 +239,7 @@ namespace AR {
 		/// The pattern allows a date in the form YYYY-MM-DD, optionally followed by a time in the
 		/// form hh:mm:ss. A time must end with Z or a signed hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T {
 			get {
 				return m_T;
@@ -263,7 +263,7 @@ namespace AR {
 		/// UUID is stored with whitespace preserved and no format check. Any non-null string is
 		/// accepted.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID {
 			get {
 				return m_UUID;
@@ -284,7 +284,7 @@ namespace AR {
 		/// <para>
 		/// Exactly One.</para>
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.InLineElement, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME {
 			get {
 				return m_SHORT_NAME;
@@ -328,7 +328,7 @@ namespace AR {
 		/// <para>
 		/// Optional.</para>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.InLineElement, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME {
 			get {
 				return m_LONG_NAME;
@@ -349,7 +349,7 @@ namespace AR {
 		/// <para>
 		/// Optional.</para>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.InLineElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get {
 				return m_DESC;
@@ -370,7 +370,7 @@ namespace AR {
 		/// <para>
 		/// Optional.</para>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.InLineElement, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY {
 			get {
 				return m_CATEGORY;
@@ -391,7 +391,7 @@ namespace AR {
 		/// <para>
 		/// Optional.</para>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.InLineElement, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA {
 			get {
 				return m_ADMIN_DATA;
@@ -412,7 +412,7 @@ namespace AR {
 		/// <para>
 		/// Optional.</para>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.InLineElement, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION {
 			get {
 				return m_INTRODUCTION;
@@ -481,7 +481,7 @@ namespace AR {
 		/// <para>
 		/// Optional.</para>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("HARDWARE-CONFIGURATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.InLineElement, typeof(HARDWARE_CONFIGURATION))]
+		[ElementInfoSeqClsOptAttribute("HARDWARE-CONFIGURATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(HARDWARE_CONFIGURATION))]
 		public HARDWARE_CONFIGURATION HARDWARE_CONFIGURATION {
 			get {
 				return m_HARDWARE_CONFIGURATION;
@@ -547,7 +547,7 @@ namespace AR {
 		/// <para>
 		/// Optional.</para>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("SOFTWARE-CONTEXT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.InLineElement, typeof(SOFTWARE_CONTEXT))]
+		[ElementInfoSeqClsOptAttribute("SOFTWARE-CONTEXT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SOFTWARE_CONTEXT))]
 		public SOFTWARE_CONTEXT SOFTWARE_CONTEXT {
 			get {
 				return m_SOFTWARE_CONTEXT;
@@ -568,7 +568,7 @@ namespace AR {
 		/// <para>
 		/// Optional.</para>
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.InLineElement, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT {
 			get {
 				return m_VARIATION_POINT;

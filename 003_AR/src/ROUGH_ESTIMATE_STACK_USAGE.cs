@@ -9,7 +9,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSFD m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -105,7 +105,7 @@ namespace AR
             // Each child object is cloned rather than shared, so editing the copy never changes
             // the original; a null child stays null in the copy.
             if (m_SHORT_NAME_FRAGMENTS != null)
-            { clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSFD)m_SHORT_NAME_FRAGMENTS.Clone(); }
+            { clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
             if (m_LONG_NAME != null)
             { clone.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
             if (m_DESC != null)
@@ -153,7 +153,7 @@ namespace AR
         /// <remarks>
         /// Synthetic Id
         /// </remarks>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "","","","",-1,-1,-1,null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "","","","",-1,-1,-1,null)]
         public string S
         {
             get {
@@ -177,7 +177,7 @@ value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
         /// <remarks>
         /// Universal Time information
         /// </remarks>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "","","","",-1,-1,-1,null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "","","","",-1,-1,-1,null)]
         public string T
         {
             get {
@@ -201,7 +201,7 @@ value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
         /// <summary>
         /// UUID
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "","","","",-1,-1,-1,null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "","","","",-1,-1,-1,null)]
         public string UUID
         {
             get {
@@ -223,7 +223,7 @@ value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
         /// <remarks>
         /// The SHORT-NAME uniquely identifies an element within the current package. The SHORT-NAME of the element shall contain a party of the complete name of this element. Depending on the object the containing part of the SHORT-NAME shall be regarded recommended or mandatory. In case of recommended according to the the meta-model the SHORT-NAME shall be contained, but the course of action is still permitted. In case of mandatory it is required to provide the containing part of the SHORT-NAME to be contained. SHORT-NAME must fit for usage in programming languages C/C++, JAVA and ADA.
         /// </remarks>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER) ,false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER) ,false)]
         public IDENTIFIER SHORT_NAME
         {
             get {
@@ -246,7 +246,7 @@ Throw_IfPropertyIsNull(value, "SHORT_NAME");
         /// <remarks>
         /// aggregated information of FRAGMENTS Enables to derive a SHORT-NAME. Fragments of name strings get concatenated leftwards. This shall be done especially in conjunction with the role &quot;shortNameFragment&quot;. The relative order of the created fragments depends on the order of the aggregation of attribute &quot;shortNameFragment&quot; within the M2 description of the model. But it is adjunct to this order, that  fragments of IDENTIFIERs which have been locally aggregated within a fragment are preceding with fragments of aggragations within the applied fragment.
         /// </remarks>
-  public SHORT_NAME_FRAGMENTSFD SHORT_NAME_FRAGMENTS
+  public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get {
       return m_SHORT_NAME_FRAGMENTS;
@@ -270,7 +270,7 @@ Throw_IfPropertyIsNull(value, "SHORT_NAME");
         /// <remarks>
         /// The LONG-NAME allows providing a replacement for the AUTOSAR standardized short name that is assigned for each individual model element.
         /// </remarks>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
   public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get {
@@ -291,7 +291,7 @@ Throw_IfPropertyIsNull(value, "SHORT_NAME");
         /// <remarks>
         /// A generic user readable Description of a model element. In contrast the the INTRODUCTION the information content of a DESC is short, compact and may be suited as diplay name.
         /// </remarks>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
   public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get {
@@ -312,7 +312,7 @@ Throw_IfPropertyIsNull(value, "SHORT_NAME");
         /// <remarks>
         /// The CATEGORY of a model element is a name designator that is related to the ELEMENT. The category allows ECUs that receive messages to determine, based on the message types, whether or not a message should be processed and if so, how it should be processed.
         /// </remarks>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
   public CATEGORY_STRING CATEGORY
         {
             get {
@@ -333,7 +333,7 @@ Throw_IfPropertyIsNull(value, "SHORT_NAME");
         /// <remarks>
         /// The ADMIN_DATA is used to describe formal information about the ELEMENT.
         /// </remarks>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
   public ADMIN_DATA ADMIN_DATA
         {
             get {
@@ -354,7 +354,7 @@ Throw_IfPropertyIsNull(value, "SHORT_NAME");
         /// <remarks>
         /// The INTRODUCTION makes it possible for this ELEMENT to be documented by a DOCUMENTATION-BLOCK
         /// </remarks>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
   public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get {
@@ -415,7 +415,7 @@ Throw_IfPropertyIsNull(value, "SHORT_NAME");
         /// <remarks>
         /// Contains a toplevel description of potential hardware platforms the software items can be deployed to. The elements  given here typically map directly onto ECUs. It is possible that there are several ECUs of the same type.
         /// </remarks>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("HARDWARE-CONFIGURATION","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(HARDWARE_CONFIGURATION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("HARDWARE-CONFIGURATION","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(HARDWARE_CONFIGURATION))]
   public HARDWARE_CONFIGURATION HARDWARE_CONFIGURATION
         {
             get {
@@ -456,7 +456,7 @@ Throw_IfPropertyIsNull(value, "SHORT_NAME");
         /// <remarks>
         /// Describes context of executable entities. &lt;br&gt;Depending on the purpose, this describes either context should be applied to an Executable or the context which is mandatory for an executable entity.
         /// </remarks>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SOFTWARE-CONTEXT","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(SOFTWARE_CONTEXT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SOFTWARE-CONTEXT","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SOFTWARE_CONTEXT))]
   public SOFTWARE_CONTEXT SOFTWARE_CONTEXT
         {
             get {
@@ -477,7 +477,7 @@ Throw_IfPropertyIsNull(value, "SHORT_NAME");
         /// <remarks>
         /// vh.latestBindingTime:codeGenTime; vh.latestBindingTime:sysDesignTime.
         /// </remarks>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
   public VARIATION_POINT VARIATION_POINT
         {
             get {

@@ -95,7 +95,7 @@ namespace AR
         /// <remarks>
         /// Synthetic Id
         /// </remarks>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "","","","",-1,-1,-1,null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "","","","",-1,-1,-1,null)]
         public string S
         {
             get {
@@ -117,7 +117,7 @@ value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
         /// <remarks>
         /// Universal Time information
         /// </remarks>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "","","","",-1,-1,-1,null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "","","","",-1,-1,-1,null)]
         public string T
         {
             get {
@@ -143,7 +143,7 @@ value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
         /// <remarks>
         /// Optional reference to the base package for resolution. Namespace is &lt;base&gt;/&lt;dest&gt;.
         /// </remarks>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "","","","",-1,-1,-1,null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "","","","",-1,-1,-1,null)]
         public string base_
         {
             get {
@@ -169,7 +169,7 @@ value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
         /// <remarks>
         /// Value of the model element.
         /// </remarks>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "","","","",-1,-1,-1,null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "","","","",-1,-1,-1,null)]
         public string BLUEPRINT_VALUE
         {
             get {
@@ -191,7 +191,7 @@ value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
         /// <remarks>
         /// Optional index to resolve the reference
         /// </remarks>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "","","","",-1,-1,-1,null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "","","","",-1,-1,-1,null)]
         public string INDEX
         {
             get {
@@ -234,7 +234,7 @@ value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
         /// <summary>
         /// Value of the primitive
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "","","","",-1,-1,-1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "","","","",-1,-1,-1)]
         public string PrimitiveValue
         {
             get

@@ -1,12 +1,9 @@
 using System;
 using LiquidTechnologies.Runtime;
-using Log = LiquidTechnologies.Runtime.Logging;
 using Conv = LiquidTechnologies.Runtime.Conversions;
-using XPath = LiquidTechnologies.Runtime.XPathQuery;
 using Util = LiquidTechnologies.Runtime.WhitespaceUtils;
 
 #if PocketPC
-using XmlConvert = LiquidTechnologies.Runtime.XmlConvert;
 #endif
 
 namespace AR
@@ -76,7 +73,7 @@ namespace AR
 
 		// Attribute S
 
-		[ AttributeInfoPrimitiveAttribute("S", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve)]
+		[ AttributeInfoPrimitiveAttribute("S", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve)]
 		public string S
 		{
 			get { return m_S;  }
@@ -94,7 +91,7 @@ namespace AR
 
 		// Attribute T
 
-		[ AttributeInfoPrimitiveAttribute("T", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1,"","","","",-1,-1,-1,null)]
+		[ AttributeInfoPrimitiveAttribute("T", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T;  }
@@ -112,7 +109,7 @@ namespace AR
 
 		// Attribute BASE
 
-		[ AttributeInfoPrimitiveAttribute("BASE", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1,128 )]
+		[ AttributeInfoPrimitiveAttribute("BASE", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1,128 )]
 		public string base_
 		{
 			get { return m_BASE;  }
@@ -130,7 +127,7 @@ namespace AR
 
 		// Attribute BLUEPRINT_VALUE
 
-		[ AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve)]
+		[ AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE;  }
@@ -148,7 +145,7 @@ namespace AR
 
 		// Attribute INDEX
 
-		[ AttributeInfoPrimitiveAttribute("INDEX", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1,"","","","",-1,-1,-1,null)]
+		[ AttributeInfoPrimitiveAttribute("INDEX", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{
 			get { return m_INDEX;  }
@@ -175,7 +172,7 @@ namespace AR
 
 		// Primitive value methods
 
-		[ PrimitiveValueInfoAttribute( Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,-1,"","","","",-1,-1,-1 )]
+		[ PrimitiveValueInfoAttribute( Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,-1,"","","","",-1,-1,-1 )]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -412,7 +409,7 @@ namespace AR
 
 		// Attribute S
 
-		[ AttributeInfoPrimitiveAttribute("S", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve)]
+		[ AttributeInfoPrimitiveAttribute("S", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve)]
 		public string S
 		{
 			get { return m_S;  }
@@ -430,7 +427,7 @@ namespace AR
 
 		// Attribute T
 
-		[ AttributeInfoPrimitiveAttribute("T", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1,"","","","",-1,-1,-1,null)]
+		[ AttributeInfoPrimitiveAttribute("T", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T;  }
@@ -587,7 +584,7 @@ namespace AR
 
 		// Attribute S
 
-		[ AttributeInfoPrimitiveAttribute("S", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve)]
+		[ AttributeInfoPrimitiveAttribute("S", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve)]
 		public string S
 		{
 			get { return m_S;  }
@@ -605,7 +602,7 @@ namespace AR
 
 		// Attribute T
 
-		[ AttributeInfoPrimitiveAttribute("T", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1,"","","","",-1,-1,-1,null)]
+		[ AttributeInfoPrimitiveAttribute("T", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T;  }
@@ -755,7 +752,7 @@ namespace AR
 
 		// Attribute S
 
-		[ AttributeInfoPrimitiveAttribute("S", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve)]
+		[ AttributeInfoPrimitiveAttribute("S", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve)]
 		public string S
 		{
 			get { return m_S;  }
@@ -773,7 +770,7 @@ namespace AR
 
 		// Attribute T
 
-		[ AttributeInfoPrimitiveAttribute("T", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1,"","","","",-1,-1,-1,null)]
+		[ AttributeInfoPrimitiveAttribute("T", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T;  }
@@ -791,7 +788,7 @@ namespace AR
 
 		// Attribute BASE
 
-		[ AttributeInfoPrimitiveAttribute("BASE", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1,128 )]
+		[ AttributeInfoPrimitiveAttribute("BASE", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1,128 )]
 		public string base_
 		{
 			get { return m_BASE;  }
@@ -809,7 +806,7 @@ namespace AR
 
 		// Attribute BLUEPRINT_VALUE
 
-		[ AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve)]
+		[ AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE;  }
@@ -827,7 +824,7 @@ namespace AR
 
 		// Attribute INDEX
 
-		[ AttributeInfoPrimitiveAttribute("INDEX", "", true, Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1,"","","","",-1,-1,-1,null)]
+		[ AttributeInfoPrimitiveAttribute("INDEX", "", true, Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{
 			get { return m_INDEX;  }
@@ -854,7 +851,7 @@ namespace AR
 
 		// Primitive value methods
 
-		[ PrimitiveValueInfoAttribute( Conv.ConversionType.STRING, null, Util.WhitespaceRule.preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,-1,"","","","",-1,-1,-1 )]
+		[ PrimitiveValueInfoAttribute( Conv.ConversionType.type_string, null, Util.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1,-1,"","","","",-1,-1,-1 )]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

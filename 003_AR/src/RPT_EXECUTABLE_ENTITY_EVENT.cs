@@ -1,7 +1,7 @@
 using System.Security.Permissions;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -22,7 +22,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	// Elements contained by this class 
 
 	protected IDENTIFIER m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
-	protected SHORT_NAME_FRAGMENTSB_IC m_SHORT_NAME_FRAGMENTS = null;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
 	protected CATEGORY_STRING m_CATEGORY = null;
@@ -105,7 +105,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 		clone.m_SHORT_NAME = null;
 		if (m_SHORT_NAME != null) {clone.m_SHORT_NAME =  (IDENTIFIER) m_SHORT_NAME.Clone();}
 		clone.m_SHORT_NAME_FRAGMENTS = null;
-		if (m_SHORT_NAME_FRAGMENTS != null) {clone.m_SHORT_NAME_FRAGMENTS =  (SHORT_NAME_FRAGMENTSB_IC) m_SHORT_NAME_FRAGMENTS.Clone();}
+		if (m_SHORT_NAME_FRAGMENTS != null) {clone.m_SHORT_NAME_FRAGMENTS =  (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();}
 		clone.m_LONG_NAME = null;
 		if (m_LONG_NAME != null) {clone.m_LONG_NAME =  (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();}
 		clone.m_DESC = null;
@@ -191,7 +191,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 		}
 	}
 
-	[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof (IDENTIFIER), false)] 
+	[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof (IDENTIFIER), false)] 
 	public IDENTIFIER SHORT_NAME
 	{
 		get {return m_SHORT_NAME;}
@@ -210,7 +210,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	/// Optional element: null clears it, and any other value is renamed to SHORT-NAME-FRAGMENTS
 	/// before it is stored.
 	/// </summary>
-	public SHORT_NAME_FRAGMENTSB_IC SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get {return m_SHORT_NAME_FRAGMENTS;}
 		set 
@@ -220,7 +220,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 			m_SHORT_NAME_FRAGMENTS = value;
 		}
 	}
-	[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+	[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get {return m_LONG_NAME;}
@@ -231,7 +231,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 			m_LONG_NAME = value;
 		}
 	}
-	[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get {return m_DESC;}
@@ -242,7 +242,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 			m_DESC = value;
 		}
 	}
-	[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(CATEGORY_STRING))]
+	[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 		get {return m_CATEGORY;}
@@ -253,7 +253,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 			m_CATEGORY = value;
 		}
 	}
-	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(ADMIN_DATA))]
+	[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		get {return m_ADMIN_DATA;}
@@ -264,7 +264,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 			m_ADMIN_DATA = value;
 		}
 	}
-	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get {return m_INTRODUCTION;}
@@ -359,7 +359,7 @@ public class RPT_EXECUTABLE_ENTITY_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 			m_RPT_SERVICE_POINT_PRE_REFS = value;
 		}
 	}
-	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(VARIATION_POINT))]
+	[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 		get {return m_VARIATION_POINT;}

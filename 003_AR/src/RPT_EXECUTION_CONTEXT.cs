@@ -22,7 +22,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSUS m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         #endregion
 
         #region Constructors
@@ -139,7 +139,7 @@ namespace AR
             newObject.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                newObject.m_ANNOTATIONS = (ANNOTATIONSUS)m_ANNOTATIONS.Clone();
+                newObject.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
 
             // Return result
@@ -378,7 +378,7 @@ namespace AR
         /// Like SHORT_NAME_FRAGMENTS, this property has no element info attribute, but it is
         /// renamed and cloned like the others.
         /// </summary>
-        public ANNOTATIONSUS ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set

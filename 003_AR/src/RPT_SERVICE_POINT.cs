@@ -2,7 +2,7 @@ using System;
 using System.Xml.XPath;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -110,8 +110,8 @@ namespace AR
     /// S has no pattern or length restriction, so its setter only applies whitespace preservation.
     /// </summary>
     [AttributeInfoPrimitive("S", "", true,
-      ConversionType.String, null,
-      WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+      ConversionType.type_string, null,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string S {
       get { return m_S; }
@@ -129,8 +129,8 @@ namespace AR
     /// 2020-01-31 or 2020-01-31T08:00:00+01:00.
     /// </summary>
     [AttributeInfoPrimitive("T", "", true,
-      ConversionType.String, null,
-      WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+      ConversionType.type_string, null,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
     public string T {
       get { return m_T; }
@@ -147,8 +147,8 @@ namespace AR
     }
 
     [AttributeInfoPrimitive("UUID", "", true,
-      ConversionType.String, null,
-      WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+      ConversionType.type_string, null,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string UUID {
       get { return m_UUID; }
@@ -165,7 +165,7 @@ namespace AR
     /// Mandatory element: the setter rejects null, unlike the optional children below.
     /// </summary>
     [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.PCDATA,  typeof (IDENTIFIER), false)]
+      XmlObjectBase.XmlElementType.Element,  typeof (IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME {
       get { return m_SHORT_NAME; }
       set {
@@ -194,7 +194,7 @@ namespace AR
     }
 
     [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.PCDATA,  typeof (MULTILANGUAGE_LONG_NAME))]
+      XmlObjectBase.XmlElementType.Element,  typeof (MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
       get { return m_LONG_NAME; }
       set {
@@ -207,7 +207,7 @@ namespace AR
     }
 
     [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.PCDATA,  typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      XmlObjectBase.XmlElementType.Element,  typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
       get { return m_DESC; }
       set {
@@ -220,7 +220,7 @@ namespace AR
     }
 
     [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.PCDATA,  typeof (CATEGORY_STRING))]
+      XmlObjectBase.XmlElementType.Element,  typeof (CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
       get { return m_CATEGORY; }
       set {
@@ -233,7 +233,7 @@ namespace AR
     }
 
     [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.PCDATA,  typeof (ADMIN_DATA))]
+      XmlObjectBase.XmlElementType.Element,  typeof (ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       get { return m_ADMIN_DATA; }
       set {
@@ -246,7 +246,7 @@ namespace AR
     }
 
     [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.PCDATA,  typeof (DOCUMENTATION_BLOCK))]
+      XmlObjectBase.XmlElementType.Element,  typeof (DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
       get { return m_INTRODUCTION; }
       set {
@@ -292,7 +292,7 @@ namespace AR
     }
 
     [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.PCDATA,  typeof (VARIATION_POINT))]
+      XmlObjectBase.XmlElementType.Element,  typeof (VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT {
       get { return m_VARIATION_POINT; }
       set {

@@ -2,7 +2,7 @@ using System;
 using System.Xml.XPath;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 //file: RPT_SERVICE_POINT__ENUM.cs
 
@@ -52,8 +52,8 @@ namespace AR
     } }
 
     [AttributeInfoPrimitive("S", "", true,
-      ConversionType.String, null,
-      WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+      ConversionType.type_string, null,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string S {
       get { return m_S; }
@@ -66,8 +66,8 @@ namespace AR
       }
     }
     [AttributeInfoPrimitive("T", "", true,
-      ConversionType.String, null,
-      WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+      ConversionType.type_string, null,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
     public string T {
       get { return m_T; }
@@ -83,8 +83,8 @@ namespace AR
     /// <summary>
     /// The text content has no pattern, so any string is accepted after whitespace preservation.
     /// </summary>
-    [PrimitiveValueInfo(ConversionType.String, null,
-      WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+    [PrimitiveValueInfo(ConversionType.type_string, null,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue {
       get { return _primitiveValue; }

@@ -2,7 +2,7 @@ using System;
 using System.Xml.XPath;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 //file: RPT_SERVICE_POINT__POST_REF.cs
 
@@ -60,8 +60,8 @@ namespace AR
     } }
 
     [AttributeInfoPrimitive("S", "", true,
-      ConversionType.String, null,
-      WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+      ConversionType.type_string, null,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string S {
       get { return m_S; }
@@ -74,8 +74,8 @@ namespace AR
       }
     }
     [AttributeInfoPrimitive("T", "", true,
-      ConversionType.String, null,
-      WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+      ConversionType.type_string, null,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
     public string T {
       get { return m_T; }
@@ -93,8 +93,8 @@ namespace AR
     /// length of 128.
     /// </summary>
     [AttributeInfoPrimitive("BASE", "", true,
-      ConversionType.String, null,
-      WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+      ConversionType.type_string, null,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
     public string base_ {
       get { return m_BASE; }
@@ -110,8 +110,8 @@ namespace AR
       }
     }
     [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,
-      ConversionType.String, null,
-      WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+      ConversionType.type_string, null,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string BLUEPRINT_VALUE {
       get { return m_BLUEPRINT_VALUE; }
@@ -128,8 +128,8 @@ namespace AR
     /// a leading 0; for example 12, +12, 0xC, 0b1100 and 014 all pass.
     /// </summary>
     [AttributeInfoPrimitive("INDEX", "", true,
-      ConversionType.String, null,
-      WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+      ConversionType.type_string, null,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
     public string INDEX {
       get { return m_INDEX; }
@@ -156,8 +156,8 @@ namespace AR
     /// slash. Each segment is a letter followed by up to 127 letters, digits or underscores, for
     /// example /Pkg/Point_1.
     /// </summary>
-    [PrimitiveValueInfo(ConversionType.String, null,
-      WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+    [PrimitiveValueInfo(ConversionType.type_string, null,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue {
       get { return _primitiveValue; }

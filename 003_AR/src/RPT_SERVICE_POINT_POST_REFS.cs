@@ -1,7 +1,7 @@
 using System.Xml.XPath;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -48,8 +48,8 @@ namespace AR
 
     protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-    [ElementInfoSeqRepOpt("RPT-SERVICE-POINT-POST-REF", "http://autosar.org/schema/r4.0", 
-      XmlObjectBase.XmlElementType.PCDATA, typeof (RPT_SERVICE_POINT_POST_REF))]
+    [ElementInfoSeqClsCol("RPT-SERVICE-POINT-POST-REF", "http://autosar.org/schema/r4.0", 
+      XmlObjectBase.XmlElementType.Element, typeof (RPT_SERVICE_POINT_POST_REF))]
     public XmlObjectCollection<RPT_SERVICE_POINT_POST_REF> RPT_SERVICE_POINT_POST_REF {
       get { return m_RPT_SERVICE_POINT_POST_REF; }
     }

@@ -114,7 +114,7 @@ namespace AR
         /// Attribute S is a normalized string with no pattern, so the setter only handles
         /// whitespace and runs no restriction check.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conv.ConversionType.NormalizedString, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -139,7 +139,7 @@ namespace AR
         /// T must match a date such as 2020-01-31, optionally followed by a time with Z or an
         /// offset, for example 2020-01-31T12:00:00+02:00.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conv.ConversionType.NormalizedString, null, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conv.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get

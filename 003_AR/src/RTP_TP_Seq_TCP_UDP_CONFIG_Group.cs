@@ -104,7 +104,7 @@ namespace AR
             }
         }
 
-        [ElementInfoChoiceClsOptAttribute("TCP-TP", "http://autosar.org/schema/r4.0", XmlElementType.Unspecified, typeof(TCP_TP))]
+        [ElementInfoChoiceClsOptAttribute("TCP-TP", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TCP_TP))]
         public TCP_TP TCP_TP
         {
             get
@@ -126,7 +126,7 @@ namespace AR
             }
         }
 
-        [ElementInfoChoiceClsOptAttribute("UDP-TP", "http://autosar.org/schema/r4.0", XmlElementType.Unspecified, typeof(UDP_TP))]
+        [ElementInfoChoiceClsOptAttribute("UDP-TP", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(UDP_TP))]
         public UDP_TP UDP_TP
         {
             get

@@ -108,7 +108,7 @@ namespace AR
       _x.m_SHORT_NAME_FRAGMENTS=null;
       if(m_SHORT_NAME_FRAGMENTS!=null)
       {
-        _x.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSWH)m_SHORT_NAME_FRAGMENTS.Clone();
+        _x.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       }
       _x.m_LONG_NAME=null;
       if(m_LONG_NAME!=null)
@@ -381,8 +381,8 @@ namespace AR
 			}
 		}
     
-    protected SHORT_NAME_FRAGMENTSWH m_SHORT_NAME_FRAGMENTS;
-    public SHORT_NAME_FRAGMENTSWH SHORT_NAME_FRAGMENTS
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get{return m_SHORT_NAME_FRAGMENTS;}
 			set

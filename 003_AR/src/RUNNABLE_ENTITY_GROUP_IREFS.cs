@@ -50,7 +50,7 @@ namespace AR
         /// Read-only property: callers change the collection's contents but cannot replace the
         /// collection itself.
         /// </summary>
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnyAttribute("RUNNABLE-ENTITY-GROUP-IREF", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("RUNNABLE-ENTITY-GROUP-IREF", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF))]
         public XmlObjectCollection<INNER_RUNNABLE_ENTITY_GROUP_IN_COMPOSITION_INSTANCE_REF> RUNNABLE_ENTITY_GROUP_IREF {
             get {
                 return this.m_RUNNABLE_ENTITY_GROUP_IREF;

@@ -107,7 +107,7 @@ namespace AR
         /// Read-only property, so the collection is always present; add and remove contexts through
         /// it.
         /// </summary>
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnyAttribute("CONTEXT-SW-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONTEXT_SW_COMPONENT_PROTOTYPE_REFH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("CONTEXT-SW-COMPONENT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONTEXT_SW_COMPONENT_PROTOTYPE_REFH))]
         public XmlObjectCollection<CONTEXT_SW_COMPONENT_PROTOTYPE_REFH> CONTEXT_SW_COMPONENT_PROTOTYPE_REF {
             get {
                 return this.m_CONTEXT_SW_COMPONENT_PROTOTYPE_REF;

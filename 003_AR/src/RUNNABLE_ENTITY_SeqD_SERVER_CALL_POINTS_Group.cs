@@ -65,7 +65,7 @@ namespace AR
             }
         }
         
-        [global::LiquidTechnologies.Runtime.ElementInfoChoiceSingleAttribute(0, "ASYNCHRONOUS-SERVER-CALL-POINT", "http://autosar.org/schema/r4.0", false, typeof(ASYNCHRONOUS_SERVER_CALL_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt(0, "ASYNCHRONOUS-SERVER-CALL-POINT", "http://autosar.org/schema/r4.0", false, typeof(ASYNCHRONOUS_SERVER_CALL_POINT))]
         public ASYNCHRONOUS_SERVER_CALL_POINT ASYNCHRONOUS_SERVER_CALL_POINT {
             get {
                 return this.m_ASYNCHRONOUS_SERVER_CALL_POINT;
@@ -88,7 +88,7 @@ namespace AR
             }
         }
         
-        [global::LiquidTechnologies.Runtime.ElementInfoChoiceSingleAttribute(0, "SYNCHRONOUS-SERVER-CALL-POINT", "http://autosar.org/schema/r4.0", false, typeof(SYNCHRONOUS_SERVER_CALL_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt(0, "SYNCHRONOUS-SERVER-CALL-POINT", "http://autosar.org/schema/r4.0", false, typeof(SYNCHRONOUS_SERVER_CALL_POINT))]
         public SYNCHRONOUS_SERVER_CALL_POINT SYNCHRONOUS_SERVER_CALL_POINT {
             get {
                 return this.m_SYNCHRONOUS_SERVER_CALL_POINT;

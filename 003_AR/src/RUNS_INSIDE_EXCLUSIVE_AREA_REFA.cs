@@ -78,7 +78,7 @@ namespace AR
 		
 		protected string _primitiveValue;
  		
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.CString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		/// <summary>
 		/// Denotes the S attribute of the element when this NormalQualifiedRef is being interpreted as an XML Schema xsd:QName type
 		/// It is not used by Autosar and exists only for compatibility with substitute element references that use it 
@@ -108,7 +108,7 @@ namespace AR
 		
 
 		
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.CString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		/// <summary>
 		/// Denotes the T attribute of the element when this NormalQualifiedRef is being interpreted as an XML Schema xsd:QName type
 		/// It is not used by Autosar and exists only for compatibility with substitute element references that use it 
@@ -136,7 +136,7 @@ namespace AR
 		
 
 		
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.CString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		/// <summary>
 		/// Denotes to the prefix used in the value of this reference when interpreted as a QNAME - it is not a standard part of atp.Status=draft changeHistory = markup.
 		/// </summary>
@@ -163,7 +163,7 @@ namespace AR
 		
 
 		
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.CString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		/// <summary>
 		/// Specifies a value that can be used as the basis for a name or identifier
 		/// The value of this attribute is related to the ROLE, INDEX and DEST of the reference.
@@ -191,7 +191,7 @@ namespace AR
 		
 
 		
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.CString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		/// <summary>
 		/// Index of the value that is part of an array, if it is not defined the reference goes to the whole array
 		/// </summary>
@@ -237,7 +237,7 @@ namespace AR
 		
 		
 
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.CString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		/// <summary>
 		/// This is the value of the xsd:QName type 
 		/// </summary>

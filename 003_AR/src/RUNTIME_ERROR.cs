@@ -1,8 +1,8 @@
 using System;
 using AUTOSAR_00048Lib;
-using Enums = Enumerations;
+using Enums = global::AR.Enumerations;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -23,7 +23,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY = null;
 		protected ADMIN_DATA m_ADMIN_DATA = null;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
-		protected ANNOTATIONSTF m_ANNOTATIONS = null;
+		protected ANNOTATIONS m_ANNOTATIONS = null;
 		protected POSITIVE_INTEGER m_ID = null;
 		protected VARIATION_POINT m_VARIATION_POINT = null;
 
@@ -91,7 +91,7 @@ namespace AR
 			newCopy.m_INTRODUCTION = null;
 			if (m_INTRODUCTION != null) { newCopy.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone(); }
 			newCopy.m_ANNOTATIONS = null;
-			if (m_ANNOTATIONS != null) { newCopy.m_ANNOTATIONS = (ANNOTATIONSTF)m_ANNOTATIONS.Clone(); }
+			if (m_ANNOTATIONS != null) { newCopy.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone(); }
 			newCopy.m_ID = null;
 			if (m_ID != null) { newCopy.m_ID = (POSITIVE_INTEGER)m_ID.Clone(); }
 			newCopy.m_VARIATION_POINT = null;
@@ -115,7 +115,7 @@ namespace AR
 		/// <summary>
 		/// XML Attribute S (See XMLSpy documenation for details)
 		/// </summary>
-		[AttributeInfoPrimitive("S","", true, ConversionType.String, null,WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S","", true, ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -130,7 +130,7 @@ namespace AR
 		/// <summary>
 		/// XML Attribute T (See XMLSpy documenation for details)
 		/// </summary>
-		[AttributeInfoPrimitive("T","", true, ConversionType.String, null,WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T","", true, ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -149,7 +149,7 @@ namespace AR
 		/// <summary>
 		/// XML Attribute UUID (See XMLSpy documenation for details)
 		/// </summary>
-		[AttributeInfoPrimitive("UUID","", true, ConversionType.String, null,WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID","", true, ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -167,7 +167,7 @@ namespace AR
 		/// XML Element SHORT_NAME (See XMLSpy documenation for details)
 		/// the type is IDENTIFIER , max occurs is 1
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.choice, typeof(IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER),false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -204,7 +204,7 @@ namespace AR
 		/// XML Element LONG_NAME (See XMLSpy documenation for details)
 		/// the type is MultiLanguageLongName , max occurs is 1
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.choice, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -220,7 +220,7 @@ namespace AR
 		/// XML Element DESC (See XMLSpy documenation for details)
 		/// the type is MultiLanguageOverviewParagraph , max occurs is 1
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.choice, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -236,7 +236,7 @@ namespace AR
 		/// XML Element CATEGORY (See XMLSpy documenation for details)
 		/// the type is CategoryString , max occurs is 1
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.choice, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -252,7 +252,7 @@ namespace AR
 		/// XML Element ADMIN_DATA (See XMLSpy documenation for details)
 		/// the type is AdminData , max occurs is 1
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.choice, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -268,7 +268,7 @@ namespace AR
 		/// XML Element INTRODUCTION (See XMLSpy documenation for details)
 		/// the type is DocumentationBlock , max occurs is 1
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.choice, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -284,7 +284,7 @@ namespace AR
 		/// XML Element ANNOTATIONS (See XMLSpy documenation for details)
 		/// the type is Annotations , max occurs is 1
 		/// </summary>
-		public ANNOTATIONSTF ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set
@@ -315,7 +315,7 @@ namespace AR
 		/// XML Element VARIATION_POINT (See XMLSpy documenation for details)
 		/// the type is VariationPointProps , max occurs is 1
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.choice, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

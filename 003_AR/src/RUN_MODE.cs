@@ -54,7 +54,7 @@ namespace AR
 		/// <summary>
 		/// Attribute  S  instance
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.ASCII_STRING, null, WhitespaceUtils.WhitespaceRule.WSR_PRESERVE, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get { return this.m_S;}
@@ -75,7 +75,7 @@ namespace AR
 		/// <summary>
 		/// Attribute  T  instance
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.ASCII_STRING, null, WhitespaceUtils.WhitespaceRule.WSR_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get { return this.m_T;}
@@ -98,7 +98,7 @@ namespace AR
 		/// <summary>
 		/// Primitive value
 		/// </summary>
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.ASCII_STRING, null, WhitespaceUtils.WhitespaceRule.WSR_PRESERVE, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -1,8 +1,8 @@
 using System;
 using AUTOSAR_00048Lib;
-using Enums = Enumerations;
+using Enums = global::AR.Enumerations;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -73,7 +73,7 @@ namespace AR
 		/// <summary>
 		/// XML Attribute S (See XMLSpy documenation for details)
 		/// </summary>
-		[AttributeInfoPrimitive("S","", true, ConversionType.String, null,WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S","", true, ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -88,7 +88,7 @@ namespace AR
 		/// <summary>
 		/// XML Attribute T (See XMLSpy documenation for details)
 		/// </summary>
-		[AttributeInfoPrimitive("T","", true, ConversionType.String, null,WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T","", true, ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }

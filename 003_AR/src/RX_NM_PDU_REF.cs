@@ -1,8 +1,8 @@
 using System;
 using AUTOSAR_00048Lib;
-using Enums = Enumerations;
+using Enums = global::AR.Enumerations;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -83,7 +83,7 @@ namespace AR
 		/// <summary>
 		/// XML Attribute S (See XMLSpy documenation for details)
 		/// </summary>
-		[AttributeInfoPrimitive("S","", true, ConversionType.String, null,WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S","", true, ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -98,7 +98,7 @@ namespace AR
 		/// <summary>
 		/// XML Attribute T (See XMLSpy documenation for details)
 		/// </summary>
-		[AttributeInfoPrimitive("T","", true, ConversionType.String, null,WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T","", true, ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -114,7 +114,7 @@ namespace AR
 		/// <summary>
 		/// XML Attribute BASE (See XMLSpy documenation for details)
 		/// </summary>
-		[AttributeInfoPrimitive("BASE","", true, ConversionType.String, null,WhitespaceUtils.WhitespaceRule.preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE","", true, ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -132,7 +132,7 @@ namespace AR
 		/// <summary>
 		/// XML Attribute BLUEPRINT_VALUE (See XMLSpy documenation for details)
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.String, null,WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","", true, ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -147,7 +147,7 @@ namespace AR
 		/// <summary>
 		/// XML Attribute INDEX (See XMLSpy documenation for details)
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX","", true, ConversionType.String, null,WhitespaceUtils.WhitespaceRule.preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX","", true, ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -177,7 +177,7 @@ namespace AR
 		/// <summary>
 		/// Primitive Value for the object - type string, min length 0
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

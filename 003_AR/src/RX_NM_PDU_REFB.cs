@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Runtime.ConstrainedExecution;
 using System.Xml.Serialization;
 using AUTOSAR_00048Lib;

@@ -1,9 +1,7 @@
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Xml;
-using LiquidTechnologies.Runtime.Xml.Support;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -24,7 +22,7 @@ namespace AR
 		protected AR.CATEGORY_STRING m_CATEGORY;
 		protected AR.ADMIN_DATA m_ADMIN_DATA;
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected AR.ANNOTATIONSC m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 		protected AR.CLIENT_SERVER_ANNOTATIONS m_CLIENT_SERVER_ANNOTATIONS;
 		protected AR.DELEGATED_PORT_ANNOTATION m_DELEGATED_PORT_ANNOTATION;
 		protected AR.IO_HW_ABSTRACTION_SERVER_ANNOTATIONS m_IO_HW_ABSTRACTION_SERVER_ANNOTATIONS;
@@ -145,7 +143,7 @@ namespace AR
 			s.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             { 
-                s.m_ANNOTATIONS = (AR.ANNOTATIONSC)m_ANNOTATIONS.Clone();
+                s.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
 			s.m_CLIENT_SERVER_ANNOTATIONS = null;
             if (m_CLIENT_SERVER_ANNOTATIONS != null)
@@ -479,7 +477,7 @@ namespace AR
         }
 
 		// http://autosar.org/schema/r4.0:ANNOTATIONS
-        public AR.ANNOTATIONSC ANNOTATIONS
+        public AR.ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -1,9 +1,7 @@
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Xml;
-using LiquidTechnologies.Runtime.Xml.Support;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {

@@ -5,9 +5,7 @@ namespace AR
    using global::System.Diagnostics;
    using global::LiquidTechnologies.Runtime;
    using Conversions = global::LiquidTechnologies.Runtime.Conversions;
-   using EncodingMethods = global::LiquidTechnologies.Runtime.EncodingMethods;
    using WhitespaceUtils = global::LiquidTechnologies.Runtime.WhitespaceUtils;
-   using SchemaException = global::LiquidTechnologies.Runtime.SchemaException;
    using XmlCommonBase = global::AUTOSAR_00048Lib.XmlCommonBase;
    
    /// <summary>
@@ -87,7 +85,7 @@ namespace AR
          newObj.m_SHORT_NAME_FRAGMENTS = null;
          if (m_SHORT_NAME_FRAGMENTS != null) 
          {
-            newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIL) m_SHORT_NAME_FRAGMENTS.Clone();
+            newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
          }
          newObj.m_LONG_NAME = null;
          if (m_LONG_NAME != null) 
@@ -117,7 +115,7 @@ namespace AR
          newObj.m_ANNOTATIONS = null;
          if (m_ANNOTATIONS != null) 
          {
-            newObj.m_ANNOTATIONS = (ANNOTATIONSIC) m_ANNOTATIONS.Clone();
+            newObj.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
          }
          newObj.m_VARIATION_POINT = null;
          if (m_VARIATION_POINT != null) 
@@ -170,7 +168,7 @@ namespace AR
       protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
       
       protected string m_S;
-      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string S
       {
          get { return m_S;}
@@ -191,7 +189,7 @@ namespace AR
       }
 
       protected string m_T;
-      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string T
       {
          get { return m_T;}
@@ -217,7 +215,7 @@ namespace AR
       }
 
       protected string m_UUID;
-      [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string UUID
       {
          get { return m_UUID;}
@@ -256,8 +254,8 @@ namespace AR
       /// <summary>
       /// Span the value of the SHORT-NAME from different Models.
       /// </summary>
-      protected SHORT_NAME_FRAGMENTSIL m_SHORT_NAME_FRAGMENTS= null;  // Not Defined
-      public SHORT_NAME_FRAGMENTSIL SHORT_NAME_FRAGMENTS
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS= null;  // Not Defined
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
          get { return m_SHORT_NAME_FRAGMENTS;}
          set
@@ -371,8 +369,8 @@ namespace AR
          }
       }
 
-      protected ANNOTATIONSIC m_ANNOTATIONS;
-      public ANNOTATIONSIC ANNOTATIONS
+      protected ANNOTATIONS m_ANNOTATIONS;
+      public ANNOTATIONS ANNOTATIONS
       {
          get { return m_ANNOTATIONS;}
          set

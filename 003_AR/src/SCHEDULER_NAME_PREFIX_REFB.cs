@@ -65,7 +65,7 @@ namespace AR
 
 		// ------- S [O] (Wildcard=##other) -------
 		protected string m_S;
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
  -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
@@ -84,7 +84,7 @@ namespace AR
 
 		// ------- T [O] (Wildcard=##other) -------
 		protected string m_T;
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
  -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
@@ -104,7 +104,7 @@ namespace AR
 
 		// ------- BASE [O] -------
 		protected string m_BASE;
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*",
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*",
  -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
@@ -124,7 +124,7 @@ namespace AR
 
 		// ------- BLUEPRINT-VALUE [O] -------
 		protected string m_BLUEPRINT_VALUE;
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
  -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
@@ -144,7 +144,7 @@ namespace AR
 
 		// ------- INDEX [O] -------
 		protected string m_INDEX;
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
  -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
@@ -174,7 +174,7 @@ namespace AR
 		// ------------------ Child primitive value property ------------------
 
 		protected string _primitiveValue;
-		[PrimitiveValueInfo(Conversions.ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
  -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{

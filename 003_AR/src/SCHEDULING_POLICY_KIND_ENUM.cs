@@ -57,7 +57,7 @@ namespace AR
 
 		// ------- S [O] (Wildcard=##other) -------
 		protected string m_S;
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
  -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
@@ -76,7 +76,7 @@ namespace AR
 
 		// ------- T [O] (Wildcard=##other) -------
 		protected string m_T;
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",
  -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
@@ -97,7 +97,7 @@ namespace AR
 		// ------------------ Child primitive value property ------------------
 
 		protected string _primitiveValue;
-		[PrimitiveValueInfo(Conversions.ConversionType.xsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",
  -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{

@@ -58,7 +58,7 @@ public class SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF : AUTOSAR_00048Lib.XmlCommo
 
 		protected string m_S;
 
-		[AttributeInfoPrimitive("S", @"", true,  Conversions.ConversionType.StringValue, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "",  "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", @"", true,  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "",  "", "", "", -1, -1, -1, null)]
 		public string S {
 			get {return m_S;}
 
@@ -78,7 +78,7 @@ public class SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF : AUTOSAR_00048Lib.XmlCommo
 		/// T takes a date, optionally followed by a time and a zone, for example
 		/// "2020-01-31T08:00:00+01:00".
 		/// </summary>
-		[AttributeInfoPrimitive("T", @"", true,  Conversions.ConversionType.StringValue, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "",  "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", @"", true,  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "",  "", "", "", -1, -1, -1, null)]
 		public string T {
 			get {return m_T;}
 
@@ -99,7 +99,7 @@ public class SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF : AUTOSAR_00048Lib.XmlCommo
 		/// <summary>
 		/// BASE must start with a letter and is limited to 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", @"", true,  Conversions.ConversionType.StringValue, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "",  "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", @"", true,  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "",  "", "", "", -1, -1, -1, null)]
 		public string base_ {
 			get {return m_BASE;}
 
@@ -116,7 +116,7 @@ public class SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF : AUTOSAR_00048Lib.XmlCommo
 
 		protected string m_BLUEPRINT_VALUE;
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true,  Conversions.ConversionType.StringValue, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "",  "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true,  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "",  "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE {
 			get {return m_BLUEPRINT_VALUE;}
 
@@ -136,7 +136,7 @@ public class SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF : AUTOSAR_00048Lib.XmlCommo
 		/// INDEX takes decimal, hex, binary or octal text, for example "7", "0x10", "0b11" or
 		/// "010". "08" matches none of these forms.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", @"", true,  Conversions.ConversionType.StringValue, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "",  "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", @"", true,  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "",  "", "", "", -1, -1, -1, null)]
 		public string INDEX {
 			get {return m_INDEX;}
 
@@ -165,7 +165,7 @@ public class SD_SERVER_EVENT_GROUP_TIMING_CONFIG_REF : AUTOSAR_00048Lib.XmlCommo
 		/// The path is segments joined by "/", with an optional leading "/". Each segment is a
 		/// letter followed by at most 127 letters, digits or underscores.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.StringValue, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "",  "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "",  "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			get {return _primitiveValue;}
 

@@ -1,9 +1,9 @@
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XSS;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -18,7 +18,7 @@ namespace AR
 		protected System.String m_S;
 		protected System.String m_T;
 		protected System.String m_GID;
-		protected System.Nullable<AA.Enumerations.Space> m_Space;
+		protected System.Nullable<global::TALRETRA.Enumerations.Space> m_Space;
 		protected System.String _primitiveValue;
 		
 		#region Constructor etc
@@ -34,7 +34,7 @@ namespace AR
 			// This defaults to Preserve to match the "preserve" default that the Space attribute
 			// declares. A fresh object therefore already holds a value for xml:space, even though
 			// the schema treats it as optional.
-			m_Space=AA.Enumerations.Space.Preserve;
+			m_Space=global::TALRETRA.Enumerations.Space.Preserve;
 			_primitiveValue="";
 		} // End of Init
 		
@@ -58,7 +58,7 @@ namespace AR
 		protected override string TargetNamespace {get {return "http://autosar.org/schema/r4.0";}}
 
 		#region Properties for all the member variables
-		[AttributeInfoPrimitive("S", "", true, Liquid.XmlSchema.BuiltInDataTypes.anySimpleType, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get{return m_S;}
@@ -77,7 +77,7 @@ namespace AR
 				
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, Liquid.XmlSchema.BuiltInDataTypes.anySimpleType, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get{return m_T;}
@@ -116,13 +116,13 @@ namespace AR
 				
 			}
 		}
-		[AttributeInfoEnum("space", "http://www.w3.org/XML/1998/namespace", true, typeof(AA.Enumerations), "SpaceFromString", "SpaceToString", "preserve")]
-		public System.Nullable<AA.Enumerations.Space> Space
+		[AttributeInfoEnum("space", "http://www.w3.org/XML/1998/namespace", true, typeof(global::TALRETRA.Enumerations), "SpaceFromString", "SpaceToString", "preserve")]
+		public System.Nullable<global::TALRETRA.Enumerations.Space> Space
 		{
 			get{return m_Space;}
 			set{ m_Space = value;}
 		}
-		[PrimitiveValueInfo(Liquid.XmlSchema.BuiltInDataTypes.anySimpleType, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {get{return _primitiveValue;} set{
 			// Null is not special-cased here, unlike the attribute setters.
 			value = WhitespaceUtils.Preserve(value);

@@ -1,9 +1,6 @@
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Net4;
-using LiquidTechnologies.Runtime.Net4.Registration;
-using LiquidTechnologies.Runtime.Codecs.XmlCodecs;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
 #region Web service stuff
@@ -83,7 +80,7 @@ namespace AR
             _tmp.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                _tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSEQ)m_SHORT_NAME_FRAGMENTS.Clone();
+                _tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             _tmp.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -165,7 +162,7 @@ namespace AR
         /// or length check.
         /// </summary>
         [AttributeInfoPrimitiveAttribute("S", @"", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.tString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             @"", -1L, -1L,
             @"", @"", 
@@ -192,7 +189,7 @@ namespace AR
         /// not match.
         /// </summary>
         [AttributeInfoPrimitiveAttribute("T", @"", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.tString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L,
             @"", @"", 
@@ -217,7 +214,7 @@ namespace AR
         #endregion
         #region UUID XML attribute
         [AttributeInfoPrimitiveAttribute("UUID", @"", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.tString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             @"", -1L, -1L,
             @"", @"", 
@@ -242,7 +239,7 @@ namespace AR
         /// SHORT-NAME is mandatory and comes first in the element sequence.
         /// </summary>
         [ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.eNormal,
+            XmlObjectBase.XmlElementType.Element,
             typeof(IDENTIFIER), 
             false)]
         public IDENTIFIER SHORT_NAME
@@ -265,9 +262,9 @@ namespace AR
         #endregion
         #region SHORT_NAME_FRAGMENTS XML element
         [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0",
-                XmlObjectBase.XmlElementType.eNormal,
-                typeof(SHORT_NAME_FRAGMENTSEQ))]
-        public SHORT_NAME_FRAGMENTSEQ SHORT_NAME_FRAGMENTS
+                XmlObjectBase.XmlElementType.Element,
+                typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set 
@@ -284,11 +281,11 @@ namespace AR
                 m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        protected SHORT_NAME_FRAGMENTSEQ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         #endregion
         #region LONG_NAME XML element
         [ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.eNormal,
+            XmlObjectBase.XmlElementType.Element,
             typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
@@ -308,7 +305,7 @@ namespace AR
         #endregion
         #region DESC XML element
         [ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.eNormal,
+            XmlObjectBase.XmlElementType.Element,
             typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
@@ -328,7 +325,7 @@ namespace AR
         #endregion
         #region CATEGORY XML element
         [ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.eNormal,
+            XmlObjectBase.XmlElementType.Element,
             typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
@@ -348,7 +345,7 @@ namespace AR
         #endregion
         #region ADMIN_DATA XML element
         [ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.eNormal,
+            XmlObjectBase.XmlElementType.Element,
             typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
@@ -368,7 +365,7 @@ namespace AR
         #endregion
         #region INTRODUCTION XML element
         [ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.eNormal,
+            XmlObjectBase.XmlElementType.Element,
             typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
@@ -388,7 +385,7 @@ namespace AR
         #endregion
         #region ANNOTATIONS XML element
         [ElementInfoSeqClsOptAttribute("ANNOTATIONS", @"http://autosar.org/schema/r4.0",
-                XmlObjectBase.XmlElementType.eNormal,
+                XmlObjectBase.XmlElementType.Element,
                 typeof(ANNOTATIONSDJ))]
         public ANNOTATIONSDJ ANNOTATIONS
         {
@@ -408,7 +405,7 @@ namespace AR
         #endregion
         #region LOWER_MULTIPLICITY XML element
         [ElementInfoSeqClsOptAttribute("LOWER-MULTIPLICITY", @"http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.eNormal,
+            XmlObjectBase.XmlElementType.Element,
             typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER LOWER_MULTIPLICITY
         {
@@ -432,7 +429,7 @@ namespace AR
         /// nothing here stops both from being set at once.
         /// </summary>
         [ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY", @"http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.eNormal,
+            XmlObjectBase.XmlElementType.Element,
             typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER UPPER_MULTIPLICITY
         {
@@ -452,7 +449,7 @@ namespace AR
         #endregion
         #region UPPER_MULTIPLICITY_INFINITE XML element
         [ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY-INFINITE", @"http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.eNormal,
+            XmlObjectBase.XmlElementType.Element,
             typeof(boolean_))]
         public boolean_ UPPER_MULTIPLICITY_INFINITE
         {
@@ -472,7 +469,7 @@ namespace AR
         #endregion
         #region GID XML element
         [ElementInfoSeqClsOptAttribute("GID", @"http://autosar.org/schema/r4.0",
-                XmlObjectBase.XmlElementType.eNormal,
+                XmlObjectBase.XmlElementType.Element,
                 typeof(NMTOKEN_STRING))]
         public NMTOKEN_STRING GID
         {
@@ -492,7 +489,7 @@ namespace AR
         #endregion
         #region VARIATION XML element
         [ElementInfoSeqClsOptAttribute("VARIATION", @"http://autosar.org/schema/r4.0",
-                XmlObjectBase.XmlElementType.eNormal,
+                XmlObjectBase.XmlElementType.Element,
                 typeof(boolean_))]
         public boolean_ VARIATION
         {
@@ -512,7 +509,7 @@ namespace AR
         #endregion
         #region VALID_BINDING_TIMES XML element
         [ElementInfoSeqClsOptAttribute("VALID-BINDING-TIMES", @"http://autosar.org/schema/r4.0",
-                XmlObjectBase.XmlElementType.eNormal,
+                XmlObjectBase.XmlElementType.Element,
                 typeof(VALID_BINDING_TIMES))]
         public VALID_BINDING_TIMES VALID_BINDING_TIMES
         {
@@ -532,7 +529,7 @@ namespace AR
         #endregion
         #region SUB_SDG_REF XML element
         [ElementInfoSeqClsOptAttribute("SUB-SDG-REF", @"http://autosar.org/schema/r4.0",
-                XmlObjectBase.XmlElementType.eNormal,
+                XmlObjectBase.XmlElementType.Element,
                 typeof(SUB_SDG_REF))]
         public SUB_SDG_REF SUB_SDG_REF
         {

@@ -1,9 +1,6 @@
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Net4;
-using LiquidTechnologies.Runtime.Net4.Registration;
-using LiquidTechnologies.Runtime.Codecs.XmlCodecs;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
 #region Web service stuff
@@ -82,7 +79,7 @@ namespace AR
         }
         #region S XML attribute
         [AttributeInfoPrimitiveAttribute("S", @"", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.tString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             @"", -1L, -1L,
             @"", @"", 
@@ -107,7 +104,7 @@ namespace AR
         /// T accepts a date with an optional time and zone, for example "2021-06-01T12:00:00Z".
         /// </summary>
         [AttributeInfoPrimitiveAttribute("T", @"", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.tString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L,
             @"", @"", 
@@ -132,7 +129,7 @@ namespace AR
         #endregion
         #region SHORT_NAME XML element
         [ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.eNormal,
+            XmlObjectBase.XmlElementType.Element,
             typeof(IDENTIFIER), 
             false)]
         public IDENTIFIER SHORT_NAME
@@ -154,7 +151,7 @@ namespace AR
         #endregion
         #region SHORT_NAME_FRAGMENTS XML element
         [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0",
-                XmlObjectBase.XmlElementType.eNormal,
+                XmlObjectBase.XmlElementType.Element,
                 typeof(SHORT_NAME_FRAGMENTSVQ))]
         public SHORT_NAME_FRAGMENTSVQ SHORT_NAME_FRAGMENTS
         {
@@ -174,7 +171,7 @@ namespace AR
         #endregion
         #region LONG_NAME XML element
         [ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.eNormal,
+            XmlObjectBase.XmlElementType.Element,
             typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
@@ -194,7 +191,7 @@ namespace AR
         #endregion
         #region DESC XML element
         [ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0",
-            XmlObjectBase.XmlElementType.eNormal,
+            XmlObjectBase.XmlElementType.Element,
             typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {

@@ -1,10 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Net4;
-using LiquidTechnologies.Runtime.Net4.Registration;
-using LiquidTechnologies.Runtime.Codecs.XmlCodecs;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
 #region Web service stuff
@@ -68,7 +65,7 @@ namespace AR
         }
         #region S XML attribute
         [AttributeInfoPrimitiveAttribute("S", @"", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.tString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             @"", -1L, -1L,
             @"", @"", 
@@ -90,7 +87,7 @@ namespace AR
         #endregion
         #region T XML attribute
         [AttributeInfoPrimitiveAttribute("T", @"", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.tString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L,
             @"", @"", 
@@ -117,7 +114,7 @@ namespace AR
         /// most 128 characters long, for example "Pkg_1".
         /// </summary>
         [AttributeInfoPrimitiveAttribute("BASE", @"", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.tString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             @"[a-zA-Z][a-zA-Z0-9_]*", -1L, (long)128L,
             @"", @"", 
@@ -142,7 +139,7 @@ namespace AR
         #endregion
         #region BLUEPRINT_VALUE XML attribute
         [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", @"", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.tString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             @"", -1L, -1L,
             @"", @"", 
@@ -169,7 +166,7 @@ namespace AR
         /// match.
         /// </summary>
         [AttributeInfoPrimitiveAttribute("INDEX", @"", true,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.tString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L,
             @"", @"", 
@@ -208,7 +205,7 @@ namespace AR
         /// segment starts with a letter and is at most 128 characters long, for example
         /// "/Pkg/Caption_1".
         /// </summary>
-        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.tString, null,
+        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L,
             @"", @"", 

@@ -53,7 +53,7 @@ namespace AR
 			// The collection tags each item as SDG-CLASS in the r4.0 namespace. The -1 limit
 			// matches the schema's unbounded maxOccurs, and an empty list is valid since minOccurs
 			// is 0.
-			m_SDG_CLASS = new AUTOSAR_00048Lib.XmlObjectCollection<SDG_CLASS>("SDG-CLASS", "http://autosar.org/schema/r4.0", XmlElementType.NotSet, -1, false);
+			m_SDG_CLASS = new AUTOSAR_00048Lib.XmlObjectCollection<SDG_CLASS>("SDG-CLASS", "http://autosar.org/schema/r4.0", XmlElementType.Element, -1, false);
 		}
 
 		#endregion

@@ -1,13 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR{
     //Complex type Info
     ///<summary><p>class AR:SDG_DEF</p></summary> 
     ///<remarks>
     ///XSD Source Location: Line (2673, 6) - (2679, 44)
     ///</remarks>
-    [LiquidTechnologies.Runtime.TypeInfoCpxClsAttribute("SDG-DEF", "", "http://autosar.org/schema/r4.0", "", false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo("SDG-DEF", "", "http://autosar.org/schema/r4.0", "", false)]
     public class SDG_DEF : AUTOSAR_00048Lib.XmlCommonBase
     {
         //Member Variable
@@ -15,13 +15,13 @@ namespace AR{
         protected String m_T;
         protected String m_UUID;
         protected AR.IDENTIFIER m_SHORT_NAME;
-        protected AR.SHORT_NAME_FRAGMENTSMJ m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected AR.CATEGORY_STRING m_CATEGORY;
         protected AR.ADMIN_DATA m_ADMIN_DATA;
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected AR.ANNOTATIONSMX m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         protected AR.VARIATION_POINT m_VARIATION_POINT;
         protected AR.SDG_CLASSES m_SDG_CLASSES;
         //Constructor
@@ -85,7 +85,7 @@ namespace AR{
             b.m_SHORT_NAME_FRAGMENTS = null;
             if( this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                b.m_SHORT_NAME_FRAGMENTS =  (AR.SHORT_NAME_FRAGMENTSMJ) this.m_SHORT_NAME_FRAGMENTS.Clone(); 
+                b.m_SHORT_NAME_FRAGMENTS =  (AR.SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone(); 
             }
             b.m_LONG_NAME = null;
             if( this.m_LONG_NAME != null)
@@ -115,7 +115,7 @@ namespace AR{
             b.m_ANNOTATIONS = null;
             if( this.m_ANNOTATIONS != null)
             {
-                b.m_ANNOTATIONS =  (AR.ANNOTATIONSMX) this.m_ANNOTATIONS.Clone(); 
+                b.m_ANNOTATIONS =  (AR.ANNOTATIONS) this.m_ANNOTATIONS.Clone(); 
             }
             b.m_VARIATION_POINT = null;
             if( this.m_VARIATION_POINT != null)
@@ -140,7 +140,7 @@ namespace AR{
         /// Optional string attribute S with whitespace kept as written and no pattern or length
         /// limits.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), null)]
         public String S{
             get
             {
@@ -166,7 +166,7 @@ namespace AR{
         /// two digits, dash, two digits, then optionally T, hh:mm:ss and either Z or a +/- hh:mm
         /// offset.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), null)]
         public String T{
             get
             {
@@ -190,7 +190,7 @@ namespace AR{
         /// <summary>
         /// Optional UUID attribute; stored as given with whitespace preserved and no format check.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), null)]
         public String UUID{
             get
             {
@@ -239,8 +239,8 @@ namespace AR{
         /// The optional children below share one pattern: null clears the child (element omitted),
         /// any other value is given this element's tag and stored.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSMJ))]
-        public AR.SHORT_NAME_FRAGMENTSMJ SHORT_NAME_FRAGMENTS
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTS))]
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -361,8 +361,8 @@ namespace AR{
                 }
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSMX))]
-        public AR.ANNOTATIONSMX ANNOTATIONS
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
+        public AR.ANNOTATIONS ANNOTATIONS
         {
             get
             {

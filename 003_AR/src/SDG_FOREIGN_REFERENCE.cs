@@ -1,13 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR{
     //Complex type Info
     ///<summary><p>class AR:SDG_FOREIGN_REFERENCE</p></summary> 
     ///<remarks>
     ///XSD Source Location: Line (2681, 6) - (2689, 53)
     ///</remarks>
-    [LiquidTechnologies.Runtime.TypeInfoCpxClsAttribute("SDG-FOREIGN-REFERENCE", "", "http://autosar.org/schema/r4.0", "", false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo("SDG-FOREIGN-REFERENCE", "", "http://autosar.org/schema/r4.0", "", false)]
     public class SDG_FOREIGN_REFERENCE : AUTOSAR_00048Lib.XmlCommonBase
     {
         //Member Variable
@@ -21,7 +21,7 @@ namespace AR{
         protected AR.CATEGORY_STRING m_CATEGORY;
         protected AR.ADMIN_DATA m_ADMIN_DATA;
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected AR.ANNOTATIONSLJ m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         protected AR.POSITIVE_INTEGER m_LOWER_MULTIPLICITY;
         protected AR.POSITIVE_INTEGER m_UPPER_MULTIPLICITY;
         protected AR.boolean_ m_UPPER_MULTIPLICITY_INFINITE;
@@ -114,7 +114,7 @@ namespace AR{
             b.m_ANNOTATIONS = null;
             if( this.m_ANNOTATIONS != null)
             {
-                b.m_ANNOTATIONS =  (AR.ANNOTATIONSLJ) this.m_ANNOTATIONS.Clone(); 
+                b.m_ANNOTATIONS =  (AR.ANNOTATIONS) this.m_ANNOTATIONS.Clone(); 
             }
             // The multiplicity and target fields are cloned like the other children; a null source
             // leaves them absent in the copy.
@@ -155,7 +155,7 @@ namespace AR{
         /// <summary>
         /// Optional string attribute S, whitespace preserved, no pattern or length restriction.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), null)]
         public String S{
             get
             {
@@ -181,7 +181,7 @@ namespace AR{
         /// two and two digits joined by dashes, optionally followed by T, hh:mm:ss and Z or a +/-
         /// hh:mm offset.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), null)]
         public String T{
             get
             {
@@ -205,7 +205,7 @@ namespace AR{
         /// <summary>
         /// Optional UUID attribute; no format check is applied, only preserved whitespace.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), null)]
         public String UUID{
             get
             {
@@ -373,8 +373,8 @@ namespace AR{
                 }
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSLJ))]
-        public AR.ANNOTATIONSLJ ANNOTATIONS
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONS))]
+        public AR.ANNOTATIONS ANNOTATIONS
         {
             get
             {

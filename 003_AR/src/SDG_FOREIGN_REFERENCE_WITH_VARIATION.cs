@@ -174,8 +174,8 @@ namespace AR
     }
 
 		[AttributeInfoPrimitiveAttribute("S",
-			"", true, Conversions.ConversionType.STRING, null,  
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			"", true, Conversions.ConversionType.type_string, null,  
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"", -1 ,  -1, "", "", "", "",  -1, -1, -1 ,  null)]
 		public string S
 		{
@@ -194,8 +194,8 @@ namespace AR
 			}
 		}
 		[AttributeInfoPrimitiveAttribute("T",
-			"", true, Conversions.ConversionType.STRING, null,  
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			"", true, Conversions.ConversionType.type_string, null,  
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",  -1 ,  -1, "", "", "", "",  -1, -1, -1 ,  null)]
 		public string T
 		{
@@ -217,8 +217,8 @@ namespace AR
 			}
 		}
 		[AttributeInfoPrimitiveAttribute("UUID",
-			"", true, Conversions.ConversionType.STRING, null,  
-			WhitespaceUtils.WhitespaceRule.PRESERVE,
+			"", true, Conversions.ConversionType.type_string, null,  
+			WhitespaceUtils.WhitespaceRule.Preserve,
 			"", -1 ,  -1, "", "", "", "",  -1, -1, -1 ,  null)]
 		public string UUID
 		{
@@ -236,7 +236,7 @@ namespace AR
 		}
     [ElementInfoSeqClsMndAttribute("SHORT-NAME",
       "http://autosar.org/schema/r4.0",
-      XmlObjectBase.XmlElementType.ELEMENT,
+      XmlObjectBase.XmlElementType.Element,
       typeof(IDENTIFIER),
       false)]
     public IDENTIFIER SHORT_NAME
@@ -279,7 +279,7 @@ namespace AR
 		}
     [ElementInfoSeqClsOptAttribute("LONG-NAME",
       "http://autosar.org/schema/r4.0",
-      XmlObjectBase.XmlElementType.ELEMENT,
+      XmlObjectBase.XmlElementType.Element,
       typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
@@ -298,7 +298,7 @@ namespace AR
     }
     [ElementInfoSeqClsOptAttribute("DESC",
       "http://autosar.org/schema/r4.0",
-      XmlObjectBase.XmlElementType.ELEMENT,
+      XmlObjectBase.XmlElementType.Element,
       typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
@@ -317,7 +317,7 @@ namespace AR
     }
     [ElementInfoSeqClsOptAttribute("CATEGORY",
       "http://autosar.org/schema/r4.0",
-      XmlObjectBase.XmlElementType.ELEMENT,
+      XmlObjectBase.XmlElementType.Element,
       typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
@@ -336,7 +336,7 @@ namespace AR
     }
     [ElementInfoSeqClsOptAttribute("ADMIN-DATA",
       "http://autosar.org/schema/r4.0",
-      XmlObjectBase.XmlElementType.ELEMENT,
+      XmlObjectBase.XmlElementType.Element,
       typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
@@ -355,7 +355,7 @@ namespace AR
     }
     [ElementInfoSeqClsOptAttribute("INTRODUCTION",
       "http://autosar.org/schema/r4.0",
-      XmlObjectBase.XmlElementType.ELEMENT,
+      XmlObjectBase.XmlElementType.Element,
       typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
@@ -393,7 +393,7 @@ namespace AR
     /// </summary>
     [ElementInfoSeqClsOptAttribute("LOWER-MULTIPLICITY",
       "http://autosar.org/schema/r4.0",
-      XmlObjectBase.XmlElementType.ELEMENT,
+      XmlObjectBase.XmlElementType.Element,
       typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER LOWER_MULTIPLICITY
     {
@@ -412,7 +412,7 @@ namespace AR
     }
     [ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY",
       "http://autosar.org/schema/r4.0",
-      XmlObjectBase.XmlElementType.ELEMENT,
+      XmlObjectBase.XmlElementType.Element,
       typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER UPPER_MULTIPLICITY
     {
@@ -435,7 +435,7 @@ namespace AR
     /// </summary>
     [ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY-INFINITE",
       "http://autosar.org/schema/r4.0",
-      XmlObjectBase.XmlElementType.ELEMENT,
+      XmlObjectBase.XmlElementType.Element,
       typeof(boolean_))]
     public boolean_ UPPER_MULTIPLICITY_INFINITE
     {

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR {
     /// <summary>
@@ -65,7 +65,7 @@ namespace AR {
             }
             newObj.m_SHORT_NAME_FRAGMENTS = null;
             if(m_SHORT_NAME_FRAGMENTS != null) {
-                newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSOO)m_SHORT_NAME_FRAGMENTS.Clone();
+                newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             newObj.m_LONG_NAME = null;
             if(m_LONG_NAME != null) {
@@ -221,13 +221,13 @@ namespace AR {
                 m_SHORT_NAME = value;
             }
         }
-        protected  SHORT_NAME_FRAGMENTSOO m_SHORT_NAME_FRAGMENTS;
+        protected  SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         /// <summary>
         /// This property has no element-info attribute; the wrapper type's own metadata decides
         /// where it is written.
         /// </summary>
-        public  SHORT_NAME_FRAGMENTSOO SHORT_NAME_FRAGMENTS {
+        public  SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
             get {
                 return m_SHORT_NAME_FRAGMENTS;
             }

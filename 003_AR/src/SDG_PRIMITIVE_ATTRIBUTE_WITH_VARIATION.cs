@@ -2,12 +2,7 @@ using System.Xml.Schema;
 using System.CodeDom.Compiler;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Parser;
-using LiquidTechnologies.Runtime.XPath;
-using LiquidTechnologies.Runtime.QualityOfService;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validation;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -23,13 +18,13 @@ namespace AR
     protected string m_UUID;
 
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSZF m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSYH m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected POSITIVE_INTEGER m_LOWER_MULTIPLICITY;
     protected POSITIVE_INTEGER m_UPPER_MULTIPLICITY;
     protected boolean_ m_UPPER_MULTIPLICITY_INFINITE;
@@ -118,7 +113,7 @@ namespace AR
       _oClone.m_SHORT_NAME_FRAGMENTS = null;
       if(m_SHORT_NAME_FRAGMENTS != null)
       {
-        _oClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZF)m_SHORT_NAME_FRAGMENTS.Clone();
+        _oClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       }
       _oClone.m_LONG_NAME = null;
       if(m_LONG_NAME != null)
@@ -148,7 +143,7 @@ namespace AR
       _oClone.m_ANNOTATIONS = null;
       if(m_ANNOTATIONS != null)
       {
-        _oClone.m_ANNOTATIONS = (ANNOTATIONSYH)m_ANNOTATIONS.Clone();
+        _oClone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
       }
       _oClone.m_LOWER_MULTIPLICITY = null;
       if(m_LOWER_MULTIPLICITY != null)
@@ -220,7 +215,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.XS_string, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get { return m_S; }
@@ -239,7 +234,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.XS_string, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get { return m_T; }
@@ -262,7 +257,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.XS_string, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
       get { return m_UUID; }
@@ -280,7 +275,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleValue, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get { return m_SHORT_NAME; }
@@ -304,7 +299,7 @@ namespace AR
     /// VARIATION and VALID-BINDING-TIMES, has no element-info attribute above it, unlike the other
     /// children.
     /// </summary>
-    public SHORT_NAME_FRAGMENTSZF SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get { return m_SHORT_NAME_FRAGMENTS; }
       set  
@@ -322,7 +317,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleValue, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get { return m_LONG_NAME; }
@@ -340,7 +335,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleValue, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get { return m_DESC; }
@@ -358,7 +353,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleValue, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get { return m_CATEGORY; }
@@ -376,7 +371,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleValue, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get { return m_ADMIN_DATA; }
@@ -394,7 +389,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleValue, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get { return m_INTRODUCTION; }
@@ -412,7 +407,7 @@ namespace AR
       }
     }
 
-    public ANNOTATIONSYH ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get { return m_ANNOTATIONS; }
       set  
@@ -429,7 +424,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleValue, typeof(POSITIVE_INTEGER))]
+    [ElementInfoSeqClsOptAttribute("LOWER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER LOWER_MULTIPLICITY
     {
       get { return m_LOWER_MULTIPLICITY; }
@@ -447,7 +442,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleValue, typeof(POSITIVE_INTEGER))]
+    [ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER UPPER_MULTIPLICITY
     {
       get { return m_UPPER_MULTIPLICITY; }
@@ -469,7 +464,7 @@ namespace AR
     /// Stored as a separate optional flag next to UPPER-MULTIPLICITY; this class does not check
     /// whether both are set.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SingleValue, typeof(boolean_))]
+    [ElementInfoSeqClsOptAttribute("UPPER-MULTIPLICITY-INFINITE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ UPPER_MULTIPLICITY_INFINITE
     {
       get { return m_UPPER_MULTIPLICITY_INFINITE; }

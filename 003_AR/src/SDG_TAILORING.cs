@@ -2,7 +2,6 @@ namespace AR
 {
     using System.Xml.Schema;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.TypeConverters;
     using System.Security.Permissions;
     using System.Runtime.CompilerServices;
 
@@ -29,7 +28,7 @@ namespace AR
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSB_CD m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -131,7 +130,7 @@ namespace AR
             t.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                t.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_CD)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                t.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
 
             t.m_LONG_NAME = null;
@@ -296,7 +295,7 @@ namespace AR
         /// Mandatory element: ElementInfoSeqClsMnd marks it as required, unlike the optional
         /// ElementInfoSeqClsOpt elements below.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xet_class, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -326,8 +325,8 @@ namespace AR
         /// Child elements are written in the order the properties are declared; the empty namespace
         /// means the element takes the target namespace from this class.
         /// </summary>
-        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "", XmlObjectBase.XmlElementType.xet_class, typeof(SHORT_NAME_FRAGMENTSB_CD))]
-        public SHORT_NAME_FRAGMENTSB_CD SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -351,7 +350,7 @@ namespace AR
 
         #region LONG_NAME property
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xet_class, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -373,7 +372,7 @@ namespace AR
 
         #region DESC property
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xet_class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -395,7 +394,7 @@ namespace AR
 
         #region CATEGORY property
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xet_class, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -417,7 +416,7 @@ namespace AR
 
         #region ADMIN_DATA property
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xet_class, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -439,7 +438,7 @@ namespace AR
 
         #region INTRODUCTION property
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xet_class, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -461,7 +460,7 @@ namespace AR
 
         #region ANNOTATIONS property
 
-        [ElementInfoSeqClsOpt("ANNOTATIONS", "", XmlObjectBase.XmlElementType.xet_class, typeof(ANNOTATIONSB_BC))]
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSB_BC))]
         public ANNOTATIONSB_BC ANNOTATIONS
         {
             get
@@ -483,7 +482,7 @@ namespace AR
 
         #region ALTERNATIVE_NAME property
 
-        [ElementInfoSeqClsOpt("ALTERNATIVE-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xet_class, typeof(string_))]
+        [ElementInfoSeqClsOpt("ALTERNATIVE-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
         public string_ ALTERNATIVE_NAME
         {
             get
@@ -505,7 +504,7 @@ namespace AR
 
         #region IN_SCOPE property
 
-        [ElementInfoSeqClsOpt("IN-SCOPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xet_class, typeof(boolean_))]
+        [ElementInfoSeqClsOpt("IN-SCOPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
         public boolean_ IN_SCOPE
         {
             get
@@ -531,7 +530,7 @@ namespace AR
         /// Only the element name is set here; the severity values themselves are checked by
         /// SEVERITY_ENUM.
         /// </summary>
-        [ElementInfoSeqClsOpt("SEVERITY", "", XmlObjectBase.XmlElementType.xet_class, typeof(SEVERITY_ENUM))]
+        [ElementInfoSeqClsOpt("SEVERITY", "", XmlObjectBase.XmlElementType.Element, typeof(SEVERITY_ENUM))]
         public SEVERITY_ENUM SEVERITY
         {
             get
@@ -553,7 +552,7 @@ namespace AR
 
         #region SDG_CLASS_REF property
 
-        [ElementInfoSeqClsOpt("SDG-CLASS-REF", "", XmlObjectBase.XmlElementType.xet_class, typeof(SDG_CLASS_REF))]
+        [ElementInfoSeqClsOpt("SDG-CLASS-REF", "", XmlObjectBase.XmlElementType.Element, typeof(SDG_CLASS_REF))]
         public SDG_CLASS_REF SDG_CLASS_REF
         {
             get

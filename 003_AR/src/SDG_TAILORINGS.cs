@@ -2,7 +2,6 @@ namespace AR
 {
     using System.Xml.Schema;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.TypeConverters;
     using System.Security.Permissions;
     using System.Runtime.CompilerServices;
     using AUTOSAR_00048Lib;

@@ -57,7 +57,7 @@ public class SDU_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF {
 
 		protected string m_S;
 
-		[AttributeInfoPrimitive("S", @"", true,  Conversions.ConversionType.StringValue, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "",  "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", @"", true,  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "",  "", "", "", -1, -1, -1, null)]
 		public string S {
 			get {return m_S;}
 
@@ -76,7 +76,7 @@ public class SDU_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF {
 		/// <summary>
 		/// T takes a date, optionally followed by a time and a zone, e.g. "2020-01-31".
 		/// </summary>
-		[AttributeInfoPrimitive("T", @"", true,  Conversions.ConversionType.StringValue, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "",  "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", @"", true,  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "",  "", "", "", -1, -1, -1, null)]
 		public string T {
 			get {return m_T;}
 
@@ -97,7 +97,7 @@ public class SDU_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF {
 		/// <summary>
 		/// BASE must start with a letter and is limited to 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", @"", true,  Conversions.ConversionType.StringValue, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "",  "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", @"", true,  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "",  "", "", "", -1, -1, -1, null)]
 		public string base_ {
 			get {return m_BASE;}
 
@@ -114,7 +114,7 @@ public class SDU_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF {
 
 		protected string m_BLUEPRINT_VALUE;
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true,  Conversions.ConversionType.StringValue, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "",  "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", true,  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "",  "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE {
 			get {return m_BLUEPRINT_VALUE;}
 
@@ -133,7 +133,7 @@ public class SDU_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF {
 		/// <summary>
 		/// INDEX takes decimal, hex, binary or octal text, e.g. "3", "0xA", "0b1" or "07".
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", @"", true,  Conversions.ConversionType.StringValue, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "",  "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", @"", true,  Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "",  "", "", "", -1, -1, -1, null)]
 		public string INDEX {
 			get {return m_INDEX;}
 
@@ -161,7 +161,7 @@ public class SDU_REF : AUTOSAR_00048Lib.XmlCommonBase, AR.IREF {
 		/// <summary>
 		/// The path is segments of up to 128 characters joined by "/", each starting with a letter.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.StringValue, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "",  "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "",  "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			get {return _primitiveValue;}
 

@@ -1,9 +1,9 @@
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XSS;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -78,7 +78,7 @@ namespace AR
 		#region Properties for all the member variables
 
 		// Attributes
-		[AttributeInfoPrimitive("S", "", true, Liquid.XmlSchema.BuiltInDataTypes.anySimpleType, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get{return m_S;}
@@ -95,7 +95,7 @@ namespace AR
 				
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, Liquid.XmlSchema.BuiltInDataTypes.anySimpleType, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get{return m_T;}

@@ -1,9 +1,9 @@
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XSS;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -58,7 +58,7 @@ namespace AR
 		protected override string TargetNamespace {get {return "http://autosar.org/schema/r4.0";}}
 
 		#region Properties for all the member variables
-		[AttributeInfoPrimitive("S", "", true, Liquid.XmlSchema.BuiltInDataTypes.anySimpleType, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get{return m_S;}
@@ -75,7 +75,7 @@ namespace AR
 				
 			}
 		}
-		[AttributeInfoPrimitive("T", "", true, Liquid.XmlSchema.BuiltInDataTypes.anySimpleType, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get{return m_T;}
@@ -93,7 +93,7 @@ namespace AR
 				
 			}
 		}
-		[AttributeInfoPrimitive("BASE", "", true, Liquid.XmlSchema.BuiltInDataTypes.anySimpleType, null, WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get{return m_BASE;}
@@ -114,7 +114,7 @@ namespace AR
 				
 			}
 		}
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Liquid.XmlSchema.BuiltInDataTypes.anySimpleType, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get{return m_BLUEPRINT_VALUE;}
@@ -131,7 +131,7 @@ namespace AR
 				
 			}
 		}
-		[AttributeInfoPrimitive("INDEX", "", true, Liquid.XmlSchema.BuiltInDataTypes.anySimpleType, null, WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get{return m_INDEX;}
@@ -161,7 +161,7 @@ namespace AR
 		/// A path has one or more segments, each up to 128 characters and each starting with a
 		/// letter, with an optional leading slash. For example, "/Pkg/Cfg" or "Cfg".
 		/// </summary>
-		[PrimitiveValueInfo(Liquid.XmlSchema.BuiltInDataTypes.anySimpleType, null, WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {get{return _primitiveValue;} set{
 			value = WhitespaceUtils.Preserve(value);
 			// Preserve runs before the check here, which is the opposite order to the attribute

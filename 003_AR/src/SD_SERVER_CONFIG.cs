@@ -2,7 +2,6 @@ namespace AR
 {
     using System.Xml.Schema;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.TypeConverters;
     using System.Security.Permissions;
     using System.Runtime.CompilerServices;
 
@@ -187,7 +186,7 @@ namespace AR
 
         #region CAPABILITY_RECORDS property
 
-        [ElementInfoSeqClsOpt("CAPABILITY-RECORDS", "", XmlObjectBase.XmlElementType.xet_class, typeof(CAPABILITY_RECORDSE))]
+        [ElementInfoSeqClsOpt("CAPABILITY-RECORDS", "", XmlObjectBase.XmlElementType.Element, typeof(CAPABILITY_RECORDSE))]
         public CAPABILITY_RECORDSE CAPABILITY_RECORDS
         {
             get
@@ -209,7 +208,7 @@ namespace AR
 
         #region INITIAL_OFFER_BEHAVIOR property
 
-        [ElementInfoSeqClsOpt("INITIAL-OFFER-BEHAVIOR", "", XmlObjectBase.XmlElementType.xet_class, typeof(INITIAL_SD_DELAY_CONFIG))]
+        [ElementInfoSeqClsOpt("INITIAL-OFFER-BEHAVIOR", "", XmlObjectBase.XmlElementType.Element, typeof(INITIAL_SD_DELAY_CONFIG))]
         public INITIAL_SD_DELAY_CONFIG INITIAL_OFFER_BEHAVIOR
         {
             get
@@ -231,7 +230,7 @@ namespace AR
 
         #region OFFER_CYCLIC_DELAY property
 
-        [ElementInfoSeqClsOpt("OFFER-CYCLIC-DELAY", "", XmlObjectBase.XmlElementType.xet_class, typeof(TIME_VALUE))]
+        [ElementInfoSeqClsOpt("OFFER-CYCLIC-DELAY", "", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
         public TIME_VALUE OFFER_CYCLIC_DELAY
         {
             get
@@ -253,7 +252,7 @@ namespace AR
 
         #region REQUEST_RESPONSE_DELAY property
 
-        [ElementInfoSeqClsOpt("REQUEST-RESPONSE-DELAY", "", XmlObjectBase.XmlElementType.xet_class, typeof(REQUEST_RESPONSE_DELAY))]
+        [ElementInfoSeqClsOpt("REQUEST-RESPONSE-DELAY", "", XmlObjectBase.XmlElementType.Element, typeof(REQUEST_RESPONSE_DELAY))]
         public REQUEST_RESPONSE_DELAY REQUEST_RESPONSE_DELAY
         {
             get
@@ -279,7 +278,7 @@ namespace AR
         /// Major and minor version and TTL share the POSITIVE_INTEGER type, but each setter renames
         /// the object it is given, so a single instance must not be assigned to two of them.
         /// </summary>
-        [ElementInfoSeqClsOpt("SERVER-SERVICE-MAJOR-VERSION", "", XmlObjectBase.XmlElementType.xet_class, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("SERVER-SERVICE-MAJOR-VERSION", "", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER SERVER_SERVICE_MAJOR_VERSION
         {
             get
@@ -301,7 +300,7 @@ namespace AR
 
         #region SERVER_SERVICE_MINOR_VERSION property
 
-        [ElementInfoSeqClsOpt("SERVER-SERVICE-MINOR-VERSION", "", XmlObjectBase.XmlElementType.xet_class, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("SERVER-SERVICE-MINOR-VERSION", "", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER SERVER_SERVICE_MINOR_VERSION
         {
             get
@@ -327,7 +326,7 @@ namespace AR
         /// The value range is governed by POSITIVE_INTEGER; this setter only sets the element name
         /// TTL and stores the object.
         /// </summary>
-        [ElementInfoSeqClsOpt("TTL", "", XmlObjectBase.XmlElementType.xet_class, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOpt("TTL", "", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER TTL
         {
             get

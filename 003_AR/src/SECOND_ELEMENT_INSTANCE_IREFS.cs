@@ -74,7 +74,7 @@ namespace AR
 
 
 
-        [ElementInfoSeqClsColRef("SECOND-ELEMENT-INSTANCE-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.StandardElementOrAttribute, typeof(ANY_INSTANCE_REF), 0, -1, false)]
+        [ElementInfoSeqClsCol("SECOND-ELEMENT-INSTANCE-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANY_INSTANCE_REF), 0, -1, false)]
         public XmlObjectCollection<ANY_INSTANCE_REF> SECOND_ELEMENT_INSTANCE_IREF
         {
           get {

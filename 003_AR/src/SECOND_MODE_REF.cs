@@ -79,10 +79,10 @@ namespace AR
         }
 
         [AttributeInfoPrimitiveAttribute(
-              StorageName = "S"
-            , Required = true
-            , Type = LiquidTechnologies.Runtime.Conversions.ConversionType.String
-            , WSRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+              "S"
+            , true
+            , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+            , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
             )
         ]
         public string S
@@ -102,11 +102,11 @@ namespace AR
         }
 
         [AttributeInfoPrimitiveAttribute(
-              StorageName = "T"
-            , Required = true
-            , Type = LiquidTechnologies.Runtime.Conversions.ConversionType.String
-            , WSRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
-            , Regular = @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
+              "T"
+            , true
+            , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+            , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+            , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
             )
         ]
         public string T
@@ -129,12 +129,12 @@ namespace AR
         }
 
         [AttributeInfoPrimitiveAttribute(
-              StorageName = @"BASE"
-            , Required = true
-            , Type = LiquidTechnologies.Runtime.Conversions.ConversionType.String
-            , WSRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
-            , Regular = @"[a-zA-Z][a-zA-Z0-9_]*"
-            , MaxLength = 128
+              @"BASE"
+            , true
+            , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+            , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+            , @"[a-zA-Z][a-zA-Z0-9_]*"
+            , 128
             )
         ]
         public string base_
@@ -155,10 +155,10 @@ namespace AR
         }
 
         [AttributeInfoPrimitiveAttribute(
-              StorageName = "BLUEPRINT-VALUE"
-            , Required = true
-            , Type = LiquidTechnologies.Runtime.Conversions.ConversionType.String
-            , WSRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+              "BLUEPRINT-VALUE"
+            , true
+            , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+            , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
             )
         ]
         public string BLUEPRINT_VALUE
@@ -176,11 +176,11 @@ namespace AR
         }
 
         [AttributeInfoPrimitiveAttribute(
-              StorageName = "INDEX"
-            , Required = true
-            , Type = LiquidTechnologies.Runtime.Conversions.ConversionType.String
-            , WSRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
-            , Regular = @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"
+              "INDEX"
+            , true
+            , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+            , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+            , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"
             )
         ]
         public string INDEX
@@ -201,10 +201,10 @@ namespace AR
         }
 
         [AttributeInfoEnumAttribute(
-              StorageName = "DEST"
-            , EnumClass = typeof(AR.Enumerations)
-            , EnumStringToMethod = "MODE_DECLARATION__SUBTYPES_ENUMFromString"
-            , EnumMethodToString = "MODE_DECLARATION__SUBTYPES_ENUMToString"
+              "DEST"
+            , typeof(AR.Enumerations)
+            , "MODE_DECLARATION__SUBTYPES_ENUMFromString"
+            , "MODE_DECLARATION__SUBTYPES_ENUMToString"
             )
         ]
         public Enumerations.MODE_DECLARATION__SUBTYPES_ENUM DEST
@@ -222,9 +222,9 @@ namespace AR
         }
 
         [PrimitiveValueInfoAttribute(
-              Type = LiquidTechnologies.Runtime.Conversions.ConversionType.String
-            , WSRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
-            , Regular = @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"
+              LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+            , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+            , @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"
             )
         ]
         public string PrimitiveValue

@@ -79,10 +79,10 @@ namespace AR
         }
 
         [AttributeInfoPrimitiveAttribute(
-              StorageName = "S"
-            , Required = true
-            , Type = LiquidTechnologies.Runtime.Conversions.ConversionType.String
-            , WSRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+              "S"
+            , true
+            , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+            , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
             )
         ]
         public string S
@@ -101,11 +101,11 @@ namespace AR
         }
 
         [AttributeInfoPrimitiveAttribute(
-              StorageName = "T"
-            , Required = true
-            , Type = LiquidTechnologies.Runtime.Conversions.ConversionType.String
-            , WSRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
-            , Regular = @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
+              "T"
+            , true
+            , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+            , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+            , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?"
             )
         ]
         public string T
@@ -128,12 +128,12 @@ namespace AR
         }
 
         [AttributeInfoPrimitiveAttribute(
-              StorageName = @"BASE"
-            , Required = true
-            , Type = LiquidTechnologies.Runtime.Conversions.ConversionType.String
-            , WSRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
-            , Regular = @"[a-zA-Z][a-zA-Z0-9_]*"
-            , MaxLength = 128
+              @"BASE"
+            , true
+            , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+            , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+            , @"[a-zA-Z][a-zA-Z0-9_]*"
+            , 128
             )
         ]
         public string base_
@@ -154,10 +154,10 @@ namespace AR
         }
 
         [AttributeInfoPrimitiveAttribute(
-              StorageName = "BLUEPRINT-VALUE"
-            , Required = true
-            , Type = LiquidTechnologies.Runtime.Conversions.ConversionType.String
-            , WSRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+              "BLUEPRINT-VALUE"
+            , true
+            , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+            , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
             )
         ]
         public string BLUEPRINT_VALUE
@@ -175,11 +175,11 @@ namespace AR
         }
 
         [AttributeInfoPrimitiveAttribute(
-              StorageName = "INDEX"
-            , Required = true
-            , Type = LiquidTechnologies.Runtime.Conversions.ConversionType.String
-            , WSRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
-            , Regular = @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"
+              "INDEX"
+            , true
+            , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+            , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+            , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+"
             )
         ]
         public string INDEX
@@ -200,10 +200,10 @@ namespace AR
         }
 
         [AttributeInfoEnumAttribute(
-              StorageName = "DEST"
-            , EnumClass = typeof(AR.Enumerations)
-            , EnumStringToMethod = "CLIENT_SERVER_OPERATION__SUBTYPES_ENUMFromString"
-            , EnumMethodToString = "CLIENT_SERVER_OPERATION__SUBTYPES_ENUMToString"
+              "DEST"
+            , typeof(AR.Enumerations)
+            , "CLIENT_SERVER_OPERATION__SUBTYPES_ENUMFromString"
+            , "CLIENT_SERVER_OPERATION__SUBTYPES_ENUMToString"
             )
         ]
         public Enumerations.CLIENT_SERVER_OPERATION__SUBTYPES_ENUM DEST
@@ -221,9 +221,9 @@ namespace AR
         }
 
         [PrimitiveValueInfoAttribute(
-              Type = LiquidTechnologies.Runtime.Conversions.ConversionType.String
-            , WSRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
-            , Regular = @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"
+              LiquidTechnologies.Runtime.Conversions.ConversionType.type_string
+            , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve
+            , @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*"
             )
         ]
         public string PrimitiveValue

@@ -43,7 +43,7 @@ namespace AR
 
 			// The -1 argument is the maximum count, and the collection starts empty, so zero
 			// entries is a valid state.
-			m_SECTION_NAME_PREFIX = new XmlObjectCollection< AR.SECTION_NAME_PREFIX >(@"SECTION-NAME-PREFIX", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.METAMODEL_ELEMENT, -1, false);
+			m_SECTION_NAME_PREFIX = new XmlObjectCollection< AR.SECTION_NAME_PREFIX >(@"SECTION-NAME-PREFIX", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, -1, false);
 
 		}
 

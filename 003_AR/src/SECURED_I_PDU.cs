@@ -25,7 +25,7 @@ namespace AR
 		/// <remarks>
 		/// Not derived. 
 		/// </remarks>
-		protected SHORT_NAME_FRAGMENTSB_AD m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		/// <remarks>
 		/// Not derived. 
 		/// </remarks>
@@ -179,7 +179,7 @@ namespace AR
 			}
 			else
 			{
-				b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_AD)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				b.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			if(this.m_LONG_NAME == null)
 			{
@@ -336,7 +336,7 @@ namespace AR
 		///Property accessor for S
 		/// </summary>
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.String,  null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
 		public  string S
 		{
 			get
@@ -362,7 +362,7 @@ namespace AR
 		///Property accessor for T
 		/// </summary>
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.String,  null, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
 		public  string T
 		{
 			get
@@ -394,7 +394,7 @@ namespace AR
 		///Property accessor for UUID
 		/// </summary>
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "UUID", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.String,  null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "UUID", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
 		public  string UUID
 		{
 			get
@@ -419,7 +419,7 @@ namespace AR
 		/// <summary>
 		///Property accessor for SHORT_NAME
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 
 		public  IDENTIFIER SHORT_NAME
 		{
@@ -444,7 +444,7 @@ namespace AR
 		/// <summary>
 		///Property accessor for SHORT_NAME_FRAGMENTS
 		/// </summary>
-		public  SHORT_NAME_FRAGMENTSB_AD SHORT_NAME_FRAGMENTS
+		public  SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -471,7 +471,7 @@ namespace AR
 		/// <summary>
 		///Property accessor for LONG_NAME
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 
 		public  MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
@@ -495,7 +495,7 @@ namespace AR
 		/// <summary>
 		///Property accessor for DESC
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 
 		public  MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
@@ -519,7 +519,7 @@ namespace AR
 		/// <summary>
 		///Property accessor for CATEGORY
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 
 		public  CATEGORY_STRING CATEGORY
 		{
@@ -543,7 +543,7 @@ namespace AR
 		/// <summary>
 		///Property accessor for ADMIN_DATA
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 
 		public  ADMIN_DATA ADMIN_DATA
 		{
@@ -567,7 +567,7 @@ namespace AR
 		/// <summary>
 		///Property accessor for INTRODUCTION
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 
 		public  DOCUMENTATION_BLOCK INTRODUCTION
 		{
@@ -613,7 +613,7 @@ namespace AR
 		/// <summary>
 		///Property accessor for VARIATION_POINT
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(AR.VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 
 		public  VARIATION_POINT VARIATION_POINT
 		{

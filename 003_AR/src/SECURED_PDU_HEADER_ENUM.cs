@@ -81,7 +81,7 @@ namespace AR
 		///Property accessor for S
 		/// </summary>
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.String,  null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "S", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
 		public  string S
 		{
 			get
@@ -107,7 +107,7 @@ namespace AR
 		///Property accessor for T
 		/// </summary>
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.String,  null, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive( "T", "",  true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
 		public  string T
 		{
 			get
@@ -136,7 +136,7 @@ namespace AR
 		///Property accessor for the inner value of simple type SECURED_PDU_HEADER_ENUM
 		/// </summary>
 
-		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String,  null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,  null,  LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
 		public  string PrimitiveValue
 		{
 			get

@@ -97,7 +97,7 @@ namespace AR
       copy.m_SHORT_NAME_FRAGMENTS = null;
       if (this.m_SHORT_NAME_FRAGMENTS != null)
       {
-        copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_B)this.m_SHORT_NAME_FRAGMENTS.Clone();
+        copy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
       }
       copy.m_LONG_NAME = null;
       if (this.m_LONG_NAME != null)
@@ -180,7 +180,7 @@ namespace AR
     /// <summary>
     /// Mandatory attribute s
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", 
+    [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", 
       "", "", -1, -1, -1, null)]
     public string S
     {
@@ -207,7 +207,7 @@ namespace AR
     /// <summary>
     /// Mandatory attribute t
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]" +
+    [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]" +
       "{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
@@ -241,7 +241,7 @@ namespace AR
     /// <summary>
     /// Mandatory attribute uUID
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", 
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", 
       "", "", -1, -1, -1, null)]
     public string UUID
     {
@@ -267,7 +267,7 @@ namespace AR
     /// <summary>
     /// Mandatory element sSHORT_NAME
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -293,9 +293,9 @@ namespace AR
     /// <summary>
     /// Optional element sSHORT_NAME_FRAGMENTS
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(
-      SHORT_NAME_FRAGMENTSB_B))]
-    public SHORT_NAME_FRAGMENTSB_B SHORT_NAME_FRAGMENTS
+    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(
+      SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -323,7 +323,7 @@ namespace AR
     /// <summary>
     /// Optional element sLONG_NAME
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -348,7 +348,7 @@ namespace AR
     /// <summary>
     /// Optional element sDESC
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -373,7 +373,7 @@ namespace AR
     /// <summary>
     /// Optional element sCATEGORY
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -398,7 +398,7 @@ namespace AR
     /// <summary>
     /// Optional element aADMIN_DATA
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -423,7 +423,7 @@ namespace AR
     /// <summary>
     /// Optional element iINTRODUCTION
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -448,7 +448,7 @@ namespace AR
     /// <summary>
     /// Optional element aANNOTATIONS
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(ANNOTATIONSZA))]
+    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSZA))]
     public ANNOTATIONSZA ANNOTATIONS
     {
       get
@@ -473,7 +473,7 @@ namespace AR
     /// <summary>
     /// Optional element aFRESHNESS_COUNTER_SYNC_ATTEMPTS
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("FRESHNESS-COUNTER-SYNC-ATTEMPTS", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(
+    [ElementInfoSeqClsOptAttribute("FRESHNESS-COUNTER-SYNC-ATTEMPTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(
       POSITIVE_INTEGER))]
     public POSITIVE_INTEGER FRESHNESS_COUNTER_SYNC_ATTEMPTS
     {
@@ -502,7 +502,7 @@ namespace AR
     /// <summary>
     /// Optional element aFRESHNESS_TIMESTAMP_TIME_PERIOD_FACTOR
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("FRESHNESS-TIMESTAMP-TIME-PERIOD-FACTOR", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, 
+    [ElementInfoSeqClsOptAttribute("FRESHNESS-TIMESTAMP-TIME-PERIOD-FACTOR", "http://autosar.org/schema/r4.0", XmlElementType.Element, 
       typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER FRESHNESS_TIMESTAMP_TIME_PERIOD_FACTOR
     {
@@ -528,7 +528,7 @@ namespace AR
     /// <summary>
     /// Optional element aFRESHNESS_VALUE_LENGTH
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("FRESHNESS-VALUE-LENGTH", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(
+    [ElementInfoSeqClsOptAttribute("FRESHNESS-VALUE-LENGTH", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(
       POSITIVE_INTEGER))]
     public POSITIVE_INTEGER FRESHNESS_VALUE_LENGTH
     {
@@ -554,7 +554,7 @@ namespace AR
     /// <summary>
     /// Optional element aFRESHNESS_VALUE_TX_LENGTH
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("FRESHNESS-VALUE-TX-LENGTH", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(
+    [ElementInfoSeqClsOptAttribute("FRESHNESS-VALUE-TX-LENGTH", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(
       POSITIVE_INTEGER))]
     public POSITIVE_INTEGER FRESHNESS_VALUE_TX_LENGTH
     {
@@ -580,7 +580,7 @@ namespace AR
     /// <summary>
     /// Optional element aUSE_FRESHNESS_TIMESTAMP
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("USE-FRESHNESS-TIMESTAMP", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(
+    [ElementInfoSeqClsOptAttribute("USE-FRESHNESS-TIMESTAMP", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(
       boolean_))]
     public boolean_ USE_FRESHNESS_TIMESTAMP
     {
@@ -631,7 +631,7 @@ namespace AR
     protected IDENTIFIER m_SHORT_NAME;
 
     /// <summary>Element representing property SHORT_NAME_FRAGMENTS.</summary>
-    protected SHORT_NAME_FRAGMENTSB_B m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
     /// <summary>Element representing property LONG_NAME.</summary>
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;

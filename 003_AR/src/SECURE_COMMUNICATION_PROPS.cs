@@ -1,6 +1,5 @@
 namespace AR {
   using System;
-  using NumberUtils = LiquidTechnologies.Runtime.NumberUtils;
   using Conversions = LiquidTechnologies.Runtime.Conversions;
 
 

@@ -134,7 +134,7 @@ public override object Clone()
 			/// S has no pattern, so the setter only keeps whitespace as given and does no
 			/// restriction check.
 			/// </summary>
-			[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.  XmlString, null, WhitespaceUtils.WhitespaceRule.  preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.  type_string, null, WhitespaceUtils.WhitespaceRule.  Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string S
 			{ 
 				get{return m_S;}
@@ -152,7 +152,7 @@ public override object Clone()
 		/// T must be a date with an optional time and zone, for example 2020-01-31 or
 		/// 2020-01-31T12:00:00+01:00. The setter checks it against restriction 1.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.  XmlString, null, WhitespaceUtils.WhitespaceRule.  preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.  type_string, null, WhitespaceUtils.WhitespaceRule.  Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{ 
 			get{return m_T;}
@@ -169,7 +169,7 @@ public override object Clone()
 				}
 		}
 		
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.  XmlString, null, WhitespaceUtils.WhitespaceRule.  preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.  type_string, null, WhitespaceUtils.WhitespaceRule.  Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string UUID
 			{ 
 				get{return m_UUID;}
@@ -187,7 +187,7 @@ public override object Clone()
 		/// The mandatory flag is set on this attribute, and the setter throws on null rather than
 		/// clearing it like the optional children.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   XmlElement, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER  SHORT_NAME
 		{
 			get{return m_SHORT_NAME;}
@@ -202,7 +202,7 @@ public override object Clone()
 		/// Wrapper lists use ChildElementsInfoSeq instead of an element attribute. Their setter
 		/// still forces the wrapper tag name.
 		/// </summary>
-		[ChildElementsInfoSeqAttribute(false)]
+		[ElementInfoSeqClsOpt(false)]
 		public SHORT_NAME_FRAGMENTSB_OA  SHORT_NAME_FRAGMENTS
 		{ 
 			get{return m_SHORT_NAME_FRAGMENTS;} 
@@ -217,7 +217,7 @@ public override object Clone()
 				     m_SHORT_NAME_FRAGMENTS = value;}
 		}
 		
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   XmlElement, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME  LONG_NAME
 		{ 
 			get{return m_LONG_NAME;} 
@@ -230,7 +230,7 @@ public override object Clone()
 				     m_LONG_NAME = value;}
 		}
 		
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   XmlElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  DESC
 		{ 
 			get{return m_DESC;} 
@@ -243,7 +243,7 @@ public override object Clone()
 				     m_DESC = value;}
 		}
 		
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   XmlElement, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING  CATEGORY
 		{ 
 			get{return m_CATEGORY;} 
@@ -256,7 +256,7 @@ public override object Clone()
 				     m_CATEGORY = value;}
 		}
 		
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   XmlElement, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA  ADMIN_DATA
 		{ 
 			get{return m_ADMIN_DATA;} 
@@ -269,7 +269,7 @@ public override object Clone()
 				     m_ADMIN_DATA = value;}
 		}
 		
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   XmlElement, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK  INTRODUCTION
 		{ 
 			get{return m_INTRODUCTION;} 
@@ -282,7 +282,7 @@ public override object Clone()
 				     m_INTRODUCTION = value;}
 		}
 		
-		[ChildElementsInfoSeqAttribute(false)]
+		[ElementInfoSeqClsOpt(false)]
 		public ANNOTATIONSB_L  ANNOTATIONS
 		{ 
 			get{return m_ANNOTATIONS;} 
@@ -295,7 +295,7 @@ public override object Clone()
 				     m_ANNOTATIONS = value;}
 		}
 		
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   XmlElement, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.   Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT  VARIATION_POINT
 		{ 
 			get{return m_VARIATION_POINT;} 
@@ -308,7 +308,7 @@ public override object Clone()
 				     m_VARIATION_POINT = value;}
 		}
 		
-		[ChildElementsInfoSeqAttribute(false)]
+		[ElementInfoSeqClsOpt(false)]
 		public AUTHENTICATION_PROPSS  AUTHENTICATION_PROPSS
 		{ 
 			get{return m_AUTHENTICATION_PROPSS;} 
@@ -321,7 +321,7 @@ public override object Clone()
 				     m_AUTHENTICATION_PROPSS = value;}
 		}
 		
-		[ChildElementsInfoSeqAttribute(false)]
+		[ElementInfoSeqClsOpt(false)]
 		public FRESHNESS_PROPSS  FRESHNESS_PROPSS
 		{ 
 			get{return m_FRESHNESS_PROPSS;} 

@@ -43,7 +43,7 @@ namespace AR
 
 			// Each entry is written as SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG, and -1 allows
 			// any count including zero.
-			m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG = new XmlObjectCollection< AR.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG >(@"SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.METAMODEL_ELEMENT, -1, false);
+			m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG = new XmlObjectCollection< AR.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG >(@"SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, -1, false);
 
 		}
 

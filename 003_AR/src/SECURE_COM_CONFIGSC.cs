@@ -34,7 +34,7 @@ namespace AR
 
 			// Entries use the SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG tag, and the -1 limit
 			// allows an empty or unbounded list.
-			m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG = new XmlObjectCollection< AR.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG >(@"SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.METAMODEL_ELEMENT, -1, false);
+			m_SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG = new XmlObjectCollection< AR.SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG >(@"SERVICE-INTERFACE-ELEMENT-SECURE-COM-CONFIG", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, -1, false);
 
 		}
 

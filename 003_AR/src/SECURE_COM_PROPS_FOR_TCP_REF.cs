@@ -60,7 +60,7 @@ public override object Clone()
 			return copy;
 		  }
 		override protected  string TargetNamespace { get { return "http://autosar.org/schema/r4.0";}}
-			[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.  XmlString, null, WhitespaceUtils.WhitespaceRule.  preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.  type_string, null, WhitespaceUtils.WhitespaceRule.  Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string S
 			{ 
 				get{return m_S;}
@@ -74,7 +74,7 @@ public override object Clone()
 					}
 			}
 		
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.  XmlString, null, WhitespaceUtils.WhitespaceRule.  preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.  type_string, null, WhitespaceUtils.WhitespaceRule.  Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{ 
 			get{return m_T;}
@@ -93,7 +93,7 @@ public override object Clone()
 		/// BASE must be an identifier: a letter, then letters, digits or underscores, at most 128
 		/// characters. It is checked as restriction 2.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.  XmlString, null, WhitespaceUtils.WhitespaceRule.  preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.  type_string, null, WhitespaceUtils.WhitespaceRule.  Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 					public string  base_
 					{ 
 						get{return m_BASE;}
@@ -108,7 +108,7 @@ public override object Clone()
 						}
 					}
 		
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.  XmlString, null, WhitespaceUtils.WhitespaceRule.  preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.  type_string, null, WhitespaceUtils.WhitespaceRule.  Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string BLUEPRINT_VALUE
 			{ 
 				get{return m_BLUEPRINT_VALUE;}
@@ -125,7 +125,7 @@ public override object Clone()
 		/// INDEX accepts decimal, hex with 0x, binary with 0b, or octal with a leading 0, for
 		/// example 12, 0x1F, 0b101, 017. A leading + is allowed only on decimal.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.  XmlString, null, WhitespaceUtils.WhitespaceRule.  preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.  type_string, null, WhitespaceUtils.WhitespaceRule.  Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string INDEX
 			{ 
 				get{return m_INDEX;}
@@ -152,7 +152,7 @@ public override object Clone()
 			/// The path is one or more segments of up to 128 characters, each starting with a
 			/// letter, with an optional leading slash, for example /Pkg/Props1.
 			/// </summary>
-			[PrimitiveValueInfoAttribute(Conversions.ConversionType.  XmlString, null, WhitespaceUtils.WhitespaceRule.  preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+			[PrimitiveValueInfoAttribute(Conversions.ConversionType.  type_string, null, WhitespaceUtils.WhitespaceRule.  Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 			public string PrimitiveValue
 			{ 
 				get{return _primitiveValue;}

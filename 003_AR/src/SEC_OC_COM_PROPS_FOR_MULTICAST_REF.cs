@@ -3,7 +3,7 @@ using System;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 #pragma warning disable 1591
 

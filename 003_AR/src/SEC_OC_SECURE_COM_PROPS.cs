@@ -20,13 +20,13 @@ namespace AR
 
         // Sub-Elements
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSSJ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSSP m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected string_ m_AUTH_ALGORITHM;
         protected POSITIVE_INTEGER m_AUTH_INFO_TX_LENGTH;
         protected POSITIVE_INTEGER m_FRESHNESS_VALUE_LENGTH;
@@ -128,7 +128,7 @@ namespace AR
 
                 if (m_SHORT_NAME_FRAGMENTS != null)
                 {
-                   _lta_value.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSJ)m_SHORT_NAME_FRAGMENTS.Clone();
+                   _lta_value.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
                 }
                 _lta_value.m_LONG_NAME = null;
 
@@ -164,7 +164,7 @@ namespace AR
 
                 if (m_ANNOTATIONS != null)
                 {
-                   _lta_value.m_ANNOTATIONS = (ANNOTATIONSSP)m_ANNOTATIONS.Clone();
+                   _lta_value.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
                 }
                 _lta_value.m_AUTH_ALGORITHM = null;
 
@@ -212,7 +212,7 @@ namespace AR
         }
 
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public  string S
         {
           get {
@@ -238,7 +238,7 @@ namespace AR
         /// T takes a date such as 2020-01-31, optionally followed by a time and zone, for example
         /// 2020-01-31T08:00:00Z or 2020-01-31T08:00:00+01:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public  string T
         {
           get {
@@ -262,7 +262,7 @@ namespace AR
           }
         }
 
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public  string UUID
         {
           get {
@@ -282,7 +282,7 @@ namespace AR
           }
         }
 
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.StandardElementOrAttribute, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
           // XsdType = IDENTIFIER
@@ -306,7 +306,7 @@ namespace AR
           }
         }
 
-        public SHORT_NAME_FRAGMENTSSJ SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
           // XsdType = SHORT_NAME_FRAGMENTS
           get {
@@ -327,7 +327,7 @@ namespace AR
           }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.StandardElementOrAttribute, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
           // XsdType = MULTILANGUAGE_LONG_NAME
@@ -347,7 +347,7 @@ namespace AR
           }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.StandardElementOrAttribute, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
           // XsdType = MULTI_LANGUAGE_OVERVIEW_PARAGRAPH
@@ -367,7 +367,7 @@ namespace AR
           }
         }
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.StandardElementOrAttribute, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
           // XsdType = CATEGORY_STRING
@@ -387,7 +387,7 @@ namespace AR
           }
         }
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.StandardElementOrAttribute, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
           // XsdType = ADMIN_DATA
@@ -407,7 +407,7 @@ namespace AR
           }
         }
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.StandardElementOrAttribute, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
           // XsdType = DOCUMENTATION_BLOCK
@@ -427,7 +427,7 @@ namespace AR
           }
         }
 
-        public ANNOTATIONSSP ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
           // XsdType = ANNOTATIONSSP
           get {

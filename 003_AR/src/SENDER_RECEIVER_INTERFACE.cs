@@ -202,7 +202,7 @@ _elementName = elementName;
 	}
 	[AttributeInfoPrimitive("S",
 	"",
-	true, Conversions.ConversionType.String,
+	true, Conversions.ConversionType.type_string,
 	null,
 	WhitespaceUtils.WhitespaceRule.Preserve,"",
 	-1,-1,
@@ -229,7 +229,7 @@ _elementName = elementName;
 	}
 	[AttributeInfoPrimitive("T",
 	"",
-	true, Conversions.ConversionType.String,
+	true, Conversions.ConversionType.type_string,
 	null,
 	WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
 	-1,-1,
@@ -261,7 +261,7 @@ _elementName = elementName;
 	}
 	[AttributeInfoPrimitive("UUID",
 	"",
-	true, Conversions.ConversionType.String,
+	true, Conversions.ConversionType.type_string,
 	null,
 	WhitespaceUtils.WhitespaceRule.Preserve,"",
 	-1,-1,
@@ -288,7 +288,7 @@ _elementName = elementName;
 	}
 	[ElementInfoSeqClsMnd("SHORT-NAME",
 	"http://autosar.org/schema/r4.0",
-	XmlElementType.Default,
+	XmlElementType.Element,
 	typeof (IDENTIFIER), false)]
 	public IDENTIFIER SHORT_NAME {
 		get { return m_SHORT_NAME; }
@@ -319,7 +319,7 @@ _elementName = elementName;
 	}
 	[ElementInfoSeqClsOpt("LONG-NAME",
 	"http://autosar.org/schema/r4.0",
-	XmlElementType.Default,
+	XmlElementType.Element,
 	typeof (MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME {
 		get { return m_LONG_NAME; }
@@ -336,7 +336,7 @@ _elementName = elementName;
 	}
 	[ElementInfoSeqClsOpt("DESC",
 	"http://autosar.org/schema/r4.0",
-	XmlElementType.Default,
+	XmlElementType.Element,
 	typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 		get { return m_DESC; }
@@ -353,7 +353,7 @@ _elementName = elementName;
 	}
 	[ElementInfoSeqClsOpt("CATEGORY",
 	"http://autosar.org/schema/r4.0",
-	XmlElementType.Default,
+	XmlElementType.Element,
 	typeof (CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY {
 		get { return m_CATEGORY; }
@@ -370,7 +370,7 @@ _elementName = elementName;
 	}
 	[ElementInfoSeqClsOpt("ADMIN-DATA",
 	"http://autosar.org/schema/r4.0",
-	XmlElementType.Default,
+	XmlElementType.Element,
 	typeof (ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA {
 		get { return m_ADMIN_DATA; }
@@ -387,7 +387,7 @@ _elementName = elementName;
 	}
 	[ElementInfoSeqClsOpt("INTRODUCTION",
 	"http://autosar.org/schema/r4.0",
-	XmlElementType.Default,
+	XmlElementType.Element,
 	typeof (DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION {
 		get { return m_INTRODUCTION; }
@@ -417,7 +417,7 @@ _elementName = elementName;
 	}
 	[ElementInfoSeqClsOpt("VARIATION-POINT",
 	"http://autosar.org/schema/r4.0",
-	XmlElementType.Default,
+	XmlElementType.Element,
 	typeof (VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT {
 		get { return m_VARIATION_POINT; }
@@ -447,7 +447,7 @@ _elementName = elementName;
 	}
 	[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN",
 	"http://autosar.org/schema/r4.0",
-	XmlElementType.Default,
+	XmlElementType.Element,
 	typeof (string_))]
 	public string_ SHORT_NAME_PATTERN {
 		get { return m_SHORT_NAME_PATTERN; }
@@ -647,7 +647,7 @@ public class SENDER_RECEIVER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00
 	}
 	[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-LIST",
 	"http://autosar.org/schema/r4.0",
-	XmlElementType.Default,
+	XmlElementType.Element,
 	typeof (BLUEPRINT_POLICY_LIST))]
 	public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST {
 		get { return m_BLUEPRINT_POLICY_LIST; }
@@ -670,7 +670,7 @@ public class SENDER_RECEIVER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00
 	}
 	[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-NOT-MODIFIABLE",
 	"http://autosar.org/schema/r4.0",
-	XmlElementType.Default,
+	XmlElementType.Element,
 	typeof (BLUEPRINT_POLICY_NOT_MODIFIABLE))]
 	public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE {
 		get { return m_BLUEPRINT_POLICY_NOT_MODIFIABLE; }
@@ -691,7 +691,7 @@ public class SENDER_RECEIVER_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00
 	}
 	[ElementInfoChoiceClsOpt("BLUEPRINT-POLICY-SINGLE",
 	"http://autosar.org/schema/r4.0",
-	XmlElementType.Default,
+	XmlElementType.Element,
 	typeof (BLUEPRINT_POLICY_SINGLE))]
 	public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE {
 		get { return m_BLUEPRINT_POLICY_SINGLE; }

@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Extensions;
 using System.Xml.Serialization;
 
 namespace AR

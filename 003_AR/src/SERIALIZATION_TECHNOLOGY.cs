@@ -141,7 +141,7 @@ namespace AR
    /// <summary>
    /// S is a free-text attribute with no pattern check. A null value removes it.
    /// </summary>
-   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Text,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
    
    public string S
          {
@@ -172,7 +172,7 @@ namespace AR
    /// T takes a date with an optional time and zone, e.g. "2014-03-01" or
    /// "2014-03-01T12:00:00+02:00". The pattern check runs before the value is stored.
    /// </summary>
-   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Text,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
    
    public string T
          {
@@ -199,7 +199,7 @@ namespace AR
          } 
 
 
-   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Text,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
    
    public string UUID
          {
@@ -230,7 +230,7 @@ namespace AR
    /// SHORT-NAME is declared mandatory to the binder, so unlike the other children it cannot be
    /// cleared.
    /// </summary>
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SHORT-NAME","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT_CLASS, typeof(IDENTIFIER), false)]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SHORT-NAME","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
          public IDENTIFIER SHORT_NAME
          {
          get
@@ -274,7 +274,7 @@ namespace AR
             }
          } 
    
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT_CLASS, typeof(MULTILANGUAGE_LONG_NAME))]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
          public MULTILANGUAGE_LONG_NAME LONG_NAME
          {
          get
@@ -297,7 +297,7 @@ namespace AR
             }
          } 
    
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT_CLASS, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
          public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
          {
          get
@@ -318,7 +318,7 @@ namespace AR
             }
          } 
    
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"CATEGORY","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT_CLASS, typeof(CATEGORY_STRING))]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"CATEGORY","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
          public CATEGORY_STRING CATEGORY
          {
          get
@@ -339,7 +339,7 @@ namespace AR
             }
          } 
    
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT_CLASS, typeof(ADMIN_DATA))]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
          public ADMIN_DATA ADMIN_DATA
          {
          get
@@ -360,7 +360,7 @@ namespace AR
             }
          } 
    
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"INTRODUCTION","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT_CLASS, typeof(DOCUMENTATION_BLOCK))]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"INTRODUCTION","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
          public DOCUMENTATION_BLOCK INTRODUCTION
          {
          get
@@ -405,7 +405,7 @@ namespace AR
             }
          } 
    
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VARIATION-POINT","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT_CLASS, typeof(VARIATION_POINT))]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VARIATION-POINT","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
          public VARIATION_POINT VARIATION_POINT
          {
          get

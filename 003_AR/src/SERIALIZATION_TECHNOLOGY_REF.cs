@@ -1,7 +1,6 @@
 namespace AR
 {
 	using AUTOSAR_00048Lib;
-	using Enumerations = AR.Enumerations;
 	using System.Xml.XPath;
 
   /// <summary>
@@ -66,7 +65,7 @@ namespace AR
        }
 
    #region PUBLIC_PROPERTIES
-   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Text,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
    
    public string S
          {
@@ -91,7 +90,7 @@ namespace AR
          } 
 
 
-   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Text,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
    
    public string T
          {
@@ -121,7 +120,7 @@ namespace AR
    /// BASE must start with a letter, then letters, digits or underscores, at most 128 characters;
    /// "Pkg_1" passes, "1Pkg" fails.
    /// </summary>
-   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BASE","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Text,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BASE","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
    
    public string base_
          {
@@ -148,7 +147,7 @@ namespace AR
          } 
 
 
-   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Text,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
    
    public string BLUEPRINT_VALUE
          {
@@ -177,7 +176,7 @@ namespace AR
    /// INDEX takes decimal, hex, binary or octal text: "0", "+12", "0x1F", "0b101", "017". "012" is
    /// read as octal, and "08" is rejected.
    /// </summary>
-   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"INDEX","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Text,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+   [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"INDEX","", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
    
    public string INDEX
          {
@@ -230,7 +229,7 @@ namespace AR
    /// Absolute or relative path of short names, each starting with a letter and at most 128
    /// characters long, e.g. "/Pkg/Ser1" or "Ser1".
    /// </summary>
-   [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.Text,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+   [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
          public string PrimitiveValue
          {
          get

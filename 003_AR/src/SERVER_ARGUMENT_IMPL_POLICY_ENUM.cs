@@ -69,7 +69,7 @@ namespace AR
 
         #region attribute fields
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
         /// <summary>
         /// S
         /// </summary>        
@@ -90,7 +90,7 @@ namespace AR
         /// T must be a date such as 2020-01-31, optionally followed by a time with Z or an offset,
         /// as in 2020-01-31T12:00:00+01:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         /// <summary>
         /// T
         /// </summary>        
@@ -102,7 +102,7 @@ namespace AR
                           // The pattern check runs only on non-null values, so null always clears
                           // T without validation.
                           if(value==null) {m_T=value;}
-                          else {CheckAttributeRestriction((int) Registration.attrTypedef.T, value); value = WhitespaceUtils.Preserve(value); m_T=value;}
+                          else {CheckAttributeRestriction(1, value); value = WhitespaceUtils.Preserve(value); m_T=value;}
             }
         }
 
@@ -115,7 +115,7 @@ namespace AR
 
         #region primitive value
               
-        [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
         /// <summary>
         /// The Primitive Value of the element SERVER-ARGUMENT-IMPL-POLICY-ENUM (imported from the type SERVER-ARGUMENT-IMPL-POLICY)
         /// </summary>

@@ -88,7 +88,7 @@ namespace AR
 
         #region attribute fields
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
         /// <summary>
         /// S
         /// </summary>        
@@ -109,7 +109,7 @@ namespace AR
         /// Same date or date-time rule as the other T attributes, for example 2020-01-31 or
         /// 2020-01-31T12:00:00Z.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         /// <summary>
         /// T
         /// </summary>        
@@ -119,7 +119,7 @@ namespace AR
             set 
             {
                           if(value==null) {m_T=value;}
-                          else {CheckAttributeRestriction((int) Registration.attrTypedef.T, value); value = WhitespaceUtils.Preserve(value); m_T=value;}
+                          else {CheckAttributeRestriction(1, value); value = WhitespaceUtils.Preserve(value); m_T=value;}
             }
         }
 

@@ -74,7 +74,7 @@ namespace AR
 
         #region attribute fields
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
         /// <summary>
         /// S
         /// </summary>        
@@ -89,7 +89,7 @@ namespace AR
         }
 
 
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
         /// <summary>
         /// T
         /// </summary>        
@@ -99,7 +99,7 @@ namespace AR
             set 
             {
                           if(value==null) {m_T=value;}
-                          else {CheckAttributeRestriction((int) Registration.attrTypedef.T, value); value = WhitespaceUtils.Preserve(value); m_T=value;}
+                          else {CheckAttributeRestriction(1, value); value = WhitespaceUtils.Preserve(value); m_T=value;}
             }
         }
 
@@ -108,7 +108,7 @@ namespace AR
         /// BASE must start with a letter, may contain only letters, digits and underscores, and is
         /// limited to 128 characters.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
+        [AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
         /// <summary>
         /// BASE
         /// </summary>        
@@ -120,12 +120,12 @@ namespace AR
                           // Validation runs before the value is stored, so a value that fails the
                           // check never replaces the current one.
                           if(value==null) {m_BASE=value;}
-                          else {CheckAttributeRestriction((int) Registration.attrTypedef.base_, value); value = WhitespaceUtils.Preserve(value); m_BASE=value;}
+                          else {CheckAttributeRestriction(2, value); value = WhitespaceUtils.Preserve(value); m_BASE=value;}
             }
         }
 
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
         /// <summary>
         /// BLUEPRINT-VALUE
         /// </summary>        
@@ -144,7 +144,7 @@ namespace AR
         /// INDEX accepts decimal, hex, binary or octal forms: 12, +12, 0x1F, 0b101 and 017 pass; 08
         /// fails because a leading 0 means octal.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+        [AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
         /// <summary>
         /// INDEX
         /// </summary>        
@@ -154,7 +154,7 @@ namespace AR
             set 
             {
                           if(value==null) {m_INDEX=value;}
-                          else {CheckAttributeRestriction((int) Registration.attrTypedef.INDEX, value); value = WhitespaceUtils.Preserve(value); m_INDEX=value;}
+                          else {CheckAttributeRestriction(4, value); value = WhitespaceUtils.Preserve(value); m_INDEX=value;}
             }
         }
 
@@ -180,7 +180,7 @@ namespace AR
         /// The path has slash-separated segments of up to 128 characters each, each starting with a
         /// letter, with an optional leading slash: /Pkg/Comp_1 passes, Pkg//Comp fails.
         /// </summary>
-        [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
         /// <summary>
         /// The Primitive Value of the element SERVER-PORT-REF (imported from the type REF)
         /// </summary>

@@ -2,7 +2,6 @@ using System;
 
 using LiquidTechnologies.Runtime;
 
-using RegEx = AUTOSAR_00048Lib.RegularExpressions;
 
 using AR;
 using AUTOSAR_00048Lib;

@@ -102,7 +102,7 @@ using LiquidTechnologies.Runtime;
         ///   This attribute is used to describe any needed compatibility level.
         ///   When deactivated the attribute value shall be &quot;true&quot;.
         /// </summary>
-        [AttributeInfoPrimitive ("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive ("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public System.String S
         {
             get { return m_S; }
@@ -122,7 +122,7 @@ using LiquidTechnologies.Runtime;
         }
 
 
-        [AttributeInfoPrimitive ("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive ("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
         public System.String T
         {
             get { return m_T; }
@@ -145,7 +145,7 @@ using LiquidTechnologies.Runtime;
         }
 
 
-        [AttributeInfoPrimitive ("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive ("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
         public System.String base_
         {
             get { return m_BASE; }
@@ -170,7 +170,7 @@ using LiquidTechnologies.Runtime;
         /// <summary>
         ///   Especially in case of optional elements a &quot;blueprint&quot; can be given in order to know name and type of an element that is not existing in the current source object.
         /// </summary>
-        [AttributeInfoPrimitive ("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive ("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public System.String BLUEPRINT_VALUE
         {
             get { return m_BLUEPRINT_VALUE; }
@@ -189,7 +189,7 @@ using LiquidTechnologies.Runtime;
         }
 
 
-        [AttributeInfoPrimitive ("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive ("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
         public System.String INDEX
         {
             get { return m_INDEX; }
@@ -225,7 +225,7 @@ using LiquidTechnologies.Runtime;
         /// <summary>
         ///   Allows direct access to the XmlText 'primitive value'.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.String,
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string,
             null,
             WhitespaceUtils.WhitespaceRule.Preserve,
             @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]

@@ -171,7 +171,7 @@ namespace AR
 
 		/// <summary> <p>Primitive type definition</p> Summary:  <p><p>S is xsd:string. No Summary Available.</p></p> Required @ 0..1.<p> <fieldGroup>ATTRIBUTO ADAPTIVE PLATFORM</fieldGroup>
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.xsd_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -202,7 +202,7 @@ namespace AR
 
 		/// <summary> <p>Primitive type definition</p> Summary:  <p><p>T is TimeValue. No Summary Available.</p></p> Required @ 0..1.<p> <fieldGroup>ATTRIBUTO ADAPTIVE PLATFORM</fieldGroup>
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.xsd_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -237,7 +237,7 @@ namespace AR
 
 		/// <summary> <p>Primitive type definition</p> Summary:  <p><p>BASE is NameToken. No Summary Available.</p></p> Required @ 0..1.<p> <fieldGroup>ATTRIBUTO ADAPTIVE PLATFORM</fieldGroup>
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.xsd_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -272,7 +272,7 @@ namespace AR
 
 		/// <summary> <p>Primitive type definition</p> Summary:  <p><p>BLUEPRINT_VALUE is String. No Summary Available.</p></p> Required @ 0..1.<p> <fieldGroup>ATTRIBUTO ADAPTIVE PLATFORM</fieldGroup>
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.xsd_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -303,7 +303,7 @@ namespace AR
 
 		/// <summary> <p>Primitive type definition</p> Summary:  <p><p>INDEX is PositiveInteger. No Summary Available.</p></p> Required @ 0..1.<p> <fieldGroup>ATTRIBUTO ADAPTIVE PLATFORM</fieldGroup>
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.xsd_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -355,7 +355,7 @@ namespace AR
 		#region Primitive Type Support
 		// Primitive Single Value Property
 
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.xsd_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 

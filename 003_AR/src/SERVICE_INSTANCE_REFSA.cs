@@ -6,7 +6,7 @@ namespace AR {
 /// Container for any number of SERVICE-INSTANCE-REF children, zero included, typed as
 /// SERVICE_INSTANCE_REFJ.
 /// </summary>
-[LiquidTechnologies.Runtime.ElementInfoAttribute("SERVICE-INSTANCE-REFS", "http://autosar.org/schema/r4.0", 1, 1)]
+[LiquidTechnologies.Runtime.XmlObjectInfo("SERVICE-INSTANCE-REFS", "http://autosar.org/schema/r4.0", 1, 1)]
 public class SERVICE_INSTANCE_REFSA : AUTOSAR_00048Lib.XmlCommonBase{
 
 protected AUTOSAR_00048Lib.XmlObjectCollection<AR.SERVICE_INSTANCE_REFJ> m_SERVICE_INSTANCE_REF;
@@ -45,7 +45,7 @@ return "http://autosar.org/schema/r4.0";
 }
 
 
-[LiquidTechnologies.Runtime.ElementInfo("SERVICE-INSTANCE-REF", "AR.SERVICE_INSTANCE_REFJ", "http://autosar.org/schema/r4.0", 0, -1, false, false, null)]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("SERVICE-INSTANCE-REF", "AR.SERVICE_INSTANCE_REFJ", "http://autosar.org/schema/r4.0", 0, -1, false, false, null)]
 public AUTOSAR_00048Lib.XmlObjectCollection<AR.SERVICE_INSTANCE_REFJ> SERVICE_INSTANCE_REF {
 get {
 return m_SERVICE_INSTANCE_REF;

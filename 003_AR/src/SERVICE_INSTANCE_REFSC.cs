@@ -5,7 +5,7 @@ namespace AR {
 /// <summary>
 /// Container for zero or more SERVICE-INSTANCE-REF children typed as SERVICE_INSTANCE_REFL.
 /// </summary>
-[LiquidTechnologies.Runtime.ElementInfoAttribute("SERVICE-INSTANCE-REFS", "http://autosar.org/schema/r4.0", 1, 1)]
+[LiquidTechnologies.Runtime.XmlObjectInfo("SERVICE-INSTANCE-REFS", "http://autosar.org/schema/r4.0", 1, 1)]
 public class SERVICE_INSTANCE_REFSC : AUTOSAR_00048Lib.XmlCommonBase{
 
 protected AUTOSAR_00048Lib.XmlObjectCollection<AR.SERVICE_INSTANCE_REFL> m_SERVICE_INSTANCE_REF;
@@ -44,7 +44,7 @@ return "http://autosar.org/schema/r4.0";
 }
 
 
-[LiquidTechnologies.Runtime.ElementInfo("SERVICE-INSTANCE-REF", "AR.SERVICE_INSTANCE_REFL", "http://autosar.org/schema/r4.0", 0, -1, false, false, null)]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("SERVICE-INSTANCE-REF", "AR.SERVICE_INSTANCE_REFL", "http://autosar.org/schema/r4.0", 0, -1, false, false, null)]
 public AUTOSAR_00048Lib.XmlObjectCollection<AR.SERVICE_INSTANCE_REFL> SERVICE_INSTANCE_REF {
 get {
 return m_SERVICE_INSTANCE_REF;

@@ -14,7 +14,7 @@ public class SERVICE_INSTANCE_REFT : XmlCommonBase, IREF
     //allowable values for mixed primitive types and classes
     //begin StringV
     //  (xs:string)
-    [AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
     public string S
     {
         get{ return m_S; }
@@ -37,7 +37,7 @@ public class SERVICE_INSTANCE_REFT : XmlCommonBase, IREF
     //allowable values for mixed primitive types and classes
     //begin StringV
     //  (xs:string)
-    [AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
     public string T
     {
         get{ return m_T; }
@@ -62,7 +62,7 @@ public class SERVICE_INSTANCE_REFT : XmlCommonBase, IREF
     //allowable values for mixed primitive types and classes
     //begin StringV
     //  (xs:string)
-    [AttributeInfoPrimitiveAttribute("BASE","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitiveAttribute("BASE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
     public string base_
     {
         get{ return m_BASE; }
@@ -86,7 +86,7 @@ public class SERVICE_INSTANCE_REFT : XmlCommonBase, IREF
     //allowable values for mixed primitive types and classes
     //begin StringV
     //  (xs:string)
-    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
     public string BLUEPRINT_VALUE
     {
         get{ return m_BLUEPRINT_VALUE; }
@@ -107,7 +107,7 @@ public class SERVICE_INSTANCE_REFT : XmlCommonBase, IREF
     //allowable values for mixed primitive types and classes
     //begin StringV
     //  (xs:string)
-    [AttributeInfoPrimitiveAttribute("INDEX","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+    [AttributeInfoPrimitiveAttribute("INDEX","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
     public string INDEX
     {
         get{ return m_INDEX; }
@@ -146,7 +146,7 @@ public class SERVICE_INSTANCE_REFT : XmlCommonBase, IREF
 
 //begin PrimitiveValue
 //allowable values for mixed primitive types and classes
-    [PrimitiveValueInfoAttribute(Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+    [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
     public string PrimitiveValue
     {
       get { return _primitiveValue; }

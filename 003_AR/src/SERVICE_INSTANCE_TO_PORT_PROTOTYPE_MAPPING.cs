@@ -10,13 +10,13 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSB_A m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONS_Y m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected boolean_ m_ENABLES_LOG_TRACE;
         protected string_ m_LOG_TRACE_PORT_ID;
@@ -82,7 +82,7 @@ namespace AR
             theCopy.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                theCopy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_A)m_SHORT_NAME_FRAGMENTS.Clone();
+                theCopy.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
     
             theCopy.m_LONG_NAME = null;
@@ -118,7 +118,7 @@ namespace AR
             theCopy.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                theCopy.m_ANNOTATIONS = (ANNOTATIONS_Y)m_ANNOTATIONS.Clone();
+                theCopy.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
     
             theCopy.m_VARIATION_POINT = null;
@@ -254,7 +254,7 @@ namespace AR
         /// no element-info attribute, so the serializer learns of it in some way not given in this
         /// class.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSB_A SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -358,7 +358,7 @@ namespace AR
             }
         }
 
-        public ANNOTATIONS_Y ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set

@@ -2,7 +2,7 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
  namespace AR{
   public class SERVICE_INSTANCE_TO_SIGNAL_MAPPING : XmlCommonBase{
@@ -16,7 +16,7 @@ using LiquidTechnologies.Runtime.Conversions;
  protected CATEGORY_STRING m_CATEGORY;
  protected ADMIN_DATA m_ADMIN_DATA;
  protected DOCUMENTATION_BLOCK m_INTRODUCTION;
- protected ANNOTATIONS_X m_ANNOTATIONS;
+ protected ANNOTATIONS m_ANNOTATIONS;
  protected EVENT_ELEMENT_MAPPINGS m_EVENT_ELEMENT_MAPPINGS;
  protected FIELD_MAPPINGS m_FIELD_MAPPINGS;
  protected SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPING m_METHOD_MAPPING;
@@ -80,7 +80,7 @@ using LiquidTechnologies.Runtime.Conversions;
     result.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
    result.m_ANNOTATIONS = null;
     if (m_ANNOTATIONS != null)
-    result.m_ANNOTATIONS = (ANNOTATIONS_X)m_ANNOTATIONS.Clone();
+    result.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
    result.m_EVENT_ELEMENT_MAPPINGS = null;
     if (m_EVENT_ELEMENT_MAPPINGS != null)
     result.m_EVENT_ELEMENT_MAPPINGS = (EVENT_ELEMENT_MAPPINGS)m_EVENT_ELEMENT_MAPPINGS.Clone();
@@ -151,7 +151,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for SHORT-NAME</summary>
-[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(IDENTIFIER), false)]public IDENTIFIER SHORT_NAME
+[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]public IDENTIFIER SHORT_NAME
    {
     get { return m_SHORT_NAME; }
     set { Throw_IfPropertyIsNull(value, "SHORT_NAME");if(value != null) 
@@ -176,7 +176,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for LONG-NAME</summary>
-[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]public MULTILANGUAGE_LONG_NAME LONG_NAME
+[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]public MULTILANGUAGE_LONG_NAME LONG_NAME
    {
     get { return m_LONG_NAME; }
     set 
@@ -192,7 +192,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for DESC</summary>
-[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
    {
     get { return m_DESC; }
     set 
@@ -208,7 +208,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for CATEGORY</summary>
-[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(CATEGORY_STRING))]public CATEGORY_STRING CATEGORY
+[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]public CATEGORY_STRING CATEGORY
    {
     get { return m_CATEGORY; }
     set 
@@ -224,7 +224,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for ADMIN-DATA</summary>
-[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(ADMIN_DATA))]public ADMIN_DATA ADMIN_DATA
+[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]public ADMIN_DATA ADMIN_DATA
    {
     get { return m_ADMIN_DATA; }
     set 
@@ -240,7 +240,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for INTRODUCTION</summary>
-[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]public DOCUMENTATION_BLOCK INTRODUCTION
+[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]public DOCUMENTATION_BLOCK INTRODUCTION
    {
     get { return m_INTRODUCTION; }
     set 
@@ -255,7 +255,7 @@ using LiquidTechnologies.Runtime.Conversions;
        }
    }
 
- public ANNOTATIONS_X ANNOTATIONS
+ public ANNOTATIONS ANNOTATIONS
    {
     get { return m_ANNOTATIONS; }
     set 

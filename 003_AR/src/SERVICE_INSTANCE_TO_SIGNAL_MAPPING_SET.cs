@@ -2,7 +2,7 @@
 using System;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
  namespace AR{
   public class SERVICE_INSTANCE_TO_SIGNAL_MAPPING_SET : XmlCommonBase{
@@ -10,7 +10,7 @@ using LiquidTechnologies.Runtime.Conversions;
  protected string m_T;
  protected string m_UUID;
  protected IDENTIFIER m_SHORT_NAME;
- protected SHORT_NAME_FRAGMENTSB_UC m_SHORT_NAME_FRAGMENTS;
+ protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
  protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
  protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
  protected CATEGORY_STRING m_CATEGORY;
@@ -58,7 +58,7 @@ using LiquidTechnologies.Runtime.Conversions;
     result.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
    result.m_SHORT_NAME_FRAGMENTS = null;
     if (m_SHORT_NAME_FRAGMENTS != null)
-    result.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_UC)m_SHORT_NAME_FRAGMENTS.Clone();
+    result.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
    result.m_LONG_NAME = null;
     if (m_LONG_NAME != null)
     result.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -141,7 +141,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for SHORT-NAME</summary>
-[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(IDENTIFIER), false)]public IDENTIFIER SHORT_NAME
+[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]public IDENTIFIER SHORT_NAME
    {
     get { return m_SHORT_NAME; }
     set { Throw_IfPropertyIsNull(value, "SHORT_NAME");if(value != null) 
@@ -150,7 +150,7 @@ using LiquidTechnologies.Runtime.Conversions;
         }
    }
 
- public SHORT_NAME_FRAGMENTSB_UC SHORT_NAME_FRAGMENTS
+ public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
    {
     get { return m_SHORT_NAME_FRAGMENTS; }
     set 
@@ -166,7 +166,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for LONG-NAME</summary>
-[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]public MULTILANGUAGE_LONG_NAME LONG_NAME
+[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]public MULTILANGUAGE_LONG_NAME LONG_NAME
    {
     get { return m_LONG_NAME; }
     set 
@@ -182,7 +182,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for DESC</summary>
-[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
    {
     get { return m_DESC; }
     set 
@@ -198,7 +198,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for CATEGORY</summary>
-[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(CATEGORY_STRING))]public CATEGORY_STRING CATEGORY
+[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]public CATEGORY_STRING CATEGORY
    {
     get { return m_CATEGORY; }
     set 
@@ -214,7 +214,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for ADMIN-DATA</summary>
-[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(ADMIN_DATA))]public ADMIN_DATA ADMIN_DATA
+[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]public ADMIN_DATA ADMIN_DATA
    {
     get { return m_ADMIN_DATA; }
     set 
@@ -230,7 +230,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for INTRODUCTION</summary>
-[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]public DOCUMENTATION_BLOCK INTRODUCTION
+[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]public DOCUMENTATION_BLOCK INTRODUCTION
    {
     get { return m_INTRODUCTION; }
     set 
@@ -261,7 +261,7 @@ using LiquidTechnologies.Runtime.Conversions;
    }
 
  /// <summary>Property wrapper for VARIATION-POINT</summary>
-[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(VARIATION_POINT))]public VARIATION_POINT VARIATION_POINT
+[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]public VARIATION_POINT VARIATION_POINT
    {
     get { return m_VARIATION_POINT; }
     set 

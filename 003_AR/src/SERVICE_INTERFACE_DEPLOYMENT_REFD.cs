@@ -1,8 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -67,9 +66,9 @@ namespace AR
 
     [AttributeInfoPrimitiveAttribute("S","",
       true,
-      ConversionType.String,
+      ConversionType.type_string,
       null,
-      WhitespaceUtils.WhitespaceRule.preserve,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "",
       -1,
       -1,"",
@@ -90,9 +89,9 @@ namespace AR
 
     [AttributeInfoPrimitiveAttribute("T","",
       true,
-      ConversionType.String,
+      ConversionType.type_string,
       null,
-      WhitespaceUtils.WhitespaceRule.preserve,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
       -1,
       -1,"",
@@ -114,9 +113,9 @@ namespace AR
 
     [AttributeInfoPrimitiveAttribute("BASE","",
       true,
-      ConversionType.String,
+      ConversionType.type_string,
       null,
-      WhitespaceUtils.WhitespaceRule.preserve,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "[a-zA-Z][a-zA-Z0-9_]*",
       -1,
       128,"",
@@ -138,9 +137,9 @@ namespace AR
 
     [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",
       true,
-      ConversionType.String,
+      ConversionType.type_string,
       null,
-      WhitespaceUtils.WhitespaceRule.preserve,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "",
       -1,
       -1,"",
@@ -159,9 +158,9 @@ namespace AR
 
     [AttributeInfoPrimitiveAttribute("INDEX","",
       true,
-      ConversionType.String,
+      ConversionType.type_string,
       null,
-      WhitespaceUtils.WhitespaceRule.preserve,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
       -1,
       -1,"",
@@ -192,9 +191,9 @@ namespace AR
       set { m_DEST = value; }
     }
 
-    [PrimitiveValueInfoAttribute(ConversionType.String,
+    [PrimitiveValueInfoAttribute(ConversionType.type_string,
       null,
-      WhitespaceUtils.WhitespaceRule.preserve,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" ,
       -1,-1,"",
       "","",

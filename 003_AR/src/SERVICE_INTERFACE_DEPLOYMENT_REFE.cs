@@ -1,8 +1,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -66,9 +65,9 @@ namespace AR
 
     [AttributeInfoPrimitiveAttribute("S","",
       true,
-      ConversionType.String,
+      ConversionType.type_string,
       null,
-      WhitespaceUtils.WhitespaceRule.preserve,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "",
       -1,
       -1,"",
@@ -87,9 +86,9 @@ namespace AR
 
     [AttributeInfoPrimitiveAttribute("T","",
       true,
-      ConversionType.String,
+      ConversionType.type_string,
       null,
-      WhitespaceUtils.WhitespaceRule.preserve,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
       -1,
       -1,"",
@@ -111,9 +110,9 @@ namespace AR
 
     [AttributeInfoPrimitiveAttribute("BASE","",
       true,
-      ConversionType.String,
+      ConversionType.type_string,
       null,
-      WhitespaceUtils.WhitespaceRule.preserve,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "[a-zA-Z][a-zA-Z0-9_]*",
       -1,
       128,"",
@@ -135,9 +134,9 @@ namespace AR
 
     [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",
       true,
-      ConversionType.String,
+      ConversionType.type_string,
       null,
-      WhitespaceUtils.WhitespaceRule.preserve,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       "",
       -1,
       -1,"",
@@ -156,9 +155,9 @@ namespace AR
 
     [AttributeInfoPrimitiveAttribute("INDEX","",
       true,
-      ConversionType.String,
+      ConversionType.type_string,
       null,
-      WhitespaceUtils.WhitespaceRule.preserve,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
       -1,
       -1,"",
@@ -190,9 +189,9 @@ namespace AR
       set { m_DEST = value; }
     }
 
-    [PrimitiveValueInfoAttribute(ConversionType.String,
+    [PrimitiveValueInfoAttribute(ConversionType.type_string,
       null,
-      WhitespaceUtils.WhitespaceRule.preserve,
+      WhitespaceUtils.WhitespaceRule.Preserve,
       @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" ,
       -1,-1,"",
       "","",

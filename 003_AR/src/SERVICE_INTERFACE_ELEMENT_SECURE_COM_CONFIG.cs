@@ -84,7 +84,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
   retVal.m_SHORT_NAME_FRAGMENTS = null;
   if (m_SHORT_NAME_FRAGMENTS != null)
   {
-   retVal.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSUZ)m_SHORT_NAME_FRAGMENTS.Clone();
+   retVal.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
   }
   retVal.m_LONG_NAME = null;
   if (m_LONG_NAME != null)
@@ -114,7 +114,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
   retVal.m_ANNOTATIONS = null;
   if (m_ANNOTATIONS != null)
   {
-   retVal.m_ANNOTATIONS = (AR.ANNOTATIONSTD)m_ANNOTATIONS.Clone();
+   retVal.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
   }
   retVal.m_DATA_ID = null;
   if (m_DATA_ID != null)
@@ -184,7 +184,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
  /// <summary>
  /// The attribute is optional and has no pattern. Its whitespace is preserved exactly as given.
  /// </summary>
- [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+ [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
  public string S
  {
   get { return m_S; }
@@ -205,7 +205,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
  /// For example "2020-01-31" and "2020-01-31T08:15:00+02:00" both match, but a time given without a
  /// zone does not.
  /// </summary>
- [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+ [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
  public string T
  {
   get { return m_T; }
@@ -224,7 +224,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
   }
  }
 
- [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+ [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
  public string UUID
  {
   get { return m_UUID; }
@@ -242,13 +242,13 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
  #endregion
  #region Elements
  protected AR.IDENTIFIER m_SHORT_NAME;
- protected AR.SHORT_NAME_FRAGMENTSUZ m_SHORT_NAME_FRAGMENTS;
+ protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
  protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
  protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
  protected AR.CATEGORY_STRING m_CATEGORY;
  protected AR.ADMIN_DATA m_ADMIN_DATA;
  protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
- protected AR.ANNOTATIONSTD m_ANNOTATIONS;
+ protected AR.ANNOTATIONS m_ANNOTATIONS;
  protected AR.POSITIVE_INTEGER m_DATA_ID;
  protected AR.EVENT_REFH m_EVENT_REF;
  protected AR.FIELD_NOTIFIER_REF m_FIELD_NOTIFIER_REF;
@@ -264,7 +264,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
  /// The setter rejects null because SHORT-NAME is mandatory in the sequence. Because of that, the
  /// null test after Throw_IfPropertyIsNull only matters if that call returns on null.
  /// </summary>
- [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Plain, typeof(AR.IDENTIFIER), false)]
+ [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
  public AR.IDENTIFIER SHORT_NAME
  {
   get { return m_SHORT_NAME; }
@@ -286,7 +286,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
  /// the element. Any other value is renamed to SHORT-NAME-FRAGMENTS and assigned by reference, not
  /// copied.
  /// </summary>
- public AR.SHORT_NAME_FRAGMENTSUZ SHORT_NAME_FRAGMENTS 
+ public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
  {
   get { return m_SHORT_NAME_FRAGMENTS; }
   set 
@@ -306,7 +306,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
  /// renamed to its schema tag and stored by reference. Because the instance is shared, a later
  /// rename of that object by another parent also changes how it is written here.
  /// </summary>
- [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Plain, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+ [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
  public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
  {
   get { return m_LONG_NAME; }
@@ -322,7 +322,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
   }
  }
 
- [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Plain, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+ [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
  public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
  {
   get { return m_DESC; }
@@ -338,7 +338,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
   }
  }
 
- [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Plain, typeof(AR.CATEGORY_STRING))]
+ [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
  public AR.CATEGORY_STRING CATEGORY
  {
   get { return m_CATEGORY; }
@@ -354,7 +354,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
   }
  }
 
- [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Plain, typeof(AR.ADMIN_DATA))]
+ [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
  public AR.ADMIN_DATA ADMIN_DATA
  {
   get { return m_ADMIN_DATA; }
@@ -370,7 +370,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
   }
  }
 
- [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Plain, typeof(AR.DOCUMENTATION_BLOCK))]
+ [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
  public AR.DOCUMENTATION_BLOCK INTRODUCTION
  {
   get { return m_INTRODUCTION; }
@@ -386,7 +386,7 @@ public class SERVICE_INTERFACE_ELEMENT_SECURE_COM_CONFIG : XmlCommonBase
   }
  }
 
- public AR.ANNOTATIONSTD ANNOTATIONS 
+ public AR.ANNOTATIONS ANNOTATIONS 
  {
   get { return m_ANNOTATIONS; }
   set 

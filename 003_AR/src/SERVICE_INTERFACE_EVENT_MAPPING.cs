@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Utility;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -141,7 +140,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.Primitive_String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
     public string S
     {
       get
@@ -164,7 +163,7 @@ namespace AR
     /// The pattern accepts a date such as 2020-01-31, optionally followed by a time with Z or a
     /// signed hh:mm offset, for example 2020-01-31T12:00:00+02:00.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.Primitive_String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
     public string T
     {
       get
@@ -186,7 +185,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitiveAttribute(@"UUID", @"", true, Conversions.ConversionType.Primitive_String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute(@"UUID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
     public string UUID
     {
       get
@@ -208,7 +207,7 @@ namespace AR
     /// <summary>
     /// Mandatory element. The setter rejects null, so it cannot be cleared through the property.
     /// </summary>
-    [ElementInfoSeqClsMndAttribute(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Seq_CLS_STRUCT, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -254,7 +253,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Seq_CLS_STRUCT, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -273,7 +272,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute(@"DESC", @"http://autosar.org/schema/r4.0", XmlElementType.Seq_CLS_STRUCT, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute(@"DESC", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -292,7 +291,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.Seq_CLS_STRUCT, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -311,7 +310,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.Seq_CLS_STRUCT, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -330,7 +329,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOptAttribute(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.Seq_CLS_STRUCT, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get

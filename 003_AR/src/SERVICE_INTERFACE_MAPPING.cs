@@ -13,7 +13,7 @@ namespace  AR {
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSER m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -86,7 +86,7 @@ namespace  AR {
 			tmp.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSER)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			tmp.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
@@ -146,7 +146,7 @@ namespace  AR {
 		/// Optional attribute with no pattern; null removes it, any other value is stored with
 		/// whitespace kept as given.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.t_string, null, WhitespaceUtils.WhitespaceRule.wsrPreserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -171,7 +171,7 @@ namespace  AR {
 		/// Date-pattern attribute: a date such as 2020-05-01, optionally followed by a time and
 		/// zone, as in 2020-05-01T13:45:00Z or 2020-05-01T13:45:00+02:00.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.t_string, null, WhitespaceUtils.WhitespaceRule.wsrPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "","", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "","", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -195,7 +195,7 @@ namespace  AR {
 		}
 
 
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.t_string, null, WhitespaceUtils.WhitespaceRule.wsrPreserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -220,7 +220,7 @@ namespace  AR {
 		/// Mandatory element: the setter throws on null, so once constructed this property is never
 		/// null through the public API.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.t_normal, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME {
 			get {
 				return this.m_SHORT_NAME;
@@ -241,7 +241,7 @@ namespace  AR {
 		/// Optional element without a metadata attribute. Assigning an object renames it to
 		/// SHORT-NAME-FRAGMENTS; null removes the element.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSER SHORT_NAME_FRAGMENTS {
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return this.m_SHORT_NAME_FRAGMENTS;
 			}
@@ -262,7 +262,7 @@ namespace  AR {
 		/// Optional child elements follow one rule: null removes the element, and a non-null value
 		/// is renamed to the schema tag before it is stored.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.t_normal, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME {
 			get {
 				return this.m_LONG_NAME;
@@ -280,7 +280,7 @@ namespace  AR {
 		}
 
 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.t_normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get {
 				return this.m_DESC;
@@ -298,7 +298,7 @@ namespace  AR {
 		}
 
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.t_normal, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY {
 			get {
 				return this.m_CATEGORY;
@@ -316,7 +316,7 @@ namespace  AR {
 		}
 
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.t_normal, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA {
 			get {
 				return this.m_ADMIN_DATA;
@@ -334,7 +334,7 @@ namespace  AR {
 		}
 
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.t_normal, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION {
 			get {
 				return this.m_INTRODUCTION;

@@ -1,8 +1,7 @@
 using System.Xml.Schema;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR {
    /// <summary>
    /// Holds at most one of three mapping kinds at a time, as an XML choice group. The selected

@@ -2,8 +2,7 @@ using System;
 using System.Xml.Schema;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR {
    /// <summary>
    /// A single method mapping between services, with optional S, T and UUID attributes. SHORT-NAME
@@ -21,7 +20,7 @@ namespace AR {
 		    protected CATEGORY_STRING m_CATEGORY;
 		    protected ADMIN_DATA m_ADMIN_DATA;
 		    protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		    protected ANNOTATIONSSL m_ANNOTATIONS;
+		    protected ANNOTATIONS m_ANNOTATIONS;
 		    protected SOURCE_METHOD_REF m_SOURCE_METHOD_REF;
 		    protected TARGET_METHOD_REF m_TARGET_METHOD_REF;
 		
@@ -95,7 +94,7 @@ namespace AR {
 				        }
 			        tmp.m_ANNOTATIONS = null;
 			        if (m_ANNOTATIONS != null) {
-				            tmp.m_ANNOTATIONS = (ANNOTATIONSSL)m_ANNOTATIONS.Clone();
+				            tmp.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 				        }
 			        tmp.m_SOURCE_METHOD_REF = null;
 			        if (m_SOURCE_METHOD_REF != null) {
@@ -112,7 +111,7 @@ namespace AR {
 			        get { return "http://autosar.org/schema/r4.0"; }
 			    }
 		
-		    [AttributeInfoPrimitive( "S", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		    [AttributeInfoPrimitive( "S", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		    public string S {
 			        get { return m_S; }
 			        set {
@@ -132,7 +131,7 @@ namespace AR {
 		    /// The pattern accepts a date with an optional time and zone, for example "2020-01-31"
 		    /// or "2020-01-31T08:15:00+01:00".
 		    /// </summary>
-		    [AttributeInfoPrimitive( "T", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		    [AttributeInfoPrimitive( "T", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		    public string T {
 			        get { return m_T; }
 			        set {
@@ -148,7 +147,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [AttributeInfoPrimitive( "UUID", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		    [AttributeInfoPrimitive( "UUID", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		    public string UUID {
 			        get { return m_UUID; }
 			        set {
@@ -161,7 +160,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+		    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		    public IDENTIFIER SHORT_NAME {
 			        get { return m_SHORT_NAME; }
 			        set {
@@ -193,7 +192,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+		    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		    public MULTILANGUAGE_LONG_NAME LONG_NAME {
 			        get { return m_LONG_NAME; }
 			        set {
@@ -206,7 +205,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		    public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			        get { return m_DESC; }
 			        set {
@@ -219,7 +218,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+		    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		    public CATEGORY_STRING CATEGORY {
 			        get { return m_CATEGORY; }
 			        set {
@@ -232,7 +231,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+		    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		    public ADMIN_DATA ADMIN_DATA {
 			        get { return m_ADMIN_DATA; }
 			        set {
@@ -245,7 +244,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+		    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		    public DOCUMENTATION_BLOCK INTRODUCTION {
 			        get { return m_INTRODUCTION; }
 			        set {
@@ -262,7 +261,7 @@ namespace AR {
 		    /// The same pattern as the other optional children applies here: null clears the
 		    /// member, and any other value is renamed to ANNOTATIONS.
 		    /// </summary>
-		    public ANNOTATIONSSL ANNOTATIONS {
+		    public ANNOTATIONS ANNOTATIONS {
 			        get { return m_ANNOTATIONS; }
 			        set {
 			            if (value == null) {

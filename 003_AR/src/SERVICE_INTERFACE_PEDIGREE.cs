@@ -2,8 +2,7 @@ using System;
 using System.Xml.Schema;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR {
    /// <summary>
    /// A service interface lineage record. It has the same identity and documentation members as a
@@ -26,7 +25,7 @@ namespace AR {
 		    protected CATEGORY_STRING m_CATEGORY;
 		    protected ADMIN_DATA m_ADMIN_DATA;
 		    protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		    protected ANNOTATIONSKY m_ANNOTATIONS;
+		    protected ANNOTATIONS m_ANNOTATIONS;
 		    protected VARIATION_POINT m_VARIATION_POINT;
 		    protected SERVICE_INTERFACE_REFS m_SERVICE_INTERFACE_REFS;
 		
@@ -100,7 +99,7 @@ namespace AR {
 				        }
 			        tmp.m_ANNOTATIONS = null;
 			        if (m_ANNOTATIONS != null) {
-				            tmp.m_ANNOTATIONS = (ANNOTATIONSKY)m_ANNOTATIONS.Clone();
+				            tmp.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 				        }
 			        tmp.m_VARIATION_POINT = null;
 			        if (m_VARIATION_POINT != null) {
@@ -117,7 +116,7 @@ namespace AR {
 			        get { return "http://autosar.org/schema/r4.0"; }
 			    }
 		
-		    [AttributeInfoPrimitive( "S", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		    [AttributeInfoPrimitive( "S", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		    public string S {
 			        get { return m_S; }
 			        set {
@@ -135,7 +134,7 @@ namespace AR {
 		    /// T follows the same date/time pattern as the method mapping. "2021-06-01" passes, and
 		    /// "2021-6-1" fails the check.
 		    /// </summary>
-		    [AttributeInfoPrimitive( "T", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		    [AttributeInfoPrimitive( "T", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		    public string T {
 			        get { return m_T; }
 			        set {
@@ -151,7 +150,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [AttributeInfoPrimitive( "UUID", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		    [AttributeInfoPrimitive( "UUID", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		    public string UUID {
 			        get { return m_UUID; }
 			        set {
@@ -164,7 +163,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+		    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		    public IDENTIFIER SHORT_NAME {
 			        get { return m_SHORT_NAME; }
 			        set {
@@ -194,7 +193,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+		    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		    public MULTILANGUAGE_LONG_NAME LONG_NAME {
 			        get { return m_LONG_NAME; }
 			        set {
@@ -207,7 +206,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		    public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			        get { return m_DESC; }
 			        set {
@@ -220,7 +219,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+		    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		    public CATEGORY_STRING CATEGORY {
 			        get { return m_CATEGORY; }
 			        set {
@@ -233,7 +232,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+		    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		    public ADMIN_DATA ADMIN_DATA {
 			        get { return m_ADMIN_DATA; }
 			        set {
@@ -246,7 +245,7 @@ namespace AR {
 			        }
 			    }
 		
-		    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+		    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		    public DOCUMENTATION_BLOCK INTRODUCTION {
 			        get { return m_INTRODUCTION; }
 			        set {
@@ -259,7 +258,7 @@ namespace AR {
 			        }
 			    }
 		
-		    public ANNOTATIONSKY ANNOTATIONS {
+		    public ANNOTATIONS ANNOTATIONS {
 			        get { return m_ANNOTATIONS; }
 			        set {
 			            if (value == null) {
@@ -275,7 +274,7 @@ namespace AR {
 		    /// This is optional. When it is null, no variation condition is attached to this
 		    /// record.
 		    /// </summary>
-		    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+		    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		    public VARIATION_POINT VARIATION_POINT {
 			        get { return m_VARIATION_POINT; }
 			        set {

@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -15,13 +15,13 @@ namespace AR
         protected String m_T;
         protected String m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSOK m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected AR.CATEGORY_STRING m_CATEGORY;
         protected AR.ADMIN_DATA m_ADMIN_DATA;
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected AR.ANNOTATIONSOU m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         protected AR.VARIATION_POINT m_VARIATION_POINT;
         protected AR.BLUEPRINT_POLICYSBK m_BLUEPRINT_POLICYS;
         protected AR.string_ m_SHORT_NAME_PATTERN;
@@ -95,13 +95,13 @@ namespace AR
             // The copy field is nulled before the test, so an absent child in the source stays
             // absent in the copy.
             copy.m_SHORT_NAME = null; if (m_SHORT_NAME != null) copy.m_SHORT_NAME = (AR.IDENTIFIER) m_SHORT_NAME.Clone();
-            copy.m_SHORT_NAME_FRAGMENTS = null; if (m_SHORT_NAME_FRAGMENTS != null) copy.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSOK) m_SHORT_NAME_FRAGMENTS.Clone();
+            copy.m_SHORT_NAME_FRAGMENTS = null; if (m_SHORT_NAME_FRAGMENTS != null) copy.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             copy.m_LONG_NAME = null; if (m_LONG_NAME != null) copy.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
             copy.m_DESC = null; if (m_DESC != null) copy.m_DESC = (AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) m_DESC.Clone();
             copy.m_CATEGORY = null; if (m_CATEGORY != null) copy.m_CATEGORY = (AR.CATEGORY_STRING) m_CATEGORY.Clone();
             copy.m_ADMIN_DATA = null; if (m_ADMIN_DATA != null) copy.m_ADMIN_DATA = (AR.ADMIN_DATA) m_ADMIN_DATA.Clone();
             copy.m_INTRODUCTION = null; if (m_INTRODUCTION != null) copy.m_INTRODUCTION = (AR.DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
-            copy.m_ANNOTATIONS = null; if (m_ANNOTATIONS != null) copy.m_ANNOTATIONS = (AR.ANNOTATIONSOU) m_ANNOTATIONS.Clone();
+            copy.m_ANNOTATIONS = null; if (m_ANNOTATIONS != null) copy.m_ANNOTATIONS = (AR.ANNOTATIONS) m_ANNOTATIONS.Clone();
             copy.m_VARIATION_POINT = null; if (m_VARIATION_POINT != null) copy.m_VARIATION_POINT = (AR.VARIATION_POINT) m_VARIATION_POINT.Clone();
             copy.m_BLUEPRINT_POLICYS = null; if (m_BLUEPRINT_POLICYS != null) copy.m_BLUEPRINT_POLICYS = (AR.BLUEPRINT_POLICYSBK) m_BLUEPRINT_POLICYS.Clone();
             copy.m_SHORT_NAME_PATTERN = null; if (m_SHORT_NAME_PATTERN != null) copy.m_SHORT_NAME_PATTERN = (AR.string_) m_SHORT_NAME_PATTERN.Clone();
@@ -122,7 +122,7 @@ namespace AR
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public String S
         {
             get { return m_S; }
@@ -144,7 +144,7 @@ namespace AR
         /// T must match a date, optionally followed by a time and a zone, e.g. "2020-01-31" or
         /// "2020-01-31T08:00:00+01:00".
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public String T
         {
             get { return m_T; }
@@ -166,7 +166,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public String UUID
         {
             get { return m_UUID; }
@@ -182,7 +182,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.normal, typeof(AR.IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -201,7 +201,7 @@ namespace AR
         /// <summary>
         /// Property without element metadata, unlike LONG_NAME and the other attributed children.
         /// </summary>
-        public AR.SHORT_NAME_FRAGMENTSOK SHORT_NAME_FRAGMENTS
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -214,7 +214,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.normal, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -226,7 +226,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.normal, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC; }
@@ -238,7 +238,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.normal, typeof(AR.CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY; }
@@ -250,7 +250,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.normal, typeof(AR.ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -262,7 +262,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.normal, typeof(AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION; }
@@ -274,7 +274,7 @@ namespace AR
         }
 
 
-        public AR.ANNOTATIONSOU ANNOTATIONS
+        public AR.ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set
@@ -285,7 +285,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.normal, typeof(AR.VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT
         {
             get { return m_VARIATION_POINT; }
@@ -312,7 +312,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.normal, typeof(AR.string_))]
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.string_))]
         public AR.string_ SHORT_NAME_PATTERN
         {
             get { return m_SHORT_NAME_PATTERN; }
@@ -394,7 +394,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOptAttribute("SYMBOL-PROPS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.normal, typeof(AR.SYMBOL_PROPS))]
+        [ElementInfoSeqClsOptAttribute("SYMBOL-PROPS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SYMBOL_PROPS))]
         public AR.SYMBOL_PROPS SYMBOL_PROPS
         {
             get { return m_SYMBOL_PROPS; }

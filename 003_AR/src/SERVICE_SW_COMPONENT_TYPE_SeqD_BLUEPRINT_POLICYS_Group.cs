@@ -1,6 +1,6 @@
 using System.Xml;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -76,7 +76,7 @@ namespace AR
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.normal, typeof(AR.BLUEPRINT_POLICY_LIST))]
+        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICY_LIST))]
         public AR.BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
         {
             get { return m_BLUEPRINT_POLICY_LIST; }
@@ -92,7 +92,7 @@ namespace AR
             }
         }
 
-        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.normal, typeof(AR.BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICY_NOT_MODIFIABLE))]
         public AR.BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
         {
             get { return m_BLUEPRINT_POLICY_NOT_MODIFIABLE; }
@@ -104,7 +104,7 @@ namespace AR
             }
         }
 
-        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.normal, typeof(AR.BLUEPRINT_POLICY_SINGLE))]
+        [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BLUEPRINT_POLICY_SINGLE))]
         public AR.BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
         {
             get { return m_BLUEPRINT_POLICY_SINGLE; }

@@ -48,7 +48,7 @@ protected override string TargetNamespace  { get {return "http://autosar.org/sch
 
 protected string m_S;
 
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.XSString,null,
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,
 	LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 	"",-1,-1,"","","","",-1,-1,-1,null)]
 public string S
@@ -69,7 +69,7 @@ set
 
 protected string m_T;
 
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.XSString,null,
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,
 	LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 public string T
@@ -92,7 +92,7 @@ set
 
 protected string m_BASE;
 
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.XSString,null,
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,
 	LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 	"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 public string base_
@@ -115,7 +115,7 @@ set
 
 protected string m_BLUEPRINT_VALUE;
 
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.XSString,null,
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,
 	LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 	"",-1,-1,"","","","",-1,-1,-1,null)]
 public string BLUEPRINT_VALUE
@@ -135,7 +135,7 @@ set
 
 protected string m_INDEX;
 
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.XSString,null,
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,
 	LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 	"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 public string INDEX
@@ -172,7 +172,7 @@ set{m_DEST = value;}
 
 
 protected string _primitiveValue;
-[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.XSString,null,
+[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,
 	LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 	"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
 	-1,-1,"","","","",-1,-1,-1

@@ -49,7 +49,7 @@ protected override string TargetNamespace  { get {return "http://autosar.org/sch
 
 protected string m_S;
 
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.XSString,null,
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,
 	LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 	"",-1,-1,"","","","",-1,-1,-1,null)]
 public string S
@@ -69,7 +69,7 @@ set
 
 protected string m_T;
 
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.XSString,null,
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,	LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,
 	LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 public string T
@@ -89,7 +89,7 @@ set
 }
 
 protected  string_ m_ROLE;
-[LiquidTechnologies.Runtime.ElementInfoAttribute("ROLE","http://autosar.org/schema/r4.0",0,1,1)]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ROLE","http://autosar.org/schema/r4.0",0,1,1)]
 public string_ ROLE
 {
 	get{return m_ROLE;}
@@ -105,7 +105,7 @@ public string_ ROLE
 }
 
 protected  IDENTIFIER m_FRAGMENT;
-[LiquidTechnologies.Runtime.ElementInfoAttribute("FRAGMENT","http://autosar.org/schema/r4.0",1,1,1)]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("FRAGMENT","http://autosar.org/schema/r4.0",1,1,1)]
 public IDENTIFIER FRAGMENT
 {
 	get{return m_FRAGMENT;}

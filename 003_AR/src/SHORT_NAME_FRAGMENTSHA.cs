@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using oLint = LiquidTechnologies.Runtime.XsdSimpleTypes.xs_long;
-using oBase64 = LiquidTechnologies.Runtime.XsdSimpleTypes.xs_base64Binary;
 using AUTOSAR_00048Lib;
 
 

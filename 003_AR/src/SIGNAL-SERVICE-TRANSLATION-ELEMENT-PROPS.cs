@@ -20,7 +20,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSNV m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -98,7 +98,7 @@ namespace AR
             a.m_SHORT_NAME_FRAGMENTS = null;
             if(this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                a.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSNV)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+                a.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
             }
             a.m_LONG_NAME = null;
             if(this.m_LONG_NAME != null)
@@ -221,7 +221,7 @@ namespace AR
 			}
 		}
 
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
              get 
@@ -244,8 +244,8 @@ namespace AR
              }
         }
 
-        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(SHORT_NAME_FRAGMENTSNV))]
-        public SHORT_NAME_FRAGMENTSNV SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
              get 
              {
@@ -265,7 +265,7 @@ namespace AR
              }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
              get 
@@ -284,7 +284,7 @@ namespace AR
              }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
              get 
@@ -303,7 +303,7 @@ namespace AR
              }
         }
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
              get 
@@ -322,7 +322,7 @@ namespace AR
              }
         }
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
              get 
@@ -341,7 +341,7 @@ namespace AR
              }
         }
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
              get 
@@ -360,7 +360,7 @@ namespace AR
              }
         }
 
-        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(ANNOTATIONSMH))]
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSMH))]
         public ANNOTATIONSMH ANNOTATIONS
         {
              get 
@@ -379,7 +379,7 @@ namespace AR
              }
         }
 
-        [ElementInfoSeqClsOpt("ELEMENT", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(ELEMENTA))]
+        [ElementInfoSeqClsOpt("ELEMENT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ELEMENTA))]
         public ELEMENTA ELEMENT
         {
              get 
@@ -398,7 +398,7 @@ namespace AR
              }
         }
 
-        [ElementInfoSeqClsOpt("FILTER", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(DATA_FILTER))]
+        [ElementInfoSeqClsOpt("FILTER", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DATA_FILTER))]
         public DATA_FILTER FILTER
         {
              get 
@@ -417,7 +417,7 @@ namespace AR
              }
         }
 
-        [ElementInfoSeqClsOpt("TRANSMISSION-TRIGGER", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(boolean_))]
+        [ElementInfoSeqClsOpt("TRANSMISSION-TRIGGER", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(boolean_))]
         public boolean_ TRANSMISSION_TRIGGER
         {
              get 
@@ -540,7 +540,7 @@ namespace AR
 
 		#region XML+ Properties
 
-        [ElementInfoSeqClsOpt("DATA-PROTOTYPE-IN-PORT-INTERFACE-REF", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(DATA_PROTOTYPE_IN_PORT_INTERFACE_REF))]
+        [ElementInfoSeqClsOpt("DATA-PROTOTYPE-IN-PORT-INTERFACE-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DATA_PROTOTYPE_IN_PORT_INTERFACE_REF))]
         public DATA_PROTOTYPE_IN_PORT_INTERFACE_REF DATA_PROTOTYPE_IN_PORT_INTERFACE_REF
         {
              get 
@@ -564,7 +564,7 @@ namespace AR
              }
         }
 
-        [ElementInfoSeqClsOpt("IMPLEMENTATION-DATA-TYPE-ELEMENT-IN-PORT-INTERFACE-REF", "http://autosar.org/schema/r4.0", XmlElementType.TaggedValue, typeof(IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF))]
+        [ElementInfoSeqClsOpt("IMPLEMENTATION-DATA-TYPE-ELEMENT-IN-PORT-INTERFACE-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF))]
         public IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF IMPLEMENTATION_DATA_TYPE_ELEMENT_IN_PORT_INTERFACE_REF
         {
              get 

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XmlSchema;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 
 
@@ -24,13 +23,13 @@ namespace AR
 			protected string m_T; 
 			protected string m_UUID; 
 			protected IDENTIFIER m_SHORT_NAME;
-			protected SHORT_NAME_FRAGMENTSXN m_SHORT_NAME_FRAGMENTS; 
+			protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; 
 			protected MULTILANGUAGE_LONG_NAME m_LONG_NAME; 
 			protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC; 
 			protected CATEGORY_STRING m_CATEGORY; 
 			protected ADMIN_DATA m_ADMIN_DATA; 
 			protected DOCUMENTATION_BLOCK m_INTRODUCTION; 
-			protected ANNOTATIONSWO m_ANNOTATIONS; 
+			protected ANNOTATIONS m_ANNOTATIONS; 
 			protected DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF m_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF; 
 			protected DATA_FILTER m_FILTER; 
 			protected GETTER_CALL_SIGNAL_REF m_GETTER_CALL_SIGNAL_REF; 
@@ -127,7 +126,7 @@ namespace AR
 				result.m_SHORT_NAME_FRAGMENTS = null;
 				if (m_SHORT_NAME_FRAGMENTS != null)
 				{
-				result.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSXN)m_SHORT_NAME_FRAGMENTS.Clone();
+				result.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 				}
 				result.m_LONG_NAME = null;
 				if (m_LONG_NAME != null)
@@ -157,7 +156,7 @@ namespace AR
 				result.m_ANNOTATIONS = null;
 				if (m_ANNOTATIONS != null)
 				{
-				result.m_ANNOTATIONS = (ANNOTATIONSWO)m_ANNOTATIONS.Clone();
+				result.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 				}
 				result.m_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF = null;
 				if (m_DATA_PROTOTYPE_IN_SERVICE_INTERFACE_REF != null)
@@ -217,7 +216,7 @@ namespace AR
 		
 			#region Public Final Properties
 			
-			[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.String,null ,WhitespaceUtils.WhitespaceRule.PreserveSpace,"",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.type_string,null ,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 			public  string S
 			{
 				get { return m_S; }
@@ -231,7 +230,7 @@ namespace AR
 				 m_S = value; }
 				}
 			}
-			[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.String,null ,WhitespaceUtils.WhitespaceRule.PreserveSpace,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.type_string,null ,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 			public  string T
 			{
 				get { return m_T; }
@@ -249,7 +248,7 @@ value = WhitespaceUtils.Preserve(value);
 				 m_T = value; }
 				}
 			}
-			[AttributeInfoPrimitiveAttribute("UUID","",true,ConversionType.String,null ,WhitespaceUtils.WhitespaceRule.PreserveSpace,"",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitiveAttribute("UUID","",true,ConversionType.type_string,null ,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 			public  string UUID
 			{
 				get { return m_UUID; }
@@ -261,7 +260,7 @@ value = WhitespaceUtils.Preserve(value);
 				 m_UUID = value; }
 				}
 			}
-			[ElementInfoSeqClsMndAttribute("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.SeqCls, typeof(IDENTIFIER),false)]
+			[ElementInfoSeqClsMndAttribute("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER),false)]
 			public IDENTIFIER SHORT_NAME
 			{
 				get { return m_SHORT_NAME; }
@@ -272,7 +271,7 @@ value = WhitespaceUtils.Preserve(value);
 				if (value != null) SetElementName( value, "SHORT-NAME");
 				m_SHORT_NAME = value; }
 			}
-			public SHORT_NAME_FRAGMENTSXN SHORT_NAME_FRAGMENTS
+			public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 			{
 				get { return m_SHORT_NAME_FRAGMENTS; }
 				set { if (value == null)
@@ -283,7 +282,7 @@ value = WhitespaceUtils.Preserve(value);
 				m_SHORT_NAME_FRAGMENTS= value; }
 				}
 			}
-			[ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.SeqCls, typeof(MULTILANGUAGE_LONG_NAME))]
+			[ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 			public MULTILANGUAGE_LONG_NAME LONG_NAME
 			{
 				get { return m_LONG_NAME; }
@@ -295,7 +294,7 @@ value = WhitespaceUtils.Preserve(value);
 				m_LONG_NAME= value; }
 				}
 			}
-			[ElementInfoSeqClsOptAttribute("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.SeqCls, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+			[ElementInfoSeqClsOptAttribute("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 			public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 			{
 				get { return m_DESC; }
@@ -307,7 +306,7 @@ value = WhitespaceUtils.Preserve(value);
 				m_DESC= value; }
 				}
 			}
-			[ElementInfoSeqClsOptAttribute("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.SeqCls, typeof(CATEGORY_STRING))]
+			[ElementInfoSeqClsOptAttribute("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 			public CATEGORY_STRING CATEGORY
 			{
 				get { return m_CATEGORY; }
@@ -319,7 +318,7 @@ value = WhitespaceUtils.Preserve(value);
 				m_CATEGORY= value; }
 				}
 			}
-			[ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.SeqCls, typeof(ADMIN_DATA))]
+			[ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 			public ADMIN_DATA ADMIN_DATA
 			{
 				get { return m_ADMIN_DATA; }
@@ -331,7 +330,7 @@ value = WhitespaceUtils.Preserve(value);
 				m_ADMIN_DATA= value; }
 				}
 			}
-			[ElementInfoSeqClsOptAttribute("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.SeqCls, typeof(DOCUMENTATION_BLOCK))]
+			[ElementInfoSeqClsOptAttribute("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 			public DOCUMENTATION_BLOCK INTRODUCTION
 			{
 				get { return m_INTRODUCTION; }
@@ -343,7 +342,7 @@ value = WhitespaceUtils.Preserve(value);
 				m_INTRODUCTION= value; }
 				}
 			}
-			public ANNOTATIONSWO ANNOTATIONS
+			public ANNOTATIONS ANNOTATIONS
 			{
 				get { return m_ANNOTATIONS; }
 				set { if (value == null)

@@ -6,21 +6,7 @@ namespace AR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [LiquidTechnologies.Runtime.ElementInfoClsSeqAttribute("SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPING", false, false, "http://autosar.org/schema/r4.0")]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(LiquidTechnologies.Runtime.XmlObjectList<SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPING>))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(AUTOSAR_00048Lib.XmlCommonBase))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPING))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(IDENTIFIER))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(SHORT_NAME_FRAGMENTSVX))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(MULTILANGUAGE_LONG_NAME))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(CATEGORY_STRING))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(ADMIN_DATA))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(DOCUMENTATION_BLOCK))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(ANNOTATIONSUY))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(CALL_SIGNAL_TRIGGERING_REF))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(METHOD_REFF))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(RETURN_SIGNAL_TRIGGERING_REF))]
+    [LiquidTechnologies.Runtime.XmlObjectInfo("SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPING", false, false, "http://autosar.org/schema/r4.0")]
     public class SIGNAL_BASED_METHOD_TO_I_SIGNAL_TRIGGERING_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
         
         #pragma warning disable 169
@@ -47,7 +33,7 @@ namespace AR {
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSUY m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected CALL_SIGNAL_TRIGGERING_REF m_CALL_SIGNAL_TRIGGERING_REF;
         protected METHOD_REFF m_METHOD_REF;
         protected RETURN_SIGNAL_TRIGGERING_REF m_RETURN_SIGNAL_TRIGGERING_REF;
@@ -127,7 +113,7 @@ namespace AR {
             }
             obj.m_ANNOTATIONS = null;
             if ((m_ANNOTATIONS != null)) {
-                obj.m_ANNOTATIONS = (ANNOTATIONSUY)this.m_ANNOTATIONS.Clone();
+                obj.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
             }
             obj.m_CALL_SIGNAL_TRIGGERING_REF = null;
             if ((m_CALL_SIGNAL_TRIGGERING_REF != null)) {
@@ -157,7 +143,7 @@ namespace AR {
         ///Gets/sets the attribute 'S'. 
         ///The Attribute property 'S' that gets and sets the value for the Attribute 'S'
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "", -1, (-1), "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, (-1), "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return m_S;
@@ -176,7 +162,7 @@ namespace AR {
         ///Gets/sets the attribute 'T'. 
         ///The Attribute property 'T' that gets and sets the value for the Attribute 'T'
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, (-1), "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, (-1), "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return m_T;
@@ -196,7 +182,7 @@ namespace AR {
         ///Gets/sets the attribute 'UUID'. 
         ///The Attribute property 'UUID' that gets and sets the value for the Attribute 'UUID'
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "", -1, (-1), "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, (-1), "", "", "", "", -1, -1, -1, null)]
         public string UUID {
             get {
                 return m_UUID;
@@ -215,7 +201,7 @@ namespace AR {
         ///Gets/sets the property 'SHORT_NAME'. 
         ///The Attribute property 'SHORT_NAME' that gets and sets the value for the underlying XML Element.
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.REAL, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME {
             get {
                 return m_SHORT_NAME;
@@ -251,7 +237,7 @@ namespace AR {
         ///Gets/sets the property 'LONG_NAME'. 
         ///The Attribute property 'LONG_NAME' that gets and sets the value for the underlying XML Element.
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.REAL, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME {
             get {
                 return m_LONG_NAME;
@@ -270,7 +256,7 @@ namespace AR {
         ///Gets/sets the property 'DESC'. 
         ///The Attribute property 'DESC' that gets and sets the value for the underlying XML Element.
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.REAL, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
             get {
                 return m_DESC;
@@ -289,7 +275,7 @@ namespace AR {
         ///Gets/sets the property 'CATEGORY'. 
         ///The Attribute property 'CATEGORY' that gets and sets the value for the underlying XML Element.
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.REAL, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY {
             get {
                 return m_CATEGORY;
@@ -308,7 +294,7 @@ namespace AR {
         ///Gets/sets the property 'ADMIN_DATA'. 
         ///The Attribute property 'ADMIN_DATA' that gets and sets the value for the underlying XML Element.
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.REAL, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return m_ADMIN_DATA;
@@ -327,7 +313,7 @@ namespace AR {
         ///Gets/sets the property 'INTRODUCTION'. 
         ///The Attribute property 'INTRODUCTION' that gets and sets the value for the underlying XML Element.
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.REAL, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION {
             get {
                 return m_INTRODUCTION;
@@ -346,7 +332,7 @@ namespace AR {
         ///Gets/Sets the property 'ANNOTATIONS'. 
         ///The Attribute property 'ANNOTATIONS' that gets and sets the value for the underlying XML Element.
         ///</summary>
-        public ANNOTATIONSUY ANNOTATIONS {
+        public ANNOTATIONS ANNOTATIONS {
             get {
                 return m_ANNOTATIONS;
             }

@@ -6,11 +6,8 @@ namespace AR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "", -1, (-1), "", "", "", "", -1, -1, -1)]
-    [LiquidTechnologies.Runtime.ElementInfoPrimitiveAttribute("SIGNAL_FAN_ENUM", false, false, "http://autosar.org/schema/r4.0")]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(LiquidTechnologies.Runtime.XmlObjectList<SIGNAL_FAN_ENUM>))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(AUTOSAR_00048Lib.XmlCommonBase))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(SIGNAL_FAN_ENUM))]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, (-1), "", "", "", "", -1, -1, -1)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo("SIGNAL_FAN_ENUM", false, false, "http://autosar.org/schema/r4.0")]
     public class SIGNAL_FAN_ENUM : AUTOSAR_00048Lib.XmlCommonBase {
         
         #pragma warning disable 169
@@ -78,7 +75,7 @@ namespace AR {
         ///Gets/sets the attribute 'S'. 
         ///The Attribute property 'S' that gets and sets the value for the Attribute 'S'
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "", -1, (-1), "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, (-1), "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return m_S;
@@ -97,7 +94,7 @@ namespace AR {
         ///Gets/sets the attribute 'T'. 
         ///The Attribute property 'T' that gets and sets the value for the Attribute 'T'
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, (-1), "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, (-1), "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return m_T;
@@ -117,7 +114,7 @@ namespace AR {
         ///Gets/sets the Xml inner text. 
         ///The Attribute 'PrimitiveValue' that gets and sets the Xml inner text.
         ///</summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "", -1, (-1), "", "", "", "", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, (-1), "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue {
             get {
                 return _primitiveValue;

@@ -6,12 +6,8 @@ namespace AR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, (-1), "", "", "", "", -1, -1, -1)]
-    [LiquidTechnologies.Runtime.ElementInfoPrimitiveAttribute("SIGNAL_GROUP_REF", false, false, "http://autosar.org/schema/r4.0")]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(LiquidTechnologies.Runtime.XmlObjectList<SIGNAL_GROUP_REF>))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(AUTOSAR_00048Lib.XmlCommonBase))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(SIGNAL_GROUP_REF))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(IREF))]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, (-1), "", "", "", "", -1, -1, -1)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo("SIGNAL_GROUP_REF", false, false, "http://autosar.org/schema/r4.0")]
     public class SIGNAL_GROUP_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF {
         
         #pragma warning disable 169
@@ -102,7 +98,7 @@ namespace AR {
         ///Gets/sets the attribute 'S'. 
         ///The Attribute property 'S' that gets and sets the value for the Attribute 'S'
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "", -1, (-1), "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, (-1), "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return m_S;
@@ -121,7 +117,7 @@ namespace AR {
         ///Gets/sets the attribute 'T'. 
         ///The Attribute property 'T' that gets and sets the value for the Attribute 'T'
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, (-1), "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, (-1), "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return m_T;
@@ -141,7 +137,7 @@ namespace AR {
         ///Gets/sets the attribute 'BASE'. 
         ///The Attribute property 'BASE' that gets and sets the value for the Attribute 'BASE'
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_ {
             get {
                 return m_BASE;
@@ -161,7 +157,7 @@ namespace AR {
         ///Gets/sets the attribute 'BLUEPRINT_VALUE'. 
         ///The Attribute property 'BLUEPRINT_VALUE' that gets and sets the value for the Attribute 'BLUEPRINT_VALUE'
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "", -1, (-1), "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, (-1), "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE {
             get {
                 return m_BLUEPRINT_VALUE;
@@ -180,7 +176,7 @@ namespace AR {
         ///Gets/sets the attribute 'INDEX'. 
         ///The Attribute property 'INDEX' that gets and sets the value for the Attribute 'INDEX'
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, (-1), "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, (-1), "", "", "", "", -1, -1, -1, null)]
         public string INDEX {
             get {
                 return m_INDEX;
@@ -214,7 +210,7 @@ namespace AR {
         ///Gets/sets the Xml inner text. 
         ///The Attribute 'PrimitiveValue' that gets and sets the Xml inner text.
         ///</summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, (-1), "", "", "", "", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, (-1), "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue {
             get {
                 return _primitiveValue;

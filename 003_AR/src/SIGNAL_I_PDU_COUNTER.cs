@@ -6,12 +6,7 @@ namespace AR {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [LiquidTechnologies.Runtime.ElementInfoClsSeqAttribute("SIGNAL_I_PDU_COUNTER", false, false, "http://autosar.org/schema/r4.0")]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(LiquidTechnologies.Runtime.XmlObjectList<SIGNAL_I_PDU_COUNTER>))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(AUTOSAR_00048Lib.XmlCommonBase))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(SIGNAL_I_PDU_COUNTER))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(INTEGER))]
-    [LiquidTechnologies.Runtime.KnownTypeAttribute(typeof(VARIATION_POINT))]
+    [LiquidTechnologies.Runtime.XmlObjectInfo("SIGNAL_I_PDU_COUNTER", false, false, "http://autosar.org/schema/r4.0")]
     public class SIGNAL_I_PDU_COUNTER : AUTOSAR_00048Lib.XmlCommonBase {
         
         #pragma warning disable 169
@@ -98,7 +93,7 @@ namespace AR {
         ///Gets/sets the attribute 'S'. 
         ///The Attribute property 'S' that gets and sets the value for the Attribute 'S'
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "", -1, (-1), "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, (-1), "", "", "", "", -1, -1, -1, null)]
         public string S {
             get {
                 return m_S;
@@ -117,7 +112,7 @@ namespace AR {
         ///Gets/sets the attribute 'T'. 
         ///The Attribute property 'T' that gets and sets the value for the Attribute 'T'
         ///</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVED, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, (-1), "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, (-1), "", "", "", "", -1, -1, -1, null)]
         public string T {
             get {
                 return m_T;
@@ -191,7 +186,7 @@ namespace AR {
         ///Gets/sets the property 'VARIATION_POINT'. 
         ///The Attribute property 'VARIATION_POINT' that gets and sets the value for the underlying XML Element.
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.REAL, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT {
             get {
                 return m_VARIATION_POINT;

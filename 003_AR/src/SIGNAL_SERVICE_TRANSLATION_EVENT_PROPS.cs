@@ -19,7 +19,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSZL m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected ELEMENT_PROPSS m_ELEMENT_PROPSS;
         protected boolean_ m_SAFE_TRANSLATION;
         protected boolean_ m_SECURE_TRANSLATION;
@@ -110,7 +110,7 @@ namespace AR
             }
             newObject.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null) {
-                newObject.m_ANNOTATIONS = (ANNOTATIONSZL)m_ANNOTATIONS.Clone();
+                newObject.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             // ELEMENT-PROPSS and the other list-like children are cloned through their own Clone,
             // so their items are copied as well, not just the outer reference.
@@ -342,7 +342,7 @@ namespace AR
         }//property
 
         // ANNOTATIONS (<xsd:element name="ANNOTATIONS" type="AR:ANNOTATIONS">) property
-        public ANNOTATIONSZL ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set

@@ -18,14 +18,14 @@ namespace AR
 
         #region Elements ------------------------------
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSWT m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSVT m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         protected CONTROL_CONSUMED_EVENT_GROUP_REFS m_CONTROL_CONSUMED_EVENT_GROUP_REFS;
         protected CONTROL_PNC_REFS m_CONTROL_PNC_REFS;
@@ -109,7 +109,7 @@ namespace AR
             retObj.m_SHORT_NAME_FRAGMENTS = null;
             if (null != m_SHORT_NAME_FRAGMENTS)
             {
-                retObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSWT)(m_SHORT_NAME_FRAGMENTS.Clone());
+                retObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone());
             }
             retObj.m_LONG_NAME = null;
             if (null != m_LONG_NAME)
@@ -139,7 +139,7 @@ namespace AR
             retObj.m_ANNOTATIONS = null;
             if (null != m_ANNOTATIONS)
             {
-                retObj.m_ANNOTATIONS = (ANNOTATIONSVT)(m_ANNOTATIONS.Clone());
+                retObj.m_ANNOTATIONS = (ANNOTATIONS)(m_ANNOTATIONS.Clone());
             }
             retObj.m_CONTROL_CONSUMED_EVENT_GROUP_REFS = null;
             if (null != m_CONTROL_CONSUMED_EVENT_GROUP_REFS)
@@ -188,7 +188,7 @@ namespace AR
         /// The attribute is optional, stored as a string, and kept verbatim because the whitespace
         /// rule is preserve.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String S
 		{
 			get
@@ -216,7 +216,7 @@ namespace AR
         /// signed hh:mm offset. For example, "2020-01-31" and "2020-01-31T08:30:00+01:00" pass,
         /// while "2020-01-31T08:30" fails because it has no zone.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String T
 		{
 			get
@@ -241,7 +241,7 @@ namespace AR
             }
 		}
 
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String UUID
 		{
 			get
@@ -295,7 +295,7 @@ namespace AR
 		/// null removes the child, and any other value is renamed to the slot's tag before it is
 		/// stored.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSWT SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -417,7 +417,7 @@ namespace AR
             }
 		}
 
-		public ANNOTATIONSVT ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -1,7 +1,7 @@
 using AUTOSAR_00048Lib;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 namespace AR
@@ -12,13 +12,13 @@ namespace AR
 		protected string m_T; 
 		protected string m_UUID; 
 		protected IDENTIFIER m_SHORT_NAME; 
-		protected SHORT_NAME_FRAGMENTSZE m_SHORT_NAME_FRAGMENTS; 
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME; 
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC; 
 		protected CATEGORY_STRING m_CATEGORY; 
 		protected ADMIN_DATA m_ADMIN_DATA; 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION; 
-		protected ANNOTATIONSYG m_ANNOTATIONS; 
+		protected ANNOTATIONS m_ANNOTATIONS; 
 		protected VARIATION_POINT m_VARIATION_POINT; 
 		protected SIGNAL_SERVICE_TRANSLATION_PROPSS m_SIGNAL_SERVICE_TRANSLATION_PROPSS; 
 		
@@ -101,7 +101,7 @@ namespace AR
             newInst.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                newInst.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZE) m_SHORT_NAME_FRAGMENTS.Clone();
+                newInst.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             } 
             
             newInst.m_LONG_NAME = null;
@@ -137,7 +137,7 @@ namespace AR
             newInst.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                newInst.m_ANNOTATIONS = (ANNOTATIONSYG) m_ANNOTATIONS.Clone();
+                newInst.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             } 
             
             newInst.m_VARIATION_POINT = null;
@@ -169,7 +169,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the S attribute.  If the value to be set is null then the attribute will not be written when this instance of SIGNAL_SERVICE_TRANSLATION_PROPS_SET is serialized.
         /// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
         	get { return m_S; }
@@ -194,7 +194,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the T attribute.  If the value to be set is null then the attribute will not be written when this instance of SIGNAL_SERVICE_TRANSLATION_PROPS_SET is serialized.
         /// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
         	get { return m_T; }
@@ -221,7 +221,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the UUID attribute.  If the value to be set is null then the attribute will not be written when this instance of SIGNAL_SERVICE_TRANSLATION_PROPS_SET is serialized.
         /// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.ePreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID
         {
         	get { return m_UUID; }
@@ -243,7 +243,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the child element SHORT-NAME
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.eElement, typeof(IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 		  get { return m_SHORT_NAME; }
@@ -263,7 +263,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the child element SHORT-NAME-FRAGMENTS
         /// </summary>
-        public SHORT_NAME_FRAGMENTSZE SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set 
@@ -286,7 +286,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the child element LONG-NAME
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.eElement, typeof(MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 		  get { return m_LONG_NAME; }
@@ -309,7 +309,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the child element DESC
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.eElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 		  get { return m_DESC; }
@@ -330,7 +330,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the child element CATEGORY
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.eElement, typeof(CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 		  get { return m_CATEGORY; }
@@ -351,7 +351,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the child element ADMIN-DATA
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.eElement, typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 		  get { return m_ADMIN_DATA; }
@@ -372,7 +372,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the child element INTRODUCTION
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.eElement, typeof(DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 		  get { return m_INTRODUCTION; }
@@ -392,7 +392,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the child element ANNOTATIONS
         /// </summary>
-        public ANNOTATIONSYG ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set 
@@ -412,7 +412,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the child element VARIATION-POINT
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.eElement, typeof(VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 		  get { return m_VARIATION_POINT; }

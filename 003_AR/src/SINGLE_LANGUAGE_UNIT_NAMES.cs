@@ -60,7 +60,7 @@ public class SINGLE_LANGUAGE_UNIT_NAMES: XmlCommonBase
    }
 
    // Content model Member attributes
-      [AttributeInfoPrimitive("S", "", true, Conv.ConversionType.SimpleString, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, default(string))]
+      [AttributeInfoPrimitive("S", "", true, Conv.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, default(string))]
       public string S
       {get{return m_S;}
       set{
@@ -79,7 +79,7 @@ public class SINGLE_LANGUAGE_UNIT_NAMES: XmlCommonBase
       /// T accepts a date, optionally followed by a time with Z or a signed hh:mm offset, for
       /// example 2020-01-31 or 2020-01-31T08:00:00+01:00.
       /// </summary>
-      [AttributeInfoPrimitive("T", "", true, Conv.ConversionType.SimpleString, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, default(string))]
+      [AttributeInfoPrimitive("T", "", true, Conv.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, default(string))]
       public string T
       {get{return m_T;}
       set{
@@ -114,7 +114,7 @@ public class SINGLE_LANGUAGE_UNIT_NAMES: XmlCommonBase
       
 
 
-      [PrimitiveValueInfo(Conv.ConversionType.SimpleString, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+      [PrimitiveValueInfo(Conv.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
       public string PrimitiveValue
       {get{return _primitiveValue;}
  // Unlike the attributes, the text value has no null branch and no pattern check.

@@ -63,7 +63,7 @@ public class SLAVE_REF: XmlCommonBase, IREF, XmlObjectInterface, ICloneable
    }
 
    // Content model Member attributes
-      [AttributeInfoPrimitive("S", "", true, Conv.ConversionType.SimpleString, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, default(string))]
+      [AttributeInfoPrimitive("S", "", true, Conv.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, default(string))]
       public string S
       {get{return m_S;}
       set{
@@ -77,7 +77,7 @@ public class SLAVE_REF: XmlCommonBase, IREF, XmlObjectInterface, ICloneable
       }
       }
 
-      [AttributeInfoPrimitive("T", "", true, Conv.ConversionType.SimpleString, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, default(string))]
+      [AttributeInfoPrimitive("T", "", true, Conv.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, default(string))]
       public string T
       {get{return m_T;}
       set{
@@ -96,7 +96,7 @@ public class SLAVE_REF: XmlCommonBase, IREF, XmlObjectInterface, ICloneable
       /// BASE must start with a letter followed by letters, digits or underscores, with 128 as its
       /// length limit.
       /// </summary>
-      [AttributeInfoPrimitive("BASE", "", true, Conv.ConversionType.SimpleString, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, default(string))]
+      [AttributeInfoPrimitive("BASE", "", true, Conv.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, default(string))]
       public string base_
       {get{return m_BASE;}
       set{
@@ -112,7 +112,7 @@ public class SLAVE_REF: XmlCommonBase, IREF, XmlObjectInterface, ICloneable
       }
       }
 
-      [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conv.ConversionType.SimpleString, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, default(string))]
+      [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conv.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, default(string))]
       public string BLUEPRINT_VALUE
       {get{return m_BLUEPRINT_VALUE;}
       set{
@@ -129,7 +129,7 @@ public class SLAVE_REF: XmlCommonBase, IREF, XmlObjectInterface, ICloneable
       /// <summary>
       /// INDEX accepts decimal, hex, binary or octal forms, for example 7, 0x10, 0B11 or 0755.
       /// </summary>
-      [AttributeInfoPrimitive("INDEX", "", true, Conv.ConversionType.SimpleString, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, default(string))]
+      [AttributeInfoPrimitive("INDEX", "", true, Conv.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, default(string))]
       public string INDEX
       {get{return m_INDEX;}
       set{
@@ -170,7 +170,7 @@ public class SLAVE_REF: XmlCommonBase, IREF, XmlObjectInterface, ICloneable
       /// Path of letter-led segments of up to 128 characters joined by '/', for example
       /// /TimeSync/Slave_A.
       /// </summary>
-      [PrimitiveValueInfo(Conv.ConversionType.SimpleString, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+      [PrimitiveValueInfo(Conv.ConversionType.type_string, default(string), WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
       public string PrimitiveValue
       {get{return _primitiveValue;}
  set{value = WhitespaceUtils.Preserve( value );

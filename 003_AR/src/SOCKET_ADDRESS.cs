@@ -13,13 +13,13 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSPJ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSPR m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected ALLOWED_I_PV_6_EXT_HEADERS_REF m_ALLOWED_I_PV_6_EXT_HEADERS_REF;
         protected ALLOWED_TCP_OPTIONS_REF m_ALLOWED_TCP_OPTIONS_REF;
         protected APPLICATION_ENDPOINT m_APPLICATION_ENDPOINT;
@@ -122,7 +122,7 @@ namespace AR
             ret.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPJ)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                ret.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
             ret.m_LONG_NAME = null;
             if (this.m_LONG_NAME != null)
@@ -152,7 +152,7 @@ namespace AR
             ret.m_ANNOTATIONS = null;
             if (this.m_ANNOTATIONS != null)
             {
-                ret.m_ANNOTATIONS = (ANNOTATIONSPR)this.m_ANNOTATIONS.Clone();
+                ret.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
             }
             ret.m_ALLOWED_I_PV_6_EXT_HEADERS_REF = null;
             if (this.m_ALLOWED_I_PV_6_EXT_HEADERS_REF != null)
@@ -364,7 +364,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the SHORT_NAME_FRAGMENTS element
         /// </summary>
-        public SHORT_NAME_FRAGMENTSPJ SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -519,7 +519,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the ANNOTATIONS element
         /// </summary>
-        public ANNOTATIONSPR ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -16,7 +16,7 @@ namespace AR
 		/// </summary>
 		protected AUTOSAR_00048Lib.XmlObjectCollection<SOCKET_ADDRESS> m_SOCKET_ADDRESS;
 
-		[ElementInfoMultipleSeqChoice("SOCKET-ADDRESS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.RefType, typeof(SOCKET_ADDRESS), 0, -1)]
+		[ElementInfoSeqClsCol("SOCKET-ADDRESS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SOCKET_ADDRESS), 0, -1)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<SOCKET_ADDRESS> SOCKET_ADDRESS
 		{
 			get

@@ -14,11 +14,9 @@ using System.Xml.Serialization;
 
 using LiquidTechnologies.Runtime;
 
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
-using LiquidTechnologies.Runtime.XmlSchema;
 
-using LiquidTechnologies.Runtime.Net10;
 
 
 
@@ -694,7 +692,7 @@ protected override System.String TargetNamespace
          /// <summary>
          /// S has no pattern and no length limits (-1). Whitespace is preserved exactly as given.
          /// </summary>
-         [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.std_string,  null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,  "",   -1,   -1, "", "", "", "", -1, -1, -1, null) ]
+         [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,  null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,  "",   -1,   -1, "", "", "", "", -1, -1, -1, null) ]
 
 		public string S
 
@@ -748,7 +746,7 @@ protected override System.String TargetNamespace
 
 
 
-         [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.std_string,  null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,  "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",   -1,   -1, "", "", "", "", -1, -1, -1, null) ]
+         [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,  null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,  "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",   -1,   -1, "", "", "", "", -1, -1, -1, null) ]
 
 		public string T
 
@@ -811,7 +809,7 @@ protected override System.String TargetNamespace
 
 
 
-[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 
 public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 
@@ -862,7 +860,7 @@ public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 
 		
 
-[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.CATEGORY_STRING))]
+[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 
 public CATEGORY_STRING CATEGORY
 
@@ -910,7 +908,7 @@ public CATEGORY_STRING CATEGORY
 
 		
 
-[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.DOCUMENTATION_BLOCK))]
+[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 
 public DOCUMENTATION_BLOCK INTRODUCTION
 
@@ -958,7 +956,7 @@ public DOCUMENTATION_BLOCK INTRODUCTION
 
 		
 
-[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.ADMIN_DATA))]
+[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 
 public ADMIN_DATA ADMIN_DATA
 
@@ -1006,7 +1004,7 @@ public ADMIN_DATA ADMIN_DATA
 
 		
 
-[ElementInfoSeqClsOptAttribute("ALLOWED-I-PV-6-EXT-HEADERS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.ALLOWED_I_PV_6_EXT_HEADERS_REFA))]
+[ElementInfoSeqClsOptAttribute("ALLOWED-I-PV-6-EXT-HEADERS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ALLOWED_I_PV_6_EXT_HEADERS_REFA))]
 
 public ALLOWED_I_PV_6_EXT_HEADERS_REFA ALLOWED_I_PV_6_EXT_HEADERS_REF
 
@@ -1054,7 +1052,7 @@ public ALLOWED_I_PV_6_EXT_HEADERS_REFA ALLOWED_I_PV_6_EXT_HEADERS_REF
 
 		
 
-[ElementInfoSeqClsOptAttribute("ALLOWED-TCP-OPTIONS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.ALLOWED_TCP_OPTIONS_REFA))]
+[ElementInfoSeqClsOptAttribute("ALLOWED-TCP-OPTIONS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ALLOWED_TCP_OPTIONS_REFA))]
 
 public ALLOWED_TCP_OPTIONS_REFA ALLOWED_TCP_OPTIONS_REF
 
@@ -1102,7 +1100,7 @@ public ALLOWED_TCP_OPTIONS_REFA ALLOWED_TCP_OPTIONS_REF
 
 		
 
-[ElementInfoSeqClsOptAttribute("AUTOSAR-CONNECTOR", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.SO_AD_CONNECTOR_TYPE))]
+[ElementInfoSeqClsOptAttribute("AUTOSAR-CONNECTOR", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SO_AD_CONNECTOR_TYPE))]
 
 public SO_AD_CONNECTOR_TYPE AUTOSAR_CONNECTOR
 
@@ -1154,7 +1152,7 @@ public SO_AD_CONNECTOR_TYPE AUTOSAR_CONNECTOR
 /// This property and CLIENT-PORT-FROM-CONNECTION-REQUEST share the boolean_ type. Only the element
 /// name set in the setter tells them apart when written.
 /// </summary>
-[ElementInfoSeqClsOptAttribute("CLIENT-IP-ADDR-FROM-CONNECTION-REQUEST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.boolean_))]
+[ElementInfoSeqClsOptAttribute("CLIENT-IP-ADDR-FROM-CONNECTION-REQUEST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_))]
 
 public boolean_ CLIENT_IP_ADDR_FROM_CONNECTION_REQUEST
 
@@ -1204,7 +1202,7 @@ public boolean_ CLIENT_IP_ADDR_FROM_CONNECTION_REQUEST
 
 		
 
-[ElementInfoSeqClsOptAttribute("CLIENT-PORT-FROM-CONNECTION-REQUEST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.boolean_))]
+[ElementInfoSeqClsOptAttribute("CLIENT-PORT-FROM-CONNECTION-REQUEST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_))]
 
 public boolean_ CLIENT_PORT_FROM_CONNECTION_REQUEST
 
@@ -1252,7 +1250,7 @@ public boolean_ CLIENT_PORT_FROM_CONNECTION_REQUEST
 
 		
 
-[ElementInfoSeqClsOptAttribute("CLIENT-PORT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.CLIENT_PORT_REF))]
+[ElementInfoSeqClsOptAttribute("CLIENT-PORT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CLIENT_PORT_REF))]
 
 public CLIENT_PORT_REF CLIENT_PORT_REF
 
@@ -1300,7 +1298,7 @@ public CLIENT_PORT_REF CLIENT_PORT_REF
 
 		
 
-[ElementInfoSeqClsOptAttribute("DO-IP-SOURCE-ADDRESS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.DO_IP_SOURCE_ADDRESS_REFA))]
+[ElementInfoSeqClsOptAttribute("DO-IP-SOURCE-ADDRESS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DO_IP_SOURCE_ADDRESS_REFA))]
 
 public DO_IP_SOURCE_ADDRESS_REFA DO_IP_SOURCE_ADDRESS_REF
 
@@ -1348,7 +1346,7 @@ public DO_IP_SOURCE_ADDRESS_REFA DO_IP_SOURCE_ADDRESS_REF
 
 		
 
-[ElementInfoSeqClsOptAttribute("DO-IP-TARGET-ADDRESS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.DO_IP_TARGET_ADDRESS_REFA))]
+[ElementInfoSeqClsOptAttribute("DO-IP-TARGET-ADDRESS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DO_IP_TARGET_ADDRESS_REFA))]
 
 public DO_IP_TARGET_ADDRESS_REFA DO_IP_TARGET_ADDRESS_REF
 
@@ -1396,7 +1394,7 @@ public DO_IP_TARGET_ADDRESS_REFA DO_IP_TARGET_ADDRESS_REF
 
 		
 
-[ElementInfoSeqClsOptAttribute("IDENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.TP_CONNECTION_IDENT))]
+[ElementInfoSeqClsOptAttribute("IDENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.TP_CONNECTION_IDENT))]
 
 public TP_CONNECTION_IDENT IDENT
 
@@ -1444,7 +1442,7 @@ public TP_CONNECTION_IDENT IDENT
 
 		
 
-[ElementInfoSeqClsOptAttribute("LOCAL-PORT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.LOCAL_PORT_REF))]
+[ElementInfoSeqClsOptAttribute("LOCAL-PORT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.LOCAL_PORT_REF))]
 
 public LOCAL_PORT_REF LOCAL_PORT_REF
 
@@ -1492,7 +1490,7 @@ public LOCAL_PORT_REF LOCAL_PORT_REF
 
 		
 
-[ElementInfoSeqClsOptAttribute("N-PDU-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.N_PDU_REF))]
+[ElementInfoSeqClsOptAttribute("N-PDU-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.N_PDU_REF))]
 
 public N_PDU_REF N_PDU_REF
 
@@ -1544,7 +1542,7 @@ public N_PDU_REF N_PDU_REF
 /// PDUS holds a collection type, PDUSA. Setting null removes the whole collection element, not
 /// single entries.
 /// </summary>
-[ElementInfoSeqClsOptAttribute("PDUS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.PDUSA))]
+[ElementInfoSeqClsOptAttribute("PDUS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.PDUSA))]
 
 public PDUSA PDUS
 
@@ -1596,7 +1594,7 @@ public PDUSA PDUS
 /// Only the element name is set here. The positive-integer range belongs to the POSITIVE_INTEGER
 /// type and is not checked in this setter.
 /// </summary>
-[ElementInfoSeqClsOptAttribute("PDU-COLLECTION-MAX-BUFFER-SIZE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.POSITIVE_INTEGER))]
+[ElementInfoSeqClsOptAttribute("PDU-COLLECTION-MAX-BUFFER-SIZE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
 
 public POSITIVE_INTEGER PDU_COLLECTION_MAX_BUFFER_SIZE
 
@@ -1644,7 +1642,7 @@ public POSITIVE_INTEGER PDU_COLLECTION_MAX_BUFFER_SIZE
 
 		
 
-[ElementInfoSeqClsOptAttribute("PDU-COLLECTION-TIMEOUT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.TIME_VALUE))]
+[ElementInfoSeqClsOptAttribute("PDU-COLLECTION-TIMEOUT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.TIME_VALUE))]
 
 public TIME_VALUE PDU_COLLECTION_TIMEOUT
 
@@ -1692,7 +1690,7 @@ public TIME_VALUE PDU_COLLECTION_TIMEOUT
 
 		
 
-[ElementInfoSeqClsOptAttribute("REMOTE-PORT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.REMOTE_PORT_REF))]
+[ElementInfoSeqClsOptAttribute("REMOTE-PORT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.REMOTE_PORT_REF))]
 
 public REMOTE_PORT_REF REMOTE_PORT_REF
 
@@ -1744,7 +1742,7 @@ public REMOTE_PORT_REF REMOTE_PORT_REF
 /// RUNTIME-IP-ADDRESS-CONFIGURATION and RUNTIME-PORT-CONFIGURATION use the same enum type. The name
 /// set in each setter decides which element the value is written as.
 /// </summary>
-[ElementInfoSeqClsOptAttribute("RUNTIME-IP-ADDRESS-CONFIGURATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.RUNTIME_ADDRESS_CONFIGURATION_ENUM))]
+[ElementInfoSeqClsOptAttribute("RUNTIME-IP-ADDRESS-CONFIGURATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.RUNTIME_ADDRESS_CONFIGURATION_ENUM))]
 
 public RUNTIME_ADDRESS_CONFIGURATION_ENUM RUNTIME_IP_ADDRESS_CONFIGURATION
 
@@ -1794,7 +1792,7 @@ public RUNTIME_ADDRESS_CONFIGURATION_ENUM RUNTIME_IP_ADDRESS_CONFIGURATION
 
 		
 
-[ElementInfoSeqClsOptAttribute("RUNTIME-PORT-CONFIGURATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.RUNTIME_ADDRESS_CONFIGURATION_ENUM))]
+[ElementInfoSeqClsOptAttribute("RUNTIME-PORT-CONFIGURATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.RUNTIME_ADDRESS_CONFIGURATION_ENUM))]
 
 public RUNTIME_ADDRESS_CONFIGURATION_ENUM RUNTIME_PORT_CONFIGURATION
 
@@ -1844,7 +1842,7 @@ public RUNTIME_ADDRESS_CONFIGURATION_ENUM RUNTIME_PORT_CONFIGURATION
 
 		
 
-[ElementInfoSeqClsOptAttribute("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.IDENTIFIER))]
+[ElementInfoSeqClsOptAttribute("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER))]
 
 public IDENTIFIER SHORT_LABEL
 
@@ -1892,7 +1890,7 @@ public IDENTIFIER SHORT_LABEL
 
 		
 
-[ElementInfoSeqClsOptAttribute("SOCKET-PROTOCOL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.SO_AD_PROTOCOL_TYPE))]
+[ElementInfoSeqClsOptAttribute("SOCKET-PROTOCOL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SO_AD_PROTOCOL_TYPE))]
 
 public SO_AD_PROTOCOL_TYPE SOCKET_PROTOCOL
 
@@ -1944,7 +1942,7 @@ public SO_AD_PROTOCOL_TYPE SOCKET_PROTOCOL
 /// VARIATION-POINT follows the same rule as the other children: null removes it, and a non-null
 /// value is renamed to VARIATION-POINT.
 /// </summary>
-[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(AR.VARIATION_POINT))]
+[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 
 public VARIATION_POINT VARIATION_POINT
 

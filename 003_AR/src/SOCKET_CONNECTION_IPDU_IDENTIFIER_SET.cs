@@ -69,7 +69,7 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 		xmlObject.m_SHORT_NAME_FRAGMENTS = null;
 		if (m_SHORT_NAME_FRAGMENTS != null)
 		{
-			xmlObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSKD)m_SHORT_NAME_FRAGMENTS.Clone();
+			xmlObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 		xmlObject.m_LONG_NAME = null;
 		if (m_LONG_NAME != null)
@@ -99,7 +99,7 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 		xmlObject.m_ANNOTATIONS = null;
 		if (m_ANNOTATIONS != null)
 		{
-			xmlObject.m_ANNOTATIONS = (ANNOTATIONSKS)m_ANNOTATIONS.Clone();
+			xmlObject.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 		}
 		xmlObject.m_VARIATION_POINT = null;
 		if (m_VARIATION_POINT != null)
@@ -125,7 +125,7 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 // Start of Attribute definition for "S"
 	protected string m_S;
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -148,7 +148,7 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 		/// T accepts a date with an optional time and zone, e.g. "2020-01-31" or
 		/// "2020-01-31T08:15:00+02:00".
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -170,7 +170,7 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 // Start of Attribute definition for "UUID"
 	protected string m_UUID;
 
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -193,7 +193,7 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 		/// The final false argument sits where the optional children have none; together with the
 		/// setter below, this child can never be null.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cExist, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -213,12 +213,12 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 		}
 
 // Start of Element definition for "SHORT-NAME-FRAGMENTS"
-	protected SHORT_NAME_FRAGMENTSKD m_SHORT_NAME_FRAGMENTS;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		/// <summary>
 		/// Unlike most children here, this one and ANNOTATIONS and I-PDU-IDENTIFIERS carry no
 		/// element info attribute on the property.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSKD SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set
@@ -236,7 +236,7 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 // Start of Element definition for "LONG-NAME"
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cExist, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -255,7 +255,7 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 // Start of Element definition for "DESC"
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cExist, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -274,7 +274,7 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 // Start of Element definition for "CATEGORY"
 	protected CATEGORY_STRING m_CATEGORY;
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cExist, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -293,7 +293,7 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 // Start of Element definition for "ADMIN-DATA"
 	protected ADMIN_DATA m_ADMIN_DATA;
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cExist, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -312,7 +312,7 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 // Start of Element definition for "INTRODUCTION"
 	protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cExist, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -329,8 +329,8 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 		}
 
 // Start of Element definition for "ANNOTATIONS"
-	protected ANNOTATIONSKS m_ANNOTATIONS;
-		public ANNOTATIONSKS ANNOTATIONS
+	protected ANNOTATIONS m_ANNOTATIONS;
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set
@@ -348,7 +348,7 @@ public class  SOCKET_CONNECTION_IPDU_IDENTIFIER_SET : XmlCommonBase
 // Start of Element definition for "VARIATION-POINT"
 	protected VARIATION_POINT m_VARIATION_POINT;
 
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.cExist, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

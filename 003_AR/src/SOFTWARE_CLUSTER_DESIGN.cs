@@ -15,7 +15,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
     protected string m_T;
     protected String m_UUID;
     protected IDENTIFIER m_SHORT_NAME; // Required Class.
-    protected SHORT_NAME_FRAGMENTSYT m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
@@ -114,7 +114,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
         c.m_SHORT_NAME_FRAGMENTS = null;
         if (m_SHORT_NAME_FRAGMENTS != null)
             {
-            c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSYT)m_SHORT_NAME_FRAGMENTS.Clone();
+            c.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
         c.m_LONG_NAME = null;
         if (m_LONG_NAME != null)
@@ -229,7 +229,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
     /// <summary>
     /// S is an XML attribute with no namespace, and its whitespace is kept as given.
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S
     {
         get 
@@ -255,7 +255,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
     /// "T", a time as hh:mm:ss, and either "Z" or a signed hh:mm offset. A bare date, or a date
     /// with time and "Z", passes; a time without a zone does not.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
         get 
@@ -281,7 +281,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
     /// <summary>
     /// UUID is taken as any string; no format is checked here.
     /// </summary>
-    [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public String UUID
     {
         get 
@@ -304,7 +304,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
     /// <summary>
     /// SHORT-NAME is marked mandatory in the serialization metadata.
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.com, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME    // Required Class.
     {
         get
@@ -328,7 +328,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    public SHORT_NAME_FRAGMENTSYT SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
         get 
 	      {
@@ -351,7 +351,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.com, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
         get 
@@ -371,7 +371,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.com, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
         get 
@@ -391,7 +391,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.com, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
         get 
@@ -411,7 +411,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.com, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
         get 
@@ -431,7 +431,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.com, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
         get 
@@ -470,7 +470,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.com, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
         get 
@@ -687,7 +687,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
     /// <summary>
     /// Use PortPrototypes to communicate with the environment.
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("ROOT-COMPOSITION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.com, typeof(ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE), false)]
+    [ElementInfoSeqClsMndAttribute("ROOT-COMPOSITION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE), false)]
     public ROOT_SW_CLUSTER_DESIGN_COMPONENT_PROTOTYPE ROOT_COMPOSITION    // Required Class.
     {
         get

@@ -70,7 +70,7 @@ public class SOFTWARE_CLUSTER_DESIGN_DEPENDENCY : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string S
     {
         get 
@@ -90,7 +90,7 @@ public class SOFTWARE_CLUSTER_DESIGN_DEPENDENCY : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
         get 
@@ -132,7 +132,7 @@ public class SOFTWARE_CLUSTER_DESIGN_DEPENDENCY : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsMndAttribute("DEPENDENT-SOFTWARE-CLUSTER-DESIGN-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.com, typeof(DEPENDENT_SOFTWARE_CLUSTER_DESIGN_REF), false)]
+    [ElementInfoSeqClsMndAttribute("DEPENDENT-SOFTWARE-CLUSTER-DESIGN-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DEPENDENT_SOFTWARE_CLUSTER_DESIGN_REF), false)]
     public DEPENDENT_SOFTWARE_CLUSTER_DESIGN_REF DEPENDENT_SOFTWARE_CLUSTER_DESIGN_REF    // Required Class.
     {
         get

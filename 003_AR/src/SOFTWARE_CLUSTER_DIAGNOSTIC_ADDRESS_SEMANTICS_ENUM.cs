@@ -52,7 +52,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; } 
 		}
 
-		[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.itypeASCIIString,null,WhitespaceUtils.WhitespaceRule.preserveWhitespace,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
 			get { return m_S; } 
@@ -69,7 +69,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.itypeASCIIString,null,WhitespaceUtils.WhitespaceRule.preserveWhitespace,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T; } 
@@ -88,7 +88,7 @@ namespace AR
 				m_T = value; 
 			}
 		}
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.itypeASCIIString,null,WhitespaceUtils.WhitespaceRule.preserveWhitespace,"",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; } 

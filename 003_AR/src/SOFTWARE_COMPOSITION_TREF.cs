@@ -66,7 +66,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; } 
 		}
 
-		[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.itypeASCIIString,null,WhitespaceUtils.WhitespaceRule.preserveWhitespace,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S
 		{
 			get { return m_S; } 
@@ -83,7 +83,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.itypeASCIIString,null,WhitespaceUtils.WhitespaceRule.preserveWhitespace,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T
 		{
 			get { return m_T; } 
@@ -100,7 +100,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("BASE","",true,Conversions.ConversionType.itypeASCIIString,null,WhitespaceUtils.WhitespaceRule.preserveWhitespace,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("BASE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public string base_
 		{
 			get { return m_BASE; } 
@@ -119,7 +119,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,Conversions.ConversionType.itypeASCIIString,null,WhitespaceUtils.WhitespaceRule.preserveWhitespace,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; } 
@@ -136,7 +136,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("INDEX","",true,Conversions.ConversionType.itypeASCIIString,null,WhitespaceUtils.WhitespaceRule.preserveWhitespace,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("INDEX","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 		public string INDEX
 		{
 			get { return m_INDEX; } 
@@ -160,7 +160,7 @@ namespace AR
 			get { return m_DEST; } 
 			set {m_DEST = value;}
 		}
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.itypeASCIIString,null,WhitespaceUtils.WhitespaceRule.preserveWhitespace,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; } 

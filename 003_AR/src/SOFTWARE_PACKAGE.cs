@@ -21,7 +21,7 @@ namespace AR
     //fieldfortheSHORT_NAMEelement
     protected IDENTIFIER m_SHORT_NAME;
     //fieldfortheSHORT_NAME_FRAGMENTSelement
-    protected SHORT_NAME_FRAGMENTS_X m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     //fieldfortheLONG_NAMEelement
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     //fieldfortheDESCelement
@@ -134,7 +134,7 @@ namespace AR
       // is thrown away when the source has one.
       if (null != m_SHORT_NAME)  { copyObj.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); }
       copyObj.m_SHORT_NAME_FRAGMENTS = null;
-      if (null != m_SHORT_NAME_FRAGMENTS)  { copyObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS_X)m_SHORT_NAME_FRAGMENTS.Clone(); }
+      if (null != m_SHORT_NAME_FRAGMENTS)  { copyObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
       copyObj.m_LONG_NAME = null;
       if (null != m_LONG_NAME)  { copyObj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
       copyObj.m_DESC = null;
@@ -194,7 +194,7 @@ namespace AR
     }
     //---------AttributeAccessorfunctions
     //Get,SetthevalueoftheSAttribute
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get {
         return m_S;
@@ -213,7 +213,7 @@ namespace AR
       }
     }
     //Get,SetthevalueoftheTAttribute
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get {
         return m_T;
@@ -232,7 +232,7 @@ namespace AR
       }
     }
     //Get,SetthevalueoftheUUIDAttribute
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID {
       get {
         return m_UUID;
@@ -268,7 +268,7 @@ namespace AR
       }
     }
     //Get,SettheSHORT_NAME_FRAGMENTSelement
-    public SHORT_NAME_FRAGMENTS_X SHORT_NAME_FRAGMENTS {
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
       get {
         return m_SHORT_NAME_FRAGMENTS;
       }

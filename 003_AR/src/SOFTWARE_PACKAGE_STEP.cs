@@ -2,7 +2,7 @@ namespace AR
 {
     using System.Xml.Schema;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using AUTOSAR_00048Lib;
 
 
@@ -20,7 +20,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSES m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -94,7 +94,7 @@ namespace AR
             t.m_SHORT_NAME = null;
             if (m_SHORT_NAME != null) t.m_SHORT_NAME = (AR.IDENTIFIER)m_SHORT_NAME.Clone();
             t.m_SHORT_NAME_FRAGMENTS = null;
-            if (m_SHORT_NAME_FRAGMENTS != null) t.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSES)m_SHORT_NAME_FRAGMENTS.Clone();
+            if (m_SHORT_NAME_FRAGMENTS != null) t.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             t.m_LONG_NAME = null;
             if (m_LONG_NAME != null) t.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
             t.m_DESC = null;
@@ -208,7 +208,7 @@ namespace AR
             }
         }
 
-        public SHORT_NAME_FRAGMENTSES SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization ;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -109,7 +109,7 @@ namespace AR
             _newObject.m_ANNOTATIONS = null;
             if(this.m_ANNOTATIONS!= null)
             {
-                _newObject.m_ANNOTATIONS = (ANNOTATIONSB_KD)this.m_ANNOTATIONS.Clone();
+                _newObject.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
             }
             _newObject.m_VARIATION_POINT = null;
             if(this.m_VARIATION_POINT!= null)
@@ -157,7 +157,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY ;
         protected ADMIN_DATA m_ADMIN_DATA ;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION ;
-        protected ANNOTATIONSB_KD m_ANNOTATIONS ;
+        protected ANNOTATIONS m_ANNOTATIONS ;
         protected VARIATION_POINT m_VARIATION_POINT ;
         protected DATA_PROTOTYPES m_DATA_PROTOTYPES ;
         protected SW_DATA_DEF_PROPS m_NETWORK_REPRESENTATION ;
@@ -413,7 +413,7 @@ namespace AR
             } 
         } 
 
-        public ANNOTATIONSB_KD ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

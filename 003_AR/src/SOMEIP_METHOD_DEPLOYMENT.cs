@@ -11,13 +11,13 @@ public class SOMEIP_METHOD_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase
    protected   string  m_T;
    protected   string  m_UUID;
    protected   IDENTIFIER  m_SHORT_NAME;
-   protected   SHORT_NAME_FRAGMENTSSP  m_SHORT_NAME_FRAGMENTS;
+   protected   SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
    protected   MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
    protected   MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC;
    protected   CATEGORY_STRING  m_CATEGORY;
    protected   ADMIN_DATA  m_ADMIN_DATA;
    protected   DOCUMENTATION_BLOCK  m_INTRODUCTION;
-   protected   ANNOTATIONSRU  m_ANNOTATIONS;
+   protected   ANNOTATIONS  m_ANNOTATIONS;
    protected   METHOD_REFD  m_METHOD_REF;
    protected   POSITIVE_INTEGER  m_MAXIMUM_SEGMENT_LENGTH_REQUEST;
    protected   POSITIVE_INTEGER  m_MAXIMUM_SEGMENT_LENGTH_RESPONSE;
@@ -109,7 +109,7 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
       elTemp.m_SHORT_NAME_FRAGMENTS = null;
       if (null != this.m_SHORT_NAME_FRAGMENTS)
       {
-         elTemp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSP) this.m_SHORT_NAME_FRAGMENTS.Clone();
+         elTemp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
       }
 
       elTemp.m_LONG_NAME = null;
@@ -145,7 +145,7 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
       elTemp.m_ANNOTATIONS = null;
       if (null != this.m_ANNOTATIONS)
       {
-         elTemp.m_ANNOTATIONS = (ANNOTATIONSRU) this.m_ANNOTATIONS.Clone();
+         elTemp.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
       }
 
       elTemp.m_METHOD_REF = null;
@@ -210,8 +210,8 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
 
 
    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", @"", true,
-      LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
-      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null
+      LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
+      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null
    )]
    public   string  S
    {
@@ -233,8 +233,8 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
       }
    }
    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", @"", true,
-      LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
-      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null
+      LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
+      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null
    )]
    public   string  T
    {
@@ -256,8 +256,8 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
       }
    }
    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", @"", true,
-      LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
-      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null
+      LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
+      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null
    )]
    public   string  UUID
    {
@@ -275,7 +275,7 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
       }
    }
 
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.none, typeof (IDENTIFIER), false)]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER), false)]
    public  IDENTIFIER  SHORT_NAME
    {
       get {
@@ -295,7 +295,7 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
              m_SHORT_NAME = value;
       }
    }
-   public   SHORT_NAME_FRAGMENTSSP  SHORT_NAME_FRAGMENTS
+   public   SHORT_NAME_FRAGMENTS  SHORT_NAME_FRAGMENTS
    {
       get {
              return m_SHORT_NAME_FRAGMENTS;
@@ -312,7 +312,7 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
              m_SHORT_NAME_FRAGMENTS = value;
       }
    }
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.none, typeof (MULTILANGUAGE_LONG_NAME))]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
    public   MULTILANGUAGE_LONG_NAME  LONG_NAME
    {
       get {
@@ -328,7 +328,7 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
              m_LONG_NAME = value;
       }
    }
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.none, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
    public   MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  DESC
    {
       get {
@@ -344,7 +344,7 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
              m_DESC = value;
       }
    }
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.none, typeof (CATEGORY_STRING))]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING))]
    public   CATEGORY_STRING  CATEGORY
    {
       get {
@@ -360,7 +360,7 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
              m_CATEGORY = value;
       }
    }
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.none, typeof (ADMIN_DATA))]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
    public   ADMIN_DATA  ADMIN_DATA
    {
       get {
@@ -376,7 +376,7 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
              m_ADMIN_DATA = value;
       }
    }
-   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.none, typeof (DOCUMENTATION_BLOCK))]
+   [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
    public   DOCUMENTATION_BLOCK  INTRODUCTION
    {
       get {
@@ -392,7 +392,7 @@ public SOMEIP_METHOD_DEPLOYMENT(string elementName)
              m_INTRODUCTION = value;
       }
    }
-   public   ANNOTATIONSRU  ANNOTATIONS
+   public   ANNOTATIONS  ANNOTATIONS
    {
       get {
              return m_ANNOTATIONS;

@@ -90,8 +90,8 @@ public SOMEIP_METHOD_PROPS(string elementName)
 
 
    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", @"", true,
-      LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
-      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null
+      LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
+      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null
    )]
    public   string  S
    {
@@ -109,8 +109,8 @@ public SOMEIP_METHOD_PROPS(string elementName)
       }
    }
    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", @"", true,
-      LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
-      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null
+      LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
+      LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null
    )]
    public   string  T
    {

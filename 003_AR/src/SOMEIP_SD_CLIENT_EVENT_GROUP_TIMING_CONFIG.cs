@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel.Design;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 namespace AR {
@@ -18,13 +18,13 @@ public class SOMEIP_SD_CLIENT_EVENT_GROUP_TIMING_CONFIG : global::AUTOSAR_00048L
   protected string  m_T;
   protected string  m_UUID;
   protected IDENTIFIER  m_SHORT_NAME;
-  protected SHORT_NAME_FRAGMENTSL  m_SHORT_NAME_FRAGMENTS;
+  protected SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
   protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
   protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC;
   protected CATEGORY_STRING  m_CATEGORY;
   protected ADMIN_DATA  m_ADMIN_DATA;
   protected DOCUMENTATION_BLOCK  m_INTRODUCTION;
-  protected ANNOTATIONSJ  m_ANNOTATIONS;
+  protected ANNOTATIONS  m_ANNOTATIONS;
   protected VARIATION_POINT  m_VARIATION_POINT;
   protected REQUEST_RESPONSE_DELAY  m_REQUEST_RESPONSE_DELAY;
   protected TIME_VALUE  m_SUBSCRIBE_EVENTGROUP_RETRY_DELAY;
@@ -102,7 +102,7 @@ public override object Clone()
    
     theClone.m_SHORT_NAME_FRAGMENTS = null; 
     if(m_SHORT_NAME_FRAGMENTS != null)
-      theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSL)m_SHORT_NAME_FRAGMENTS.Clone();
+      theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
    
     theClone.m_LONG_NAME = null; 
     if(m_LONG_NAME != null)
@@ -126,7 +126,7 @@ public override object Clone()
    
     theClone.m_ANNOTATIONS = null; 
     if(m_ANNOTATIONS != null)
-      theClone.m_ANNOTATIONS = (ANNOTATIONSJ)m_ANNOTATIONS.Clone();
+      theClone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
    
     theClone.m_VARIATION_POINT = null; 
     if(m_VARIATION_POINT != null)
@@ -165,7 +165,7 @@ public override object Clone()
 ///<summary>
 ///Optional primitive String value
 ///</summary>
-[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	
      public string S 
 	{ 
@@ -189,7 +189,7 @@ public override object Clone()
 ///<summary>
 ///Optional primitive DateTime value
 ///</summary>
-[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	
      public string T 
 	{ 
@@ -215,7 +215,7 @@ public override object Clone()
 ///<summary>
 ///Optional primitive String value
 ///</summary>
-[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	
      public string UUID 
 	{ 
@@ -235,7 +235,7 @@ public override object Clone()
 		}
 	}
 
-[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.InnerXml, typeof(global::AR.IDENTIFIER), false)]	
+[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]	
      public IDENTIFIER SHORT_NAME
 	{
 	  get { return m_SHORT_NAME; }
@@ -255,7 +255,7 @@ public override object Clone()
 ///<summary>
 ///This lists the fragments of a short name. The concatenation of all fragments (interspersed by the separators from the semantics section) shall result in the SHORT-NAME property.
 ///</summary>
-		 public SHORT_NAME_FRAGMENTSL SHORT_NAME_FRAGMENTS
+		 public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 	  get { return m_SHORT_NAME_FRAGMENTS; }
 	  set 
@@ -275,7 +275,7 @@ public override object Clone()
 ///<summary>
 ///This is the long name of an object. In contrast to object name it is not used as an identifier but for overview lists.
 ///</summary>
-			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.InnerXml, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]	
+			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]	
      public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 	  get { return m_LONG_NAME; }
@@ -294,7 +294,7 @@ public override object Clone()
 ///<summary>
 ///This represents an additional descriptive text for an object.
 ///</summary>
-			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.InnerXml, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]	
+			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]	
      public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 	  get { return m_DESC; }
@@ -312,7 +312,7 @@ public override object Clone()
 ///<summary>
 ///This provides a mechanism to classify instances of meta-classes. It is intended to augment the meta-model with additional, project-specific meta-attributes that shall be valid for several (but not all) instances of "similar" meta-classes. In contrast to regular meta-attributes, a CATEGORY does only have a single value, not a list of values.However, AUTOSAR User can allow a CATEGORY being an empty string. They shall keep in mind that an empty string is in fact a (degenerated) category.
 ///</summary>
-			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.InnerXml, typeof(global::AR.CATEGORY_STRING))]	
+			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]	
      public CATEGORY_STRING CATEGORY
 	{
 	  get { return m_CATEGORY; }
@@ -330,7 +330,7 @@ public override object Clone()
 ///<summary>
 ///This meta-class represents the ability to attach non-standardized, life-cycle related documentation to the instance of a meta-class. Note that ADMIN-DATA is not an AUTOSAR Identifiable.
 ///</summary>
-			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.InnerXml, typeof(global::AR.ADMIN_DATA))]	
+			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]	
      public ADMIN_DATA ADMIN_DATA
 	{
 	  get { return m_ADMIN_DATA; }
@@ -348,7 +348,7 @@ public override object Clone()
 ///<summary>
 ///A more elaborate description about the role of the containing element in general.
 ///</summary>
-			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.InnerXml, typeof(global::AR.DOCUMENTATION_BLOCK))]	
+			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]	
      public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 	  get { return m_INTRODUCTION; }
@@ -366,7 +366,7 @@ public override object Clone()
 ///<summary>
 ///The container aggregates arbitrary Annotations. The purpose is to offer a holder of information to support the use case specific needs.
 ///</summary>
-		 public ANNOTATIONSJ ANNOTATIONS
+		 public ANNOTATIONS ANNOTATIONS
 	{
 	  get { return m_ANNOTATIONS; }
 	  set 
@@ -383,7 +383,7 @@ public override object Clone()
 ///<summary>
 ///This represents a variation point in the meta-model.
 ///</summary>
-			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.InnerXml, typeof(global::AR.VARIATION_POINT))]	
+			[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.VARIATION_POINT))]	
      public VARIATION_POINT VARIATION_POINT
 	{
 	  get { return m_VARIATION_POINT; }

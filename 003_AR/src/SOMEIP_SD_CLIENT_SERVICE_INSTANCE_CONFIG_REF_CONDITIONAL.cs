@@ -102,7 +102,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			set
@@ -122,7 +122,7 @@ namespace AR
 			get { return m_S; }
 		}
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			set
@@ -147,7 +147,7 @@ namespace AR
 		///
 		/// Get or sets the element: SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF.
 		///</summary>
-		[ElementInfoSeqClsMndAttribute("SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.strictChoice, typeof(SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF), false)]
+		[ElementInfoSeqClsMndAttribute("SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF), false)]
 		public SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF SOMEIP_SD_CLIENT_SERVICE_INSTANCE_CONFIG_REF
 		{
 			set
@@ -174,7 +174,7 @@ namespace AR
 		///
 		/// Get or sets the element: VARIATION_POINT.
 		///</summary>
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.strictChoice, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			// Null removes the variation point, and with it the condition, so the reference then

@@ -178,7 +178,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the multicastsdipaddressref element.</summary>
-    [ElementInfoSeqVariAttribute("MULTICAST-SD-IP-ADDRESS-REF", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(MULTICAST_SD_IP_ADDRESS_REF), null, null, "", 0, 1)]
+    [ElementInfoSeqClsOpt("MULTICAST-SD-IP-ADDRESS-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTICAST_SD_IP_ADDRESS_REF), null, null, "", 0, 1)]
     public MULTICAST_SD_IP_ADDRESS_REF MULTICAST_SD_IP_ADDRESS_REF
     {
       get 
@@ -205,7 +205,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the multicastsecurecompropsref element.</summary>
-    [ElementInfoSeqVariAttribute("MULTICAST-SECURE-COM-PROPS-REF", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(MULTICAST_SECURE_COM_PROPS_REF), null, null, "", 0, 1)]
+    [ElementInfoSeqClsOpt("MULTICAST-SECURE-COM-PROPS-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTICAST_SECURE_COM_PROPS_REF), null, null, "", 0, 1)]
     public MULTICAST_SECURE_COM_PROPS_REF MULTICAST_SECURE_COM_PROPS_REF
     {
       get 
@@ -229,7 +229,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the someipservicediscoveryport element.</summary>
-    [ElementInfoSeqVariAttribute("SOMEIP-SERVICE-DISCOVERY-PORT", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(POSITIVE_INTEGER), null, null, "", 0, 1)]
+    [ElementInfoSeqClsOpt("SOMEIP-SERVICE-DISCOVERY-PORT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER), null, null, "", 0, 1)]
     public POSITIVE_INTEGER SOMEIP_SERVICE_DISCOVERY_PORT
     {
       get 
@@ -255,7 +255,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the unicastsecurecompropsrefs element.</summary>
-    [ElementInfoSeqVariAttribute("UNICAST-SECURE-COM-PROPS-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(UNICAST_SECURE_COM_PROPS_REFS), null, null, "", 0, 1)]
+    [ElementInfoSeqClsOpt("UNICAST-SECURE-COM-PROPS-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(UNICAST_SECURE_COM_PROPS_REFS), null, null, "", 0, 1)]
     public UNICAST_SECURE_COM_PROPS_REFS UNICAST_SECURE_COM_PROPS_REFS
     {
       get 

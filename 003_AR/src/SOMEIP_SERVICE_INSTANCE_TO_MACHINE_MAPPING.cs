@@ -43,7 +43,7 @@ namespace AR
     protected IDENTIFIER m_SHORT_NAME;
 
     /// <summary>The private data of shortnamefragments.</summary>
-    protected SHORT_NAME_FRAGMENTSKG m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
     /// <summary>The private data of longname.</summary>
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
@@ -61,7 +61,7 @@ namespace AR
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
     /// <summary>The private data of annotations.</summary>
-    protected ANNOTATIONSKV m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
 
     /// <summary>The private data of variationpoint.</summary>
     protected VARIATION_POINT m_VARIATION_POINT;
@@ -163,7 +163,7 @@ namespace AR
 
       objectToBeCloned.m_SHORT_NAME_FRAGMENTS = null;
       if (this.m_SHORT_NAME_FRAGMENTS != null)
-        objectToBeCloned.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSKG) ((XmlObjectBase)this.m_SHORT_NAME_FRAGMENTS).Clone();
+        objectToBeCloned.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) ((XmlObjectBase)this.m_SHORT_NAME_FRAGMENTS).Clone();
 
       objectToBeCloned.m_LONG_NAME = null;
       if (this.m_LONG_NAME != null)
@@ -187,7 +187,7 @@ namespace AR
 
       objectToBeCloned.m_ANNOTATIONS = null;
       if (this.m_ANNOTATIONS != null)
-        objectToBeCloned.m_ANNOTATIONS = (ANNOTATIONSKV) ((XmlObjectBase)this.m_ANNOTATIONS).Clone();
+        objectToBeCloned.m_ANNOTATIONS = (ANNOTATIONS) ((XmlObjectBase)this.m_ANNOTATIONS).Clone();
 
       objectToBeCloned.m_VARIATION_POINT = null;
       if (this.m_VARIATION_POINT != null)
@@ -316,7 +316,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the shortname element.</summary>
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get 
@@ -342,8 +342,8 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the shortnamefragments element.</summary>
-    [ElementInfoSeqVariAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(SHORT_NAME_FRAGMENTSKG), null, null, "", 0, 1)]
-    public SHORT_NAME_FRAGMENTSKG SHORT_NAME_FRAGMENTS
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), null, null, "", 0, 1)]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get 
       {
@@ -369,7 +369,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the longname element.</summary>
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get 
@@ -396,7 +396,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the desc element.</summary>
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get 
@@ -420,7 +420,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the category element.</summary>
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get 
@@ -444,7 +444,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the admindata element.</summary>
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get 
@@ -468,7 +468,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the introduction element.</summary>
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get 
@@ -492,8 +492,8 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the annotations element.</summary>
-    [ElementInfoSeqVariAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(ANNOTATIONSKV), null, null, "", 0, 1)]
-    public ANNOTATIONSKV ANNOTATIONS
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS), null, null, "", 0, 1)]
+    public ANNOTATIONS ANNOTATIONS
     {
       get 
       {
@@ -517,7 +517,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the variationpoint element.</summary>
-    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get 
@@ -541,7 +541,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the communicationconnectorref element.</summary>
-    [ElementInfoSeqVariAttribute("COMMUNICATION-CONNECTOR-REF", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(COMMUNICATION_CONNECTOR_REFC), null, null, "", 0, 1)]
+    [ElementInfoSeqClsOpt("COMMUNICATION-CONNECTOR-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(COMMUNICATION_CONNECTOR_REFC), null, null, "", 0, 1)]
     public COMMUNICATION_CONNECTOR_REFC COMMUNICATION_CONNECTOR_REF
     {
       get 
@@ -567,7 +567,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the secoccompropsformulticastrefs element.</summary>
-    [ElementInfoSeqVariAttribute("SEC-OC-COM-PROPS-FOR-MULTICAST-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(SEC_OC_COM_PROPS_FOR_MULTICAST_REFS), null, null, "", 0, 1)]
+    [ElementInfoSeqClsOpt("SEC-OC-COM-PROPS-FOR-MULTICAST-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SEC_OC_COM_PROPS_FOR_MULTICAST_REFS), null, null, "", 0, 1)]
     public SEC_OC_COM_PROPS_FOR_MULTICAST_REFS SEC_OC_COM_PROPS_FOR_MULTICAST_REFS
     {
       get 
@@ -591,7 +591,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the securecompropsfortcprefs element.</summary>
-    [ElementInfoSeqVariAttribute("SECURE-COM-PROPS-FOR-TCP-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(SECURE_COM_PROPS_FOR_TCP_REFS), null, null, "", 0, 1)]
+    [ElementInfoSeqClsOpt("SECURE-COM-PROPS-FOR-TCP-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SECURE_COM_PROPS_FOR_TCP_REFS), null, null, "", 0, 1)]
     public SECURE_COM_PROPS_FOR_TCP_REFS SECURE_COM_PROPS_FOR_TCP_REFS
     {
       get 
@@ -615,7 +615,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the securecompropsforudprefs element.</summary>
-    [ElementInfoSeqVariAttribute("SECURE-COM-PROPS-FOR-UDP-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(SECURE_COM_PROPS_FOR_UDP_REFS), null, null, "", 0, 1)]
+    [ElementInfoSeqClsOpt("SECURE-COM-PROPS-FOR-UDP-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SECURE_COM_PROPS_FOR_UDP_REFS), null, null, "", 0, 1)]
     public SECURE_COM_PROPS_FOR_UDP_REFS SECURE_COM_PROPS_FOR_UDP_REFS
     {
       get 
@@ -639,7 +639,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the serviceinstancerefs element.</summary>
-    [ElementInfoSeqVariAttribute("SERVICE-INSTANCE-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(SERVICE_INSTANCE_REFSB), null, null, "", 0, 1)]
+    [ElementInfoSeqClsOpt("SERVICE-INSTANCE-REFS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SERVICE_INSTANCE_REFSB), null, null, "", 0, 1)]
     public SERVICE_INSTANCE_REFSB SERVICE_INSTANCE_REFS
     {
       get 
@@ -663,7 +663,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the tcpport element.</summary>
-    [ElementInfoSeqVariAttribute("TCP-PORT", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(POSITIVE_INTEGER), null, null, "", 0, 1)]
+    [ElementInfoSeqClsOpt("TCP-PORT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER), null, null, "", 0, 1)]
     public POSITIVE_INTEGER TCP_PORT
     {
       get 
@@ -689,7 +689,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the udpcollectionbuffersizethreshold element.</summary>
-    [ElementInfoSeqVariAttribute("UDP-COLLECTION-BUFFER-SIZE-THRESHOLD", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(POSITIVE_INTEGER), null, null, "", 0, 1)]
+    [ElementInfoSeqClsOpt("UDP-COLLECTION-BUFFER-SIZE-THRESHOLD", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER), null, null, "", 0, 1)]
     public POSITIVE_INTEGER UDP_COLLECTION_BUFFER_SIZE_THRESHOLD
     {
       get 
@@ -715,7 +715,7 @@ namespace AR
     }
 
     /// <summary>Property wrapper around the udpport element.</summary>
-    [ElementInfoSeqVariAttribute("UDP-PORT", "http://autosar.org/schema/r4.0", XmlElementType.Sequence, typeof(POSITIVE_INTEGER), null, null, "", 0, 1)]
+    [ElementInfoSeqClsOpt("UDP-PORT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER), null, null, "", 0, 1)]
     public POSITIVE_INTEGER UDP_PORT
     {
       get 

@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.ValidationRules;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Resources;
 using AUTOSAR_00048Lib;
 

@@ -112,7 +112,7 @@ namespace AR
 // Attribute encapsulated fields definitions 
 
       /// <remarks/>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string S
       {
          get { 
@@ -130,7 +130,7 @@ namespace AR
       }      
 
       /// <remarks/>
-      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string T
       {
          get { 
@@ -150,7 +150,7 @@ namespace AR
    
 // Element encapsulated fields definitions 
 
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
          get {
@@ -167,7 +167,7 @@ namespace AR
          }
       }
 
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.element, typeof(CATEGORY_STRING))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
       {
          get {
@@ -184,7 +184,7 @@ namespace AR
          }
       }
 
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.element, typeof(DOCUMENTATION_BLOCK))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
          get {
@@ -201,7 +201,7 @@ namespace AR
          }
       }
 
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.element, typeof(ADMIN_DATA))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA
       {
          get {
@@ -218,7 +218,7 @@ namespace AR
          }
       }
 
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.element, typeof(VARIATION_POINT))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
       public VARIATION_POINT VARIATION_POINT
       {
          get {
@@ -235,7 +235,7 @@ namespace AR
          }
       }
 
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ALIGNMENT", "http://autosar.org/schema/r4.0", XmlElementType.element, typeof(POSITIVE_INTEGER))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ALIGNMENT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER))]
       public POSITIVE_INTEGER ALIGNMENT
       {
          get {
@@ -252,7 +252,7 @@ namespace AR
          }
       }
 
-      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("BYTE-ORDER", "http://autosar.org/schema/r4.0", XmlElementType.element, typeof(BYTE_ORDER_ENUM))]
+      [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("BYTE-ORDER", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BYTE_ORDER_ENUM))]
       public BYTE_ORDER_ENUM BYTE_ORDER
       {
          get {

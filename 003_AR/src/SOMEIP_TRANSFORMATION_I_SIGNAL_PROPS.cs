@@ -1,9 +1,7 @@
 namespace AR
 {
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Validator;
-  using LiquidTechnologies.Runtime.Xsd;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   using AUTOSAR_00048Lib;
   /// <summary>
   /// Binds the SOMEIP-TRANSFORMATION-I-SIGNAL-PROPS element. Every child is optional, and a null

@@ -1,9 +1,7 @@
 namespace AR
 {
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Validator;
-  using LiquidTechnologies.Runtime.Xsd;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   using AUTOSAR_00048Lib;
   /// <summary>
   /// Binds one conditional entry of the variants list. It carries the transformation settings and

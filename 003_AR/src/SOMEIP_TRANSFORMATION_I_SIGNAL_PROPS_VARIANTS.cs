@@ -1,9 +1,7 @@
 namespace AR
 {
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Validator;
-  using LiquidTechnologies.Runtime.Xsd;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   using AUTOSAR_00048Lib;
   /// <summary>
   /// Wraps the list of conditional entries that the parent props element holds as its variants.

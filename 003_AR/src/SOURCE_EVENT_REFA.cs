@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Schema;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
   /// <summary>
@@ -74,7 +73,7 @@ namespace AR
         return "http://autosar.org/schema/r4.0";
       }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, /*pattern*/ "", /* min length */ -1L, /* max length */ -1L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, /*pattern*/ "", /* min length */ -1L, /* max length */ -1L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
     public string S
     {    
      get
@@ -92,7 +91,7 @@ namespace AR
         m_S = value; 
       } 
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, /*pattern*/ "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", /* min length */ -1L, /* max length */ -1L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, /*pattern*/ "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", /* min length */ -1L, /* max length */ -1L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
     public string T
     {    
      get
@@ -114,7 +113,7 @@ namespace AR
         m_T = value; 
       } 
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, /*pattern*/ "[a-zA-Z][a-zA-Z0-9_]*", /* min length */ -1L, /* max length */ 128L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, /*pattern*/ "[a-zA-Z][a-zA-Z0-9_]*", /* min length */ -1L, /* max length */ 128L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
     public string base_
     {    
      get
@@ -135,7 +134,7 @@ namespace AR
         m_BASE = value; 
       } 
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, /*pattern*/ "", /* min length */ -1L, /* max length */ -1L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, /*pattern*/ "", /* min length */ -1L, /* max length */ -1L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
     public string BLUEPRINT_VALUE
     {    
      get
@@ -153,7 +152,7 @@ namespace AR
         m_BLUEPRINT_VALUE = value; 
       } 
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, /*pattern*/ "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", /* min length */ -1L, /* max length */ -1L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, /* white space rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, /*pattern*/ "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", /* min length */ -1L, /* max length */ -1L, "", "", "", "", -1L, -1L, /* fixed decimal */ -1L, /* default value */ null)]
     public string INDEX
     {    
      get
@@ -192,7 +191,7 @@ namespace AR
     /// segment starts with a letter and has at most 128 characters, so "/Pkg/Elem" passes and
     /// "Pkg//Elem" fails.
     /// </summary>
-    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(/* type */ LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, /*whitespace rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, /*pattern*/ "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", /*min length*/ -1L, /*max length*/ -1L, "", "", "", "", -1L, -1L, /*fixed decimal points*/ -1L)]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(/* type */ LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, /*whitespace rule*/ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, /*pattern*/ "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", /*min length*/ -1L, /*max length*/ -1L, "", "", "", "", -1L, -1L, /*fixed decimal points*/ -1L)]
     public string PrimitiveValue
     {
       get

@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XPath;
 using AUTOSAR_00048Lib;
 
 #pragma warning disable 1591

@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XPath;
 using AUTOSAR_00048Lib;
 
 #pragma warning disable 1591
@@ -69,7 +68,7 @@ namespace AR
 			
 			e.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null) {
-				e.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBG)m_SHORT_NAME_FRAGMENTS.Clone();
+				e.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			
 			e.m_LONG_NAME = null;
@@ -99,7 +98,7 @@ namespace AR
 			
 			e.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null) {
-				e.m_ANNOTATIONS = (ANNOTATIONSBD)m_ANNOTATIONS.Clone();
+				e.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			
 			e.m_VARIATION_POINT = null;
@@ -119,13 +118,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBG m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSBD m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected EVENT_GROUP_CONTROL_TYPE_ENUM m_EVENT_GROUP_CONTROL_TYPE;
 		#region Properties
@@ -221,7 +220,7 @@ namespace AR
 		/// <summary>
 		///Represents the possible xml element "SHORT-NAME-FRAGMENTS".
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSBG SHORT_NAME_FRAGMENTS {
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return m_SHORT_NAME_FRAGMENTS;
 			}
@@ -343,7 +342,7 @@ namespace AR
 		/// <summary>
 		///Represents the possible xml element "ANNOTATIONS".
 		/// </summary>
-		public AR.ANNOTATIONSBD ANNOTATIONS {
+		public AR.ANNOTATIONS ANNOTATIONS {
 			get {
 				return m_ANNOTATIONS;
 			}

@@ -12,7 +12,7 @@ namespace AR
 		protected string m_S;
 		protected string m_T;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSKA m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected POSITIVE_INTEGER m_HEADER_ID;
 		protected TIME_VALUE m_PDU_COLLECTION_PDU_TIMEOUT;
 		protected PDU_COLLECTION_SEMANTICS_ENUM m_PDU_COLLECTION_SEMANTICS;
@@ -68,7 +68,7 @@ namespace AR
 			clone.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSKA)m_SHORT_NAME_FRAGMENTS.Clone();
+				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			clone.m_HEADER_ID = null;
 			if(m_HEADER_ID != null)
@@ -106,7 +106,7 @@ namespace AR
 		/// Attribute S takes any string; only whitespace is preserved, with no pattern check.
 		/// </summary>
 		[AttributeInfoPrimitiveAttribute(
-		"S", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		"S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S 
 		{ 
 			get { return m_S; } 
@@ -129,7 +129,7 @@ namespace AR
 		/// "2020-01-31" or "2020-01-31T08:00:00+01:00".
 		/// </summary>
 		[AttributeInfoPrimitiveAttribute(
-		"T", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		"T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T 
 		{ 
 			get { return m_T; } 
@@ -151,7 +151,7 @@ namespace AR
 		}
 		
 		[ElementInfoSeqClsMnd(
-		"SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.TEXT_WITH_ELEMENTS, 
+		"SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
 		typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME 
 		{ 
@@ -171,7 +171,7 @@ namespace AR
 			} 
 		}
 		
-		public SHORT_NAME_FRAGMENTSKA SHORT_NAME_FRAGMENTS 
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
 		{ 
 			get { return m_SHORT_NAME_FRAGMENTS; } 
 			set 

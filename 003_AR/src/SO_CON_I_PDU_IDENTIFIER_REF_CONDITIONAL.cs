@@ -62,7 +62,7 @@ namespace AR
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		
 		[AttributeInfoPrimitiveAttribute(
-		"S", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		"S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S 
 		{ 
 			get { return m_S; } 
@@ -84,7 +84,7 @@ namespace AR
 		/// T accepts a date with an optional time and zone, such as "2021-06-01T12:00:00Z".
 		/// </summary>
 		[AttributeInfoPrimitiveAttribute(
-		"T", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		"T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T 
 		{ 
 			get { return m_T; } 
@@ -124,7 +124,7 @@ namespace AR
 		}
 		
 		[ElementInfoSeqClsOpt(
-		"VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.TEXT_WITH_ELEMENTS, 
+		"VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
 		typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT 
 		{ 

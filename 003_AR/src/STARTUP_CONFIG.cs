@@ -18,7 +18,7 @@ namespace AR
 	protected string m_T;
 	protected string m_UUID;
 	protected IDENTIFIER m_SHORT_NAME;
-	protected SHORT_NAME_FRAGMENTSLL m_SHORT_NAME_FRAGMENTS;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 	protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 	protected CATEGORY_STRING m_CATEGORY;
@@ -85,7 +85,7 @@ namespace AR
 		_newObj.m_SHORT_NAME_FRAGMENTS = null;
 		if (m_SHORT_NAME_FRAGMENTS != null)
 		{
-			_newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSLL)m_SHORT_NAME_FRAGMENTS.Clone();
+			_newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 		_newObj.m_LONG_NAME = null;
 		if (m_LONG_NAME != null)
@@ -148,7 +148,7 @@ namespace AR
 	{
 		get { return "http://autosar.org/schema/r4.0"; }
 	}
-	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.XmlXsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string	S
 	{
 		get { return m_S; }
@@ -164,7 +164,7 @@ namespace AR
 			m_S = value;
 		}
 	}
-	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.XmlXsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string	T
 	{
 		get { return m_T; }
@@ -181,7 +181,7 @@ namespace AR
 			m_T = value;
 		}
 	}
-	[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.XmlXsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string	UUID
 	{
 		get { return m_UUID; }
@@ -197,7 +197,7 @@ namespace AR
 			m_UUID = value;
 		}
 	}
-	[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlPropertyElement, typeof(IDENTIFIER), false)]
+	[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 	public IDENTIFIER	SHORT_NAME
 	{
 		get { return m_SHORT_NAME; }
@@ -217,7 +217,7 @@ namespace AR
 	/// Optional children take null to remove the element; any other value is renamed to the tag
 	/// this slot writes.
 	/// </summary>
-	public SHORT_NAME_FRAGMENTSLL	SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS	SHORT_NAME_FRAGMENTS
 	{
 		get { return m_SHORT_NAME_FRAGMENTS; }
 		set
@@ -232,7 +232,7 @@ namespace AR
 		}
 	}
 
-	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlPropertyElement, typeof(MULTILANGUAGE_LONG_NAME))]
+	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME	LONG_NAME
 	{
 		get { return m_LONG_NAME; }
@@ -247,7 +247,7 @@ namespace AR
 			m_LONG_NAME = value;
 		}
 	}
-	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlPropertyElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH	DESC
 	{
 		get { return m_DESC; }
@@ -262,7 +262,7 @@ namespace AR
 			m_DESC = value;
 		}
 	}
-	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlPropertyElement, typeof(CATEGORY_STRING))]
+	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING	CATEGORY
 	{
 		get { return m_CATEGORY; }
@@ -277,7 +277,7 @@ namespace AR
 			m_CATEGORY = value;
 		}
 	}
-	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlPropertyElement, typeof(ADMIN_DATA))]
+	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 	public ADMIN_DATA	ADMIN_DATA
 	{
 		get { return m_ADMIN_DATA; }
@@ -292,7 +292,7 @@ namespace AR
 			m_ADMIN_DATA = value;
 		}
 	}
-	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlPropertyElement, typeof(DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK	INTRODUCTION
 	{
 		get { return m_INTRODUCTION; }

@@ -58,7 +58,7 @@ namespace AR
 	{
 		get { return "http://autosar.org/schema/r4.0"; }
 	}
-	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.XmlXsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string	S
 	{
 		get { return m_S; }
@@ -74,7 +74,7 @@ namespace AR
 			m_S = value;
 		}
 	}
-	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.XmlXsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string	T
 	{
 		get { return m_T; }
@@ -93,7 +93,7 @@ namespace AR
 			m_T = value;
 		}
 	}
-	[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.XmlXsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1)]
 	public string	base_
 	{
 		get { return m_BASE; }
@@ -112,7 +112,7 @@ namespace AR
 			m_BASE = value;
 		}
 	}
-	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.XmlXsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string	BLUEPRINT_VALUE
 	{
 		get { return m_BLUEPRINT_VALUE; }
@@ -128,7 +128,7 @@ namespace AR
 			m_BLUEPRINT_VALUE = value;
 		}
 	}
-	[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.XmlXsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
+	[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string	INDEX
 	{
 		get { return m_INDEX; }
@@ -157,7 +157,7 @@ namespace AR
 	/// Slash-separated identifier path, for example "/Configs/Startup1"; an empty segment such as
 	/// "a//b" is rejected.
 	/// </summary>
-	[PrimitiveValueInfoAttribute(Conversions.ConversionType.XmlXsdString, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 	public string PrimitiveValue
 	{
 		get { return _primitiveValue; }

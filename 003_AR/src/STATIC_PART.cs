@@ -75,8 +75,8 @@ public class STATIC_PART:XmlCommonBase
 		get { return "http://autosar.org/schema/r4.0"; }
 	}
 
-	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String,
-null,WhitespaceUtils.WhitespaceRule.preserve,
+	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,
+null,WhitespaceUtils.WhitespaceRule.Preserve,
 	"", -1, -1,
 	"", "", "", "",
 	-1, -1, -1, null)]
@@ -93,8 +93,8 @@ null,WhitespaceUtils.WhitespaceRule.preserve,
 	/// T must be a date such as 2020-01-31, optionally followed by a time and zone, as in
 	/// 2020-01-31T12:00:00Z or 2020-01-31T12:00:00+02:00.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String,
-null,WhitespaceUtils.WhitespaceRule.preserve,
+	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,
+null,WhitespaceUtils.WhitespaceRule.Preserve,
 	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1,
 	"", "", "", "",
 	-1, -1, -1, null)]

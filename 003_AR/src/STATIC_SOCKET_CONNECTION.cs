@@ -20,7 +20,7 @@ public class STATIC_SOCKET_CONNECTION:XmlCommonBase
 
 	protected IDENTIFIER m_SHORT_NAME ;
 
-	protected SHORT_NAME_FRAGMENTSNR m_SHORT_NAME_FRAGMENTS ;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS ;
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME ;
 
 
@@ -86,7 +86,7 @@ public class STATIC_SOCKET_CONNECTION:XmlCommonBase
 			newClone.m_SHORT_NAME=(IDENTIFIER)m_SHORT_NAME.Clone();
 		newClone.m_SHORT_NAME_FRAGMENTS=null;
 		if(m_SHORT_NAME_FRAGMENTS!=null)
-			newClone.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSNR)m_SHORT_NAME_FRAGMENTS.Clone();
+			newClone.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 		newClone.m_LONG_NAME=null;
 		if(m_LONG_NAME!=null)
 			newClone.m_LONG_NAME=(MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -127,8 +127,8 @@ public class STATIC_SOCKET_CONNECTION:XmlCommonBase
 		get { return "http://autosar.org/schema/r4.0"; }
 	}
 
-	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String,
-null,WhitespaceUtils.WhitespaceRule.preserve,
+	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,
+null,WhitespaceUtils.WhitespaceRule.Preserve,
 	"", -1, -1,
 	"", "", "", "",
 	-1, -1, -1, null)]
@@ -140,8 +140,8 @@ null,WhitespaceUtils.WhitespaceRule.preserve,
 			m_S=value; }
 	}
 
-	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String,
-null,WhitespaceUtils.WhitespaceRule.preserve,
+	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,
+null,WhitespaceUtils.WhitespaceRule.Preserve,
 	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1,
 	"", "", "", "",
 	-1, -1, -1, null)]
@@ -156,8 +156,8 @@ null,WhitespaceUtils.WhitespaceRule.preserve,
 			m_T=value; }
 	}
 
-	[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String,
-null,WhitespaceUtils.WhitespaceRule.preserve,
+	[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string,
+null,WhitespaceUtils.WhitespaceRule.Preserve,
 	"", -1, -1,
 	"", "", "", "",
 	-1, -1, -1, null)]
@@ -182,7 +182,7 @@ null,WhitespaceUtils.WhitespaceRule.preserve,
 				SetElementName(value, "SHORT-NAME"); m_SHORT_NAME=value; }
 	}
 
-	public SHORT_NAME_FRAGMENTSNR SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get { return m_SHORT_NAME_FRAGMENTS; }
 		set { if(value==null) { m_SHORT_NAME_FRAGMENTS=null; return; }

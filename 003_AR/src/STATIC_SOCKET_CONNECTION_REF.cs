@@ -77,8 +77,8 @@ public class STATIC_SOCKET_CONNECTION_REF:XmlCommonBase, IREF
 		get { return "http://autosar.org/schema/r4.0"; }
 	}
 
-	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String,
-null,WhitespaceUtils.WhitespaceRule.preserve,
+	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,
+null,WhitespaceUtils.WhitespaceRule.Preserve,
 	"", -1, -1,
 	"", "", "", "",
 	-1, -1, -1, null)]
@@ -90,8 +90,8 @@ null,WhitespaceUtils.WhitespaceRule.preserve,
 			m_S=value; }
 	}
 
-	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String,
-null,WhitespaceUtils.WhitespaceRule.preserve,
+	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,
+null,WhitespaceUtils.WhitespaceRule.Preserve,
 	"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1,
 	"", "", "", "",
 	-1, -1, -1, null)]
@@ -104,8 +104,8 @@ null,WhitespaceUtils.WhitespaceRule.preserve,
 			m_T=value; }
 	}
 
-	[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.String,
-null,WhitespaceUtils.WhitespaceRule.preserve,
+	[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string,
+null,WhitespaceUtils.WhitespaceRule.Preserve,
 	"[a-zA-Z][a-zA-Z0-9_]*", -1, 128,
 	"", "", "", "",
 	-1, -1, -1, null)]
@@ -118,8 +118,8 @@ null,WhitespaceUtils.WhitespaceRule.preserve,
 			m_BASE=value; }
 	}
 
-	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String,
-null,WhitespaceUtils.WhitespaceRule.preserve,
+	[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string,
+null,WhitespaceUtils.WhitespaceRule.Preserve,
 	"", -1, -1,
 	"", "", "", "",
 	-1, -1, -1, null)]
@@ -131,8 +131,8 @@ null,WhitespaceUtils.WhitespaceRule.preserve,
 			m_BLUEPRINT_VALUE=value; }
 	}
 
-	[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.String,
-null,WhitespaceUtils.WhitespaceRule.preserve,
+	[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string,
+null,WhitespaceUtils.WhitespaceRule.Preserve,
 	"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1,
 	"", "", "", "",
 	-1, -1, -1, null)]
@@ -157,8 +157,8 @@ null,WhitespaceUtils.WhitespaceRule.preserve,
 	/// Path of names separated by slashes, optionally starting with one, as in /Pkg/Conn. Each name
 	/// is at most 128 characters.
 	/// </summary>
-	[PrimitiveValueInfoAttribute(Conversions.ConversionType.String,
-null,WhitespaceUtils.WhitespaceRule.preserve,
+	[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string,
+null,WhitespaceUtils.WhitespaceRule.Preserve,
 	"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1,-1)]
 	public string PrimitiveValue
 	{

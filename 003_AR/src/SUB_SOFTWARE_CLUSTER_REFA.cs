@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -68,7 +68,7 @@ namespace AR
 
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.TreatAsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]  //* Display name 
+        [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]  //* Display name 
         public string S
         {
             set
@@ -80,7 +80,7 @@ namespace AR
             get { return m_S; }
         }
         
-        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.TreatAsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]  //* Last modification time 
+        [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]  //* Last modification time 
         public string T
         {
             set
@@ -95,7 +95,7 @@ namespace AR
             get { return m_T; }
         }
         
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.TreatAsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]  //* Name of the base defining an artifact which is applicable in a work environment 
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]  //* Name of the base defining an artifact which is applicable in a work environment 
         public string base_
         {
             set
@@ -110,7 +110,7 @@ namespace AR
             get { return m_BASE; }
         }
         
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.TreatAsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]  //* Type-checked d:value for an instance
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]  //* Type-checked d:value for an instance
         public string BLUEPRINT_VALUE
         {
             set
@@ -126,7 +126,7 @@ namespace AR
         /// Examples: "0b11" (binary) and "0777" (octal) pass, while "0b2" and "0x" fail, since each
         /// form needs at least one valid digit.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.TreatAsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]  //* Index of the item in an ordered collection 
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]  //* Index of the item in an ordered collection 
         public string INDEX
         {
             set
@@ -153,7 +153,7 @@ namespace AR
         /// <summary>
         /// Example: "/A/B_2" passes; "/2B" fails because a segment cannot start with a digit.
         /// </summary>
-        [PrimitiveValueInfoAttribute(ConversionType.TreatAsString, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",  - 1,  - 1, "", "", "", "",  - 1,  - 1,  - 1)]
+        [PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",  - 1,  - 1, "", "", "", "",  - 1,  - 1,  - 1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }

@@ -1,7 +1,7 @@
 using AUTOSAR_00048Lib;
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -31,13 +31,13 @@ namespace AR
         protected string m_T = null;
         protected string m_UUID = null;
         protected IDENTIFIER   m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSLN   m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS   m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME   m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH   m_DESC;
         protected CATEGORY_STRING   m_CATEGORY;
         protected ADMIN_DATA   m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK   m_INTRODUCTION;
-        protected ANNOTATIONSKB   m_ANNOTATIONS;
+        protected ANNOTATIONS   m_ANNOTATIONS;
 
         /// <summary>
         /// SHORT-NAME is mandatory, so it is the only child created here. All optional children
@@ -82,7 +82,7 @@ namespace AR
             tempSUPERVISED_ENTITY_CHECKPOINT_NEEDS.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                tempSUPERVISED_ENTITY_CHECKPOINT_NEEDS.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSLN)m_SHORT_NAME_FRAGMENTS.Clone();
+                tempSUPERVISED_ENTITY_CHECKPOINT_NEEDS.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             tempSUPERVISED_ENTITY_CHECKPOINT_NEEDS.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -112,7 +112,7 @@ namespace AR
             tempSUPERVISED_ENTITY_CHECKPOINT_NEEDS.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                tempSUPERVISED_ENTITY_CHECKPOINT_NEEDS.m_ANNOTATIONS = (ANNOTATIONSKB)m_ANNOTATIONS.Clone();
+                tempSUPERVISED_ENTITY_CHECKPOINT_NEEDS.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
      
             return tempSUPERVISED_ENTITY_CHECKPOINT_NEEDS;
@@ -126,7 +126,7 @@ namespace AR
         /// <summary>
         /// S and UUID carry no pattern, so their setters apply only the whitespace rule.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string   S 
         { 
              get
@@ -152,7 +152,7 @@ namespace AR
         /// T uses the same date or date-time pattern as the reference types, checked through
         /// restriction index 1.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string   T 
         { 
              get
@@ -177,7 +177,7 @@ namespace AR
                 m_T = value;
             }
         }
-        [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string   UUID 
         { 
              get
@@ -230,7 +230,7 @@ namespace AR
         // <summary>
         //This represents a short name fragment which amends the object's short name.
         // </summary>
-        public SHORT_NAME_FRAGMENTSLN   SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS   SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -357,7 +357,7 @@ namespace AR
         // <summary>
         //This is a container of a set of annotations.
         // </summary>
-        public ANNOTATIONSKB   ANNOTATIONS
+        public ANNOTATIONS   ANNOTATIONS
         {
             get
             {

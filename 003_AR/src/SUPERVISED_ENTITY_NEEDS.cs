@@ -2,7 +2,7 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using AUTOSAR_00048Lib;
 
@@ -32,7 +32,7 @@ namespace AR
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSKF m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected boolean_ m_ACTIVATE_AT_START;
     protected CHECKPOINTSS m_CHECKPOINTSS;
     protected boolean_ m_ENABLE_DEACTIVATION;
@@ -142,7 +142,7 @@ namespace AR
       clone.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null)
       {
-        clone.m_ANNOTATIONS = (ANNOTATIONSKF)m_ANNOTATIONS.Clone();
+        clone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
       }
 
       clone.m_ACTIVATE_AT_START = null;
@@ -396,7 +396,7 @@ namespace AR
       }
     }
 
-    public ANNOTATIONSKF ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get
       {

@@ -3,7 +3,6 @@ namespace AR
     using System.Linq;
     using System;
     using System.Xml.Serialization;
-    using Enumerations=global::Enumerations;
     using LiquidTechnologies.Runtime;
 
 
@@ -29,13 +28,13 @@ namespace AR
         #endregion
 		#region Variables
 		protected IDENTIFIER m_SHORT_NAME; 
-		protected SHORT_NAME_FRAGMENTSPT m_SHORT_NAME_FRAGMENTS; 
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME; 
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC; 
 		protected CATEGORY_STRING m_CATEGORY; 
 		protected ADMIN_DATA m_ADMIN_DATA; 
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION; 
-		protected ANNOTATIONSOC m_ANNOTATIONS; 
+		protected ANNOTATIONS m_ANNOTATIONS; 
 		protected VARIATION_POINT m_VARIATION_POINT; 
 		protected BSW_BEHAVIOR_REF m_BSW_BEHAVIOR_REF; 
 		protected RUNNABLE_MAPPINGS m_RUNNABLE_MAPPINGS; 
@@ -123,7 +122,7 @@ namespace AR
 			theClone.m_SHORT_NAME_FRAGMENTS = null;                
 			if (m_SHORT_NAME_FRAGMENTS != null)                
 			{                
-				theClone.m_SHORT_NAME_FRAGMENTS  = (SHORT_NAME_FRAGMENTSPT) m_SHORT_NAME_FRAGMENTS.Clone();                                                 
+				theClone.m_SHORT_NAME_FRAGMENTS  = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();                                                 
 			}                
 			theClone.m_LONG_NAME = null;                
 			if (m_LONG_NAME != null)                
@@ -153,7 +152,7 @@ namespace AR
 			theClone.m_ANNOTATIONS = null;                
 			if (m_ANNOTATIONS != null)                
 			{                
-				theClone.m_ANNOTATIONS  = (ANNOTATIONSOC) m_ANNOTATIONS.Clone();                                                 
+				theClone.m_ANNOTATIONS  = (ANNOTATIONS) m_ANNOTATIONS.Clone();                                                 
 			}                
 			theClone.m_VARIATION_POINT = null;                
 			if (m_VARIATION_POINT != null)                
@@ -210,7 +209,7 @@ namespace AR
 
         #region Properties
 
-		[AttributeInfoPrimitiveAttribute((@"S"), @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute((@"S"), @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string S
 		{
      		get
@@ -233,7 +232,7 @@ namespace AR
    			}
 		}
 
-		[AttributeInfoPrimitiveAttribute((@"T"), @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute((@"T"), @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string T
 		{
      		get
@@ -257,7 +256,7 @@ namespace AR
    			}
 		}
 
-		[AttributeInfoPrimitiveAttribute((@"UUID"), @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute((@"UUID"), @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string UUID
 		{
      		get
@@ -278,7 +277,7 @@ namespace AR
 
 
 
-		[ElementInfoSeqClsMndAttribute((@"SHORT-NAME"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute((@"SHORT-NAME"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
 		{
      		get
@@ -300,7 +299,7 @@ namespace AR
    			}
 		}
 
-        public SHORT_NAME_FRAGMENTSPT SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
      		get
    			{
@@ -321,7 +320,7 @@ namespace AR
    			}
 		}
 
-		[ElementInfoSeqClsOptAttribute((@"LONG-NAME"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute((@"LONG-NAME"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
      		get
@@ -344,7 +343,7 @@ namespace AR
    			}
 		}
 
-		[ElementInfoSeqClsOptAttribute((@"DESC"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute((@"DESC"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
      		get
@@ -365,7 +364,7 @@ namespace AR
    			}
 		}
 
-		[ElementInfoSeqClsOptAttribute((@"CATEGORY"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute((@"CATEGORY"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
 		{
      		get
@@ -386,7 +385,7 @@ namespace AR
    			}
 		}
 
-		[ElementInfoSeqClsOptAttribute((@"ADMIN-DATA"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute((@"ADMIN-DATA"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
 		{
      		get
@@ -407,7 +406,7 @@ namespace AR
    			}
 		}
 
-		[ElementInfoSeqClsOptAttribute((@"INTRODUCTION"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute((@"INTRODUCTION"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
 		{
      		get
@@ -428,7 +427,7 @@ namespace AR
    			}
 		}
 
-        public ANNOTATIONSOC ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
 		{
      		get
    			{
@@ -446,7 +445,7 @@ namespace AR
    			}
 		}
 
-		[ElementInfoSeqClsOptAttribute((@"VARIATION-POINT"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute((@"VARIATION-POINT"), @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
 		{
      		get

@@ -2,8 +2,7 @@ namespace AR
 {
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Binary;
+using static LiquidTechnologies.Runtime.Conversions;
 	
 	
     /// <summary>
@@ -101,7 +100,7 @@ public class SWC_FLAT_SERVICE_DEPENDENCY_REFA :  AUTOSAR_00048Lib.XmlCommonBase,
 		/// <value>
 		/// The value of the XML attribute 'S' of this instance of type 'AR.SWC_FLAT_SERVICE_DEPENDENCY_REFA'
 		/// </value>
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.CVT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1,-1,"","","","",-1,-1,-1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1,"","","","",-1,-1,-1, null)]
 		public string S
 		{
 			get { return m_S ; }
@@ -127,7 +126,7 @@ public class SWC_FLAT_SERVICE_DEPENDENCY_REFA :  AUTOSAR_00048Lib.XmlCommonBase,
 		/// <value>
 		/// The value of the XML attribute 'T' of this instance of type 'AR.SWC_FLAT_SERVICE_DEPENDENCY_REFA'
 		/// </value>
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.CVT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1, null)]
 		public string T
 		{
 			get { return m_T ; }
@@ -155,7 +154,7 @@ public class SWC_FLAT_SERVICE_DEPENDENCY_REFA :  AUTOSAR_00048Lib.XmlCommonBase,
 		/// <value>
 		/// The value of the XML attribute 'BASE' of this instance of type 'AR.SWC_FLAT_SERVICE_DEPENDENCY_REFA'
 		/// </value>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.CVT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1, null)]
 		public string base_
 		{
 			get { return m_BASE ; }
@@ -182,7 +181,7 @@ public class SWC_FLAT_SERVICE_DEPENDENCY_REFA :  AUTOSAR_00048Lib.XmlCommonBase,
 		/// <value>
 		/// The value of the XML attribute 'BLUEPRINT-VALUE' of this instance of type 'AR.SWC_FLAT_SERVICE_DEPENDENCY_REFA'
 		/// </value>
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.CVT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1,-1,"","","","",-1,-1,-1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1,"","","","",-1,-1,-1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE ; }
@@ -206,7 +205,7 @@ public class SWC_FLAT_SERVICE_DEPENDENCY_REFA :  AUTOSAR_00048Lib.XmlCommonBase,
 		/// <value>
 		/// The value of the XML attribute 'INDEX' of this instance of type 'AR.SWC_FLAT_SERVICE_DEPENDENCY_REFA'
 		/// </value>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.CVT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX ; }
@@ -253,7 +252,7 @@ public class SWC_FLAT_SERVICE_DEPENDENCY_REFA :  AUTOSAR_00048Lib.XmlCommonBase,
 		/// <value>
 		///  The primitive value of this XML type
 		/// </value>
-		[PrimitiveValueInfoAttribute(ConversionType.CVT_STRING,null, WhitespaceUtils.WhitespaceRule.PRESERVE,  "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1L,-1L ,"" ,"" ,"" ,"",-1,-1,-1)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,  "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1L,-1L ,"" ,"" ,"" ,"",-1,-1,-1)]
 		public string PrimitiveValue
 			{
 				

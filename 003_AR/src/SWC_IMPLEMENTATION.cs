@@ -326,7 +326,7 @@ namespace AR
             get { return "http://autosar.org/schema/r4.0";}
         }
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public System.String S
 		{
 			get
@@ -352,7 +352,7 @@ namespace AR
 		/// Thh:mm:ss and a zone, either Z or +hh:mm / -hh:mm. A time without a zone does not match,
 		/// and neither does a fraction of a second.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public System.String T
 		{
 			get
@@ -377,7 +377,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public System.String UUID
 		{
 			get
@@ -398,7 +398,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -419,7 +419,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.SHORT_NAME_FRAGMENTSKT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSKT))]
 		public AR.SHORT_NAME_FRAGMENTSKT SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -444,7 +444,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -464,7 +464,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -483,7 +483,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -502,7 +502,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -521,7 +521,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -540,7 +540,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.ANNOTATIONSJI))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSJI))]
 		public AR.ANNOTATIONSJI ANNOTATIONS
 		{
 			get
@@ -559,7 +559,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -578,7 +578,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("BUILD-ACTION-MANIFESTS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.BUILD_ACTION_MANIFESTS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("BUILD-ACTION-MANIFESTS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BUILD_ACTION_MANIFESTS))]
 		public AR.BUILD_ACTION_MANIFESTS BUILD_ACTION_MANIFESTS
 		{
 			get
@@ -597,7 +597,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CODE-DESCRIPTORS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.CODE_DESCRIPTORS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CODE-DESCRIPTORS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CODE_DESCRIPTORS))]
 		public AR.CODE_DESCRIPTORS CODE_DESCRIPTORS
 		{
 			get
@@ -616,7 +616,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPILERS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.COMPILERS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPILERS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.COMPILERS))]
 		public AR.COMPILERS COMPILERS
 		{
 			get
@@ -635,7 +635,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("GENERATED-ARTIFACTS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.GENERATED_ARTIFACTS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("GENERATED-ARTIFACTS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.GENERATED_ARTIFACTS))]
 		public AR.GENERATED_ARTIFACTS GENERATED_ARTIFACTS
 		{
 			get
@@ -654,7 +654,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("HW-ELEMENT-REFS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.HW_ELEMENT_REFS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("HW-ELEMENT-REFS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.HW_ELEMENT_REFS))]
 		public AR.HW_ELEMENT_REFS HW_ELEMENT_REFS
 		{
 			get
@@ -673,7 +673,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LINKERS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.LINKERS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LINKERS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.LINKERS))]
 		public AR.LINKERS LINKERS
 		{
 			get
@@ -692,7 +692,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MC-SUPPORT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.MC_SUPPORT_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MC-SUPPORT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MC_SUPPORT_DATA))]
 		public AR.MC_SUPPORT_DATA MC_SUPPORT
 		{
 			get
@@ -711,7 +711,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PROGRAMMING-LANGUAGE", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.PROGRAMMINGLANGUAGE_ENUM))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PROGRAMMING-LANGUAGE", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.PROGRAMMINGLANGUAGE_ENUM))]
 		public AR.PROGRAMMINGLANGUAGE_ENUM PROGRAMMING_LANGUAGE
 		{
 			get
@@ -732,7 +732,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REQUIRED-ARTIFACTS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.REQUIRED_ARTIFACTS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REQUIRED-ARTIFACTS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.REQUIRED_ARTIFACTS))]
 		public AR.REQUIRED_ARTIFACTS REQUIRED_ARTIFACTS
 		{
 			get
@@ -751,7 +751,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REQUIRED-GENERATOR-TOOLS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.REQUIRED_GENERATOR_TOOLS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REQUIRED-GENERATOR-TOOLS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.REQUIRED_GENERATOR_TOOLS))]
 		public AR.REQUIRED_GENERATOR_TOOLS REQUIRED_GENERATOR_TOOLS
 		{
 			get
@@ -770,7 +770,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("RESOURCE-CONSUMPTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.RESOURCE_CONSUMPTION))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("RESOURCE-CONSUMPTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.RESOURCE_CONSUMPTION))]
 		public AR.RESOURCE_CONSUMPTION RESOURCE_CONSUMPTION
 		{
 			get
@@ -789,7 +789,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-VERSION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.REVISION_LABEL_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-VERSION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.REVISION_LABEL_STRING))]
 		public AR.REVISION_LABEL_STRING SW_VERSION
 		{
 			get
@@ -808,7 +808,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SWC-BSW-MAPPING-REF", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.SWC_BSW_MAPPING_REF))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SWC-BSW-MAPPING-REF", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SWC_BSW_MAPPING_REF))]
 		public AR.SWC_BSW_MAPPING_REF SWC_BSW_MAPPING_REF
 		{
 			get
@@ -827,7 +827,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("USED-CODE-GENERATOR", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.string_))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("USED-CODE-GENERATOR", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.string_))]
 		public AR.string_ USED_CODE_GENERATOR
 		{
 			get
@@ -848,7 +848,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VENDOR-ID", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.POSITIVE_INTEGER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VENDOR-ID", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
 		public AR.POSITIVE_INTEGER VENDOR_ID
 		{
 			get
@@ -869,7 +869,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("BEHAVIOR-REF", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.BEHAVIOR_REF))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("BEHAVIOR-REF", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.BEHAVIOR_REF))]
 		public AR.BEHAVIOR_REF BEHAVIOR_REF
 		{
 			get
@@ -888,7 +888,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PER-INSTANCE-MEMORY-SIZES", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.PER_INSTANCE_MEMORY_SIZES))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PER-INSTANCE-MEMORY-SIZES", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.PER_INSTANCE_MEMORY_SIZES))]
 		public AR.PER_INSTANCE_MEMORY_SIZES PER_INSTANCE_MEMORY_SIZES
 		{
 			get
@@ -907,7 +907,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REQUIRED-RTE-VENDOR", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AR.string_))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REQUIRED-RTE-VENDOR", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.string_))]
 		public AR.string_ REQUIRED_RTE_VENDOR
 		{
 			get

@@ -11,7 +11,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSHQ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -152,7 +152,7 @@ namespace AR
 			oTempObject.m_SHORT_NAME_FRAGMENTS           = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-                 oTempObject.m_SHORT_NAME_FRAGMENTS             =    (SHORT_NAME_FRAGMENTSHQ)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                 oTempObject.m_SHORT_NAME_FRAGMENTS             =    (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			oTempObject.m_LONG_NAME                      = null;
 			if (this.m_LONG_NAME != null)
@@ -322,7 +322,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value for the attribute S
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.Token, null, 
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, 
                                           WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public  string S
         {                                    
@@ -349,7 +349,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value for the attribute T
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.Preserve, 
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, 
                 @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", 
                 -1, -1, "", "", "", "", -1, -1, -1, null)]
         public  string T
@@ -381,7 +381,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value for the attribute UUID
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.Token, null, 
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, 
                                           WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public  string UUID
         {                                    
@@ -406,7 +406,7 @@ namespace AR
         /// <summary>
         ///  Gets or sets the element 'SHORT_NAME'.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Iso, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -434,7 +434,7 @@ namespace AR
         /// <summary>
         ///  Gets or sets the element 'SHORT_NAME_FRAGMENTS'.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSHQ SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
 			{
@@ -461,7 +461,7 @@ namespace AR
         /// <summary>
         ///  Gets or sets the element 'LONG_NAME'.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Iso, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -485,7 +485,7 @@ namespace AR
         /// <summary>
         ///  Gets or sets the element 'DESC'.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Iso, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -509,7 +509,7 @@ namespace AR
         /// <summary>
         ///  Gets or sets the element 'CATEGORY'.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Iso, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -533,7 +533,7 @@ namespace AR
         /// <summary>
         ///  Gets or sets the element 'ADMIN_DATA'.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Iso, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -557,7 +557,7 @@ namespace AR
         /// <summary>
         ///  Gets or sets the element 'INTRODUCTION'.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Iso, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -1137,7 +1137,7 @@ namespace AR
         /// <summary>
         ///  Gets or sets the element 'VARIATION_POINT'.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Iso, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

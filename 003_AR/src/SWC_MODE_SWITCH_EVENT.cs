@@ -131,7 +131,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WSR_Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -158,7 +158,7 @@ namespace AR
         /// T takes a date with an optional time and zone, for example "2020-01-31" or
         /// "2020-01-31T12:00:00Z".
         /// </summary>
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WSR_Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -183,7 +183,7 @@ namespace AR
             }
         }
 
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WSR_Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID
         {
             get
@@ -211,7 +211,7 @@ namespace AR
         [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(
             "SHORT-NAME",
             "http://autosar.org/schema/r4.0",
-            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement,
+            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.IDENTIFIER),
             false
         )]
@@ -262,7 +262,7 @@ namespace AR
         [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(
             "LONG-NAME",
             "http://autosar.org/schema/r4.0",
-            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement,
+            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.MULTILANGUAGE_LONG_NAME)
         )]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
@@ -291,7 +291,7 @@ namespace AR
         [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(
             "DESC",
             "http://autosar.org/schema/r4.0",
-            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement,
+            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)
         )]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
@@ -320,7 +320,7 @@ namespace AR
         [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(
             "CATEGORY",
             "http://autosar.org/schema/r4.0",
-            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement,
+            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.CATEGORY_STRING)
         )]
         public AR.CATEGORY_STRING CATEGORY
@@ -346,7 +346,7 @@ namespace AR
         [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(
             "ADMIN-DATA",
             "http://autosar.org/schema/r4.0",
-            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement,
+            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.ADMIN_DATA)
         )]
         public AR.ADMIN_DATA ADMIN_DATA
@@ -372,7 +372,7 @@ namespace AR
         [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(
             "INTRODUCTION",
             "http://autosar.org/schema/r4.0",
-            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement,
+            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.DOCUMENTATION_BLOCK)
         )]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
@@ -481,7 +481,7 @@ namespace AR
         [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(
             "VARIATION-POINT",
             "http://autosar.org/schema/r4.0",
-            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement,
+            global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
             typeof(AR.VARIATION_POINT)
         )]
         public AR.VARIATION_POINT VARIATION_POINT

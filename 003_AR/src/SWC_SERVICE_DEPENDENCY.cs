@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -76,7 +76,7 @@ namespace AR
 			clone.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPW) this.m_SHORT_NAME_FRAGMENTS.Clone();
+				clone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			clone.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
@@ -106,7 +106,7 @@ namespace AR
 			clone.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				clone.m_ANNOTATIONS = (ANNOTATIONSOE) this.m_ANNOTATIONS.Clone();
+				clone.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
 			}
 			clone.m_ASSIGNED_DATA_TYPES = null;
 			if (this.m_ASSIGNED_DATA_TYPES != null)
@@ -242,7 +242,7 @@ namespace AR
 		/// This property and the other children without an element attribute are not described to
 		/// the reflection-based reader and writer by an attribute on this property.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSPW SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -357,7 +357,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSOE ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -512,13 +512,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSPW m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSOE m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected ASSIGNED_DATA_TYPES m_ASSIGNED_DATA_TYPES;
 		protected SYMBOLIC_NAME_PROPS m_SYMBOLIC_NAME_PROPS;
 		protected ASSIGNED_DATAS m_ASSIGNED_DATAS;

@@ -78,7 +78,7 @@ namespace AR
             temp.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                temp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSZP) m_SHORT_NAME_FRAGMENTS.Clone();
+                temp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
 
             temp.m_LONG_NAME = null;
@@ -114,7 +114,7 @@ namespace AR
             temp.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                temp.m_ANNOTATIONS = (ANNOTATIONSYP) m_ANNOTATIONS.Clone();
+                temp.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
             }
 
             temp.m_VARIATION_POINT = null;
@@ -258,7 +258,7 @@ namespace AR
         }
 
         protected IDENTIFIER m_SHORT_NAME;
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get 
@@ -285,8 +285,8 @@ namespace AR
         /// This property has no element attribute, unlike LONG-NAME and similar properties. Its tag
         /// comes only from the name set in the setter and from the wrapper type itself.
         /// </summary>
-        protected SHORT_NAME_FRAGMENTSZP m_SHORT_NAME_FRAGMENTS;
-        public SHORT_NAME_FRAGMENTSZP SHORT_NAME_FRAGMENTS
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get 
             {
@@ -311,7 +311,7 @@ namespace AR
         }
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get 
@@ -336,7 +336,7 @@ namespace AR
         }
 
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get 
@@ -359,7 +359,7 @@ namespace AR
         }
 
         protected CATEGORY_STRING m_CATEGORY;
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get 
@@ -382,7 +382,7 @@ namespace AR
         }
 
         protected ADMIN_DATA m_ADMIN_DATA;
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get 
@@ -405,7 +405,7 @@ namespace AR
         }
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get 
@@ -427,8 +427,8 @@ namespace AR
             }
         }
 
-        protected ANNOTATIONSYP m_ANNOTATIONS;
-        public ANNOTATIONSYP ANNOTATIONS
+        protected ANNOTATIONS m_ANNOTATIONS;
+        public ANNOTATIONS ANNOTATIONS
         {
             get 
             {
@@ -450,7 +450,7 @@ namespace AR
         }
 
         protected VARIATION_POINT m_VARIATION_POINT;
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get 

@@ -22,7 +22,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	// 0
 	protected IDENTIFIER m_SHORT_NAME;
 	// 1
-	protected SHORT_NAME_FRAGMENTSEX m_SHORT_NAME_FRAGMENTS;
+	protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 	// 2
 	protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 	// 3
@@ -119,7 +119,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 		obj.m_SHORT_NAME_FRAGMENTS = null;
 		if ( m_SHORT_NAME_FRAGMENTS != null )
 		{
-			obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSEX)m_SHORT_NAME_FRAGMENTS.Clone();
+			obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 		}
 		// LONG_NAME
 		obj.m_LONG_NAME = null;
@@ -216,7 +216,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	/// 1: "" (Required)
 	/// 
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.asAppliedToTargetXmlSchemaType)]
+	[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 	public string S
 	{
 		get
@@ -250,7 +250,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	/// 1: "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" (Required)
 	/// 
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.asAppliedToTargetXmlSchemaType, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+	[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 	public string T
 	{
 		get
@@ -287,7 +287,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	/// 1: "" (Required)
 	/// 
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.asAppliedToTargetXmlSchemaType)]
+	[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 	public string UUID
 	{
 		get
@@ -324,7 +324,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	/// 0: AR.IDENTIFIER (Required) 
 	/// 
 	/// </summary>
-	[ElementInfoSeqClsMndAttribute ("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_NOT_GROUPED, typeof(IDENTIFIER), false)]
+	[ElementInfoSeqClsMndAttribute ("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 	public IDENTIFIER SHORT_NAME
 	{
 		get
@@ -355,7 +355,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	/// 1: AR.SHORT_NAME_FRAGMENTSEX (Optional) 
 	/// 
 	/// </summary>
-	public SHORT_NAME_FRAGMENTSEX SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get
 		{
@@ -384,7 +384,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	/// 2: AR.MULTILANGUAGE_LONG_NAME (Optional) 
 	/// 
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_NOT_GROUPED , typeof(MULTILANGUAGE_LONG_NAME))]
+	[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element , typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get
@@ -412,7 +412,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	/// 3: AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH (Optional) 
 	/// 
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_NOT_GROUPED , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get
@@ -440,7 +440,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	/// 4: AR.CATEGORY_STRING (Optional) 
 	/// 
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_NOT_GROUPED , typeof(CATEGORY_STRING))]
+	[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element , typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 		get
@@ -468,7 +468,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	/// 5: AR.ADMIN_DATA (Optional) 
 	/// 
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_NOT_GROUPED , typeof(ADMIN_DATA))]
+	[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element , typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		get
@@ -496,7 +496,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	/// 6: AR.DOCUMENTATION_BLOCK (Optional) 
 	/// 
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_NOT_GROUPED , typeof(DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element , typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get
@@ -686,7 +686,7 @@ public class SWC_TO_ECU_MAPPING : AUTOSAR_00048Lib.XmlCommonBase
 	/// 13: AR.VARIATION_POINT (Optional) 
 	/// 
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_NOT_GROUPED , typeof(VARIATION_POINT))]
+	[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element , typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 		get

@@ -127,7 +127,7 @@ public class SWC_TO_ECU_MAPPING_CONSTRAINT : AUTOSAR_00048Lib.XmlCommonBase
 	/// 1: "" (Required)
 	/// 
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.asAppliedToTargetXmlSchemaType)]
+	[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 	public string S
 	{
 		get
@@ -159,7 +159,7 @@ public class SWC_TO_ECU_MAPPING_CONSTRAINT : AUTOSAR_00048Lib.XmlCommonBase
 	/// 1: "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" (Required)
 	/// 
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.asAppliedToTargetXmlSchemaType, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+	[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 	public string T
 	{
 		get
@@ -200,7 +200,7 @@ public class SWC_TO_ECU_MAPPING_CONSTRAINT : AUTOSAR_00048Lib.XmlCommonBase
 	/// 0: AR.DOCUMENTATION_BLOCK (Optional) 
 	/// 
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_NOT_GROUPED , typeof(DOCUMENTATION_BLOCK))]
+	[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element , typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get
@@ -228,7 +228,7 @@ public class SWC_TO_ECU_MAPPING_CONSTRAINT : AUTOSAR_00048Lib.XmlCommonBase
 	/// 1: AR.VARIATION_POINT (Optional) 
 	/// 
 	/// </summary>
-	[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ET_NOT_GROUPED , typeof(VARIATION_POINT))]
+	[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element , typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 		get

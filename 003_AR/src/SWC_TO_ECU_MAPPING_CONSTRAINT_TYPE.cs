@@ -73,7 +73,7 @@ public class SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE : AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// the string value of the primitive element
 	/// </summary>
-	[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.asAppliedToTargetXmlSchemaType)]
+	[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 	public string PrimitiveValue
 	{
 		get
@@ -102,7 +102,7 @@ public class SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE : AUTOSAR_00048Lib.XmlCommonBase
 	/// 1: "" (Required)
 	/// 
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.asAppliedToTargetXmlSchemaType)]
+	[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
 	public string S
 	{
 		get
@@ -134,7 +134,7 @@ public class SWC_TO_ECU_MAPPING_CONSTRAINT_TYPE : AUTOSAR_00048Lib.XmlCommonBase
 	/// 1: "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" (Required)
 	/// 
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.asAppliedToTargetXmlSchemaType, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+	[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 	public string T
 	{
 		get

@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 namespace AR
@@ -10,7 +10,7 @@ namespace AR
   /// Reference to a SW-ADDR-METHOD. The element text holds the path, and the attributes qualify it.
   /// </summary>
   [SerializableAttribute()]
-  [ElementInfoAttribute("SW-ADDRMETHOD-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Prim, false)]
+  [XmlObjectInfo("SW-ADDRMETHOD-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, false)]
   public class SW_ADDRMETHOD_REF
      : XmlCommonBase
     , IREF
@@ -76,7 +76,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.WsPreserve)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string S
     {
       get 
@@ -95,7 +95,7 @@ namespace AR
       }
     }
     
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.WsPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
       get 
@@ -117,7 +117,7 @@ namespace AR
     /// <summary>
     /// BASE must start with a letter and is at most 128 characters, for example "Base_1".
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.WsPreserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string base_
     {
       get 
@@ -136,7 +136,7 @@ namespace AR
           m_BASE = value;
       }
     }
-    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.WsPreserve)]
+    [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string BLUEPRINT_VALUE
     {
       get 
@@ -158,7 +158,7 @@ namespace AR
     /// INDEX is a non-negative integer in decimal, hex, binary or octal form, for example "12",
     /// "+12", "0x1F", "0b101" or "017".
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.WsPreserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+    [AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
     public string INDEX
     {
       get 
@@ -197,7 +197,7 @@ namespace AR
     /// The path is one or more segments separated by "/", with an optional leading "/". Each
     /// segment starts with a letter and is at most 128 characters, for example "/Pkg/Method_1".
     /// </summary>
-    [PrimitiveValueInfoAttribute(ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.WsPreserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get

@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -10,7 +10,7 @@ namespace AR
   /// created up front; every other child and attribute starts as null and is left out when absent.
   /// </summary>
   [SerializableAttribute()]
-  [ElementInfoAttribute("SW-ADDR-METHOD", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, false)]
+  [XmlObjectInfo("SW-ADDR-METHOD", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, false)]
   public class SW_ADDR_METHOD
     : XmlCommonBase
   {
@@ -20,13 +20,13 @@ namespace AR
     protected string m_UUID;
 
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSUY m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSTC m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected BLUEPRINT_POLICYSCX m_BLUEPRINT_POLICYS;
     protected string_ m_SHORT_NAME_PATTERN;
@@ -95,7 +95,7 @@ namespace AR
       retVal.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
-        retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSUY) m_SHORT_NAME_FRAGMENTS.Clone();
+        retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       }
       retVal.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -125,7 +125,7 @@ namespace AR
       retVal.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null)
       {
-        retVal.m_ANNOTATIONS = (ANNOTATIONSTC) m_ANNOTATIONS.Clone();
+        retVal.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
       }
       retVal.m_VARIATION_POINT = null;
       if (m_VARIATION_POINT != null)
@@ -174,7 +174,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.WsPreserve)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string S
     {
       get 
@@ -199,7 +199,7 @@ namespace AR
     /// T must be a date such as 2010-05-31, optionally followed by a time with Z or an offset, for
     /// example T08:30:00+02:00.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.WsPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+    [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
     public string T
     {
       get 
@@ -220,7 +220,7 @@ namespace AR
           m_T = value;
       }
     }
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.WsPreserve)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve)]
     public string UUID
     {
       get 
@@ -267,7 +267,7 @@ namespace AR
     /// This property has no serialization attribute here, unlike its neighbours. Assigning null
     /// removes the element.
     /// </summary>
-    public SHORT_NAME_FRAGMENTSUY SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get 
       { 
@@ -393,7 +393,7 @@ namespace AR
         m_INTRODUCTION = value;
       }
     }
-    public ANNOTATIONSTC ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get 
       { 

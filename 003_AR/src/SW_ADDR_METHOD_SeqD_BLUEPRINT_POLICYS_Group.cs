@@ -1,7 +1,7 @@
 using System;
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -10,7 +10,7 @@ namespace AR
   /// _validElement names that one.
   /// </summary>
   [SerializableAttribute()]
-  [ElementInfoAttribute("SW-ADDR-METHOD_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, false)]
+  [XmlObjectInfo("SW-ADDR-METHOD_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, false)]
   public class SW_ADDR_METHOD_SeqD_BLUEPRINT_POLICYS_Group
     : XmlCommonBase
   {

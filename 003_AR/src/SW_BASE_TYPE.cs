@@ -193,7 +193,7 @@ namespace AR
         /// <summary>
         /// Equals S
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlStringStandardPolicy, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1,"","","","",-1,-1,-1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1,"","","","",-1,-1,-1, null)]
          public string S
         {
             get
@@ -218,7 +218,7 @@ namespace AR
         /// Equals T
         /// The time of the latest change of the element&apos;s content.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlStringStandardPolicy, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1,"","","","",-1,-1,-1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1,-1,"","","","",-1,-1,-1, null)]
          public string T
         {
             get
@@ -247,7 +247,7 @@ namespace AR
         /// Equals UUID
         /// Universally unique identifier for an Identifiable Element; prevents any mixup of elements with the same identifier (non-colliding ID). It is alpha-numerical increasing with the length of the name.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlStringStandardPolicy, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1,"","","","",-1,-1,-1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1,"","","","",-1,-1,-1, null)]
          public string UUID
         {
             get
@@ -272,7 +272,7 @@ namespace AR
         /// <remarks>
         /// Predecessors: 
         /// </remarks>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XAt_None, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
          public  IDENTIFIER SHORT_NAME
         {
             get
@@ -328,7 +328,7 @@ namespace AR
         /// <remarks>
         /// Predecessors: SHORT-NAME
         /// </remarks>
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XAt_None, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
          public  MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -354,7 +354,7 @@ namespace AR
         /// <remarks>
         /// Predecessors: LONG-NAME
         /// </remarks>
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XAt_None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
          public  MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -380,7 +380,7 @@ namespace AR
         /// <remarks>
         /// Predecessors: DESC
         /// </remarks>
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XAt_None, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
          public  CATEGORY_STRING CATEGORY
         {
             get
@@ -406,7 +406,7 @@ namespace AR
         /// <remarks>
         /// Predecessors: CATEGORY
         /// </remarks>
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XAt_None, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
          public  ADMIN_DATA ADMIN_DATA
         {
             get
@@ -432,7 +432,7 @@ namespace AR
         /// <remarks>
         /// Predecessors: ADMIN-DATA
         /// </remarks>
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XAt_None, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
          public  DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -507,7 +507,7 @@ namespace AR
         /// <remarks>
         /// Predecessors: BLUEPRINT-POLICYS
         /// </remarks>
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XAt_None, typeof(string_))]
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
          public  string_ SHORT_NAME_PATTERN
         {
             get
@@ -533,7 +533,7 @@ namespace AR
         /// <remarks>
         /// Predecessors: SHORT-NAME-PATTERN
         /// </remarks>
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XAt_None, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
          public  VARIATION_POINT VARIATION_POINT
         {
             get

@@ -225,7 +225,7 @@ namespace AR
         /// <remarks>
         /// Predecessors: MEM-ALIGNMENT
         /// </remarks>
-        [ElementInfoSeqClsOptAttribute("BYTE-ORDER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XAt_None, typeof(BYTE_ORDER_ENUM))]
+        [ElementInfoSeqClsOptAttribute("BYTE-ORDER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BYTE_ORDER_ENUM))]
          public  BYTE_ORDER_ENUM BYTE_ORDER
         {
             get

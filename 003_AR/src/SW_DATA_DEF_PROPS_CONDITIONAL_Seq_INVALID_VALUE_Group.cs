@@ -200,7 +200,7 @@ namespace AR
 	  }
 	}
 
-	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.member, typeof(APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION))]
+	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION))]
     public APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION
 	{
 	  get
@@ -228,7 +228,7 @@ namespace AR
 	    }
 	  }
 	}
-	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.member, typeof(APPLICATION_RULE_BASED_VALUE_SPECIFICATION))]
+	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_RULE_BASED_VALUE_SPECIFICATION))]
     public APPLICATION_RULE_BASED_VALUE_SPECIFICATION APPLICATION_RULE_BASED_VALUE_SPECIFICATION
 	{
 	  get
@@ -252,7 +252,7 @@ namespace AR
 	    }
 	  }
 	}
-	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.member, typeof(APPLICATION_VALUE_SPECIFICATION))]
+	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("APPLICATION-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_VALUE_SPECIFICATION))]
     public APPLICATION_VALUE_SPECIFICATION APPLICATION_VALUE_SPECIFICATION
 	{
 	  get
@@ -274,7 +274,7 @@ namespace AR
 	    }
 	  }
 	}
-	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.member, typeof(ARRAY_VALUE_SPECIFICATION))]
+	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ARRAY-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ARRAY_VALUE_SPECIFICATION))]
     public ARRAY_VALUE_SPECIFICATION ARRAY_VALUE_SPECIFICATION
 	{
 	  get
@@ -296,7 +296,7 @@ namespace AR
 	    }
 	  }
 	}
-	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.member, typeof(COMPOSITE_RULE_BASED_VALUE_SPECIFICATION))]
+	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPOSITE_RULE_BASED_VALUE_SPECIFICATION))]
     public COMPOSITE_RULE_BASED_VALUE_SPECIFICATION COMPOSITE_RULE_BASED_VALUE_SPECIFICATION
 	{
 	  get
@@ -318,7 +318,7 @@ namespace AR
 	    }
 	  }
 	}
-	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CONSTANT-REFERENCE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.member, typeof(CONSTANT_REFERENCE))]
+	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("CONSTANT-REFERENCE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CONSTANT_REFERENCE))]
     public CONSTANT_REFERENCE CONSTANT_REFERENCE
 	{
 	  get
@@ -340,7 +340,7 @@ namespace AR
 	    }
 	  }
 	}
-	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.member, typeof(NOT_AVAILABLE_VALUE_SPECIFICATION))]
+	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("NOT-AVAILABLE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NOT_AVAILABLE_VALUE_SPECIFICATION))]
     public NOT_AVAILABLE_VALUE_SPECIFICATION NOT_AVAILABLE_VALUE_SPECIFICATION
 	{
 	  get
@@ -362,7 +362,7 @@ namespace AR
 	    }
 	  }
 	}
-	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.member, typeof(NUMERICAL_RULE_BASED_VALUE_SPECIFICATION))]
+	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_RULE_BASED_VALUE_SPECIFICATION))]
     public NUMERICAL_RULE_BASED_VALUE_SPECIFICATION NUMERICAL_RULE_BASED_VALUE_SPECIFICATION
 	{
 	  get
@@ -384,7 +384,7 @@ namespace AR
 	    }
 	  }
 	}
-	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.member, typeof(NUMERICAL_VALUE_SPECIFICATION))]
+	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("NUMERICAL-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_VALUE_SPECIFICATION))]
     public NUMERICAL_VALUE_SPECIFICATION NUMERICAL_VALUE_SPECIFICATION
 	{
 	  get
@@ -406,7 +406,7 @@ namespace AR
 	    }
 	  }
 	}
-	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.member, typeof(RECORD_VALUE_SPECIFICATION))]
+	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("RECORD-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(RECORD_VALUE_SPECIFICATION))]
     public RECORD_VALUE_SPECIFICATION RECORD_VALUE_SPECIFICATION
 	{
 	  get
@@ -428,7 +428,7 @@ namespace AR
 	    }
 	  }
 	}
-	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.member, typeof(REFERENCE_VALUE_SPECIFICATION))]
+	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("REFERENCE-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(REFERENCE_VALUE_SPECIFICATION))]
     public REFERENCE_VALUE_SPECIFICATION REFERENCE_VALUE_SPECIFICATION
 	{
 	  get
@@ -450,7 +450,7 @@ namespace AR
 	    }
 	  }
 	}
-	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.member, typeof(TEXT_VALUE_SPECIFICATION))]
+	[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("TEXT-VALUE-SPECIFICATION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TEXT_VALUE_SPECIFICATION))]
     public TEXT_VALUE_SPECIFICATION TEXT_VALUE_SPECIFICATION
 	{
 	  get

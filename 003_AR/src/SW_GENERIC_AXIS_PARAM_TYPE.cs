@@ -19,7 +19,7 @@ protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 protected CATEGORY_STRING m_CATEGORY;
 protected ADMIN_DATA m_ADMIN_DATA;
 protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-protected ANNOTATIONSLF m_ANNOTATIONS;
+protected ANNOTATIONS m_ANNOTATIONS;
 protected DATA_CONSTR_REFA m_DATA_CONSTR_REF;
 
 public SW_GENERIC_AXIS_PARAM_TYPE()
@@ -102,7 +102,7 @@ clone.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
 clone.m_ANNOTATIONS = null;
 if(m_ANNOTATIONS!=null)
 {
-clone.m_ANNOTATIONS = (ANNOTATIONSLF)m_ANNOTATIONS.Clone();
+clone.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 }
 clone.m_DATA_CONSTR_REF = null;
 if(m_DATA_CONSTR_REF!=null)
@@ -178,7 +178,7 @@ m_UUID = value;
 }
 }
 
-[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.IDENTIFIER), false)]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 public IDENTIFIER SHORT_NAME
 {
 get
@@ -220,7 +220,7 @@ m_SHORT_NAME_FRAGMENTS = value;
 }
 }
 
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 public MULTILANGUAGE_LONG_NAME LONG_NAME
 {
 get
@@ -239,7 +239,7 @@ m_LONG_NAME = value;
 }
 }
 
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 {
 get
@@ -258,7 +258,7 @@ m_DESC = value;
 }
 }
 
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.CATEGORY_STRING))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 public CATEGORY_STRING CATEGORY
 {
 get
@@ -277,7 +277,7 @@ m_CATEGORY = value;
 }
 }
 
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.ADMIN_DATA))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 public ADMIN_DATA ADMIN_DATA
 {
 get
@@ -296,7 +296,7 @@ m_ADMIN_DATA = value;
 }
 }
 
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(AR.DOCUMENTATION_BLOCK))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 public DOCUMENTATION_BLOCK INTRODUCTION
 {
 get
@@ -315,7 +315,7 @@ m_INTRODUCTION = value;
 }
 }
 
-public ANNOTATIONSLF ANNOTATIONS
+public ANNOTATIONS ANNOTATIONS
 {
 get
 {

@@ -44,7 +44,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoCollOffsAttribute("SW-GENERIC-AXIS-PARAM-TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SW_GENERIC_AXIS_PARAM_TYPE), 0, -1)]
+        [ElementInfoSeqClsCol("SW-GENERIC-AXIS-PARAM-TYPE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SW_GENERIC_AXIS_PARAM_TYPE), 0, -1)]
         public XmlObjectCollection<SW_GENERIC_AXIS_PARAM_TYPE> SW_GENERIC_AXIS_PARAM_TYPE {
             get {
                 return m_SW_GENERIC_AXIS_PARAM_TYPE;

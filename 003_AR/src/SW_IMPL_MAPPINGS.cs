@@ -43,7 +43,7 @@ namespace AR {
             }
         }
         
-        [ElementInfoCollOffsAttribute("SWC-TO-IMPL-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SWC_TO_IMPL_MAPPING), 0, -1)]
+        [ElementInfoSeqClsCol("SWC-TO-IMPL-MAPPING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SWC_TO_IMPL_MAPPING), 0, -1)]
         public XmlObjectCollection<SWC_TO_IMPL_MAPPING> SWC_TO_IMPL_MAPPING {
             get {
                 return m_SWC_TO_IMPL_MAPPING;

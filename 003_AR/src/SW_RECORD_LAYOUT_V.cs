@@ -129,7 +129,7 @@ namespace AR
 		/// <summary>
 		/// S is a plain string attribute with no pattern, so any non-null text is kept as given.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -152,7 +152,7 @@ namespace AR
 		/// T must match a date such as 2011-05-03, optionally followed by a time and zone such as
 		/// T14:30:00Z or T14:30:00+02:00; a bare time or a zone without a time does not match.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -172,7 +172,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.otElement, typeof(AR.IDENTIFIER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-LABEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER))]
 		public AR.IDENTIFIER SHORT_LABEL
 		{
 			get { return m_SHORT_LABEL; }
@@ -190,7 +190,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.otElement, typeof(AR.ASAM_RECORD_LAYOUT_SEMANTICS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ASAM_RECORD_LAYOUT_SEMANTICS))]
 		public AR.ASAM_RECORD_LAYOUT_SEMANTICS CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -206,7 +206,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.otElement, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -222,7 +222,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("BASE-TYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.otElement, typeof(AR.BASE_TYPE_REFA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("BASE-TYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.BASE_TYPE_REFA))]
 		public AR.BASE_TYPE_REFA BASE_TYPE_REF
 		{
 			get { return m_BASE_TYPE_REF; }
@@ -238,7 +238,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-RECORD-LAYOUT-V-AXIS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.otElement, typeof(AR.AXIS_INDEX_TYPE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-RECORD-LAYOUT-V-AXIS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.AXIS_INDEX_TYPE))]
 		public AR.AXIS_INDEX_TYPE SW_RECORD_LAYOUT_V_AXIS
 		{
 			get { return m_SW_RECORD_LAYOUT_V_AXIS; }
@@ -254,7 +254,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-RECORD-LAYOUT-V-PROP", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.otElement, typeof(AR.NMTOKEN_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-RECORD-LAYOUT-V-PROP", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.NMTOKEN_STRING))]
 		public AR.NMTOKEN_STRING SW_RECORD_LAYOUT_V_PROP
 		{
 			get { return m_SW_RECORD_LAYOUT_V_PROP; }
@@ -270,7 +270,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-RECORD-LAYOUT-V-INDEX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.otElement, typeof(AR.NMTOKENS_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-RECORD-LAYOUT-V-INDEX", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.NMTOKENS_STRING))]
 		public AR.NMTOKENS_STRING SW_RECORD_LAYOUT_V_INDEX
 		{
 			get { return m_SW_RECORD_LAYOUT_V_INDEX; }
@@ -286,7 +286,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-GENERIC-AXIS-PARAM-TYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.otElement, typeof(AR.SW_GENERIC_AXIS_PARAM_TYPE_REFA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-GENERIC-AXIS-PARAM-TYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SW_GENERIC_AXIS_PARAM_TYPE_REFA))]
 		public AR.SW_GENERIC_AXIS_PARAM_TYPE_REFA SW_GENERIC_AXIS_PARAM_TYPE_REF
 		{
 			get { return m_SW_GENERIC_AXIS_PARAM_TYPE_REF; }
@@ -302,7 +302,7 @@ namespace AR
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-RECORD-LAYOUT-V-FIX-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.otElement, typeof(AR.INTEGER))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SW-RECORD-LAYOUT-V-FIX-VALUE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.INTEGER))]
 		public AR.INTEGER SW_RECORD_LAYOUT_V_FIX_VALUE
 		{
 			get { return m_SW_RECORD_LAYOUT_V_FIX_VALUE; }

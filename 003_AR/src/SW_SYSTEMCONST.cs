@@ -2,7 +2,7 @@ using System.Xml.Schema;
 
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 namespace AR
@@ -26,13 +26,13 @@ namespace AR
     /// <summary>
     /// Has no element-info attribute, unlike LONG-NAME and the others.
     /// </summary>
-    protected SHORT_NAME_FRAGMENTSSO m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSRT m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected SW_DATA_DEF_PROPS m_SW_DATA_DEF_PROPS;
     
@@ -95,7 +95,7 @@ namespace AR
       
       if(m_SHORT_NAME_FRAGMENTS != null)
       {
-        newSW_SYSTEMCONST.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSO) m_SHORT_NAME_FRAGMENTS.Clone();
+        newSW_SYSTEMCONST.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       }
       else
       {
@@ -149,7 +149,7 @@ namespace AR
       
       if(m_ANNOTATIONS != null)
       {
-        newSW_SYSTEMCONST.m_ANNOTATIONS = (ANNOTATIONSRT) m_ANNOTATIONS.Clone();
+        newSW_SYSTEMCONST.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
       }
       else
       {
@@ -277,7 +277,7 @@ namespace AR
     /// <summary>
     /// Has no element-info attribute, unlike the neighbouring properties.
     /// </summary>
-    public SHORT_NAME_FRAGMENTSSO SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get 
       { 
@@ -395,7 +395,7 @@ namespace AR
     /// <summary>
     /// Has no element-info attribute, unlike the neighbouring properties.
     /// </summary>
-    public ANNOTATIONSRT ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get 
       { 

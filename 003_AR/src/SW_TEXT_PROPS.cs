@@ -9,7 +9,7 @@
 
 namespace AR {
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 
 	/// <summary>
@@ -96,7 +96,7 @@ namespace AR {
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.XmlString,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S {
 			get { 
 				return m_S; 
@@ -116,7 +116,7 @@ namespace AR {
 		/// T accepts a date, optionally followed by a time with Z or a signed hh:mm offset, as in
 		/// 2020-01-31 or 2020-01-31T08:15:00+01:00.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.XmlString,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T {
 			get { 
 				return m_T; 

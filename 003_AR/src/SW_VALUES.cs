@@ -9,7 +9,7 @@
 
 namespace AR {
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 
 	/// <summary>
@@ -75,7 +75,7 @@ namespace AR {
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.XmlString,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string S {
 			get { 
 				return m_S; 
@@ -89,7 +89,7 @@ namespace AR {
 				}
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.XmlString,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		public string T {
 			get { 
 				return m_T; 
@@ -105,7 +105,7 @@ namespace AR {
 				}
 			}
 		}
-		[ElementInfoNotGenClsAttribute("SW-VALUES_Group_Choice_Choice","&lt;&lt;ChoiceOptional&gt;&gt;\rID\rfalse\rfalse")]
+		[ElementInfoSeqClsCol("SW-VALUES_Group_Choice_Choice","&lt;&lt;ChoiceOptional&gt;&gt;\rID\rfalse\rfalse")]
 		public AUTOSAR_00048Lib.XmlObjectCollection<SW_VALUES_Group_Choice_Choice> SW_VALUES_Group_Choice_Choice {
 			// The list is exposed without a setter; add entries to it, each with exactly one of
 			// its values set.

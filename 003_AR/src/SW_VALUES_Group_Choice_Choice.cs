@@ -9,7 +9,7 @@
 
 namespace AR {
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	/// One entry of the SW-VALUES choice; at most one of VTF, VF, VT, V or VG is set at a time.
@@ -106,7 +106,7 @@ namespace AR {
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoChoiceAttribute("VTF","http://autosar.org/schema/r4.0",typeof(NUMERICAL_OR_TEXT))]
+		[ElementInfoChoiceClsOpt("VTF","http://autosar.org/schema/r4.0",typeof(NUMERICAL_OR_TEXT))]
 		public NUMERICAL_OR_TEXT VTF {
 			get { 
 				return m_VTF; 
@@ -126,7 +126,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoChoiceAttribute("VF","http://autosar.org/schema/r4.0",typeof(NUMERICAL_VALUE_VARIATION_POINT))]
+		[ElementInfoChoiceClsOpt("VF","http://autosar.org/schema/r4.0",typeof(NUMERICAL_VALUE_VARIATION_POINT))]
 		public NUMERICAL_VALUE_VARIATION_POINT VF {
 			get { 
 				return m_VF; 
@@ -143,7 +143,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoChoiceAttribute("VT","http://autosar.org/schema/r4.0",typeof(VERBATIM_STRING))]
+		[ElementInfoChoiceClsOpt("VT","http://autosar.org/schema/r4.0",typeof(VERBATIM_STRING))]
 		public VERBATIM_STRING VT {
 			get { 
 				return m_VT; 
@@ -159,7 +159,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoChoiceAttribute("V","http://autosar.org/schema/r4.0",typeof(NUMERICAL_VALUE))]
+		[ElementInfoChoiceClsOpt("V","http://autosar.org/schema/r4.0",typeof(NUMERICAL_VALUE))]
 		public NUMERICAL_VALUE V {
 			get { 
 				return m_V; 
@@ -177,7 +177,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoChoiceAttribute("VG","http://autosar.org/schema/r4.0",typeof(VALUE_GROUP))]
+		[ElementInfoChoiceClsOpt("VG","http://autosar.org/schema/r4.0",typeof(VALUE_GROUP))]
 		public VALUE_GROUP VG {
 			get { 
 				return m_VG; 

@@ -9,7 +9,7 @@
 
 namespace AR {
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 
 	/// <summary>
@@ -69,7 +69,7 @@ namespace AR {
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoClsSeqOptMultNestNotGrpAttribute("NUMERICAL-VALUE-VARIATION-POINT","http://autosar.org/schema/r4.0",0,-1)]
+		[ElementInfoSeqClsCol("NUMERICAL-VALUE-VARIATION-POINT","http://autosar.org/schema/r4.0",0,-1)]
 		public AUTOSAR_00048Lib.XmlObjectCollection<NUMERICAL_VALUE_VARIATION_POINT> NUMERICAL_VALUE_VARIATION_POINT {
 			get {
 				return m_NUMERICAL_VALUE_VARIATION_POINT;

@@ -9,7 +9,7 @@
 
 namespace AR {
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 
 	/// <summary>
@@ -70,7 +70,7 @@ namespace AR {
 				return "http://autosar.org/schema/r4.0";
 			}
 		}
-		[ElementInfoNotGenClsAttribute("SW-AXIS-INDIVIDUAL_SeqA_SW-VARIABLE-REFS_Group_Seq","&lt;&lt;Sequence&gt;&gt;\rID\rfalse\rfalse")]
+		[ElementInfoSeqClsCol("SW-AXIS-INDIVIDUAL_SeqA_SW-VARIABLE-REFS_Group_Seq","&lt;&lt;Sequence&gt;&gt;\rID\rfalse\rfalse")]
 		public AUTOSAR_00048Lib.XmlObjectCollection<SW_AXIS_INDIVIDUAL_SeqA_SW_VARIABLE_REFS_Group_Seq> SW_AXIS_INDIVIDUAL_SeqA_SW_VARIABLE_REFS_Group_Seq {
 			// Only a getter is exposed; edit the returned collection directly.
 			get {

@@ -41,10 +41,10 @@ namespace AR
 		
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S { set { if (value == null) { m_S = null; return; } value = WhitespaceUtils.Preserve(value); m_S = value;} get { return m_S; } }
 		
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T { set { if (value == null) { m_T = null; return; } CheckAttributeRestriction(1, value); value = WhitespaceUtils.Preserve(value); m_T = value;} get { return m_T; } }
 		
 		/// <summary>
@@ -52,7 +52,7 @@ namespace AR
 		/// </summary>
 		public string NAME_PATTERN { set { if (value == null) { m_NAME_PATTERN = null; return; } value = WhitespaceUtils.Preserve(value); m_NAME_PATTERN = value;} get { return m_NAME_PATTERN; } }
 		
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue { set { value = WhitespaceUtils.Preserve(value); _primitiveValue = value;} get { return _primitiveValue; } }
 		
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }

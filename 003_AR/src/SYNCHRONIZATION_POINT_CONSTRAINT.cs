@@ -18,7 +18,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY= null;
 		protected ADMIN_DATA m_ADMIN_DATA= null;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION= null;
-		protected ANNOTATIONSHX m_ANNOTATIONS= null;
+		protected ANNOTATIONS m_ANNOTATIONS= null;
 		protected TRACE_REFSC m_TRACE_REFS= null;
 		protected TIMING_CONDITION_REFB m_TIMING_CONDITION_REF= null;
 		protected VARIATION_POINT m_VARIATION_POINT= null;
@@ -110,7 +110,7 @@ namespace AR
 			newObj.m_INTRODUCTION = null;
 			if (this.m_INTRODUCTION != null) { newObj.m_INTRODUCTION = (DOCUMENTATION_BLOCK) this.m_INTRODUCTION.Clone(); }
 			newObj.m_ANNOTATIONS = null;
-			if (this.m_ANNOTATIONS != null) { newObj.m_ANNOTATIONS = (ANNOTATIONSHX) this.m_ANNOTATIONS.Clone(); }
+			if (this.m_ANNOTATIONS != null) { newObj.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone(); }
 			newObj.m_TRACE_REFS = null;
 			if (this.m_TRACE_REFS != null) { newObj.m_TRACE_REFS = (TRACE_REFSC) this.m_TRACE_REFS.Clone(); }
 			newObj.m_TIMING_CONDITION_REF = null;
@@ -138,7 +138,7 @@ namespace AR
 
 		#region XML attribute S
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -160,7 +160,7 @@ namespace AR
 		/// T must match the pattern date with optional time and zone, e.g. "2020-01-31" or
 		/// "2020-01-31T08:00:00+01:00"; a bare time or a missing zone is rejected.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -179,7 +179,7 @@ namespace AR
 
 		#region XML attribute UUID
 
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -267,7 +267,7 @@ namespace AR
 		#endregion
 
 		#region XML element ANNOTATIONS
-		public ANNOTATIONSHX ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set { if (value == null) { m_ANNOTATIONS = null;  return; } SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value; }

@@ -20,13 +20,13 @@ namespace AR
         /// Element fields other than SHORT_NAME start null and mean the optional element is absent.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSSW m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSRB m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected NETWORK_TIME_MASTER_REF m_NETWORK_TIME_MASTER_REF;
         protected TIME_SYNC_CORRECTION m_TIME_SYNC_CORRECTION;
        #region Constructors
@@ -107,7 +107,7 @@ namespace AR
             _SYNCHRONIZED_MASTER_TIME_BASE.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                _SYNCHRONIZED_MASTER_TIME_BASE.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSW)m_SHORT_NAME_FRAGMENTS.Clone();
+                _SYNCHRONIZED_MASTER_TIME_BASE.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
 		
 			// Clone m_LONG_NAME of type MULTILANGUAGE_LONG_NAME 
@@ -149,7 +149,7 @@ namespace AR
             _SYNCHRONIZED_MASTER_TIME_BASE.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                _SYNCHRONIZED_MASTER_TIME_BASE.m_ANNOTATIONS = (ANNOTATIONSRB)m_ANNOTATIONS.Clone();
+                _SYNCHRONIZED_MASTER_TIME_BASE.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
 		
 			// Clone m_NETWORK_TIME_MASTER_REF of type NETWORK_TIME_MASTER_REF 
@@ -188,7 +188,7 @@ namespace AR
         /// <summary>
         /// Gets or sets attribute S.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -214,7 +214,7 @@ namespace AR
         /// <summary>
         /// Gets or sets attribute T.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -242,7 +242,7 @@ namespace AR
         /// <summary>
         /// Gets or sets attribute UUID.
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -299,8 +299,8 @@ namespace AR
         /// <summary>
         /// Gets or sets element SHORT_NAME_FRAGMENTS.
         /// </summary>
-        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", 0, typeof(SHORT_NAME_FRAGMENTSSW))]
-        public SHORT_NAME_FRAGMENTSSW SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", 0, typeof(SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -440,8 +440,8 @@ namespace AR
         /// <summary>
         /// Gets or sets element ANNOTATIONS.
         /// </summary>
-        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", 0, typeof(ANNOTATIONSRB))]
-        public ANNOTATIONSRB ANNOTATIONS
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", 0, typeof(ANNOTATIONS))]
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

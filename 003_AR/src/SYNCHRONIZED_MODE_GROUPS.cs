@@ -81,7 +81,7 @@ namespace AR
         /// <summary>
         /// Gets or sets element SWC_BSW_SYNCHRONIZED_MODE_GROUP_PROTOTYPE.
         /// </summary>
-		[ElementInfoSeqCls("SWC-BSW-SYNCHRONIZED-MODE-GROUP-PROTOTYPE", "http://autosar.org/schema/r4.0", 0, -1, typeof(SWC_BSW_SYNCHRONIZED_MODE_GROUP_PROTOTYPE), false)]
+		[ElementInfoSeqClsCol("SWC-BSW-SYNCHRONIZED-MODE-GROUP-PROTOTYPE", "http://autosar.org/schema/r4.0", 0, -1, typeof(SWC_BSW_SYNCHRONIZED_MODE_GROUP_PROTOTYPE), false)]
         public AUTOSAR_00048Lib.XmlObjectCollection<SWC_BSW_SYNCHRONIZED_MODE_GROUP_PROTOTYPE> SWC_BSW_SYNCHRONIZED_MODE_GROUP_PROTOTYPE
         {
             // There is no setter, so the property never returns null; an empty collection means no

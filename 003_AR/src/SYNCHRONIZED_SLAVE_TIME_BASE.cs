@@ -27,7 +27,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSR m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected NETWORK_TIME_SLAVE_REF m_NETWORK_TIME_SLAVE_REF;
        #region Constructors
 
@@ -141,7 +141,7 @@ namespace AR
             _SYNCHRONIZED_SLAVE_TIME_BASE.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                _SYNCHRONIZED_SLAVE_TIME_BASE.m_ANNOTATIONS = (ANNOTATIONSR)m_ANNOTATIONS.Clone();
+                _SYNCHRONIZED_SLAVE_TIME_BASE.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
 		
 			// Clone m_NETWORK_TIME_SLAVE_REF of type NETWORK_TIME_SLAVE_REF 
@@ -173,7 +173,7 @@ namespace AR
         /// <summary>
         /// Gets or sets attribute S.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -197,7 +197,7 @@ namespace AR
         /// <summary>
         /// Gets or sets attribute T.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -224,7 +224,7 @@ namespace AR
         /// <summary>
         /// Gets or sets attribute UUID.
         /// </summary>
-        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -419,8 +419,8 @@ namespace AR
         /// <summary>
         /// Gets or sets element ANNOTATIONS.
         /// </summary>
-        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", 0, typeof(ANNOTATIONSR))]
-        public ANNOTATIONSR ANNOTATIONS
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", 0, typeof(ANNOTATIONS))]
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -77,7 +77,7 @@ namespace AR
         /// <summary>
         /// Gets or sets element SWC_BSW_SYNCHRONIZED_TRIGGER.
         /// </summary>
-		[ElementInfoSeqCls("SWC-BSW-SYNCHRONIZED-TRIGGER", "http://autosar.org/schema/r4.0", 0, -1, typeof(SWC_BSW_SYNCHRONIZED_TRIGGER), false)]
+		[ElementInfoSeqClsCol("SWC-BSW-SYNCHRONIZED-TRIGGER", "http://autosar.org/schema/r4.0", 0, -1, typeof(SWC_BSW_SYNCHRONIZED_TRIGGER), false)]
         public AUTOSAR_00048Lib.XmlObjectCollection<SWC_BSW_SYNCHRONIZED_TRIGGER> SWC_BSW_SYNCHRONIZED_TRIGGER
         {
             // Read-only property: modify the returned collection in place; an empty list writes no

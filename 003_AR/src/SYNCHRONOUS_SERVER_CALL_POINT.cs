@@ -3,7 +3,7 @@ using System.Xml;
 using AUTOSAR_00048Lib;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -15,7 +15,7 @@ namespace AR
   public class SYNCHRONOUS_SERVER_CALL_POINT : XmlCommonBase
   {
     protected string m_S;
-    [AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -37,7 +37,7 @@ namespace AR
     /// The pattern accepts a bare date such as 2020-01-31 or a date with a time and a zone, such as
     /// 2020-01-31T12:00:00Z or 2020-01-31T12:00:00+02:00. A time without a zone does not match.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -58,7 +58,7 @@ namespace AR
       }
     }
     protected string m_UUID;
-    [AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
       get
@@ -80,7 +80,7 @@ namespace AR
     /// SHORT-NAME is marked mandatory here, while the other children are optional. Its setter
     /// therefore rejects null instead of clearing the field.
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -96,8 +96,8 @@ namespace AR
         m_SHORT_NAME = value;
       }
     }
-    protected SHORT_NAME_FRAGMENTSGB m_SHORT_NAME_FRAGMENTS;
-    public SHORT_NAME_FRAGMENTSGB SHORT_NAME_FRAGMENTS
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -116,7 +116,7 @@ namespace AR
       }
     }
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -134,7 +134,7 @@ namespace AR
       }
     }
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -152,7 +152,7 @@ namespace AR
       }
     }
     protected CATEGORY_STRING m_CATEGORY;
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -170,7 +170,7 @@ namespace AR
       }
     }
     protected ADMIN_DATA m_ADMIN_DATA;
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -188,7 +188,7 @@ namespace AR
       }
     }
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -261,7 +261,7 @@ namespace AR
       }
     }
     protected VARIATION_POINT m_VARIATION_POINT;
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XmlElement, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get
@@ -357,7 +357,7 @@ namespace AR
       new_SYNCHRONOUS_SERVER_CALL_POINT.m_SHORT_NAME = null;
       if (null != m_SHORT_NAME) new_SYNCHRONOUS_SERVER_CALL_POINT.m_SHORT_NAME = (IDENTIFIER)(m_SHORT_NAME.Clone());
       new_SYNCHRONOUS_SERVER_CALL_POINT.m_SHORT_NAME_FRAGMENTS = null;
-      if (null != m_SHORT_NAME_FRAGMENTS) new_SYNCHRONOUS_SERVER_CALL_POINT.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSGB)(m_SHORT_NAME_FRAGMENTS.Clone());
+      if (null != m_SHORT_NAME_FRAGMENTS) new_SYNCHRONOUS_SERVER_CALL_POINT.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone());
       new_SYNCHRONOUS_SERVER_CALL_POINT.m_LONG_NAME = null;
       if (null != m_LONG_NAME) new_SYNCHRONOUS_SERVER_CALL_POINT.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)(m_LONG_NAME.Clone());
       new_SYNCHRONOUS_SERVER_CALL_POINT.m_DESC = null;

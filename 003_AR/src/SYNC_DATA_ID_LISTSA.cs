@@ -30,7 +30,7 @@ namespace AR
 		
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		
-		[ElementInfoSeqClsMnyAttribute("SYNC-DATA-ID-LIST", @"http://autosar.org/schema/r4.0", XmlElementType.XmlElementType_Element, typeof(POSITIVE_INTEGER), false, 0, 16)]
+		[ElementInfoSeqClsCol("SYNC-DATA-ID-LIST", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER), false, 0, 16)]
 		public XmlObjectCollection<POSITIVE_INTEGER> SYNC_DATA_ID_LIST { get { return m_SYNC_DATA_ID_LIST; } }
 		
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }

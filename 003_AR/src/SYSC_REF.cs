@@ -1,7 +1,6 @@
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net10;
 using AUTOSAR_00048Lib;
    namespace AR
    {
@@ -72,7 +71,7 @@ using AUTOSAR_00048Lib;
                return "http://autosar.org/schema/r4.0";
             }
          }
-         [AttributeInfoPrimitive( "S", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1L, -1L, "",  "", "" , "", -1, -1, -1, null)]
+         [AttributeInfoPrimitive( "S", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "",  "", "" , "", -1, -1, -1, null)]
          public string S
          {
             set
@@ -87,7 +86,7 @@ using AUTOSAR_00048Lib;
             }
             get { return m_S; }
          }
-         [AttributeInfoPrimitive( "T", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "",  "", "" , "", -1, -1, -1, null)]
+         [AttributeInfoPrimitive( "T", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "",  "", "" , "", -1, -1, -1, null)]
          public string T
          {
             set
@@ -98,14 +97,14 @@ using AUTOSAR_00048Lib;
                {
                   // The check runs before Preserve, so a value that breaks the pattern is never
                   // stored. A date alone or a date with a time and a Z or ±hh:mm offset passes.
-                  CheckAttributeRestriction((int)XmlCommonBase.dmtNames.Att_T, value);
+                  CheckAttributeRestriction(1, value);
                   value = WhitespaceUtils.Preserve(value);
                }
                m_T = value;
             }
             get { return m_T; }
          }
-         [AttributeInfoPrimitive( "BASE", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "",  "", "" , "", -1, -1, -1, null)]
+         [AttributeInfoPrimitive( "BASE", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "",  "", "" , "", -1, -1, -1, null)]
          public string base_
          {
             set
@@ -115,14 +114,14 @@ using AUTOSAR_00048Lib;
                   // The value must start with a letter and hold only letters, digits and
                   // underscores, at most 128 characters. For example, "Pkg_1" passes and "1Pkg"
                   // fails.
-                  CheckAttributeRestriction((int)XmlCommonBase.dmtNames.Att_BASE, value);
+                  CheckAttributeRestriction(2, value);
                   value = WhitespaceUtils.Preserve(value);
                }
                m_BASE = value;
             }
             get { return m_BASE; }
          }
-         [AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "", -1L, -1L, "",  "", "" , "", -1, -1, -1, null)]
+         [AttributeInfoPrimitive( "BLUEPRINT-VALUE", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "",  "", "" , "", -1, -1, -1, null)]
          public string BLUEPRINT_VALUE
          {
             set
@@ -135,7 +134,7 @@ using AUTOSAR_00048Lib;
             }
             get { return m_BLUEPRINT_VALUE; }
          }
-         [AttributeInfoPrimitive( "INDEX", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "",  "", "" , "", -1, -1, -1, null)]
+         [AttributeInfoPrimitive( "INDEX", "", true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "",  "", "" , "", -1, -1, -1, null)]
          public string INDEX
          {
             set
@@ -144,7 +143,7 @@ using AUTOSAR_00048Lib;
                {
                   // Decimal, hex, binary and octal forms are accepted. For example, "0", "+12",
                   // "0x1F", "0b101" and "017" pass, and "-3" and "012a" fail.
-                  CheckAttributeRestriction((int)XmlCommonBase.dmtNames.Att_INDEX, value);
+                  CheckAttributeRestriction(4, value);
                   value = WhitespaceUtils.Preserve(value);
                }
                m_INDEX = value;
@@ -159,7 +158,7 @@ using AUTOSAR_00048Lib;
          }
 
          protected string _primitiveValue;
-         [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.TypeString, null, WhitespaceUtils.WhitespaceRule.PreserveAll, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "",  "", "" , "", -1L, -1L, -1)]
+         [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "",  "", "" , "", -1L, -1L, -1)]
          public string PrimitiveValue
          {
             // There is no null guard here, unlike the attribute setters. The value is preserved

@@ -22,13 +22,13 @@ namespace AR
         /// after Init.
         /// </summary>
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSDC m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSDW m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected SYSTEM_DOCUMENTATIONS m_SYSTEM_DOCUMENTATIONS;
         protected CLIENT_ID_DEFINITION_SET_REFS m_CLIENT_ID_DEFINITION_SET_REFS;
@@ -111,7 +111,7 @@ namespace AR
             rc.m_SHORT_NAME_FRAGMENTS = null;
             if ( this.m_SHORT_NAME_FRAGMENTS != null )
             {
-                rc.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSDC) this.m_SHORT_NAME_FRAGMENTS.Clone();
+                rc.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
             }
             rc.m_LONG_NAME = null;
             if ( this.m_LONG_NAME != null )
@@ -141,7 +141,7 @@ namespace AR
             rc.m_ANNOTATIONS = null;
             if ( this.m_ANNOTATIONS != null )
             {
-                rc.m_ANNOTATIONS = (ANNOTATIONSDW) this.m_ANNOTATIONS.Clone();
+                rc.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
             }
             rc.m_VARIATION_POINT = null;
             if ( this.m_VARIATION_POINT != null )
@@ -219,7 +219,7 @@ namespace AR
         /// <summary>
         /// Optional attribute with whitespace preserved exactly as given.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.StringW , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 ,  null )]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 ,  null )]
         public System.String S
         {
             get
@@ -242,7 +242,7 @@ namespace AR
         /// 2020-01-31, optionally followed by a time and a zone, e.g. 2020-01-31T08:15:00Z or
         /// 2020-01-31T08:15:00+01:00.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.StringW , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 ,  null )]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 ,  null )]
         public System.String T
         {
             get
@@ -267,7 +267,7 @@ namespace AR
         /// <summary>
         /// Optional attribute stored as given with whitespace preserved; no format is checked here.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.StringW , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 ,  null )]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID" , "" , true , LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null , LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 ,  null )]
         public System.String UUID
         {
             get
@@ -288,7 +288,7 @@ namespace AR
         /// <summary>
         /// Marked mandatory (Mnd) in the sequence, unlike the optional (Opt) children below.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndGroup , typeof( AR.IDENTIFIER ), false )]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof( AR.IDENTIFIER ), false )]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -313,7 +313,7 @@ namespace AR
         /// This and several other properties carry no element attribute here, so only the shown
         /// setter ties them to their tag.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSDC SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -333,7 +333,7 @@ namespace AR
                 this.m_SHORT_NAME_FRAGMENTS = value; 
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndGroup , typeof( AR.MULTILANGUAGE_LONG_NAME ) )]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof( AR.MULTILANGUAGE_LONG_NAME ) )]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -353,7 +353,7 @@ namespace AR
                 this.m_LONG_NAME = value; 
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndGroup , typeof( AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ) )]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof( AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ) )]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -371,7 +371,7 @@ namespace AR
                 this.m_DESC = value; 
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndGroup , typeof( AR.CATEGORY_STRING ) )]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof( AR.CATEGORY_STRING ) )]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -389,7 +389,7 @@ namespace AR
                 this.m_CATEGORY = value; 
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndGroup , typeof( AR.ADMIN_DATA ) )]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof( AR.ADMIN_DATA ) )]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -407,7 +407,7 @@ namespace AR
                 this.m_ADMIN_DATA = value; 
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndGroup , typeof( AR.DOCUMENTATION_BLOCK ) )]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof( AR.DOCUMENTATION_BLOCK ) )]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -425,7 +425,7 @@ namespace AR
                 this.m_INTRODUCTION = value; 
             }
         }
-        public ANNOTATIONSDW ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -442,7 +442,7 @@ namespace AR
                 this.m_ANNOTATIONS = value; 
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndGroup , typeof( AR.VARIATION_POINT ) )]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , typeof( AR.VARIATION_POINT ) )]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -24,7 +24,7 @@ namespace AR
             AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             // Collection created once and never replaced; -1 sets no upper limit on the number of
             // chapters, and the list may be empty.
-            this.m_CHAPTER = new AUTOSAR_00048Lib.XmlObjectCollection<CHAPTER>("CHAPTER" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndGroup , -1 , false);
+            this.m_CHAPTER = new AUTOSAR_00048Lib.XmlObjectCollection<CHAPTER>("CHAPTER" , "http://autosar.org/schema/r4.0" , (int) LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , -1 , false);
         }
         public override System.Object Clone()
         {

@@ -102,7 +102,7 @@ namespace AR
 
 
          
-    [ElementInfoChcClsMnd("SEC-OC-CRYPTO-SERVICE-MAPPING", "http://autosar.org/schema/r4.0", typeof(SEC_OC_CRYPTO_SERVICE_MAPPING))]   
+    [ElementInfoChoiceClsOpt("SEC-OC-CRYPTO-SERVICE-MAPPING", "http://autosar.org/schema/r4.0", typeof(SEC_OC_CRYPTO_SERVICE_MAPPING))]   
     public SEC_OC_CRYPTO_SERVICE_MAPPING SEC_OC_CRYPTO_SERVICE_MAPPING
     {
       get
@@ -124,7 +124,7 @@ namespace AR
     }
       
          
-    [ElementInfoChcClsMnd("TLS-CRYPTO-SERVICE-MAPPING", "http://autosar.org/schema/r4.0", typeof(TLS_CRYPTO_SERVICE_MAPPING))]   
+    [ElementInfoChoiceClsOpt("TLS-CRYPTO-SERVICE-MAPPING", "http://autosar.org/schema/r4.0", typeof(TLS_CRYPTO_SERVICE_MAPPING))]   
     public TLS_CRYPTO_SERVICE_MAPPING TLS_CRYPTO_SERVICE_MAPPING
     {
       get

@@ -16,7 +16,7 @@ namespace AR
         protected Enumerations.SYSTEM_SIGNAL__SUBTYPES_ENUM m_DEST;
         protected string _primitiveValue;
 
-        [AttributeInfoPrimitive("S" , "" , true , Conversions.ConversionType.TString , null , WhitespaceUtils.WhitespaceRule.preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
+        [AttributeInfoPrimitive("S" , "" , true , Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
         public string S
         {
             get
@@ -37,7 +37,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("T" , "" , true , Conversions.ConversionType.TString , null , WhitespaceUtils.WhitespaceRule.preserve , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
+        [AttributeInfoPrimitive("T" , "" , true , Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
         public string T
         {
             get
@@ -60,7 +60,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BASE" , "" , true , Conversions.ConversionType.TString , null , WhitespaceUtils.WhitespaceRule.preserve , "[a-zA-Z][a-zA-Z0-9_]*" , -1 , 128 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
+        [AttributeInfoPrimitive("BASE" , "" , true , Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , "[a-zA-Z][a-zA-Z0-9_]*" , -1 , 128 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
         public string base_
         {
             get
@@ -82,7 +82,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE" , "" , true , Conversions.ConversionType.TString , null , WhitespaceUtils.WhitespaceRule.preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE" , "" , true , Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -101,7 +101,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("INDEX" , "" , true , Conversions.ConversionType.TString , null , WhitespaceUtils.WhitespaceRule.preserve , "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
+        [AttributeInfoPrimitive("INDEX" , "" , true , Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
         public string INDEX
         {
             get
@@ -136,7 +136,7 @@ namespace AR
             }
         }
 
-        [PrimitiveValueInfo(Conversions.ConversionType.TString , null , WhitespaceUtils.WhitespaceRule.preserve , "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1)]
+        [PrimitiveValueInfo(Conversions.ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1)]
         public string PrimitiveValue
         {
             get

@@ -40,7 +40,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available.
 		/// </summary>
-		protected SHORT_NAME_FRAGMENTSQV m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		/// <summary>
 		/// No documentation available.
@@ -70,7 +70,7 @@ namespace AR
 		/// <summary>
 		/// No documentation available.
 		/// </summary>
-		protected ANNOTATIONSPC m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 		/// <summary>
 		/// No documentation available.
@@ -193,7 +193,7 @@ namespace AR
 			CloneObj.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				CloneObj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSQV)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				CloneObj.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			CloneObj.m_LONG_NAME = null;
@@ -229,7 +229,7 @@ namespace AR
 			CloneObj.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				CloneObj.m_ANNOTATIONS = (AR.ANNOTATIONSPC)this.m_ANNOTATIONS.Clone();
+				CloneObj.m_ANNOTATIONS = (AR.ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 
 			CloneObj.m_VARIATION_POINT = null;
@@ -285,7 +285,7 @@ namespace AR
 		/// S Attribute.
 		/// <para>No documentation available.</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S { 
 			get { return this.m_S; } 
 			set 
@@ -305,7 +305,7 @@ namespace AR
 		/// T Attribute.
 		/// <para>No documentation available.</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T { 
 			get { return this.m_T; } 
 			set 
@@ -333,7 +333,7 @@ namespace AR
 		/// UUID Attribute.
 		/// <para>No documentation available.</para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID { 
 			get { return this.m_UUID; } 
 			set 
@@ -379,7 +379,7 @@ namespace AR
 		/// <summary>
 		/// The SHORT-NAME-FRAGEMNTS element property
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSQV SHORT_NAME_FRAGMENTS { 
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { 
 			get { return this.m_SHORT_NAME_FRAGMENTS; } 
 			set 
 			{
@@ -507,7 +507,7 @@ namespace AR
 		/// <summary>
 		/// The ANNOTATIONS element property
 		/// </summary>
-		public ANNOTATIONSPC ANNOTATIONS { 
+		public ANNOTATIONS ANNOTATIONS { 
 			get { return this.m_ANNOTATIONS; } 
 			set 
 			{
@@ -656,7 +656,7 @@ namespace AR
 	/// <summary>
 	/// Generated from: DIAGNOSTIC-SECURITY-LEVEL-INTERFACE_Occurrence_BLUEPRINT-POLICYS, line 41955
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "DIAGNOSTIC-SECURITY-LEVEL-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "DIAGNOSTIC-SECURITY-LEVEL-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 
 	public class DIAGNOSTIC_SECURITY_LEVEL_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase 	{
 		#region XML Element Member Variables

@@ -1,8 +1,7 @@
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net10;
 using AUTOSAR_00048Lib;
-using LiquidTechnologies.Runtime.ExpressionEvaluation;
     
 namespace AR
 {
@@ -140,7 +139,7 @@ namespace AR
 		//
 
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
 		public System.String S
 		{
 			set
@@ -164,7 +163,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1,null)]
 		public System.String T
 		{
 			set
@@ -240,7 +239,7 @@ namespace AR
 			}	
 		}
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.XE_SequenceElementInstance,typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
         {
 			set 

@@ -1,8 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net10;
 using AUTOSAR_00048Lib;
-using LiquidTechnologies.Runtime.ExpressionEvaluation;
     
 namespace AR
 {

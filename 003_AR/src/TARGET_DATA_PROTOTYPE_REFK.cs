@@ -88,7 +88,7 @@ namespace AR
 		 @"S", // AttributeName
 		 @"", // ownerElement
 		 true, // required
-		 LiquidTechnologies.Runtime.Conversions.ConversionType.NoConversion, // schemaDataTypeForConversion
+		 LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // schemaDataTypeForConversion
 		 null, // enumType
 		 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceHandling
 		 @"", //restriction for upa
@@ -129,7 +129,7 @@ namespace AR
 		 @"T", // AttributeName
 		 @"", // ownerElement
 		 true, // required
-		 LiquidTechnologies.Runtime.Conversions.ConversionType.NoConversion, // schemaDataTypeForConversion
+		 LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // schemaDataTypeForConversion
 		 null, // enumType
 		 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceHandling
 		 @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", //restriction for upa
@@ -174,7 +174,7 @@ namespace AR
 		 @"BASE", // AttributeName
 		 @"", // ownerElement
 		 true, // required
-		 LiquidTechnologies.Runtime.Conversions.ConversionType.NoConversion, // schemaDataTypeForConversion
+		 LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // schemaDataTypeForConversion
 		 null, // enumType
 		 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceHandling
 		 @"[a-zA-Z][a-zA-Z0-9_]*", //restriction for upa
@@ -217,7 +217,7 @@ namespace AR
 		 @"BLUEPRINT-VALUE", // AttributeName
 		 @"", // ownerElement
 		 true, // required
-		 LiquidTechnologies.Runtime.Conversions.ConversionType.NoConversion, // schemaDataTypeForConversion
+		 LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // schemaDataTypeForConversion
 		 null, // enumType
 		 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceHandling
 		 @"", //restriction for upa
@@ -257,7 +257,7 @@ namespace AR
 		 @"INDEX", // AttributeName
 		 @"", // ownerElement
 		 true, // required
-		 LiquidTechnologies.Runtime.Conversions.ConversionType.NoConversion, // schemaDataTypeForConversion
+		 LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // schemaDataTypeForConversion
 		 null, // enumType
 		 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceHandling
 		 @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", //restriction for upa
@@ -314,7 +314,7 @@ namespace AR
 
 
 		protected string _primitiveValue;
-		[PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.NoConversion, // schemaDataTypeForConversion
+		[PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // schemaDataTypeForConversion
 		 null, // enumType
 		 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // whitespaceHandling
 		 @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",

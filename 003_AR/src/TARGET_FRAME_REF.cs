@@ -95,7 +95,7 @@ namespace AR
             get { return "http://autosar.org/schema/r4.0"; }
         }
 
-        [AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.STRING,null,/*Attribute*/WhitespaceUtils.WhitespaceRule.PRESERVE,null,-1,-1,"","","",null,-1,-1,-1,null)]
+        [AttributeInfoPrimitiveAttribute("S","",true,Conversions.ConversionType.type_string,null,/*Attribute*/WhitespaceUtils.WhitespaceRule.Preserve,null,-1,-1,"","","",null,-1,-1,-1,null)]
         public string S
         {
             set
@@ -116,7 +116,7 @@ namespace AR
             get { return m_S; }
         }
 
-        [AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.STRING,null,/*Attribute*/WhitespaceUtils.WhitespaceRule.PRESERVE,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","",null,-1,-1,-1,null)]
+        [AttributeInfoPrimitiveAttribute("T","",true,Conversions.ConversionType.type_string,null,/*Attribute*/WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","",null,-1,-1,-1,null)]
         public string T
         {
             set
@@ -140,7 +140,7 @@ namespace AR
             get { return m_T; }
         }
 
-        [AttributeInfoPrimitiveAttribute("BASE","",true,Conversions.ConversionType.STRING,null,/*Attribute*/WhitespaceUtils.WhitespaceRule.PRESERVE,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","",null,-1,-1,-1,null)]
+        [AttributeInfoPrimitiveAttribute("BASE","",true,Conversions.ConversionType.type_string,null,/*Attribute*/WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","",null,-1,-1,-1,null)]
         public string base_
         {
             set
@@ -163,7 +163,7 @@ namespace AR
             get { return m_BASE; }
         }
 
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,Conversions.ConversionType.STRING,null,/*Attribute*/WhitespaceUtils.WhitespaceRule.PRESERVE,null,-1,-1,"","","",null,-1,-1,-1,null)]
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,Conversions.ConversionType.type_string,null,/*Attribute*/WhitespaceUtils.WhitespaceRule.Preserve,null,-1,-1,"","","",null,-1,-1,-1,null)]
         public string BLUEPRINT_VALUE
         {
             set
@@ -184,7 +184,7 @@ namespace AR
             get { return m_BLUEPRINT_VALUE; }
         }
 
-        [AttributeInfoPrimitiveAttribute("INDEX","",true,Conversions.ConversionType.STRING,null,/*Attribute*/WhitespaceUtils.WhitespaceRule.PRESERVE,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","",null,-1,-1,-1,null)]
+        [AttributeInfoPrimitiveAttribute("INDEX","",true,Conversions.ConversionType.type_string,null,/*Attribute*/WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","",null,-1,-1,-1,null)]
         public string INDEX
         {
             set
@@ -219,7 +219,7 @@ namespace AR
         /// <summary>
         /// Get/Set the primitive value for this instance
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.STRING,null,/*Attribute*/WhitespaceUtils.WhitespaceRule.PRESERVE,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","",null,-1,-1,-1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string,null,/*Attribute*/WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","",null,-1,-1,-1)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }

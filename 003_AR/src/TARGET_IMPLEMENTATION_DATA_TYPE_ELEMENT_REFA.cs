@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -68,7 +68,7 @@ namespace AR
 				}
 			}
 		
-			[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.ToString,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitiveAttribute("S","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 			public string S
 			{
 				get
@@ -90,7 +90,7 @@ namespace AR
 			/// <summary>
 			/// T takes a date with an optional time and zone, e.g. "2024-01-31T12:00:00Z".
 			/// </summary>
-			[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.ToString,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitiveAttribute("T","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 			public string T
 			{
 				get
@@ -115,7 +115,7 @@ namespace AR
 			/// <summary>
 			/// BASE must start with a letter and is limited to 128 characters.
 			/// </summary>
-			[AttributeInfoPrimitiveAttribute("BASE","",true,ConversionType.ToString,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitiveAttribute("BASE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 			public string base_
 			{
 				get
@@ -135,7 +135,7 @@ namespace AR
 				}
 			}
 		
-			[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,ConversionType.ToString,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 			public string BLUEPRINT_VALUE
 			{
 				get
@@ -157,7 +157,7 @@ namespace AR
 			/// <summary>
 			/// INDEX accepts "0", decimal like "+12", hex "0x1F", binary "0b101" or octal "017".
 			/// </summary>
-			[AttributeInfoPrimitiveAttribute("INDEX","",true,ConversionType.ToString,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitiveAttribute("INDEX","",true,ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
 			public string INDEX
 			{
 				get
@@ -196,7 +196,7 @@ namespace AR
 			/// "/" with an optional leading "/", e.g. "/Pkg/Type/Elem". Whitespace is preserved
 			/// before the check.
 			/// </summary>
-			[PrimitiveValueInfoAttribute( ConversionType.ToString,
+			[PrimitiveValueInfoAttribute( ConversionType.type_string,
 				null,WhitespaceUtils.WhitespaceRule.Preserve,
 				   "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
 				   -1,-1,

@@ -67,26 +67,26 @@ namespace AR
             }
         }
 
-    [ AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
+    [ AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
         public string S{get{return m_S;}set{if(value==null){m_S=null;return;} value= WhitespaceUtils.Preserve(value);m_S=value;}}
     /// <summary>
     /// The restriction is checked before whitespace handling: a date of the form yyyy-mm-dd,
     /// optionally followed by T, hh:mm:ss and Z or a signed hh:mm offset.
     /// </summary>
-    [ AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
+    [ AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
         public string T{get{return m_T;}set{if(value==null){m_T=null;return;} CheckAttributeRestriction(1 , value) ;value= WhitespaceUtils.Preserve(value);m_T=value;}}
     /// <summary>
     /// BASE must start with a letter, followed by letters, digits or underscores, and is limited to
     /// 128 characters.
     /// </summary>
-    [ AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L,null)]
+    [ AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L,null)]
         public new string base_{get{return m_BASE;}set{if(value==null){m_BASE=null;return;} CheckAttributeRestriction(2 , value) ;value= WhitespaceUtils.Preserve(value);m_BASE=value;}}
-    [ AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
+    [ AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
         public string BLUEPRINT_VALUE{get{return m_BLUEPRINT_VALUE;}set{if(value==null){m_BLUEPRINT_VALUE=null;return;} value= WhitespaceUtils.Preserve(value);m_BLUEPRINT_VALUE=value;}}
     /// <summary>
     /// INDEX is text, not a number: "0", "+7", "0xFF", "0b11" and "07" pass, while "007x" does not.
     /// </summary>
-    [ AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
+    [ AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
         public string INDEX{get{return m_INDEX;}set{if(value==null){m_INDEX=null;return;} CheckAttributeRestriction(4 , value) ;value= WhitespaceUtils.Preserve(value);m_INDEX=value;}}
     [ AttributeInfoEnum("DEST", "", typeof(Enumerations) , "ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUMFromString" , "ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUMToString",null)]
         public Enumerations.ABSTRACT_PROVIDED_PORT_PROTOTYPE__SUBTYPES_ENUM DEST{get{return m_DEST;}set{m_DEST=value;}}
@@ -95,7 +95,7 @@ namespace AR
     /// the attribute setters. "A/B_1" passes: each segment starts with a letter and is at most 128
     /// characters long.
     /// </summary>
-    [ PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+    [ PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue { get { return _primitiveValue; } set { value = value = WhitespaceUtils.Preserve(value) ;CheckPrimitiveRestriction(value);_primitiveValue = value; } }
 
         public override string Namespace

@@ -65,26 +65,26 @@ namespace AR
             }
         }
 
-    [ AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
+    [ AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
         public string S{get{return m_S;}set{if(value==null){m_S=null;return;} value= WhitespaceUtils.Preserve(value);m_S=value;}}
     /// <summary>
     /// The restriction is checked before Preserve: a yyyy-mm-dd date, optionally followed by a time
     /// with Z or a signed offset.
     /// </summary>
-    [ AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
+    [ AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
         public string T{get{return m_T;}set{if(value==null){m_T=null;return;} CheckAttributeRestriction(1 , value) ;value= WhitespaceUtils.Preserve(value);m_T=value;}}
     /// <summary>
     /// BASE must be a letter-led identifier of at most 128 characters.
     /// </summary>
-    [ AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L,null)]
+    [ AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L,null)]
         public new string base_{get{return m_BASE;}set{if(value==null){m_BASE=null;return;} CheckAttributeRestriction(2 , value) ;value= WhitespaceUtils.Preserve(value);m_BASE=value;}}
-    [ AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
+    [ AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
         public string BLUEPRINT_VALUE{get{return m_BLUEPRINT_VALUE;}set{if(value==null){m_BLUEPRINT_VALUE=null;return;} value= WhitespaceUtils.Preserve(value);m_BLUEPRINT_VALUE=value;}}
     /// <summary>
     /// INDEX matches "0", an optionally signed decimal with no leading zero, or a 0x, 0b or
     /// leading-0 octal literal.
     /// </summary>
-    [ AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
+    [ AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L,null)]
         public string INDEX{get{return m_INDEX;}set{if(value==null){m_INDEX=null;return;} CheckAttributeRestriction(4 , value) ;value= WhitespaceUtils.Preserve(value);m_INDEX=value;}}
     [ AttributeInfoEnum("DEST", "", typeof(Enumerations) , "PORT_GROUP__SUBTYPES_ENUMFromString" , "PORT_GROUP__SUBTYPES_ENUMToString",null)]
         public Enumerations.PORT_GROUP__SUBTYPES_ENUM DEST{get{return m_DEST;}set{m_DEST=value;}}
@@ -92,7 +92,7 @@ namespace AR
     /// The path is checked after Preserve, with no null guard. "/Grp/G1" passes, while a segment
     /// that starts with a digit, or one longer than 128 characters, fails.
     /// </summary>
-    [ PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+    [ PrimitiveValueInfo( LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue { get { return _primitiveValue; } set { value = value = WhitespaceUtils.Preserve(value) ;CheckPrimitiveRestriction(value);_primitiveValue = value; } }
 
         public override string Namespace

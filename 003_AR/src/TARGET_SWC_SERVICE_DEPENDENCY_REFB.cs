@@ -1,10 +1,10 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Diagnostics.CodeAnalysis;
 using AUTOSAR_00048Lib;
 
-using EnumerationsNS = Enumerations;
+using EnumerationsNS = global::AR.Enumerations;
 
 namespace AR
 {

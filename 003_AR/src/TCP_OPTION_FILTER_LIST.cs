@@ -15,7 +15,7 @@ namespace AR {
 		
 		// Sub-elements !
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBdH m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -78,7 +78,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 					tmp.m_SHORT_NAME = (IDENTIFIER)this.m_SHORT_NAME.Clone();
 			tmp.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
-					tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBdH)this.m_SHORT_NAME_FRAGMENTS.Clone();
+					tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			tmp.m_LONG_NAME = null;
 			if(m_LONG_NAME != null)
 					tmp.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
@@ -112,7 +112,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		
 		[
-		AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)
+		AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)
 		]
 		public string S  { 
 			get { return m_S;	}
@@ -127,7 +127,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 		}
 		
 		[
-		AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)
+		AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)
 		]
 		public string T  { 
 			get { return m_T;	}
@@ -147,7 +147,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 		}
 		
 		[
-		AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)
+		AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)
 		]
 		public string UUID  { 
 			get { return m_UUID;	}
@@ -180,7 +180,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 		}
 
 		// Property SHORT_NAME_FRAGMENTS (choice member 3) ZeroOrOne CollapsedProperty
-		public SHORT_NAME_FRAGMENTSBdH SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS;}
 			set

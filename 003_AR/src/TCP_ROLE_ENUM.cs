@@ -49,7 +49,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		
 		[
-		AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)
+		AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)
 		]
 		public string S  { 
 			get { return m_S;	}
@@ -64,7 +64,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 		}
 		
 		[
-		AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)
+		AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)
 		]
 		public string T  { 
 			get { return m_T;	}
@@ -85,7 +85,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
 		/// PCDATA Value (Base Class)
 		/// </summary>
 		[
-		PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)
+		PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)
 		]
 		public string PrimitiveValue {
 			get { return _primitiveValue; }

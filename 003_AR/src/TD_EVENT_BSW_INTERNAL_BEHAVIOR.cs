@@ -14,7 +14,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSHZ m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -78,7 +78,7 @@ namespace AR
 			to_be_Returned.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null) 
 			{
-				to_be_Returned.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSHZ) m_SHORT_NAME_FRAGMENTS.Clone ();
+				to_be_Returned.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone ();
 			}
 			to_be_Returned.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) 
@@ -135,7 +135,7 @@ namespace AR
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		
 					
-		[AttributeInfoPrimitive (@"S", @"", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive (@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string S
 		{
 			get 
@@ -153,7 +153,7 @@ namespace AR
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive (@"T", @"", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive (@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string T
 		{
 			get 
@@ -177,7 +177,7 @@ namespace AR
 		/// <summary>
 		/// No pattern is declared for UUID, so any string is accepted as given, spaces included.
 		/// </summary>
-		[AttributeInfoPrimitive (@"UUID", @"", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive (@"UUID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string UUID
 		{
 			get 
@@ -200,7 +200,7 @@ namespace AR
 		/// The last argument marks the element as required, matching the setter, which refuses
 		/// null.
 		/// </summary>
-		[ElementInfoSeqClsMnd (@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Primitive, typeof (IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd (@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof (IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get 
@@ -226,7 +226,7 @@ namespace AR
 		/// Properties without element metadata still follow the same rules: null clears the child,
 		/// and any other value is renamed and stored by reference.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSHZ SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get 
 			{
@@ -244,7 +244,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt (@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Primitive, typeof (MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt (@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get 
@@ -263,7 +263,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt (@"DESC", @"http://autosar.org/schema/r4.0", XmlElementType.Primitive, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt (@"DESC", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get 
@@ -282,7 +282,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt (@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.Primitive, typeof (CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt (@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof (CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get 
@@ -301,7 +301,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt (@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.Primitive, typeof (ADMIN_DATA))]
+		[ElementInfoSeqClsOpt (@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof (ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get 
@@ -320,7 +320,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt (@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.Primitive, typeof (DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt (@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get 
@@ -357,7 +357,7 @@ namespace AR
 			}
 		}
 		
-		[ElementInfoSeqClsOpt (@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.Primitive, typeof (VARIATION_POINT))]
+		[ElementInfoSeqClsOpt (@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlElementType.Element, typeof (VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get 

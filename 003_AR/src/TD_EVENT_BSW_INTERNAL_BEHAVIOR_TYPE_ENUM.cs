@@ -49,7 +49,7 @@ namespace AR
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 		
 					
-		[AttributeInfoPrimitive (@"S", @"", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive (@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string S
 		{
 			get 
@@ -67,7 +67,7 @@ namespace AR
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitive (@"T", @"", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive (@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string T
 		{
 			get 
@@ -91,7 +91,7 @@ namespace AR
 		/// No pattern or length limits are given, so this type does not restrict which strings are
 		/// accepted.
 		/// </summary>
-		[PrimitiveValueInfo (Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.WhitespacePreserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+		[PrimitiveValueInfo (Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get 

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net4;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 using System.Linq;
 using System.Xml.Serialization;
@@ -64,7 +63,7 @@ namespace AR
 			}
 			clonedObject.m_SHORT_NAME_FRAGMENTS = null;
 			if( m_SHORT_NAME_FRAGMENTS != null ) { 
-				clonedObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_BE)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+				clonedObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			clonedObject.m_LONG_NAME = null;
 			if( m_LONG_NAME != null ) { 
@@ -129,7 +128,7 @@ namespace AR
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0";} }
 #region Attributes
 		//This property represents the attribute S
-		[AttributeInfoPrimitive( "S","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive( "S","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public  string S 
 		{
 			get { return m_S; }
@@ -144,7 +143,7 @@ namespace AR
 		}
 		
 		//This property represents the attribute T
-		[AttributeInfoPrimitive( "T","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive( "T","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
 		public  string T 
 		{
 			get { return m_T; }
@@ -162,7 +161,7 @@ namespace AR
 		}
 		
 		//This property represents the attribute UUID
-		[AttributeInfoPrimitive( "UUID","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive( "UUID","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public  string UUID 
 		{
 			get { return m_UUID; }
@@ -175,7 +174,7 @@ namespace AR
 		}
 #endregion
 #region Elements
-		[ElementInfoSeqClsMnd( "SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd( "SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(IDENTIFIER), false)]
 		//This property represents the element SHORT-NAME
 		public  IDENTIFIER SHORT_NAME 
 		{
@@ -186,8 +185,8 @@ namespace AR
 			set { Throw_IfPropertyIsNull(value, "SHORT_NAME"); if( value != null ) { SetElementName(value, "SHORT-NAME"); }; m_SHORT_NAME=value; }
 		}
 
-		[ElementInfoSeqOpt( "SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(SHORT_NAME_FRAGMENTSB_BE))]
-		public  SHORT_NAME_FRAGMENTSB_BE SHORT_NAME_FRAGMENTS 
+		[ElementInfoSeqClsOpt( "SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTS))]
+		public  SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS 
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set 
@@ -199,7 +198,7 @@ namespace AR
 				m_SHORT_NAME_FRAGMENTS=value;
 			}
 		}
-		[ElementInfoSeqClsOpt( "LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt( "LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
 		//This property represents the element LONG-NAME
 		public  MULTILANGUAGE_LONG_NAME LONG_NAME 
 		{
@@ -212,7 +211,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt( "DESC","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt( "DESC","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		//This property represents the element DESC
 		public  MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 		{
@@ -225,7 +224,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt( "CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt( "CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(CATEGORY_STRING))]
 		//This property represents the element CATEGORY
 		public  CATEGORY_STRING CATEGORY 
 		{
@@ -238,7 +237,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt( "ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt( "ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(ADMIN_DATA))]
 		//This property represents the element ADMIN-DATA
 		public  ADMIN_DATA ADMIN_DATA 
 		{
@@ -251,7 +250,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt( "INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt( "INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
 		//This property represents the element INTRODUCTION
 		public  DOCUMENTATION_BLOCK INTRODUCTION 
 		{
@@ -264,7 +263,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqOpt( "ANNOTATIONS","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(ANNOTATIONSB_BD))]
+		[ElementInfoSeqClsOpt( "ANNOTATIONS","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(ANNOTATIONSB_BD))]
 		//This property represents the element ANNOTATIONS
 		public  ANNOTATIONSB_BD ANNOTATIONS 
 		{
@@ -277,7 +276,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt( "VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt( "VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(VARIATION_POINT))]
 		//This property represents the element VARIATION-POINT
 		public  VARIATION_POINT VARIATION_POINT 
 		{
@@ -290,7 +289,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqOpt( "OCCURRENCE-EXPRESSION","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(TD_EVENT_OCCURRENCE_EXPRESSION))]
+		[ElementInfoSeqClsOpt( "OCCURRENCE-EXPRESSION","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(TD_EVENT_OCCURRENCE_EXPRESSION))]
 		//This property represents the element OCCURRENCE-EXPRESSION
 		public  TD_EVENT_OCCURRENCE_EXPRESSION OCCURRENCE_EXPRESSION 
 		{
@@ -303,7 +302,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqOpt( "BSW-MODULE-DESCRIPTION-REF","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(BSW_MODULE_DESCRIPTION_REFB))]
+		[ElementInfoSeqClsOpt( "BSW-MODULE-DESCRIPTION-REF","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(BSW_MODULE_DESCRIPTION_REFB))]
 		//This property represents the element BSW-MODULE-DESCRIPTION-REF
 		public  BSW_MODULE_DESCRIPTION_REFB BSW_MODULE_DESCRIPTION_REF 
 		{
@@ -316,7 +315,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqOpt( "ENTRY-MODE-DECLARATION-REF","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(ENTRY_MODE_DECLARATION_REFA))]
+		[ElementInfoSeqClsOpt( "ENTRY-MODE-DECLARATION-REF","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(ENTRY_MODE_DECLARATION_REFA))]
 		//This property represents the element ENTRY-MODE-DECLARATION-REF
 		public  ENTRY_MODE_DECLARATION_REFA ENTRY_MODE_DECLARATION_REF 
 		{
@@ -329,7 +328,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqOpt( "EXIT-MODE-DECLARATION-REF","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(EXIT_MODE_DECLARATION_REFA))]
+		[ElementInfoSeqClsOpt( "EXIT-MODE-DECLARATION-REF","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(EXIT_MODE_DECLARATION_REFA))]
 		//This property represents the element EXIT-MODE-DECLARATION-REF
 		public  EXIT_MODE_DECLARATION_REFA EXIT_MODE_DECLARATION_REF 
 		{
@@ -342,7 +341,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqOpt( "MODE-DECLARATION-REF","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(MODE_DECLARATION_REFA))]
+		[ElementInfoSeqClsOpt( "MODE-DECLARATION-REF","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(MODE_DECLARATION_REFA))]
 		//This property represents the element MODE-DECLARATION-REF
 		public  MODE_DECLARATION_REFA MODE_DECLARATION_REF 
 		{
@@ -359,7 +358,7 @@ namespace AR
 		/// This element holds a separate enum-like type whose value is a plain string, not a C#
 		/// enum.
 		/// </summary>
-		[ElementInfoSeqOpt( "TD-EVENT-BSW-MODE-DECLARATION-TYPE","http://autosar.org/schema/r4.0",XmlElementType.Explicit,typeof(TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM))]
+		[ElementInfoSeqClsOpt( "TD-EVENT-BSW-MODE-DECLARATION-TYPE","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM))]
 		//This property represents the element TD-EVENT-BSW-MODE-DECLARATION-TYPE
 		public  TD_EVENT_BSW_MODE_DECLARATION_TYPE_ENUM TD_EVENT_BSW_MODE_DECLARATION_TYPE 
 		{
@@ -380,7 +379,7 @@ namespace AR
 		protected string m_UUID;
 		//Fields to represent the XML elements
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSB_BE m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;

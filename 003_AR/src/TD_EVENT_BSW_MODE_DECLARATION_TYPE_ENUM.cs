@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Net4;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 using System.Linq;
 using System.Xml.Serialization;
@@ -39,7 +38,7 @@ namespace AR
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0";} }
 #region Attributes
 		//This property represents the attribute S
-		[AttributeInfoPrimitive( "S","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive( "S","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public  string S 
 		{
 			get { return m_S; }
@@ -52,7 +51,7 @@ namespace AR
 		}
 		
 		//This property represents the attribute T
-		[AttributeInfoPrimitive( "T","", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
+		[AttributeInfoPrimitive( "T","", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1)]
 		public  string T 
 		{
 			get { return m_T; }
@@ -70,7 +69,7 @@ namespace AR
 #endregion
 #region Value
 		//This property represents the value of the XML element as a string
-		[PrimitiveValueInfo(ConversionType.String,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
+		[PrimitiveValueInfo(ConversionType.type_string,null, WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1)]
 		public  string PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Validators;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 { 
@@ -90,7 +89,7 @@ namespace AR
       target.m_CATEGORY = m_CATEGORY == null ? null : (CATEGORY_STRING)m_CATEGORY.Clone();
       target.m_ADMIN_DATA = m_ADMIN_DATA == null ? null : (ADMIN_DATA)m_ADMIN_DATA.Clone();
       target.m_INTRODUCTION = m_INTRODUCTION == null ? null : (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
-      target.m_ANNOTATIONS = m_ANNOTATIONS == null ? null : (ANNOTATIONSJW)m_ANNOTATIONS.Clone();
+      target.m_ANNOTATIONS = m_ANNOTATIONS == null ? null : (ANNOTATIONS)m_ANNOTATIONS.Clone();
       target.m_VARIATION_POINT = m_VARIATION_POINT == null ? null : (VARIATION_POINT)m_VARIATION_POINT.Clone();
       target.m_OCCURRENCE_EXPRESSION = m_OCCURRENCE_EXPRESSION == null ? null : (TD_EVENT_OCCURRENCE_EXPRESSION)m_OCCURRENCE_EXPRESSION.Clone();
       target.m_ECU_INSTANCE_REF = m_ECU_INSTANCE_REF == null ? null : (ECU_INSTANCE_REFF)m_ECU_INSTANCE_REF.Clone();
@@ -169,7 +168,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME","http://autosar.org/schema/r4.0" , XmlElementType.ElementType , typeof(IDENTIFIER) , false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME","http://autosar.org/schema/r4.0" , XmlElementType.Element , typeof(IDENTIFIER) , false)]
     public IDENTIFIER SHORT_NAME
     {
       get{return m_SHORT_NAME;}
@@ -209,7 +208,7 @@ namespace AR
     /// <summary>
     /// Optional child. Null removes it, otherwise the object is renamed to LONG-NAME and stored.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0" , XmlElementType.ElementType , typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0" , XmlElementType.Element , typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get{return m_LONG_NAME;}
@@ -229,7 +228,7 @@ namespace AR
     /// <summary>
     /// Optional child. Null removes it, otherwise the object is renamed to DESC and stored.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("DESC","http://autosar.org/schema/r4.0" , XmlElementType.ElementType , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC","http://autosar.org/schema/r4.0" , XmlElementType.Element , typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get{return m_DESC;}
@@ -249,7 +248,7 @@ namespace AR
     /// <summary>
     /// Optional child. Null removes it, otherwise the object is renamed to CATEGORY and stored.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("CATEGORY","http://autosar.org/schema/r4.0" , XmlElementType.ElementType , typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY","http://autosar.org/schema/r4.0" , XmlElementType.Element , typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get{return m_CATEGORY;}
@@ -269,7 +268,7 @@ namespace AR
     /// <summary>
     /// Optional child. Null removes it, otherwise the object is renamed to ADMIN-DATA and stored.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0" , XmlElementType.ElementType , typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0" , XmlElementType.Element , typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get{return m_ADMIN_DATA;}
@@ -289,7 +288,7 @@ namespace AR
     /// <summary>
     /// Optional child. Null removes it, otherwise the object is renamed to INTRODUCTION and stored.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION","http://autosar.org/schema/r4.0" , XmlElementType.ElementType , typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION","http://autosar.org/schema/r4.0" , XmlElementType.Element , typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get{return m_INTRODUCTION;}
@@ -309,7 +308,7 @@ namespace AR
     /// <summary>
     /// Null removes the child. Any other object is renamed to ANNOTATIONS before it is stored.
     /// </summary>
-    public ANNOTATIONSJW ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get{return m_ANNOTATIONS;}
       set
@@ -329,7 +328,7 @@ namespace AR
     /// Optional child. Null removes it, otherwise the object is renamed to VARIATION-POINT and
     /// stored.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("VARIATION-POINT","http://autosar.org/schema/r4.0" , XmlElementType.ElementType , typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("VARIATION-POINT","http://autosar.org/schema/r4.0" , XmlElementType.Element , typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get{return m_VARIATION_POINT;}
@@ -496,7 +495,7 @@ namespace AR
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSJW m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected TD_EVENT_OCCURRENCE_EXPRESSION m_OCCURRENCE_EXPRESSION;
     protected ECU_INSTANCE_REFF m_ECU_INSTANCE_REF;

@@ -1,6 +1,6 @@
 namespace AR
 {
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
 
 
@@ -20,7 +20,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSBN m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected TD_EVENT_OCCURRENCE_EXPRESSION m_OCCURRENCE_EXPRESSION;
     protected ECU_INSTANCE_REF m_ECU_INSTANCE_REF;
@@ -147,7 +147,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
         }
         if (m_ANNOTATIONS!=null)
         {
-            cloneObj_v.m_ANNOTATIONS = (AR.ANNOTATIONSBN)m_ANNOTATIONS.Clone();
+            cloneObj_v.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
         }
         else
         {
@@ -259,7 +259,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
     /// Mandatory child, declared with the Mnd info attribute. The order of the element properties
     /// follows the schema sequence used for serialization.
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
         get { return m_SHORT_NAME; }
@@ -283,7 +283,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
     /// element name and then stored, and null removes the child. The assigned object is held by
     /// reference, not copied, so later changes made through the caller's reference still show here.
     /// </summary>
-    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(SHORT_NAME_FRAGMENTSCQ))]
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSCQ))]
     public SHORT_NAME_FRAGMENTSCQ SHORT_NAME_FRAGMENTS
     {
         get { return m_SHORT_NAME_FRAGMENTS; }
@@ -298,7 +298,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
         get { return m_LONG_NAME; }
@@ -313,7 +313,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
         get { return m_DESC; }
@@ -328,7 +328,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
         get { return m_CATEGORY; }
@@ -343,7 +343,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
         get { return m_ADMIN_DATA; }
@@ -358,7 +358,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
         get { return m_INTRODUCTION; }
@@ -373,8 +373,8 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(ANNOTATIONSBN))]
-    public ANNOTATIONSBN ANNOTATIONS
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS))]
+    public ANNOTATIONS ANNOTATIONS
     {
         get { return m_ANNOTATIONS; }
         set 
@@ -388,7 +388,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
         get { return m_VARIATION_POINT; }
@@ -403,7 +403,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOpt("OCCURRENCE-EXPRESSION", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(TD_EVENT_OCCURRENCE_EXPRESSION))]
+    [ElementInfoSeqClsOpt("OCCURRENCE-EXPRESSION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TD_EVENT_OCCURRENCE_EXPRESSION))]
     public TD_EVENT_OCCURRENCE_EXPRESSION OCCURRENCE_EXPRESSION
     {
         get { return m_OCCURRENCE_EXPRESSION; }
@@ -418,7 +418,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOpt("ECU-INSTANCE-REF", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(ECU_INSTANCE_REF))]
+    [ElementInfoSeqClsOpt("ECU-INSTANCE-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ECU_INSTANCE_REF))]
     public ECU_INSTANCE_REF ECU_INSTANCE_REF
     {
         get { return m_ECU_INSTANCE_REF; }
@@ -437,7 +437,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
     /// Cycle repetition is held as the schema INTEGER wrapper type. No range is enforced in this
     /// setter.
     /// </summary>
-    [ElementInfoSeqClsOpt("CYCLE-REPETITION", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(INTEGER))]
+    [ElementInfoSeqClsOpt("CYCLE-REPETITION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(INTEGER))]
     public INTEGER CYCLE_REPETITION
     {
         get { return m_CYCLE_REPETITION; }
@@ -452,7 +452,7 @@ public class TD_EVENT_FR_CLUSTER_CYCLE_START : AUTOSAR_00048Lib.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOpt("FR-CLUSTER-REF", "http://autosar.org/schema/r4.0", XmlElementType.None, typeof(FR_CLUSTER_REF))]
+    [ElementInfoSeqClsOpt("FR-CLUSTER-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(FR_CLUSTER_REF))]
     public FR_CLUSTER_REF FR_CLUSTER_REF
     {
         get { return m_FR_CLUSTER_REF; }

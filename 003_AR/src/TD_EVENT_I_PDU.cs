@@ -13,7 +13,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
 
   protected IDENTIFIER m_SHORT_NAME = null;
 
-  protected SHORT_NAME_FRAGMENTSQR m_SHORT_NAME_FRAGMENTS = null;
+  protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
 
   protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
 
@@ -25,7 +25,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
 
   protected DOCUMENTATION_BLOCK m_INTRODUCTION = null;
 
-  protected ANNOTATIONSPY m_ANNOTATIONS = null;
+  protected ANNOTATIONS m_ANNOTATIONS = null;
 
   protected VARIATION_POINT m_VARIATION_POINT = null;
 
@@ -91,7 +91,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
     }
     cs.m_SHORT_NAME_FRAGMENTS = null;
     if (this.m_SHORT_NAME_FRAGMENTS != null) {
-      cs.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSQR) this.m_SHORT_NAME_FRAGMENTS.Clone();
+      cs.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) this.m_SHORT_NAME_FRAGMENTS.Clone();
     }
     cs.m_LONG_NAME = null;
     if (this.m_LONG_NAME != null) {
@@ -115,7 +115,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
     }
     cs.m_ANNOTATIONS = null;
     if (this.m_ANNOTATIONS != null) {
-      cs.m_ANNOTATIONS = (ANNOTATIONSPY) this.m_ANNOTATIONS.Clone();
+      cs.m_ANNOTATIONS = (ANNOTATIONS) this.m_ANNOTATIONS.Clone();
     }
     cs.m_VARIATION_POINT = null;
     if (this.m_VARIATION_POINT != null) {
@@ -154,7 +154,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
   /// Attribute metadata read by the runtime when serializing; S has no pattern restriction, so any
   /// string is accepted apart from whitespace handling.
   /// </summary>
-  [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+  [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
   public string S {
     get {
       return m_S;
@@ -175,7 +175,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
   /// T carries a date pattern with an optional time and zone part, for example 2020-01-31 or
   /// 2020-01-31T08:00:00Z.
   /// </summary>
-  [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+  [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
   public string T {
     get {
       return m_T;
@@ -193,7 +193,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
     }
   }
 
-  [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+  [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
   public string UUID {
     get {
       return m_UUID;
@@ -211,7 +211,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
   /// <summary>
   /// Marked as a mandatory sequence element, unlike the optional children that follow.
   /// </summary>
-  [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.LocalRequired, typeof(IDENTIFIER), false)]
+  [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
   public IDENTIFIER SHORT_NAME {
     get {
       return m_SHORT_NAME;
@@ -232,7 +232,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
   /// Unlike most children here, this property carries no element-info attribute, yet it still has
   /// its element name forced on assignment.
   /// </summary>
-  public AR.SHORT_NAME_FRAGMENTSQR SHORT_NAME_FRAGMENTS {
+  public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
     get {
       return m_SHORT_NAME_FRAGMENTS;
     }
@@ -248,7 +248,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
     }
   }
 
-  [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.LocalRequired, typeof(MULTILANGUAGE_LONG_NAME))]
+  [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
   public AR.MULTILANGUAGE_LONG_NAME LONG_NAME {
     get {
       return m_LONG_NAME;
@@ -263,7 +263,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
     }
   }
 
-  [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.LocalRequired, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+  [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
   public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
     get {
       return m_DESC;
@@ -278,7 +278,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
     }
   }
 
-  [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.LocalRequired, typeof(AR.CATEGORY_STRING))]
+  [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"CATEGORY", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
   public AR.CATEGORY_STRING CATEGORY {
     get {
       return m_CATEGORY;
@@ -293,7 +293,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
     }
   }
 
-  [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.LocalRequired, typeof(AR.ADMIN_DATA))]
+  [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
   public AR.ADMIN_DATA ADMIN_DATA {
     get {
       return m_ADMIN_DATA;
@@ -308,7 +308,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
     }
   }
 
-  [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.LocalRequired, typeof(AR.DOCUMENTATION_BLOCK))]
+  [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
   public AR.DOCUMENTATION_BLOCK INTRODUCTION {
     get {
       return m_INTRODUCTION;
@@ -323,7 +323,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
     }
   }
 
-  public AR.ANNOTATIONSPY ANNOTATIONS {
+  public AR.ANNOTATIONS ANNOTATIONS {
     get {
       return m_ANNOTATIONS;
     }
@@ -337,7 +337,7 @@ public class TD_EVENT_I_PDU : AUTOSAR_00048Lib.XmlCommonBase {
     }
   }
 
-  [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.LocalRequired, typeof(AR.VARIATION_POINT))]
+  [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
   public AR.VARIATION_POINT VARIATION_POINT {
     get {
       return m_VARIATION_POINT;

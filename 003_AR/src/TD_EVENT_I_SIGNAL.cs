@@ -3,7 +3,7 @@ namespace AR
   using LiquidTechnologies.Runtime;
 
   /// <span class="tef">This element holds a time delay event based on I-SIGNAL transmission or reception.</span>
-  [global::LiquidTechnologies.Runtime.ElementInfoSeqClsAttribute("TD-EVENT-I-SIGNAL", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, 1)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo("TD-EVENT-I-SIGNAL", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, 1)]
   public class TD_EVENT_I_SIGNAL : global::AUTOSAR_00048Lib.XmlCommonBase
   {
     /// <summary>
@@ -28,7 +28,7 @@ namespace AR
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSDQ m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected TD_EVENT_OCCURRENCE_EXPRESSION m_OCCURRENCE_EXPRESSION;
     protected ECU_INSTANCE_REFA m_ECU_INSTANCE_REF;
@@ -159,7 +159,7 @@ namespace AR
 
       if (m_ANNOTATIONS != null)
       {
-        _TD_EVENT_I_SIGNAL.m_ANNOTATIONS = (AR.ANNOTATIONSDQ) m_ANNOTATIONS.Clone();
+        _TD_EVENT_I_SIGNAL.m_ANNOTATIONS = (AR.ANNOTATIONS) m_ANNOTATIONS.Clone();
       }
 
       _TD_EVENT_I_SIGNAL.m_VARIATION_POINT = null;
@@ -225,7 +225,7 @@ namespace AR
 
 
     /// <span class="tm"><p>This attribute tells the source of the original data:</p><p>MSR or PUBLIC (if the original provider exported data)</p><p>CONTRIBUTION_A, CONTRIBUTION_B (if a partner add data in the same release phase)</p><p>INTERNAL (partners can enter their own new data)</p></span>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -251,7 +251,7 @@ namespace AR
 
 
     /// <span class="tm"><p>The date and time of day corresponding to the data-performed modification. the syntax will be taken from XSI:DateTime (e.g. 2004-07-04T14:15:59.125+01:00)</p></span>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -278,7 +278,7 @@ namespace AR
 
 
     /// <span class="tm"><p>Universal Unique Identifier of the current element.</p><p>This is the ability to have a consistent identification of an element across several modifications.</p><p>It also allows elements to be matched across different levels of AUTOSAR.</p></span>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
       get
@@ -469,8 +469,8 @@ namespace AR
 
 
     /// <span class="tm"><p>This denotes a set of annotations being added to the model element this collection is aggregated by.</p></span>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof( ANNOTATIONSDQ))]
-    public ANNOTATIONSDQ ANNOTATIONS
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof( ANNOTATIONS))]
+    public ANNOTATIONS ANNOTATIONS
     {
       get
       {

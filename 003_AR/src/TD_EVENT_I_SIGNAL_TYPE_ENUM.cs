@@ -3,7 +3,7 @@ namespace AR
   using LiquidTechnologies.Runtime;
 
   /// <span class="tm"><p>This serves as an enumeration.</p><p>All subclasses define values for this enumeration.</p></span>
-  [global::LiquidTechnologies.Runtime.ElementInfoSeqClsAttribute("TD-EVENT-I-SIGNAL-TYPE-ENUM", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, 1)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo("TD-EVENT-I-SIGNAL-TYPE-ENUM", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, 1)]
   public class TD_EVENT_I_SIGNAL_TYPE_ENUM : global::AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S;
@@ -72,7 +72,7 @@ namespace AR
 
 
     /// <span class="tm"><p>This attribute tells the source of the original data:</p><p>MSR or PUBLIC (if the original provider exported data)</p><p>CONTRIBUTION_A, CONTRIBUTION_B (if a partner add data in the same release phase)</p><p>INTERNAL (partners can enter their own new data)</p></span>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get
@@ -95,7 +95,7 @@ namespace AR
 
 
     /// <span class="tm"><p>The date and time of day corresponding to the data-performed modification. the syntax will be taken from XSI:DateTime (e.g. 2004-07-04T14:15:59.125+01:00)</p></span>
-    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get
@@ -120,7 +120,7 @@ namespace AR
     //  T
 
 
-    [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlToken, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public string PrimitiveValue
     {
       get

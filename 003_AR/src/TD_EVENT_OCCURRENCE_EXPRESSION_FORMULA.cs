@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.QualityOfData;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
   /// <summary>
@@ -55,7 +54,7 @@ namespace AR
       newObject._primitiveValue = this._primitiveValue;
       return newObject;
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String S
     {
       get { return this.m_S; }
@@ -72,7 +71,7 @@ namespace AR
     /// T takes a date, optionally followed by a time with either Z or a signed hh:mm offset, e.g.
     /// 2012-05-01 or 2012-05-01T08:30:00+02:00.
     /// </summary>
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String T
     {
       get { return this.m_T; }
@@ -92,7 +91,7 @@ namespace AR
     /// swapped out.
     /// </summary>
     public AUTOSAR_00048Lib.XmlObjectCollection<TD_EVENT_OCCURRENCE_EXPRESSION_FORMULA_Group_Choice_Choice> TD_EVENT_OCCURRENCE_EXPRESSION_FORMULA_Group_Choice_Choice { get { return this.m_TD_EVENT_OCCURRENCE_EXPRESSION_FORMULA_Group_Choice_Choice; } }
-    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
     public String PrimitiveValue
     { get { return this._primitiveValue; } set { value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); this._primitiveValue = value; } }
     public override String Namespace { get { return "http://autosar.org/schema/r4.0"; } }

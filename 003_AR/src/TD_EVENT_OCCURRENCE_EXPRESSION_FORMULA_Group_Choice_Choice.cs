@@ -1,7 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.QualityOfData;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
   /// <summary>

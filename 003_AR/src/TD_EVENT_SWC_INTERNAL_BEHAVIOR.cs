@@ -20,7 +20,7 @@ namespace AR
 		/// property metadata for that order, not on the order of these declarations.
 		/// </summary>
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSLB m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -103,7 +103,7 @@ namespace AR
 				tmp.m_SHORT_NAME=(IDENTIFIER)m_SHORT_NAME.Clone();;
 			tmp.m_SHORT_NAME_FRAGMENTS=null;
 			if(m_SHORT_NAME_FRAGMENTS!=null)
-				tmp.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSLB)m_SHORT_NAME_FRAGMENTS.Clone();;
+				tmp.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();;
 			tmp.m_LONG_NAME=null;
 			if(m_LONG_NAME!=null)
 				tmp.m_LONG_NAME=(MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();;
@@ -150,7 +150,7 @@ namespace AR
 			{ 
 			get { return @"http://autosar.org/schema/r4.0"; } 
 			} 
-		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.CollapseLeadingAndTrailing)] 
+		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse)] 
 		public String S
 		{
 		set
@@ -170,7 +170,7 @@ namespace AR
 			return(m_S);
 			}
 		}
-		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.String,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",WhitespaceUtils.WhitespaceRule.CollapseLeadingAndTrailing)] 
+		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",WhitespaceUtils.WhitespaceRule.Collapse)] 
 		public String T
 		{
 		set
@@ -190,7 +190,7 @@ namespace AR
 			return(m_T);
 			}
 		}
-		[AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.CollapseLeadingAndTrailing)] 
+		[AttributeInfoPrimitive("UUID","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Collapse)] 
 		public String UUID
 		{
 		set
@@ -209,7 +209,7 @@ namespace AR
 			}
 		}
 				//Element SHORT-NAME (class TD_EVENT_SWC_INTERNAL_BEHAVIOR, pattern Sequence)
-				[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType,typeof(IDENTIFIER),false)]
+				[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(IDENTIFIER),false)]
 				public IDENTIFIER SHORT_NAME
 					{
 					set
@@ -227,7 +227,7 @@ namespace AR
 						}
 					}
 				//Element SHORT_NAME_FRAGMENTS (class TD_EVENT_SWC_INTERNAL_BEHAVIOR, pattern Sequence)
-				public SHORT_NAME_FRAGMENTSLB SHORT_NAME_FRAGMENTS
+				public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 					{
 					set
 						{
@@ -252,7 +252,7 @@ namespace AR
 						}
 					}
 				//Element LONG-NAME (class TD_EVENT_SWC_INTERNAL_BEHAVIOR, pattern Sequence)
-				[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType,typeof(MULTILANGUAGE_LONG_NAME))]
+				[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTILANGUAGE_LONG_NAME))]
 				public MULTILANGUAGE_LONG_NAME LONG_NAME
 					{
 					set
@@ -273,7 +273,7 @@ namespace AR
 						}
 					}
 				//Element DESC (class TD_EVENT_SWC_INTERNAL_BEHAVIOR, pattern Sequence)
-				[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+				[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 				public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 					{
 					set
@@ -294,7 +294,7 @@ namespace AR
 						}
 					}
 				//Element CATEGORY (class TD_EVENT_SWC_INTERNAL_BEHAVIOR, pattern Sequence)
-				[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType,typeof(CATEGORY_STRING))]
+				[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(CATEGORY_STRING))]
 				public CATEGORY_STRING CATEGORY
 					{
 					set
@@ -315,7 +315,7 @@ namespace AR
 						}
 					}
 				//Element ADMIN_DATA (class TD_EVENT_SWC_INTERNAL_BEHAVIOR, pattern Sequence)
-				[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType,typeof(ADMIN_DATA))]
+				[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
 				public ADMIN_DATA ADMIN_DATA
 					{
 					set
@@ -336,7 +336,7 @@ namespace AR
 						}
 					}
 				//Element INTRODUCTION (class TD_EVENT_SWC_INTERNAL_BEHAVIOR, pattern Sequence)
-				[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType,typeof(DOCUMENTATION_BLOCK))]
+				[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(DOCUMENTATION_BLOCK))]
 				public DOCUMENTATION_BLOCK INTRODUCTION
 					{
 					set
@@ -377,7 +377,7 @@ namespace AR
 						}
 					}
 				//Element VARIATION_POINT (class TD_EVENT_SWC_INTERNAL_BEHAVIOR, pattern Sequence)
-				[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.ReferenceType,typeof(VARIATION_POINT))]
+				[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(VARIATION_POINT))]
 				public VARIATION_POINT VARIATION_POINT
 					{
 					set

@@ -1,7 +1,7 @@
 namespace AR {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 
 	/// <summary>
 	/// Timing event for the start of a time-triggered bus cycle; it wraps one XML element and its
@@ -13,7 +13,7 @@ namespace AR {
 		protected string  m_T;
 		protected string  m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBdG  m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH  m_DESC;
 		protected CATEGORY_STRING  m_CATEGORY;
@@ -84,7 +84,7 @@ namespace AR {
 			}
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null) {
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBdG)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			newObject.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null) {
@@ -140,7 +140,7 @@ namespace AR {
 		/// </summary>
 		protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string  S  {
 			get {
 				return m_S;
@@ -164,7 +164,7 @@ namespace AR {
 		/// The pattern allows a plain date or a date with a time ending in Z or an offset such as
 		/// +02:00; the time part is optional.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string  T  {
 			get {
 				return m_T;
@@ -184,7 +184,7 @@ namespace AR {
 			}
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string  UUID  {
 			get {
 				return m_UUID;
@@ -204,7 +204,7 @@ namespace AR {
 		/// Children marked as sequence members are written in the order their properties are
 		/// declared, so reordering these properties can change the XML order.
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_CompositorSequence, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME {
 			get {
 				return m_SHORT_NAME;
@@ -224,8 +224,8 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_Element, typeof(SHORT_NAME_FRAGMENTSBdG), false)]
-		public SHORT_NAME_FRAGMENTSBdG SHORT_NAME_FRAGMENTS {
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), false)]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return m_SHORT_NAME_FRAGMENTS;
 			}
@@ -244,7 +244,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_CompositorSequence, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME {
 			get {
 				return m_LONG_NAME;
@@ -260,7 +260,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_CompositorSequence, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get {
 				return m_DESC;
@@ -276,7 +276,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_CompositorSequence, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY {
 			get {
 				return m_CATEGORY;
@@ -292,7 +292,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_CompositorSequence, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA {
 			get {
 				return m_ADMIN_DATA;
@@ -308,7 +308,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_CompositorSequence, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION {
 			get {
 				return m_INTRODUCTION;
@@ -324,7 +324,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_Element, typeof(ANNOTATIONSBcF), false)]
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSBcF), false)]
 		public ANNOTATIONSBcF ANNOTATIONS {
 			get {
 				return m_ANNOTATIONS;
@@ -340,7 +340,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_CompositorSequence, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT {
 			get {
 				return m_VARIATION_POINT;
@@ -356,7 +356,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoAttribute("OCCURRENCE-EXPRESSION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_Element, typeof(TD_EVENT_OCCURRENCE_EXPRESSION), false)]
+		[ElementInfoSeqClsOpt("OCCURRENCE-EXPRESSION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TD_EVENT_OCCURRENCE_EXPRESSION), false)]
 		public TD_EVENT_OCCURRENCE_EXPRESSION OCCURRENCE_EXPRESSION {
 			get {
 				return m_OCCURRENCE_EXPRESSION;
@@ -372,7 +372,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoAttribute("ECU-INSTANCE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_Element, typeof(ECU_INSTANCE_REFM), false)]
+		[ElementInfoSeqClsOpt("ECU-INSTANCE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ECU_INSTANCE_REFM), false)]
 		public ECU_INSTANCE_REFM ECU_INSTANCE_REF {
 			get {
 				return m_ECU_INSTANCE_REF;
@@ -392,7 +392,7 @@ namespace AR {
 		/// CYCLE-REPETITION is written as an INTEGER element; this setter sets only its tag and
 		/// applies no range check.
 		/// </summary>
-		[ElementInfoAttribute("CYCLE-REPETITION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_Element, typeof(INTEGER), false)]
+		[ElementInfoSeqClsOpt("CYCLE-REPETITION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER), false)]
 		public INTEGER CYCLE_REPETITION {
 			get {
 				return m_CYCLE_REPETITION;
@@ -408,7 +408,7 @@ namespace AR {
 			}
 		}
 
-		[ElementInfoAttribute("TT-CAN-CLUSTER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ot_Element, typeof(TT_CAN_CLUSTER_REF), false)]
+		[ElementInfoSeqClsOpt("TT-CAN-CLUSTER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TT_CAN_CLUSTER_REF), false)]
 		public TT_CAN_CLUSTER_REF TT_CAN_CLUSTER_REF {
 			get {
 				return m_TT_CAN_CLUSTER_REF;

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -62,7 +62,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, ConversionType.XmlString, /* strValueRestrict =*/ null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, /* enumValueRestrict =*/ null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, /* strValueRestrict =*/ null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, /* enumValueRestrict =*/ null)]
         public string S
         {
             get
@@ -87,7 +87,7 @@ namespace AR
         /// T accepts a date, optionally followed by a time with either Z or a +hh:mm or -hh:mm
         /// offset.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.XmlString, /* strValueRestrict =*/ null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, /* enumValueRestrict =*/ null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, /* strValueRestrict =*/ null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, /* enumValueRestrict =*/ null)]
         public string T
         {
             get
@@ -113,7 +113,7 @@ namespace AR
         /// PrimitiveValue has no pattern or enumeration check, so any string is stored as the
         /// element text.
         /// </summary>
-        [PrimitiveValueInfo(ConversionType.XmlString, /*strValueRestrict =*/ null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(ConversionType.type_string, /*strValueRestrict =*/ null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

@@ -4,7 +4,7 @@ namespace AR
 	/// Binds this class to the TD-EVENT-VFB-REFERENCE element in the r4.0 namespace, so a document
 	/// read into it or written from it uses that tag and namespace.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoAttribute("TD-EVENT-VFB-REFERENCE", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) 0)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo("TD-EVENT-VFB-REFERENCE", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) 0)]
 	public class TD_EVENT_VFB_REFERENCE : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public TD_EVENT_VFB_REFERENCE()
@@ -76,7 +76,7 @@ namespace AR
 			newObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBB)m_SHORT_NAME_FRAGMENTS.Clone();
+				newObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			newObject.m_LONG_NAME = null;
@@ -261,9 +261,9 @@ namespace AR
 				this.m_SHORT_NAME = value;
 			}
 		}
-		protected SHORT_NAME_FRAGMENTSBB m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
-		public SHORT_NAME_FRAGMENTSBB SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

@@ -3,7 +3,7 @@ namespace AR
 	/// <summary>
 	/// Container for a list of header ID ranges; it has no attributes and no fields of its own.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoAttribute("TD-HEADER-ID-FILTERS", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) 0)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo("TD-HEADER-ID-FILTERS", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) 0)]
 	public class TD_HEADER_ID_FILTERS : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public TD_HEADER_ID_FILTERS()

@@ -4,7 +4,7 @@ namespace AR
 	/// One header ID range defined by a maximum and a minimum bound. Both are optional, and this
 	/// class does not check that the minimum is less than or equal to the maximum.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoAttribute("TD-HEADER-ID-RANGE", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) 0)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo("TD-HEADER-ID-RANGE", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) 0)]
 	public class TD_HEADER_ID_RANGE : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public TD_HEADER_ID_RANGE()

@@ -4,7 +4,7 @@ namespace AR
 	/// A reference element: its text content is the referenced path, and DEST carries the target
 	/// kind.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoAttribute("TD-PDU-TRIGGERING-FILTER-REF", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) 1, true)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo("TD-PDU-TRIGGERING-FILTER-REF", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) 1, true)]
 	public class TD_PDU_TRIGGERING_FILTER_REF : global::AUTOSAR_00048Lib.XmlCommonBase, IREF
 	{
 		public TD_PDU_TRIGGERING_FILTER_REF()

@@ -4,7 +4,7 @@ namespace AR
 	/// List wrapper holding the filter references; each entry is a full reference object, not a
 	/// bare string.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoAttribute("TD-PDU-TRIGGERING-FILTER-REFS", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) 0)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo("TD-PDU-TRIGGERING-FILTER-REFS", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) 0)]
 	public class TD_PDU_TRIGGERING_FILTER_REFS : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		public TD_PDU_TRIGGERING_FILTER_REFS()

@@ -1,3 +1,4 @@
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR {
 	using System;
 	using System.Xml.Schema;
@@ -107,7 +108,7 @@ namespace AR {
 				
 		/// <value>Attribute S: </value>
 		[AttributeInfoPrimitive("S", "", true,
-			ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.WR_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 		get
@@ -128,7 +129,7 @@ namespace AR {
 
 		/// <value>Attribute T: </value>
 		[AttributeInfoPrimitive("T", "", true,
-			ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.WR_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 		get
@@ -152,7 +153,7 @@ namespace AR {
 
 		/// <value>Attribute BASE: </value>
 		[AttributeInfoPrimitive("BASE", "", true,
-			ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.WR_PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+			ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 		get
@@ -176,7 +177,7 @@ namespace AR {
 
 		/// <value>Attribute BLUEPRINT-VALUE: </value>
 		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,
-			ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.WR_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 		get
@@ -197,7 +198,7 @@ namespace AR {
 
 		/// <value>Attribute INDEX: </value>
 		[AttributeInfoPrimitive("INDEX", "", true,
-			ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.WR_PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 		get
@@ -237,7 +238,7 @@ namespace AR {
 	/// <summary>
 	/// Get for value/data primitive type
 	/// </summary>
-	[PrimitiveValueInfoAttribute(ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.WR_PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+	[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

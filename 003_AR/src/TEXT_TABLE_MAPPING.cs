@@ -1,3 +1,4 @@
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR {
 	using System;
 	using System.Xml.Schema;
@@ -114,7 +115,7 @@ namespace AR {
 		
 		/// <value>Attribute S: </value>
 		[AttributeInfoPrimitive("S", "", true,
-			ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.WR_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 		get
@@ -135,7 +136,7 @@ namespace AR {
 		
 		/// <value>Attribute T: </value>
 		[AttributeInfoPrimitive("T", "", true,
-			ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.WR_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+			ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 		get

@@ -173,7 +173,7 @@ namespace AR
 
 		//**********************
 		// Element/PrimitiveAttribute: S id=7394
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		/// <summary>
 		/// Original Source text expression of the condition
 		/// </summary>
@@ -199,7 +199,7 @@ namespace AR
 
 
 		// Element/PrimitiveAttribute: T id=7394
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		/// <summary>
 		/// UTC time with optional zone  d-f-16-3-x
 		/// </summary>
@@ -242,7 +242,7 @@ namespace AR
 
 
 		// Element/PrimitiveAttribute: COLS id=7394
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("COLS", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.Xs_positiveInteger, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[1-9][0-9]*", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("COLS", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[1-9][0-9]*", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string COLS
 		{
             get
@@ -267,7 +267,7 @@ namespace AR
 
 
 		// Element/PrimitiveAttribute: COLSEP id=10793
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("COLSEP", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.Xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "1|0", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("COLSEP", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "1|0", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string COLSEP
 		{
             get
@@ -291,7 +291,7 @@ namespace AR
 
 
 		// Element/PrimitiveAttribute: ROWSEP id=10804
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ROWSEP", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.Xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "1|0", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ROWSEP", "", false, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "1|0", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ROWSEP
 		{
             get

@@ -12,13 +12,13 @@ namespace AR {
     protected String m_T;
     protected String m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSSB m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSRG m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected VARIATION_POINT m_VARIATION_POINT;
     protected BLUEPRINT_POLICYSCT m_BLUEPRINT_POLICYS;
     protected string_ m_SHORT_NAME_PATTERN;
@@ -81,7 +81,7 @@ namespace AR {
       }
       _tmp.m_SHORT_NAME_FRAGMENTS = null;
       if (this.m_SHORT_NAME_FRAGMENTS != null) {
-        _tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSB)this.m_SHORT_NAME_FRAGMENTS.Clone();
+        _tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
       }
       _tmp.m_LONG_NAME = null;
       if (this.m_LONG_NAME != null) {
@@ -105,7 +105,7 @@ namespace AR {
       }
       _tmp.m_ANNOTATIONS = null;
       if (this.m_ANNOTATIONS != null) {
-        _tmp.m_ANNOTATIONS = (ANNOTATIONSRG)this.m_ANNOTATIONS.Clone();
+        _tmp.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
       }
       _tmp.m_VARIATION_POINT = null;
       if (this.m_VARIATION_POINT != null) {
@@ -141,7 +141,7 @@ namespace AR {
     /// <summary>
     /// The S attribute keeps whitespace as given and has no pattern; null removes the attribute.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.ctStringN, null, WhitespaceUtils.WhitespaceRule.wsdPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String S {
       get
       {
@@ -158,7 +158,7 @@ namespace AR {
     /// The T attribute must be a date, optionally followed by a time and then Z or a signed hh:mm
     /// offset. For example 2020-01-31 and 2020-01-31T12:00:00+01:00 both match.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.ctStringN, null, WhitespaceUtils.WhitespaceRule.wsdPreserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String T {
       get
       {
@@ -177,7 +177,7 @@ namespace AR {
     /// <summary>
     /// UUID is stored as given with whitespace kept; the setter does not check its format.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.ctStringN, null, WhitespaceUtils.WhitespaceRule.wsdPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String UUID {
       get
       {
@@ -193,7 +193,7 @@ namespace AR {
     /// <summary>
     /// SHORT-NAME is mandatory, so unlike the other children it cannot be cleared by setting null.
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xtElement, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME {
       get
       {
@@ -212,7 +212,7 @@ namespace AR {
     /// <summary>
     /// This property carries no element attribute, unlike the optional children around it.
     /// </summary>
-    public SHORT_NAME_FRAGMENTSSB SHORT_NAME_FRAGMENTS {
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
       get
       {
         return m_SHORT_NAME_FRAGMENTS;
@@ -227,7 +227,7 @@ namespace AR {
         m_SHORT_NAME_FRAGMENTS = value;
       }
     }
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xtElement, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
       get
       {
@@ -240,7 +240,7 @@ namespace AR {
         m_LONG_NAME = value;
       }
     }
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xtElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
       get
       {
@@ -253,7 +253,7 @@ namespace AR {
         m_DESC = value;
       }
     }
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xtElement, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
       get
       {
@@ -266,7 +266,7 @@ namespace AR {
         m_CATEGORY = value;
       }
     }
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xtElement, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       get
       {
@@ -279,7 +279,7 @@ namespace AR {
         m_ADMIN_DATA = value;
       }
     }
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xtElement, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
       get
       {
@@ -295,7 +295,7 @@ namespace AR {
     /// <summary>
     /// This property carries no element attribute, unlike the neighbouring optional children.
     /// </summary>
-    public ANNOTATIONSRG ANNOTATIONS {
+    public ANNOTATIONS ANNOTATIONS {
       get
       {
         return m_ANNOTATIONS;
@@ -307,7 +307,7 @@ namespace AR {
         m_ANNOTATIONS = value;
       }
     }
-    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xtElement, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT {
       get
       {
@@ -336,7 +336,7 @@ namespace AR {
         m_BLUEPRINT_POLICYS = value;
       }
     }
-    [ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xtElement, typeof(string_))]
+    [ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
     public string_ SHORT_NAME_PATTERN {
       get
       {

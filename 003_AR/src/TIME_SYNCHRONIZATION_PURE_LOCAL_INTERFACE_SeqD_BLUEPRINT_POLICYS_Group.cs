@@ -69,7 +69,7 @@ namespace AR {
         return "http://autosar.org/schema/r4.0";
       }
     }
-    [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xtElement, typeof(BLUEPRINT_POLICY_LIST))]
+    [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
     public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST {
       get
       {
@@ -85,7 +85,7 @@ namespace AR {
         m_BLUEPRINT_POLICY_LIST = value;
       }
     }
-    [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xtElement, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+    [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
     public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE {
       get
       {
@@ -99,7 +99,7 @@ namespace AR {
         m_BLUEPRINT_POLICY_NOT_MODIFIABLE = value;
       }
     }
-    [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.xtElement, typeof(BLUEPRINT_POLICY_SINGLE))]
+    [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
     public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE {
       get
       {

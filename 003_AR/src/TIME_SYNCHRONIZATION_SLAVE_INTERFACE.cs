@@ -1,5 +1,5 @@
 using System;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -16,7 +16,7 @@ namespace AR
         protected System.String m_T;
         protected System.String m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSHV m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -100,7 +100,7 @@ namespace AR
             newObj.m_SHORT_NAME_FRAGMENTS = null;
             if( m_SHORT_NAME_FRAGMENTS != null)
             {
-              newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSHV) m_SHORT_NAME_FRAGMENTS.Clone();
+              newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             }
             newObj.m_LONG_NAME = null;
             if( m_LONG_NAME != null)
@@ -188,7 +188,7 @@ namespace AR
         /// Optional string attribute S; whitespace is preserved and no pattern is checked.
         /// </summary>
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S" , ""
-        , true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String , null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve , "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+        , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String S
         {
             get { return m_S;}
@@ -210,7 +210,7 @@ namespace AR
         /// optionally followed by a time with Z or an offset, as in 2020-01-31T08:00:00+02:00.
         /// </summary>
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T" , ""
-        , true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String , null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+        , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?" , -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String T
         {
             get { return m_T;}
@@ -233,7 +233,7 @@ namespace AR
         /// format checks.
         /// </summary>
         [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID" , ""
-        , true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String , null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve , "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
+        , true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string , null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve , "" , -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String UUID
         {
             get { return m_UUID;}
@@ -253,7 +253,7 @@ namespace AR
         /// <summary>
         /// The only mandatory child element of this class.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XET_Element, typeof (IDENTIFIER) , false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER) , false)]
         public IDENTIFIER SHORT_NAME
         {
             get { return m_SHORT_NAME;}
@@ -275,7 +275,7 @@ namespace AR
         /// Like the other optional children, this one is left out of the output while null; a value
         /// passed in is renamed to this slot's tag.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSHV SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS;}
             set
@@ -291,7 +291,7 @@ namespace AR
                 m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XET_Element, typeof (MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME;}
@@ -306,7 +306,7 @@ namespace AR
                 m_LONG_NAME = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XET_Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get { return m_DESC;}
@@ -321,7 +321,7 @@ namespace AR
                 m_DESC = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XET_Element, typeof (CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get { return m_CATEGORY;}
@@ -336,7 +336,7 @@ namespace AR
                 m_CATEGORY = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XET_Element, typeof (ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA;}
@@ -351,7 +351,7 @@ namespace AR
                 m_ADMIN_DATA = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XET_Element, typeof (DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get { return m_INTRODUCTION;}
@@ -383,7 +383,7 @@ namespace AR
                 m_ANNOTATIONS = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XET_Element, typeof (VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get { return m_VARIATION_POINT;}
@@ -415,7 +415,7 @@ namespace AR
                 m_BLUEPRINT_POLICYS = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XET_Element, typeof (string_))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN" , "http://autosar.org/schema/r4.0" , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (string_))]
         public string_ SHORT_NAME_PATTERN
         {
             get { return m_SHORT_NAME_PATTERN;}

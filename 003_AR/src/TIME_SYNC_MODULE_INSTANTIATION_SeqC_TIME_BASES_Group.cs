@@ -2,8 +2,7 @@ using System;
 using System.Xml.Serialization;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.CustomCollections;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace AR {
 	/// <summary>
 	/// Represents the xsd Choice: 'TIME-SYNC-MODULE-INSTANTIATION_SeqC_TIME-BASES_Group'. 

@@ -19,7 +19,7 @@ namespace AR
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSEL m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -92,7 +92,7 @@ namespace AR
 			_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING_.m_T = this.m_T;
 			_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING_.m_UUID = this.m_UUID;
 			_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING_.m_SHORT_NAME = (null == this.m_SHORT_NAME ? null : ((IDENTIFIER)this.m_SHORT_NAME.Clone()));
-			_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING_.m_SHORT_NAME_FRAGMENTS = (null == this.m_SHORT_NAME_FRAGMENTS ? null : ((SHORT_NAME_FRAGMENTSEL)this.m_SHORT_NAME_FRAGMENTS.Clone()));
+			_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING_.m_SHORT_NAME_FRAGMENTS = (null == this.m_SHORT_NAME_FRAGMENTS ? null : ((SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone()));
 			_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING_.m_LONG_NAME = (null == this.m_LONG_NAME ? null : ((MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone()));
 			_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING_.m_DESC = (null == this.m_DESC ? null : ((MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)this.m_DESC.Clone()));
 			_TIME_SYNC_PORT_PROTOTYPE_TO_TIME_BASE_MAPPING_.m_CATEGORY = (null == this.m_CATEGORY ? null : ((CATEGORY_STRING)this.m_CATEGORY.Clone()));
@@ -116,7 +116,7 @@ namespace AR
         /// <summary>
         /// S is stored as given, with whitespace preserved and no format check. Null clears it.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PP_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public string S
 		{
 			get { return this.m_S; }
@@ -136,7 +136,7 @@ namespace AR
         /// "2020-01-31" or "2020-01-31T12:00:00Z" passes, while "31.01.2020" fails the check and
         /// the field keeps its old value.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PP_String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public string T
 		{
 			get { return this.m_T; }
@@ -156,7 +156,7 @@ namespace AR
 		/// <summary>
 		/// UUID has no pattern restriction; any string is accepted.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PP_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public string UUID
 		{
 			get { return this.m_UUID; }
@@ -174,7 +174,7 @@ namespace AR
         /// SHORT-NAME is mandatory, so null is rejected here rather than clearing the field as the
         /// optional setters do.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return this.m_SHORT_NAME; }
@@ -193,8 +193,8 @@ namespace AR
         /// Optional children follow a single rule: null clears the field and drops the element, and
         /// any other value is renamed to this tag before it is stored.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(SHORT_NAME_FRAGMENTSEL))]
-		public SHORT_NAME_FRAGMENTSEL SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return this.m_SHORT_NAME_FRAGMENTS; }
 			set {
@@ -207,7 +207,7 @@ namespace AR
 			}
 		}
 
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return this.m_LONG_NAME; }
@@ -221,7 +221,7 @@ namespace AR
 			}
 		}
 
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return this.m_DESC; }
@@ -235,7 +235,7 @@ namespace AR
 			}
 		}
 
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return this.m_CATEGORY; }
@@ -249,7 +249,7 @@ namespace AR
 			}
 		}
 
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return this.m_ADMIN_DATA; }
@@ -263,7 +263,7 @@ namespace AR
 			}
 		}
 
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return this.m_INTRODUCTION; }
@@ -277,7 +277,7 @@ namespace AR
 			}
 		}
 
-        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(ANNOTATIONSEF))]
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSEF))]
 		public ANNOTATIONSEF ANNOTATIONS
 		{
 			get { return this.m_ANNOTATIONS; }
@@ -291,7 +291,7 @@ namespace AR
 			}
 		}
 
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return this.m_VARIATION_POINT; }
@@ -305,7 +305,7 @@ namespace AR
 			}
 		}
 
-        [ElementInfoSeqClsOptAttribute("PROCESS-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(PROCESS_REFB))]
+        [ElementInfoSeqClsOptAttribute("PROCESS-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PROCESS_REFB))]
 		public PROCESS_REFB PROCESS_REF
 		{
 			get { return this.m_PROCESS_REF; }
@@ -323,7 +323,7 @@ namespace AR
         /// The reference to the time base resource is optional, as are all children after
         /// SHORT-NAME.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("TIME-BASE-RESOURCE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(TIME_BASE_RESOURCE_REF))]
+        [ElementInfoSeqClsOptAttribute("TIME-BASE-RESOURCE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_BASE_RESOURCE_REF))]
 		public TIME_BASE_RESOURCE_REF TIME_BASE_RESOURCE_REF
 		{
 			get { return this.m_TIME_BASE_RESOURCE_REF; }
@@ -341,7 +341,7 @@ namespace AR
         /// The instance reference to the receiving port is stored under the IREF tag name, whatever
         /// name the object carried before.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("TIME-SYNC-PORT-PROTOTYPE-IREF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF))]
+        [ElementInfoSeqClsOptAttribute("TIME-SYNC-PORT-PROTOTYPE-IREF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF))]
 		public R_PORT_PROTOTYPE_IN_EXECUTABLE_INSTANCE_REF TIME_SYNC_PORT_PROTOTYPE_IREF
 		{
 			get { return this.m_TIME_SYNC_PORT_PROTOTYPE_IREF; }

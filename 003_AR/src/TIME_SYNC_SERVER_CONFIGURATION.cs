@@ -16,7 +16,7 @@ namespace AR
 		protected string m_T;
 		protected IDENTIFIER m_SHORT_NAME;
 
-		protected SHORT_NAME_FRAGMENTSBdJ m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected POSITIVE_INTEGER m_PRIORITY;
 
@@ -65,7 +65,7 @@ namespace AR
 			_TIME_SYNC_SERVER_CONFIGURATION_.m_S = this.m_S;
 			_TIME_SYNC_SERVER_CONFIGURATION_.m_T = this.m_T;
 			_TIME_SYNC_SERVER_CONFIGURATION_.m_SHORT_NAME = (null == this.m_SHORT_NAME ? null : ((IDENTIFIER)this.m_SHORT_NAME.Clone()));
-			_TIME_SYNC_SERVER_CONFIGURATION_.m_SHORT_NAME_FRAGMENTS = (null == this.m_SHORT_NAME_FRAGMENTS ? null : ((SHORT_NAME_FRAGMENTSBdJ)this.m_SHORT_NAME_FRAGMENTS.Clone()));
+			_TIME_SYNC_SERVER_CONFIGURATION_.m_SHORT_NAME_FRAGMENTS = (null == this.m_SHORT_NAME_FRAGMENTS ? null : ((SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone()));
 			_TIME_SYNC_SERVER_CONFIGURATION_.m_PRIORITY = (null == this.m_PRIORITY ? null : ((POSITIVE_INTEGER)this.m_PRIORITY.Clone()));
 			_TIME_SYNC_SERVER_CONFIGURATION_.m_SYNC_INTERVAL = (null == this.m_SYNC_INTERVAL ? null : ((TIME_VALUE)this.m_SYNC_INTERVAL.Clone()));
 			_TIME_SYNC_SERVER_CONFIGURATION_.m_TIME_SYNC_SERVER_IDENTIFIER = (null == this.m_TIME_SYNC_SERVER_IDENTIFIER ? null : ((string_)this.m_TIME_SYNC_SERVER_IDENTIFIER.Clone()));
@@ -80,7 +80,7 @@ namespace AR
 			}
 		}
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PP_String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public string S
 		{
 			get { return this.m_S; }
@@ -99,7 +99,7 @@ namespace AR
         /// T is validated against the date or date-time pattern before it is stored; null clears it
         /// without any check.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PP_String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public string T
 		{
 			get { return this.m_T; }
@@ -114,7 +114,7 @@ namespace AR
 			}
 		}
 
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return this.m_SHORT_NAME; }
@@ -129,8 +129,8 @@ namespace AR
 			}
 		}
 
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(SHORT_NAME_FRAGMENTSBdJ))]
-		public SHORT_NAME_FRAGMENTSBdJ SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return this.m_SHORT_NAME_FRAGMENTS; }
 			set {
@@ -147,7 +147,7 @@ namespace AR
         /// PRIORITY holds a positive integer wrapper, and its range is enforced by that type, not
         /// by this setter. Null removes the element.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("PRIORITY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(POSITIVE_INTEGER))]
+        [ElementInfoSeqClsOptAttribute("PRIORITY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER PRIORITY
 		{
 			get { return this.m_PRIORITY; }
@@ -164,7 +164,7 @@ namespace AR
         /// <summary>
         /// SYNC-INTERVAL is a time value; null means no interval is written.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("SYNC-INTERVAL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(TIME_VALUE))]
+        [ElementInfoSeqClsOptAttribute("SYNC-INTERVAL", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
 		public TIME_VALUE SYNC_INTERVAL
 		{
 			get { return this.m_SYNC_INTERVAL; }
@@ -182,7 +182,7 @@ namespace AR
         /// The server identifier wrapper is renamed to this tag so that it is serialised under the
         /// right element.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("TIME-SYNC-SERVER-IDENTIFIER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(string_))]
+        [ElementInfoSeqClsOptAttribute("TIME-SYNC-SERVER-IDENTIFIER", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(string_))]
 		public string_ TIME_SYNC_SERVER_IDENTIFIER
 		{
 			get { return this.m_TIME_SYNC_SERVER_IDENTIFIER; }
@@ -200,7 +200,7 @@ namespace AR
         /// The technology is kept as an enum wrapper object, so null is possible and means the
         /// element is absent.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("TIME-SYNC-TECHNOLOGY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementType_Class, typeof(TIME_SYNC_TECHNOLOGY_ENUM))]
+        [ElementInfoSeqClsOptAttribute("TIME-SYNC-TECHNOLOGY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TIME_SYNC_TECHNOLOGY_ENUM))]
 		public TIME_SYNC_TECHNOLOGY_ENUM TIME_SYNC_TECHNOLOGY
 		{
 			get { return this.m_TIME_SYNC_TECHNOLOGY; }

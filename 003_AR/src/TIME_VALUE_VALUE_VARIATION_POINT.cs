@@ -2,7 +2,7 @@ using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 using System;
 using System.Xml.XPath;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -79,7 +79,7 @@ namespace AR
 		#region XML Attribute S    
 
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.NotSet, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S {
 			get {  return (m_S); }
 			set
@@ -96,7 +96,7 @@ namespace AR
 		#region XML Attribute T    
 
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.NotSet, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T {
 			get {  return (m_T); }
 			set
@@ -132,7 +132,7 @@ namespace AR
 		#region XML Attribute BLUEPRINT_VALUE    
 
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.NotSet, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE {
 			get {  return (m_BLUEPRINT_VALUE); }
 			set
@@ -153,7 +153,7 @@ namespace AR
 		/// This attribute is declared with no whitespace rule, yet the setter still passes the
 		/// value through Preserve like the others.
 		/// </summary>
-		[AttributeInfoPrimitive("SD", "", true, ConversionType.NotSet, null, WhitespaceUtils.WhitespaceRule.None, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("SD", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SD {
 			get {  return (m_SD); }
 			set
@@ -170,7 +170,7 @@ namespace AR
 		#region XML Attribute SHORT_LABEL    
 
 
-		[AttributeInfoPrimitive("SHORT-LABEL", "", true, ConversionType.NotSet, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("SHORT-LABEL", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_LABEL {
 			get {  return (m_SHORT_LABEL); }
 			set
@@ -190,7 +190,7 @@ namespace AR
 		#region XML Element NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice
 
 
-		[ElementInfoSeqClsCol("NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice", "", XmlObjectBase.XmlElementType.Child)]
+		[ElementInfoSeqClsCol("NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice> NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice 
 		{
 			// Read-only property: callers edit the collection in place, since the field cannot be
@@ -202,7 +202,7 @@ namespace AR
 		#region XML Attribute PrimitiveValue    
 
 
-		[PrimitiveValueInfo(ConversionType.NotSet, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			get { return(_primitiveValue); }
 			set 

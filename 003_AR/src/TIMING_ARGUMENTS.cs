@@ -1,7 +1,7 @@
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 using System.Xml.XPath;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -55,7 +55,7 @@ namespace AR
 		#region XML Element AUTOSAR_OPERATION_ARGUMENT_INSTANCE
 
 
-		[ElementInfoSeqClsCol("AUTOSAR-OPERATION-ARGUMENT-INSTANCE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Child)]
+		[ElementInfoSeqClsCol("AUTOSAR-OPERATION-ARGUMENT-INSTANCE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<AUTOSAR_OPERATION_ARGUMENT_INSTANCE> AUTOSAR_OPERATION_ARGUMENT_INSTANCE 
 		{
 			get { return (m_AUTOSAR_OPERATION_ARGUMENT_INSTANCE); } 

@@ -2,7 +2,7 @@ using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 using System;
 using System.Xml.XPath;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -73,7 +73,7 @@ namespace AR
 		#region XML Attribute S    
 
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.NotSet, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S {
 			get {  return (m_S); }
 			set
@@ -90,7 +90,7 @@ namespace AR
 		#region XML Attribute T    
 
 
-		[AttributeInfoPrimitive("T", "", true, ConversionType.NotSet, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T {
 			get {  return (m_T); }
 			set
@@ -112,7 +112,7 @@ namespace AR
 		/// Named base_ because base is a C# keyword; it maps to the BASE attribute and follows the
 		/// same name rule as short labels, up to 128 characters.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.NotSet, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_ {
 			get {  return (m_BASE); }
 			set
@@ -130,7 +130,7 @@ namespace AR
 		#region XML Attribute BLUEPRINT_VALUE    
 
 
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.NotSet, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE {
 			get {  return (m_BLUEPRINT_VALUE); }
 			set
@@ -151,7 +151,7 @@ namespace AR
 		/// INDEX is kept as text but must be decimal, hex with 0x, binary with 0b or octal with a
 		/// leading 0, e.g. "0x1F" or "017".
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.NotSet, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX {
 			get {  return (m_INDEX); }
 			set
@@ -191,7 +191,7 @@ namespace AR
 		/// The path is one or more letter-led segments of up to 128 characters each, optionally
 		/// with a leading slash, e.g. "/Pkg/Arg_1".
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.NotSet, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			get { return(_primitiveValue); }
 			set 

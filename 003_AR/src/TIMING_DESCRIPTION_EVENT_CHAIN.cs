@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LT = LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 
@@ -16,13 +16,13 @@ namespace AR
 		protected string m_T = null;
 		protected string m_UUID = null;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSSH m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSRM m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected STIMULUS_REF m_STIMULUS_REF;
 		protected RESPONSE_REF m_RESPONSE_REF;
@@ -68,7 +68,7 @@ namespace AR
 				obj.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 			obj.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSSH)m_SHORT_NAME_FRAGMENTS.Clone();
+				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			obj.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
 				obj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -86,7 +86,7 @@ namespace AR
 				obj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
 			obj.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
-				obj.m_ANNOTATIONS = (ANNOTATIONSRM)m_ANNOTATIONS.Clone();
+				obj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			obj.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
 				obj.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone();
@@ -109,7 +109,7 @@ namespace AR
 		/// <summary>
 		/// The rule passed is Preserve, so surrounding whitespace is kept exactly as given.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.StringType, null, LT.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, LT.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -123,7 +123,7 @@ namespace AR
 		/// The pattern accepts a date such as 2000-01-31, optionally followed by a time with Z or
 		/// an offset, for example 2000-01-31T12:00:00+01:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.StringType, null, LT.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, LT.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -134,7 +134,7 @@ namespace AR
 		}
 		#endregion
 		#region "UUID" Attribute
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.StringType, null, LT.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, LT.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string UUID
 		{
 			get { return m_UUID; }
@@ -146,7 +146,7 @@ namespace AR
 		public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }
 		#endregion
 		#region "SHORT-NAME" Element
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -156,7 +156,7 @@ namespace AR
 		}
 		#endregion
 		#region "SHORT-NAME-FRAGMENTS" Element
-		public SHORT_NAME_FRAGMENTSSH SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			// Renaming the assigned object makes it write under this element's tag whatever name
@@ -166,7 +166,7 @@ namespace AR
 		}
 		#endregion
 		#region "LONG-NAME" Element
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -175,7 +175,7 @@ namespace AR
 		}
 		#endregion
 		#region "DESC" Element
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC; }
@@ -184,7 +184,7 @@ namespace AR
 		}
 		#endregion
 		#region "CATEGORY" Element
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY; }
@@ -193,7 +193,7 @@ namespace AR
 		}
 		#endregion
 		#region "ADMIN-DATA" Element
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -202,7 +202,7 @@ namespace AR
 		}
 		#endregion
 		#region "INTRODUCTION" Element
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION; }
@@ -211,7 +211,7 @@ namespace AR
 		}
 		#endregion
 		#region "ANNOTATIONS" Element
-		public ANNOTATIONSRM ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set { if (value == null)
@@ -219,7 +219,7 @@ namespace AR
 		}
 		#endregion
 		#region "VARIATION-POINT" Element
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.None, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT; }

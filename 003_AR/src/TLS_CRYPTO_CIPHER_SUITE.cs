@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -14,13 +14,13 @@ namespace AR
 	    /// </summary>
 	    protected string m_S, m_T, m_UUID;	
 	    protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBeO m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSBcL m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected AUTHENTICATION_REFA m_AUTHENTICATION_REF;
         protected CERTIFICATE_REF m_CERTIFICATE_REF;
         protected ENCRYPTION_REF m_ENCRYPTION_REF;
@@ -69,13 +69,13 @@ namespace AR
 			// The null check mirrors the setters: a missing child stays missing in the copy
 			// instead of becoming an empty element.
 			newNode.m_SHORT_NAME = null; if (m_SHORT_NAME != null) newNode.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone();
-			newNode.m_SHORT_NAME_FRAGMENTS = null; if (m_SHORT_NAME_FRAGMENTS != null) newNode.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBeO) m_SHORT_NAME_FRAGMENTS.Clone();
+			newNode.m_SHORT_NAME_FRAGMENTS = null; if (m_SHORT_NAME_FRAGMENTS != null) newNode.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			newNode.m_LONG_NAME = null; if (m_LONG_NAME != null) newNode.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
 			newNode.m_DESC = null; if (m_DESC != null) newNode.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) m_DESC.Clone();
 			newNode.m_CATEGORY = null; if (m_CATEGORY != null) newNode.m_CATEGORY = (CATEGORY_STRING) m_CATEGORY.Clone();
 			newNode.m_ADMIN_DATA = null; if (m_ADMIN_DATA != null) newNode.m_ADMIN_DATA = (ADMIN_DATA) m_ADMIN_DATA.Clone();
 			newNode.m_INTRODUCTION = null; if (m_INTRODUCTION != null) newNode.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
-			newNode.m_ANNOTATIONS = null; if (m_ANNOTATIONS != null) newNode.m_ANNOTATIONS = (ANNOTATIONSBcL) m_ANNOTATIONS.Clone();
+			newNode.m_ANNOTATIONS = null; if (m_ANNOTATIONS != null) newNode.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
 			newNode.m_AUTHENTICATION_REF = null; if (m_AUTHENTICATION_REF != null) newNode.m_AUTHENTICATION_REF = (AUTHENTICATION_REFA) m_AUTHENTICATION_REF.Clone();
 			newNode.m_CERTIFICATE_REF = null; if (m_CERTIFICATE_REF != null) newNode.m_CERTIFICATE_REF = (CERTIFICATE_REF) m_CERTIFICATE_REF.Clone();
 			newNode.m_ENCRYPTION_REF = null; if (m_ENCRYPTION_REF != null) newNode.m_ENCRYPTION_REF = (ENCRYPTION_REF) m_ENCRYPTION_REF.Clone();
@@ -144,7 +144,7 @@ namespace AR
         /// Each child setter renames the assigned object to this slot's tag, so an object taken
         /// from another slot serialises under the right name here; null simply clears the child.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSBeO SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS;} set { if (value == null) {m_SHORT_NAME_FRAGMENTS= null; return;} SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS= value;} }
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS;} set { if (value == null) {m_SHORT_NAME_FRAGMENTS= null; return;} SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS= value;} }
 
         [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))] 
         public MULTILANGUAGE_LONG_NAME LONG_NAME { get { return m_LONG_NAME;} set { if (value == null) {m_LONG_NAME= null; return;} SetElementName(value, "LONG-NAME"); m_LONG_NAME= value;} }
@@ -160,7 +160,7 @@ namespace AR
 
         [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))] 
         public DOCUMENTATION_BLOCK INTRODUCTION { get { return m_INTRODUCTION;} set { if (value == null) {m_INTRODUCTION= null; return;} SetElementName(value, "INTRODUCTION"); m_INTRODUCTION= value;} }
-        public ANNOTATIONSBcL ANNOTATIONS { get { return m_ANNOTATIONS;} set { if (value == null) {m_ANNOTATIONS= null; return;} SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS= value;} }
+        public ANNOTATIONS ANNOTATIONS { get { return m_ANNOTATIONS;} set { if (value == null) {m_ANNOTATIONS= null; return;} SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS= value;} }
         public AUTHENTICATION_REFA AUTHENTICATION_REF { get { return m_AUTHENTICATION_REF;} set { if (value == null) {m_AUTHENTICATION_REF= null; return;} SetElementName(value, "AUTHENTICATION-REF"); m_AUTHENTICATION_REF= value;} }
         public CERTIFICATE_REF CERTIFICATE_REF { get { return m_CERTIFICATE_REF;} set { if (value == null) {m_CERTIFICATE_REF= null; return;} SetElementName(value, "CERTIFICATE-REF"); m_CERTIFICATE_REF= value;} }
         public ENCRYPTION_REF ENCRYPTION_REF { get { return m_ENCRYPTION_REF;} set { if (value == null) {m_ENCRYPTION_REF= null; return;} SetElementName(value, "ENCRYPTION-REF"); m_ENCRYPTION_REF= value;} }

@@ -17,7 +17,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
 
    protected IDENTIFIER m_SHORT_NAME;
 
-   protected SHORT_NAME_FRAGMENTSWP m_SHORT_NAME_FRAGMENTS;
+   protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
    protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -29,7 +29,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
 
    protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-   protected ANNOTATIONSVP m_ANNOTATIONS;
+   protected ANNOTATIONS m_ANNOTATIONS;
 
    protected VARIATION_POINT m_VARIATION_POINT;
 
@@ -92,7 +92,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
       }
       core.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS!=null) {
-         core.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSWP) m_SHORT_NAME_FRAGMENTS.Clone();
+         core.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       }
       core.m_LONG_NAME = null;
       if (m_LONG_NAME!=null) {
@@ -116,7 +116,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
       }
       core.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS!=null) {
-         core.m_ANNOTATIONS = (ANNOTATIONSVP) m_ANNOTATIONS.Clone();
+         core.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
       }
       core.m_VARIATION_POINT = null;
       if (m_VARIATION_POINT!=null) {
@@ -142,7 +142,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
    }}
 
 
-    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get{
         return m_S;
@@ -163,7 +163,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     /// "2020-01-31T08:15:00+02:00"; the pattern is checked by CheckAttributeRestriction with index
     /// 1.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get{
         return m_T;
@@ -183,7 +183,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID {
       get{
         return m_UUID;
@@ -203,7 +203,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     /// SHORT-NAME is mandatory: the setter refuses null, so keep Init creating a default instance
     /// or a new object would have no name to write.
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME {
       get{
         return m_SHORT_NAME;
@@ -221,8 +221,8 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(SHORT_NAME_FRAGMENTSWP))]
-    public SHORT_NAME_FRAGMENTSWP SHORT_NAME_FRAGMENTS {
+    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
       get{
         return m_SHORT_NAME_FRAGMENTS;
       }
@@ -239,7 +239,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
       get{
         return m_LONG_NAME;
@@ -255,7 +255,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
       get{
         return m_DESC;
@@ -271,7 +271,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
       get{
         return m_CATEGORY;
@@ -287,7 +287,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       get{
         return m_ADMIN_DATA;
@@ -303,7 +303,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
       get{
         return m_INTRODUCTION;
@@ -319,8 +319,8 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(ANNOTATIONSVP))]
-    public ANNOTATIONSVP ANNOTATIONS {
+    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+    public ANNOTATIONS ANNOTATIONS {
       get{
         return m_ANNOTATIONS;
       }
@@ -335,7 +335,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT {
       get{
         return m_VARIATION_POINT;
@@ -355,7 +355,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     /// Order of the attributed properties follows the schema sequence; keep new elements in
     /// sequence order so written XML stays valid.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("KEY-EXCHANGE-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(KEY_EXCHANGE_REFSA))]
+    [ElementInfoSeqClsOptAttribute("KEY-EXCHANGE-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(KEY_EXCHANGE_REFSA))]
     public KEY_EXCHANGE_REFSA KEY_EXCHANGE_REFS {
       get{
         return m_KEY_EXCHANGE_REFS;
@@ -371,7 +371,7 @@ public class TLS_CRYPTO_SERVICE_MAPPING : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("TLS-CIPHER-SUITES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(TLS_CIPHER_SUITESA))]
+    [ElementInfoSeqClsOptAttribute("TLS-CIPHER-SUITES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TLS_CIPHER_SUITESA))]
     public TLS_CIPHER_SUITESA TLS_CIPHER_SUITES {
       get{
         return m_TLS_CIPHER_SUITES;

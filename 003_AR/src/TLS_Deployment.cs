@@ -17,7 +17,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
 
    protected IDENTIFIER m_SHORT_NAME;
 
-   protected SHORT_NAME_FRAGMENTSBeP m_SHORT_NAME_FRAGMENTS;
+   protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
    protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -29,7 +29,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
 
    protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-   protected ANNOTATIONSBcM m_ANNOTATIONS;
+   protected ANNOTATIONS m_ANNOTATIONS;
 
    protected PSK_IDENTITY_TO_KEY_SLOT_MAPPINGS m_PSK_IDENTITY_TO_KEY_SLOT_MAPPINGS;
 
@@ -84,7 +84,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
       }
       core.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS!=null) {
-         core.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBeP) m_SHORT_NAME_FRAGMENTS.Clone();
+         core.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       }
       core.m_LONG_NAME = null;
       if (m_LONG_NAME!=null) {
@@ -108,7 +108,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
       }
       core.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS!=null) {
-         core.m_ANNOTATIONS = (ANNOTATIONSBcM) m_ANNOTATIONS.Clone();
+         core.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
       }
       // The mapping collections are cloned as a whole, so entries added to the copy do not appear
       // in the original.
@@ -132,7 +132,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
    }}
 
 
-    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
       get{
         return m_S;
@@ -152,7 +152,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
     /// T must match a date, optionally followed by a time and either Z or an offset, such as
     /// "2021-06-01T12:00:00Z"; the check index 1 refers to this pattern.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
       get{
         return m_T;
@@ -170,7 +170,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID {
       get{
         return m_UUID;
@@ -186,7 +186,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME {
       get{
         return m_SHORT_NAME;
@@ -203,8 +203,8 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(SHORT_NAME_FRAGMENTSBeP))]
-    public SHORT_NAME_FRAGMENTSBeP SHORT_NAME_FRAGMENTS {
+    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
       get{
         return m_SHORT_NAME_FRAGMENTS;
       }
@@ -219,7 +219,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
       get{
         return m_LONG_NAME;
@@ -235,7 +235,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
       get{
         return m_DESC;
@@ -251,7 +251,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY {
       get{
         return m_CATEGORY;
@@ -267,7 +267,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       get{
         return m_ADMIN_DATA;
@@ -283,7 +283,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION {
       get{
         return m_INTRODUCTION;
@@ -299,8 +299,8 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(ANNOTATIONSBcM))]
-    public ANNOTATIONSBcM ANNOTATIONS {
+    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+    public ANNOTATIONS ANNOTATIONS {
       get{
         return m_ANNOTATIONS;
       }
@@ -317,7 +317,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("PSK-IDENTITY-TO-KEY-SLOT-MAPPINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(PSK_IDENTITY_TO_KEY_SLOT_MAPPINGS))]
+    [ElementInfoSeqClsOptAttribute("PSK-IDENTITY-TO-KEY-SLOT-MAPPINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PSK_IDENTITY_TO_KEY_SLOT_MAPPINGS))]
     public PSK_IDENTITY_TO_KEY_SLOT_MAPPINGS PSK_IDENTITY_TO_KEY_SLOT_MAPPINGS {
       get{
         return m_PSK_IDENTITY_TO_KEY_SLOT_MAPPINGS;
@@ -335,7 +335,7 @@ public class TLS_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOptAttribute("TLS-JOB-MAPPINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.particle, typeof(TLS_JOB_MAPPINGS))]
+    [ElementInfoSeqClsOptAttribute("TLS-JOB-MAPPINGS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TLS_JOB_MAPPINGS))]
     public TLS_JOB_MAPPINGS TLS_JOB_MAPPINGS {
       get{
         return m_TLS_JOB_MAPPINGS;

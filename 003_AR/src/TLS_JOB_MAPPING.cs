@@ -19,7 +19,7 @@ namespace AR
 
 		protected AR.IDENTIFIER m_SHORT_NAME;
 
-		protected AR.SHORT_NAME_FRAGMENTSBeQ m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -31,7 +31,7 @@ namespace AR
 
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		protected AR.ANNOTATIONSBdN m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 
 		public TLS_JOB_MAPPING()
 		{
@@ -88,7 +88,7 @@ namespace AR
 			tLSJOBMAPPING.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				tLSJOBMAPPING.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBeQ)(object)m_SHORT_NAME_FRAGMENTS.Clone();
+				tLSJOBMAPPING.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)(object)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			tLSJOBMAPPING.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -118,7 +118,7 @@ namespace AR
 			tLSJOBMAPPING.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				tLSJOBMAPPING.m_ANNOTATIONS = (AR.ANNOTATIONSBdN)(object)m_ANNOTATIONS.Clone();
+				tLSJOBMAPPING.m_ANNOTATIONS = (AR.ANNOTATIONS)(object)m_ANNOTATIONS.Clone();
 			}
 			return tLSJOBMAPPING;
 		}
@@ -134,7 +134,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the S attribute of this TLS_JOB_MAPPING.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String_XmlString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get
@@ -160,7 +160,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the T attribute of this TLS_JOB_MAPPING.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String_XmlString, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get
@@ -187,7 +187,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the UUID attribute of this TLS_JOB_MAPPING.
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String_XmlString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string UUID
 		{
 			get
@@ -235,7 +235,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the SHORT_NAME_FRAGMENTS element.
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSBeQ SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -368,7 +368,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the ANNOTATIONS element.
 		/// </summary>
-		public AR.ANNOTATIONSBdN ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

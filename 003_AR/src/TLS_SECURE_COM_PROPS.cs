@@ -35,7 +35,7 @@ namespace AR
 
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-		protected AR.ANNOTATIONSST m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 
 		protected AR.KEY_EXCHANGE_REFS m_KEY_EXCHANGE_REFS;
 
@@ -119,7 +119,7 @@ namespace AR
 			tLSSECURECOMPROPS.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				tLSSECURECOMPROPS.m_ANNOTATIONS = (AR.ANNOTATIONSST)(object)m_ANNOTATIONS.Clone();
+				tLSSECURECOMPROPS.m_ANNOTATIONS = (AR.ANNOTATIONS)(object)m_ANNOTATIONS.Clone();
 			}
 			// The key exchange references and cipher suites are deep-cloned like the other
 			// children, so editing the copy's lists leaves the source unchanged.
@@ -147,7 +147,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the S attribute of this TLS_SECURE_COM_PROPS.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String_XmlString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get
@@ -169,7 +169,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the T attribute of this TLS_SECURE_COM_PROPS.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String_XmlString, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get
@@ -194,7 +194,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the UUID attribute of this TLS_SECURE_COM_PROPS.
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String_XmlString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string UUID
 		{
 			get
@@ -371,7 +371,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the ANNOTATIONS element.
 		/// </summary>
-		public AR.ANNOTATIONSST ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -13,7 +13,7 @@ protected string m_S;
 protected string m_T;
 protected string m_UUID;
 protected IDENTIFIER m_SHORT_NAME;
-protected SHORT_NAME_FRAGMENTSEJ m_SHORT_NAME_FRAGMENTS;
+protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 protected CATEGORY_STRING m_CATEGORY;
@@ -73,7 +73,7 @@ protected TLV_DATA_ID_DEFINITIONS m_TLV_DATA_ID_DEFINITIONS;
 		res.m_SHORT_NAME = null;
 		if(m_SHORT_NAME != null) { res.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone(); }
 		res.m_SHORT_NAME_FRAGMENTS = null;
-		if(m_SHORT_NAME_FRAGMENTS != null) { res.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSEJ)m_SHORT_NAME_FRAGMENTS.Clone(); }
+		if(m_SHORT_NAME_FRAGMENTS != null) { res.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone(); }
 		res.m_LONG_NAME = null;
 		if(m_LONG_NAME != null) { res.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone(); }
 		res.m_DESC = null;
@@ -98,7 +98,7 @@ protected TLV_DATA_ID_DEFINITIONS m_TLV_DATA_ID_DEFINITIONS;
 
 
 	// ========================== Properties =========================
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get { return m_S; }
@@ -116,7 +116,7 @@ protected TLV_DATA_ID_DEFINITIONS m_TLV_DATA_ID_DEFINITIONS;
 		}
 	}
 
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wrPreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get { return m_T; }
@@ -137,7 +137,7 @@ protected TLV_DATA_ID_DEFINITIONS m_TLV_DATA_ID_DEFINITIONS;
 		}
 	}
 
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wrPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string UUID
 	{
 		get { return m_UUID; }
@@ -157,7 +157,7 @@ protected TLV_DATA_ID_DEFINITIONS m_TLV_DATA_ID_DEFINITIONS;
 	/// <summary>
 	/// Mandatory element: the setter rejects null instead of clearing the field.
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(IDENTIFIER), false)]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 	public IDENTIFIER SHORT_NAME
 	{
 		get { return m_SHORT_NAME; }
@@ -173,7 +173,7 @@ protected TLV_DATA_ID_DEFINITIONS m_TLV_DATA_ID_DEFINITIONS;
 	/// <summary>
 	/// This property and the others without an element attribute are still renamed on assignment.
 	/// </summary>
-	public SHORT_NAME_FRAGMENTSEJ SHORT_NAME_FRAGMENTS
+	public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 	{
 		get { return m_SHORT_NAME_FRAGMENTS; }
 		set 
@@ -191,7 +191,7 @@ protected TLV_DATA_ID_DEFINITIONS m_TLV_DATA_ID_DEFINITIONS;
 			m_SHORT_NAME_FRAGMENTS = value;
 		}
 	}
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 	public MULTILANGUAGE_LONG_NAME LONG_NAME
 	{
 		get { return m_LONG_NAME; }
@@ -207,7 +207,7 @@ protected TLV_DATA_ID_DEFINITIONS m_TLV_DATA_ID_DEFINITIONS;
 			m_LONG_NAME = value;
 		}
 	}
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 	public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 	{
 		get { return m_DESC; }
@@ -223,7 +223,7 @@ protected TLV_DATA_ID_DEFINITIONS m_TLV_DATA_ID_DEFINITIONS;
 			m_DESC = value;
 		}
 	}
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(CATEGORY_STRING))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 	public CATEGORY_STRING CATEGORY
 	{
 		get { return m_CATEGORY; }
@@ -239,7 +239,7 @@ protected TLV_DATA_ID_DEFINITIONS m_TLV_DATA_ID_DEFINITIONS;
 			m_CATEGORY = value;
 		}
 	}
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(ADMIN_DATA))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA
 	{
 		get { return m_ADMIN_DATA; }
@@ -255,7 +255,7 @@ protected TLV_DATA_ID_DEFINITIONS m_TLV_DATA_ID_DEFINITIONS;
 			m_ADMIN_DATA = value;
 		}
 	}
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 	public DOCUMENTATION_BLOCK INTRODUCTION
 	{
 		get { return m_INTRODUCTION; }
@@ -286,7 +286,7 @@ protected TLV_DATA_ID_DEFINITIONS m_TLV_DATA_ID_DEFINITIONS;
 			m_ANNOTATIONS = value;
 		}
 	}
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(VARIATION_POINT))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 	public VARIATION_POINT VARIATION_POINT
 	{
 		get { return m_VARIATION_POINT; }

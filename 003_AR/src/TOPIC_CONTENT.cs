@@ -1,7 +1,5 @@
 using System;
 using LiquidTechnologies.Runtime;
-
-[assembly: System.CLSCompliant(true)]
 namespace AR
 {
 #if !EXCLUDE_CODEDOM

@@ -1,7 +1,7 @@
 namespace AR
 {
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     
     
     /// <summary>

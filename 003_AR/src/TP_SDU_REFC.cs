@@ -1,7 +1,7 @@
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -66,7 +66,7 @@ namespace AR
                 return(@"http://autosar.org/schema/r4.0");
             }
         }
-        [AttributeInfoPrimitiveAttribute("S" , "" , true , ConversionType.XSString, null ,  WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
+        [AttributeInfoPrimitiveAttribute("S" , "" , true , ConversionType.type_string, null ,  WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
         public string S
         {
             get
@@ -86,7 +86,7 @@ namespace AR
             }
 
         }
-        [AttributeInfoPrimitiveAttribute("T" , "" , true , ConversionType.XSString, null ,  WhitespaceUtils.WhitespaceRule.Preserve , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
+        [AttributeInfoPrimitiveAttribute("T" , "" , true , ConversionType.type_string, null ,  WhitespaceUtils.WhitespaceRule.Preserve , @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
         public string T
         {
             get
@@ -108,7 +108,7 @@ namespace AR
             }
 
         }
-        [AttributeInfoPrimitiveAttribute("BASE" , "" , true , ConversionType.XSString, null ,  WhitespaceUtils.WhitespaceRule.Preserve , @"[a-zA-Z][a-zA-Z0-9_]*" , -1 , 128 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
+        [AttributeInfoPrimitiveAttribute("BASE" , "" , true , ConversionType.type_string, null ,  WhitespaceUtils.WhitespaceRule.Preserve , @"[a-zA-Z][a-zA-Z0-9_]*" , -1 , 128 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
         public string base_
         {
             get
@@ -130,7 +130,7 @@ namespace AR
             }
 
         }
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE" , "" , true , ConversionType.XSString, null ,  WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE" , "" , true , ConversionType.type_string, null ,  WhitespaceUtils.WhitespaceRule.Preserve , "" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -149,7 +149,7 @@ namespace AR
             }
 
         }
-        [AttributeInfoPrimitiveAttribute("INDEX" , "" , true , ConversionType.XSString, null ,  WhitespaceUtils.WhitespaceRule.Preserve , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
+        [AttributeInfoPrimitiveAttribute("INDEX" , "" , true , ConversionType.type_string, null ,  WhitespaceUtils.WhitespaceRule.Preserve , @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+" , -1 , -1 , "" , "" , "" , "" , -1 , -1 , -1 , null)]
         public string INDEX
         {
             get
@@ -184,7 +184,7 @@ namespace AR
             }
 
         }
-        [PrimitiveValueInfoAttribute(ConversionType.XSString , null , WhitespaceUtils.WhitespaceRule.Preserve , @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , -1 , -1 , "" , "", "" , "" , -1 , -1 , -1)]
+        [PrimitiveValueInfoAttribute(ConversionType.type_string , null , WhitespaceUtils.WhitespaceRule.Preserve , @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*" , -1 , -1 , "" , "", "" , "" , -1 , -1 , -1)]
         public string PrimitiveValue
         {
             get

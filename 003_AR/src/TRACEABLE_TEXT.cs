@@ -24,13 +24,13 @@ namespace AR
 
 		#region TRACEABLE_TEXT Private properties
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBeU m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSBdR m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected TRACE_REFSN m_TRACE_REFS;
 		protected TRACEABLE_TEXT_SeqD_Choice m_TRACEABLE_TEXT_SeqD_Choice;
 		protected VARIATION_POINT m_VARIATION_POINT;
@@ -95,7 +95,7 @@ namespace AR
 			_tempTRACEABLE_TEXT.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				_tempTRACEABLE_TEXT.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBeU)m_SHORT_NAME_FRAGMENTS.Clone();
+				_tempTRACEABLE_TEXT.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			_tempTRACEABLE_TEXT.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -125,7 +125,7 @@ namespace AR
 			_tempTRACEABLE_TEXT.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				_tempTRACEABLE_TEXT.m_ANNOTATIONS = (ANNOTATIONSBdR)m_ANNOTATIONS.Clone();
+				_tempTRACEABLE_TEXT.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			_tempTRACEABLE_TEXT.m_TRACE_REFS = null;
 			if (m_TRACE_REFS != null)
@@ -160,7 +160,7 @@ namespace AR
 
 		#region TRACEABLE_TEXT Properties
 
-		[AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public System.String S
 		{
 			get
@@ -183,7 +183,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public System.String T
 		{
 			get
@@ -208,7 +208,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute(@"UUID", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute(@"UUID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public System.String UUID
 		{
 			get
@@ -305,7 +305,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsMndAttribute(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -329,7 +329,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSBeU SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -349,7 +349,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -368,7 +368,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -387,7 +387,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -406,7 +406,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -425,7 +425,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -444,7 +444,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSBdR ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -502,7 +502,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

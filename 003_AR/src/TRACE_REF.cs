@@ -71,7 +71,7 @@ namespace AR
 
 		#region TRACE_REF Properties
 
-		[AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public System.String S
 		{
 			get
@@ -92,7 +92,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public System.String T
 		{
 			get
@@ -120,7 +120,7 @@ namespace AR
 		/// base_ avoids the C# keyword base. BASE must start with a letter followed by letters,
 		/// digits or underscores, at most 128 characters long, e.g. "ArPackage_1".
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute(@"BASE", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute(@"BASE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public System.String base_
 		{
 			get
@@ -142,7 +142,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public System.String BLUEPRINT_VALUE
 		{
 			get
@@ -167,7 +167,7 @@ namespace AR
 		/// INDEX accepts decimal, hex, binary or octal forms, e.g. "0", "+12", "0x1F", "0b101",
 		/// "017", but not "-1" or "08".
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public System.String INDEX
 		{
 			get
@@ -206,7 +206,7 @@ namespace AR
 		/// <summary>
 		/// Primitive Value
 		/// </summary>
-		[PrimitiveValueInfoAttribute(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L)]
+		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L)]
 		public string PrimitiveValue
 		{
 			get

@@ -9,7 +9,7 @@ namespace AR {
 /// assigned.
 /// </summary>
 public  class  TRACE_REFA : XmlCommonBase, IREF
- {[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S",  "" , true, (LiquidTechnologies.Runtime.Conversions.ConversionType)LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve,null, (long)-1,(long)-1,null,null,null,null,(long)(-1),(long)(-1),(long)(-1),null)]
+ {[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S",  "" , true, (LiquidTechnologies.Runtime.Conversions.ConversionType)LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,null, (long)-1,(long)-1,null,null,null,null,(long)(-1),(long)(-1),(long)(-1),null)]
 public string S {
 		get{
 				return m_S; 
@@ -25,7 +25,7 @@ public string S {
 /// Accepts a date as YYYY-MM-DD, optionally followed by Thh:mm:ss and then Z or a +hh:mm / -hh:mm
 /// offset.
 /// </summary>
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T",  "" , true, (LiquidTechnologies.Runtime.Conversions.ConversionType)LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1,(long)-1,null,null,null,null,(long)(-1),(long)(-1),(long)(-1),null)]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T",  "" , true, (LiquidTechnologies.Runtime.Conversions.ConversionType)LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long)-1,(long)-1,null,null,null,null,(long)(-1),(long)(-1),(long)(-1),null)]
 public string T {
 		get{
 				return m_T; 
@@ -43,7 +43,7 @@ public string T {
 /// <summary>
 /// Must start with a letter and be at most 128 characters, for example "Base_1".
 /// </summary>
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE",  "" , true, (LiquidTechnologies.Runtime.Conversions.ConversionType)LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve,"[a-zA-Z][a-zA-Z0-9_]*", (long)-1,(long)128,null,null,null,null,(long)(-1),(long)(-1),(long)(-1),null)]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE",  "" , true, (LiquidTechnologies.Runtime.Conversions.ConversionType)LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*", (long)-1,(long)128,null,null,null,null,(long)(-1),(long)(-1),(long)(-1),null)]
 public string base_ {
 		get{
 				return m_BASE; 
@@ -56,7 +56,7 @@ public string base_ {
 		}
 
 	}
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE",  "" , true, (LiquidTechnologies.Runtime.Conversions.ConversionType)LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve,null, (long)-1,(long)-1,null,null,null,null,(long)(-1),(long)(-1),(long)(-1),null)]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE",  "" , true, (LiquidTechnologies.Runtime.Conversions.ConversionType)LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,null, (long)-1,(long)-1,null,null,null,null,(long)(-1),(long)(-1),(long)(-1),null)]
 public string BLUEPRINT_VALUE {
 		get{
 				return m_BLUEPRINT_VALUE; 
@@ -71,7 +71,7 @@ public string BLUEPRINT_VALUE {
 /// <summary>
 /// Accepts "0", "+12", "0x1F", "0b101" or "017". Rejects "-1" and "12a".
 /// </summary>
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX",  "" , true, (LiquidTechnologies.Runtime.Conversions.ConversionType)LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1,(long)-1,null,null,null,null,(long)(-1),(long)(-1),(long)(-1),null)]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX",  "" , true, (LiquidTechnologies.Runtime.Conversions.ConversionType)LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", (long)-1,(long)-1,null,null,null,null,(long)(-1),(long)(-1),(long)(-1),null)]
 public string INDEX {
 		get{
 				return m_INDEX; 
@@ -84,7 +84,7 @@ public string INDEX {
 		}
 
 	}
-[LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST",  "" ,  typeof(AUTOSAR_00048Lib.Enumerations),"TRACEABLE__SUBTYPES_ENUMFromString","TRACEABLE__SUBTYPES_ENUMToString",null)]
+[LiquidTechnologies.Runtime.AttributeInfoEnumAttribute("DEST",  "" ,  typeof(global::AR.Enumerations),"TRACEABLE__SUBTYPES_ENUMFromString","TRACEABLE__SUBTYPES_ENUMToString",null)]
 	public Enumerations.TRACEABLE__SUBTYPES_ENUM DEST {
 		get{
 				return m_DEST; 
@@ -94,7 +94,7 @@ public string INDEX {
 
 		}
 
-	}[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute( (LiquidTechnologies.Runtime.Conversions.ConversionType)LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long)-1,(long)-1,null,null,null,null,(long)(-1),(long)(-1),(long)(-1))]
+	}[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute( (LiquidTechnologies.Runtime.Conversions.ConversionType)LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", (long)-1,(long)-1,null,null,null,null,(long)(-1),(long)(-1),(long)(-1))]
 public string PrimitiveValue {
 			get{return _primitiveValue;}
 			// There is no null branch here, unlike the attribute setters. Whitespace handling runs
@@ -131,7 +131,7 @@ _elementName = elementName;
 		m_BASE = null;
 		m_BLUEPRINT_VALUE = null;
 		m_INDEX = null;
-		m_DEST = AUTOSAR_00048Lib.Enumerations.TRACEABLE__SUBTYPES_ENUM.AGEMinusCONSTRAINT;
+		m_DEST = global::AR.Enumerations.TRACEABLE__SUBTYPES_ENUM.AGEMinusCONSTRAINT;
 
 
 
@@ -166,7 +166,7 @@ _elementName = elementName;
 		protected string 	m_BASE;
 		protected string 	m_BLUEPRINT_VALUE;
 		protected string 	m_INDEX;
-  protected AUTOSAR_00048Lib.Enumerations.TRACEABLE__SUBTYPES_ENUM 		m_DEST;
+  protected global::AR.Enumerations.TRACEABLE__SUBTYPES_ENUM 		m_DEST;
 #region validation
 #endregion
 #region Persistance

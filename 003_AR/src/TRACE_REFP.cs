@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Diagnostics;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -86,7 +86,7 @@ namespace AR
 		}
 		
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.ctString,default(string),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,default(string))]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,default(string),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,default(string))]
 		public  string S
 		{
 			get{return m_S;}
@@ -99,35 +99,35 @@ namespace AR
 		}
 		
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.ctString,default(string),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,default(string))]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,default(string),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,default(string))]
 		public  string T
 		{
 			get{return m_T;}
 			set
 			{
 				if (value == null) {m_T = null; return;}
-				CheckAttributeRestriction((int)AUTOSAR_00048Lib.XmlCommonBase.AttributeRestrictionType.PERIOD_STRING, value);
+				CheckAttributeRestriction(1, value);
 				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				m_T  = value;
 			}
 		}
 		
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.ctString,default(string),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,default(string))]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,default(string),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,default(string))]
 		public  string base_
 		{
 			get{return m_BASE;}
 			set
 			{
 				if (value == null) {m_BASE = null; return;}
-				CheckAttributeRestriction((int)AUTOSAR_00048Lib.XmlCommonBase.AttributeRestrictionType.IDENTIFIER_STRING, value);
+				CheckAttributeRestriction(2, value);
 				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				m_BASE  = value;
 			}
 		}
 		
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.ctString,default(string),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,default(string))]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,default(string),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,default(string))]
 		public  string BLUEPRINT_VALUE
 		{
 			get{return m_BLUEPRINT_VALUE;}
@@ -140,14 +140,14 @@ namespace AR
 		}
 		
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.ctString,default(string),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,default(string))]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,default(string),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,default(string))]
 		public  string INDEX
 		{
 			get{return m_INDEX;}
 			set
 			{
 				if (value == null) {m_INDEX = null; return;}
-				CheckAttributeRestriction((int)AUTOSAR_00048Lib.XmlCommonBase.AttributeRestrictionType.LONG_IDEN_STRING, value);
+				CheckAttributeRestriction(4, value);
 				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				m_INDEX  = value;
 			}
@@ -166,7 +166,7 @@ namespace AR
 		/// <summary>
 		/// Get/set the value of the primitive value of this object, if any.  The primitive value is the value of the object when it is declared as a simple XML element, e.g. &lt;elemName&gt;primitiveValue&lt;/elemName&gt;
 		/// </summary>
-		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.ctString,default(string),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,default(string),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
 		public string PrimitiveValue
 		{
 			get{return _primitiveValue;}

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Diagnostics;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {

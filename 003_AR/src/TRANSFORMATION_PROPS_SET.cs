@@ -223,7 +223,7 @@ namespace AR
 		}
 
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -245,7 +245,7 @@ namespace AR
 			}
 		}
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(SHORT_NAME_FRAGMENTSXK))]
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSXK))]
 		public SHORT_NAME_FRAGMENTSXK SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -266,7 +266,7 @@ namespace AR
 			}
 		}
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -285,7 +285,7 @@ namespace AR
 			}
 		}
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -304,7 +304,7 @@ namespace AR
 			}
 		}
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -323,7 +323,7 @@ namespace AR
 			}
 		}
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -342,7 +342,7 @@ namespace AR
 			}
 		}
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -361,7 +361,7 @@ namespace AR
 			}
 		}
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(ANNOTATIONSWK))]
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSWK))]
 		public ANNOTATIONSWK ANNOTATIONS
 		{
 			get
@@ -380,7 +380,7 @@ namespace AR
 			}
 		}
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -399,7 +399,7 @@ namespace AR
 			}
 		}
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsOptAttribute("TRANSFORMATION-PROPSS", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(TRANSFORMATION_PROPSS))]
+		[ElementInfoSeqClsOptAttribute("TRANSFORMATION-PROPSS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TRANSFORMATION_PROPSS))]
 		public TRANSFORMATION_PROPSS TRANSFORMATION_PROPSS
 		{
 			get

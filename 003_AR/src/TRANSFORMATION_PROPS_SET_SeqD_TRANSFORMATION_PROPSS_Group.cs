@@ -88,7 +88,7 @@ namespace AR
 		}
 
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsOptAttribute("AP-SOMEIP-TRANSFORMATION-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(AP_SOMEIP_TRANSFORMATION_PROPS))]
+		[ElementInfoSeqClsOptAttribute("AP-SOMEIP-TRANSFORMATION-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AP_SOMEIP_TRANSFORMATION_PROPS))]
 		public AP_SOMEIP_TRANSFORMATION_PROPS AP_SOMEIP_TRANSFORMATION_PROPS
 		{
 			get
@@ -114,7 +114,7 @@ namespace AR
 			}
 		}
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsOptAttribute("SOMEIP-TRANSFORMATION-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(SOMEIP_TRANSFORMATION_PROPS))]
+		[ElementInfoSeqClsOptAttribute("SOMEIP-TRANSFORMATION-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SOMEIP_TRANSFORMATION_PROPS))]
 		public SOMEIP_TRANSFORMATION_PROPS SOMEIP_TRANSFORMATION_PROPS
 		{
 			get
@@ -134,7 +134,7 @@ namespace AR
 			}
 		}
 		/// <summary>Do not set ParentNode or NextNode</summary>
-		[ElementInfoSeqClsOptAttribute("USER-DEFINED-TRANSFORMATION-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(USER_DEFINED_TRANSFORMATION_PROPS))]
+		[ElementInfoSeqClsOptAttribute("USER-DEFINED-TRANSFORMATION-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(USER_DEFINED_TRANSFORMATION_PROPS))]
 		public USER_DEFINED_TRANSFORMATION_PROPS USER_DEFINED_TRANSFORMATION_PROPS
 		{
 			get

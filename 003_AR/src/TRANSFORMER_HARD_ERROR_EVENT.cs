@@ -29,7 +29,7 @@ namespace AR {
 		protected IDENTIFIER m_SHORT_NAME ;
 		
 		/// <summary />
-		protected SHORT_NAME_FRAGMENTSBeX m_SHORT_NAME_FRAGMENTS ;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS ;
 		
 		/// <summary />
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME ;
@@ -53,7 +53,7 @@ namespace AR {
 		/// <Summary>
 		/// This container denotes a set of elements that qualify as annotations, AUTOSAR admin data or an introduction tag.
 		/// </Summary>
-		protected ANNOTATIONSBdU m_ANNOTATIONS ;
+		protected ANNOTATIONS m_ANNOTATIONS ;
 		
 		/// <summary />
 		protected ACTIVATION_REASON_REPRESENTATION_REFW m_ACTIVATION_REASON_REPRESENTATION_REF ;
@@ -146,7 +146,7 @@ namespace AR {
 			_clone.m_SHORT_NAME_FRAGMENTS = null;
 			
 			if (m_SHORT_NAME_FRAGMENTS != null) {
-				_clone.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSBeX) (this.m_SHORT_NAME_FRAGMENTS.Clone()));
+				_clone.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS) (this.m_SHORT_NAME_FRAGMENTS.Clone()));
 			}
 			
 			_clone.m_LONG_NAME = null;
@@ -182,7 +182,7 @@ namespace AR {
 			_clone.m_ANNOTATIONS = null;
 			
 			if (m_ANNOTATIONS != null) {
-				_clone.m_ANNOTATIONS = ((ANNOTATIONSBdU) (this.m_ANNOTATIONS.Clone()));
+				_clone.m_ANNOTATIONS = ((ANNOTATIONS) (this.m_ANNOTATIONS.Clone()));
 			}
 			
 			_clone.m_ACTIVATION_REASON_REPRESENTATION_REF = null;
@@ -230,7 +230,7 @@ namespace AR {
 			}
 		}
 		
-		[AttributeInfoPrimitiveAttribute( "S", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute( "S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S {
 			get {
 				return this.m_S;
@@ -250,7 +250,7 @@ namespace AR {
 			}
 		}
 		
-		[AttributeInfoPrimitiveAttribute( "T", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute( "T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T {
 			get {
 				return this.m_T;
@@ -271,7 +271,7 @@ namespace AR {
 			}
 		}
 		
-		[AttributeInfoPrimitiveAttribute( "UUID", "", true, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute( "UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID {
 			get {
 				return this.m_UUID;
@@ -318,7 +318,7 @@ namespace AR {
 		}
 		
 		/// <summary />
-		public SHORT_NAME_FRAGMENTSBeX SHORT_NAME_FRAGMENTS {
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get {
 				return this.m_SHORT_NAME_FRAGMENTS;
 			}
@@ -447,7 +447,7 @@ namespace AR {
 		/// <Summary>
 		/// This container denotes a set of elements that qualify as annotations, AUTOSAR admin data or an introduction tag.
 		/// </Summary>
-		public ANNOTATIONSBdU ANNOTATIONS {
+		public ANNOTATIONS ANNOTATIONS {
 			get {
 				return this.m_ANNOTATIONS;
 			}

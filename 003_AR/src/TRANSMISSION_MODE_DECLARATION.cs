@@ -103,8 +103,8 @@ namespace AR
 		/// S takes any string and is not checked against a pattern. Only null is handled specially,
 		/// and it clears the value.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 		    get
@@ -131,8 +131,8 @@ namespace AR
 		/// T must be a date in YYYY-MM-DD form. It may be followed by Thh:mm:ss and then Z or a
 		/// ±hh:mm offset.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 		    get
@@ -148,7 +148,7 @@ namespace AR
 				} 
                 // The value is checked before it is stored. If the check throws, the previous T
                 // value stays in place.
-                CheckAttributeRestriction(AttributeList.TDateTime, value);
+                CheckAttributeRestriction(1, value);
                 value = WhitespaceUtils.Preserve(value);
 				m_T = value;
   			}

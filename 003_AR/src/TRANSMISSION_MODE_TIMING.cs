@@ -78,8 +78,8 @@ namespace AR
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 		    get
@@ -104,8 +104,8 @@ namespace AR
 		/// T accepts YYYY-MM-DD, optionally followed by Thh:mm:ss and then Z or a ±hh:mm offset. A
 		/// time with no date is rejected.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 		    get
@@ -120,7 +120,7 @@ namespace AR
 				    return; 
 				} 
                 // The check runs before the store, so an invalid T leaves the old value unchanged.
-                CheckAttributeRestriction(AttributeList.TDateTime, value);
+                CheckAttributeRestriction(1, value);
                 value = WhitespaceUtils.Preserve(value);
 				m_T = value;
   			}

@@ -74,8 +74,8 @@ namespace AR
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 		    get
@@ -96,8 +96,8 @@ namespace AR
 
 		}
 
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 		    get
@@ -111,7 +111,7 @@ namespace AR
 				    m_T = null; 
 				    return; 
 				} 
-                CheckAttributeRestriction(AttributeList.TDateTime, value);
+                CheckAttributeRestriction(1, value);
                 value = WhitespaceUtils.Preserve(value);
 				m_T = value;
   			}
@@ -122,8 +122,8 @@ namespace AR
 		/// BASE is a letter followed by letters, digits or underscores, up to 128 characters. Null
 		/// clears it without any check.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 		    get
@@ -137,15 +137,15 @@ namespace AR
 				    m_BASE = null; 
 				    return; 
 				} 
-                CheckAttributeRestriction(AttributeList.TAutosarPackageIdentifier, value);
+                CheckAttributeRestriction(2, value);
                 value = WhitespaceUtils.Preserve(value);
 				m_BASE = value;
   			}
 
 		}
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 		    get
@@ -170,8 +170,8 @@ namespace AR
 		/// INDEX may be decimal, 0x hex, 0b binary or leading-0 octal, for example "0b101" or
 		/// "010". It must also pass the 16-bit unsigned check.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 		    get
@@ -186,7 +186,7 @@ namespace AR
 				    return; 
 				} 
                 // The check comes first, so a rejected INDEX value never replaces the stored one.
-                CheckAttributeRestriction(AttributeList.TUInt16, value);
+                CheckAttributeRestriction(4, value);
                 value = WhitespaceUtils.Preserve(value);
 				m_INDEX = value;
   			}
@@ -212,7 +212,7 @@ namespace AR
         /// The target path is slash-separated identifiers, each starting with a letter and at most
         /// 128 characters long, for example "Cluster/Node_1".
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.XS_ANYSIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -75,8 +75,8 @@ namespace AR
         protected override string TargetNamespace { get { return "http://autosar.org/schema/r4.0"; } }
 
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 		    get
@@ -97,8 +97,8 @@ namespace AR
 
 		}
 
-		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 		    get
@@ -112,7 +112,7 @@ namespace AR
 				    m_T = null; 
 				    return; 
 				} 
-                CheckAttributeRestriction(AttributeList.TDateTime, value);
+                CheckAttributeRestriction(1, value);
                 value = WhitespaceUtils.Preserve(value);
 				m_T = value;
   			}
@@ -123,8 +123,8 @@ namespace AR
 		/// BASE must be a letter followed by letters, digits or underscores, and it may be at most
 		/// 128 characters long.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 		    get
@@ -138,15 +138,15 @@ namespace AR
 				    m_BASE = null; 
 				    return; 
 				} 
-                CheckAttributeRestriction(AttributeList.TAutosarPackageIdentifier, value);
+                CheckAttributeRestriction(2, value);
                 value = WhitespaceUtils.Preserve(value);
 				m_BASE = value;
   			}
 
 		}
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 		    get
@@ -171,8 +171,8 @@ namespace AR
 		/// INDEX accepts decimal (an optional +), hex with 0x, binary with 0b, or octal with a
 		/// leading 0, for example "0x1F" or "017". It is then checked as a 16-bit unsigned value.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.XS_ANYSIMPLETYPE,
-				null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string,
+				null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 		    get
@@ -188,7 +188,7 @@ namespace AR
 				} 
                 // The value is validated before it is stored. If it fails, the old INDEX value is
                 // kept.
-                CheckAttributeRestriction(AttributeList.TUInt16, value);
+                CheckAttributeRestriction(4, value);
                 value = WhitespaceUtils.Preserve(value);
 				m_INDEX = value;
   			}
@@ -214,7 +214,7 @@ namespace AR
         /// The path is one or more segments separated by "/", with an optional leading slash, for
         /// example "/Pkg/Pdu1". Each segment is a letter plus at most 127 more characters.
         /// </summary>
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.XS_ANYSIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

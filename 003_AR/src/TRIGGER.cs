@@ -22,7 +22,7 @@ namespace AR
 		protected CATEGORY_STRING  m_CATEGORY;
 		protected ADMIN_DATA  m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK  m_INTRODUCTION;
-		protected ANNOTATIONSIH  m_ANNOTATIONS;
+		protected ANNOTATIONS  m_ANNOTATIONS;
 		protected SW_IMPL_POLICY_ENUM  m_SW_IMPL_POLICY;
 		protected MULTIDIMENSIONAL_TIME  m_TRIGGER_PERIOD;
 		protected VARIATION_POINT  m_VARIATION_POINT;
@@ -152,7 +152,7 @@ namespace AR
 			cc.m_ANNOTATIONS  = null;
 			if (m_ANNOTATIONS != null)
 			{
-				cc.m_ANNOTATIONS = (ANNOTATIONSIH)m_ANNOTATIONS.Clone();
+				cc.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 			
 			// elements
@@ -196,7 +196,7 @@ namespace AR
 		/// (Object definition: TRIGGER).
 		/// 
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String_type, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)  ]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)  ]
 		public string S 
 		{
 			get 
@@ -224,7 +224,7 @@ namespace AR
 		/// (Object definition: TRIGGER).
 		/// 
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String_type, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)  ]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)  ]
 		public string T 
 		{
 			get 
@@ -253,7 +253,7 @@ namespace AR
 		/// (Object definition: TRIGGER).
 		/// 
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String_type, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)  ]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)  ]
 		public string UUID 
 		{
 			get 
@@ -278,7 +278,7 @@ namespace AR
 		/// The Property provides the  object element  "SHORT_NAME" (Object definition: TRIGGER).
 		/// 
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Ordinary, typeof(IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME 
 		{
 			get 
@@ -333,7 +333,7 @@ namespace AR
 		/// The Property provides the  object element  "LONG_NAME" (Object definition: TRIGGER).
 		/// 
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Ordinary, typeof(MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME 
 		{
 			get 
@@ -359,7 +359,7 @@ namespace AR
 		/// The Property provides the  object element  "DESC" (Object definition: TRIGGER).
 		/// 
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Ordinary, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC 
 		{
 			get 
@@ -385,7 +385,7 @@ namespace AR
 		/// The Property provides the  object element  "CATEGORY" (Object definition: TRIGGER).
 		/// 
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Ordinary, typeof(CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY 
 		{
 			get 
@@ -411,7 +411,7 @@ namespace AR
 		/// The Property provides the  object element  "ADMIN_DATA" (Object definition: TRIGGER).
 		/// 
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Ordinary, typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA 
 		{
 			get 
@@ -437,7 +437,7 @@ namespace AR
 		/// The Property provides the  object element  "INTRODUCTION" (Object definition: TRIGGER).
 		/// 
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Ordinary, typeof(DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION 
 		{
 			get 
@@ -463,7 +463,7 @@ namespace AR
 		/// The Property provides the  object element  "ANNOTATIONS" (Object definition: TRIGGER).
 		/// 
 		/// </summary>
-		public ANNOTATIONSIH ANNOTATIONS 
+		public ANNOTATIONS ANNOTATIONS 
 		{
 			get 
 			{ 
@@ -542,7 +542,7 @@ namespace AR
 		/// The Property provides the  object element  "VARIATION_POINT" (Object definition: TRIGGER).
 		/// 
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Ordinary, typeof(VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT 
 		{
 			get 

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Diagnostics.CodeAnalysis;
 using AUTOSAR_00048Lib;
 
@@ -16,13 +16,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSRN m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSQT m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected BLUEPRINT_POLICYSBM m_BLUEPRINT_POLICYS;
 		protected string_ m_SHORT_NAME_PATTERN;
@@ -82,7 +82,7 @@ namespace AR
 			// protected field directly and bypass the setter's null guard.
 			if (m_SHORT_NAME != null) obj.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 			obj.m_SHORT_NAME_FRAGMENTS = null;
-			if (m_SHORT_NAME_FRAGMENTS != null) obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSRN)m_SHORT_NAME_FRAGMENTS.Clone();
+			if (m_SHORT_NAME_FRAGMENTS != null) obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			obj.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) obj.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
 			obj.m_DESC = null;
@@ -94,7 +94,7 @@ namespace AR
 			obj.m_INTRODUCTION = null;
 			if (m_INTRODUCTION != null) obj.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
 			obj.m_ANNOTATIONS = null;
-			if (m_ANNOTATIONS != null) obj.m_ANNOTATIONS = (ANNOTATIONSQT)m_ANNOTATIONS.Clone();
+			if (m_ANNOTATIONS != null) obj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			obj.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null) obj.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone();
 			obj.m_BLUEPRINT_POLICYS = null;
@@ -121,7 +121,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.TextString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "")]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
 		public string S
 		{
 			get {	return m_S; }
@@ -140,7 +140,7 @@ namespace AR
 		/// T must match the same date or date-time pattern as on the instance reference, for
 		/// example 2020-01-31 or 2020-01-31T08:30:00+02:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.TextString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 		public string T
 		{
 			get {	return m_T; }
@@ -158,7 +158,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, ConversionType.TextString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "")]
+		[AttributeInfoPrimitive("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
 		public string UUID
 		{
 			get {	return m_UUID; }
@@ -177,7 +177,7 @@ namespace AR
 		/// The trailing false in this attribute and the ElementInfoSeqClsMnd marker separate this
 		/// required element from the optional ElementInfoSeqClsOpt ones.
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get { return m_SHORT_NAME;}
@@ -195,8 +195,8 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(SHORT_NAME_FRAGMENTSRN))]
-		public SHORT_NAME_FRAGMENTSRN SHORT_NAME_FRAGMENTS
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS;}
 			set 
@@ -213,7 +213,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME;}
@@ -231,7 +231,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get { return m_DESC;}
@@ -249,7 +249,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get { return m_CATEGORY;}
@@ -267,7 +267,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA;}
@@ -285,7 +285,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get { return m_INTRODUCTION;}
@@ -303,8 +303,8 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(ANNOTATIONSQT))]
-		public ANNOTATIONSQT ANNOTATIONS
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS))]
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS;}
 			set 
@@ -321,7 +321,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get { return m_VARIATION_POINT;}
@@ -339,7 +339,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(BLUEPRINT_POLICYSBM))]
+		[ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICYSBM))]
 		public BLUEPRINT_POLICYSBM BLUEPRINT_POLICYS
 		{
 			get { return m_BLUEPRINT_POLICYS;}
@@ -359,7 +359,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(string_))]
+		[ElementInfoSeqClsOpt("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
 		public string_ SHORT_NAME_PATTERN
 		{
 			get { return m_SHORT_NAME_PATTERN;}
@@ -381,7 +381,7 @@ namespace AR
 		/// IS-SERVICE is a schema boolean wrapper, and null means the element is left out rather
 		/// than written as false.
 		/// </summary>
-		[ElementInfoSeqClsOpt("IS-SERVICE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(boolean_))]
+		[ElementInfoSeqClsOpt("IS-SERVICE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
 		public boolean_ IS_SERVICE
 		{
 			get { return m_IS_SERVICE;}
@@ -399,7 +399,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("NAMESPACES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(NAMESPACESW))]
+		[ElementInfoSeqClsOpt("NAMESPACES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NAMESPACESW))]
 		public NAMESPACESW NAMESPACES
 		{
 			get { return m_NAMESPACES;}
@@ -417,7 +417,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SERVICE-KIND", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(SERVICE_PROVIDER_ENUM))]
+		[ElementInfoSeqClsOpt("SERVICE-KIND", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SERVICE_PROVIDER_ENUM))]
 		public SERVICE_PROVIDER_ENUM SERVICE_KIND
 		{
 			get { return m_SERVICE_KIND;}
@@ -435,7 +435,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("TRIGGERS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(TRIGGERS))]
+		[ElementInfoSeqClsOpt("TRIGGERS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TRIGGERS))]
 		public TRIGGERS TRIGGERS
 		{
 			get { return m_TRIGGERS;}

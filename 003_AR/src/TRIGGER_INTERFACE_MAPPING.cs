@@ -4,7 +4,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 #pragma warning disable 1570,1572,1573,1574,1591
 
@@ -28,7 +28,7 @@ namespace AR
       #region Sequence Elements
       protected IDENTIFIER m_SHORT_NAME;
 
-      protected SHORT_NAME_FRAGMENTSEH m_SHORT_NAME_FRAGMENTS;
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
       protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -113,7 +113,7 @@ namespace AR
 
          objectBase.m_SHORT_NAME_FRAGMENTS = null;
          if (m_SHORT_NAME_FRAGMENTS != null)
-            objectBase.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSEH)m_SHORT_NAME_FRAGMENTS.Clone();
+            objectBase.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 
          objectBase.m_LONG_NAME = null;
          if (m_LONG_NAME != null)
@@ -163,7 +163,7 @@ namespace AR
          get { return "http://autosar.org/schema/r4.0"; }
       }
 
-      [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.WhiteSpacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string S
       {
          get { return m_S; }
@@ -186,7 +186,7 @@ namespace AR
       /// T only accepts a date, optionally followed by a time and a zone, such as 2020-01-31 or
       /// 2020-01-31T08:15:00+01:00.
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.WhiteSpacePreserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string T
       {
          get { return m_T; }
@@ -206,7 +206,7 @@ namespace AR
          }
       }
 
-      [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.WhiteSpacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string UUID
       {
          get { return m_UUID; }
@@ -227,7 +227,7 @@ namespace AR
       /// The final false in the attribute and the null check in the setter both mark SHORT-NAME as
       /// required.
       /// </summary>
-      [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.RElement, typeof(IDENTIFIER), false)]
+      [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME
       {
          get { return m_SHORT_NAME; }
@@ -244,7 +244,7 @@ namespace AR
          }
       }
 
-      public SHORT_NAME_FRAGMENTSEH SHORT_NAME_FRAGMENTS
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
          get { return m_SHORT_NAME_FRAGMENTS; }
          set
@@ -264,7 +264,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.RElement, typeof(MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME
       {
          get { return m_LONG_NAME; }
@@ -281,7 +281,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.RElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
          get { return m_DESC; }
@@ -298,7 +298,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.RElement, typeof(CATEGORY_STRING))]
+      [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
       {
          get { return m_CATEGORY; }
@@ -315,7 +315,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.RElement, typeof(ADMIN_DATA))]
+      [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA
       {
          get { return m_ADMIN_DATA; }
@@ -332,7 +332,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.RElement, typeof(DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
          get { return m_INTRODUCTION; }
@@ -381,7 +381,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.RElement, typeof(string_))]
+      [ElementInfoSeqClsOptAttribute("SHORT-NAME-PATTERN", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(string_))]
       public string_ SHORT_NAME_PATTERN
       {
          get { return m_SHORT_NAME_PATTERN; }
@@ -398,7 +398,7 @@ namespace AR
          }
       }
 
-      [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.RElement, typeof(VARIATION_POINT))]
+      [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
       public VARIATION_POINT VARIATION_POINT
       {
          get { return m_VARIATION_POINT; }
@@ -525,7 +525,7 @@ namespace AR
       }
 
       #region Choice Properties
-      [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.RElement, typeof(BLUEPRINT_POLICY_LIST))]
+      [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-LIST", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_LIST))]
       public BLUEPRINT_POLICY_LIST BLUEPRINT_POLICY_LIST
       {
          get { return m_BLUEPRINT_POLICY_LIST; }
@@ -546,7 +546,7 @@ namespace AR
          }
       }
 
-      [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.RElement, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
+      [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-NOT-MODIFIABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_NOT_MODIFIABLE))]
       public BLUEPRINT_POLICY_NOT_MODIFIABLE BLUEPRINT_POLICY_NOT_MODIFIABLE
       {
          get { return m_BLUEPRINT_POLICY_NOT_MODIFIABLE; }
@@ -564,7 +564,7 @@ namespace AR
          }
       }
 
-      [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.RElement, typeof(BLUEPRINT_POLICY_SINGLE))]
+      [ElementInfoChoiceClsOptAttribute("BLUEPRINT-POLICY-SINGLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICY_SINGLE))]
       public BLUEPRINT_POLICY_SINGLE BLUEPRINT_POLICY_SINGLE
       {
          get { return m_BLUEPRINT_POLICY_SINGLE; }

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Diagnostics.CodeAnalysis;
 using AUTOSAR_00048Lib;
 
@@ -76,7 +76,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitive("S", "", true, ConversionType.TextString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "")]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "")]
 		public string S
 		{
 			get {	return m_S; }
@@ -95,7 +95,7 @@ namespace AR
 		/// The pattern accepts a date such as 2020-01-31, optionally followed by a time and a zone,
 		/// for example T08:30:00Z or T08:30:00+02:00.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.TextString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 		public string T
 		{
 			get {	return m_T; }
@@ -113,7 +113,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CONTEXT-COMPOSITION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(CONTEXT_COMPOSITION_REFF))]
+		[ElementInfoSeqClsOpt("CONTEXT-COMPOSITION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CONTEXT_COMPOSITION_REFF))]
 		public CONTEXT_COMPOSITION_REFF CONTEXT_COMPOSITION_REF
 		{
 			get { return m_CONTEXT_COMPOSITION_REF;}
@@ -137,14 +137,14 @@ namespace AR
 		/// This property has no setter; an empty collection means no CONTEXT-COMPONENT-REF elements
 		/// are written.
 		/// </summary>
-		[ElementInfoSeqClsColAttribute("CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern)]
+		[ElementInfoSeqClsColAttribute("CONTEXT-COMPONENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<CONTEXT_COMPONENT_REFN> CONTEXT_COMPONENT_REF
 		{
 			get { return m_CONTEXT_COMPONENT_REF;}
 			
 		}
 
-		[ElementInfoSeqClsOpt("CONTEXT-PORT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(CONTEXT_PORT_REFG))]
+		[ElementInfoSeqClsOpt("CONTEXT-PORT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CONTEXT_PORT_REFG))]
 		public CONTEXT_PORT_REFG CONTEXT_PORT_REF
 		{
 			get { return m_CONTEXT_PORT_REF;}
@@ -162,7 +162,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("TARGET-TRIGGER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotPattern, typeof(TARGET_TRIGGER_REFB))]
+		[ElementInfoSeqClsOpt("TARGET-TRIGGER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TARGET_TRIGGER_REFB))]
 		public TARGET_TRIGGER_REFB TARGET_TRIGGER_REF
 		{
 			get { return m_TARGET_TRIGGER_REF;}

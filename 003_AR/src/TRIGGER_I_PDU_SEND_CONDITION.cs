@@ -3,7 +3,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 #pragma warning disable 1570,1572,1573,1574,1591
 
@@ -67,7 +67,7 @@ namespace AR
          get { return "http://autosar.org/schema/r4.0"; }
       }
 
-      [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.WhiteSpacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string S
       {
          get { return m_S; }
@@ -87,7 +87,7 @@ namespace AR
       /// <summary>
       /// T must match a date with an optional time and zone, e.g. 2021-05-04T10:00:00Z.
       /// </summary>
-      [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.cString, null, WhitespaceUtils.WhitespaceRule.WhiteSpacePreserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string T
       {
          get { return m_T; }

@@ -74,7 +74,7 @@ namespace AR
 		/// XmlElementInfo with no collection identifier
 		/// &lt;xs:element name=&quot;TRIGGER-MAPPING&quot; minOccurs=&quot;0&quot; maxOccurs=&quot;unbounded&quot;&gt;
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TRIGGER-MAPPING", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(TRIGGER_MAPPING), XmlCollectionId = "")]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TRIGGER-MAPPING", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(TRIGGER_MAPPING), "")]
 		public AUTOSAR_00048Lib.XmlObjectCollection<TRIGGER_MAPPING> TRIGGER_MAPPING
 		{
 			// There is no setter. Callers change the contents through the collection itself and

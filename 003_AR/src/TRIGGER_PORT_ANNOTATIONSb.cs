@@ -73,7 +73,7 @@ namespace AR
 		/// XmlElementInfo with no collection identifier
 		/// &lt;xs:element name=&quot;TRIGGER-PORT-ANNOTATION&quot; maxOccurs=&quot;unbounded&quot;&gt;
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TRIGGER-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(TRIGGER_PORT_ANNOTATION), XmlCollectionId = "")]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TRIGGER-PORT-ANNOTATION", "http://autosar.org/schema/r4.0", (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, typeof(TRIGGER_PORT_ANNOTATION), "")]
 		public AUTOSAR_00048Lib.XmlObjectCollection<TRIGGER_PORT_ANNOTATION> TRIGGER_PORT_ANNOTATION
 		{
 			get

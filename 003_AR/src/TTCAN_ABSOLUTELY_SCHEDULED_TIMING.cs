@@ -65,7 +65,7 @@ namespace AR
             }
         }
         // S
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_ANY_SIMPLE_TYPE, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -87,7 +87,7 @@ namespace AR
         }
 
         // T
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_ANY_SIMPLE_TYPE, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -111,7 +111,7 @@ namespace AR
         }
 
         //COMMUNICATION_CYCLE
-        [LiquidTechnologies.Runtime.ElementInfoAttribute("COMMUNICATION-CYCLE", "", 1, 0, typeof(AR.COMMUNICATION_CYCLEA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("COMMUNICATION-CYCLE", "", 1, 0, typeof(AR.COMMUNICATION_CYCLEA))]
         public AR.COMMUNICATION_CYCLEA COMMUNICATION_CYCLE
         {
             get
@@ -135,7 +135,7 @@ namespace AR
         }
 
         //TIME_MARK
-        [LiquidTechnologies.Runtime.ElementInfoAttribute("TIME-MARK", "", 1, 0, typeof(AR.INTEGER))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TIME-MARK", "", 1, 0, typeof(AR.INTEGER))]
         public AR.INTEGER TIME_MARK
         {
             get
@@ -158,7 +158,7 @@ namespace AR
         }
 
         //TRIGGER
-        [LiquidTechnologies.Runtime.ElementInfoAttribute("TRIGGER", "", 1, 0, typeof(AR.TTCAN_TRIGGER_TYPE))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TRIGGER", "", 1, 0, typeof(AR.TTCAN_TRIGGER_TYPE))]
         public AR.TTCAN_TRIGGER_TYPE TRIGGER
         {
             get

@@ -64,7 +64,7 @@ namespace AR
             }
         }
         // CYCLE_COUNTER
-        [LiquidTechnologies.Runtime.ElementInfoAttribute("CYCLE-COUNTER", "", 1, 0, typeof(AR.CYCLE_COUNTER))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CYCLE-COUNTER", "", 1, 0, typeof(AR.CYCLE_COUNTER))]
         public AR.CYCLE_COUNTER CYCLE_COUNTER
         {
             get
@@ -87,7 +87,7 @@ namespace AR
         }
 
         // CYCLE_REPETITION
-        [LiquidTechnologies.Runtime.ElementInfoAttribute("CYCLE-REPETITION", "", 1, 0, typeof(AR.CYCLE_REPETITION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CYCLE-REPETITION", "", 1, 0, typeof(AR.CYCLE_REPETITION))]
         public AR.CYCLE_REPETITION CYCLE_REPETITION
         {
             get

@@ -63,7 +63,7 @@ public class TTCAN_COMMUNICATION_CONNECTOR : AUTOSAR_00048Lib.XmlCommonBase {
 			exAR.m_SHORT_NAME=null;
 			if (m_SHORT_NAME!=null) { exAR.m_SHORT_NAME=(IDENTIFIER)(object)m_SHORT_NAME.Clone(); }
 			exAR.m_SHORT_NAME_FRAGMENTS=null;
-			if (m_SHORT_NAME_FRAGMENTS!=null) { exAR.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTSYQ)(object)m_SHORT_NAME_FRAGMENTS.Clone(); }
+			if (m_SHORT_NAME_FRAGMENTS!=null) { exAR.m_SHORT_NAME_FRAGMENTS=(SHORT_NAME_FRAGMENTS)(object)m_SHORT_NAME_FRAGMENTS.Clone(); }
 			exAR.m_LONG_NAME=null;
 			if (m_LONG_NAME!=null) { exAR.m_LONG_NAME=(MULTILANGUAGE_LONG_NAME)(object)m_LONG_NAME.Clone(); }
 			exAR.m_DESC=null;
@@ -99,7 +99,7 @@ public class TTCAN_COMMUNICATION_CONNECTOR : AUTOSAR_00048Lib.XmlCommonBase {
 
 		// Sequence Elements
 		protected IDENTIFIER m_SHORT_NAME; 
-		protected SHORT_NAME_FRAGMENTSYQ m_SHORT_NAME_FRAGMENTS; 
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS; 
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME; 
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC; 
 		protected CATEGORY_STRING m_CATEGORY; 
@@ -115,7 +115,7 @@ public class TTCAN_COMMUNICATION_CONNECTOR : AUTOSAR_00048Lib.XmlCommonBase {
 		/// <summary>
 		/// S and UUID have no pattern restriction, so any non-null string is accepted as it is.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.DT_String, null/*default*/, WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "", -1/*minLen*/, -1/*maxLen*/, "", "", "", "", -1, -1, -1, null) ] //Optional String
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null/*default*/, WhitespaceUtils.WhitespaceRule.Preserve, "", -1/*minLen*/, -1/*maxLen*/, "", "", "", "", -1, -1, -1, null) ] //Optional String
 		public string S {
 			get{ return(m_S); }
 			// A null value clears the attribute; any other value is stored with its whitespace
@@ -123,7 +123,7 @@ public class TTCAN_COMMUNICATION_CONNECTOR : AUTOSAR_00048Lib.XmlCommonBase {
 			set { if (value==null) { m_S=null; } else { value=WhitespaceUtils.Preserve(value);; m_S=value; } }
 		}
 
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.DT_String, null/*default*/, WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1/*minLen*/, -1/*maxLen*/, "", "", "", "", -1, -1, -1, null) ] //Optional String
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null/*default*/, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1/*minLen*/, -1/*maxLen*/, "", "", "", "", -1, -1, -1, null) ] //Optional String
 		public string T {
 			get{ return(m_T); }
 			// The value is checked against restriction 1 before it is stored, so a non-null value
@@ -132,7 +132,7 @@ public class TTCAN_COMMUNICATION_CONNECTOR : AUTOSAR_00048Lib.XmlCommonBase {
 			set { if (value==null) { m_T=null; } else { CheckAttributeRestriction(1, value);; value=WhitespaceUtils.Preserve(value);; m_T=value; } }
 		}
 
-		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.DT_String, null/*default*/, WhitespaceUtils.WhitespaceRule.WhitespacePreserve, "", -1/*minLen*/, -1/*maxLen*/, "", "", "", "", -1, -1, -1, null) ] //Optional String
+		[AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null/*default*/, WhitespaceUtils.WhitespaceRule.Preserve, "", -1/*minLen*/, -1/*maxLen*/, "", "", "", "", -1, -1, -1, null) ] //Optional String
 		public string UUID {
 			get{ return(m_UUID); }
 			set { if (value==null) { m_UUID=null; } else { value=WhitespaceUtils.Preserve(value);; m_UUID=value; } }
@@ -141,7 +141,7 @@ public class TTCAN_COMMUNICATION_CONNECTOR : AUTOSAR_00048Lib.XmlCommonBase {
 		//Documentation: Defines the configuration of a TTCAN communication connector  (=TTCAN end point).
 		// Tags:
 		//  atp.Status=draft
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_Class, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME {
 			get { return(m_SHORT_NAME); }
 			// SHORT-NAME is mandatory, so a null value is rejected by Throw_IfPropertyIsNull
@@ -152,33 +152,33 @@ public class TTCAN_COMMUNICATION_CONNECTOR : AUTOSAR_00048Lib.XmlCommonBase {
 		/// <summary>
 		/// Has no ElementInfo attribute, unlike LONG-NAME and the others that carry one.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSYQ SHORT_NAME_FRAGMENTS {
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
 			get { return(m_SHORT_NAME_FRAGMENTS); }
 			set { if (value==null) { m_SHORT_NAME_FRAGMENTS=null; return; } SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS=value; }
 		}
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_Class, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME {
 			get { return(m_LONG_NAME); }
 			// Optional elements follow one rule: null removes the element, and any other value is
 			// renamed to its schema tag before it is stored.
 			set { if (value==null) { m_LONG_NAME=null; return; } SetElementName(value, "LONG-NAME"); m_LONG_NAME=value; }
 		}
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_Class, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
 			get { return(m_DESC); }
 			set { if (value==null) { m_DESC=null; return; } SetElementName(value, "DESC"); m_DESC=value; }
 		}
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_Class, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY {
 			get { return(m_CATEGORY); }
 			set { if (value==null) { m_CATEGORY=null; return; } SetElementName(value, "CATEGORY"); m_CATEGORY=value; }
 		}
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_Class, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA {
 			get { return(m_ADMIN_DATA); }
 			set { if (value==null) { m_ADMIN_DATA=null; return; } SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA=value; }
 		}
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_Class, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION {
 			get { return(m_INTRODUCTION); }
 			set { if (value==null) { m_INTRODUCTION=null; return; } SetElementName(value, "INTRODUCTION"); m_INTRODUCTION=value; }
@@ -207,7 +207,7 @@ public class TTCAN_COMMUNICATION_CONNECTOR : AUTOSAR_00048Lib.XmlCommonBase {
 			get { return(m_PNC_GATEWAY_TYPE); }
 			set { if (value==null) { m_PNC_GATEWAY_TYPE=null; return; } SetElementName(value, "PNC-GATEWAY-TYPE"); m_PNC_GATEWAY_TYPE=value; }
 		}
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_Class, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT {
 			get { return(m_VARIATION_POINT); }
 			set { if (value==null) { m_VARIATION_POINT=null; return; } SetElementName(value, "VARIATION-POINT"); m_VARIATION_POINT=value; }

@@ -32,7 +32,7 @@ namespace AR
         /// </summary>
         protected IDENTIFIER  m_SHORT_NAME;
             
-        protected SHORT_NAME_FRAGMENTSBK  m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS  m_SHORT_NAME_FRAGMENTS;
             
         protected MULTILANGUAGE_LONG_NAME  m_LONG_NAME;
             
@@ -115,7 +115,7 @@ namespace AR
             theClone.m_SHORT_NAME_FRAGMENTS = null;
             if (this.m_SHORT_NAME_FRAGMENTS != null)
             {
-                theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBK)m_SHORT_NAME_FRAGMENTS.Clone();
+                theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             theClone.m_LONG_NAME = null;
             if (this.m_LONG_NAME != null)
@@ -172,7 +172,7 @@ namespace AR
         /// The S attribute is optional. It takes any string and has no pattern or length limits,
         /// since the -1 values mean unbounded.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.EString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", 
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", 
                                 "", "", -1, -1, -1, null)]
         public string S 
         {
@@ -198,7 +198,7 @@ namespace AR
         /// The pattern for T is a date such as 2010-05-31, optionally followed by a time and a
         /// zone, for example T12:00:00Z or T12:00:00+01:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.EString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]" +
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]" +
                                 "{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
                                 -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T 
@@ -222,7 +222,7 @@ namespace AR
             }
         }
             
-        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.EString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 
+        [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 
                                 -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID 
         {
@@ -246,7 +246,7 @@ namespace AR
         /// This is a mandatory class element of the sequence, unlike the optional ones below.
         /// </summary>
         [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", 
-                              XmlObjectBase.XmlElementType.SeqObjCls, typeof(AR.IDENTIFIER), false)]
+                              XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -268,9 +268,9 @@ namespace AR
             }
         }
             
-        [ElementInfoOptCls("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqObjCls, 
-                           typeof(AR.SHORT_NAME_FRAGMENTSBK))]
-        public SHORT_NAME_FRAGMENTSBK SHORT_NAME_FRAGMENTS
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
+                           typeof(AR.SHORT_NAME_FRAGMENTS))]
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -291,7 +291,7 @@ namespace AR
             }
         }
             
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqObjCls, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -310,7 +310,7 @@ namespace AR
             }
         }
             
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqObjCls, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -329,7 +329,7 @@ namespace AR
             }
         }
             
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqObjCls, 
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
                               typeof(AR.CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
@@ -349,7 +349,7 @@ namespace AR
             }
         }
             
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqObjCls, 
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
                               typeof(AR.ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
@@ -369,7 +369,7 @@ namespace AR
             }
         }
             
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqObjCls, 
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
                               typeof(AR.DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
@@ -389,7 +389,7 @@ namespace AR
             }
         }
             
-        [ElementInfoOptCls("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqObjCls, 
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
                            typeof(AR.ANNOTATIONSBH))]
         public ANNOTATIONSBH ANNOTATIONS
         {
@@ -409,7 +409,7 @@ namespace AR
             }
         }
             
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqObjCls, 
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
                               typeof(AR.VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
@@ -433,8 +433,8 @@ namespace AR
         /// This child is optional and refers to the variant holder type. The conditional class
         /// below carries the controller settings themselves.
         /// </summary>
-        [ElementInfoOptCls("TTCAN-COMMUNICATION-CONTROLLER-VARIANTS", "http://autosar.org/schema/r4.0", 
-                           XmlObjectBase.XmlElementType.SeqObjCls, 
+        [ElementInfoSeqClsOpt("TTCAN-COMMUNICATION-CONTROLLER-VARIANTS", "http://autosar.org/schema/r4.0", 
+                           XmlObjectBase.XmlElementType.Element, 
                            typeof(AR.TTCAN_COMMUNICATION_CONTROLLER_VARIANTS))]
         public TTCAN_COMMUNICATION_CONTROLLER_VARIANTS TTCAN_COMMUNICATION_CONTROLLER_VARIANTS
         {

@@ -159,7 +159,7 @@ namespace AR
             }
         }
             
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.EString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", 
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", 
                                 "", "", -1, -1, -1, null)]
         public string S 
         {
@@ -183,7 +183,7 @@ namespace AR
         /// The pattern for T is a date such as 2010-05-31, optionally followed by a time and a
         /// zone, for example T12:00:00Z or T12:00:00+01:00.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.EString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]" +
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]" +
                                 "{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
                                 -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T 
@@ -211,8 +211,8 @@ namespace AR
         /// Simple-typed optional element. The setter assigns its tag, so the wrapper is written as
         /// WAKE-UP-BY-CONTROLLER-SUPPORTED.
         /// </summary>
-        [ElementInfoSeqSimpOpt("WAKE-UP-BY-CONTROLLER-SUPPORTED", "http://autosar.org/schema/r4.0", 
-                               XmlObjectBase.XmlElementType.SeqObjSimp, typeof(AR.boolean_))]
+        [ElementInfoSeqClsOpt("WAKE-UP-BY-CONTROLLER-SUPPORTED", "http://autosar.org/schema/r4.0", 
+                               XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_))]
         public boolean_ WAKE_UP_BY_CONTROLLER_SUPPORTED
         {
             get
@@ -237,7 +237,7 @@ namespace AR
         /// group class defined in the next file.
         /// </summary>
         [ElementInfoSeqClsOpt("CAN-CONTROLLER-ATTRIBUTES", "http://autosar.org/schema/r4.0", 
-                              XmlObjectBase.XmlElementType.SeqObjCls, typeof(AR.CAN_CONTROLLER_ATTRIBUTESA))]
+                              XmlObjectBase.XmlElementType.Element, typeof(AR.CAN_CONTROLLER_ATTRIBUTESA))]
         public CAN_CONTROLLER_ATTRIBUTESA CAN_CONTROLLER_ATTRIBUTES
         {
             get
@@ -259,7 +259,7 @@ namespace AR
         /// <summary>
         /// Optional APPL-WATCHDOG-LIMIT. Any INTEGER is accepted, and no limits are enforced here.
         /// </summary>
-        [ElementInfoSeqSimpOpt("APPL-WATCHDOG-LIMIT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqObjSimp, 
+        [ElementInfoSeqClsOpt("APPL-WATCHDOG-LIMIT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
                                typeof(AR.INTEGER))]
         public INTEGER APPL_WATCHDOG_LIMIT
         {
@@ -279,8 +279,8 @@ namespace AR
             }
         }
             
-        [ElementInfoSeqSimpOpt("EXPECTED-TX-TRIGGER", "http://autosar.org/schema/r4.0", 
-                               XmlObjectBase.XmlElementType.SeqObjSimp, typeof(AR.INTEGER))]
+        [ElementInfoSeqClsOpt("EXPECTED-TX-TRIGGER", "http://autosar.org/schema/r4.0", 
+                               XmlObjectBase.XmlElementType.Element, typeof(AR.INTEGER))]
         public INTEGER EXPECTED_TX_TRIGGER
         {
             get
@@ -299,8 +299,8 @@ namespace AR
             }
         }
             
-        [ElementInfoSeqSimpOpt("EXTERNAL-CLOCK-SYNCHRONISATION", "http://autosar.org/schema/r4.0", 
-                               XmlObjectBase.XmlElementType.SeqObjSimp, typeof(AR.boolean_))]
+        [ElementInfoSeqClsOpt("EXTERNAL-CLOCK-SYNCHRONISATION", "http://autosar.org/schema/r4.0", 
+                               XmlObjectBase.XmlElementType.Element, typeof(AR.boolean_))]
         public boolean_ EXTERNAL_CLOCK_SYNCHRONISATION
         {
             get
@@ -319,7 +319,7 @@ namespace AR
             }
         }
             
-        [ElementInfoSeqSimpOpt("INITIAL-REF-OFFSET", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqObjSimp, 
+        [ElementInfoSeqClsOpt("INITIAL-REF-OFFSET", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
                                typeof(AR.INTEGER))]
         public INTEGER INITIAL_REF_OFFSET
         {
@@ -343,7 +343,7 @@ namespace AR
         /// Optional MASTER flag. It is set independently of TIME-MASTER-PRIORITY, because this
         /// class enforces no link between the two.
         /// </summary>
-        [ElementInfoSeqSimpOpt("MASTER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqObjSimp, 
+        [ElementInfoSeqClsOpt("MASTER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
                                typeof(AR.boolean_))]
         public boolean_ MASTER
         {
@@ -363,8 +363,8 @@ namespace AR
             }
         }
             
-        [ElementInfoSeqSimpOpt("TIME-MASTER-PRIORITY", "http://autosar.org/schema/r4.0", 
-                               XmlObjectBase.XmlElementType.SeqObjSimp, typeof(AR.INTEGER))]
+        [ElementInfoSeqClsOpt("TIME-MASTER-PRIORITY", "http://autosar.org/schema/r4.0", 
+                               XmlObjectBase.XmlElementType.Element, typeof(AR.INTEGER))]
         public INTEGER TIME_MASTER_PRIORITY
         {
             get
@@ -387,8 +387,8 @@ namespace AR
         /// Optional TIME-TRIGGERED-CAN-LEVEL. Any INTEGER is accepted, because this class enforces
         /// no set of levels.
         /// </summary>
-        [ElementInfoSeqSimpOpt("TIME-TRIGGERED-CAN-LEVEL", "http://autosar.org/schema/r4.0", 
-                               XmlObjectBase.XmlElementType.SeqObjSimp, typeof(AR.INTEGER))]
+        [ElementInfoSeqClsOpt("TIME-TRIGGERED-CAN-LEVEL", "http://autosar.org/schema/r4.0", 
+                               XmlObjectBase.XmlElementType.Element, typeof(AR.INTEGER))]
         public INTEGER TIME_TRIGGERED_CAN_LEVEL
         {
             get
@@ -407,8 +407,8 @@ namespace AR
             }
         }
             
-        [ElementInfoSeqSimpOpt("TX-ENABLE-WINDOW-LENGTH", "http://autosar.org/schema/r4.0", 
-                               XmlObjectBase.XmlElementType.SeqObjSimp, typeof(AR.INTEGER))]
+        [ElementInfoSeqClsOpt("TX-ENABLE-WINDOW-LENGTH", "http://autosar.org/schema/r4.0", 
+                               XmlObjectBase.XmlElementType.Element, typeof(AR.INTEGER))]
         public INTEGER TX_ENABLE_WINDOW_LENGTH
         {
             get
@@ -427,7 +427,7 @@ namespace AR
             }
         }
             
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.SeqObjCls, 
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, 
                               typeof(AR.VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {

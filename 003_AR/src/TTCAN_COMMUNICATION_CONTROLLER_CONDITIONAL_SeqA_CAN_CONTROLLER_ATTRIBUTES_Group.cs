@@ -85,8 +85,8 @@ namespace AR
             }
         }
             
-        [AUTOSAR_00048Lib.ChoiceElementName("CAN-CONTROLLER-CONFIGURATION", "http://autosar.org/schema/r4.0", 
-                                            XmlObjectBase.XmlElementType.ChoiceObjCls, 
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("CAN-CONTROLLER-CONFIGURATION", "http://autosar.org/schema/r4.0", 
+                                            XmlObjectBase.XmlElementType.Element, 
                                             typeof(AR.CAN_CONTROLLER_CONFIGURATION))]
         public CAN_CONTROLLER_CONFIGURATION CAN_CONTROLLER_CONFIGURATION
         {
@@ -111,8 +111,8 @@ namespace AR
             }
         }
             
-        [AUTOSAR_00048Lib.ChoiceElementName("CAN-CONTROLLER-CONFIGURATION-REQUIREMENTS", "http://autosar.org/schema/r4.0", 
-                                            XmlObjectBase.XmlElementType.ChoiceObjCls, 
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("CAN-CONTROLLER-CONFIGURATION-REQUIREMENTS", "http://autosar.org/schema/r4.0", 
+                                            XmlObjectBase.XmlElementType.Element, 
                                             typeof(AR.CAN_CONTROLLER_CONFIGURATION_REQUIREMENTS))]
         public CAN_CONTROLLER_CONFIGURATION_REQUIREMENTS CAN_CONTROLLER_CONFIGURATION_REQUIREMENTS
         {

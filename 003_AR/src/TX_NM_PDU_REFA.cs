@@ -1,7 +1,7 @@
 using System.CodeDom;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 
@@ -76,7 +76,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0"; }
 		}
 
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.XS_ANYSIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "",-1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "",-1, -1, -1, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -96,7 +96,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.XS_ANYSIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "",-1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "",-1, -1, -1, null)]
 		public string T
 		{
 			get { return m_T; }
@@ -118,7 +118,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.XS_ANYSIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "",-1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BASE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "",-1, -1, -1, null)]
 		public string base_
 		{
 			get { return m_BASE; }
@@ -140,7 +140,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.XS_ANYSIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "",-1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "",-1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get { return m_BLUEPRINT_VALUE; }
@@ -159,7 +159,7 @@ namespace AR
 		}
 
 
-		[AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.XS_ANYSIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "",-1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "",-1, -1, -1, null)]
 		public string INDEX
 		{
 			get { return m_INDEX; }
@@ -189,7 +189,7 @@ namespace AR
 		}
 
 
-		[PrimitiveValueInfoAttribute(ConversionType.XS_ANYSIMPLETYPE, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return this._primitiveValue; }

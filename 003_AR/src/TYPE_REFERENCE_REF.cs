@@ -63,7 +63,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.kConversionTypeString,null,WhitespaceUtils.WhitespaceRule.kWhitespaceRulePreserve,"")]
+		[AttributeInfoPrimitive("S","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"")]
 		public String S
 		{
 			get{return m_S;}
@@ -78,7 +78,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.kConversionTypeString,null,WhitespaceUtils.WhitespaceRule.kWhitespaceRulePreserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
+		[AttributeInfoPrimitive("T","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?")]
 		public String T
 		{
 			get{return m_T;}
@@ -97,7 +97,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("BASE","",true,Conversions.ConversionType.kConversionTypeString,null,WhitespaceUtils.WhitespaceRule.kWhitespaceRulePreserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+		[AttributeInfoPrimitive("BASE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
 		public String base_
 		{
 			get{return m_BASE;}
@@ -115,7 +115,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,Conversions.ConversionType.kConversionTypeString,null,WhitespaceUtils.WhitespaceRule.kWhitespaceRulePreserve,"")]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"")]
 		public String BLUEPRINT_VALUE
 		{
 			get{return m_BLUEPRINT_VALUE;}
@@ -130,7 +130,7 @@ namespace AR
 			}
 		}
 		
-		[AttributeInfoPrimitive("INDEX","",true,Conversions.ConversionType.kConversionTypeString,null,WhitespaceUtils.WhitespaceRule.kWhitespaceRulePreserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
+		[AttributeInfoPrimitive("INDEX","",true,Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+")]
 		public String INDEX
 		{
 			get{return m_INDEX;}
@@ -155,7 +155,7 @@ namespace AR
 			set{m_DEST = value;}
 		}
 		
-		[PrimitiveValueInfo(Conversions.ConversionType.kConversionTypeString,null,WhitespaceUtils.WhitespaceRule.kWhitespaceRulePreserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string,null,WhitespaceUtils.WhitespaceRule.Preserve,"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*")]
 		public string PrimitiveValue
 		{
 			get{return _primitiveValue;}

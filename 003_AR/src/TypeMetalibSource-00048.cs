@@ -5,7 +5,7 @@ namespace AR
 	/// <summary>
 	///MODE-TRANSITION
 	///</summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_COMPONENTSGROUP, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UNSPECIFIED, "MODE-TRANSITION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MODE-TRANSITION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_TRANSITION : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -33,7 +33,7 @@ namespace AR
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSE m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected ENTERED_MODE_REF m_ENTERED_MODE_REF;
 		protected EXITED_MODE_REF m_EXITED_MODE_REF;
 
@@ -131,7 +131,7 @@ namespace AR
 			objNew.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
 			{
-				objNew.m_ANNOTATIONS = (ANNOTATIONSE)this.m_ANNOTATIONS.Clone();
+				objNew.m_ANNOTATIONS = (ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			}
 			objNew.m_ENTERED_MODE_REF = null;
 			if (this.m_ENTERED_MODE_REF != null)
@@ -158,7 +158,7 @@ namespace AR
 		/// Attribute "S"
 		/// The "S" (source code preprocessing directive) attribute specifies the source code preprocessing directive that determines whether the descriptive contents of the dominant attributes is applied (true) or not (false). Once one "S" attribute is set true at an upper level, the same applies for nested supplemental attributes (AXSD 4.8.3.1), and for its dominant attributes and their children.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -183,7 +183,7 @@ namespace AR
 		/// Attribute "T"
 		/// The "T" (AUTOSAR release number) attribute specifies the Autosar release in which the definition or modification of the attributed element took place. Once valid "T" (Autosar release number) is set at an upper level, the same applies for nested supplemental attributes (AXSD 4.8.3.1), and for its dominant attributes and their children.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -212,7 +212,7 @@ namespace AR
 		/// Attribute "UUID"
 		/// The "UUID" (unique identifier) attribute specifies the unique handle which is constant while the attributed element exists in the model. Once valid "UUID" (unique identifier) is set at an upper level, the same applies for nested supplemental attributes (AXSD 4.8.3.1), and for its dominant attributes and their children.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -240,7 +240,7 @@ namespace AR
 		/// Stereotypes: atpIdentityContributor
 		/// Tags: xml.sequenceOffset=0; xml.typeElement=false; xml.typeName=AR:IDENTIFIER
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UNSPECIFIED, typeof(IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -291,7 +291,7 @@ namespace AR
 		/// Stereotypes: NONE
 		/// Tags: xml.sequenceOffset=0; xml.typeElement=false; xml.typeName=AR:MULTILANGUAGE-LONG-NAME
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UNSPECIFIED, typeof(MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -314,7 +314,7 @@ namespace AR
 		/// Stereotypes: NONE
 		/// Tags: xml.sequenceOffset=0; xml.typeElement=false; xml.typeName=AR:MULTI-LANGUAGE-OVERVIEW-PARAGRAPH
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UNSPECIFIED, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -338,7 +338,7 @@ namespace AR
 		/// Stereotypes: atpMixedString
 		/// Tags: xml.sequenceOffset=10; xml.typeElement=false; xml.typeName=AR:CATEGORY-STRING
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UNSPECIFIED, typeof(CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -358,7 +358,7 @@ namespace AR
 		/// <summary>
 		/// Element "ADMIN-DATA"
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UNSPECIFIED, typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -381,7 +381,7 @@ namespace AR
 		/// Stereotypes: atpUnique
 		/// Tags: xml.sequenceOffset=20;
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UNSPECIFIED, typeof(DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -402,7 +402,7 @@ namespace AR
 		/// Element "ANNOTATIONS"
 		/// This represents an container for several annotations each related to the including element.
 		/// </summary>
-		public ANNOTATIONSE ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -475,7 +475,7 @@ namespace AR
 	/// <summary>
 	///MODE-TRANSITIONS
 	///</summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_COMPONENTSGROUP, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UNSPECIFIED, "MODE-TRANSITIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MODE-TRANSITIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_TRANSITIONS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -558,7 +558,7 @@ namespace AR
 	/// <summary>
 	///MODIFICATION
 	///</summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_COMPONENTSGROUP, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UNSPECIFIED, "MODIFICATION", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MODIFICATION", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODIFICATION : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -634,7 +634,7 @@ namespace AR
 		/// Attribute "S"
 		/// The "S" (source code preprocessing directive) attribute specifies the source code preprocessing directive that determines whether the descriptive contents of the dominant attributes is applied (true) or not (false). Once one "S" attribute is set true at an upper level, the same applies for nested supplemental attributes (AXSD 4.8.3.1), and for its dominant attributes and their children.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -658,7 +658,7 @@ namespace AR
 		/// Attribute "T"
 		/// The "T" (AUTOSAR release number) attribute specifies the Autosar release in which the definition or modification of the attributed element took place. Once valid "T" (Autosar release number) is set at an upper level, the same applies for nested supplemental attributes (AXSD 4.8.3.1), and for its dominant attributes and their children.
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -747,7 +747,7 @@ namespace AR
 	/// <summary>
 	///MODIFICATIONS
 	///</summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_COMPONENTSGROUP, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UNSPECIFIED, "MODIFICATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MODIFICATIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODIFICATIONS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -828,7 +828,7 @@ namespace AR
 	/// <summary>
 	///MODIFIED-DATAS
 	///</summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_COMPONENTSGROUP, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UNSPECIFIED, "MODIFIED-DATAS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MODIFIED-DATAS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODIFIED_DATAS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>
@@ -911,7 +911,7 @@ namespace AR
     /// <summary>
     ///MODULE-DESCRIPTION-REF
     ///</summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_COMPONENTSGROUP, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.UNSPECIFIED, "MODULE-DESCRIPTION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MODULE-DESCRIPTION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class MODULE_DESCRIPTION_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
         /// <summary>
@@ -1012,7 +1012,7 @@ namespace AR
         /// Attribute "S"
         /// The "S" (source code preprocessing directive) attribute specifies the source code preprocessing directive that determines whether the descriptive contents of the dominant attributes is applied (true) or not (false). Once one "S" attribute is set true at an upper level, the same applies for nested supplemental attributes (AXSD 4.8.3.1), and for its dominant attributes and their children.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -1036,7 +1036,7 @@ namespace AR
         /// Attribute "T"
         /// The "T" (AUTOSAR release number) attribute specifies the Autosar release in which the definition or modification of the attributed element took place. Once valid "T" (Autosar release number) is set at an upper level, the same applies for nested supplemental attributes (AXSD 4.8.3.1), and for its dominant attributes and their children.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -1062,7 +1062,7 @@ namespace AR
         /// <summary>
         /// Attribute "BASE"
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -1089,7 +1089,7 @@ namespace AR
         /// <summary>
         /// Attribute "BLUEPRINT-VALUE"
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -1112,7 +1112,7 @@ namespace AR
         /// <summary>
         /// Attribute "INDEX"
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -1160,7 +1160,7 @@ namespace AR
         /// segments joined by slashes, each starting with a letter and up to 128 characters long.
         /// For example, "/Pkg/Impl_1" passes, while "Pkg//Impl" and "1Pkg" fail.
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

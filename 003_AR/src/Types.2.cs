@@ -10,7 +10,7 @@ namespace AR
 {
 #region 'EXCLUSIVE-AREA-REF' XmlElement wrapper
 
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotInAnyGroup,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ToplevelElementInSchema,"EXCLUSIVE-AREA-REF", 
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"EXCLUSIVE-AREA-REF", 
  #region 'EXCLUSIVE-AREA-REF' Namespace
 	@"http://autosar.org/schema/r4.0"		
  #endregion
@@ -80,7 +80,7 @@ public  class EXCLUSIVE_AREA_REFF
 
     #region 'EXCLUSIVE-AREA-REF' Attribute Wrappers 
       #region '{}S' Attribute
-      	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
               public string S
    		{
           		get
@@ -104,7 +104,7 @@ public  class EXCLUSIVE_AREA_REFF
       #endregion
       
       #region '{}T' Attribute
-      	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+      	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
               public string T
    		{
           		get
@@ -129,7 +129,7 @@ public  class EXCLUSIVE_AREA_REFF
       #endregion
       
       #region '{}BASE' Attribute
-      	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
+      	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,null)]
               public string base_
    		{
           		get
@@ -154,7 +154,7 @@ public  class EXCLUSIVE_AREA_REFF
       #endregion
       
       #region '{}BLUEPRINT-VALUE' Attribute
-      	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+      	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
               public string BLUEPRINT_VALUE
    		{
           		get
@@ -178,7 +178,7 @@ public  class EXCLUSIVE_AREA_REFF
       #endregion
       
       #region '{}INDEX' Attribute
-      	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
+      	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1,-1,"","","","",-1,-1,-1,null)]
               public string INDEX
    		{
           		get
@@ -220,7 +220,7 @@ public  class EXCLUSIVE_AREA_REFF
     #endregion
     
     #region 'EXCLUSIVE-AREA-REF' ValueHolder
-		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
+		[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,@"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1,-1,"","","","",-1,-1,-1)]
     	public string PrimitiveValue
     	{
         	get
@@ -255,7 +255,7 @@ public  class EXCLUSIVE_AREA_REFF
 
 #region 'EXCLUSIVE-AREA-REFS' XmlElement wrapper
 
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotInAnyGroup,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ToplevelElementInSchema,"EXCLUSIVE-AREA-REFS", 
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"EXCLUSIVE-AREA-REFS", 
  #region 'EXCLUSIVE-AREA-REFS' Namespace
 	@"http://autosar.org/schema/r4.0"		
  #endregion
@@ -329,7 +329,7 @@ public  class EXCLUSIVE_AREA_REFS
 
 #region 'EXCLUSIVE-AREAS' XmlElement wrapper
 
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotInAnyGroup,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ToplevelElementInSchema,"EXCLUSIVE-AREAS", 
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"EXCLUSIVE-AREAS", 
  #region 'EXCLUSIVE-AREAS' Namespace
 	@"http://autosar.org/schema/r4.0"		
  #endregion
@@ -403,7 +403,7 @@ public  class EXCLUSIVE_AREAS
 
 #region 'EXCLUSIVE-AREAS' XmlElement wrapper
 
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotInAnyGroup,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ToplevelElementInSchema,"EXCLUSIVE-AREAS", 
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"EXCLUSIVE-AREAS", 
  #region 'EXCLUSIVE-AREAS' Namespace
 	@"http://autosar.org/schema/r4.0"		
  #endregion

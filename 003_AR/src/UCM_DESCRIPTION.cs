@@ -15,7 +15,7 @@ protected string m_UUID;
 /* m_SHORT_NAME */
 protected AR.IDENTIFIER m_SHORT_NAME;
 /* m_SHORT_NAME_FRAGMENTS */
-protected AR.SHORT_NAME_FRAGMENTSNT m_SHORT_NAME_FRAGMENTS;
+protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 /* m_LONG_NAME */
 protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 /* m_DESC */
@@ -82,7 +82,7 @@ if (this.m_SHORT_NAME!=null)
 o.m_SHORT_NAME = (AR.IDENTIFIER)this.m_SHORT_NAME.Clone();
 o.m_SHORT_NAME_FRAGMENTS=null;
 if (this.m_SHORT_NAME_FRAGMENTS!=null)
-o.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSNT)this.m_SHORT_NAME_FRAGMENTS.Clone();
+o.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 o.m_LONG_NAME=null;
 if (this.m_LONG_NAME!=null)
 o.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
@@ -114,7 +114,7 @@ protected override string TargetNamespace { get {
 return "http://autosar.org/schema/r4.0";
 }
 }
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 public string S {
 get
 {
@@ -131,7 +131,7 @@ value=LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 this.m_S=value;
 }
 }
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 public string T {
 get
 {
@@ -150,7 +150,7 @@ value=LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 this.m_T=value;
 }
 }
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1L,-1L,"","","","",-1L,-1L,-1L,null)]
 public string UUID {
 get
 {
@@ -168,7 +168,7 @@ this.m_UUID=value;
 }
 }
 /* p_SHORT_NAME */
-[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NetElt, typeof(AR.IDENTIFIER), false)]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 public AR.IDENTIFIER SHORT_NAME { 
 get {
 return this.m_SHORT_NAME;
@@ -184,7 +184,7 @@ this.m_SHORT_NAME = value;
 }
 }
 /* p_SHORT_NAME_FRAGMENTS */
-public AR.SHORT_NAME_FRAGMENTSNT SHORT_NAME_FRAGMENTS { 
+public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { 
 get {
 return this.m_SHORT_NAME_FRAGMENTS;
 }
@@ -201,7 +201,7 @@ this.m_SHORT_NAME_FRAGMENTS = value;
 }
 }
 /* p_LONG_NAME */
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NetElt, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 public AR.MULTILANGUAGE_LONG_NAME LONG_NAME { 
 get {
 return this.m_LONG_NAME;
@@ -217,7 +217,7 @@ this.m_LONG_NAME = value;
 }
 }
 /* p_DESC */
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NetElt, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC { 
 get {
 return this.m_DESC;
@@ -233,7 +233,7 @@ this.m_DESC = value;
 }
 }
 /* p_CATEGORY */
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NetElt, typeof(AR.CATEGORY_STRING))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 public AR.CATEGORY_STRING CATEGORY { 
 get {
 return this.m_CATEGORY;
@@ -249,7 +249,7 @@ this.m_CATEGORY = value;
 }
 }
 /* p_ADMIN_DATA */
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NetElt, typeof(AR.ADMIN_DATA))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 public AR.ADMIN_DATA ADMIN_DATA { 
 get {
 return this.m_ADMIN_DATA;
@@ -265,7 +265,7 @@ this.m_ADMIN_DATA = value;
 }
 }
 /* p_INTRODUCTION */
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NetElt, typeof(AR.DOCUMENTATION_BLOCK))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION","http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 public AR.DOCUMENTATION_BLOCK INTRODUCTION { 
 get {
 return this.m_INTRODUCTION;

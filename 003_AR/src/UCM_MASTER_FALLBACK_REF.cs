@@ -1,7 +1,6 @@
 using LiquidTechnologies.Runtime;
 using System.Xml;
 using AUTOSAR_00048Lib;
-using AUTOSAR_00048Lib.Transforms;
 
 #pragma warning disable 108, 162, 219
 
@@ -103,7 +102,7 @@ namespace AR
 		///<summary>
     /// Gets or sets the string contents of the S attribute.
 		///</summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.AsciiString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 		-1L, -1L, "", "", "", "", 		-1L, -1L, 		-1L, null	)		]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 		-1L, -1L, "", "", "", "", 		-1L, -1L, 		-1L, null	)		]
 		public string S
 		{
 			get { return m_S; }
@@ -117,7 +116,7 @@ namespace AR
 		///<summary>
     /// Gets or sets the string contents of the T attribute.
 		///</summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.AsciiString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 		-1L, -1L, "", "", "", "", 		-1L, -1L, 		-1L, null	)		]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 		-1L, -1L, "", "", "", "", 		-1L, -1L, 		-1L, null	)		]
 		public string T
 		{
 			get { return m_T; }
@@ -131,7 +130,7 @@ namespace AR
         ///<summary>
         /// Gets or sets the string contents of the BASE attribute.
         ///</summary>
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.AsciiString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BASE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
         public string base_
         {
             // Named base_ in code while the XML attribute is BASE.
@@ -158,7 +157,7 @@ namespace AR
         ///<summary>
         /// Gets or sets the string contents of the BLUEPRINT_VALUE.
         ///</summary>
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.AsciiString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string BLUEPRINT_VALUE
         {
             get { return this.m_BLUEPRINT_VALUE; }
@@ -180,7 +179,7 @@ namespace AR
         ///<summary>
         /// Gets or sets the string contents of the INDEX.
         ///</summary>
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.AsciiString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("INDEX", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string INDEX
         {
             get { return this.m_INDEX; }
@@ -215,7 +214,7 @@ namespace AR
         ///<summary>
         /// Gets or sets the string contents of the Xml element. This specifies the reference value.
         ///</summary>
-        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.AsciiString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue
         {
             get { return this._primitiveValue; }

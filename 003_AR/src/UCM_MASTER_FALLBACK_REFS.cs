@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
-using AUTOSAR_00048Lib.Transforms;
 
 #pragma warning disable 108, 162, 219
 

@@ -1,6 +1,5 @@
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
-using AUTOSAR_00048Lib.Transforms;
 
 #pragma warning disable 108, 162, 219
 
@@ -28,7 +27,7 @@ namespace AR
 		/// </summary>
 		protected IDENTIFIER m_SHORT_NAME;
 		
-		protected SHORT_NAME_FRAGMENTSBeA m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		
@@ -40,7 +39,7 @@ namespace AR
 		
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 		
-		protected ANNOTATIONSBdX m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		
 		protected string_ m_IDENTIFIER;
 		
@@ -99,7 +98,7 @@ namespace AR
 			if (m_SHORT_NAME != null){__res__.m_SHORT_NAME = ((IDENTIFIER)m_SHORT_NAME.Clone());};
             
             __res__.m_SHORT_NAME_FRAGMENTS = null; 
-			if (m_SHORT_NAME_FRAGMENTS != null){__res__.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSBeA)m_SHORT_NAME_FRAGMENTS.Clone());};
+			if (m_SHORT_NAME_FRAGMENTS != null){__res__.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone());};
             
             __res__.m_LONG_NAME = null; 
 			if (m_LONG_NAME != null){__res__.m_LONG_NAME = ((MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone());};
@@ -117,7 +116,7 @@ namespace AR
 			if (m_INTRODUCTION != null){__res__.m_INTRODUCTION = ((DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone());};
             
             __res__.m_ANNOTATIONS = null; 
-			if (m_ANNOTATIONS != null){__res__.m_ANNOTATIONS = ((ANNOTATIONSBdX)m_ANNOTATIONS.Clone());};
+			if (m_ANNOTATIONS != null){__res__.m_ANNOTATIONS = ((ANNOTATIONS)m_ANNOTATIONS.Clone());};
             
             __res__.m_IDENTIFIER = null; 
 			if (m_IDENTIFIER != null){__res__.m_IDENTIFIER = ((string_)m_IDENTIFIER.Clone());};
@@ -137,7 +136,7 @@ namespace AR
 		///<summary>
     /// Gets or sets the string contents of the S attribute.
 		///</summary>
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.AsciiString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 		-1L, -1L, "", "", "", "", 		-1L, -1L, 		-1L, null	)		]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", 		-1L, -1L, "", "", "", "", 		-1L, -1L, 		-1L, null	)		]
 		public string S
 		{
 			get { return m_S; }
@@ -149,7 +148,7 @@ namespace AR
 		///<summary>
     /// Gets or sets the string contents of the T attribute.
 		///</summary>
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.AsciiString, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 		-1L, -1L, "", "", "", "", 		-1L, -1L, 		-1L, null	)		]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 		-1L, -1L, "", "", "", "", 		-1L, -1L, 		-1L, null	)		]
 		public string T
 		{
 			get { return m_T; }
@@ -162,7 +161,7 @@ namespace AR
         ///<summary>
         /// Gets or sets the string contents of the UUID attribute.
         ///</summary>
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.AsciiString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string UUID
         {
             get { return this.m_UUID; }
@@ -192,7 +191,7 @@ namespace AR
 		/// Gets or sets the SHORT_NAME_FRAGMENTSBeA object.
 		///</summary>
 		
-		   public SHORT_NAME_FRAGMENTSBeA SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { if (value != null){ SetElementName(value, "SHORT-NAME-FRAGMENTS"); }; m_SHORT_NAME_FRAGMENTS = value; } }
+		   public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS { get { return m_SHORT_NAME_FRAGMENTS; } set { if (value != null){ SetElementName(value, "SHORT-NAME-FRAGMENTS"); }; m_SHORT_NAME_FRAGMENTS = value; } }
 		///<summary>
 		/// Gets or sets the MULTILANGUAGE_LONG_NAME object.
 		///</summary>
@@ -223,7 +222,7 @@ namespace AR
 		/// Gets or sets the ANNOTATIONSBdX object.
 		///</summary>
 		
-		   public ANNOTATIONSBdX ANNOTATIONS { get { return m_ANNOTATIONS; } set { if (value != null){ SetElementName(value, "ANNOTATIONS"); }; m_ANNOTATIONS = value; } }
+		   public ANNOTATIONS ANNOTATIONS { get { return m_ANNOTATIONS; } set { if (value != null){ SetElementName(value, "ANNOTATIONS"); }; m_ANNOTATIONS = value; } }
 		
 		///<summary>
 		/// Gets or sets the string_ object.

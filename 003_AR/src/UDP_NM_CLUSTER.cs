@@ -16,7 +16,7 @@ namespace AR
         *****************************************************/
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSB_EA m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -28,7 +28,7 @@ namespace AR
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        protected ANNOTATIONSB_C m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         protected COMMUNICATION_CLUSTER_REFJ m_COMMUNICATION_CLUSTER_REF;
 
@@ -170,7 +170,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             newClass.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                newClass.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_EA)m_SHORT_NAME_FRAGMENTS.Clone();
+                newClass.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
             }
             newClass.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -200,7 +200,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             newClass.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                newClass.m_ANNOTATIONS = (ANNOTATIONSB_C)m_ANNOTATIONS.Clone();
+                newClass.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             newClass.m_COMMUNICATION_CLUSTER_REF = null;
             if (m_COMMUNICATION_CLUSTER_REF != null)
@@ -421,7 +421,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
         /// <summary>
         /// SHORT-NAME is a mandatory element, unlike the optional ones that follow.
         /// </summary>
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Generic, typeof(IDENTIFIER), false )]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false )]
         public IDENTIFIER SHORT_NAME
         {
              get
@@ -444,7 +444,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             }
         }
 
-        public SHORT_NAME_FRAGMENTSB_EA SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
              get
             {
@@ -466,7 +466,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Generic, typeof(MULTILANGUAGE_LONG_NAME ))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME ))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
              get
@@ -485,7 +485,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Generic, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH ))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
              get
@@ -504,7 +504,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             }
         }
 
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Generic, typeof(CATEGORY_STRING ))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING ))]
         public CATEGORY_STRING CATEGORY
         {
              get
@@ -523,7 +523,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             }
         }
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Generic, typeof(ADMIN_DATA ))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA ))]
         public ADMIN_DATA ADMIN_DATA
         {
              get
@@ -542,7 +542,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             }
         }
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Generic, typeof(DOCUMENTATION_BLOCK ))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK ))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
              get
@@ -561,7 +561,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             }
         }
 
-        public ANNOTATIONSB_C ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
              get
             {
@@ -749,7 +749,7 @@ AUTOSAR_00048Lib.Registration.iRegistrationIndicator = 0;
             }
         }
 
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Generic, typeof(VARIATION_POINT ))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT ))]
         public VARIATION_POINT VARIATION_POINT
         {
              get

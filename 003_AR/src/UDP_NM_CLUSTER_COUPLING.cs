@@ -75,7 +75,7 @@ namespace AR
     /// <summary>
     /// S is a plain string attribute with whitespace preserved and no pattern check.
     /// </summary>
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.CT_str, null, WhitespaceUtils.WhitespaceRule.WR_preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get { return this.m_S; }
@@ -97,7 +97,7 @@ namespace AR
     /// T must be a date such as 2010-05-31, optionally followed by a time with Z or an offset, as
     /// in 2010-05-31T12:00:00+02:00.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.CT_str, null, WhitespaceUtils.WhitespaceRule.WR_preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get { return this.m_T; }
@@ -118,7 +118,7 @@ namespace AR
       }
     }
     protected VARIATION_POINT m_VARIATION_POINT;
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.ET_both, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get { return this.m_VARIATION_POINT; }

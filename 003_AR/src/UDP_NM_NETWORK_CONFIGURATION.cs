@@ -63,7 +63,7 @@ namespace AR
     }
 
     protected string m_S;
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.CT_str, null, WhitespaceUtils.WhitespaceRule.WR_preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get { return this.m_S; }
@@ -84,7 +84,7 @@ namespace AR
     /// <summary>
     /// T accepts a bare date like 2010-05-31 or one with a time such as 2010-05-31T08:30:00-05:00.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.CT_str, null, WhitespaceUtils.WhitespaceRule.WR_preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get { return this.m_T; }

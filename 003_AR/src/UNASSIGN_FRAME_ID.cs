@@ -121,7 +121,7 @@ namespace AR
             }
         }
 
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null , WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
         public string S
         {
             get { return m_S; }
@@ -141,7 +141,7 @@ namespace AR
         /// Same date and time pattern as in the reference classes; index 1 picks this pattern for
         /// the check in the setter.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null) ]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null) ]
         public string T
         {
             get { return m_T; }
@@ -161,7 +161,7 @@ namespace AR
         }
 
 
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NormalElementCls, typeof(AR.DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -182,7 +182,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("DELAY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NormalElementCls, typeof(AR.TIME_VALUE))]
+        [ElementInfoSeqClsOpt("DELAY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.TIME_VALUE))]
         public AR.TIME_VALUE DELAY
         {
             get
@@ -203,7 +203,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt("POSITION-IN-TABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NormalElementCls, typeof(AR.INTEGER))]
+        [ElementInfoSeqClsOpt("POSITION-IN-TABLE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.INTEGER))]
         public AR.INTEGER POSITION_IN_TABLE
         {
             get

@@ -11,7 +11,6 @@ namespace AR
 	/// that follow differ only in the item type, from UNIT_GROUP_REFA to UNIT_GROUP_REFH, and are
 	/// bound under different type names.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlBinding(Name="UNIT-GROUP-REFS", Namespace="http://autosar.org/schema/r4.0", TypeName="UNIT_GROUP_REFS", UseGenericTypes=true, UseNullableTypes=true, VariableString="XmlProject1")]
 	public class UNIT_GROUP_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Child Elements
@@ -82,7 +81,6 @@ namespace AR
 	/// <summary>
 	/// List of UNIT_GROUP_REFA items, built and copied the same way as UNIT_GROUP_REFS.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlBinding(Name="UNIT-GROUP-REFS", Namespace="http://autosar.org/schema/r4.0", TypeName="UNIT_GROUP_REFSA", UseGenericTypes=true, UseNullableTypes=true, VariableString="XmlProject1")]
 	public class UNIT_GROUP_REFSA : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Child Elements
@@ -146,7 +144,6 @@ namespace AR
 	/// <summary>
 	/// List of UNIT_GROUP_REFB items under the same UNIT-GROUP-REFS element name.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlBinding(Name="UNIT-GROUP-REFS", Namespace="http://autosar.org/schema/r4.0", TypeName="UNIT_GROUP_REFSB", UseGenericTypes=true, UseNullableTypes=true, VariableString="XmlProject1")]
 	public class UNIT_GROUP_REFSB : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Child Elements
@@ -209,7 +206,6 @@ namespace AR
 	/// <summary>
 	/// List of UNIT_GROUP_REFC items under the same UNIT-GROUP-REFS element name.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlBinding(Name="UNIT-GROUP-REFS", Namespace="http://autosar.org/schema/r4.0", TypeName="UNIT_GROUP_REFSC", UseGenericTypes=true, UseNullableTypes=true, VariableString="XmlProject1")]
 	public class UNIT_GROUP_REFSC : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Child Elements
@@ -272,7 +268,6 @@ namespace AR
 	/// <summary>
 	/// List of UNIT_GROUP_REFD items under the same UNIT-GROUP-REFS element name.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlBinding(Name="UNIT-GROUP-REFS", Namespace="http://autosar.org/schema/r4.0", TypeName="UNIT_GROUP_REFSD", UseGenericTypes=true, UseNullableTypes=true, VariableString="XmlProject1")]
 	public class UNIT_GROUP_REFSD : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Child Elements
@@ -335,7 +330,6 @@ namespace AR
 	/// <summary>
 	/// List of UNIT_GROUP_REFE items under the same UNIT-GROUP-REFS element name.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlBinding(Name="UNIT-GROUP-REFS", Namespace="http://autosar.org/schema/r4.0", TypeName="UNIT_GROUP_REFSE", UseGenericTypes=true, UseNullableTypes=true, VariableString="XmlProject1")]
 	public class UNIT_GROUP_REFSE : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Child Elements
@@ -398,7 +392,6 @@ namespace AR
 	/// <summary>
 	/// List of UNIT_GROUP_REFF items under the same UNIT-GROUP-REFS element name.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlBinding(Name="UNIT-GROUP-REFS", Namespace="http://autosar.org/schema/r4.0", TypeName="UNIT_GROUP_REFSF", UseGenericTypes=true, UseNullableTypes=true, VariableString="XmlProject1")]
 	public class UNIT_GROUP_REFSF : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Child Elements
@@ -461,7 +454,6 @@ namespace AR
 	/// <summary>
 	/// List of UNIT_GROUP_REFG items under the same UNIT-GROUP-REFS element name.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlBinding(Name="UNIT-GROUP-REFS", Namespace="http://autosar.org/schema/r4.0", TypeName="UNIT_GROUP_REFSG", UseGenericTypes=true, UseNullableTypes=true, VariableString="XmlProject1")]
 	public class UNIT_GROUP_REFSG : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Child Elements
@@ -525,7 +517,6 @@ namespace AR
 	/// List of UNIT_GROUP_REFH items; each item carries the attribute and path checks defined in
 	/// BasicTypes.cs.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlBinding(Name="UNIT-GROUP-REFS", Namespace="http://autosar.org/schema/r4.0", TypeName="UNIT_GROUP_REFSH", UseGenericTypes=true, UseNullableTypes=true, VariableString="XmlProject1")]
 	public class UNIT_GROUP_REFSH : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Child Elements

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AUTOSAR_00048Lib;
 namespace AR
 {
@@ -59,8 +59,8 @@ namespace AR
       get { return "http://autosar.org/schema/r4.0"; }
     }
 
-    [AttributeInfoPrimitive("S", "", true, ConversionType.StringType, null,
-        WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "", "",
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null,
+        WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "",
         "", "", -1L, -1L, -1L, null)]
     public string S
     {
@@ -77,8 +77,8 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("T", "", true, ConversionType.StringType, null,
-        WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null,
+        WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
         -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
@@ -114,8 +114,8 @@ namespace AR
       }
     }
 
-    [PrimitiveValueInfo(ConversionType.StringType, null,
-        WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "", "", "",
+    [PrimitiveValueInfo(ConversionType.type_string, null,
+        WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "",
         "", -1L, -1L, -1L)]
     public string PrimitiveValue
     {

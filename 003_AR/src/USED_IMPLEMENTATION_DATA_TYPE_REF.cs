@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AR;
 namespace AR
 {
@@ -62,8 +62,8 @@ namespace AR
       get { return "http://autosar.org/schema/r4.0"; }
     }
 
-    [AttributeInfoPrimitive("S", "", true, ConversionType.StringType, null,
-        WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "", "",
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null,
+        WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "",
         "", "", -1L, -1L, -1L, null)]
     public string S
     {
@@ -80,8 +80,8 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("T", "", true, ConversionType.StringType, null,
-        WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null,
+        WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
         -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
@@ -105,8 +105,8 @@ namespace AR
     /// BASE is one identifier, letter first, up to 128 characters; no '/' is allowed, unlike the
     /// path value.
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "", true, ConversionType.StringType, null,
-        WhitespaceUtils.WhitespaceRule.PRESERVE, @"[a-zA-Z][a-zA-Z0-9_]*",
+    [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null,
+        WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*",
         -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
     public string base_
     {
@@ -126,7 +126,7 @@ namespace AR
     }
 
     [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,
-        ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.PRESERVE,
+        ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
         "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string BLUEPRINT_VALUE
     {
@@ -147,8 +147,8 @@ namespace AR
     /// INDEX takes decimal, 0x hex, 0b binary or leading-zero octal, so "010" is octal and "10"
     /// decimal.
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, ConversionType.StringType,
-        null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
+    [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string,
+        null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
         -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string INDEX
     {
@@ -180,8 +180,8 @@ namespace AR
     /// Each path segment is 1 to 128 identifier characters, with an optional leading '/' marking an
     /// absolute path, e.g. "/Types/UInt8".
     /// </summary>
-    [PrimitiveValueInfo(ConversionType.StringType, null,
-        WhitespaceUtils.WhitespaceRule.PRESERVE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
+    [PrimitiveValueInfo(ConversionType.type_string, null,
+        WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
         -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
     public string PrimitiveValue
     {

@@ -1,6 +1,6 @@
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using AR;
 namespace AR
 {
@@ -64,8 +64,8 @@ namespace AR
       get { return "http://autosar.org/schema/r4.0"; }
     }
 
-    [AttributeInfoPrimitive("S", "", true, ConversionType.StringType, null,
-        WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "", "",
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null,
+        WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "",
         "", "", -1L, -1L, -1L, null)]
     public string S
     {
@@ -82,8 +82,8 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("T", "", true, ConversionType.StringType, null,
-        WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null,
+        WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
         -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string T
     {
@@ -103,8 +103,8 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("BASE", "", true, ConversionType.StringType, null,
-        WhitespaceUtils.WhitespaceRule.PRESERVE, @"[a-zA-Z][a-zA-Z0-9_]*",
+    [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null,
+        WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*",
         -1L, 128L, "", "", "", "", -1L, -1L, -1L, null)]
     public string base_
     {
@@ -125,7 +125,7 @@ namespace AR
     }
 
     [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true,
-        ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.PRESERVE,
+        ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
         "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string BLUEPRINT_VALUE
     {
@@ -146,8 +146,8 @@ namespace AR
     /// INDEX allows forms such as "7", "+7", "0x7", "0b111" and "07"; an empty string matches none
     /// of them.
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, ConversionType.StringType,
-        null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
+    [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string,
+        null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",
         -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string INDEX
     {
@@ -179,8 +179,8 @@ namespace AR
     /// The path is '/'-joined identifiers of up to 128 characters each, e.g. "/LifeCycles/Group1";
     /// an empty string fails the pattern.
     /// </summary>
-    [PrimitiveValueInfo(ConversionType.StringType, null,
-        WhitespaceUtils.WhitespaceRule.PRESERVE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
+    [PrimitiveValueInfo(ConversionType.type_string, null,
+        WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",
         -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
     public string PrimitiveValue
     {

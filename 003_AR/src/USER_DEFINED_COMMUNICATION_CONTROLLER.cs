@@ -22,7 +22,7 @@ namespace AR
 		 protected IDENTIFIER m_SHORT_NAME;
 
 		 // The member variable that backs onto the SHORT_NAME_FRAGMENTS property
-		 protected SHORT_NAME_FRAGMENTSB_F m_SHORT_NAME_FRAGMENTS;
+		 protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		 // The member variable that backs onto the LONG_NAME property
 		 protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
@@ -40,7 +40,7 @@ namespace AR
 		 protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
 		 // The member variable that backs onto the ANNOTATIONS property
-		 protected ANNOTATIONSZE m_ANNOTATIONS;
+		 protected ANNOTATIONS m_ANNOTATIONS;
 
 		 // The member variable that backs onto the VARIATION_POINT property
 		 protected VARIATION_POINT m_VARIATION_POINT;
@@ -88,13 +88,13 @@ namespace AR
 			// meaning absent.
 			m_SHORT_NAME = new IDENTIFIER("SHORT-NAME");
 			 // Optional elements default to null; a null member is read as "element not present".
-			 m_SHORT_NAME_FRAGMENTS = default(SHORT_NAME_FRAGMENTSB_F);
+			 m_SHORT_NAME_FRAGMENTS = default(SHORT_NAME_FRAGMENTS);
 			 m_LONG_NAME = default(MULTILANGUAGE_LONG_NAME);
 			 m_DESC = default(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH);
 			 m_CATEGORY = default(CATEGORY_STRING);
 			 m_ADMIN_DATA = default(ADMIN_DATA);
 			 m_INTRODUCTION = default(DOCUMENTATION_BLOCK);
-			 m_ANNOTATIONS = default(ANNOTATIONSZE);
+			 m_ANNOTATIONS = default(ANNOTATIONS);
 			 m_VARIATION_POINT = default(VARIATION_POINT);
 			 m_USER_DEFINED_COMMUNICATION_CONTROLLER_VARIANTS = default(USER_DEFINED_COMMUNICATION_CONTROLLER_VARIANTS);
 			 
@@ -127,7 +127,7 @@ namespace AR
 				retVal.m_SHORT_NAME_FRAGMENTS = null;
 				if (m_SHORT_NAME_FRAGMENTS != null)
 				{
-					retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_F)m_SHORT_NAME_FRAGMENTS.Clone();
+					retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 				}
 			 
 				retVal.m_LONG_NAME = null;
@@ -163,7 +163,7 @@ namespace AR
 				retVal.m_ANNOTATIONS = null;
 				if (m_ANNOTATIONS != null)
 				{
-					retVal.m_ANNOTATIONS = (ANNOTATIONSZE)m_ANNOTATIONS.Clone();
+					retVal.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 				}
 			 
 				retVal.m_VARIATION_POINT = null;
@@ -203,7 +203,7 @@ namespace AR
 		/// <para /> 
       /// <para>@xsi.isRequired = "true"</para>
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -230,7 +230,7 @@ namespace AR
 		/// <para /> 
       /// <para>@xsi.isRequired = "true"</para>
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -260,7 +260,7 @@ namespace AR
 		/// <para /> 
       /// <para>@xsi.isRequired = "true"</para>
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -286,7 +286,7 @@ namespace AR
       /// <para>minOccurs = "1"</para>
       /// <para>maxOccurs = "1"</para>
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNamespaceQualified, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -313,7 +313,7 @@ namespace AR
 		/// 
 		/// <para /> 
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSB_F SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -340,7 +340,7 @@ namespace AR
       /// <para>minOccurs = "0"</para>
       /// <para>maxOccurs = "1"</para>
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNamespaceQualified, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -366,7 +366,7 @@ namespace AR
       /// <para>minOccurs = "0"</para>
       /// <para>maxOccurs = "1"</para>
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNamespaceQualified, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -392,7 +392,7 @@ namespace AR
       /// <para>minOccurs = "0"</para>
       /// <para>maxOccurs = "1"</para>
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNamespaceQualified, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -418,7 +418,7 @@ namespace AR
       /// <para>minOccurs = "0"</para>
       /// <para>maxOccurs = "1"</para>
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNamespaceQualified, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -444,7 +444,7 @@ namespace AR
       /// <para>minOccurs = "0"</para>
       /// <para>maxOccurs = "1"</para>
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNamespaceQualified, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -468,7 +468,7 @@ namespace AR
 		/// 
 		/// <para /> 
 		/// </summary>
-		public ANNOTATIONSZE ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -493,7 +493,7 @@ namespace AR
       /// <para>minOccurs = "0"</para>
       /// <para>maxOccurs = "1"</para>
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNamespaceQualified, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get

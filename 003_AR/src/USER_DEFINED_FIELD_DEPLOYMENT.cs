@@ -11,13 +11,13 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBeE m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSBdB m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected FIELD_REFD m_FIELD_REF;
         protected USER_DEFINED_METHOD_DEPLOYMENT m_GET;
         protected USER_DEFINED_EVENT_DEPLOYMENT m_NOTIFIER;
@@ -88,7 +88,7 @@ namespace AR
                 result.m_SHORT_NAME = (AR.IDENTIFIER)this.m_SHORT_NAME.Clone();
             result.m_SHORT_NAME_FRAGMENTS = null;
             if (!object.ReferenceEquals(this.m_SHORT_NAME_FRAGMENTS, null))
-                result.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBeE)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                result.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             result.m_LONG_NAME = null;
             if (!object.ReferenceEquals(this.m_LONG_NAME, null))
                 result.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
@@ -106,7 +106,7 @@ namespace AR
                 result.m_INTRODUCTION = (AR.DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();
             result.m_ANNOTATIONS = null;
             if (!object.ReferenceEquals(this.m_ANNOTATIONS, null))
-                result.m_ANNOTATIONS = (AR.ANNOTATIONSBdB)this.m_ANNOTATIONS.Clone();
+                result.m_ANNOTATIONS = (AR.ANNOTATIONS)this.m_ANNOTATIONS.Clone();
             result.m_FIELD_REF = null;
             if (!object.ReferenceEquals(this.m_FIELD_REF, null))
                 result.m_FIELD_REF = (AR.FIELD_REFD)this.m_FIELD_REF.Clone();
@@ -217,7 +217,7 @@ namespace AR
         /// The setters without element metadata follow the same rule: a non-null value is renamed
         /// to its schema element, and null removes the child.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSBeE SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set
@@ -327,7 +327,7 @@ namespace AR
             }
         }
 
-        public ANNOTATIONSBdB ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
             set

@@ -11,7 +11,7 @@ namespace AR
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSB_VC m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
@@ -86,7 +86,7 @@ namespace AR
                 result.m_SHORT_NAME = (AR.IDENTIFIER)this.m_SHORT_NAME.Clone();
             result.m_SHORT_NAME_FRAGMENTS = null;
             if (!object.ReferenceEquals(this.m_SHORT_NAME_FRAGMENTS, null))
-                result.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSB_VC)this.m_SHORT_NAME_FRAGMENTS.Clone();
+                result.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
             result.m_LONG_NAME = null;
             if (!object.ReferenceEquals(this.m_LONG_NAME, null))
                 result.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
@@ -209,7 +209,7 @@ namespace AR
             }
         }
 
-        public SHORT_NAME_FRAGMENTSB_VC SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
             set

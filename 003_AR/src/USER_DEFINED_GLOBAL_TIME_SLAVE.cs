@@ -14,13 +14,13 @@ namespace AR
     protected string m_T;
     protected string m_UUID;
     protected IDENTIFIER m_SHORT_NAME;
-    protected SHORT_NAME_FRAGMENTSBeF m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
     protected CATEGORY_STRING m_CATEGORY;
     protected ADMIN_DATA m_ADMIN_DATA;
     protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-    protected ANNOTATIONSBdC m_ANNOTATIONS;
+    protected ANNOTATIONS m_ANNOTATIONS;
     protected COMMUNICATION_CONNECTOR_REFN m_COMMUNICATION_CONNECTOR_REF;
     protected TIME_VALUE m_FOLLOW_UP_TIMEOUT_VALUE;
     protected TIME_VALUE m_TIME_LEAP_FUTURE_THRESHOLD;
@@ -88,7 +88,7 @@ namespace AR
         oUserDefinedGlobalTimeSlave.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone();
       oUserDefinedGlobalTimeSlave.m_SHORT_NAME_FRAGMENTS = null;
       if (m_SHORT_NAME_FRAGMENTS != null)
-        oUserDefinedGlobalTimeSlave.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBeF) m_SHORT_NAME_FRAGMENTS.Clone();
+        oUserDefinedGlobalTimeSlave.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
       oUserDefinedGlobalTimeSlave.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
         oUserDefinedGlobalTimeSlave.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
@@ -106,7 +106,7 @@ namespace AR
         oUserDefinedGlobalTimeSlave.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
       oUserDefinedGlobalTimeSlave.m_ANNOTATIONS = null;
       if (m_ANNOTATIONS != null)
-        oUserDefinedGlobalTimeSlave.m_ANNOTATIONS = (ANNOTATIONSBdC) m_ANNOTATIONS.Clone();
+        oUserDefinedGlobalTimeSlave.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();
       oUserDefinedGlobalTimeSlave.m_COMMUNICATION_CONNECTOR_REF = null;
       if (m_COMMUNICATION_CONNECTOR_REF != null)
         oUserDefinedGlobalTimeSlave.m_COMMUNICATION_CONNECTOR_REF = (COMMUNICATION_CONNECTOR_REFN) m_COMMUNICATION_CONNECTOR_REF.Clone();
@@ -206,7 +206,7 @@ namespace AR
     /// This is the only mandatory child element, so it cannot be cleared the way the optional ones
     /// can.
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_ELEMENT, typeof (IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME
     {
       get
@@ -225,7 +225,7 @@ namespace AR
       }
     }
 
-    public SHORT_NAME_FRAGMENTSBeF SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {
@@ -248,7 +248,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_ELEMENT, typeof (MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
       get
@@ -269,7 +269,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_ELEMENT, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
       get
@@ -290,7 +290,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_ELEMENT, typeof (CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
       get
@@ -311,7 +311,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_ELEMENT, typeof (ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -332,7 +332,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_ELEMENT, typeof (DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
       get
@@ -353,7 +353,7 @@ namespace AR
       }
     }
 
-    public ANNOTATIONSBdC ANNOTATIONS
+    public ANNOTATIONS ANNOTATIONS
     {
       get
       {
@@ -484,7 +484,7 @@ namespace AR
       }
     }
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.XET_ELEMENT, typeof (VARIATION_POINT))]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
       get

@@ -12,7 +12,7 @@ namespace AR
 	/// This meta-class represents the ability to handle user-defined
 	/// methods for SW components.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsAttribute("http://autosar.org/schema/r4.0", "USER-DEFINED-METHOD-DEPLOYMENT", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo("http://autosar.org/schema/r4.0", "USER-DEFINED-METHOD-DEPLOYMENT", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 	public class USER_DEFINED_METHOD_DEPLOYMENT : global::AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected string m_S;
@@ -25,7 +25,7 @@ namespace AR
 		protected AR.CATEGORY_STRING m_CATEGORY;
 		protected AR.ADMIN_DATA m_ADMIN_DATA;
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected AR.ANNOTATIONSJB m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 		protected AR.METHOD_REFA m_METHOD_REF;
 
 		/// <summary>Constructor</summary>
@@ -127,7 +127,7 @@ namespace AR
 			b.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				b.m_ANNOTATIONS = (AR.ANNOTATIONSJB)m_ANNOTATIONS.Clone();
+				b.m_ANNOTATIONS = (AR.ANNOTATIONS)m_ANNOTATIONS.Clone();
 			}
 
 			b.m_METHOD_REF = null;
@@ -147,7 +147,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0";}
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -166,7 +166,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -189,7 +189,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string UUID
 		{
 			get
@@ -458,8 +458,8 @@ namespace AR
 		/// <para />
 		/// This value is of type <see cref="global::AR.ANNOTATIONSJB">Click here to follow this link to see details of this type</see>.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ANNOTATIONSJB))]
-		public global::AR.ANNOTATIONSJB ANNOTATIONS
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ANNOTATIONS))]
+		public global::AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

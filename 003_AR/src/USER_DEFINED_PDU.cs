@@ -11,13 +11,13 @@ namespace AR
         protected System.String m_T;
         protected System.String m_UUID;
         protected AR.IDENTIFIER m_SHORT_NAME;
-        protected AR.SHORT_NAME_FRAGMENTSBeG m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected AR.CATEGORY_STRING m_CATEGORY;
         protected AR.ADMIN_DATA m_ADMIN_DATA;
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected AR.ANNOTATIONSBdD m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         protected AR.VARIATION_POINT m_VARIATION_POINT;
         protected AR.boolean_ m_HAS_DYNAMIC_LENGTH;
         protected AR.INTEGER m_LENGTH;
@@ -84,7 +84,7 @@ namespace AR
             returnObject.m_SHORT_NAME = null;
             if (null != m_SHORT_NAME) returnObject.m_SHORT_NAME = (AR.IDENTIFIER) m_SHORT_NAME.Clone();
             returnObject.m_SHORT_NAME_FRAGMENTS = null;
-            if (null != m_SHORT_NAME_FRAGMENTS) returnObject.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBeG) m_SHORT_NAME_FRAGMENTS.Clone();
+            if (null != m_SHORT_NAME_FRAGMENTS) returnObject.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
             returnObject.m_LONG_NAME = null;
             if (null != m_LONG_NAME) returnObject.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
             returnObject.m_DESC = null;
@@ -96,7 +96,7 @@ namespace AR
             returnObject.m_INTRODUCTION = null;
             if (null != m_INTRODUCTION) returnObject.m_INTRODUCTION = (AR.DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
             returnObject.m_ANNOTATIONS = null;
-            if (null != m_ANNOTATIONS) returnObject.m_ANNOTATIONS = (AR.ANNOTATIONSBdD) m_ANNOTATIONS.Clone();
+            if (null != m_ANNOTATIONS) returnObject.m_ANNOTATIONS = (AR.ANNOTATIONS) m_ANNOTATIONS.Clone();
             returnObject.m_VARIATION_POINT = null;
             if (null != m_VARIATION_POINT) returnObject.m_VARIATION_POINT = (AR.VARIATION_POINT) m_VARIATION_POINT.Clone();
             returnObject.m_HAS_DYNAMIC_LENGTH = null;
@@ -193,7 +193,7 @@ namespace AR
         /// SHORT-NAME is marked mandatory in the element metadata, unlike the optional children
         /// below.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementData, typeof(AR.IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME
         {
             get
@@ -217,7 +217,7 @@ namespace AR
         /// This property has no element metadata attribute, unlike LONG-NAME or DESC, so its XML
         /// handling comes from elsewhere and not from this file.
         /// </summary>
-        public AR.SHORT_NAME_FRAGMENTSBeG SHORT_NAME_FRAGMENTS
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -237,7 +237,7 @@ namespace AR
                 this.m_SHORT_NAME_FRAGMENTS = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementData, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -258,7 +258,7 @@ namespace AR
                 this.m_LONG_NAME = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementData, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -279,7 +279,7 @@ namespace AR
                 this.m_DESC = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementData, typeof(AR.CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY
         {
             get
@@ -300,7 +300,7 @@ namespace AR
                 this.m_CATEGORY = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementData, typeof(AR.ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA
         {
             get
@@ -321,7 +321,7 @@ namespace AR
                 this.m_ADMIN_DATA = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementData, typeof(AR.DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -346,7 +346,7 @@ namespace AR
         /// ANNOTATIONS has no element metadata attribute, like SHORT-NAME-FRAGMENTS and the four
         /// length and type properties below it.
         /// </summary>
-        public AR.ANNOTATIONSBdD ANNOTATIONS
+        public AR.ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -366,7 +366,7 @@ namespace AR
                 this.m_ANNOTATIONS = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementData, typeof(AR.VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
         public AR.VARIATION_POINT VARIATION_POINT
         {
             get

@@ -18,7 +18,7 @@ namespace AR
     
     protected IDENTIFIER m_SHORT_NAME;
     
-    protected SHORT_NAME_FRAGMENTSNS m_SHORT_NAME_FRAGMENTS;
+    protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     
     protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     
@@ -110,7 +110,7 @@ namespace AR
       tmp.m_SHORT_NAME_FRAGMENTS = null;
       if ((this.m_SHORT_NAME_FRAGMENTS != null))
       {
-        tmp.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSNS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
+        tmp.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone()));
       }
       tmp.m_LONG_NAME = null;
       if ((this.m_LONG_NAME != null))
@@ -187,7 +187,7 @@ namespace AR
       "S", 
       "", 
       true, 
-      Conversions.ConversionType.XSD_String, 
+      Conversions.ConversionType.type_string, 
       null, 
       WhitespaceUtils.WhitespaceRule.Preserve, 
       "", 
@@ -225,7 +225,7 @@ namespace AR
       "T", 
       "", 
       true, 
-      Conversions.ConversionType.XSD_String, 
+      Conversions.ConversionType.type_string, 
       null, 
       WhitespaceUtils.WhitespaceRule.Preserve, 
       "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", 
@@ -265,7 +265,7 @@ namespace AR
       "UUID", 
       "", 
       true, 
-      Conversions.ConversionType.XSD_String, 
+      Conversions.ConversionType.type_string, 
       null, 
       WhitespaceUtils.WhitespaceRule.Preserve, 
       "", 
@@ -324,7 +324,7 @@ namespace AR
       }
     }
 
-    public SHORT_NAME_FRAGMENTSNS SHORT_NAME_FRAGMENTS
+    public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {

@@ -20,13 +20,13 @@ namespace AR
 		protected System.String m_T;
 		protected System.String m_UUID;
 		protected AR.IDENTIFIER m_SHORT_NAME;
-		protected AR.SHORT_NAME_FRAGMENTSBeH m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected AR.CATEGORY_STRING m_CATEGORY;
 		protected AR.ADMIN_DATA m_ADMIN_DATA;
 		protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected AR.ANNOTATIONSBdE m_ANNOTATIONS;
+		protected AR.ANNOTATIONS m_ANNOTATIONS;
 		protected AR.VARIATION_POINT m_VARIATION_POINT;
 		protected AR.COMMUNICATION_CONNECTOR_REFO m_COMMUNICATION_CONNECTOR_REF;
 		protected AR.SEC_OC_COM_PROPS_FOR_MULTICAST_REFSB m_SEC_OC_COM_PROPS_FOR_MULTICAST_REFS;
@@ -104,7 +104,7 @@ namespace AR
 				clone.m_SHORT_NAME = (AR.IDENTIFIER)this.m_SHORT_NAME.Clone();
 			clone.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
-				clone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBeH)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				clone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			clone.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
 				clone.m_LONG_NAME = (AR.MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
@@ -122,7 +122,7 @@ namespace AR
 				clone.m_INTRODUCTION = (AR.DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();
 			clone.m_ANNOTATIONS = null;
 			if (this.m_ANNOTATIONS != null)
-				clone.m_ANNOTATIONS = (AR.ANNOTATIONSBdE)this.m_ANNOTATIONS.Clone();
+				clone.m_ANNOTATIONS = (AR.ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 			clone.m_VARIATION_POINT = null;
 			if (this.m_VARIATION_POINT != null)
 				clone.m_VARIATION_POINT = (AR.VARIATION_POINT)this.m_VARIATION_POINT.Clone();
@@ -160,7 +160,7 @@ namespace AR
 		/// S is an optional attribute with no pattern, so any string other than null is stored
 		/// after whitespace preservation.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String S
 		{
 			get
@@ -189,7 +189,7 @@ namespace AR
 			}
 		}
 
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String T
 		{
 			get
@@ -225,7 +225,7 @@ namespace AR
 		/// <summary>
 		/// UUID is kept as plain text. Its format is not checked here.
 		/// </summary>
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String UUID
 		{
 			get
@@ -255,7 +255,7 @@ namespace AR
 		/// <para>This is the sub element SHORT-NAME of AR.USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING</para>
 		/// <para>XML Documentation for IDENTIFIER: null</para>
 		/// </summary>
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.seqcls_element, typeof(AR.IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME
 		{
 			get
@@ -294,7 +294,7 @@ namespace AR
 		/// <para>This is the sub element SHORT-NAME-FRAGMENTS of AR.USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING</para>
 		/// <para>XML Documentation for SHORT_NAME_FRAGMENTSBeH: null</para>
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSBeH SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -331,7 +331,7 @@ namespace AR
 		/// <para>This is the sub element LONG-NAME of AR.USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING</para>
 		/// <para>XML Documentation for MULTILANGUAGE_LONG_NAME: </para>
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.seqcls_element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -366,7 +366,7 @@ namespace AR
 		/// <para>This is the sub element DESC of AR.USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING</para>
 		/// <para>XML Documentation for MULTI_LANGUAGE_OVERVIEW_PARAGRAPH: </para>
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.seqcls_element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -399,7 +399,7 @@ namespace AR
 		/// <para>This is the sub element CATEGORY of AR.USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING</para>
 		/// <para>XML Documentation for CATEGORY_STRING: null</para>
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.seqcls_element, typeof(AR.CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY
 		{
 			get
@@ -432,7 +432,7 @@ namespace AR
 		/// <para>This is the sub element ADMIN-DATA of AR.USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING</para>
 		/// <para>XML Documentation for ADMIN_DATA: </para>
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.seqcls_element, typeof(AR.ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -467,7 +467,7 @@ namespace AR
 		/// <para>This is the sub element INTRODUCTION of AR.USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING</para>
 		/// <para>XML Documentation for DOCUMENTATION_BLOCK: </para>
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.seqcls_element, typeof(AR.DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -500,7 +500,7 @@ namespace AR
 		/// <para>This is the sub element ANNOTATIONS of AR.USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING</para>
 		/// <para>XML Documentation for ANNOTATIONSBdE: null</para>
 		/// </summary>
-		public AR.ANNOTATIONSBdE ANNOTATIONS
+		public AR.ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -532,7 +532,7 @@ namespace AR
 		/// <para>This is the sub element VARIATION-POINT of AR.USER_DEFINED_SERVICE_INSTANCE_TO_MACHINE_MAPPING</para>
 		/// <para>XML Documentation for VARIATION_POINT: </para>
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.seqcls_element, typeof(AR.VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT
 		{
 			get

@@ -25,7 +25,7 @@ namespace AR
         /// </summary>
         protected AR.IDENTIFIER m_SHORT_NAME;
         
-        protected AR.SHORT_NAME_FRAGMENTSBeJ m_SHORT_NAME_FRAGMENTS;
+        protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         
         protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         
@@ -37,7 +37,7 @@ namespace AR
         
         protected AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
         
-        protected AR.ANNOTATIONSBdG m_ANNOTATIONS;
+        protected AR.ANNOTATIONS m_ANNOTATIONS;
         
         public USER_DEFINED_TRANSFORMATION_PROPS() : 
                 base()
@@ -100,7 +100,7 @@ namespace AR
             }
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                c.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSBeJ)(m_SHORT_NAME_FRAGMENTS.Clone()));
+                c.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone()));
             }
             if (m_LONG_NAME != null)
             {
@@ -124,7 +124,7 @@ namespace AR
             }
             if (m_ANNOTATIONS != null)
             {
-                c.m_ANNOTATIONS = ((AR.ANNOTATIONSBdG)(m_ANNOTATIONS.Clone()));
+                c.m_ANNOTATIONS = ((AR.ANNOTATIONS)(m_ANNOTATIONS.Clone()));
             }
             return (c);
         }
@@ -143,7 +143,7 @@ namespace AR
         /// <summary>
         /// There are no comments for S in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringSurrogateFree, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -165,7 +165,7 @@ namespace AR
         /// <summary>
         /// There are no comments for T in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringSurrogateFree, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})" +
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})" +
             "))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
@@ -191,7 +191,7 @@ namespace AR
         /// <summary>
         /// There are no comments for UUID in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringSurrogateFree, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -214,7 +214,7 @@ namespace AR
         /// <summary>
         /// There are no comments for SHORT_NAME in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XMLANY_REFERENCE, typeof(AR.IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
         public AR.IDENTIFIER SHORT_NAME
         {
             get
@@ -239,7 +239,7 @@ namespace AR
         /// <summary>
         /// There are no comments for SHORT_NAME_FRAGMENTS in the schema.
         /// </summary>
-        public AR.SHORT_NAME_FRAGMENTSBeJ SHORT_NAME_FRAGMENTS
+        public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -262,7 +262,7 @@ namespace AR
         /// <summary>
         /// There are no comments for LONG_NAME in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XMLANY_REFERENCE, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -284,7 +284,7 @@ namespace AR
         /// <summary>
         /// There are no comments for DESC in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XMLANY_REFERENCE, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -306,7 +306,7 @@ namespace AR
         /// <summary>
         /// There are no comments for CATEGORY in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XMLANY_REFERENCE, typeof(AR.CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
         public AR.CATEGORY_STRING CATEGORY
         {
             get
@@ -328,7 +328,7 @@ namespace AR
         /// <summary>
         /// There are no comments for ADMIN_DATA in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XMLANY_REFERENCE, typeof(AR.ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ADMIN_DATA))]
         public AR.ADMIN_DATA ADMIN_DATA
         {
             get
@@ -350,7 +350,7 @@ namespace AR
         /// <summary>
         /// There are no comments for INTRODUCTION in the schema.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XMLANY_REFERENCE, typeof(AR.DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
         public AR.DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -372,7 +372,7 @@ namespace AR
         /// <summary>
         /// There are no comments for ANNOTATIONS in the schema.
         /// </summary>
-        public AR.ANNOTATIONSBdG ANNOTATIONS
+        public AR.ANNOTATIONS ANNOTATIONS
         {
             get
             {

@@ -7,7 +7,7 @@ namespace AR
     /// <summary>
     /// This represents the &lt;E-2-E-PROFILE-CONFIGURATION&gt; element
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.E_NONE, XmlObjectBase.XmlElementType.ELEMENT, "E-2-E-PROFILE-CONFIGURATION", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "E-2-E-PROFILE-CONFIGURATION", "http://autosar.org/schema/r4.0", true, false, false)]
     public class E_2_E_PROFILE_CONFIGURATION : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -27,7 +27,7 @@ namespace AR
 
         protected IDENTIFIER m_SHORT_NAME;
 
-        protected SHORT_NAME_FRAGMENTSPS m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 
@@ -39,7 +39,7 @@ namespace AR
 
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 
-        protected ANNOTATIONSOB m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
 
         protected boolean_ m_CLEAR_FROM_VALID_TO_INVALID;
 
@@ -166,7 +166,7 @@ namespace AR
             theClone.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPS)((XmlObjectBase)this.m_SHORT_NAME_FRAGMENTS).Clone();
+                theClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)this.m_SHORT_NAME_FRAGMENTS).Clone();
             }
             theClone.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -196,7 +196,7 @@ namespace AR
             theClone.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                theClone.m_ANNOTATIONS = (ANNOTATIONSOB)((XmlObjectBase)this.m_ANNOTATIONS).Clone();
+                theClone.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)this.m_ANNOTATIONS).Clone();
             }
             theClone.m_CLEAR_FROM_VALID_TO_INVALID = null;
             if (m_CLEAR_FROM_VALID_TO_INVALID != null)
@@ -288,7 +288,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.TYPE_STRING, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -319,7 +319,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.TYPE_STRING, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -351,7 +351,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.TYPE_STRING, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -388,7 +388,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -419,7 +419,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        public SHORT_NAME_FRAGMENTSPS SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -441,7 +441,7 @@ namespace AR
                 // Assigning one instance to two slots therefore leaves it carrying the name of the
                 // last slot it was assigned to.
                 SetElementName(value, "SHORT-NAME-FRAGMENTS");
-                m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSPS)value;
+                m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)value;
             }
         }
 
@@ -454,7 +454,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -486,7 +486,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -518,7 +518,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -548,7 +548,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -578,7 +578,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -608,7 +608,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        public ANNOTATIONSOB ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -625,7 +625,7 @@ namespace AR
                 }
 
                 SetElementName(value, "ANNOTATIONS");
-                m_ANNOTATIONS = (ANNOTATIONSOB)value;
+                m_ANNOTATIONS = (ANNOTATIONS)value;
             }
         }
 
@@ -1048,7 +1048,7 @@ namespace AR
     /// <summary>
     /// This represents the &lt;E-2-E-PROFILE-CONFIGURATION-REF&gt; element
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.E_NONE, XmlObjectBase.XmlElementType.ELEMENT, "E-2-E-PROFILE-CONFIGURATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "E-2-E-PROFILE-CONFIGURATION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class E_2_E_PROFILE_CONFIGURATION_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF
     {
 
@@ -1178,7 +1178,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.TYPE_STRING, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -1206,7 +1206,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.TYPE_STRING, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -1239,7 +1239,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.TYPE_STRING, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BASE", "", true, Conversions.ConversionType.type_string, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -1276,7 +1276,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.TYPE_STRING, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -1310,7 +1310,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.TYPE_STRING, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("INDEX", "", true, Conversions.ConversionType.type_string, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -1376,7 +1376,7 @@ namespace AR
         /// </para>
         /// </summary>
 
-        [PrimitiveValueInfoAttribute(Conversions.ConversionType.TYPE_STRING, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.WHITESPACE_PRESERVE, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, /*defaultValue*/null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

@@ -45,7 +45,7 @@ namespace AR
     /// <summary>
     /// maxOccurs="-1" for element
     /// </summary>
-    [ElementInfoCol("VALID-BINDING-TIME", "http://autosar.org/schema/r4.0", typeof(FULL_BINDING_TIME_ENUM), 0, -1, -1, false)] 
+    [ElementInfoSeqClsCol("VALID-BINDING-TIME", "http://autosar.org/schema/r4.0", typeof(FULL_BINDING_TIME_ENUM), 0, -1, -1, false)] 
    public XmlObjectCollection<FULL_BINDING_TIME_ENUM> VALID_BINDING_TIME
    {
    // Read-only: callers change the contents, never replace the list.

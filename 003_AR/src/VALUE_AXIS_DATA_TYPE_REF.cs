@@ -72,7 +72,7 @@ namespace AR
 		/// <summary>
 		/// S has no pattern or length limit, so only whitespace is preserved.
 		/// </summary>
-		[AttributeInfoPrimitive("S", @"", /*Required=*/true, Conversions.ConversionType.String, /*defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", @"", /*Required=*/true, Conversions.ConversionType.type_string, /*defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string S
 	   {
 			get
@@ -96,7 +96,7 @@ namespace AR
 		/// The pattern takes a date with an optional time and zone, e.g. "2015-03-01" or
 		/// "2015-03-01T12:00:00Z".
 		/// </summary>
-		[AttributeInfoPrimitive("T", @"", /*Required=*/true, Conversions.ConversionType.String, /*defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", @"", /*Required=*/true, Conversions.ConversionType.type_string, /*defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string T
 	   {
 			get
@@ -123,7 +123,7 @@ namespace AR
 		/// The pattern needs a leading letter followed by letters, digits or '_', with at most 128
 		/// characters; "Pkg_1" passes, "1Pkg" fails.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", @"", /*Required=*/true, Conversions.ConversionType.String, /*defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", @"", /*Required=*/true, Conversions.ConversionType.type_string, /*defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string base_
 	   {
 			get
@@ -144,7 +144,7 @@ namespace AR
 				}
 			}
 		}
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", /*Required=*/true, Conversions.ConversionType.String, /*defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", @"", /*Required=*/true, Conversions.ConversionType.type_string, /*defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 	   {
 			get
@@ -168,7 +168,7 @@ namespace AR
 		/// The pattern takes decimal, hex, binary or octal forms, e.g. "0", "+12", "0x1F", "0b101",
 		/// "017".
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", @"", /*Required=*/true, Conversions.ConversionType.String, /*defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", @"", /*Required=*/true, Conversions.ConversionType.type_string, /*defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string INDEX
 	   {
 			get
@@ -207,7 +207,7 @@ namespace AR
 		/// The path is made of segments of up to 128 characters, each starting with a letter, with
 		/// an optional leading '/'; e.g. "/Pkg/Type".
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 	 		get { return _primitiveValue; }

@@ -1,7 +1,4 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Linq;
-using LiquidTechnologies.Runtime.Soap12;
-using LiquidTechnologies.Runtime.Soap11;
 using AUTOSAR_00048Lib;
 
 #pragma warning disable 1591, 612, 1587

@@ -104,11 +104,11 @@ namespace AR
 		}
     #endregion
 		
-	#region AttributeContainingXmlExt.ElementInfoSeqClsOptAttribute("LABEL", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PlainElement, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+	#region AttributeContainingXmlExt.ElementInfoSeqClsOptAttribute("LABEL", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		
 		protected AR.MULTILANGUAGE_LONG_NAME m_LABEL;
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LABEL", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PlainElement, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LABEL", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
         public AR.MULTILANGUAGE_LONG_NAME LABEL {
             get { 
 				return m_LABEL;

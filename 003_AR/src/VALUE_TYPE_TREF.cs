@@ -3,8 +3,8 @@ using System.Runtime.CompilerServices;
 
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.WhitespaceUtils;
+using static LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 
 #pragma warning disable 108
 
@@ -87,7 +87,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("S", "", true, ConversionType.Text, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String S
     {
       get
@@ -117,7 +117,7 @@ namespace AR
     /// <summary>
     /// Accepts a date alone, such as 2020-01-31, or a date with a time and either Z or an offset.
     /// </summary>
-    [AttributeInfoPrimitive("T", "", true, ConversionType.Text, null, WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String T
     {
       get
@@ -148,7 +148,7 @@ namespace AR
     /// Must begin with a letter and contain only letters, digits and underscores, with a maximum
     /// length of 128 characters.
     /// </summary>
-    [AttributeInfoPrimitive("BASE", "", true, ConversionType.Text, null, WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public String base_
     {
       get
@@ -175,7 +175,7 @@ namespace AR
       }
     }
 
-    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.Text, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String BLUEPRINT_VALUE
     {
       get
@@ -206,7 +206,7 @@ namespace AR
     /// Accepts decimal without leading zeros, hex with 0x, binary with 0b, or octal with a leading
     /// zero.
     /// </summary>
-    [AttributeInfoPrimitive("INDEX", "", true, ConversionType.Text, null, WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String INDEX
     {
       get
@@ -257,7 +257,7 @@ namespace AR
     /// Path of slash-separated names, each 1 to 128 characters long and starting with a letter,
     /// with an optional leading slash.
     /// </summary>
-    [PrimitiveValueInfo(ConversionType.Text, null, WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+    [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
     public String PrimitiveValue
     {
       get

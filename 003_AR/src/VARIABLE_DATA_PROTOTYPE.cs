@@ -121,7 +121,7 @@ namespace AR
 			clone.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-			clone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSBfN) m_SHORT_NAME_FRAGMENTS.Clone();
+			clone.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			// LONG_NAME - Element - Optional - Fixed
 			clone.m_LONG_NAME = null;
@@ -157,7 +157,7 @@ namespace AR
 			clone.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-			clone.m_ANNOTATIONS = (AR.ANNOTATIONSBdK) m_ANNOTATIONS.Clone();
+			clone.m_ANNOTATIONS = (AR.ANNOTATIONS) m_ANNOTATIONS.Clone();
 			}
 			// SW_DATA_DEF_PROPS - Element - Optional - Fixed
 			clone.m_SW_DATA_DEF_PROPS = null;
@@ -329,13 +329,13 @@ return clone;
 		}
 		 
 
-		protected SHORT_NAME_FRAGMENTSBfN m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
 		/// <summary>
 		/// Gets or sets the <B>&lt;SHORT_NAME_FRAGMENTS&gt;</B> element child element.
 		/// </summary>
 
-		public SHORT_NAME_FRAGMENTSBfN SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
 			set 
@@ -482,13 +482,13 @@ return clone;
 		}
 		 
 
-		protected ANNOTATIONSBdK m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 
 		/// <summary>
 		/// Gets or sets the <B>&lt;ANNOTATIONS&gt;</B> element child element.
 		/// </summary>
 
-		public ANNOTATIONSBdK ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
 			set 

@@ -36,7 +36,7 @@ namespace AR
           m_T = null;
           // The collection is created here and never replaced, so the property exposing it has no
           // setter and callers add to or remove from this instance.
-          m_CONTEXT_SW_COMPONENT_PROTOTYPE_REF = new AUTOSAR_00048Lib.XmlObjectCollection<CONTEXT_SW_COMPONENT_PROTOTYPE_REFI>("CONTEXT-SW-COMPONENT-PROTOTYPE-REF",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.NORMAL,-1,false);
+          m_CONTEXT_SW_COMPONENT_PROTOTYPE_REF = new AUTOSAR_00048Lib.XmlObjectCollection<CONTEXT_SW_COMPONENT_PROTOTYPE_REFI>("CONTEXT-SW-COMPONENT-PROTOTYPE-REF",@"http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,-1,false);
           m_CONTEXT_PORT_PROTOTYPE_REF = null;
           m_TARGET_VARIABLE_DATA_PROTOTYPE_REF = null;
           m_VARIATION_POINT = null;
@@ -86,7 +86,7 @@ namespace AR
     /// <summary>
     /// Attribute S is stored with its whitespace preserved; null removes the attribute.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("S", @"", true, Conversions.ConversionType.TYPE_NORMALIZED_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"", -1, -1, @"", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", "", "", "", -1, -1, -1, null)]
     public  string S
     {
       get
@@ -110,7 +110,7 @@ namespace AR
     /// followed by a time and either Z or a signed hh:mm offset. For example 2000-01-01 and
     /// 2000-01-01T12:00:00+01:00 both pass.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("T", @"", true, Conversions.ConversionType.TYPE_NORMALIZED_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", "", "", "", -1, -1, -1, null)]
     public  string T
     {
       get
@@ -178,7 +178,7 @@ namespace AR
       }
     }
     
-    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(VARIATION_POINT))]
+    [ElementInfoSeqClsOptAttribute("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public  VARIATION_POINT VARIATION_POINT
     {
       get

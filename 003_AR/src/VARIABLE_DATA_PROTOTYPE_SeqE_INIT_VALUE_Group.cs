@@ -166,7 +166,7 @@ namespace AR
       }
     }
     
-    [ElementInfoChoiceClsOptAttribute("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION))]
+    [ElementInfoChoiceClsOptAttribute("APPLICATION-ASSOC-MAP-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION))]
     public  APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION
     {
       get
@@ -192,7 +192,7 @@ namespace AR
       }
     }
     
-    [ElementInfoChoiceClsOptAttribute("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(APPLICATION_RULE_BASED_VALUE_SPECIFICATION))]
+    [ElementInfoChoiceClsOptAttribute("APPLICATION-RULE-BASED-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_RULE_BASED_VALUE_SPECIFICATION))]
     public  APPLICATION_RULE_BASED_VALUE_SPECIFICATION APPLICATION_RULE_BASED_VALUE_SPECIFICATION
     {
       get
@@ -214,7 +214,7 @@ namespace AR
       }
     }
     
-    [ElementInfoChoiceClsOptAttribute("APPLICATION-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(APPLICATION_VALUE_SPECIFICATION))]
+    [ElementInfoChoiceClsOptAttribute("APPLICATION-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_VALUE_SPECIFICATION))]
     public  APPLICATION_VALUE_SPECIFICATION APPLICATION_VALUE_SPECIFICATION
     {
       get
@@ -234,7 +234,7 @@ namespace AR
       }
     }
     
-    [ElementInfoChoiceClsOptAttribute("ARRAY-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(ARRAY_VALUE_SPECIFICATION))]
+    [ElementInfoChoiceClsOptAttribute("ARRAY-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ARRAY_VALUE_SPECIFICATION))]
     public  ARRAY_VALUE_SPECIFICATION ARRAY_VALUE_SPECIFICATION
     {
       get
@@ -254,7 +254,7 @@ namespace AR
       }
     }
     
-    [ElementInfoChoiceClsOptAttribute("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(COMPOSITE_RULE_BASED_VALUE_SPECIFICATION))]
+    [ElementInfoChoiceClsOptAttribute("COMPOSITE-RULE-BASED-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COMPOSITE_RULE_BASED_VALUE_SPECIFICATION))]
     public  COMPOSITE_RULE_BASED_VALUE_SPECIFICATION COMPOSITE_RULE_BASED_VALUE_SPECIFICATION
     {
       get
@@ -274,7 +274,7 @@ namespace AR
       }
     }
     
-    [ElementInfoChoiceClsOptAttribute("CONSTANT-REFERENCE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(CONSTANT_REFERENCE))]
+    [ElementInfoChoiceClsOptAttribute("CONSTANT-REFERENCE", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CONSTANT_REFERENCE))]
     public  CONSTANT_REFERENCE CONSTANT_REFERENCE
     {
       get
@@ -296,7 +296,7 @@ namespace AR
       }
     }
     
-    [ElementInfoChoiceClsOptAttribute("NOT-AVAILABLE-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(NOT_AVAILABLE_VALUE_SPECIFICATION))]
+    [ElementInfoChoiceClsOptAttribute("NOT-AVAILABLE-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NOT_AVAILABLE_VALUE_SPECIFICATION))]
     public  NOT_AVAILABLE_VALUE_SPECIFICATION NOT_AVAILABLE_VALUE_SPECIFICATION
     {
       get
@@ -316,7 +316,7 @@ namespace AR
       }
     }
     
-    [ElementInfoChoiceClsOptAttribute("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(NUMERICAL_RULE_BASED_VALUE_SPECIFICATION))]
+    [ElementInfoChoiceClsOptAttribute("NUMERICAL-RULE-BASED-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_RULE_BASED_VALUE_SPECIFICATION))]
     public  NUMERICAL_RULE_BASED_VALUE_SPECIFICATION NUMERICAL_RULE_BASED_VALUE_SPECIFICATION
     {
       get
@@ -336,7 +336,7 @@ namespace AR
       }
     }
     
-    [ElementInfoChoiceClsOptAttribute("NUMERICAL-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(NUMERICAL_VALUE_SPECIFICATION))]
+    [ElementInfoChoiceClsOptAttribute("NUMERICAL-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NUMERICAL_VALUE_SPECIFICATION))]
     public  NUMERICAL_VALUE_SPECIFICATION NUMERICAL_VALUE_SPECIFICATION
     {
       get
@@ -356,7 +356,7 @@ namespace AR
       }
     }
     
-    [ElementInfoChoiceClsOptAttribute("RECORD-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(RECORD_VALUE_SPECIFICATION))]
+    [ElementInfoChoiceClsOptAttribute("RECORD-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(RECORD_VALUE_SPECIFICATION))]
     public  RECORD_VALUE_SPECIFICATION RECORD_VALUE_SPECIFICATION
     {
       get
@@ -376,7 +376,7 @@ namespace AR
       }
     }
     
-    [ElementInfoChoiceClsOptAttribute("REFERENCE-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(REFERENCE_VALUE_SPECIFICATION))]
+    [ElementInfoChoiceClsOptAttribute("REFERENCE-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(REFERENCE_VALUE_SPECIFICATION))]
     public  REFERENCE_VALUE_SPECIFICATION REFERENCE_VALUE_SPECIFICATION
     {
       get
@@ -396,7 +396,7 @@ namespace AR
       }
     }
     
-    [ElementInfoChoiceClsOptAttribute("TEXT-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NORMAL, typeof(TEXT_VALUE_SPECIFICATION))]
+    [ElementInfoChoiceClsOptAttribute("TEXT-VALUE-SPECIFICATION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TEXT_VALUE_SPECIFICATION))]
     public  TEXT_VALUE_SPECIFICATION TEXT_VALUE_SPECIFICATION
     {
       get

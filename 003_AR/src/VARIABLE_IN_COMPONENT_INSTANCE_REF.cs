@@ -1,11 +1,8 @@
 using AUTOSAR_00048Lib;
 using Enumerations = AR.Enumerations;
-using Factories = AUTOSAR_00048Lib.Factories;
-using Unions = AR.Unions;
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -84,7 +81,7 @@ m_TARGET_DATA_PROTOYPE_REF = null;
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Trim, "", -1, -1, @"", "", "", "", -1, -1, -1)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", "", "", "", -1, -1, -1)]
         
 public string S
 {    
@@ -105,7 +102,7 @@ public string S
 }            
             
         
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Trim, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", "", "", "", -1, -1, -1)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", "", "", "", -1, -1, -1)]
         
 public string T
 {    

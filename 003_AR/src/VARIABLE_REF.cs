@@ -1,11 +1,8 @@
 using AUTOSAR_00048Lib;
 using Enumerations = AR.Enumerations;
-using Factories = AUTOSAR_00048Lib.Factories;
-using Unions = AR.Unions;
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.XPath;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -70,7 +67,7 @@ _primitiveValue = "";
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Trim, "", -1, -1, @"", "", "", "", -1, -1, -1)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", "", "", "", -1, -1, -1)]
         
 public string S
 {    
@@ -91,7 +88,7 @@ public string S
 }            
             
         
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Trim, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", "", "", "", -1, -1, -1)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", "", "", "", -1, -1, -1)]
         
 public string T
 {    
@@ -116,7 +113,7 @@ public string T
 		/// BASE must start with a letter, continue with letters, digits or underscores, and be at
 		/// most 128 characters.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Trim, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", "", "", "", -1, -1, -1)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", "", "", "", -1, -1, -1)]
         
 public string base_
 {    
@@ -138,7 +135,7 @@ public string base_
 }            
             
         
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Trim, "", -1, -1, @"", "", "", "", -1, -1, -1)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, @"", "", "", "", -1, -1, -1)]
         
 public string BLUEPRINT_VALUE
 {    
@@ -163,7 +160,7 @@ public string BLUEPRINT_VALUE
 		/// INDEX accepts zero, a decimal with optional plus, hexadecimal with 0x, binary with 0b,
 		/// or octal with a leading 0, for example 0x1F or 017.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Trim, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", "", "", "", -1, -1, -1)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", "", "", "", -1, -1, -1)]
         
 public string INDEX
 {    
@@ -204,7 +201,7 @@ public string INDEX
         /// The path is one or more identifiers separated by slashes with an optional leading slash,
         /// each identifier up to 128 characters starting with a letter, for example /Pkg/Swc/Var.
         /// </summary>
-        [global::LiquidTechnologies.Runtime.PrimitiveValueInfo(ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Trim, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+        [global::LiquidTechnologies.Runtime.PrimitiveValueInfo(ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.Schema;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
 namespace AR
 {
@@ -31,7 +31,7 @@ namespace AR
 		/// <summary>
 		/// The remaining children are optional and are null when absent.
 		/// </summary>
-		protected AR.SHORT_NAME_FRAGMENTSPR m_SHORT_NAME_FRAGMENTS;
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected AR.CATEGORY_STRING m_CATEGORY;
@@ -128,7 +128,7 @@ namespace AR
 			destObject.m_SHORT_NAME_FRAGMENTS = null;	// Always set the destination member variable to null before cloning
 			if (this.m_SHORT_NAME_FRAGMENTS != null)	// Test the source member
 			{
-				destObject.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTSPR)m_SHORT_NAME_FRAGMENTS.Clone();
+				destObject.m_SHORT_NAME_FRAGMENTS = (AR.SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 
 			destObject.m_LONG_NAME = null;	// Always set the destination member variable to null before cloning
@@ -215,7 +215,7 @@ namespace AR
 		/// <summary>
 		/// Property for attribute "S"
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string S
 		{
 			get
@@ -241,7 +241,7 @@ namespace AR
 		/// <summary>
 		/// Property for attribute "T"
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string T
 		{
 			get
@@ -271,7 +271,7 @@ namespace AR
 		/// <summary>
 		/// Property for attribute "UUID"
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitiveAttribute("UUID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string UUID
 		{
 			get
@@ -331,7 +331,7 @@ namespace AR
 		/// <summary>
 		/// Property for element "SHORT_NAME_FRAGMENTS" with a min occurrence of 0 and a max occurrence of 1.
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSPR SHORT_NAME_FRAGMENTS
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

@@ -1,17 +1,18 @@
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 namespace AR
 {
 	using System;
 	using System.Xml.Serialization;
 	using System.Security.Cryptography;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 
 	/// <summary>
 	/// A PACKAGE_REF represents a reference to an instance of meta-class AR-PACKAGE.
 	///
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlElementGroupType.NONE, XmlElementType.SIMPLE_ELEMENT, "PACKAGE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "PACKAGE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	public class PACKAGE_REF : XmlCommonBase, IREF
 	{
 		/// <summary>
@@ -135,7 +136,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value of attribute S.
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "",-1, -1, "", "", "", "", -1, -1, -1,null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string S
 		{
 			get
@@ -165,7 +166,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value of attribute T.
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1,null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string T
 		{
 			get
@@ -198,7 +199,7 @@ namespace AR
 		/// Get/Set value of attribute BASE.
 		/// Restricted to a maximum length (in characters) of 128.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "[a-zA-Z][a-zA-Z0-9_]*",-1, 128, "", "", "", "", -1, -1, -1,null)]
+		[AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",-1, 128, "", "", "", "", -1, -1, -1,null)]
 		public string base_
 		{
 			get
@@ -228,7 +229,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value of attribute BLUEPRINT-VALUE.
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "",-1, -1, "", "", "", "", -1, -1, -1,null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -256,7 +257,7 @@ namespace AR
 		/// <summary>
 		/// Get/Set value of attribute INDEX.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1, -1, "", "", "", "", -1, -1, -1,null)]
+		[AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string INDEX
 		{
 			get
@@ -304,7 +305,7 @@ namespace AR
 		/// Get/Set value of the primitive schema type AbsoluteNameOrIdentifier1.
 		/// Schema type restricted by regular expression.
 		/// </summary>
-		[PrimitiveValueInfo(ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
@@ -356,7 +357,7 @@ namespace AR
     /// A PACKAGER_SIGNATURE_REF represents a reference to an instance of meta-class CRYPTO-SERVICE-CERTIFICATE.
     ///
     /// </summary>
-	[XmlObjectInfoAttribute(XmlElementGroupType.NONE, XmlElementType.SIMPLE_ELEMENT, "PACKAGER-SIGNATURE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "PACKAGER-SIGNATURE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class PACKAGER_SIGNATURE_REF : XmlCommonBase, IREF
     {
         /// <summary>
@@ -472,7 +473,7 @@ namespace AR
         /// <summary>
         /// Get/Set value of attribute S.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "",-1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1,null)]
         public string S
         {
             get
@@ -498,7 +499,7 @@ namespace AR
         /// <summary>
         /// Get/Set value of attribute T.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1,null)]
         public string T
         {
             get
@@ -529,7 +530,7 @@ namespace AR
         /// Get/Set value of attribute BASE.
         /// Restricted to a maximum length (in characters) of 128.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "[a-zA-Z][a-zA-Z0-9_]*",-1, 128, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",-1, 128, "", "", "", "", -1, -1, -1,null)]
         public string base_
         {
             get
@@ -558,7 +559,7 @@ namespace AR
         /// <summary>
         /// Get/Set value of attribute BLUEPRINT-VALUE.
         /// </summary>
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "",-1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1,null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -584,7 +585,7 @@ namespace AR
         /// <summary>
         /// Get/Set value of attribute INDEX.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1, -1, "", "", "", "", -1, -1, -1,null)]
         public string INDEX
         {
             get
@@ -631,7 +632,7 @@ namespace AR
         /// Get/Set value of the primitive schema type AbsoluteNameOrIdentifier1.
         /// Schema type restricted by regular expression.
         /// </summary>
-        [PrimitiveValueInfo(ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get
@@ -676,7 +677,7 @@ namespace AR
     /// A PACKAGER_SIGNATURE_REFA represents a reference to an instance of meta-class CRYPTO-SERVICE-CERTIFICATE.
     ///
     /// </summary>
-    [XmlObjectInfoAttribute(XmlElementGroupType.NONE, XmlElementType.SIMPLE_ELEMENT, "PACKAGER-SIGNATURE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "PACKAGER-SIGNATURE-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class PACKAGER_SIGNATURE_REFA : XmlCommonBase, IREF
     {
         /// <summary>
@@ -788,7 +789,7 @@ namespace AR
         /// <summary>
         /// Get/Set value of attribute S.
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "",-1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1,null)]
         public string S
         {
             get
@@ -814,7 +815,7 @@ namespace AR
         /// <summary>
         /// Get/Set value of attribute T.
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1, -1, "", "", "", "", -1, -1, -1,null)]
         public string T
         {
             get
@@ -845,7 +846,7 @@ namespace AR
         /// Get/Set value of attribute BASE.
         /// Restricted to a maximum length (in characters) of 128.
         /// </summary>
-        [AttributeInfoPrimitive("BASE", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "[a-zA-Z][a-zA-Z0-9_]*",-1, 128, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("BASE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",-1, 128, "", "", "", "", -1, -1, -1,null)]
         public string base_
         {
             get
@@ -874,7 +875,7 @@ namespace AR
         /// <summary>
         /// Get/Set value of attribute BLUEPRINT-VALUE.
         /// </summary>
-        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "",-1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1,null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -900,7 +901,7 @@ namespace AR
         /// <summary>
         /// Get/Set value of attribute INDEX.
         /// </summary>
-        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1, -1, "", "", "", "", -1, -1, -1,null)]
+        [AttributeInfoPrimitive("INDEX", "", true, ConversionType.type_string, null, WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+",-1, -1, "", "", "", "", -1, -1, -1,null)]
         public string INDEX
         {
             get
@@ -946,7 +947,7 @@ namespace AR
         /// Get/Set value of the primitive schema type AbsoluteNameOrIdentifier1.
         /// Schema type restricted by regular expression.
         /// </summary>
-        [PrimitiveValueInfo(ConversionType.XML_TOKEN, null, WhitespaceRule.TRIM, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfo(ConversionType.type_string, null, WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*",-1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             get
@@ -992,7 +993,7 @@ namespace AR
     /// This element represents the complex type PARAMETER. This complex type may be used by other [AUTOSAR] models.
     ///
     /// </summary>
-    [XmlObjectInfoAttribute(XmlElementGroupType.NONE, XmlElementType.SIMPLE_ELEMENT, "PARAMETER", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "PARAMETER", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PARAMETER : XmlCommonBase
     {
         /// <summary>

@@ -71,7 +71,7 @@ namespace AR
 		
 		protected IDENTIFIER m_SHORT_NAME;
 		
-		protected SHORT_NAME_FRAGMENTSBfO m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		
@@ -83,7 +83,7 @@ namespace AR
 		
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 		
-		protected ANNOTATIONSBdL m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		
 		protected VARIATION_POINT m_VARIATION_POINT;
 		
@@ -119,7 +119,7 @@ namespace AR
 				bNewObject.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
 			bNewObject.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
-				bNewObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBfO)m_SHORT_NAME_FRAGMENTS.Clone();
+				bNewObject.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			bNewObject.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
 				bNewObject.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -137,7 +137,7 @@ namespace AR
 				bNewObject.m_INTRODUCTION = (DOCUMENTATION_BLOCK)m_INTRODUCTION.Clone();
 			bNewObject.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
-				bNewObject.m_ANNOTATIONS = (ANNOTATIONSBdL)m_ANNOTATIONS.Clone();
+				bNewObject.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
 			bNewObject.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
 				bNewObject.m_VARIATION_POINT = (VARIATION_POINT)m_VARIATION_POINT.Clone();
@@ -252,7 +252,7 @@ namespace AR
 		}
 		
 
-		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Immediate, typeof(IDENTIFIER),false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER),false)]
 		
 		public IDENTIFIER SHORT_NAME
 		{
@@ -269,7 +269,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSBfO SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -290,7 +290,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Immediate, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
@@ -313,7 +313,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Immediate, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
@@ -336,7 +336,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Immediate, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		
 		public CATEGORY_STRING CATEGORY
 		{
@@ -359,7 +359,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Immediate, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		
 		public ADMIN_DATA ADMIN_DATA
 		{
@@ -382,7 +382,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Immediate, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
@@ -405,7 +405,7 @@ namespace AR
 			}
 		}
 
-		public ANNOTATIONSBdL ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -426,7 +426,7 @@ namespace AR
 			}
 		}
 
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Immediate, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		
 		public VARIATION_POINT VARIATION_POINT
 		{

@@ -15,13 +15,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBfP m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSBdM m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected string_ m_SAFETY_POLICY;
 		protected UCM_PROCESSINGS m_UCM_PROCESSINGS;
 
@@ -83,7 +83,7 @@ namespace AR
 			obj.m_SHORT_NAME_FRAGMENTS = null;
 		    if(this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBfP)(this.m_SHORT_NAME_FRAGMENTS.Clone());
+				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(this.m_SHORT_NAME_FRAGMENTS.Clone());
 			}
 
 			obj.m_LONG_NAME = null;
@@ -119,7 +119,7 @@ namespace AR
 			obj.m_ANNOTATIONS = null;
 		    if(this.m_ANNOTATIONS != null)
 			{
-				obj.m_ANNOTATIONS = (ANNOTATIONSBdM)(this.m_ANNOTATIONS.Clone());
+				obj.m_ANNOTATIONS = (ANNOTATIONS)(this.m_ANNOTATIONS.Clone());
 			}
 
 			obj.m_SAFETY_POLICY = null;
@@ -147,8 +147,8 @@ namespace AR
 		//
 		// Access the attribute: S
 		//
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
-			 (WhitespaceUtils.WhitespaceRule)WhitespaceUtils.WhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
+			 WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		
 		public string S
 		{
@@ -176,8 +176,8 @@ namespace AR
 		//
 		// Access the attribute: T
 		//
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
-			 (WhitespaceUtils.WhitespaceRule)WhitespaceUtils.WhitespacePreserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
+			 WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		
 		public string T
 		{
@@ -209,8 +209,8 @@ namespace AR
 		//
 		// Access the attribute: UUID
 		//
-		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
-			 (WhitespaceUtils.WhitespaceRule)WhitespaceUtils.WhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
+			 WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		
 		public string UUID
 		{
@@ -237,7 +237,7 @@ namespace AR
 		//
 		// Access single nested element: <SHORT-NAME>
 		//
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", (XmlElementType)XmlElementType.Nested,
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", (XmlElementType)XmlElementType.Element,
 		    typeof(IDENTIFIER), false)]
 
 		
@@ -269,7 +269,7 @@ namespace AR
 		//
 		// Access single nested element: <SHORT-NAME-FRAGMENTS>
 		//
-		public SHORT_NAME_FRAGMENTSBfP SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -296,7 +296,7 @@ namespace AR
 		//
 		// Access single nested element: <LONG-NAME>
 		//
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", (XmlElementType)XmlElementType.Nested,
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", (XmlElementType)XmlElementType.Element,
 		    typeof(MULTILANGUAGE_LONG_NAME))]
 
 		
@@ -327,7 +327,7 @@ namespace AR
 		//
 		// Access single nested element: <DESC>
 		//
-		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", (XmlElementType)XmlElementType.Nested,
+		[ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", (XmlElementType)XmlElementType.Element,
 		    typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 
 		
@@ -356,7 +356,7 @@ namespace AR
 		//
 		// Access single nested element: <CATEGORY>
 		//
-		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", (XmlElementType)XmlElementType.Nested,
+		[ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", (XmlElementType)XmlElementType.Element,
 		    typeof(CATEGORY_STRING))]
 
 		
@@ -385,7 +385,7 @@ namespace AR
 		//
 		// Access single nested element: <ADMIN-DATA>
 		//
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", (XmlElementType)XmlElementType.Nested,
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", (XmlElementType)XmlElementType.Element,
 		    typeof(ADMIN_DATA))]
 
 		
@@ -414,7 +414,7 @@ namespace AR
 		//
 		// Access single nested element: <INTRODUCTION>
 		//
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", (XmlElementType)XmlElementType.Nested,
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", (XmlElementType)XmlElementType.Element,
 		    typeof(DOCUMENTATION_BLOCK))]
 
 		
@@ -443,7 +443,7 @@ namespace AR
 		//
 		// Access single nested element: <ANNOTATIONS>
 		//
-		public ANNOTATIONSBdM ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

@@ -7,7 +7,7 @@ using System;
 using System.Xml.XPath;
 using System.ComponentModel;
 
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
 
 namespace AR {
@@ -24,7 +24,7 @@ namespace AR {
      /// <para xml:space="preserve">This is the identifier of the model element (name token) which has to be unique within a higher level namespace.</para><para xml:space="preserve">The exact scoping rules for named model elements depend on the concrete modelling kind. Typically, this is one AUTOSAR package, implementing the namespace the model element belongs to.</para><table><tr><th>Tags:</th></tr><tr><td>atp.Status=draft</td></tr></table>
      /// </summary>
      protected IDENTIFIER m_SHORT_NAME;
-     protected SHORT_NAME_FRAGMENTSBfQ m_SHORT_NAME_FRAGMENTS;
+     protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
      /// <summary>
      /// <para xml:space="preserve">This is the long name of the model element in one or multiple languages.</para><para xml:space="preserve">This name is intended to support the user in particular in case of „cryptic“ short names but it can also be used independently.<br /> <br /> The intention is that the MULTILANGUAGE-LONG-NAME is used whenever a more comprehensive name than provided by SHORT-NAME is needed.</para><table><tr><th>Tags:</th></tr><tr><td>atp.Status=draft</td></tr></table>
      /// </summary>
@@ -143,7 +143,7 @@ namespace AR {
          }
          newVFB_TIMING.m_SHORT_NAME_FRAGMENTS = null;
          if (m_SHORT_NAME_FRAGMENTS != null) {
-            newVFB_TIMING.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBfQ)((LiquidTechnologies.Runtime.XmlObjectBase)(m_SHORT_NAME_FRAGMENTS)).Clone();
+            newVFB_TIMING.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((LiquidTechnologies.Runtime.XmlObjectBase)(m_SHORT_NAME_FRAGMENTS)).Clone();
          }
          newVFB_TIMING.m_LONG_NAME = null;
          if (m_LONG_NAME != null) {
@@ -223,7 +223,7 @@ namespace AR {
        /// <para xml:space="preserve">Original string: this is the content of the S element without any restrictions</para>
        /// </summary>
     [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true,
-              LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+              LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
               LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",
               -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S {
@@ -252,7 +252,7 @@ namespace AR {
        /// <para xml:space="preserve">Original string: ([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?</para>
        /// </summary>
     [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true,
-              LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
+              LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",
               -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T {
        get {
@@ -283,7 +283,7 @@ namespace AR {
        /// <para xml:space="preserve">Original string: this is the content of the UUID element without any restrictions</para>
        /// </summary>
     [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("UUID", "", true,
-              LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+              LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
               LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "",
               -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID {
@@ -333,7 +333,7 @@ namespace AR {
        /// <summary>
        /// <para xml:space="preserve">Gets or sets the value of the SHORTNAME_FRAGMENTS element.</para>
        /// </summary>
-    public AR.SHORT_NAME_FRAGMENTSBfQ SHORT_NAME_FRAGMENTS {
+    public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
        get {
           return m_SHORT_NAME_FRAGMENTS;
        }

@@ -6,7 +6,7 @@
 using System;
 using System.Xml.XPath;
 
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime;
 
 namespace AR {

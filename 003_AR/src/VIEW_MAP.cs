@@ -10,7 +10,7 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSBfR m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
@@ -82,7 +82,7 @@ namespace AR
 			view_map.m_SHORT_NAME_FRAGMENTS = null;
 			if (this.m_SHORT_NAME_FRAGMENTS != null)
 			{
-				view_map.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBfR)this.m_SHORT_NAME_FRAGMENTS.Clone();
+				view_map.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			view_map.m_LONG_NAME = null;
 			if (this.m_LONG_NAME != null)
@@ -248,7 +248,7 @@ namespace AR
 			}
 		}
 
-		public SHORT_NAME_FRAGMENTSBfR SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{

@@ -21,8 +21,8 @@ namespace AR
         #region Element IDENTIFIER m_SHORT_NAME
         protected IDENTIFIER m_SHORT_NAME;
         #endregion
-        #region Element SHORT_NAME_FRAGMENTSDF m_SHORT_NAME_FRAGMENTS
-        protected SHORT_NAME_FRAGMENTSDF m_SHORT_NAME_FRAGMENTS;
+        #region Element SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         #endregion
         #region Element MULTILANGUAGE_LONG_NAME m_LONG_NAME
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
@@ -39,8 +39,8 @@ namespace AR
         #region Element DOCUMENTATION_BLOCK m_INTRODUCTION
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
         #endregion
-        #region Element ANNOTATIONSDZ m_ANNOTATIONS
-        protected ANNOTATIONSDZ m_ANNOTATIONS;
+        #region Element ANNOTATIONS m_ANNOTATIONS
+        protected ANNOTATIONS m_ANNOTATIONS;
         #endregion
         #region Element POSITIVE_INTEGER m_VLAN_IDENTIFIER
         protected POSITIVE_INTEGER m_VLAN_IDENTIFIER;
@@ -74,7 +74,7 @@ namespace AR
             // Deep copy: each non-null child element is cloned so that edits to the copy never
             // reach the source, while the string attributes are shared because strings are
             // immutable.
-            var retVal = new VLAN_CONFIG(_elementName); retVal.m_S = m_S; retVal.m_T = m_T; retVal.m_UUID = m_UUID; retVal.m_SHORT_NAME = null; if(null != m_SHORT_NAME) {retVal.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone();} retVal.m_SHORT_NAME_FRAGMENTS = null; if(null != m_SHORT_NAME_FRAGMENTS) {retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSDF) m_SHORT_NAME_FRAGMENTS.Clone();} retVal.m_LONG_NAME = null; if(null != m_LONG_NAME) {retVal.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();} retVal.m_DESC = null; if(null != m_DESC) {retVal.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) m_DESC.Clone();} retVal.m_CATEGORY = null; if(null != m_CATEGORY) {retVal.m_CATEGORY = (CATEGORY_STRING) m_CATEGORY.Clone();} retVal.m_ADMIN_DATA = null; if(null != m_ADMIN_DATA) {retVal.m_ADMIN_DATA = (ADMIN_DATA) m_ADMIN_DATA.Clone();} retVal.m_INTRODUCTION = null; if(null != m_INTRODUCTION) {retVal.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();} retVal.m_ANNOTATIONS = null; if(null != m_ANNOTATIONS) {retVal.m_ANNOTATIONS = (ANNOTATIONSDZ) m_ANNOTATIONS.Clone();} retVal.m_VLAN_IDENTIFIER = null; if(null != m_VLAN_IDENTIFIER) {retVal.m_VLAN_IDENTIFIER = (POSITIVE_INTEGER) m_VLAN_IDENTIFIER.Clone();}
+            var retVal = new VLAN_CONFIG(_elementName); retVal.m_S = m_S; retVal.m_T = m_T; retVal.m_UUID = m_UUID; retVal.m_SHORT_NAME = null; if(null != m_SHORT_NAME) {retVal.m_SHORT_NAME = (IDENTIFIER) m_SHORT_NAME.Clone();} retVal.m_SHORT_NAME_FRAGMENTS = null; if(null != m_SHORT_NAME_FRAGMENTS) {retVal.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) m_SHORT_NAME_FRAGMENTS.Clone();} retVal.m_LONG_NAME = null; if(null != m_LONG_NAME) {retVal.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();} retVal.m_DESC = null; if(null != m_DESC) {retVal.m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) m_DESC.Clone();} retVal.m_CATEGORY = null; if(null != m_CATEGORY) {retVal.m_CATEGORY = (CATEGORY_STRING) m_CATEGORY.Clone();} retVal.m_ADMIN_DATA = null; if(null != m_ADMIN_DATA) {retVal.m_ADMIN_DATA = (ADMIN_DATA) m_ADMIN_DATA.Clone();} retVal.m_INTRODUCTION = null; if(null != m_INTRODUCTION) {retVal.m_INTRODUCTION = (DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();} retVal.m_ANNOTATIONS = null; if(null != m_ANNOTATIONS) {retVal.m_ANNOTATIONS = (ANNOTATIONS) m_ANNOTATIONS.Clone();} retVal.m_VLAN_IDENTIFIER = null; if(null != m_VLAN_IDENTIFIER) {retVal.m_VLAN_IDENTIFIER = (POSITIVE_INTEGER) m_VLAN_IDENTIFIER.Clone();}
             return retVal;
         }
 
@@ -87,7 +87,7 @@ namespace AR
         }
         #endregion
         #region Properties
-        [AttributeInfoPrimitive(@"S", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive(@"S", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
         public string S
         {
             get
@@ -108,7 +108,7 @@ namespace AR
         /// T accepts a date with an optional time and zone, for example "2020-01-31" or
         /// "2020-01-31T08:15:00+02:00"; a bare time without a date fails the pattern.
         /// </summary>
-        [AttributeInfoPrimitive(@"T", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive(@"T", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
         public string T
         {
             get
@@ -127,7 +127,7 @@ namespace AR
         }
         #endregion
         #region Properties
-        [AttributeInfoPrimitive(@"UUID", @"", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitive(@"UUID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
         public string UUID
         {
             get
@@ -148,7 +148,7 @@ namespace AR
         /// SHORT-NAME is mandatory in the sequence, which is why the setter rejects null instead of
         /// clearing the field.
         /// </summary>
-        [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -169,7 +169,7 @@ namespace AR
         /// Unlike LONG_NAME and the other optional children, this property carries no element-info
         /// attribute.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSDF SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -186,7 +186,7 @@ namespace AR
         }
         #endregion
         #region Properties
-        [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -202,7 +202,7 @@ namespace AR
         }
         #endregion
         #region Properties
-        [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -218,7 +218,7 @@ namespace AR
         }
         #endregion
         #region Properties
-        [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -234,7 +234,7 @@ namespace AR
         }
         #endregion
         #region Properties
-        [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -250,7 +250,7 @@ namespace AR
         }
         #endregion
         #region Properties
-        [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -270,7 +270,7 @@ namespace AR
         /// Unlike LONG_NAME and the other optional children, this property carries no element-info
         /// attribute.
         /// </summary>
-        public ANNOTATIONSDZ ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {

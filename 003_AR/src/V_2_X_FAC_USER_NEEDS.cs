@@ -13,13 +13,13 @@ namespace AR
    protected string m_T;
    protected string m_UUID;
    protected IDENTIFIER m_SHORT_NAME;
-   protected SHORT_NAME_FRAGMENTSBeK m_SHORT_NAME_FRAGMENTS;
+   protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
    protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
    protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
    protected CATEGORY_STRING m_CATEGORY;
    protected ADMIN_DATA m_ADMIN_DATA;
    protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-   protected ANNOTATIONSBdH m_ANNOTATIONS;
+   protected ANNOTATIONS m_ANNOTATIONS;
    public V_2_X_FAC_USER_NEEDS() {
    _elementName = "V-2-X-FAC-USER-NEEDS";
    Init(); 
@@ -66,7 +66,7 @@ namespace AR
    }
  newThis.m_SHORT_NAME_FRAGMENTS = null;
     if(m_SHORT_NAME_FRAGMENTS!=null) {
-   newThis.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSBeK)m_SHORT_NAME_FRAGMENTS.Clone()); 
+   newThis.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone()); 
    }
  newThis.m_LONG_NAME = null;
     if(m_LONG_NAME!=null) {
@@ -90,7 +90,7 @@ namespace AR
    }
  newThis.m_ANNOTATIONS = null;
     if(m_ANNOTATIONS!=null) {
-   newThis.m_ANNOTATIONS = ((ANNOTATIONSBdH)m_ANNOTATIONS.Clone()); 
+   newThis.m_ANNOTATIONS = ((ANNOTATIONS)m_ANNOTATIONS.Clone()); 
    }
 
    return newThis;
@@ -105,7 +105,7 @@ namespace AR
     /// <summary>
     /// Optional string attribute S; whitespace is preserved exactly as given.
     /// </summary>
-    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
    public string S
    {
    get { return m_S; }
@@ -125,7 +125,7 @@ namespace AR
    /// The pattern accepts a date with an optional time and zone, e.g. "2020-01-31" or
    /// "2020-01-31T08:15:00+02:00".
    /// </summary>
-   [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+   [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
    public string T
    {
    get { return m_T; }
@@ -143,7 +143,7 @@ namespace AR
    m_T = value;
    }
    }
-   [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+   [AttributeInfoPrimitiveAttribute("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
    public string UUID
    {
    get { return m_UUID; }
@@ -161,7 +161,7 @@ namespace AR
     /// <summary>
     /// SHORT-NAME is mandatory, so null is refused rather than clearing it.
     /// </summary>
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
    public IDENTIFIER SHORT_NAME
    {
    get { return m_SHORT_NAME; }
@@ -181,7 +181,7 @@ namespace AR
     /// <summary>
     /// Completely Optional element
     /// </summary>
-   public SHORT_NAME_FRAGMENTSBeK SHORT_NAME_FRAGMENTS
+   public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
    {
    get { return m_SHORT_NAME_FRAGMENTS; }
 
@@ -200,7 +200,7 @@ namespace AR
     /// <summary>
     /// Completely Optional element
     /// </summary>
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(MULTILANGUAGE_LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
    public MULTILANGUAGE_LONG_NAME LONG_NAME
    {
    get { return m_LONG_NAME; }
@@ -218,7 +218,7 @@ namespace AR
     /// <summary>
     /// Completely Optional element
     /// </summary>
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
    public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
    {
    get { return m_DESC; }
@@ -236,7 +236,7 @@ namespace AR
     /// <summary>
     /// Completely Optional element
     /// </summary>
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(CATEGORY_STRING))]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
    public CATEGORY_STRING CATEGORY
    {
    get { return m_CATEGORY; }
@@ -254,7 +254,7 @@ namespace AR
     /// <summary>
     /// Completely Optional element
     /// </summary>
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
    public ADMIN_DATA ADMIN_DATA
    {
    get { return m_ADMIN_DATA; }
@@ -272,7 +272,7 @@ namespace AR
     /// <summary>
     /// Completely Optional element
     /// </summary>
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(DOCUMENTATION_BLOCK))]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
    public DOCUMENTATION_BLOCK INTRODUCTION
    {
    get { return m_INTRODUCTION; }
@@ -290,7 +290,7 @@ namespace AR
     /// <summary>
     /// Completely Optional element
     /// </summary>
-   public ANNOTATIONSBdH ANNOTATIONS
+   public ANNOTATIONS ANNOTATIONS
    {
    get { return m_ANNOTATIONS; }
 

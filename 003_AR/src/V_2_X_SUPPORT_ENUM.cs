@@ -48,7 +48,7 @@ namespace AR
    return "http://autosar.org/schema/r4.0";
    }
    }
-    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+    [AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)] 
    public string S
    {
    get { return m_S; }
@@ -63,7 +63,7 @@ namespace AR
    m_S = value;
    }
    }
-   [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
+   [AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)] 
    public string T
    {
    get { return m_T; }
@@ -84,7 +84,7 @@ namespace AR
 	/// <summary>
 	/// Element text content, kept with whitespace preserved.
 	/// </summary>
-	[PrimitiveValueInfo(Conversions.ConversionType.STRING, null,WhitespaceUtils.WhitespaceRule.PRESERVE, ""
+	[PrimitiveValueInfo(Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve, ""
 		 , -1,-1,"", "", "","", -1, -1, -1)] 		
 	public string PrimitiveValue
 	{

@@ -19,7 +19,7 @@ namespace AR
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
 		protected ANNOTATIONSB_J m_ANNOTATIONS;
-		protected AUDIENCEST m_AUDIENCES;
+		protected AUDIENCES m_AUDIENCES;
 		protected DIAG_REQUIREMENT_ID_STRING m_DIAG_REQUIREMENT;
 		protected POSITIVE_INTEGER m_SECURITY_ACCESS_LEVEL;
     
@@ -117,7 +117,7 @@ namespace AR
 			o.m_AUDIENCES = null;
 			if (m_AUDIENCES != null) 
 			{
-				o.m_AUDIENCES = (AUDIENCEST)(m_AUDIENCES.Clone());
+				o.m_AUDIENCES = (AUDIENCES)(m_AUDIENCES.Clone());
 			}
 			o.m_DIAG_REQUIREMENT = null;
 			if (m_DIAG_REQUIREMENT != null) 
@@ -359,7 +359,7 @@ namespace AR
 				m_ANNOTATIONS = value;
 			}
 		}
-		public AUDIENCEST AUDIENCES
+		public AUDIENCES AUDIENCES
 		{
 			get
 			{

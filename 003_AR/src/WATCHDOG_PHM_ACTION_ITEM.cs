@@ -12,13 +12,13 @@ namespace AR
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSDD m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSDX m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected WATCHDOG_PHM_ACTION_TYPE_ENUM m_ACTION_TYPE;
     
 		public WATCHDOG_PHM_ACTION_ITEM() 
@@ -71,7 +71,7 @@ namespace AR
 			o.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null) 
 			{
-				o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSDD)(m_SHORT_NAME_FRAGMENTS.Clone());
+				o.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)(m_SHORT_NAME_FRAGMENTS.Clone());
 			}
 			o.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) 
@@ -101,7 +101,7 @@ namespace AR
 			o.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null) 
 			{
-				o.m_ANNOTATIONS = (ANNOTATIONSDX)(m_ANNOTATIONS.Clone());
+				o.m_ANNOTATIONS = (ANNOTATIONS)(m_ANNOTATIONS.Clone());
 			}
 			// ACTION-TYPE is copied through its own Clone, so changing the copy's action value
 			// leaves the source unchanged.
@@ -209,7 +209,7 @@ namespace AR
 		/// There is no element-info attribute on this property, and the same is true for
 		/// ANNOTATIONS and ACTION-TYPE.
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSDD SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -316,7 +316,7 @@ namespace AR
 				m_INTRODUCTION = value;
 			}
 		}
-		public ANNOTATIONSDX ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{

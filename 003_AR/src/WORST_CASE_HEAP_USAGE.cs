@@ -1,7 +1,8 @@
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 using LiquidTechnologies.Runtime;
 using AUTOSAR_00048Lib;
 using System;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 namespace AR
@@ -17,7 +18,7 @@ namespace AR
 		protected	string	m_T	; 
 		protected	string	m_UUID	; 
 		protected	IDENTIFIER	m_SHORT_NAME	; 
-		protected	SHORT_NAME_FRAGMENTSBfT	m_SHORT_NAME_FRAGMENTS	= null; 
+		protected	SHORT_NAME_FRAGMENTS	m_SHORT_NAME_FRAGMENTS	= null; 
 		protected	MULTILANGUAGE_LONG_NAME	m_LONG_NAME	= null; 
 		protected	MULTI_LANGUAGE_OVERVIEW_PARAGRAPH	m_DESC	= null; 
 		protected	CATEGORY_STRING	m_CATEGORY	= null; 
@@ -111,7 +112,7 @@ namespace AR
 			objectToReturn.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				objectToReturn.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBfT)m_SHORT_NAME_FRAGMENTS.Clone();
+				objectToReturn.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			}
 			objectToReturn.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -181,7 +182,7 @@ namespace AR
 			get { return "http://autosar.org/schema/r4.0" ;}
 		}
 
-			[AttributeInfoPrimitive("S","",true,ConversionType.String,null,WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitive("S","",true,ConversionType.type_string,null,WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		/// <summary>
 		/// S
 		/// </summary>
@@ -204,7 +205,7 @@ namespace AR
 				}
 			}
 		}
-			[AttributeInfoPrimitive("T","",true,ConversionType.String,null,WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitive("T","",true,ConversionType.type_string,null,WhitespaceRule.Preserve,"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?",-1,-1,"","","","",-1,-1,-1,null)]
 		/// <summary>
 		/// T
 		/// </summary>
@@ -227,7 +228,7 @@ namespace AR
 				}
 			}
 		}
-			[AttributeInfoPrimitive("UUID","",true,ConversionType.String,null,WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+			[AttributeInfoPrimitive("UUID","",true,ConversionType.type_string,null,WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		/// <summary>
 		/// UUID
 		/// </summary>
@@ -248,7 +249,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMnd("SHORT-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(IDENTIFIER), false)]
 		/// <summary>
 		/// SHORT_NAME
 		/// </summary>
@@ -270,11 +271,11 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		}
-			[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(SHORT_NAME_FRAGMENTSBfT))]
+			[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS))]
 		/// <summary>
 		/// SHORT_NAME_FRAGMENTS
 		/// </summary>
-		public 	SHORT_NAME_FRAGMENTSBfT	SHORT_NAME_FRAGMENTS
+		public 	SHORT_NAME_FRAGMENTS	SHORT_NAME_FRAGMENTS
 		{
 
 			get{
@@ -293,7 +294,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		/// <summary>
 		/// LONG_NAME
 		/// </summary>
@@ -313,7 +314,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		/// <summary>
 		/// DESC
 		/// </summary>
@@ -333,7 +334,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(CATEGORY_STRING))]
 		/// <summary>
 		/// CATEGORY
 		/// </summary>
@@ -353,7 +354,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(ADMIN_DATA))]
 		/// <summary>
 		/// ADMIN_DATA
 		/// </summary>
@@ -373,7 +374,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		/// <summary>
 		/// INTRODUCTION
 		/// </summary>
@@ -393,7 +394,7 @@ namespace AR
 				}
 			}
 		}
-			[ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(ANNOTATIONSBeR))]
+			[ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(ANNOTATIONSBeR))]
 		/// <summary>
 		/// ANNOTATIONS
 		/// </summary>
@@ -413,7 +414,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("HARDWARE-CONFIGURATION","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(HARDWARE_CONFIGURATION))]
+		[ElementInfoSeqClsOpt("HARDWARE-CONFIGURATION","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(HARDWARE_CONFIGURATION))]
 		/// <summary>
 		/// HARDWARE_CONFIGURATION
 		/// </summary>
@@ -433,7 +434,7 @@ namespace AR
 				}
 			}
 		}
-			[ElementInfoSeqClsOpt("HW-ELEMENT-REF","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(HW_ELEMENT_REFI))]
+			[ElementInfoSeqClsOpt("HW-ELEMENT-REF","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(HW_ELEMENT_REFI))]
 		/// <summary>
 		/// HW_ELEMENT_REF
 		/// </summary>
@@ -453,7 +454,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("SOFTWARE-CONTEXT","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(SOFTWARE_CONTEXT))]
+		[ElementInfoSeqClsOpt("SOFTWARE-CONTEXT","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(SOFTWARE_CONTEXT))]
 		/// <summary>
 		/// SOFTWARE_CONTEXT
 		/// </summary>
@@ -473,7 +474,7 @@ namespace AR
 				}
 			}
 		}
-		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(VARIATION_POINT))]
 		/// <summary>
 		/// VARIATION_POINT
 		/// </summary>
@@ -497,7 +498,7 @@ namespace AR
 			/// MEMORY-CONSUMPTION holds the heap amount as a POSITIVE_INTEGER, and it is optional
 			/// like the other children, so a null value means no amount is recorded.
 			/// </summary>
-			[ElementInfoSeqClsOpt("MEMORY-CONSUMPTION","http://autosar.org/schema/r4.0",XmlElementType.ElementNamespaceIsWebInstance, typeof(POSITIVE_INTEGER))]
+			[ElementInfoSeqClsOpt("MEMORY-CONSUMPTION","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		/// <summary>
 		/// MEMORY_CONSUMPTION
 		/// </summary>

@@ -17,7 +17,7 @@ namespace AR
 		protected string m_S;
 		protected string m_T;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSDP m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected SINGLE_LANGUAGE_LONG_NAME m_LONG_NAME_1;
 		protected string_ m_NUMBER;
 		protected string_ m_STATE;
@@ -97,7 +97,7 @@ namespace AR
 			objectToCopyTo.m_SHORT_NAME_FRAGMENTS = null;
 			if(m_SHORT_NAME_FRAGMENTS != null)
 			{
-				objectToCopyTo.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTSDP)m_SHORT_NAME_FRAGMENTS.Clone());
+				objectToCopyTo.m_SHORT_NAME_FRAGMENTS = ((SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone());
 			}
 			objectToCopyTo.m_LONG_NAME_1 = null;
 			if(m_LONG_NAME_1 != null)
@@ -149,7 +149,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlTypeString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("S", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1)]
 		/// <summary>
 		/// Gets or sets the attribute S
 		/// </summary>
@@ -173,7 +173,7 @@ namespace AR
 		/// <summary>
 		/// T must be a date with an optional time and zone, for example 2021-06-30T12:00:00Z.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XmlTypeString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("T", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		/// <summary>
 		/// Gets or sets the attribute T
 		/// </summary>
@@ -197,7 +197,7 @@ namespace AR
 			}
 		}
 
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XElement, typeof(IDENTIFIER), false)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		/// <summary>
 		/// Gets or sets the element SHORT_NAME
 		/// </summary>
@@ -220,7 +220,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the element SHORT_NAME_FRAGMENTS
 		/// </summary>
-		public SHORT_NAME_FRAGMENTSDP SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get {
 				return m_SHORT_NAME_FRAGMENTS;

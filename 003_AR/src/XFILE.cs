@@ -80,7 +80,7 @@ namespace AR
             }
             else
             {
-                _TheClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSLJ)((SHORT_NAME_FRAGMENTSLJ)this.m_SHORT_NAME_FRAGMENTS).Clone();
+                _TheClone.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS).Clone();
             }
             if (m_LONG_NAME_1 == null)
             {
@@ -140,7 +140,7 @@ namespace AR
         /// <summary>
         /// Description for CopyRightStatement
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.cltPrimitiveString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wsPreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get
@@ -168,7 +168,7 @@ namespace AR
         /// <summary>
         /// Description for TimeStamp
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.cltPrimitiveString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wsPreserveWhitespace, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get
@@ -201,7 +201,7 @@ namespace AR
         /// identifier/short name. An example of short name is<BR/>
         /// <EM>&lt;SHORT-NAME>EcuM&lt;/SHORT-NAME></EM>
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.etPrimitiveString, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -228,7 +228,7 @@ namespace AR
         /// SHORT-NAME-FRAGMENTS is a template that can be used to describe the naming structure of elements
         /// within a ModuleConfiguration and describes how shall be broken into fragments if needed.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSLJ SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -378,7 +378,7 @@ namespace AR
         /// SHORT-NAME-FRAGMENTS is a template that can be used to describe the naming structure of elements
         /// within a ModuleConfiguration and describes how shall be broken into fragments if needed.
         /// </summary>
-        protected SHORT_NAME_FRAGMENTSLJ m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 
         /// <summary>
         /// A possibly space separated list of words which can be used to describe the object in a saner

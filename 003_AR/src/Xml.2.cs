@@ -11,7 +11,7 @@ namespace AR
 	/// <summary>
 	///  package MODES
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.ELEMENT_SEQUENCE, XmlElementType.CLASS, "MODES", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "MODES", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODES : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.TIMING_MODE_INSTANCE> m_TIMING_MODE_INSTANCE;
@@ -73,7 +73,7 @@ namespace AR
 	/// <summary>
 	///  package MODE_SENDER_POLICYS
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.ELEMENT_SEQUENCE, XmlElementType.CLASS, "MODE-SENDER-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "MODE-SENDER-POLICYS", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_SENDER_POLICYS : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected AUTOSAR_00048Lib.XmlObjectCollection<AR.BSW_MODE_SENDER_POLICY> m_BSW_MODE_SENDER_POLICY;
@@ -127,14 +127,14 @@ namespace AR
 	/// <summary>
 	///  package MODE_SWITCHED_ACK_EVENT
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.ELEMENT_SEQUENCE, XmlElementType.CLASS, "MODE-SWITCHED-ACK-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "MODE-SWITCHED-ACK-EVENT", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_SWITCHED_ACK_EVENT : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;//0..1 
 		protected System.String m_T;//0..1 
 		protected System.String m_UUID;//0..1 
 		protected AR.IDENTIFIER m_SHORT_NAME;
-		protected AR.SHORT_NAME_FRAGMENTSEU m_SHORT_NAME_FRAGMENTS;//0..1 
+		protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;//0..1 
 		protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;//0..1 
 		protected AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;//0..1 
 		protected AR.CATEGORY_STRING m_CATEGORY;//0..1 
@@ -209,7 +209,7 @@ namespace AR
 			// only when the source holds a value. Absent children stay absent in the copy.
 			tmp.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null) 
-			    tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSEU)m_SHORT_NAME_FRAGMENTS.Clone();
+			    tmp.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
 			tmp.m_LONG_NAME = null;
 			if (m_LONG_NAME != null) 
 			    tmp.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
@@ -254,7 +254,7 @@ namespace AR
 		/// <summary>
 		///  used to split the fragements of a [list of] decomposed reference[s]
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PLAIN_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String S //attribute
 		{
 			get {return m_S;} 
@@ -276,7 +276,7 @@ namespace AR
 		/// <summary>
 		///  used to document the timestamp for a referenced node
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PLAIN_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String T //attribute
 		{
 			get {return m_T;} 
@@ -302,7 +302,7 @@ namespace AR
 		/// <summary>
 		///  used to store the element identifier of a decomposed element
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PLAIN_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String UUID //attribute
 		{
 			get {return m_UUID;} 
@@ -325,7 +325,7 @@ namespace AR
 		/// <summary>
 		///  package MODE_SWITCHED_ACK_EVENT/SHORT_NAME
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.IDENTIFIER), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.IDENTIFIER), false)]
 		public AR.IDENTIFIER SHORT_NAME //element
 		{
 			get {return m_SHORT_NAME;} 
@@ -345,7 +345,7 @@ namespace AR
 		/// <summary>
 		///  package MODE_SWITCHED_ACK_EVENT/SHORT_NAME_FRAGMENTS
 		/// </summary>
-		public AR.SHORT_NAME_FRAGMENTSEU SHORT_NAME_FRAGMENTS //element
+		public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS //element
 		{
 			get {return m_SHORT_NAME_FRAGMENTS;} 
 			set
@@ -367,7 +367,7 @@ namespace AR
 		/// <summary>
 		///  package MODE_SWITCHED_ACK_EVENT/LONG_NAME
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.MULTILANGUAGE_LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.MULTILANGUAGE_LONG_NAME))]
 		public AR.MULTILANGUAGE_LONG_NAME LONG_NAME //element
 		{
 			get {return m_LONG_NAME;} 
@@ -390,7 +390,7 @@ namespace AR
 		/// <summary>
 		///  package MODE_SWITCHED_ACK_EVENT/DESC
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC //element
 		{
 			get {return m_DESC;} 
@@ -411,7 +411,7 @@ namespace AR
 		/// <summary>
 		///  package MODE_SWITCHED_ACK_EVENT/CATEGORY
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.CATEGORY_STRING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.CATEGORY_STRING))]
 		public AR.CATEGORY_STRING CATEGORY //element
 		{
 			get {return m_CATEGORY;} 
@@ -432,7 +432,7 @@ namespace AR
 		/// <summary>
 		///  package MODE_SWITCHED_ACK_EVENT/ADMIN_DATA
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.ADMIN_DATA))]
 		public AR.ADMIN_DATA ADMIN_DATA //element
 		{
 			get {return m_ADMIN_DATA;} 
@@ -453,7 +453,7 @@ namespace AR
 		/// <summary>
 		///  package MODE_SWITCHED_ACK_EVENT/INTRODUCTION
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.DOCUMENTATION_BLOCK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.DOCUMENTATION_BLOCK))]
 		public AR.DOCUMENTATION_BLOCK INTRODUCTION //element
 		{
 			get {return m_INTRODUCTION;} 
@@ -554,7 +554,7 @@ namespace AR
 		/// <summary>
 		///  package MODE_SWITCHED_ACK_EVENT/VARIATION_POINT
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT //element
 		{
 			get {return m_VARIATION_POINT;} 
@@ -605,7 +605,7 @@ namespace AR
 	/// <summary>
 	///  package MODE_SWITCHED_ACK_REQUEST
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.ELEMENT_SEQUENCE, XmlElementType.CLASS, "MODE-SWITCHED-ACK-REQUEST", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "MODE-SWITCHED-ACK-REQUEST", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_SWITCHED_ACK_REQUEST : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;//0..1 
@@ -659,7 +659,7 @@ namespace AR
 		/// <summary>
 		///  used to split the fragements of a [list of] decomposed reference[s]
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PLAIN_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String S //attribute
 		{
 			get {return m_S;} 
@@ -679,7 +679,7 @@ namespace AR
 		/// <summary>
 		///  used to document the timestamp for a referenced node
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PLAIN_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String T //attribute
 		{
 			get {return m_T;} 
@@ -731,7 +731,7 @@ namespace AR
 	/// <summary>
 	///  package MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.ELEMENT_SEQUENCE, XmlElementType.CLASS, "MODE-SWITCH-EVENT-TRIGGERED-ACTIVITY", "http://autosar.org/schema/r4.0", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "MODE-SWITCH-EVENT-TRIGGERED-ACTIVITY", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected System.String m_S;//0..1 
@@ -794,7 +794,7 @@ namespace AR
 		/// <summary>
 		///  used to split the fragements of a [list of] decomposed reference[s]
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PLAIN_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String S //attribute
 		{
 			get {return m_S;} 
@@ -814,7 +814,7 @@ namespace AR
 		/// <summary>
 		///  used to document the timestamp for a referenced node
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.PLAIN_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1)]
 		public System.String T //attribute
 		{
 			get {return m_T;} 
@@ -882,7 +882,7 @@ namespace AR
 		/// <summary>
 		///  package MODE_SWITCH_EVENT_TRIGGERED_ACTIVITY/VARIATION_POINT
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.CLASS, typeof(AR.VARIATION_POINT))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.VARIATION_POINT))]
 		public AR.VARIATION_POINT VARIATION_POINT //element
 		{
 			get {return m_VARIATION_POINT;} 

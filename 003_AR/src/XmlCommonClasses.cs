@@ -14,7 +14,7 @@ namespace AR
   public class SOMEIP_EVENT_DEPLOYMENT : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S;
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get { return m_S; }
@@ -32,7 +32,7 @@ namespace AR
       }
     }
     protected string m_T;
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get { return m_T; }
@@ -53,7 +53,7 @@ namespace AR
       }
     }
     protected string m_UUID;
-    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
       get { return m_UUID; }
@@ -86,7 +86,7 @@ namespace AR
       // stays null even though Init created one.
       if (m_SHORT_NAME != null) inst.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
       inst.m_SHORT_NAME_FRAGMENTS = null;
-      if (m_SHORT_NAME_FRAGMENTS != null) inst.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSIS)m_SHORT_NAME_FRAGMENTS.Clone();
+      if (m_SHORT_NAME_FRAGMENTS != null) inst.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       inst.m_LONG_NAME = null;
       if (m_LONG_NAME != null) inst.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
       inst.m_DESC = null;
@@ -114,7 +114,7 @@ namespace AR
       return inst;
     }
     protected  IDENTIFIER m_SHORT_NAME;
-    protected  SHORT_NAME_FRAGMENTSIS m_SHORT_NAME_FRAGMENTS = null;
+    protected  SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
     protected  MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
     protected  MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
     protected  CATEGORY_STRING m_CATEGORY = null;
@@ -163,7 +163,7 @@ namespace AR
       /// <summary>
       /// COMPLEX:SHORT-NAME
       /// </summary>
-      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME
       {
         get { return m_SHORT_NAME; }
@@ -180,7 +180,7 @@ namespace AR
         }
       }
 
-      public SHORT_NAME_FRAGMENTSIS SHORT_NAME_FRAGMENTS
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
         get { return m_SHORT_NAME_FRAGMENTS; }
         set
@@ -200,7 +200,7 @@ namespace AR
       /// <summary>
       /// COMPLEX:LONG-NAME
       /// </summary>
-      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME
       {
         get { return m_LONG_NAME; }
@@ -219,7 +219,7 @@ namespace AR
       /// <summary>
       /// COMPLEX:DESC
       /// </summary>
-      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
         get { return m_DESC; }
@@ -238,7 +238,7 @@ namespace AR
       /// <summary>
       /// COMPLEX:CATEGORY
       /// </summary>
-      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
       {
         get { return m_CATEGORY; }
@@ -257,7 +257,7 @@ namespace AR
       /// <summary>
       /// COMPLEX:ADMIN-DATA
       /// </summary>
-      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA
       {
         get { return m_ADMIN_DATA; }
@@ -276,7 +276,7 @@ namespace AR
       /// <summary>
       /// COMPLEX:INTRODUCTION
       /// </summary>
-      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
         get { return m_INTRODUCTION; }
@@ -416,7 +416,7 @@ namespace AR
   public class SOMEIP_EVENT_GROUP : AUTOSAR_00048Lib.XmlCommonBase
   {
     protected string m_S;
-    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string S
     {
       get { return m_S; }
@@ -434,7 +434,7 @@ namespace AR
       }
     }
     protected string m_T;
-    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string T
     {
       get { return m_T; }
@@ -454,7 +454,7 @@ namespace AR
       }
     }
     protected string m_UUID;
-    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("UUID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string UUID
     {
       get { return m_UUID; }
@@ -484,7 +484,7 @@ namespace AR
       // reflects the source rather than the defaults.
       if (m_SHORT_NAME != null) inst.m_SHORT_NAME = (IDENTIFIER)m_SHORT_NAME.Clone();
       inst.m_SHORT_NAME_FRAGMENTS = null;
-      if (m_SHORT_NAME_FRAGMENTS != null) inst.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSVD)m_SHORT_NAME_FRAGMENTS.Clone();
+      if (m_SHORT_NAME_FRAGMENTS != null) inst.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
       inst.m_LONG_NAME = null;
       if (m_LONG_NAME != null) inst.m_LONG_NAME = (MULTILANGUAGE_LONG_NAME)m_LONG_NAME.Clone();
       inst.m_DESC = null;
@@ -506,7 +506,7 @@ namespace AR
       return inst;
     }
     protected  IDENTIFIER m_SHORT_NAME;
-    protected  SHORT_NAME_FRAGMENTSVD m_SHORT_NAME_FRAGMENTS = null;
+    protected  SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null;
     protected  MULTILANGUAGE_LONG_NAME m_LONG_NAME = null;
     protected  MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC = null;
     protected  CATEGORY_STRING m_CATEGORY = null;
@@ -545,7 +545,7 @@ namespace AR
       /// <summary>
       /// COMPLEX:SHORT-NAME
       /// </summary>
-      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(IDENTIFIER), false)]
+      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME
       {
         get { return m_SHORT_NAME; }
@@ -559,7 +559,7 @@ namespace AR
         }
       }
 
-      public SHORT_NAME_FRAGMENTSVD SHORT_NAME_FRAGMENTS
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
         get { return m_SHORT_NAME_FRAGMENTS; }
         set
@@ -577,7 +577,7 @@ namespace AR
       /// <summary>
       /// COMPLEX:LONG-NAME
       /// </summary>
-      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME
       {
         get { return m_LONG_NAME; }
@@ -596,7 +596,7 @@ namespace AR
       /// <summary>
       /// COMPLEX:DESC
       /// </summary>
-      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
         get { return m_DESC; }
@@ -615,7 +615,7 @@ namespace AR
       /// <summary>
       /// COMPLEX:CATEGORY
       /// </summary>
-      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(CATEGORY_STRING))]
+      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
       {
         get { return m_CATEGORY; }
@@ -634,7 +634,7 @@ namespace AR
       /// <summary>
       /// COMPLEX:ADMIN-DATA
       /// </summary>
-      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA
       {
         get { return m_ADMIN_DATA; }
@@ -653,7 +653,7 @@ namespace AR
       /// <summary>
       /// COMPLEX:INTRODUCTION
       /// </summary>
-      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
         get { return m_INTRODUCTION; }

@@ -1,8 +1,8 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.WhitespaceUtils;
+using static LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 
 using AUTOSAR_00048Lib;
 
@@ -16,8 +16,8 @@ namespace AR
   /// Sequence element for an Ethernet communication connector in the r4.0 namespace. It holds
   /// optional identity, documentation and network settings around the mandatory SHORT-NAME.
   /// </summary>
-  [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.NotApplicable, 
-                  XmlObjectBase.XmlElementType.SequenceComplex,
+  [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, 
+                  XmlObjectBase.XmlElementType.Element,
                   "ETHERNET-COMMUNICATION-CONNECTOR",
                   "http://autosar.org/schema/r4.0",
                   true, false, false)]
@@ -200,9 +200,9 @@ namespace AR
     //-- member attribute
     [AttributeInfoPrimitive("S", "", //namespaceURI
       true, //isOptional
-      ConversionType.StringType, //conversionType
+      ConversionType.type_string, //conversionType
       null, //defaultValue
-      WhitespaceRule.preserve, // whitespace
+      WhitespaceRule.Preserve, // whitespace
       "", //regEx
       -1, // fixedValueIndex
       -1, // minStringLength
@@ -240,9 +240,9 @@ namespace AR
     //-- member attribute
     [AttributeInfoPrimitive("T", "", //namespaceURI
       true, //isOptional
-      ConversionType.StringType, //conversionType
+      ConversionType.type_string, //conversionType
       null, //defaultValue
-      WhitespaceRule.preserve, // whitespace
+      WhitespaceRule.Preserve, // whitespace
       @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", //regEx
       -1, // fixedValueIndex
       -1, // minStringLength
@@ -283,9 +283,9 @@ namespace AR
     //-- member attribute
     [AttributeInfoPrimitive("UUID", "", //namespaceURI
       true, //isOptional
-      ConversionType.StringType, //conversionType
+      ConversionType.type_string, //conversionType
       null, //defaultValue
-      WhitespaceRule.preserve, // whitespace
+      WhitespaceRule.Preserve, // whitespace
       "", //regEx
       -1, // fixedValueIndex
       -1, // minStringLength
@@ -324,7 +324,7 @@ namespace AR
     //-- member element (required)
     [ElementInfoSeqClsMnd("SHORT-NAME",
                           "http://autosar.org/schema/r4.0", 
-                           XmlObjectBase.XmlElementType.SequenceComplex,
+                           XmlObjectBase.XmlElementType.Element,
                            typeof(IDENTIFIER),
                            /*IsXElement*/ false
                            )]
@@ -377,7 +377,7 @@ namespace AR
     //-- member element (optional)
     [ElementInfoSeqClsOpt("LONG-NAME",
                  "http://autosar.org/schema/r4.0", 
-                  XmlObjectBase.XmlElementType.SequenceComplex,
+                  XmlObjectBase.XmlElementType.Element,
                   typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME
     {
@@ -403,7 +403,7 @@ namespace AR
     //-- member element (optional)
     [ElementInfoSeqClsOpt("DESC",
                  "http://autosar.org/schema/r4.0", 
-                  XmlObjectBase.XmlElementType.SequenceComplex,
+                  XmlObjectBase.XmlElementType.Element,
                   typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
     {
@@ -429,7 +429,7 @@ namespace AR
     //-- member element (optional)
     [ElementInfoSeqClsOpt("CATEGORY",
                  "http://autosar.org/schema/r4.0", 
-                  XmlObjectBase.XmlElementType.SequenceComplex,
+                  XmlObjectBase.XmlElementType.Element,
                   typeof(CATEGORY_STRING))]
     public CATEGORY_STRING CATEGORY
     {
@@ -455,7 +455,7 @@ namespace AR
     //-- member element (optional)
     [ElementInfoSeqClsOpt("ADMIN-DATA",
                  "http://autosar.org/schema/r4.0", 
-                  XmlObjectBase.XmlElementType.SequenceComplex,
+                  XmlObjectBase.XmlElementType.Element,
                   typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
@@ -481,7 +481,7 @@ namespace AR
     //-- member element (optional)
     [ElementInfoSeqClsOpt("INTRODUCTION",
                  "http://autosar.org/schema/r4.0", 
-                  XmlObjectBase.XmlElementType.SequenceComplex,
+                  XmlObjectBase.XmlElementType.Element,
                   typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION
     {
@@ -619,7 +619,7 @@ namespace AR
     //-- member element (optional)
     [ElementInfoSeqClsOpt("VARIATION-POINT",
                  "http://autosar.org/schema/r4.0", 
-                  XmlObjectBase.XmlElementType.SequenceComplex,
+                  XmlObjectBase.XmlElementType.Element,
                   typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT
     {
@@ -870,8 +870,8 @@ namespace AR
   /// Choice group: it holds at most one of a frame port, an I-PDU port or an I-SIGNAL port.
   /// ChoiceSelectedElement records which one it holds.
   /// </summary>
-  [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.XSDSchemaGroupContent, 
-                  XmlObjectBase.XmlElementType.Choice,
+  [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice, 
+                  XmlObjectBase.XmlElementType.PseudoElement,
                   "ETHERNET-COMMUNICATION-CONNECTOR_SeqC_ECU-COMM-PORT-INSTANCES_Group",
                   "http://autosar.org/schema/r4.0",
                    false, false, false)]

@@ -2,7 +2,6 @@
 //3.26.0.0
 namespace AR
 {
-  using Enumerations = AUTOSAR_00048Lib.Enumerations;
   /// <summary>
   /// Maps CONTEXT-DATA-PROTOTYPE-IN-SR-REF. The fields and checks match the CS variant; only the
   /// element name differs.
@@ -159,7 +158,7 @@ namespace AR
         m_INDEX = value;
       }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(AUTOSAR_00048Lib.Enumerations), "APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUMFromString", "APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUMToString", (string)(null))]
+    [LiquidTechnologies.Runtime.AttributeInfoEnum("DEST", "", typeof(global::AR.Enumerations), "APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUMFromString", "APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUMToString", (string)(null))]
     public Enumerations.APPLICATION_COMPOSITE_ELEMENT_DATA_PROTOTYPE__SUBTYPES_ENUM DEST
     {
       get

@@ -8,7 +8,7 @@ namespace AR
     /// <summary>
     /// Class DIAGNOSTIC_COMMON_ELEMENT_REF<br/>
     /// Root in namespace http://autosar.org/schema/r4.0</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotGroup, XmlObjectBase.XmlElementType.NotAbstract, "DIAGNOSTIC-COMMON-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-COMMON-ELEMENT-REF", "http://autosar.org/schema/r4.0", true, true, false)]
     public class DIAGNOSTIC_COMMON_ELEMENT_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF, XmlObjectInterface, System.ICloneable
     {
         /// <summary/>

@@ -8,7 +8,7 @@ namespace AR
     /// <summary>
     /// Class DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL<br/>
     /// Root in namespace http://autosar.org/schema/r4.0</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotGroup, XmlObjectBase.XmlElementType.NotAbstract, "DIAGNOSTIC-COMMON-ELEMENT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-COMMON-ELEMENT-REF-CONDITIONAL", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_COMMON_ELEMENT_REF_CONDITIONAL : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary/>
@@ -158,7 +158,7 @@ namespace AR
         /// <summary>
         /// Gets or sets the value of the VARIATION-POINT element.
         /// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.NotAbstract, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT 
         {
             get { return m_VARIATION_POINT; }

@@ -8,7 +8,7 @@ namespace AR
     /// <summary>
     /// Class DIAGNOSTIC_COMMON_PROPS<br/>
     /// Root in namespace http://autosar.org/schema/r4.0</summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotGroup, XmlObjectBase.XmlElementType.NotAbstract, "DIAGNOSTIC-COMMON-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAGNOSTIC-COMMON-PROPS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class DIAGNOSTIC_COMMON_PROPS : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary/>

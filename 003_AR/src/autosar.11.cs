@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
-using LiquidTechnologies.Runtime.XPath;
 using AUTOSAR_00048Lib;
 
 namespace AR
@@ -11,7 +9,7 @@ namespace AR
     /// differ only in which cluster-specific group type the collection holds, so the class, not the
     /// tag, decides what a channel list may contain.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Complex, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PHYSICAL_CHANNELSB : XmlCommonBase
     {
         protected XmlObjectCollection<TTCAN_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group> m_TTCAN_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group;
@@ -89,7 +87,7 @@ namespace AR
     /// <summary>
     /// Same layout as PHYSICAL_CHANNELSB, but the collection holds user-defined cluster groups.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Complex, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PHYSICAL_CHANNELSC : XmlCommonBase
     {
         protected XmlObjectCollection<USER_DEFINED_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group> m_USER_DEFINED_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group;
@@ -146,7 +144,7 @@ namespace AR
     /// <summary>
     /// Same layout as PHYSICAL_CHANNELSB, but the collection holds FlexRay cluster groups.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Complex, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PHYSICAL_CHANNELSD : XmlCommonBase
     {
         protected XmlObjectCollection<FLEXRAY_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group> m_FLEXRAY_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group;
@@ -203,7 +201,7 @@ namespace AR
     /// <summary>
     /// Same layout as PHYSICAL_CHANNELSB, but the collection holds LIN cluster groups.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Complex, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PHYSICAL_CHANNELSE : XmlCommonBase
     {
         protected XmlObjectCollection<LIN_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group> m_LIN_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group;
@@ -260,7 +258,7 @@ namespace AR
     /// <summary>
     /// Same layout as PHYSICAL_CHANNELSB, but the collection holds J1939 cluster groups.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Complex, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-CHANNELS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class PHYSICAL_CHANNELSF : XmlCommonBase
     {
         protected XmlObjectCollection<J_1939_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group> m_J_1939_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group;

@@ -108,7 +108,7 @@ namespace AR
         /// <summary>
         /// .NET definition of XML attribute S
         /// </summary>
-        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string S
         {
             get { return m_S; }
@@ -131,7 +131,7 @@ namespace AR
         /// <summary>
         /// .NET definition of XML attribute T
         /// </summary>
-        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.xs_string, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string T
         {
             get { return m_T; }
@@ -409,7 +409,7 @@ namespace AR
         /// .NET definition of XML element CALIBRATION-PARAMETER-VALUE_Seq_APPL-INIT-VALUE_Group
         /// </summary>
         [ElementInfoSeqClsOpt("CALIBRATION-PARAMETER-VALUE_Seq_APPL-INIT-VALUE_Group", "", 
-            XmlObjectBase.XmlElementType.Group, typeof(CALIBRATION_PARAMETER_VALUE_Seq_APPL_INIT_VALUE_Group))]
+            XmlObjectBase.XmlElementType.PseudoElement, typeof(CALIBRATION_PARAMETER_VALUE_Seq_APPL_INIT_VALUE_Group))]
         public CALIBRATION_PARAMETER_VALUE_Seq_APPL_INIT_VALUE_Group CALIBRATION_PARAMETER_VALUE_Seq_APPL_INIT_VALUE_Group
         {
             get { return m_CALIBRATION_PARAMETER_VALUE_Seq_APPL_INIT_VALUE_Group; }

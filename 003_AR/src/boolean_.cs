@@ -9,7 +9,7 @@ namespace AR
 	/// <summary>
 	/// Maps the BOOLEAN element: a text value plus the optional S and T attributes.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SeqClsReq, XmlObjectBase.XmlElementType.Element, "BOOLEAN", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BOOLEAN", "http://autosar.org/schema/r4.0", true, false, false)]
 	public class boolean_ : XmlCommonBase
 	{
 		#region Private data
@@ -76,7 +76,7 @@ namespace AR
 		/// Attribute S.
 		/// </summary>
 		/// <value>S, optional.</value>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string S
 		{
 			get { return m_S; }
@@ -96,7 +96,7 @@ namespace AR
 		/// Attribute T.
 		/// </summary>
 		/// <value>T, optional.</value>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.PreserveAlways, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string T
 		{
 			get { return m_T; }

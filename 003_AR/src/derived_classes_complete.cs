@@ -8,20 +8,20 @@ namespace AR
 	/// Maps this class to the RAPID-PROTOTYPING-SCENARIO element in the r4.0 namespace. The
 	/// optional child elements stay null until they are set or read.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Mixed, XmlObjectBase.XmlElementType.Complex, "RAPID-PROTOTYPING-SCENARIO", "http://autosar.org/schema/r4.0", true /*InheritedElement*/, false /*ChoiceElement*/, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RAPID-PROTOTYPING-SCENARIO", "http://autosar.org/schema/r4.0", true /*InheritedElement*/, false /*ChoiceElement*/, false)]
 	public class RAPID_PROTOTYPING_SCENARIO : XmlCommonBase
 	{
 		protected string m_S;
 		protected string m_T;
 		protected string m_UUID;
 		protected IDENTIFIER m_SHORT_NAME;
-		protected SHORT_NAME_FRAGMENTSB_K m_SHORT_NAME_FRAGMENTS;
+		protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
 		protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
 		protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
 		protected CATEGORY_STRING m_CATEGORY;
 		protected ADMIN_DATA m_ADMIN_DATA;
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-		protected ANNOTATIONSZI m_ANNOTATIONS;
+		protected ANNOTATIONS m_ANNOTATIONS;
 		protected VARIATION_POINT m_VARIATION_POINT;
 		protected HOST_SYSTEM_REF m_HOST_SYSTEM_REF;
 		protected RPT_CONTAINERS m_RPT_CONTAINERS;
@@ -90,7 +90,7 @@ namespace AR
 			obj.m_SHORT_NAME_FRAGMENTS = null;
 			if (m_SHORT_NAME_FRAGMENTS != null)
 			{
-				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_K) ((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
+				obj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) ((XmlObjectBase) m_SHORT_NAME_FRAGMENTS).Clone();
 			}
 			obj.m_LONG_NAME = null;
 			if (m_LONG_NAME != null)
@@ -120,7 +120,7 @@ namespace AR
 			obj.m_ANNOTATIONS = null;
 			if (m_ANNOTATIONS != null)
 			{
-				obj.m_ANNOTATIONS = (ANNOTATIONSZI) ((XmlObjectBase) m_ANNOTATIONS).Clone();
+				obj.m_ANNOTATIONS = (ANNOTATIONS) ((XmlObjectBase) m_ANNOTATIONS).Clone();
 			}
 			obj.m_VARIATION_POINT = null;
 			if (m_VARIATION_POINT != null)
@@ -154,7 +154,7 @@ protected override string TargetNamespace
 	get { return "http://autosar.org/schema/r4.0"; }
 }
 		//AttributeElements
-		[AttributeInfoPrimitiveAttribute("S", @"", true /*Required*/, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
+		[AttributeInfoPrimitiveAttribute("S", @"", true /*Required*/, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
 		public string S
 		{
 			get
@@ -177,7 +177,7 @@ protected override string TargetNamespace
 		/// by a time of "T" with three two-digit fields, and then either "Z" or a signed hh:mm
 		/// offset.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("T", @"", true /*Required*/, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
+		[AttributeInfoPrimitiveAttribute("T", @"", true /*Required*/, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
 		public string T
 		{
 			get
@@ -199,7 +199,7 @@ protected override string TargetNamespace
 				m_T = value;
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("UUID", @"", true /*Required*/, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
+		[AttributeInfoPrimitiveAttribute("UUID", @"", true /*Required*/, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
 		public string UUID
 		{
 			get
@@ -218,7 +218,7 @@ protected override string TargetNamespace
 			}
 		}
 		//Elements
-		[ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(IDENTIFIER), false)]
+		[ElementInfoSeqClsMndAttribute("SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
 		public IDENTIFIER SHORT_NAME
 		{
 			get
@@ -238,7 +238,7 @@ protected override string TargetNamespace
 				m_SHORT_NAME = (IDENTIFIER) value;
 			}
 		}
-		public SHORT_NAME_FRAGMENTSB_K SHORT_NAME_FRAGMENTS
+		public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 		{
 			get
 			{
@@ -254,10 +254,10 @@ protected override string TargetNamespace
 				// Forces the child's tag to SHORT-NAME-FRAGMENTS, so it is written under the
 				// correct element even if it was built with another name.
 				SetElementName(value, "SHORT-NAME-FRAGMENTS");
-				m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSB_K) value;
+				m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS) value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTILANGUAGE_LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
 		public MULTILANGUAGE_LONG_NAME LONG_NAME
 		{
 			get
@@ -275,7 +275,7 @@ protected override string TargetNamespace
 				m_LONG_NAME = (MULTILANGUAGE_LONG_NAME) value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOptAttribute("DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -293,7 +293,7 @@ protected override string TargetNamespace
 				m_DESC = (MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOptAttribute("CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -311,7 +311,7 @@ protected override string TargetNamespace
 				m_CATEGORY = (CATEGORY_STRING) value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOptAttribute("ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -329,7 +329,7 @@ protected override string TargetNamespace
 				m_ADMIN_DATA = (ADMIN_DATA) value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOptAttribute("INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -347,7 +347,7 @@ protected override string TargetNamespace
 				m_INTRODUCTION = (DOCUMENTATION_BLOCK) value;
 			}
 		}
-		public ANNOTATIONSZI ANNOTATIONS
+		public ANNOTATIONS ANNOTATIONS
 		{
 			get
 			{
@@ -361,10 +361,10 @@ protected override string TargetNamespace
 					return;
 				}
 				SetElementName(value, "ANNOTATIONS");
-				m_ANNOTATIONS = (ANNOTATIONSZI) value;
+				m_ANNOTATIONS = (ANNOTATIONS) value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOptAttribute("VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -470,7 +470,7 @@ namespace AR
 	/// This is a choice element that implements IREF. The text content holds the reference path and
 	/// DEST holds the type of the target.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Mixed, XmlObjectBase.XmlElementType.Complex, "RATE-BASED-MONITORED-EVENT-REF", "http://autosar.org/schema/r4.0", true /*InheritedElement*/, true /*ChoiceElement*/, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RATE-BASED-MONITORED-EVENT-REF", "http://autosar.org/schema/r4.0", true /*InheritedElement*/, true /*ChoiceElement*/, false)]
 	public class RATE_BASED_MONITORED_EVENT_REF : XmlCommonBase, IREF , LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
 		protected string m_S;
@@ -528,7 +528,7 @@ protected override string TargetNamespace
 	get { return "http://autosar.org/schema/r4.0"; }
 }
 		//AttributeElements
-		[AttributeInfoPrimitiveAttribute("S", @"", true /*Required*/, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
+		[AttributeInfoPrimitiveAttribute("S", @"", true /*Required*/, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
 		public string S
 		{
 			get
@@ -546,7 +546,7 @@ protected override string TargetNamespace
 				m_S = value;
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("T", @"", true /*Required*/, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
+		[AttributeInfoPrimitiveAttribute("T", @"", true /*Required*/, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
 		public string T
 		{
 			get
@@ -569,7 +569,7 @@ protected override string TargetNamespace
 		/// BASE must start with a letter, followed by letters, digits or underscores, with at most
 		/// 128 characters. For example "Base_1" is allowed and "1Base" is not.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("BASE", @"", true /*Required*/, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, (string)null)]
+		[AttributeInfoPrimitiveAttribute("BASE", @"", true /*Required*/, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, (string)null)]
 		public string base_
 		{
 			get
@@ -590,7 +590,7 @@ protected override string TargetNamespace
 				m_BASE = value;
 			}
 		}
-		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", @"", true /*Required*/, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
+		[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", @"", true /*Required*/, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -613,7 +613,7 @@ protected override string TargetNamespace
 		/// "0x1F", "0b101" and "017". A leading zero followed by digits is read as octal, so "019"
 		/// is rejected.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("INDEX", @"", true /*Required*/, Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
+		[AttributeInfoPrimitiveAttribute("INDEX", @"", true /*Required*/, Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, (string)null)]
 		public string INDEX
 		{
 			get
@@ -651,7 +651,7 @@ protected override string TargetNamespace
 		/// Each segment is a letter followed by up to 127 letters, digits or underscores. For
 		/// example "/Pkg/Event_1" matches.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, (string)null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
@@ -686,7 +686,7 @@ namespace AR
 	/// Maps this class to the RATE-POLICYS element, a plain list of COUPLING-PORT-RATE-POLICY
 	/// children.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Mixed, XmlObjectBase.XmlElementType.Complex, "RATE-POLICYS", "http://autosar.org/schema/r4.0", true /*InheritedElement*/, false /*ChoiceElement*/, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RATE-POLICYS", "http://autosar.org/schema/r4.0", true /*InheritedElement*/, false /*ChoiceElement*/, false)]
 	public class RATE_POLICYS : XmlCommonBase
 	{
 		protected XmlObjectCollection<COUPLING_PORT_RATE_POLICY> m_COUPLING_PORT_RATE_POLICY;

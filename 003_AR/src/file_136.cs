@@ -2,7 +2,7 @@ using System.Xml ;
 using System ;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace AR
 {
@@ -11,7 +11,7 @@ namespace AR
 	/// <summary>
 	/// Type class for Xml Element HW-PIN-GROUP-CONNECTIONS, XML schema type "http://autosar.org/schema/r4.0:HW-PIN-GROUP-CONNECTIONS"
 	/// </summary>
-	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_CLS_OPT, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "HW-PIN-GROUP-CONNECTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "HW-PIN-GROUP-CONNECTIONS", "http://autosar.org/schema/r4.0", true, false, false)]
 	
 	public class HW_PIN_GROUP_CONNECTIONS : AUTOSAR_00048Lib.XmlCommonBase
 	{
@@ -119,7 +119,7 @@ namespace AR
 	/// <summary>
 	/// Type class for Xml Element HW-PIN-GROUP-CONNECTOR, XML schema type "http://autosar.org/schema/r4.0:HW-PIN-GROUP-CONNECTOR"
 	/// </summary>
-	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_CLS_OPT, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "HW-PIN-GROUP-CONNECTOR", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "HW-PIN-GROUP-CONNECTOR", "http://autosar.org/schema/r4.0", true, false, false)]
 	
 	public class HW_PIN_GROUP_CONNECTOR : AUTOSAR_00048Lib.XmlCommonBase
 	{
@@ -248,7 +248,7 @@ namespace AR
 		///
 		///
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CLR_CONVERSION, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -285,7 +285,7 @@ namespace AR
 		///
 		///
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CLR_CONVERSION, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -321,7 +321,7 @@ namespace AR
 		///Max. Occurs:1
 		///
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+		[ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
 		public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 		{
 			get
@@ -351,7 +351,7 @@ namespace AR
 		///Max. Occurs:1
 		///
 		/// </summary>
-		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(CATEGORY_STRING))]
+		[ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
 		public CATEGORY_STRING CATEGORY
 		{
 			get
@@ -378,7 +378,7 @@ namespace AR
 		///Max. Occurs:1
 		///
 		/// </summary>
-		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(DOCUMENTATION_BLOCK))]
+		[ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
 		public DOCUMENTATION_BLOCK INTRODUCTION
 		{
 			get
@@ -405,7 +405,7 @@ namespace AR
 		///Max. Occurs:1
 		///
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -490,7 +490,7 @@ namespace AR
 		///Max. Occurs:1
 		///
 		/// </summary>
-		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.ELEMENT, typeof(VARIATION_POINT))]
+		[ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT
 		{
 			get
@@ -536,7 +536,7 @@ namespace AR
 	/// <summary>
 	/// Type class for Xml Element HW-PIN-GROUP-CONTENT, XML schema type "http://autosar.org/schema/r4.0:HW-PIN-GROUP-CONTENT"
 	/// </summary>
-	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_CLS_OPT, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "HW-PIN-GROUP-CONTENT", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "HW-PIN-GROUP-CONTENT", "http://autosar.org/schema/r4.0", true, false, false)]
 	
 	public class HW_PIN_GROUP_CONTENT : AUTOSAR_00048Lib.XmlCommonBase
 	{
@@ -621,7 +621,7 @@ namespace AR
 		///
 		///
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CLR_CONVERSION, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -654,7 +654,7 @@ namespace AR
 		///
 		///
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CLR_CONVERSION, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -715,7 +715,7 @@ namespace AR
 	/// <summary>
 	/// Type class for Xml Element HW-PIN-GROUP-CONTENT_Group_Choice_Choice, XML schema type "http://autosar.org/schema/r4.0:HW-PIN-GROUP-CONTENT_Group_Choice_Choice"
 	/// </summary>
-	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_CLS_OPT_CHOICE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT_INDIRECTION, "HW-PIN-GROUP-CONTENT_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "HW-PIN-GROUP-CONTENT_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
 	
 	public class HW_PIN_GROUP_CONTENT_Group_Choice_Choice : AUTOSAR_00048Lib.XmlCommonBase
 	{
@@ -908,7 +908,7 @@ namespace AR
 	/// <summary>
 	/// Type class for Xml Element HW-PIN-GROUP-REF, XML schema type "http://autosar.org/schema/r4.0:HW-PIN-GROUP-REF"
 	/// </summary>
-	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_CLS_OPT, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "HW-PIN-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "HW-PIN-GROUP-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 	
 	public class HW_PIN_GROUP_REF : AUTOSAR_00048Lib.XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, IREF
 	{
@@ -1013,7 +1013,7 @@ namespace AR
 		///
 		///
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CLR_CONVERSION, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -1046,7 +1046,7 @@ namespace AR
 		///
 		///
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CLR_CONVERSION, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -1079,7 +1079,7 @@ namespace AR
 		///Base Type:p64:NMTOKEN
 		///
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CLR_CONVERSION, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_ 
 		{
 			get
@@ -1115,7 +1115,7 @@ namespace AR
 		///
 		///
 		/// </summary>
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CLR_CONVERSION, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -1150,7 +1150,7 @@ namespace AR
 		///
 		///
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CLR_CONVERSION, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -1230,7 +1230,7 @@ namespace AR
 		///</para>
 		///</remarks>
 		///<see cref='LiquidTechnologies.Runtime.XmlObjectInfo'/>
-		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.CLR_CONVERSION, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WS_PRESERVE, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get
@@ -1281,7 +1281,7 @@ namespace AR
 	/// <summary>
 	/// Type class for Xml Element HW-PIN-GROUP-REFS, XML schema type "http://autosar.org/schema/r4.0:HW-PIN-GROUP-REFS"
 	/// </summary>
-	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_CLS_OPT, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "HW-PIN-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "HW-PIN-GROUP-REFS", "http://autosar.org/schema/r4.0", true, false, false)]
 	
 	public class HW_PIN_GROUP_REFS : AUTOSAR_00048Lib.XmlCommonBase
 	{
@@ -1383,7 +1383,7 @@ namespace AR
 	/// <summary>
 	/// Type class for Xml Element HW-PIN-GROUPS, XML schema type "http://autosar.org/schema/r4.0:HW-PIN-GROUPS"
 	/// </summary>
-	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQ_CLS_OPT, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ELEMENT, "HW-PIN-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
+	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "HW-PIN-GROUPS", "http://autosar.org/schema/r4.0", true, false, false)]
 	
 	public class HW_PIN_GROUPS : AUTOSAR_00048Lib.XmlCommonBase
 	{

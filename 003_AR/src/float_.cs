@@ -8,7 +8,7 @@ namespace AR
 /// This is a type definition of a standard floating point type (IEEE 754) to be used for abstract types which change their value basically
 /// on a continuous basis, including abstract values.
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SeqOrCls, XmlObjectBase.XmlElementType.CompType, "FLOAT", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLOAT", "http://autosar.org/schema/r4.0", true, false, false)]
 public class float_: AUTOSAR_00048Lib.XmlCommonBase
 {
 	/// <summary>
@@ -19,7 +19,7 @@ public class float_: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the S attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string S
 	{
 		get
@@ -44,7 +44,7 @@ public class float_: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the T attribute value.
 	/// </summary>
-	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string T
 	{
 		get

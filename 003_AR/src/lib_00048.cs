@@ -11,7 +11,7 @@ namespace AR
     
     protected AR.IDENTIFIER m_SHORT_NAME;
     
-    protected AR.SHORT_NAME_FRAGMENTSB_BD m_SHORT_NAME_FRAGMENTS;
+    protected AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
     
     protected AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
     
@@ -106,7 +106,7 @@ namespace AR
       if (m_SHORT_NAME_FRAGMENTS != null)
       {
         // Cast is necessary
-        b.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTSB_BD)(((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone()));
+        b.m_SHORT_NAME_FRAGMENTS = ((AR.SHORT_NAME_FRAGMENTS)(((LiquidTechnologies.Runtime.XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone()));
       }
       b.m_LONG_NAME = null;
       if (m_LONG_NAME != null)
@@ -288,7 +288,7 @@ namespace AR
       }
     }
     
-    public AR.SHORT_NAME_FRAGMENTSB_BD SHORT_NAME_FRAGMENTS
+    public AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
     {
       get
       {

@@ -7,8 +7,8 @@ namespace AR
 /// <summary>
 /// REF<p>PRIMITIVE</p><t>REF</t>
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None
-		, XmlObjectBase.XmlElementType.Concrete
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence
+		, XmlObjectBase.XmlElementType.Element
 		, "REF", "http://autosar.org/schema/r4.0"
 		,true, true, false
 		)]

@@ -7,8 +7,8 @@ namespace AR
 /// <summary>
 /// REFERENCED-TD-EVENT-SWC-REF<p>PRIMITIVE</p><t>REFERENCED-TD-EVENT-SWC-REF</t>
 /// </summary>
-[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None
-		, XmlObjectBase.XmlElementType.Concrete
+[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence
+		, XmlObjectBase.XmlElementType.Element
 		, "REFERENCED-TD-EVENT-SWC-REF", "http://autosar.org/schema/r4.0"
 		,true, true, false
 		)]

@@ -22,7 +22,7 @@ namespace AR
         protected CATEGORY_STRING m_CATEGORY ;
         protected ADMIN_DATA m_ADMIN_DATA ;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION ;
-        protected ANNOTATIONSHT m_ANNOTATIONS ;
+        protected ANNOTATIONS m_ANNOTATIONS ;
         protected BLUEPRINT_POLICYSU m_BLUEPRINT_POLICYS ;
         protected string_ m_SHORT_NAME_PATTERN ;
 
@@ -131,7 +131,7 @@ namespace AR
             cloned_object.m_ANNOTATIONS = null ;
             if(m_ANNOTATIONS != null)
             {
-                cloned_object.m_ANNOTATIONS = (ANNOTATIONSHT)m_ANNOTATIONS.Clone() ;
+                cloned_object.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone() ;
             }
 
             cloned_object.m_BLUEPRINT_POLICYS = null ;
@@ -452,7 +452,7 @@ namespace AR
             }
         }
 
-        public ANNOTATIONSHT ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get 
             {

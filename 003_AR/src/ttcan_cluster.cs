@@ -24,7 +24,7 @@ namespace AR {
 
       protected IDENTIFIER m_SHORT_NAME; 
 
-      protected SHORT_NAME_FRAGMENTSBeZ m_SHORT_NAME_FRAGMENTS = null; 
+      protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS = null; 
 
       protected MULTILANGUAGE_LONG_NAME m_LONG_NAME = null; 
 
@@ -36,7 +36,7 @@ namespace AR {
 
       protected DOCUMENTATION_BLOCK m_INTRODUCTION = null; 
 
-      protected ANNOTATIONSBdW m_ANNOTATIONS = null; 
+      protected ANNOTATIONS m_ANNOTATIONS = null; 
 
       protected VARIATION_POINT m_VARIATION_POINT = null; 
 
@@ -136,7 +136,7 @@ namespace AR {
           cl.m_SHORT_NAME_FRAGMENTS = null;
           if(m_SHORT_NAME_FRAGMENTS!=null)
           {
-            cl.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBeZ)m_SHORT_NAME_FRAGMENTS.Clone();
+            cl.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)m_SHORT_NAME_FRAGMENTS.Clone();
           }
 
           cl.m_LONG_NAME = null;
@@ -172,7 +172,7 @@ namespace AR {
           cl.m_ANNOTATIONS = null;
           if(m_ANNOTATIONS!=null)
           {
-            cl.m_ANNOTATIONS = (ANNOTATIONSBdW)m_ANNOTATIONS.Clone();
+            cl.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
           }
 
           cl.m_VARIATION_POINT = null;
@@ -282,7 +282,7 @@ namespace AR {
       /// Marked mandatory, so the setter below refuses null instead of clearing it like the
       /// optional children do.
       /// </summary>
-      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(IDENTIFIER), false)]
+      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
       public IDENTIFIER SHORT_NAME
       {
           get { return m_SHORT_NAME; }
@@ -293,7 +293,7 @@ namespace AR {
           if(value!=null){ SetElementName(value,"SHORT-NAME");} m_SHORT_NAME = value;}
       }
       
-      public SHORT_NAME_FRAGMENTSBeZ SHORT_NAME_FRAGMENTS
+      public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
       {
           get { return m_SHORT_NAME_FRAGMENTS; }
           // Optional children follow one rule: null removes the child, anything else is renamed to
@@ -301,35 +301,35 @@ namespace AR {
           set { if(value == null) {m_SHORT_NAME_FRAGMENTS = null; return;} SetElementName(value,"SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS = value;}
       }
       
-      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTILANGUAGE_LONG_NAME))]
+      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
       public MULTILANGUAGE_LONG_NAME LONG_NAME
       {
           get { return m_LONG_NAME; }
           set { if(value == null) {m_LONG_NAME = null; return;} SetElementName(value,"LONG-NAME"); m_LONG_NAME = value;}
       }
       
-      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
       public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
           get { return m_DESC; }
           set { if(value == null) {m_DESC = null; return;} SetElementName(value,"DESC"); m_DESC = value;}
       }
       
-      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(CATEGORY_STRING))]
+      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
       public CATEGORY_STRING CATEGORY
       {
           get { return m_CATEGORY; }
           set { if(value == null) {m_CATEGORY = null; return;} SetElementName(value,"CATEGORY"); m_CATEGORY = value;}
       }
       
-      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(ADMIN_DATA))]
+      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
       public ADMIN_DATA ADMIN_DATA
       {
           get { return m_ADMIN_DATA; }
           set { if(value == null) {m_ADMIN_DATA = null; return;} SetElementName(value,"ADMIN-DATA"); m_ADMIN_DATA = value;}
       }
       
-      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(DOCUMENTATION_BLOCK))]
+      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
       public DOCUMENTATION_BLOCK INTRODUCTION
       {
           get { return m_INTRODUCTION; }
@@ -340,13 +340,13 @@ namespace AR {
       /// Annotations come from a substitution group; the setter still forces the element name to
       /// ANNOTATIONS.
       /// </summary>
-      public ANNOTATIONSBdW ANNOTATIONS
+      public ANNOTATIONS ANNOTATIONS
       {
           get { return m_ANNOTATIONS; }
           set { if(value == null) {m_ANNOTATIONS = null; return;} SetElementName(value,"ANNOTATIONS"); m_ANNOTATIONS = value;}
       }
       
-      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(VARIATION_POINT))]
+      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
       public VARIATION_POINT VARIATION_POINT
       {
           get { return m_VARIATION_POINT; }

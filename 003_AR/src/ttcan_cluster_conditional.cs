@@ -322,7 +322,7 @@ namespace AR {
           set { if(value == null) {m_OPERATION_MODE = null; return;} SetElementName(value,"OPERATION-MODE"); m_OPERATION_MODE = value;}
       }
       
-      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Normal, typeof(VARIATION_POINT))]
+      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
       public VARIATION_POINT VARIATION_POINT
       {
           get { return m_VARIATION_POINT; }

@@ -4,7 +4,7 @@ namespace AR
 	using System.Text.RegularExpressions;
 
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using AUTOSAR_00048Lib;
 
 	/// <summary>
@@ -102,7 +102,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets S. 
 		/// </summary>
-		[AttributeInfoPrimitive("S", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("S", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string S 
 		{
 			get { return m_S; }
@@ -121,7 +121,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets T. 
 		/// </summary>
-		[AttributeInfoPrimitive("T", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("T", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string T 
 		{
 			get { return m_T; }
@@ -232,7 +232,7 @@ namespace AR
 	/// A choice group: at most one of the array type mapping or the record type mapping is set at a
 	/// time, and _validElement records which one.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group,"CLIENT-SERVER-ARRAY-ELEMENT-MAPPING_Seq_COMPLEX-TYPE-MAPPING_Group","http://autosar.org/schema/r4.0", false , false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement,"CLIENT-SERVER-ARRAY-ELEMENT-MAPPING_Seq_COMPLEX-TYPE-MAPPING_Group","http://autosar.org/schema/r4.0", false , false,false)]
     public class CLIENT_SERVER_ARRAY_ELEMENT_MAPPING_Seq_COMPLEX_TYPE_MAPPING_Group: XmlCommonBase
     {
 		/// <summary>
@@ -334,7 +334,7 @@ namespace AR
 		/// This choice contains more than one element.
 		/// To select which element, you can instead use the member CLIENT_SERVER_ARRAY_TYPE_MAPPING
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsExChOpt("CLIENT-SERVER-ARRAY-TYPE-MAPPING", ".CLIENT_SERVER_ARRAY_TYPE_MAPPING","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CLIENT_SERVER_ARRAY_TYPE_MAPPING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CLIENT-SERVER-ARRAY-TYPE-MAPPING", ".CLIENT_SERVER_ARRAY_TYPE_MAPPING","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CLIENT_SERVER_ARRAY_TYPE_MAPPING))]
 		public CLIENT_SERVER_ARRAY_TYPE_MAPPING CLIENT_SERVER_ARRAY_TYPE_MAPPING 
 		{ 
 			get { return m_CLIENT_SERVER_ARRAY_TYPE_MAPPING; }
@@ -359,7 +359,7 @@ namespace AR
 		/// This choice contains more than one element.
 		/// To select which element, you can instead use the member CLIENT_SERVER_RECORD_TYPE_MAPPING
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsExChOpt("CLIENT-SERVER-RECORD-TYPE-MAPPING", ".CLIENT_SERVER_RECORD_TYPE_MAPPING","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CLIENT_SERVER_RECORD_TYPE_MAPPING))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CLIENT-SERVER-RECORD-TYPE-MAPPING", ".CLIENT_SERVER_RECORD_TYPE_MAPPING","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CLIENT_SERVER_RECORD_TYPE_MAPPING))]
 		public CLIENT_SERVER_RECORD_TYPE_MAPPING CLIENT_SERVER_RECORD_TYPE_MAPPING 
 		{ 
 			get { return m_CLIENT_SERVER_RECORD_TYPE_MAPPING; }

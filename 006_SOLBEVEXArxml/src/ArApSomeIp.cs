@@ -17,7 +17,7 @@ namespace SOLBEVEX.Arxml
         private List<MachineSomeIpView> mMachines = new List<MachineSomeIpView>();
 
         /// <summary>
-        /// Must contain a "SOMEIP" key, or Load throws once machines are converted.
+        /// Must contain a "SomeIP" key, or Load throws once machines are converted.
         /// </summary>
         IDictionary<string, string> mDirs;
         #endregion
@@ -80,7 +80,7 @@ namespace SOLBEVEX.Arxml
             // Runs only after the check above, so the machine-design entry is guaranteed to exist.
             foreach (var machine in ArSomeIp.ConvertArListByTag<AP.MachineDesignType>(AP.MachineDesignType.ELEMENT_NAME, mTopElements[AP.MachineDesignType.ELEMENT_NAME]))
             {
-                mMachines.Add(new MachineSomeIpView(machine, mDirs["SOMEIP"]));
+                mMachines.Add(new MachineSomeIpView(machine, mDirs["SomeIP"]));
             }
             return true;
         }

@@ -10,10 +10,18 @@ namespace SOLBEVEX.Arxml
         public override IEnumerable<string> GetIntertestedTags()
         {
             List<string> extra_tags = new List<string>();
-            extra_tags.Add(AUTOSAR_00048Lib.AR.ARPackageStruct.ELEMENT_NAME_UPPER);
+            extra_tags.Add(ARPackageStruct.ELEMENT_NAME_UPPER);
             extra_tags.Add("SERVICE-DESIGN");
             extra_tags.Add(ApServiceInterfaceDesignType.ELEMENT_NAME);
             extra_tags.Add("SERVICE-INSTANCE-TO-MACHINE-DESIGN-MAPPING");
+            extra_tags.Add("SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING");
+            extra_tags.Add("PROVIDED-SOMEIP-SERVICE-INSTANCE");
+            extra_tags.Add("REQUIRED-SOMEIP-SERVICE-INSTANCE");
+            extra_tags.Add("SOMEIP-SERVICE-INTERFACE-DEPLOYMENT");
+            extra_tags.Add("STD-CPP-IMPLEMENTATION-DATA-TYPE");
+            extra_tags.Add("TRANSFORMATION-PROPS-SET");
+            extra_tags.Add("TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPING-SET");
+            extra_tags.Add(EthernetClusterType.TAG);
 
             // Required tags come first, so every required tag is always also collected; the extra
             // tags are gathered but their absence never fails a load.
@@ -34,14 +42,9 @@ namespace SOLBEVEX.Arxml
             return new List<string>()
             {
                 AP.MachineDesignType.ELEMENT_NAME,
-                AUTOSAR_00048Lib.AR.ARPackageStruct.ELEMENT_NAME,
-                "ELEMENTS",
-                "R-REF-SEG-TYPE",
-                "RPORT-PROTOTYPE",
                 "SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG",
                 "SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG",
-                "SD-SERVER-CONFIG",
-                "SD-CLIENT-CONFIG"
+                "SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG"
             };
         }
     }

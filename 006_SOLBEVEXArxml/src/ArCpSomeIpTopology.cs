@@ -24,19 +24,16 @@ namespace SOLBEVEX.Arxml
             // here makes files lacking it fail to load.
             return new List<string>()
             {
-                                                            "VLAN",
-                                                                "ETHERNET_PHYSICAL_CHANNEL"         ,
-                                                                    "NETWORK_ENDPOINT"              ,
-                    "PROVIDED_SERVICE_INSTANCES"            ,
-                                                                    "CLIENT_SERVICE_INSTANCES"      ,
-                                                                    "CONSUMED_SERVICE_INSTANCES"    ,
-                                                                    "SD_CLIENT_SERVICE_INSTANCES"   ,
-                                                                    "SD_CLIENT_EVENT_GROUP_TIMINGS" ,
-                                                            "APPLICATION-ENDPOINT"                  ,
-                        "UDP-SERVER"                                ,
-                        "TCP-SERVER"                                ,
-                        "UDP-CLIENT"                                ,
-                        "TCP-CLIENT"
+                EcuInstanceType.TAG,
+                SystemType.TAG,
+                EthernetClusterType.TAG,
+                GeneralPurposePduType.TAG,
+                ISignalIPduType.TAG,
+                SystemSignalType.TAG,
+                ISignalType.TAG,
+                CompuMethodType.TAG,
+                DataTransformationSetType.TAG,
+                DataTypeMappingSetType.TAG
             };
         }
 

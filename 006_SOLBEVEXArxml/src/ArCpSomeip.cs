@@ -25,7 +25,7 @@ namespace SOLBEVEX.Arxml
         public IDictionary<string, IDictionary<string, ImplementationDataTypeType>> mStDataMapping;
         public override bool Load(string arxml_file)
         {
-            AR.AUTOSAR arele = (AR.AUTOSAR)ClassFactory.FromXmlFile(arxml_file);
+            AR.AUTOSAR arele = (AR.AUTOSAR)AUTOSAR_00048Lib.ClassFactory.FromXmlFile(arxml_file);
 
             Dictionary<string, Dictionary<string, List<XmlCommonBase>>> Source;
 

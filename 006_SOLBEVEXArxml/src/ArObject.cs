@@ -50,6 +50,25 @@ namespace SOLBEVEX.Arxml
         }
 #endregion
 
+        /// <summary>
+        /// Takes the short name from the element, reads the element through From and, when that
+        /// succeeds, registers this object in the shared pool under its reference path, the form
+        /// ArObjRefMark(AR.IREF) builds from a reference to it.
+        /// </summary>
+        public bool FromXmlObjBase(LiquidTechnologies.Runtime.XmlObjectBase obj)
+        {
+            if (null != obj)
+            {
+                this.ShortName = GetShortNameFromElement(obj);
+            }
+            if (false == this.From((XmlCommonBase)obj))
+            {
+                return false;
+            }
+            ArObjectPool.GetInstance().FeedArObject(this, new ArObjRefMark(this.Uri.Replace("/AUTOSAR", ""), this.Uri));
+            return true;
+        }
+
         protected static string GetShortNameFromElement(object c)
         {
             PropertyInfo pi = null;

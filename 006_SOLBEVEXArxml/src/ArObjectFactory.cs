@@ -21,46 +21,38 @@ namespace SOLBEVEX.Arxml
             // Dictionary.Add throws on a duplicate key, so adding a tag twice makes the type
             // initializer fail and every later use of this class throws
             // TypeInitializationException.
-            _classMap.Add("AR-PACKAGE", typeof(ArPackage));
+            _classMap.Add(AP.MachineDesignType.ELEMENT_NAME, typeof(AP.MachineDesignType));
 
-            _classMap.Add("AUTOSAR", typeof(Root));
+            _classMap.Add("SERVICE-INTERFACE", typeof(AP.ServiceInterfaceType));
+            _classMap.Add("SOMEIP-SERVICE-INTERFACE-DEPLOYMENT", typeof(AP.SomeipServiceInterfaceDeploymentType));
+            _classMap.Add("PROVIDED-SOMEIP-SERVICE-INSTANCE", typeof(AP.ProvidedSomeipServiceInstanceType));
+            _classMap.Add("REQUIRED-SOMEIP-SERVICE-INSTANCE", typeof(AP.RequiredSomeipServiceInstanceType));
+            _classMap.Add("SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING", typeof(AP.SomeipServiceInstanceToMachineMappingType));
 
-            _classMap.Add("CLIENT-SERVER-INTERFACE", typeof(ClientServerInterface));
+            _classMap.Add("SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG", typeof(AP.SomeipSdServerServiceInstanceConfigType));
+            _classMap.Add("SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG", typeof(AP.SomeipSdClientServiceInstanceConfigType));
+            _classMap.Add("SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG", typeof(AP.SomeipSdClientEventGroupTimingConfigType));
 
-            _classMap.Add("SENDER-RECEIVER-INTERFACE", typeof(SenderReceiverInterface));
+            _classMap.Add("STD-CPP-IMPLEMENTATION-DATA-TYPE", typeof(AP.StdCppImplementationDataType));
+            _classMap.Add("TRANSFORMATION-PROPS-SET", typeof(AP.TransformationPropsSetType));
+            _classMap.Add("TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPING-SET", typeof(AP.TransformationPropsToServiceInterfaceElementMappingSet));
 
-            _classMap.Add("SERVICE-INTERFACE", typeof(ServiceInterface));
-            _classMap.Add("SERVICE-INTERFACE-DEPLOYMENT", typeof(ServiceInterfaceDeployment));
-
-            _classMap.Add(SomeipSdInterface.ELEM_NAME, typeof(SomeipSdInterface));
-            
-            _classMap.Add("APPLICATION-PRIMITIVE-DATA-TYPE", typeof(ApplicationPrimitiveDataType));
             // Several tags may map to one class; GetType then cannot tell them apart, only the tag
             // passed to the constructor can.
-            _classMap.Add("IMPLEMENTATION-DATA-TYPE", typeof(SwBaseType));
-            _classMap.Add("DATA-TYPE-MAPPING-SET", typeof(DataTypeMappingSet));
+            _classMap.Add("IMPLEMENTATION-DATA-TYPE", typeof(ImplementationDataTypeType));
+            _classMap.Add(DataTypeMappingSetType.TAG, typeof(DataTypeMappingSetType));
 
-            // This resolves to the System type visible in this namespace, not the System
-            // namespace, because the name is used in a type context.
-            _classMap.Add("SYSTEM", typeof(System));
+            _classMap.Add(SystemType.TAG, typeof(SystemType));
 
-            _classMap.Add("SYSTEM-SIGNAL", typeof(SystemSignal));
+            _classMap.Add(SystemSignalType.TAG, typeof(SystemSignalType));
 
-			              _classMap.Add("R-PORT-PROTOTYPE", typeof(ClientPort));
-			              _classMap.Add("P-PORT-PROTOTYPE", typeof(ServerPort));
-
-            #region SoAd
-
-            // Socket Adaptor
-            _classMap.Add(SocketConnectionBundle.ELEM_NAME, typeof(SocketConnectionBundle));
-            _classMap.Add(SocketConnectionIpduIdentifier.ELEM_NAME, typeof(SocketConnectionIpduIdentifier));
-            _classMap.Add(SocketAddress.ELEM_NAME, typeof(SocketAddress));
-            _classMap.Add(TcpTp.ELEM_NAME, typeof(TcpTp));
-            _classMap.Add(UdpNm.ELEM_NAME, typeof(UdpNm));
-            _classMap.Add(SocketConnectionIpduIdentifierSet.ELEM_NAME, typeof(SocketConnectionIpduIdentifierSet));
-            _classMap.Add(DoIpLogicAddress.ELEM_NAME, typeof(DoIpLogicAddress));
-            _classMap.Add(DoIp.ELEM_NAME, typeof(DoIp));
-            #endregion
+            _classMap.Add(EcuInstanceType.TAG, typeof(EcuInstanceType));
+            _classMap.Add(EthernetClusterType.TAG, typeof(EthernetClusterType));
+            _classMap.Add(GeneralPurposePduType.TAG, typeof(GeneralPurposePduType));
+            _classMap.Add(ISignalIPduType.TAG, typeof(ISignalIPduType));
+            _classMap.Add(ISignalType.TAG, typeof(ISignalType));
+            _classMap.Add(CompuMethodType.TAG, typeof(CompuMethodType));
+            _classMap.Add(DataTransformationSetType.TAG, typeof(DataTransformationSetType));
         }
 
         /// <summary>

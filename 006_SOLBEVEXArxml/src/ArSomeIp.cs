@@ -114,7 +114,7 @@ namespace SOLBEVEX.Arxml
             mArxmlFileName = arxml_file;
             // Parses the whole file up front; a malformed or missing file throws here rather than
             // returning false.
-            AR.AUTOSAR ar = AUTOSAR_00048Lib.ClassFactory.FromXmlFile(arxml_file);
+            AR.AUTOSAR ar = (AR.AUTOSAR)AUTOSAR_00048Lib.ClassFactory.FromXmlFile(arxml_file);
             List<Elements> elements = new List<Elements>();
             Elements.ProbeArPackageStruct("", ar.AR_PACKAGES, in elements);
             Dictionary<string, Dictionary<string, List<AUTOSAR_00048Lib.XmlCommonBase>>> dicts = null;

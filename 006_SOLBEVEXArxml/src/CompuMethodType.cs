@@ -1,6 +1,5 @@
 using AUTOSAR_00048Lib;
 using System.Collections.Generic;
-using SOLBEVEX.ARXML;
 
 namespace SOLBEVEX.Arxml
 {
@@ -10,6 +9,8 @@ namespace SOLBEVEX.Arxml
     /// </summary>
     public class CompuMethodType : ArObject
     {
+        public const string TAG = "COMPU-METHOD";
+
         private CompuMethodType.CompuInternalToPhysType compuInternalToPhys;
 
         public CompuMethodType(string path, string tag = "COMPU-METHOD")
@@ -65,12 +66,12 @@ namespace SOLBEVEX.Arxml
                     {
                         // An unreadable coefficient becomes 1 rather than 0, so a bad denominator
                         // cannot cause division by zero; a bad numerator also turns into 1, not 0.
-                        int num = base.ArConvert.ConvertStringToInt(value.PrimitiveValue, 1);
+                        int num = ArConvert.ConvertStringToInt(value.PrimitiveValue, 1);
                         this.CompuInternalToPhys.CompuScale.CompuRationalCoeffs.Denominator.Add(num);
                     }
                     foreach (AR.NUMERICAL_VALUE_VARIATION_POINT value in compu_SCALE_Seq_Choice_SeqA.COMPU_RATIONAL_COEFFS.COMPU_NUMERATOR.V)
                     {
-                        int num = base.ArConvert.ConvertStringToInt(value.PrimitiveValue, 1);
+                        int num = ArConvert.ConvertStringToInt(value.PrimitiveValue, 1);
                         this.CompuInternalToPhys.CompuScale.CompuRationalCoeffs.Numerator.Add(num);
                     }
                 }

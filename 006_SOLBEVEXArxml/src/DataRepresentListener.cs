@@ -1,4 +1,3 @@
-using LiquidTechnologies.Runtime.Net4;
 using System;
 using System.Collections.Generic;
 using System.IO;

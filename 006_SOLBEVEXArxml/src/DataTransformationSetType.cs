@@ -8,6 +8,14 @@ namespace SOLBEVEX.Arxml
 {
     public partial class DataTransformationSetType : ArObject
     {
+        public const string TAG = "DATA-TRANSFORMATION-SET";
+
+        public DataTransformationSetType(string path, string tag = TAG) : base(path, tag)
+        {
+            DataTransformations = new List<DataTransformationType>();
+            TransformationnTechnologys = new List<TransformationTechnologyType>();
+        }
+
         IList<DataTransformationType> _DataTransformations;
         IList<TransformationTechnologyType> _TransformationnTechnologys;
 
@@ -71,6 +79,11 @@ namespace SOLBEVEX.Arxml
 
         public partial class DataTransformationType : ArObject
         {
+            public DataTransformationType(string path, string tag = "DATA-TRANSFORMATION") : base(path, tag)
+            {
+                TransformerChainRefs = new List<ArObjRefMark>();
+            }
+
             bool _ExecuteDespiteDataUnavailability;
 
             IList<ArObjRefMark> _TransformationRefs;

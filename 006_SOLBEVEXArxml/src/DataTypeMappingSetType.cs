@@ -9,6 +9,13 @@ namespace SOLBEVEX.Arxml
     /// </summary>
     public class DataTypeMappingSetType : ArObject
     {
+        public const string TAG = "DATA-TYPE-MAPPING-SET";
+
+        public DataTypeMappingSetType(string path, string tag = TAG) : base(path, tag)
+        {
+            DataTypeMaps = new List<DataTypeMapType>();
+        }
+
         private IList<DataTypeMapType> _dataTypeMaps;
 
         public IList<DataTypeMapType> DataTypeMaps { get => _dataTypeMaps; set => _dataTypeMaps = value; }

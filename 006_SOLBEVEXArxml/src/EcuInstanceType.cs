@@ -1,8 +1,6 @@
 namespace SOLBEVEX.Arxml {
 	using System.Runtime.CompilerServices;
 
-	using AUTOSAR.R4_0_2;
-	using AUTOSAR.R4_0.Adaptive;
 	using LiquidTechnologies.Runtime;
 	using System;
 	using System.Collections.Generic;
@@ -10,13 +8,23 @@ namespace SOLBEVEX.Arxml {
 	using System.Xml.XPath;
 
 	using AUTOSAR_00048Lib;
-	using AR = AUTOSAR.R4_0_3.Adaptive;
 	
 
 	/// <summary>
 	/// ECU实例信息
 	/// </summary>
 	public class EcuInstanceType : ArObject {
+		public const string TAG = "ECU-INSTANCE";
+
+		public EcuInstanceType(string path, string tag = TAG) : base(path, tag)
+		{
+			NetworkEndPoints = new Dictionary<string, List<EthernetPhysicalChannel.NetworkEndPointType>>();
+			ApplicationEndPoints = new Dictionary<string, List<EthernetPhysicalChannel.SocketAddressType.ApplicationEndPointType>>();
+			SomeIpMethodRoutingGroupsRefs = new HashSet<string>();
+			SomeIpEventRoutingGroupsRefs = new HashSet<string>();
+			EthConnectors = new List<EthernetCommunicationConnectorType>();
+		}
+
 		/// <summary>
 		/// AUTOSAR ECU对象
 		/// </summary>
@@ -108,7 +116,7 @@ namespace SOLBEVEX.Arxml {
 				foreach(var socket in eplLocal.SocketAddresses) {
 					// Only application endpoints whose socket points back at this exact network
 					// endpoint reference are taken.
-					if(socket.Value.ApplicationEndPoint.NetworkEndPointRef.Equals(portRef))
+					if(socket.Value.ApplicationEndPoint.NetworkEndPointRef.Equals(portRef.Uri))
 						AddApplicationEndPoint(eplLocal.ShortName, socket.Value.ApplicationEndPoint);
 				}
 				// This runs once per endpoint reference, after that reference's endpoints have

@@ -109,8 +109,9 @@ namespace SOLBEVEX.Arxml
             string pParent;
             foreach (var package in packages.AR_PACKAGE)
             {
-                // Each level appends ".name", so with an empty root the result is ".A.B".
-                pParent = parent + "." + package.SHORT_NAME.PrimitiveValue;
+                // Each level appends "/name", so with an empty root the result is "/A/B", the form
+                // of the references in the file.
+                pParent = parent + "/" + package.SHORT_NAME.PrimitiveValue;
                 if (package.AR_PACKAGES != null)
                 {
                     // Subpackages are added before their parent, so the list is not in document
@@ -137,7 +138,7 @@ namespace SOLBEVEX.Arxml
             string resultPath;
             foreach (var package in ((AR_PACKAGESA)packages).AR_PACKAGE)
             {
-                resultPath = parent + "." + package.SHORT_NAME.PrimitiveValue;
+                resultPath = parent + "/" + package.SHORT_NAME.PrimitiveValue;
                 if (package.AR_PACKAGES != null)
                 {
                     ProbeSubPackages(resultPath, package.AR_PACKAGES, in elems);

@@ -6,6 +6,13 @@ namespace SOLBEVEX.Arxml
 {
     public class EthernetClusterType :  ArObject
     {
+        public const string TAG = "ETHERNET-CLUSTER";
+
+        public EthernetClusterType(string path, string tag = TAG) : base(path, tag)
+        {
+            EthernetPhysicalChannels = new Dictionary<string, EthernetPhysicalChannel>();
+        }
+
         public Dictionary<string, EthernetPhysicalChannel> EthernetPhysicalChannels { get; set; }
 
         protected override bool From(AUTOSAR_00048Lib.XmlCommonBase obj)

@@ -8,6 +8,12 @@ namespace SOLBEVEX.Arxml
 {
     public class EthernetCommunicationConnectorType : ArObject
     {
+        public EthernetCommunicationConnectorType(string path, string tag = "ETHERNET-COMMUNICATION-CONNECTOR") : base(path, tag)
+        {
+            NetworkEndPointsRefs = new List<ArObjRefMark>();
+            PduPorts = new Dictionary<string, IPduPortType>();
+        }
+
         private List<ArObjRefMark> mynetworkEndPointsRefs;
         public List<ArObjRefMark> NetworkEndPointsRefs { [MethodImpl(MethodImplOptions.NoInlining)] get => mynetworkEndPointsRefs; [MethodImpl(MethodImplOptions.NoInlining)] set => mynetworkEndPointsRefs = value; }
 
@@ -103,6 +109,12 @@ namespace SOLBEVEX.Arxml
             {
 
             }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            protected override bool From(XmlCommonBase obj)
+            {
+                return FromTyped((AR.I_PDU_PORT)obj);
+            }
+
             [MethodImpl(MethodImplOptions.NoInlining)]
             protected bool FromTyped(AR.I_PDU_PORT port)
             {

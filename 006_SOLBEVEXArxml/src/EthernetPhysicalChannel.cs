@@ -6,6 +6,17 @@ namespace SOLBEVEX.Arxml
 {
     public partial class EthernetPhysicalChannel : ArObject
     {
+        public EthernetPhysicalChannel(string path, string tag = "ETHERNET-PHYSICAL-CHANNEL") : base(path, tag)
+        {
+            CommunicationConnectorRef = new List<ArObjRefMark>();
+            NetworkEndPoints = new Dictionary<string, NetworkEndPointType>();
+            SocketConnectionBundles = new Dictionary<string, SocketConnectionBundleType>();
+            SocketAddresses = new Dictionary<string, SocketAddressType>();
+            PduTriggers = new Dictionary<string, PduTriggeringType>();
+            ISignalTriggers = new Dictionary<string, ISignalTriggeringType>();
+            VlanIdentifer = new VlanType(path);
+        }
+
         /// <summary>
         /// The protocols understood by GetISignalTrigging. A value added here also needs a case in
         /// its switch, or it falls through to the null result.
@@ -202,6 +213,11 @@ namespace SOLBEVEX.Arxml
         #region Network Endpoint and Application Endpoint
         public partial class NetworkEndPointType : ArObject
         {
+            public NetworkEndPointType(string path, string tag = "NETWORK-ENDPOINT") : base(path, tag)
+            {
+                IPv4 = new IPv4AddrType();
+            }
+
             private IPv4AddrType ip4;
             public IPv4AddrType IPv4 { get => ip4; set => ip4 = value; }
 
@@ -254,6 +270,14 @@ namespace SOLBEVEX.Arxml
         #region SocketConnectionBundle
         public partial class SocketConnectionBundleType : ArObject
         {
+            public const string TAG = "SOCKET_CONNECTION_BUNDLE";
+
+            public SocketConnectionBundleType(string path, string tag = TAG) : base(path, tag)
+            {
+                SocketConnections = new List<SocketConnectionType>();
+                Pdus = new List<SocketConnectionIpduIdentifier>();
+            }
+
             public class SocketConnectionType
             {
                 public bool ClientIpAddrFromConnectionRequest { get; set; }
@@ -405,12 +429,39 @@ namespace SOLBEVEX.Arxml
         #region Socket Address
         public partial class SocketAddressType : ArObject
         {
+            public SocketAddressType(string path, string tag = "SOCKET-ADDRESS") : base(path, tag)
+            {
+                ApplicationEndPoint = new ApplicationEndPointType(path);
+            }
+
             public partial class ApplicationEndPointType : ArObject
             {
+                public ApplicationEndPointType(string path, string tag = "APPLICATION-ENDPOINT") : base(path, tag)
+                {
+                    ProvidedServiceInstaces = new Dictionary<string, ProvidedServiceInstanceType>();
+                    ConsumedServiceInstances = new Dictionary<string, ConsumedServiceInstanceType>();
+                }
+
                 public partial class ProvidedServiceInstanceType : ArObject
                 {
+                    public ProvidedServiceInstanceType(string path, string tag = "PROVIDED-SERVICE-INSTANCE") : base(path, tag)
+                    {
+                        RoutingGroupsRefs = new List<string>();
+                        SoAdRoutingGroups = new List<SoAdRoutingGroup>();
+                        EventHandlers = new Dictionary<string, EventHandlerType>();
+                        SdServerConfig = new SdServerConfigType();
+                    }
+
                     public partial class EventHandlerType : ArObject
                     {
+                        public EventHandlerType(string path, string tag = "EVENT-HANDLER") : base(path, tag)
+                        {
+                            ConsumedEventGroupRefs = new List<string>();
+                            RoutingGroupsRefs = new List<string>();
+                            SoAdRoutingGroups = new List<SoAdRoutingGroup>();
+                            SdServerConfig = new SdServerConfigType();
+                        }
+
                         private List<string> consumedEventGroupRefs;
                         private int multicastThreshold;
                         private List<string> routingGroupsRefs;
@@ -573,6 +624,14 @@ namespace SOLBEVEX.Arxml
 
                 public partial class ConsumedServiceInstanceType : ArObject
                 {
+                    public ConsumedServiceInstanceType(string path, string tag = "CONSUMED-SERVICE-INSTANCE") : base(path, tag)
+                    {
+                        RoutingGroupsRefs = new List<string>();
+                        SoAdRoutingGroups = new List<SoAdRoutingGroup>();
+                        ConsumedEventGroups = new Dictionary<string, ConsumedEventGroupType>();
+                        SdClientConfig = new SdClientConfigType();
+                    }
+
                     private List<string> routingGroupsRefs;
                     private List<SoAdRoutingGroup> soAdRoutingGroups;
                     private Dictionary<string, ConsumedEventGroupType> consumedEventGroups;
@@ -682,6 +741,13 @@ namespace SOLBEVEX.Arxml
 
                     public partial class ConsumedEventGroupType : ArObject
                     {
+                        public ConsumedEventGroupType(string path, string tag = "CONSUMED-EVENT-GROUP") : base(path, tag)
+                        {
+                            RoutingGroupsRefs = new List<string>();
+                            SoAdRoutingGroups = new List<SoAdRoutingGroup>();
+                            SdClientConfig = new SdClientConfigType();
+                        }
+
                         private string applicationEndPointRef;
                         private int eventGroupIdentifier;
                         private List<string> routingGroupsRefs;

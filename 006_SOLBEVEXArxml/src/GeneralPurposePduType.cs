@@ -1,5 +1,4 @@
 using AUTOSAR_00048Lib;
-using AR = AUTOSAR_00048Lib.AUTOSAR_00048;
 
 namespace SOLBEVEX.Arxml
 {
@@ -8,6 +7,8 @@ namespace SOLBEVEX.Arxml
     /// </summary>
     public class GeneralPurposePduType : ArObject
     {
+        public const string TAG = "GENERAL-PURPOSE-PDU";
+
         public string Category { get; set; }
         public int Length { get; set; }
 

@@ -8,6 +8,13 @@ namespace SOLBEVEX.Arxml
 {
     public class ISignalIPduType : ArObject
     {
+        public const string TAG = "I-SIGNAL-I-PDU";
+
+        public ISignalIPduType(string path, string tag = TAG) : base(path, tag)
+        {
+            ISignalToPduMappings = new Dictionary<string, ISignalToPduMappingType>();
+        }
+
         public int Length { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public IPduTimingType IPduTiming { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public Dictionary<string, ISignalToPduMappingType> ISignalToPduMappings { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }

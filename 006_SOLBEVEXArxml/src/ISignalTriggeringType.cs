@@ -7,6 +7,10 @@ namespace SOLBEVEX.Arxml
 	/// </summary>
 	public class ISignalTriggeringType : ArObject
 	{
+		public ISignalTriggeringType(string path, string tag = "I-SIGNAL-TRIGGERING") : base(path, tag)
+		{
+		}
+
 		private List<ArObjRefMark> iSignalPortRefs = new List<ArObjRefMark>();
 		private ArObjRefMark iSignalRef;
 		public List<ArObjRefMark> ISignalPortRefs

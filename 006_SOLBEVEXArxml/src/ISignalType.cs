@@ -10,6 +10,16 @@ namespace SOLBEVEX.Arxml
     /// </summary>
     public class ISignalType : ArObject
     {
+        public const string TAG = "I-SIGNAL";
+
+        public ISignalType(string path, string tag = TAG) : base(path, tag)
+        {
+            DataTransformationRef = new List<ArObjRefMark>();
+            InitValue = new InitValueType();
+            NetworkRepresentationProps = new List<SwDataDefPropsConditionalType>();
+            SomeipTransformationISignalProps = new List<SOLBEVEX.Arxml.SomeipTransformationISignalPropsCondtionalType>();
+        }
+
         public List<ArObjRefMark> DataTransformationRef { get; set; }
 
         public string DataTypePolicy { get; set; }

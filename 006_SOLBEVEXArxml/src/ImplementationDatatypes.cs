@@ -9,6 +9,11 @@ namespace SOLBEVEX.Arxml
     /// </summary>
     public class ImplementationDataTypeType : ArObject
     {
+        public ImplementationDataTypeType(string path, string tag = "IMPLEMENTATION-DATA-TYPE") : base(path, tag)
+        {
+            SubElements = new Dictionary<string, ImplementationDataTypeElementType>();
+        }
+
         public string Category;
         private string _dynamicArraySizeProfile;
         private SwDataDefPropsType _swDataDefProps;
@@ -67,6 +72,11 @@ namespace SOLBEVEX.Arxml
     /// </summary>
     public class ImplementationDataTypeElementType : ArObject
     {
+        public ImplementationDataTypeElementType(string path, string tag = "IMPLEMENTATION-DATA-TYPE-ELEMENT") : base(path, tag)
+        {
+            SubElements = new Dictionary<string, ImplementationDataTypeElementType>();
+        }
+
         private SwDataDefPropsType _swDataDefProps;
         private uint _arraySize;
         private string _arraySizeHandling;

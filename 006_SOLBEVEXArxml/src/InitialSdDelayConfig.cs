@@ -51,5 +51,8 @@ namespace SOLBEVEX.Arxml
 			this.InitialRepetitionsBaseDelay = -1.0;
 			HxGwb7Vhl2Y9LPvLbKs(this);
 		}
+
+		// Stands in for an obfuscator hook the first commit doesn't hold; does nothing.
+		private static void HxGwb7Vhl2Y9LPvLbKs(object o) { }
 	}
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using AUTOSAR_00048Lib;
-using AR = AUTOSAR_00048Lib.AUTOSAR_00048;
 
 namespace SOLBEVEX.Arxml
 {
@@ -10,6 +9,14 @@ namespace SOLBEVEX.Arxml
     /// </summary>
     public class PduTriggeringType : ArObject
     {
+        public const string TAG = "PduTrigging";
+
+        public PduTriggeringType(string path, string tag = TAG) : base(path, tag)
+        {
+            this.IPduPortRefs = new List<ArObjRefMark>();
+            this.ISignalTriggerings = new List<ArObjRefMark>();
+        }
+
         public List<ArObjRefMark> IPduPortRefs { get; set; }
         public ArObjRefMark IPduRef { get; set; }
         public List<ArObjRefMark> ISignalTriggerings { get; set; }

@@ -1,8 +1,6 @@
 using System;
-using ApplicationContracts;
 using AR;
 using AUTOSAR_00048Lib;
-using Message;
 
 namespace SOLBEVEX.Arxml
 {
@@ -35,7 +33,7 @@ namespace SOLBEVEX.Arxml
 			{
 				return false;
 			}
-			SHORT_NAME sHORT_NAME = sarg.SHORT_NAME;
+			AR.IDENTIFIER sHORT_NAME = sarg.SHORT_NAME;
 			String shortName;
 			if (sHORT_NAME != null)
 			{

@@ -1,5 +1,4 @@
 using System;
-using AUTOSAR_Platform;
 using SOLBEVEX.Arxml;
 
 namespace SOLBEVEX.Arxml

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using AUTOSAR_00048Lib;
-using AR = AUTOSAR_00048Lib;
 
 namespace SOLBEVEX.Arxml
 {

@@ -1,5 +1,4 @@
 using AUTOSAR_00048Lib;
-using SOLBEVEX.ARXML;
 
 namespace SOLBEVEX.Arxml
 {
@@ -9,6 +8,8 @@ namespace SOLBEVEX.Arxml
     /// </summary>
     public class SystemSignalType : ArObject
     {
+        public const string TAG = "SYSTEM-SIGNAL";
+
         private bool dynamicSignal;
 
         public SystemSignalType(string path, string tag = "SYSTEM-SIGNAL")
@@ -51,7 +52,7 @@ namespace SOLBEVEX.Arxml
             AR.boolean_ dynamicLength = signal.DYNAMIC_LENGTH;
             // Missing DYNAMIC-LENGTH means false, and a value the converter cannot read also falls
             // back to false.
-            this.DynamicSignal = dynamicLength != null && base.ArConvert.ConvertStringToBool(dynamicLength.PrimitiveValue, false);
+            this.DynamicSignal = dynamicLength != null && ArConvert.ConvertStringToBool(dynamicLength.PrimitiveValue, false);
             return true;
         }
     }

@@ -8,6 +8,13 @@ using System.Collections.Generic;
 namespace SOLBEVEX.Arxml
 {
     public partial class SystemType : ArObject {
+        public const string TAG = "SYSTEM";
+
+        public SystemType(string path, string tag = TAG) : base(path, tag)
+        {
+            SystemMappings = new List<SystemMappingType>();
+        }
+
 
 
 
@@ -46,6 +53,15 @@ namespace SOLBEVEX.Arxml
 
         public partial class SystemMappingType : ArObject
         {
+            public const string TAG = "SYSTEM-MAPPING";
+
+            public SystemMappingType(string path, string tag = TAG) : base(path, tag)
+            {
+                ClientServerToSignalMappings = new List<ClientServerToSignalMappingType>();
+                SenderReceiverToSignalMappings = new List<SenderReceiverToSignalMappingType>();
+                SwcToEcuMappings = new List<SwcToEcuMappingType>();
+            }
+
 
             public List<ClientServerToSignalMappingType> ClientServerToSignalMappings { get; set; }
             public List<SenderReceiverToSignalMappingType> SenderReceiverToSignalMappings { get; set; }

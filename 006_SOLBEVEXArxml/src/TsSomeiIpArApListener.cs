@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ArxmlLib;
 using AUTOSAR_00048Lib;
 using SOLBEVEX.Arxml.TsSomeip;
-using MachineSomeIpView = AUTOSAR_00048Lib.View.MachineSomeip;
 using SOLBEVEX.Arxml.AP;
 using SOLBEVEX.Arxml.Output;
 
@@ -452,7 +450,7 @@ namespace SOLBEVEX.Arxml
             return OnSomeipServiceInstance(conn_name, instance, event_groups, interface_id, instance_id, tcp_port, udp_port, deploy, service_interface);
         }
 
-        bool MachineSomeIpView.ISomeIpApDataEventAdapter.OnServiceDiscovery(string conn_name, SomeipSdServerServiceInstanceConfigType sdc, ArxmlLib.EthernetPhysicalChannel.NetworkEndPointType p, uint port)
+        bool MachineSomeIpView.ISomeIpApDataEventAdapter.OnServiceDiscovery(string conn_name, SomeipSdServerServiceInstanceConfigType sdc, EthernetPhysicalChannel.NetworkEndPointType p, uint port)
         {
             return true;
         }
@@ -483,7 +481,7 @@ namespace SOLBEVEX.Arxml
             return true;
         }
 
-        bool MachineSomeIpView.ISomeIpApDataEventAdapter.OnUnicastNetworkPoint(string conn_name, ArxmlLib.EthernetPhysicalChannel.NetworkEndPointType p)
+        bool MachineSomeIpView.ISomeIpApDataEventAdapter.OnUnicastNetworkPoint(string conn_name, EthernetPhysicalChannel.NetworkEndPointType p)
         {
             var ret = true;
             // Endpoints without an IPv4 address leave the channel endpoint unchanged.

@@ -199,9 +199,9 @@ namespace SOLBEVEX.Arxml
 
             // The multicast threshold comes only from the first provided event group that refers
             // back to this group; without one, Threshold is left unset.
-            if (eg_type.BackwardLinkedReferecne.ContainsKey("EVENT-GROUP-REF"))
+            if (eg_type.BackwardLinkedReferecne.ContainsKey("SOMEIP-PROVIDED-EVENT-GROUP"))
             {
-                var provided_groups = eg_type.BackwardLinkedReferecne["EVENT-GROUP-REF"];
+                var provided_groups = eg_type.BackwardLinkedReferecne["SOMEIP-PROVIDED-EVENT-GROUP"];
                 if (provided_groups != null && provided_groups.Count() > 0)
                 {
                     var inst_eg = provided_groups.First() as ProvidedSomeipServiceInstanceType.SomeipProvidedEventGroupType;

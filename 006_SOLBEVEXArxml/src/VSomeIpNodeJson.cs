@@ -230,13 +230,14 @@ namespace SOLBEVEX.Arxml
         [Newtonsoft.Json.JsonIgnoreAttribute()]
         private static Dictionary<string, uint> DictUnicastPort = new Dictionary<string, uint>();
         /// <summary>
-        /// Drops everything from the last dot onward, e.g. "a.b.c" gives "a.b". A name with no dot
-        /// makes LastIndexOf return -1 and Substring throw.
+        /// Drops everything from the last underscore onward, e.g. "ecu_conn_svc" gives "ecu_conn",
+        /// the name of the routing application. A name with no underscore makes LastIndexOf return
+        /// -1 and Substring throw.
         /// </summary>
-        public string GetRoutingNameByAppName(string appName) => appName.Substring(0, appName.LastIndexOf('.'));
+        public string GetRoutingNameByAppName(string appName) => appName.Substring(0, appName.LastIndexOf('_'));
         /// <summary>
         /// A routing application names itself; any other application takes its name minus the last
-        /// dotted part.
+        /// underscore-separated part.
         /// </summary>
         public string GetRoutingNameByApp(ApplicationType app) => app.IsRouting ? app.Name : GetRoutingNameByAppName(app.Name);
 

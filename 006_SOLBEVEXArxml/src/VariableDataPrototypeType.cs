@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using AUTOSAR_00048Lib;
-using AR = AUTOSAR_00048Lib;
 
 namespace SOLBEVEX.Arxml
 {

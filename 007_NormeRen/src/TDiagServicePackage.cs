@@ -1,4 +1,3 @@
-using LiquidTechnologies.Runtime.LinqToXml;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -105,6 +105,7 @@ namespace NormeRen
 
         private void oPENToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            wincmdOpen_click(sender, e);
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -13,15 +13,15 @@ namespace NormeRen
         {
             // These generic values are written first, and every branch below then overwrites them
             // with its own accessors. They only stand if a branch leaves a field alone.
-            ATpdObj.FSemantic = ParamSemantic(AParam);
-            ATpdObj.FShortName = ParamShortName(AParam);
-            if (ParamLongName(AParam) == null)
+            ATpdObj.FSemantic = (string)GetParamSemantic(AParam);
+            ATpdObj.FShortName = (string)GetParamShortName(AParam);
+            if (GetParamLongName(AParam) == null)
             {
                 ATpdObj.FLongName = "";
             }
             else
             {
-                ATpdObj.FLongName = LongNameText(ParamLongName(AParam));
+                ATpdObj.FLongName = (string)GetITextValue(GetParamLongName(AParam));
             }
             // FID is reset here because only the LENGTH_KEY and TABLE_KEY branches assign it.
             // Every other kind keeps an empty ID rather than a value left over from earlier use of
@@ -36,17 +36,17 @@ namespace NormeRen
             {
                 CODED_CONST codedConst = (CODED_CONST)AParam;
                 ATpdObj.FXSIType = TPARATYPE.CODED_CONST;
-                ATpdObj.FShortName = CodedConstShortName(codedConst);
-                if (CodedConstLongName(codedConst) == null)
+                ATpdObj.FShortName = (string)GetCodedConstShortName(codedConst);
+                if (GetCodedConstLongName(codedConst) == null)
                 {
                     ATpdObj.FLongName = "";
                 }
                 else
                 {
-                    ATpdObj.FLongName = LongNameText(CodedConstLongName(codedConst));
+                    ATpdObj.FLongName = (string)GetITextValue(GetCodedConstLongName(codedConst));
                 }
-                ATpdObj.FSemantic = CodedConstSemantic(codedConst);
-                ATpdObj.FCodedValue = ToCodedValue(CodedConstValue(codedConst));
+                ATpdObj.FSemantic = (string)GetCodedConstSemantic(codedConst);
+                ATpdObj.FCodedValue = ToInt32(GetCodedConstCodedValue(codedConst));
                 if (codedConst.BYTE_POSITION.HasValue)
                 {
                     ATpdObj.FBytePosition = codedConst.BYTE_POSITION.Value;
@@ -72,22 +72,22 @@ namespace NormeRen
                 }
                 // The coded type is loaded into the FCodedType object that already exists on
                 // ATpdObj, so that object must be non-null before this call.
-                LoadCodedType(ATpdObj.FCodedType, CodedConstDiagCodedType(codedConst));
+                LoadDiagCodedType(ATpdObj.FCodedType, (IDIAG_CODED_TYPE)GetCodedConstDiagCodedType(codedConst));
             }
             else if (paramType == typeof(VALUE))
             {
                 VALUE value = (VALUE)AParam;
                 ATpdObj.FXSIType = TPARATYPE.VALUE;
-                ATpdObj.FShortName = ValueShortName(value);
-                if (ValueLongName(value) == null)
+                ATpdObj.FShortName = (string)GetValueShortName(value);
+                if (GetValueLongName(value) == null)
                 {
                     ATpdObj.FLongName = "";
                 }
                 else
                 {
-                    ATpdObj.FLongName = LongNameText(ValueLongName(value));
+                    ATpdObj.FLongName = (string)GetITextValue(GetValueLongName(value));
                 }
-                ATpdObj.FSemantic = ValueSemantic(value);
+                ATpdObj.FSemantic = (string)GetValueSemantic(value);
                 if (value.BYTE_POSITION.HasValue)
                 {
                     ATpdObj.FBytePosition = value.BYTE_POSITION.Value;
@@ -108,34 +108,34 @@ namespace NormeRen
                 }
                 // The DOP link is copied only when a DOP is present. Otherwise FDOPRef keeps
                 // whatever it held before.
-                if (ValueDop(value) != null)
+                if (GetValueSeqChoice(value) != null)
                 {
-                    LoadOdxLink(ATpdObj.FDOPRef, ValueDopRef(ValueDop(value)));
+                    LoadDocRef(ATpdObj.FDOPRef, (ODXLINK)GetValueChoiceDopRef(GetValueSeqChoice(value)));
                 }
-                if (ValueDopSnRef(ValueDop(value)) == null)
+                if (GetValueChoiceDopSnref(GetValueSeqChoice(value)) == null)
                 {
                     // An absent short-name reference is stored as an empty string, never null.
                     ATpdObj.FDopSNRef = "";
                 }
                 else
                 {
-                    ATpdObj.FDopSNRef = SnRefShortName(ValueDopSnRef(ValueDop(value)));
+                    ATpdObj.FDopSNRef = (string)GetSnrefShortName(GetValueChoiceDopSnref(GetValueSeqChoice(value)));
                 }
             }
             else if (paramType == typeof(RESERVED))
             {
                 RESERVED reserved = (RESERVED)AParam;
                 ATpdObj.FXSIType = TPARATYPE.RESERVED;
-                ATpdObj.FShortName = ReservedShortName(reserved);
-                if (ReservedLongName(reserved) == null)
+                ATpdObj.FShortName = (string)GetReservedShortName(reserved);
+                if (GetReservedLongName(reserved) == null)
                 {
                     ATpdObj.FLongName = "";
                 }
                 else
                 {
-                    ATpdObj.FLongName = LongNameText(ReservedLongName(reserved));
+                    ATpdObj.FLongName = (string)GetITextValue(GetReservedLongName(reserved));
                 }
-                ATpdObj.FSemantic = ReservedSemantic(reserved);
+                ATpdObj.FSemantic = (string)GetReservedSemantic(reserved);
                 if (reserved.BYTE_POSITION.HasValue)
                 {
                     ATpdObj.FBytePosition = reserved.BYTE_POSITION.Value;
@@ -158,7 +158,7 @@ namespace NormeRen
                 // unsigned 32-bit coded type is built here from its bit length alone, with no
                 // encoding, no bit mask and Motorola byte order. For example, a bit length of 4
                 // gives a 4-bit unsigned field.
-                ATpdObj.FCodedType.FBitLength = ReservedBitLength(reserved);
+                ATpdObj.FCodedType.FBitLength = GetReservedBitLength(reserved);
                 ATpdObj.FCodedType.FBaseDataType = EBaseDataType.A_UINT32;
                 ATpdObj.FCodedType.FBaseTypeEncoding = FENCODING.NONE;
                 ATpdObj.FCodedType.FBitMask = "";
@@ -172,16 +172,16 @@ namespace NormeRen
             {
                 PHYS_CONST physConst = (PHYS_CONST)AParam;
                 ATpdObj.FXSIType = TPARATYPE.PHYS_CONST;
-                ATpdObj.FShortName = PhysConstShortName(physConst);
-                if (PhysConstLongName(physConst) == null)
+                ATpdObj.FShortName = (string)GetPhysConstShortName(physConst);
+                if (GetPhysConstLongName(physConst) == null)
                 {
                     ATpdObj.FLongName = "";
                 }
                 else
                 {
-                    ATpdObj.FLongName = LongNameText(PhysConstLongName(physConst));
+                    ATpdObj.FLongName = (string)GetITextValue(GetPhysConstLongName(physConst));
                 }
-                ATpdObj.FSemantic = PhysConstSemantic(physConst);
+                ATpdObj.FSemantic = (string)GetPhysConstSemantic(physConst);
                 if (physConst.BYTE_POSITION.HasValue)
                 {
                     ATpdObj.FBytePosition = physConst.BYTE_POSITION.Value;
@@ -200,7 +200,7 @@ namespace NormeRen
                 {
                     ATpdObj.FBitPosition = 0;
                 }
-                if (PhysConstantValue(physConst) == null)
+                if (GetPhysConstantValue(physConst) == null)
                 {
                     // A null constant value is stored as an empty string, so readers never see
                     // null here.
@@ -208,37 +208,37 @@ namespace NormeRen
                 }
                 else
                 {
-                    ATpdObj.FPhysConstraintValue = PhysConstantValue(physConst);
+                    ATpdObj.FPhysConstraintValue = (string)GetPhysConstantValue(physConst);
                 }
-                if (PhysConstDop(physConst) != null)
+                if (GetPhysConstSeqChoice(physConst) != null)
                 {
-                    LoadOdxLink(ATpdObj.FDOPRef, PhysConstDopRef(PhysConstDop(physConst)));
+                    LoadDocRef(ATpdObj.FDOPRef, (ODXLINK)GetPhysConstChoiceDopRef(GetPhysConstSeqChoice(physConst)));
                 }
-                if (PhysConstDopSnRef(PhysConstDop(physConst)) == null)
+                if (GetPhysConstChoiceDopSnref(GetPhysConstSeqChoice(physConst)) == null)
                 {
                     ATpdObj.FDopSNRef = "";
                 }
                 else
                 {
-                    ATpdObj.FDopSNRef = SnRefShortName(PhysConstDopSnRef(PhysConstDop(physConst)));
+                    ATpdObj.FDopSNRef = (string)GetSnrefShortName(GetPhysConstChoiceDopSnref(GetPhysConstSeqChoice(physConst)));
                 }
             }
             else if (paramType == typeof(LENGTH_KEY))
             {
                 LENGTH_KEY lengthKey = (LENGTH_KEY)AParam;
                 ATpdObj.FXSIType = TPARATYPE.LENGTH_KEY;
-                ATpdObj.FShortName = LengthKeyShortName(lengthKey);
-                if (LengthKeyLongName(lengthKey) == null)
+                ATpdObj.FShortName = (string)GetLengthKeyShortName(lengthKey);
+                if (GetLengthKeyLongName(lengthKey) == null)
                 {
                     ATpdObj.FLongName = "";
                 }
                 else
                 {
-                    ATpdObj.FLongName = LongNameText(LengthKeyLongName(lengthKey));
+                    ATpdObj.FLongName = (string)GetITextValue(GetLengthKeyLongName(lengthKey));
                 }
-                ATpdObj.FSemantic = LengthKeySemantic(lengthKey);
+                ATpdObj.FSemantic = (string)GetLengthKeySemantic(lengthKey);
                 // For a length key, the ID comes from its DOP rather than from the parameter.
-                ATpdObj.FID = LengthKeyDopId(LengthKeyDop(lengthKey));
+                ATpdObj.FID = (string)GetLengthKeyTypeId(GetLengthKeyData(lengthKey));
                 if (lengthKey.BYTE_POSITION.HasValue)
                 {
                     ATpdObj.FBytePosition = lengthKey.BYTE_POSITION.Value;
@@ -257,17 +257,17 @@ namespace NormeRen
                 {
                     ATpdObj.FBitPosition = 0;
                 }
-                if (LengthKeyDop(lengthKey) != null)
+                if (GetLengthKeyData(lengthKey) != null)
                 {
-                    LoadOdxLink(ATpdObj.FDOPRef, LengthKeyDopRef(LengthKeyDop(lengthKey)));
+                    LoadDocRef(ATpdObj.FDOPRef, (ODXLINK)GetLengthKeyTypeDopRef(GetLengthKeyData(lengthKey)));
                 }
-                if (LengthKeyDopSnRef(LengthKeyDop(lengthKey)) == null)
+                if (GetLengthKeyTypeDopSnref(GetLengthKeyData(lengthKey)) == null)
                 {
                     ATpdObj.FDopSNRef = "";
                 }
                 else
                 {
-                    ATpdObj.FDopSNRef = SnRefShortName(LengthKeyDopSnRef(LengthKeyDop(lengthKey)));
+                    ATpdObj.FDopSNRef = (string)GetSnrefShortName(GetLengthKeyTypeDopSnref(GetLengthKeyData(lengthKey)));
                 }
             }
             else if (paramType == typeof(MATCHING_REQUEST_PARAM))
@@ -276,16 +276,16 @@ namespace NormeRen
                 // The enum member is named MACHINE_REQUEST_PARAM while the ODX class is
                 // MATCHING_REQUEST_PARAM. Keep this pairing if either name changes.
                 ATpdObj.FXSIType = TPARATYPE.MACHINE_REQUEST_PARAM;
-                ATpdObj.FShortName = MatchingRequestShortName(matchingRequestParam);
-                if (MatchingRequestLongName(matchingRequestParam) == null)
+                ATpdObj.FShortName = (string)GetMatchingRequestParamShortName(matchingRequestParam);
+                if (GetMatchingRequestParamLongName(matchingRequestParam) == null)
                 {
                     ATpdObj.FLongName = "";
                 }
                 else
                 {
-                    ATpdObj.FLongName = LongNameText(MatchingRequestLongName(matchingRequestParam));
+                    ATpdObj.FLongName = (string)GetITextValue(GetMatchingRequestParamLongName(matchingRequestParam));
                 }
-                ATpdObj.FSemantic = MatchingRequestSemantic(matchingRequestParam);
+                ATpdObj.FSemantic = (string)GetMatchingRequestParamSemantic(matchingRequestParam);
                 if (matchingRequestParam.BYTE_POSITION.HasValue)
                 {
                     ATpdObj.FBytePosition = matchingRequestParam.BYTE_POSITION.Value;
@@ -298,8 +298,8 @@ namespace NormeRen
                 }
                 // A matching-request parameter also records its byte length and the byte position
                 // in the request it is matched against. Other kinds leave these fields untouched.
-                ATpdObj.FByteLength = MatchingRequestByteLength(matchingRequestParam);
-                ATpdObj.FReqBytePos = MatchingRequestReqBytePos(matchingRequestParam);
+                ATpdObj.FByteLength = GetMatchingRequestParamByteLength(matchingRequestParam);
+                ATpdObj.FReqBytePos = GetMatchingRequestParamRequestBytePos(matchingRequestParam);
                 if (matchingRequestParam.BIT_POSITION.HasValue)
                 {
                     ATpdObj.FBitPosition = matchingRequestParam.BIT_POSITION.Value;
@@ -313,16 +313,16 @@ namespace NormeRen
             {
                 TABLE_KEY tableKey = (TABLE_KEY)AParam;
                 ATpdObj.FXSIType = TPARATYPE.TABLE_KEY;
-                ATpdObj.FShortName = TableKeyShortName(tableKey);
-                if (TableKeyLongName(tableKey) == null)
+                ATpdObj.FShortName = (string)GetTableKeyShortName(tableKey);
+                if (GetTableKeyLongName(tableKey) == null)
                 {
                     ATpdObj.FLongName = "";
                 }
                 else
                 {
-                    ATpdObj.FLongName = LongNameText(TableKeyLongName(tableKey));
+                    ATpdObj.FLongName = (string)GetITextValue(GetTableKeyLongName(tableKey));
                 }
-                ATpdObj.FSemantic = TableKeySemantic(tableKey);
+                ATpdObj.FSemantic = (string)GetTableKeySemantic(tableKey);
                 if (tableKey.BYTE_POSITION.HasValue)
                 {
                     ATpdObj.FBytePosition = tableKey.BYTE_POSITION.Value;
@@ -343,14 +343,14 @@ namespace NormeRen
                 }
                 // The table key's own ID is set before the table checks below, so it is kept even
                 // when those checks return early.
-                ATpdObj.FID = TableKeyId(tableKey);
-                if (TableKeyTable(tableKey) == null)
+                ATpdObj.FID = (string)GetTableKeyId(tableKey);
+                if (GetTableKeyTypeChoice(tableKey) == null)
                 {
                     // With no table, the method returns here and leaves FDOPRef and FDopSNRef as
                     // they were before the call.
                     return;
                 }
-                if (TableKeyTableRef(TableKeyTable(tableKey)) == null)
+                if (GetTableKeyChoiceSeq(GetTableKeyTypeChoice(tableKey)) == null)
                 {
                     // With no table reference, only the short-name reference is cleared. FDOPRef
                     // is left unchanged.
@@ -359,30 +359,30 @@ namespace NormeRen
                 }
                 // For a table key, the table link is stored in FDOPRef, so this field holds either
                 // a DOP or a table reference depending on FXSIType.
-                LoadOdxLink(ATpdObj.FDOPRef, TableKeyTableOdxLink(TableKeyTableRef(TableKeyTable(tableKey))));
-                if (TableKeyTableSnRef(TableKeyTableRef(TableKeyTable(tableKey))) == null)
+                LoadDocRef(ATpdObj.FDOPRef, (ODXLINK)GetTableKeySeqTableRef(GetTableKeyChoiceSeq(GetTableKeyTypeChoice(tableKey))));
+                if (GetTableKeySeqTableRowSnref(GetTableKeyChoiceSeq(GetTableKeyTypeChoice(tableKey))) == null)
                 {
                     ATpdObj.FDopSNRef = "";
                 }
                 else
                 {
-                    ATpdObj.FDopSNRef = SnRefShortName(TableKeyTableSnRef(TableKeyTableRef(TableKeyTable(tableKey))));
+                    ATpdObj.FDopSNRef = (string)GetSnrefShortName(GetTableKeySeqTableRowSnref(GetTableKeyChoiceSeq(GetTableKeyTypeChoice(tableKey))));
                 }
             }
             else if (paramType == typeof(TABLE_STRUCT))
             {
                 TABLE_STRUCT tableStruct = (TABLE_STRUCT)AParam;
                 ATpdObj.FXSIType = TPARATYPE.TABLE_STRUCT;
-                ATpdObj.FShortName = TableStructShortName(tableStruct);
-                if (TableStructLongName(tableStruct) == null)
+                ATpdObj.FShortName = (string)GetTableStructShortName(tableStruct);
+                if (GetTableStructLongName(tableStruct) == null)
                 {
                     ATpdObj.FLongName = "";
                 }
                 else
                 {
-                    ATpdObj.FLongName = LongNameText(TableStructLongName(tableStruct));
+                    ATpdObj.FLongName = (string)GetITextValue(GetTableStructLongName(tableStruct));
                 }
-                ATpdObj.FSemantic = TableStructSemantic(tableStruct);
+                ATpdObj.FSemantic = (string)GetTableStructSemantic(tableStruct);
                 if (tableStruct.BYTE_POSITION.HasValue)
                 {
                     ATpdObj.FBytePosition = tableStruct.BYTE_POSITION.Value;
@@ -401,18 +401,18 @@ namespace NormeRen
                 {
                     ATpdObj.FBitPosition = 0;
                 }
-                if (TableStructKey(tableStruct) != null)
+                if (GetTableStructData(tableStruct) != null)
                 {
                     // For a table struct, FDOPRef receives the key reference rather than a DOP.
-                    LoadOdxLink(ATpdObj.FDOPRef, TableStructKeyRef(TableStructKey(tableStruct)));
+                    LoadDocRef(ATpdObj.FDOPRef, (ODXLINK)GetTableStructTableKeyRef(GetTableStructData(tableStruct)));
                 }
-                if (TableStructKeySnRef(TableStructKey(tableStruct)) == null)
+                if (GetTableStructTableKeySnref(GetTableStructData(tableStruct)) == null)
                 {
                     ATpdObj.FDopSNRef = "";
                 }
                 else
                 {
-                    ATpdObj.FDopSNRef = SnRefShortName(TableStructKeySnRef(TableStructKey(tableStruct)));
+                    ATpdObj.FDopSNRef = (string)GetSnrefShortName(GetTableStructTableKeySnref(GetTableStructData(tableStruct)));
                 }
             }
             else if (paramType == typeof(NRC_CONST))
@@ -421,16 +421,16 @@ namespace NormeRen
                 // value or coded type is read for it here.
                 NRC_CONST nrcConst = (NRC_CONST)AParam;
                 ATpdObj.FXSIType = TPARATYPE.NRC_CONST;
-                ATpdObj.FShortName = NrcConstShortName(nrcConst);
-                if (NrcConstLongName(nrcConst) == null)
+                ATpdObj.FShortName = (string)GetNrcConstShortName(nrcConst);
+                if (GetNrcConstLongName(nrcConst) == null)
                 {
                     ATpdObj.FLongName = "";
                 }
                 else
                 {
-                    ATpdObj.FLongName = LongNameText(NrcConstLongName(nrcConst));
+                    ATpdObj.FLongName = (string)GetITextValue(GetNrcConstLongName(nrcConst));
                 }
-                ATpdObj.FSemantic = NrcConstSemantic(nrcConst);
+                ATpdObj.FSemantic = (string)GetNrcConstSemantic(nrcConst);
                 if (nrcConst.BYTE_POSITION.HasValue)
                 {
                     ATpdObj.FBytePosition = nrcConst.BYTE_POSITION.Value;
@@ -454,7 +454,7 @@ namespace NormeRen
             {
                 // Any parameter kind not handled above stops loading with an exception that names
                 // the actual type.
-                throw new LtInvalidValueException("Unexpected parameter type " + TypeName(paramType));
+                throw new LtInvalidValueException("Unexpected parameter type " + GetMemberName(paramType));
             }
 
         }

@@ -1,6 +1,6 @@
 using LiquidTechnologies.Runtime;
 using odxLib;
-using odxLib.Enumerations;
+using static odxLib.Enumerations;
 using System.Collections.Generic;
 
 namespace NormeRen
@@ -37,10 +37,10 @@ namespace NormeRen
                 // With no encoding in the source the target gets FENCODING.NONE; each of the four
                 // branches repeats this rule.
                 if (enumEncoding.HasValue)
-                    ADiagCodedTypeObject.FBaseTypeEncoding = enumEncoding.Value;
+                    ADiagCodedTypeObject.FBaseTypeEncoding = (FENCODING)enumEncoding.Value;
                 else
                     ADiagCodedTypeObject.FBaseTypeEncoding = FENCODING.NONE;
-                ADiagCodedTypeObject.FBaseDataType = DiagCodedType_Sub.GetDataType(DiagCodedType);
+                ADiagCodedTypeObject.FBaseDataType = (EBaseDataType)GetStandardLengthBaseDataType(DiagCodedType);
                 ADiagCodedTypeObject.FBitLength = DiagCodedType.BIT_LENGTH;
                 bIsMotorola = DiagCodedType.IS_HIGHLOW_BYTE_ORDER;
                 // When the byte order is not given it defaults to high-low (true), the same in
@@ -60,11 +60,11 @@ namespace NormeRen
                 VarLengthType = (MIN_MAX_LENGTH_TYPE)ADiagCodedType;
                 enumEncoding = VarLengthType.BASE_TYPE_ENCODING;
                 if (enumEncoding.HasValue)
-                    ADiagCodedTypeObject.FBaseTypeEncoding = enumEncoding.Value;
+                    ADiagCodedTypeObject.FBaseTypeEncoding = (FENCODING)enumEncoding.Value;
                 else
                     ADiagCodedTypeObject.FBaseTypeEncoding = FENCODING.NONE;
-                ADiagCodedTypeObject.FBaseDataType = DiagCodedType_Sub.GetDataType(VarLengthType);
-                ADiagCodedTypeObject.FMinLength = DiagCodedType_Sub.GetMinLength(VarLengthType);
+                ADiagCodedTypeObject.FBaseDataType = (EBaseDataType)GetMinMaxLengthBaseDataType(VarLengthType);
+                ADiagCodedTypeObject.FMinLength = GetMinMaxLengthMinLength(VarLengthType);
                 lenValue = VarLengthType.MAX_LENGTH;
                 // With no maximum length the range collapses to the minimum, so a missing
                 // MAX_LENGTH of a type with minimum 8 gives min 8, max 8.
@@ -84,10 +84,10 @@ namespace NormeRen
                 ParaInfoLength = (PARAM_LENGTH_INFO_TYPE)ADiagCodedType;
                 enumEncoding = ParaInfoLength.BASE_TYPE_ENCODING;
                 if (enumEncoding.HasValue)
-                    ADiagCodedTypeObject.FBaseTypeEncoding = enumEncoding.Value;
+                    ADiagCodedTypeObject.FBaseTypeEncoding = (FENCODING)enumEncoding.Value;
                 else
                     ADiagCodedTypeObject.FBaseTypeEncoding = FENCODING.NONE;
-                ADiagCodedTypeObject.FBaseDataType = DiagCodedType_Sub.GetDataType(ParaInfoLength);
+                ADiagCodedTypeObject.FBaseDataType = (EBaseDataType)GetParamLengthInfoBaseDataType(ParaInfoLength);
                 bIsMotorola = ParaInfoLength.IS_HIGHLOW_BYTE_ORDER;
                 if (bIsMotorola.HasValue)
                     ADiagCodedTypeObject.FIsMotorola = bIsMotorola.Value;
@@ -96,7 +96,7 @@ namespace NormeRen
                 // The key reference is copied only when present; otherwise FLengthKeyRef is left
                 // as it was.
                 if (ParaInfoLength.LENGTH_KEY_REF != null)
-                    ADiagCodedTypeObject.FLengthKeyRef.Copy1(ParaInfoLength.LENGTH_KEY_REF);
+                    LoadDocRef(ADiagCodedTypeObject.FLengthKeyRef, ParaInfoLength.LENGTH_KEY_REF);
             }
             else
             {
@@ -106,13 +106,13 @@ namespace NormeRen
                     LeadInfoLength = (LEADING_LENGTH_INFO_TYPE)ADiagCodedType;
                     enumEncoding = LeadInfoLength.BASE_TYPE_ENCODING;
                     if (enumEncoding.HasValue)
-                        ADiagCodedTypeObject.FBaseTypeEncoding = enumEncoding.Value;
+                        ADiagCodedTypeObject.FBaseTypeEncoding = (FENCODING)enumEncoding.Value;
                     else
                         ADiagCodedTypeObject.FBaseTypeEncoding = FENCODING.NONE;
-                    ADiagCodedTypeObject.FBaseDataType = DiagCodedType_Sub.GetDataType(LeadInfoLength);
+                    ADiagCodedTypeObject.FBaseDataType = (EBaseDataType)GetLeadingLengthInfoBaseDataType(LeadInfoLength);
                     // Unlike the standard-length branch, the bit length here goes through a helper
                     // rather than being read directly.
-                    ADiagCodedTypeObject.FBitLength = DiagCodedType_Sub.GetBitLength(LeadInfoLength);
+                    ADiagCodedTypeObject.FBitLength = GetLeadingLengthInfoBitLength(LeadInfoLength);
                     bIsMotorola = LeadInfoLength.IS_HIGHLOW_BYTE_ORDER;
                     if (bIsMotorola.HasValue)
                         ADiagCodedTypeObject.FIsMotorola = bIsMotorola.Value;
@@ -145,7 +145,7 @@ namespace NormeRen
 
                 // The duplicate check runs before the add, so the first entry with a given ID wins
                 // and later ones are dropped.
-                if (ContainsECUSharedData(ADstECUSharedDatasObj, SrcECUSharedData.ID_))
+                if (EcuSharedDataExists(ADstECUSharedDatasObj, SrcECUSharedData.ID))
                     continue;
 
                 MeldadexECUSharedData = new TECUSharedData();
@@ -153,19 +153,19 @@ namespace NormeRen
                 // copy throws, a partly filled entry stays in the list.
                 ADstECUSharedDatasObj.FECUSharedDataList.Add(MeldadexECUSharedData);
 
-                MeldadexECUSharedData.FID = (string)SrcECUSharedData.ID_;
+                MeldadexECUSharedData.FID = (string)SrcECUSharedData.ID;
                 MeldadexECUSharedData.FShortName = (string)SrcECUSharedData.SHORT_NAME;
 
                 // A missing long name becomes an empty string, and that string is passed on to
-                // CopyToDop below.
+                // LoadDiagDataDictionarySpec below.
                 if (SrcECUSharedData.LONG_NAME != null)
-                    MeldadexECUSharedData.FLongName = (string)SrcECUSharedData.LONG_NAME.TextValue;
+                    MeldadexECUSharedData.FLongName = (string)SrcECUSharedData.LONG_NAME.PrimitiveValue;
                 else
                     MeldadexECUSharedData.FLongName = "";
 
-                MeldadexECUSharedData.FAdminDatas.Copy1(SrcECUSharedData.ADMIN_DATA);
-                MeldadexECUSharedData.FCompanyDatas.Copy1(SrcECUSharedData.COMPANY_DATAS);
-                uiDiagLayerContainer.CopyToDop(MeldadexECUSharedData.FLongName, MeldadexECUSharedData.FDiagDataDictionarySpec, SrcECUSharedData.DIAG_DATA_DICTIONARY_SPEC);
+                LoadAdminData(MeldadexECUSharedData.FAdminDatas, SrcECUSharedData.ADMIN_DATA);
+                LoadCompanyData(MeldadexECUSharedData.FCompanyDatas, SrcECUSharedData.COMPANY_DATAS);
+                LoadDiagDataDictionarySpec(MeldadexECUSharedData.FLongName, MeldadexECUSharedData.FDiagDataDictionarySpec, SrcECUSharedData.DIAG_DATA_DICTIONARY_SPEC);
             }
         }
 
@@ -191,20 +191,20 @@ namespace NormeRen
                 DTCDOP = ADTCDops.DTC_DOP[i];
                 MeldadexDTCDOP = new TDTC_DOP();
                 ADstDTCDOPsObj.FDTCDopList.Add(MeldadexDTCDOP);
-                MeldadexDTCDOP.FID = (string)DTCDOP.ID_;
+                MeldadexDTCDOP.FID = (string)DTCDOP.ID;
                 MeldadexDTCDOP.FShortName = (string)DTCDOP.SHORT_NAME;
 
                 if (DTCDOP.LONG_NAME != null)
-                    MeldadexDTCDOP.FLongName = (string)DTCDOP.LONG_NAME.TextValue;
+                    MeldadexDTCDOP.FLongName = (string)DTCDOP.LONG_NAME.PrimitiveValue;
                 else
                     MeldadexDTCDOP.FLongName = "";
 
-                MeldadexDTCDOP.FDiagCodedType.Copy1(DTCDOP.DIAG_CODED_TYPE);
+                LoadDiagCodedType(MeldadexDTCDOP.FDiagCodedType, DTCDOP.DIAG_CODED_TYPE);
                 // The coded type must be copied first, because the compu method is built against
                 // the base data type it yields.
-                MeldadexDTCDOP.FCompMethod.CopyParser1(DTCDOP.COMPU_METHOD, MeldadexDTCDOP.FDiagCodedType.FBaseDataType);
+                LoadCompuMethod(MeldadexDTCDOP.FCompMethod, DTCDOP.COMPU_METHOD, MeldadexDTCDOP.FDiagCodedType.FBaseDataType);
 
-                MeldadexDTCDOP.FPhysicalType.FBaseDataType = DiagCodedType_Sub.Conversion(DTCDOP.PHYSICAL_TYPE);
+                MeldadexDTCDOP.FPhysicalType.FBaseDataType = (EPHYSICAL_DATA_TYPE)DTCDOP.PHYSICAL_TYPE.BASE_DATA_TYPE;
 
                 radix = DTCDOP.PHYSICAL_TYPE.DISPLAY_RADIX;
                 // With no radix the display radix is an empty string; otherwise it holds the enum
@@ -224,13 +224,13 @@ namespace NormeRen
                     {
                         MeldadexDTC = new TDTC();
                         MeldadexDTCDOP.FDTCs.Add(MeldadexDTC);
-                        MeldadexDTC.FID = (string)dtc.ID_;
+                        MeldadexDTC.FID = (string)dtc.ID;
                         MeldadexDTC.FShortName = (string)dtc.SHORT_NAME;
                         // The trouble code is cast to int, so a source value beyond int range
                         // would not survive the cast unchanged.
                         MeldadexDTC.FTroubleCode = (int)dtc.TROUBLE_CODE;
                         MeldadexDTC.FDisplayTroubleCode = (string)dtc.DISPLAY_TROUBLE_CODE;
-                        MeldadexDTC.FText = (string)dtc.TEXT.TextValue;
+                        MeldadexDTC.FText = (string)dtc.text_.PrimitiveValue;
                         LoadSDGs(MeldadexDTC.FSDGList, dtc.SDGS);
                     }
                 }
@@ -261,7 +261,7 @@ namespace NormeRen
 
         /// <summary>
         /// Appends protocol layers, skipping IDs already present, and builds each one from the
-        /// source's parts in a single constructor call.
+        /// source's parts in a single builder call.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void LoadProtocol(TProtocols ADstProtocolObj, PROTOCOLS AProtocols)
@@ -272,26 +272,26 @@ namespace NormeRen
             for (i = 0; i < AProtocols.PROTOCOL.Count; i++)
             {
                 SrcProtocol = AProtocols.PROTOCOL[i];
-                if (ContainsProtocol(ADstProtocolObj, SrcProtocol.ID_))
+                if (ProtocolExists(ADstProtocolObj, SrcProtocol.ID))
                     continue;
 
-                ADstProtocolObj.FProtocolList.Add( new TDiagServicePackage(SrcProtocol.ID_,
+                ADstProtocolObj.FProtocolList.Add(loadProtocolOrBasevariantOrECUSharedData(SrcProtocol.ID,
                     SrcProtocol.SHORT_NAME,
-                    SrcProtocol.LONG_NAME != null ? (string)SrcProtocol.LONG_NAME.TextValue : "",
-                    SrcProtocol.DIAG_INSTANCE_REF,
-                    SrcProtocol.PARAMS,
-                    SrcProtocol.COMPARAM_REFS,
-                    SrcProtocol.COMPARAM_SUBSET_REFS,
-                    SrcProtocol.DIAGNOSTICS,
+                    SrcProtocol.LONG_NAME != null ? (string)SrcProtocol.LONG_NAME.PrimitiveValue : "",
+                    SrcProtocol.DESC,
+                    SrcProtocol.ADMIN_DATA,
+                    SrcProtocol.FUNCT_CLASSS,
+                    SrcProtocol.COMPANY_DATAS,
                     SrcProtocol.DIAG_DATA_DICTIONARY_SPEC,
-                    SrcProtocol.PROTOCOL_SNREF,
-                    SrcProtocol.COMPLEX_DOP_REFS,
-                    SrcProtocol.FUNCTION_SNREF,
-                    SrcProtocol.ECU_MEMS,
-                    SrcProtocol.JOB,
-                    SrcProtocol.FUNCTS,
-                    SrcProtocol.AUDIENCE,
-                    SrcProtocol.TRANS_CYCLE_PARAMS
+                    SrcProtocol.DIAG_COMMS,
+                    SrcProtocol.REQUESTS,
+                    SrcProtocol.POS_RESPONSES,
+                    SrcProtocol.NEG_RESPONSES,
+                    SrcProtocol.GLOBAL_NEG_RESPONSES,
+                    SrcProtocol.COMPARAM_REFS,
+                    SrcProtocol.IMPORT_REFS,
+                    SrcProtocol.PARENT_REFS,
+                    SrcProtocol.COMPARAM_SPEC_REF
                     )
                 );
             }

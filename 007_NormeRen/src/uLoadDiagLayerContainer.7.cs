@@ -28,7 +28,7 @@ namespace NormeRen
 				
 				// Deduplication is by company ID; a company whose ID is already in the list is
 				// skipped entirely, so its team members are not merged into the existing entry.
-				if (checkExistingCompanyData(ADstCompDataObj.FCompanyDataList, acomp.ID) == false)
+				if (ContainsCompanyData(ADstCompDataObj.FCompanyDataList, acomp.ID) == false)
 				{
 					if (acomp.TEAM_MEMBERS != null)
 					{

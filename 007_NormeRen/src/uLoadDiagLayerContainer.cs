@@ -21,7 +21,7 @@ namespace NormeRen
                 tmpFunctionalGroup = ((XmlTemplatedCollectionBase<odxLib.FUNCTIONAL_GROUP>)AFunctionalGroups.FUNCTIONAL_GROUP)[i];
                 // An ID already in the destination ends the whole load at that point, so no
                 // entries after it are read, even new ones.
-                if (CheckExisting(ADstFunctionalGroupsObj, tmpFunctionalGroup.ID))
+                if (ADstFunctionalGroupsObj.checkExisting(tmpFunctionalGroup.ID))
                 {
                     return;
                 }
@@ -46,7 +46,7 @@ namespace NormeRen
             {
                 tmpECUVariant = ((XmlTemplatedCollectionBase<odxLib.ECU_VARIANT>)AECUVariants.ECU_VARIANT)[i];
                 // A match stops the loop for all remaining variants, not just this one.
-                if (CheckExisting(ADstBaseVariantsObj, tmpECUVariant.ID))
+                if (ADstBaseVariantsObj.checkExisting(tmpECUVariant.ID))
                 {
                     return;
                 }
@@ -74,11 +74,11 @@ namespace NormeRen
             result.FLongName = (string)LONG_NAME;
             result.FParent = null;
             LoadAdminData(result.FAdminDatas, (odxLib.ADMIN_DATA)ADMIN_DATA);
-            LoadCompanyDatas(result.FCompanyDatas, (odxLib.COMPANY_DATAS)COMPANY_DATAS);
+            LoadCompanyData(result.FCompanyDatas, (odxLib.COMPANY_DATAS)COMPANY_DATAS);
             // Each child loader gets the package long name so every item records which layer it
             // came from in FInherited.
             LoadFunctClasses(result.FLongName, result.FFunctClasses, (odxLib.FUNCT_CLASSS)FUNCT_CLASSS);
-            LoadDataDictionarySpec(result.FLongName, result.FDiagDataDictionarySpec, (odxLib.DIAG_DATA_DICTIONARY_SPEC)DIAG_DATA_DICTIONARY_SPEC);
+            LoadDiagDataDictionarySpec(result.FLongName, result.FDiagDataDictionarySpec, (odxLib.DIAG_DATA_DICTIONARY_SPEC)DIAG_DATA_DICTIONARY_SPEC);
             LoadRequests(result.FLongName, result.FRequests, (odxLib.REQUESTS)REQUESTS);
             LoadPosResponses(result.FLongName, result.FPosResponses, (odxLib.POS_RESPONSES)POS_RESPONSES);
             LoadNegResponses(result.FLongName, result.FNegResponses, (odxLib.NEG_RESPONSES)NEG_RESPONSES);
@@ -189,7 +189,7 @@ namespace NormeRen
                 // left unset.
                 if (tmpSrcParentRef.DOCTYPE.HasValue)
                 {
-                    tmpParentRef.FDocType = tmpSrcParentRef.DOCTYPE.Value;
+                    tmpParentRef.FDocType = (EDocTypes)tmpSrcParentRef.DOCTYPE.Value;
                 }
                 else
                 {
@@ -300,7 +300,7 @@ namespace NormeRen
                 tmpComParamRef.FDocRef = tmpComparamRef.DOCREF;
                 if (tmpComparamRef.DOCTYPE.HasValue)
                 {
-                    tmpComParamRef.FDocType = tmpComparamRef.DOCTYPE.Value;
+                    tmpComParamRef.FDocType = (EDocTypes)tmpComparamRef.DOCTYPE.Value;
                 }
                 else
                 {
@@ -431,7 +431,7 @@ namespace NormeRen
                 tmpDiagServiceDesc.FSemantic = tmpDiagService.SEMANTIC;
                 // ADDRESSING must be present. Calling .Value on an empty nullable throws
                 // InvalidOperationException.
-                tmpDiagServiceDesc.FAddressing = tmpDiagService.ADDRESSING.Value;
+                tmpDiagServiceDesc.FAddressing = (FDDRESSING)tmpDiagService.ADDRESSING.Value;
                 tmpDiagServiceDesc.FShortName = tmpDiagService.SHORT_NAME;
                 tmpDiagServiceDesc.FLongName = ((tmpDiagService.LONG_NAME != null) ? (tmpDiagService.LONG_NAME.PrimitiveValue) : "");
                 LoadSDGs(tmpDiagServiceDesc.FSDGList, tmpDiagService.SDGS);

@@ -77,21 +77,21 @@ namespace NormeRen
                                 // SECURITY_METHOD is required here, while FW_SIGNATURE,
                                 // FW_CHECKSUM and VALIDITY_FOR are optional and leave the matching
                                 // fields at their defaults when absent.
-                                lSecurity.FSecurityMethod.FType = lSecurities.SECURITY[iSe].SECURITY_METHOD.TYPE;
+                                lSecurity.FSecurityMethod.FType = (ESESSION_SUB_ELEM_TYPE)lSecurities.SECURITY[iSe].SECURITY_METHOD.TYPE;
                                 lSecurity.FSecurityMethod.FName = lSecurities.SECURITY[iSe].SECURITY_METHOD.PrimitiveValue;
                                 if (lSecurities.SECURITY[iSe].FW_SIGNATURE != null)
                                 {
-                                    lSecurity.FFWSigNature.FType = lSecurities.SECURITY[iSe].FW_SIGNATURE.TYPE;
+                                    lSecurity.FFWSigNature.FType = (ESESSION_SUB_ELEM_TYPE)lSecurities.SECURITY[iSe].FW_SIGNATURE.TYPE;
                                     lSecurity.FFWSigNature.FName = lSecurities.SECURITY[iSe].FW_SIGNATURE.PrimitiveValue;
                                 }
                                 if (lSecurities.SECURITY[iSe].FW_CHECKSUM != null)
                                 {
-                                    lSecurity.FCheckSum.FType = lSecurities.SECURITY[iSe].FW_CHECKSUM.TYPE;
+                                    lSecurity.FCheckSum.FType = (ESESSION_SUB_ELEM_TYPE)lSecurities.SECURITY[iSe].FW_CHECKSUM.TYPE;
                                     lSecurity.FCheckSum.FName = lSecurities.SECURITY[iSe].FW_CHECKSUM.PrimitiveValue;
                                 }
                                 if (lSecurities.SECURITY[iSe].VALIDITY_FOR != null)
                                 {
-                                    lSecurity.FValidityFor.FType = lSecurities.SECURITY[iSe].VALIDITY_FOR.TYPE;
+                                    lSecurity.FValidityFor.FType = (ESESSION_SUB_ELEM_TYPE)lSecurities.SECURITY[iSe].VALIDITY_FOR.TYPE;
                                     lSecurity.FValidityFor.FName = lSecurities.SECURITY[iSe].VALIDITY_FOR.PrimitiveValue;
                                 }
                                 lSession.FSecurities.Add(lSecurity);
@@ -152,7 +152,7 @@ namespace NormeRen
                                     lOwnIndent.FLongName = lDataBlocks.DATABLOCK[iD].OWN_IDENTS.OWN_IDENT[iOi].LONG_NAME.PrimitiveValue;
                                 else
                                     lOwnIndent.FLongName = "";
-                                lOwnIndent.FIdentValue_Type = lDataBlocks.DATABLOCK[iD].OWN_IDENTS.OWN_IDENT[iOi].IDENT_VALUE.TYPE;
+                                lOwnIndent.FIdentValue_Type = (EIDENT_VALUE_TYPE)lDataBlocks.DATABLOCK[iD].OWN_IDENTS.OWN_IDENT[iOi].IDENT_VALUE.TYPE;
                                 lOwnIndent.FIdentValue_Name = lDataBlocks.DATABLOCK[iD].OWN_IDENTS.OWN_IDENT[iOi].IDENT_VALUE.PrimitiveValue;
 
                                 lDataBlock.FOwnIdents.Add(lOwnIndent);
@@ -184,8 +184,8 @@ namespace NormeRen
                                     // DATAFORMAT and ENCRYPT_COMPRESS_METHOD are required for both
                                     // flash-data kinds; a missing element throws
                                     // NullReferenceException.
-                                    lFlashData.FDataFormat_Selction = lInternFD.DATAFORMAT.SELECTION;
-                                    lFlashData.FEncryptCopmpressMethod.FType = lInternFD.ENCRYPT_COMPRESS_METHOD.TYPE;
+                                    lFlashData.FDataFormat_Selction = (EDATAFORMAT_SELECTION)lInternFD.DATAFORMAT.SELECTION;
+                                    lFlashData.FEncryptCopmpressMethod.FType = (EENCRYPT_COMPRESS_METHOD_TYPE)lInternFD.ENCRYPT_COMPRESS_METHOD.TYPE;
                                     lFlashData.FEncryptCopmpressMethod.FText = lInternFD.ENCRYPT_COMPRESS_METHOD.PrimitiveValue;
                                     // Intern flash data carries its payload inline in FData, while
                                     // extern flash data only records FExternFileName for the file
@@ -204,8 +204,8 @@ namespace NormeRen
                                         lFlashData.FLongName = lExternFD.LONG_NAME.PrimitiveValue;
                                     else
                                         lFlashData.FLongName = "";
-                                    lFlashData.FDataFormat_Selction = lExternFD.DATAFORMAT.SELECTION;
-                                    lFlashData.FEncryptCopmpressMethod.FType = lExternFD.ENCRYPT_COMPRESS_METHOD.TYPE;
+                                    lFlashData.FDataFormat_Selction = (EDATAFORMAT_SELECTION)lExternFD.DATAFORMAT.SELECTION;
+                                    lFlashData.FEncryptCopmpressMethod.FType = (EENCRYPT_COMPRESS_METHOD_TYPE)lExternFD.ENCRYPT_COMPRESS_METHOD.TYPE;
                                     lFlashData.FEncryptCopmpressMethod.FText = lExternFD.ENCRYPT_COMPRESS_METHOD.PrimitiveValue;
                                     lFlashData.FExternFileName = lExternFD.DATAFILE.PrimitiveValue;
                                 }
@@ -251,7 +251,7 @@ namespace NormeRen
                         // than by ID, so they must be looked up by SHORT_NAME when resolved.
                         lSessionDesc.FSessionSNRef = lECUMemConnector.SESSION_DESCS.SESSION_DESC[iSn].SESSION_SNREF.SHORT_NAME;
                         lSessionDesc.FDiagCommSNRef = lECUMemConnector.SESSION_DESCS.SESSION_DESC[iSn].DIAG_COMM_SNREF.SHORT_NAME;
-                        lSessionDesc.FDirection = lECUMemConnector.SESSION_DESCS.SESSION_DESC[iSn].DIRECTION;
+                        lSessionDesc.FDirection = (EDIRECTION)lECUMemConnector.SESSION_DESCS.SESSION_DESC[iSn].DIRECTION;
 
                         lECUMemConn.FSessionDescs.Add(lSessionDesc);
                     }

@@ -1,5 +1,5 @@
 using odxLib;
-using odxLib.Enumerations;
+using static odxLib.Enumerations;
 using System.Windows.Forms;
 using NormeRen;
 
@@ -218,7 +218,7 @@ namespace NormeRen
                                         if (lSrcLinkComparamRef.DOCTYPE != null)
                                         {
                                             lDocType = lSrcLinkComparamRef.DOCTYPE;
-                                            lDstLinkComparamRef.FDocType = lDocType.Value;
+                                            lDstLinkComparamRef.FDocType = (EDocTypes)lDocType.Value;
                                         }
                                         else
                                         {

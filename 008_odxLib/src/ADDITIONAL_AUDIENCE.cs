@@ -9,6 +9,8 @@ namespace odxLib
  */
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ADDITIONAL-AUDIENCE", @"", true, false, false)]
 public partial class ADDITIONAL_AUDIENCE : XmlCommonBase {
+	public ADDITIONAL_AUDIENCE() : base("ADDITIONAL-AUDIENCE") { }
+	public ADDITIONAL_AUDIENCE(string elementName) : base(elementName) { }
 
 	protected string m_ID;
 	protected string m_OID;
@@ -62,7 +64,7 @@ public partial class ADDITIONAL_AUDIENCE : XmlCommonBase {
 	/**
 	 * ADDITIONAL_AUDIENCE.ID simple attribute.
 	 */
-	[AttributeInfoPrimitiveAttribute(@"ID", @"", Conversions.ConversionType.F_STRING, null, WhitespaceRule.COLLAPSE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute(@"ID", @"", Conversions.ConversionType.type_string, null, WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string ID {
 		get { return m_ID; }
 		// Collapse applies the COLLAPSE rule declared above, e.g. "  a   b " is stored as "a b".
@@ -72,7 +74,7 @@ public partial class ADDITIONAL_AUDIENCE : XmlCommonBase {
 	/**
 	 * ADDITIONAL_AUDIENCE.OID simple attribute.
 	 */
-	[AttributeInfoPrimitiveAttribute(@"OID", @"", true, Conversions.ConversionType.F_STRING, null, WhitespaceRule.PRESERVE, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute(@"OID", @"", true, Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string OID {
 		get { return m_OID; }
 		set {
@@ -84,7 +86,7 @@ public partial class ADDITIONAL_AUDIENCE : XmlCommonBase {
 	/**
 	 *  ADDITIONAL_AUDIENCE.SHORT_NAME simple element.
 	 */
-	[ElementInfoSeqPrimMndAttribute(@"SHORT-NAME", @"", null, Conversions.ConversionType.F_STRING, null, WhitespaceRule.PRESERVE, @"[a-zA-Z0-9_]{1,128}", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+	[ElementInfoSeqPrimMndAttribute(@"SHORT-NAME", @"", null, Conversions.ConversionType.type_string, null, WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 	public string SHORT_NAME {
 		get { return m_SHORT_NAME; }
 		set {

@@ -9,6 +9,8 @@ namespace odxLib
  */
 [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ADDITIONAL-AUDIENCES", @"", true, false, false)]
 public partial class ADDITIONAL_AUDIENCES : XmlCommonBase {
+	public ADDITIONAL_AUDIENCES() : base("ADDITIONAL-AUDIENCES") { }
+	public ADDITIONAL_AUDIENCES(string elementName) : base(elementName) { }
 
 	protected XmlObjectCollection<ADDITIONAL_AUDIENCE> m_ADDITIONAL_AUDIENCE;
 

@@ -12,6 +12,8 @@ namespace odxLib {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ADDRDEF-FILTER", "", true, true, false)]
   public partial class ADDRDEF_FILTER : XmlCommonBase, IFILTER
   {
+    public ADDRDEF_FILTER() : base("ADDRDEF-FILTER") { }
+    public ADDRDEF_FILTER(string elementName) : base(elementName) { }
     /// <summary>
     /// Mandatory hexBinary element, so Init sets it to BinaryData.Empty rather than null, and a
     /// fresh object always has a value to write.

@@ -13,6 +13,8 @@ namespace odxLib {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ADDRDEF-PHYS-SEGMENT", "", true, true, false)]
   public partial class ADDRDEF_PHYS_SEGMENT : XmlCommonBase, IPHYS_SEGMENT
   {
+    public ADDRDEF_PHYS_SEGMENT() : base("ADDRDEF-PHYS-SEGMENT") { }
+    public ADDRDEF_PHYS_SEGMENT(string elementName) : base(elementName) { }
     protected string m_ID;
     protected string m_OID;
     protected string m_SHORT_NAME;

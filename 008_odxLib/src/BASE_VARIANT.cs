@@ -9,6 +9,8 @@ namespace odxLib
 {
   [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BASE-VARIANT", @"", true, true, false)]
   public partial class BASE_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER {
+    public BASE_VARIANT() : base("BASE-VARIANT") { }
+    public BASE_VARIANT(string elementName) : base(elementName) { }
     
     
     #region "Element storage"

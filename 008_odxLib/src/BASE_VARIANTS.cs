@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using XmlObjectBase = LiquidTechnologies.Runtime.XmlObjectBase;
 
 
@@ -9,9 +9,11 @@ namespace odxLib
     /// <summary>
     /// BASE-VARIANTS
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceContent, XmlObjectBase.XmlElementType.NormalElement, "BASE-VARIANTS", "", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BASE-VARIANTS", "", true, false, false)]
     public partial class BASE_VARIANTS : XmlCommonBase 
     {
+        public BASE_VARIANTS() : base("BASE-VARIANTS") { }
+        public BASE_VARIANTS(string elementName) : base(elementName) { }
 
         #region Fields
 
@@ -63,7 +65,7 @@ namespace odxLib
         /// <summary>
         /// Get BASE_VARIANT (sequenced, ArrayList )
         /// </summary>
-        [ElementInfoSeqClsColAttribute("BASE-VARIANT", "", XmlObjectBase.XmlElementType.NormalElement)]
+        [ElementInfoSeqClsColAttribute("BASE-VARIANT", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<BASE_VARIANT> BASE_VARIANT
         {
             // Only a getter is exposed; callers change the contents of the collection but never

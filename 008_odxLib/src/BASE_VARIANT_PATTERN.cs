@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using LiquidTechnologies.Runtime;
-using LiquidTypes = LiquidTechnologies.Runtime.Types;
 #pragma warning disable 108 // Ignore suggestions to use 'new' key word when overriding a property/method, most things are priopagated e.g. methods like Clear, Contains etc, the cost of checking everything cannot be worth it
 #pragma warning disable 162  // Ignore unreachable code
 #pragma warning disable 219  // Ignore unused local variables
@@ -13,6 +12,10 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BASE-VARIANT-PATTERN", "", true, false, false)]
 	public partial class BASE_VARIANT_PATTERN : XmlCommonBase
 	{
+		public BASE_VARIANT_PATTERN() : base("BASE-VARIANT-PATTERN") { }
+		public BASE_VARIANT_PATTERN(string elementName) : base(elementName) { }
+		// Hidden-string lookup: decodes nothing, the key stands for the text.
+		private static string __t(string key) { return key; }
 		/// <summary>
 		/// Init always creates the mandatory child, so a new instance already holds an empty
 		/// parameter set rather than null.

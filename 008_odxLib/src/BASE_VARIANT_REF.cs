@@ -8,6 +8,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BASE-VARIANT-REF", "", true, true, false)]
     public partial class BASE_VARIANT_REF : XmlCommonBase, IPARENT_REF
     {
+        public BASE_VARIANT_REF() : base("BASE-VARIANT-REF") { }
+        public BASE_VARIANT_REF(string elementName) : base(elementName) { }
         
         protected string m_ID_REF;
         

@@ -4,9 +4,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.xsdChoice, XmlObjectBase.XmlElementType.xsdAnyElement,  "b_Group", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement,  "b_Group", "", false, false, false)]
 	public partial class B_Group : XmlCommonBase
 	{
+		public B_Group() : base("b_Group") { }
+		public B_Group(string elementName) : base(elementName) { }
 
 		//*** Member data ***
 		protected U_Group_Choice m_U_Group_Choice;
@@ -77,7 +79,7 @@ namespace odxLib
 		}
 		/// <summary>Method get_U_Group_Choice retrieves the value of the corresponding member variable</summary>
 		/// <returns>Returns an element of type U_Group_Choice </returns>
-		[ElementInfoChoiceClsOpt("u_Group_Choice", "", XmlObjectBase.XmlElementType.xsdAnyElement, typeof(U_Group_Choice))]
+		[ElementInfoChoiceClsOpt("u_Group_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(U_Group_Choice))]
 		public U_Group_Choice U_Group_Choice
 		{
 			get { return m_U_Group_Choice; }
@@ -98,7 +100,7 @@ namespace odxLib
 
 		/// <summary>Method get_U_Group_ChoiceA retrieves the value of the corresponding member variable</summary>
 		/// <returns>Returns an element of type U_Group_ChoiceA </returns>
-		[ElementInfoChoiceClsOpt("u_Group_ChoiceA", "", XmlObjectBase.XmlElementType.xsdAnyElement, typeof(U_Group_ChoiceA))]
+		[ElementInfoChoiceClsOpt("u_Group_ChoiceA", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(U_Group_ChoiceA))]
 		public U_Group_ChoiceA U_Group_ChoiceA
 		{
 			get { return m_U_Group_ChoiceA; }
@@ -118,7 +120,7 @@ namespace odxLib
 
 		/// <summary>Method get_U_Group_ChoiceB retrieves the value of the corresponding member variable</summary>
 		/// <returns>Returns an element of type U_Group_ChoiceB </returns>
-		[ElementInfoChoiceClsOpt("u_Group_ChoiceB", "", XmlObjectBase.XmlElementType.xsdAnyElement, typeof(U_Group_ChoiceB))]
+		[ElementInfoChoiceClsOpt("u_Group_ChoiceB", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(U_Group_ChoiceB))]
 		public U_Group_ChoiceB U_Group_ChoiceB
 		{
 			get { return m_U_Group_ChoiceB; }

@@ -3,7 +3,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
 namespace odxLib
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Sequence, "CASES", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CASES", "", true, false, false)]
     public class CASES: XmlCommonBase
     {
         #region Constructor
@@ -41,7 +41,7 @@ namespace odxLib
         /// <summary>
         /// Get only, so the list is always the one built in Init and callers fill it in place.
         /// </summary>
-        [ElementInfoSeqClsCol("CASE", "", XmlObjectBase.XmlElementType.Sequence)]
+        [ElementInfoSeqClsCol("CASE", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<case_> case_
         {
             get{

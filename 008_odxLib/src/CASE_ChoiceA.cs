@@ -3,7 +3,7 @@ using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
 namespace odxLib
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Choice, "CASE_ChoiceA", "", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "CASE_ChoiceA", "", false, false, false)]
     public class CASE_ChoiceA: XmlCommonBase
     {
         #region Constructor
@@ -57,7 +57,7 @@ namespace odxLib
         #endregion Clone
         #region Properties
         // Normal methods for a choice class
-        [ElementInfoChoiceClsOpt("STRUCTURE-REF", "", XmlObjectBase.XmlElementType.Sequence, typeof(ODXLINK))]
+        [ElementInfoChoiceClsOpt("STRUCTURE-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
         public ODXLINK STRUCTURE_REF
         {
             get{
@@ -78,7 +78,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoChoiceClsOpt("STRUCTURE-SNREF", "", XmlObjectBase.XmlElementType.Sequence, typeof(SNREF))]
+        [ElementInfoChoiceClsOpt("STRUCTURE-SNREF", "", XmlObjectBase.XmlElementType.Element, typeof(SNREF))]
         public SNREF STRUCTURE_SNREF
         {
             get{

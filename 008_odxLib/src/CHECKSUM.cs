@@ -6,6 +6,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CHECKSUM", "", true, false, false)]
 	public partial class CHECKSUM : XmlCommonBase
 	{
+		public CHECKSUM() : base("CHECKSUM") { }
+		public CHECKSUM(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;
@@ -123,7 +125,7 @@ namespace odxLib
 				return "";
 			}
 		}
-		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string ID
 		{
 			
@@ -139,7 +141,7 @@ namespace odxLib
 				m_ID = value;
 			}
 		}
-		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string OID
 		{
 			
@@ -163,7 +165,7 @@ namespace odxLib
 				}
 			}
 		}
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string SHORT_NAME
 		{
 			
@@ -232,7 +234,7 @@ namespace odxLib
 		/// FILLBYTE is optional, and null means the element is omitted. A present value is hex
 		/// binary, so byte 0xFF is written as "FF".
 		/// </summary>
-		[ElementInfoSeqPrimOpt("FILLBYTE", "", true, null, Conversions.ConversionType.ctHexBinary, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimOpt("FILLBYTE", "", true, null, Conversions.ConversionType.type_hexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public BinaryData FILLBYTE
 		{
 			
@@ -253,7 +255,7 @@ namespace odxLib
 				}
 			}
 		}
-		[ElementInfoSeqPrimMnd("SOURCE-START-ADDRESS", "", null, Conversions.ConversionType.ctHexBinary, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimMnd("SOURCE-START-ADDRESS", "", null, Conversions.ConversionType.type_hexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public BinaryData SOURCE_START_ADDRESS
 		{
 			
@@ -271,7 +273,7 @@ namespace odxLib
 		/// A null value means COMPRESSED-SIZE is omitted. Otherwise the value is unsigned, from 0
 		/// to 4294967295.
 		/// </summary>
-		[ElementInfoSeqPrimOpt("COMPRESSED-SIZE", "", true, null, Conversions.ConversionType.ctUnsignedInt, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimOpt("COMPRESSED-SIZE", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public uint? COMPRESSED_SIZE
 		{
 			
@@ -292,7 +294,7 @@ namespace odxLib
 				}
 			}
 		}
-		[ElementInfoSeqPrimOpt("CHECKSUM-ALG", "", true, null, Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimOpt("CHECKSUM-ALG", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string CHECKSUM_ALG
 		{
 			
@@ -314,7 +316,7 @@ namespace odxLib
 				}
 			}
 		}
-		[ElementInfoSeqClsMnd("CHECKSUM_ChoiceA", "", XmlObjectBase.XmlElementType.Pseudo, typeof(CHECKSUM_ChoiceA), false)]
+		[ElementInfoSeqClsMnd("CHECKSUM_ChoiceA", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(CHECKSUM_ChoiceA), false)]
 		public CHECKSUM_ChoiceA CHECKSUM_ChoiceA
 		{
 			

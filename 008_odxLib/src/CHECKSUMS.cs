@@ -5,13 +5,15 @@ using System.Security.Permissions;
 using System.Xml.Serialization;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "CHECKSUMS", "", true, false, false)] 
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CHECKSUMS", "", true, false, false)] 
 public partial class CHECKSUMS : XmlCommonBase
 { 
+    public CHECKSUMS() : base("CHECKSUMS") { }
+    public CHECKSUMS(string elementName) : base(elementName) { }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void Init()
@@ -56,7 +58,7 @@ public partial class CHECKSUMS : XmlCommonBase
     }
 
     // Local accessors and mutators
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("CHECKSUM", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("CHECKSUM", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<CHECKSUM> CHECKSUM
     {
         // Only a getter is exposed; callers change the list through the returned collection, which

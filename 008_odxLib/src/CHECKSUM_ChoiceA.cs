@@ -3,13 +3,15 @@ using System.Security.Permissions;
 using System.Xml.Serialization;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Prim, "CHECKSUM_ChoiceA", "", false, false, false)] 
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "CHECKSUM_ChoiceA", "", false, false, false)] 
 public partial class CHECKSUM_ChoiceA : XmlCommonBase
 { 
+    public CHECKSUM_ChoiceA() : base("CHECKSUM_ChoiceA") { }
+    public CHECKSUM_ChoiceA(string elementName) : base(elementName) { }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void Init()
@@ -54,7 +56,7 @@ public partial class CHECKSUM_ChoiceA : XmlCommonBase
     }
 
     // Local accessors and mutators
-    [LiquidTechnologies.Runtime.ElementInfoChoicePrimOptAttribute("SOURCE-END-ADDRESS", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [LiquidTechnologies.Runtime.ElementInfoChoicePrimOptAttribute("SOURCE-END-ADDRESS", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string SOURCE_END_ADDRESS
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -82,7 +84,7 @@ public partial class CHECKSUM_ChoiceA : XmlCommonBase
         }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoChoicePrimOptAttribute("UNCOMPRESSED-SIZE", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+    [LiquidTechnologies.Runtime.ElementInfoChoicePrimOptAttribute("UNCOMPRESSED-SIZE", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
     public string UNCOMPRESSED_SIZE
     {
         [MethodImpl(MethodImplOptions.NoInlining)]

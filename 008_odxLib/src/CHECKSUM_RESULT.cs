@@ -3,13 +3,15 @@ using System.Security.Permissions;
 using System.Xml.Serialization;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Cls, "CHECKSUM-RESULT", "", true, false, false)] 
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CHECKSUM-RESULT", "", true, false, false)] 
 public partial class CHECKSUM_RESULT : XmlCommonBase
 { 
+    public CHECKSUM_RESULT() : base("CHECKSUM-RESULT") { }
+    public CHECKSUM_RESULT(string elementName) : base(elementName) { }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void Init()
@@ -59,7 +61,7 @@ public partial class CHECKSUM_RESULT : XmlCommonBase
         }
     }
 
-    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+    [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
     public string PrimitiveValue
     {
         [MethodImpl(MethodImplOptions.NoInlining)]

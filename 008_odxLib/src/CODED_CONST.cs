@@ -6,6 +6,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CODED-CONST", "", true, true, false)]
 	public partial class CODED_CONST : XmlCommonBase, IPOSITIONABLE_PARAM, LiquidTechnologies.Runtime.XmlObjectInterface, ICloneable, IPARAM
 	{
+		public CODED_CONST() : base("CODED-CONST") { }
+		public CODED_CONST(string elementName) : base(elementName) { }
 		protected String m_OID;
 		protected String m_SEMANTIC;
 		protected String m_SHORT_NAME;

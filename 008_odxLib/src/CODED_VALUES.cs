@@ -11,6 +11,8 @@ namespace odxLib
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CODED-VALUES", "", true, false, false )]
     public partial class CODED_VALUES : XmlCommonBase
     {
+        public CODED_VALUES() : base("CODED-VALUES") { }
+        public CODED_VALUES(string elementName) : base(elementName) { }
  
         protected XmlSimpleTypeCollection< String > m_CODED_VALUE;
 

@@ -11,6 +11,8 @@ namespace odxLib
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMM-RELATION", "", true, false, false )]
     public partial class COMM_RELATION : XmlCommonBase
     {
+        public COMM_RELATION() : base("COMM-RELATION") { }
+        public COMM_RELATION(string elementName) : base(elementName) { }
 
  
         protected System.Nullable< Enumerations.COMM_RELATION_VALUE_TYPE > m_VALUE_TYPE;

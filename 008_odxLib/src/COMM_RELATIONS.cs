@@ -7,6 +7,8 @@ namespace odxLib {
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMM-RELATIONS", "", true, false, false)]
     public partial class COMM_RELATIONS : XmlCommonBase {
+        public COMM_RELATIONS() : base("COMM-RELATIONS") { }
+        public COMM_RELATIONS(string elementName) : base(elementName) { }
         /// <summary>
         /// The list is created in Init and only exposed through a getter, so callers change its
         /// contents but never replace it.
@@ -62,7 +64,6 @@ namespace odxLib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public override XmlObjectBase GetBase() {
             return this;
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static void InvokeInit(object target){((LiquidTechnologies.Runtime.XmlGeneratedClass)target).Init();}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static object CloneObject(object source){return ((LiquidTechnologies.Runtime.XmlObjectBase)source).Clone();}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static bool MoveNextOf(object enumerator){return ((System.Collections.IEnumerator)enumerator).MoveNext();}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static void DisposeOf(object disposable){((System.IDisposable)disposable).Dispose();}

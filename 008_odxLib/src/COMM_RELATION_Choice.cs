@@ -1,9 +1,11 @@
 namespace odxLib
 {
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Anonymous, 
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, 
     "COMM-RELATION_Choice", "", false, false, false)]
   public partial class COMM_RELATION_Choice : XmlCommonBase
   {
+    public COMM_RELATION_Choice() : base("COMM-RELATION_Choice") { }
+    public COMM_RELATION_Choice(string elementName) : base(elementName) { }
     protected ODXLINK m_DIAG_COMM_REF;
     protected SNREF m_DIAG_COMM_SNREF;
 

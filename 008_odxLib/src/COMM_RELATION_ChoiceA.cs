@@ -1,9 +1,11 @@
 namespace odxLib
 {
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Anonymous, 
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, 
     "COMM-RELATION_ChoiceA", "", false, false, false)]
   public partial class COMM_RELATION_ChoiceA : XmlCommonBase
   {
+    public COMM_RELATION_ChoiceA() : base("COMM-RELATION_ChoiceA") { }
+    public COMM_RELATION_ChoiceA(string elementName) : base(elementName) { }
     protected COMM_RELATION_ChoiceA_Choice m_COMM_RELATION_ChoiceA_Choice;
     protected COMM_RELATION_ChoiceA_ChoiceA m_COMM_RELATION_ChoiceA_ChoiceA;
 
@@ -56,7 +58,7 @@ namespace odxLib
       get { return "";}
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("COMM-RELATION_ChoiceA_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Anonymous, typeof(COMM_RELATION_ChoiceA_Choice))]
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("COMM-RELATION_ChoiceA_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(COMM_RELATION_ChoiceA_Choice))]
     public COMM_RELATION_ChoiceA_Choice COMM_RELATION_ChoiceA_Choice
     {
       get { return m_COMM_RELATION_ChoiceA_Choice; }
@@ -79,7 +81,7 @@ namespace odxLib
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("COMM-RELATION_ChoiceA_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Anonymous, typeof(COMM_RELATION_ChoiceA_ChoiceA))]
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("COMM-RELATION_ChoiceA_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(COMM_RELATION_ChoiceA_ChoiceA))]
     public COMM_RELATION_ChoiceA_ChoiceA COMM_RELATION_ChoiceA_ChoiceA
     {
       get { return m_COMM_RELATION_ChoiceA_ChoiceA; }

@@ -5,6 +5,8 @@ namespace odxLib {
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "COMM-RELATION_ChoiceA_Choice", "", false, false, false)]
     public partial class COMM_RELATION_ChoiceA_Choice : XmlCommonBase {
+        public COMM_RELATION_ChoiceA_Choice() : base("COMM-RELATION_ChoiceA_Choice") { }
+        public COMM_RELATION_ChoiceA_Choice(string elementName) : base(elementName) { }
         /// <summary>
         /// At most one of this field and the SNPATHREF field is non-null at a time; every setter
         /// clears both before storing a value.
@@ -129,10 +131,6 @@ namespace odxLib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public override XmlObjectBase GetBase() {
             return this;
         }
-        /// <summary>
-        /// Reaches the protected Init through the runtime base class type.
-        /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static void InvokeInit(object target){((LiquidTechnologies.Runtime.XmlGeneratedClass)target).Init();}
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static object CloneObject(object source){return ((LiquidTechnologies.Runtime.XmlObjectBase)source).Clone();}
         /// <summary>
         /// The owner names the child element, so the child takes that name when it is written as

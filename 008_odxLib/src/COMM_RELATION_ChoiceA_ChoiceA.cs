@@ -5,6 +5,8 @@ namespace odxLib {
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "COMM-RELATION_ChoiceA_ChoiceA", "", false, false, false)]
     public partial class COMM_RELATION_ChoiceA_ChoiceA : XmlCommonBase {
+        public COMM_RELATION_ChoiceA_ChoiceA() : base("COMM-RELATION_ChoiceA_ChoiceA") { }
+        public COMM_RELATION_ChoiceA_ChoiceA(string elementName) : base(elementName) { }
         /// <summary>
         /// At most one of this field and the SNPATHREF field is non-null, since each setter clears
         /// both before it stores.
@@ -124,7 +126,6 @@ namespace odxLib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public override XmlObjectBase GetBase() {
             return this;
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static void InvokeInit(object target){((LiquidTechnologies.Runtime.XmlGeneratedClass)target).Init();}
         /// <summary>
         /// Casts to XmlObjectBase, so a child that is not of that type throws InvalidCastException.
         /// </summary>

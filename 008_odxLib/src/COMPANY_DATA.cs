@@ -5,6 +5,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPANY-DATA", "", true, false, false)]
 	public partial class COMPANY_DATA : XmlCommonBase
 	{
+		public COMPANY_DATA() : base("COMPANY-DATA") { }
+		public COMPANY_DATA(string elementName) : base(elementName) { }
 		#region Class Members
 
 		protected string m_ID;

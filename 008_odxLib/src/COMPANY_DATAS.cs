@@ -5,6 +5,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPANY-DATAS", "", true, false, false)]
 	public partial class COMPANY_DATAS : XmlCommonBase
 	{
+		public COMPANY_DATAS() : base("COMPANY-DATAS") { }
+		public COMPANY_DATAS(string elementName) : base(elementName) { }
 		#region Class Members
 
 		protected XmlObjectCollection<COMPANY_DATA> m_COMPANY_DATA;

@@ -1,9 +1,11 @@
 using System;
 namespace odxLib
 {
-    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Heterogeneous, "COMPANY-DOC-INFO", "", true, false, false)]
+    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPANY-DOC-INFO", "", true, false, false)]
     public partial class COMPANY_DOC_INFO : global::odxLib.XmlCommonBase
     {
+        public COMPANY_DOC_INFO() : base("COMPANY-DOC-INFO") { }
+        public COMPANY_DOC_INFO(string elementName) : base(elementName) { }
         /// <summary>
         /// Mandatory element: Init creates an empty link here, so a new instance already carries
         /// one and Clone copies it when present.
@@ -92,7 +94,7 @@ namespace odxLib
 
         #region COMPANY_DATA_REF
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("COMPANY-DATA-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Heterogeneous, typeof(global::odxLib.ODXLINK), false)]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("COMPANY-DATA-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.ODXLINK), false)]
         public global::odxLib.ODXLINK COMPANY_DATA_REF
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -122,7 +124,7 @@ namespace odxLib
 
         #region TEAM_MEMBER_REF
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TEAM-MEMBER-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Heterogeneous, typeof(global::odxLib.ODXLINK))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TEAM-MEMBER-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.ODXLINK))]
         public global::odxLib.ODXLINK TEAM_MEMBER_REF
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -174,7 +176,7 @@ namespace odxLib
 
         #region SDGS
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Heterogeneous, typeof(global::odxLib.SDGS))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.SDGS))]
         public global::odxLib.SDGS SDGS
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

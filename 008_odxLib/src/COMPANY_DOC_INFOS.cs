@@ -1,9 +1,11 @@
 using System;
 namespace odxLib
 {
-    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Heterogeneous, "COMPANY-DOC-INFOS", "", true, false, false)]
+    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPANY-DOC-INFOS", "", true, false, false)]
     public partial class COMPANY_DOC_INFOS : global::odxLib.XmlCommonBase
     {
+        public COMPANY_DOC_INFOS() : base("COMPANY-DOC-INFOS") { }
+        public COMPANY_DOC_INFOS(string elementName) : base(elementName) { }
         /// <summary>
         /// Holds the repeated child elements; the collection object is created once in Init and
         /// only exposed through a getter, never replaced.
@@ -61,7 +63,7 @@ namespace odxLib
         /// Read-only property: callers add, remove or clear entries through the returned collection
         /// and cannot swap it out.
         /// </summary>
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("COMPANY-DOC-INFO", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Heterogeneous)]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("COMPANY-DOC-INFO", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public global::odxLib.XmlObjectCollection<COMPANY_DOC_INFO> COMPANY_DOC_INFO
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -14,6 +14,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPANY-REVISION-INFO", "", true, false, false)]
 	public partial class COMPANY_REVISION_INFO : XmlCommonBase
 	{
+public COMPANY_REVISION_INFO() : base("COMPANY-REVISION-INFO") { }
+public COMPANY_REVISION_INFO(string elementName) : base(elementName) { }
 
 #region Private variables, constructors, and constant values
 

@@ -14,6 +14,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPANY-REVISION-INFOS", "", true, false, false)]
 	public partial class COMPANY_REVISION_INFOS : XmlCommonBase
 	{
+public COMPANY_REVISION_INFOS() : base("COMPANY-REVISION-INFOS") { }
+public COMPANY_REVISION_INFOS(string elementName) : base(elementName) { }
 
 #region Private variables, constructors, and constant values
 

@@ -14,6 +14,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPANY-SPECIFIC-INFO", "", true, false, false)]
 	public partial class COMPANY_SPECIFIC_INFO : XmlCommonBase
 	{
+public COMPANY_SPECIFIC_INFO() : base("COMPANY-SPECIFIC-INFO") { }
+public COMPANY_SPECIFIC_INFO(string elementName) : base(elementName) { }
 
 #region Private variables, constructors, and constant values
 

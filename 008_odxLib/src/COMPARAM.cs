@@ -6,9 +6,11 @@ namespace odxLib
 {
 	using LiquidTechnologies.Runtime;
 	// COMPARAM
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.One, "COMPARAM", "", true, true,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPARAM", "", true, true,false)]
 	public class COMPARAM : XmlCommonBase, IBASE_COMPARAM
 	{
+		public COMPARAM() : base("COMPARAM") { }
+		public COMPARAM(string elementName) : base(elementName) { }
 		# region Constructor and Init code
 		
 		// Object initialisation
@@ -106,7 +108,7 @@ namespace odxLib
 		
 		#region Object Model code
 		
-		[AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string ID
 		{
 			get { return m_ID; }
@@ -118,7 +120,7 @@ namespace odxLib
 		}
 		protected string m_ID;
 		
-		[AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string OID
 		{
 			get { return m_OID; }
@@ -130,7 +132,7 @@ namespace odxLib
 		}
 		protected string m_OID;
 		
-		[AttributeInfoPrimitive("PARAM-CLASS", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("PARAM-CLASS", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PARAM_CLASS
 		{
 			get { return m_PARAM_CLASS; }
@@ -148,7 +150,7 @@ namespace odxLib
 		}
 		protected Enumerations.STANDARDISATION_LEVEL m_CPTYPE;
 		
-		[AttributeInfoPrimitive("DISPLAY-LEVEL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Uint, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[AttributeInfoPrimitive("DISPLAY-LEVEL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public uint? DISPLAY_LEVEL
 		{
 			get { return m_DISPLAY_LEVEL; }
@@ -167,7 +169,7 @@ namespace odxLib
 		}
 		protected Enumerations.USAGE m_CPUSAGE;
 		
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string SHORT_NAME
 		{
 			get { 
@@ -182,7 +184,7 @@ namespace odxLib
 		}
 		protected string m_SHORT_NAME;
 		
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.One, typeof(odxLib.LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.LONG_NAME))]
 		public odxLib.LONG_NAME LONG_NAME 
 		{
 			get { return m_LONG_NAME; }
@@ -195,7 +197,7 @@ namespace odxLib
 		}
 		protected odxLib.LONG_NAME m_LONG_NAME;
 		
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.One, typeof(odxLib.DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.DESCRIPTION))]
 		public odxLib.DESCRIPTION DESC 
 		{
 			get { return m_DESC; }
@@ -207,7 +209,7 @@ namespace odxLib
 		}
 		protected odxLib.DESCRIPTION m_DESC;
 		
-		[ElementInfoSeqPrimMnd("PHYSICAL-DEFAULT-VALUE", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[ElementInfoSeqPrimMnd("PHYSICAL-DEFAULT-VALUE", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PHYSICAL_DEFAULT_VALUE
 		{
 			get { 
@@ -218,7 +220,7 @@ namespace odxLib
 		}
 		protected string m_PHYSICAL_DEFAULT_VALUE;
 		
-		[ElementInfoSeqClsMnd("DATA-OBJECT-PROP-REF", "", XmlObjectBase.XmlElementType.One, typeof(odxLib.ODXLINK), false)]
+		[ElementInfoSeqClsMnd("DATA-OBJECT-PROP-REF", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.ODXLINK), false)]
 		public odxLib.ODXLINK DATA_OBJECT_PROP_REF 
 		{
 			get { return m_DATA_OBJECT_PROP_REF; }

@@ -2,10 +2,12 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "COMPARAMS", "", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPARAMS", "", true, false, false)]
 
     public class COMPARAMS : XmlCommonBase
     {
+        public COMPARAMS() : base("COMPARAMS") { }
+        public COMPARAMS(string elementName) : base(elementName) { }
         protected XmlObjectCollection<COMPARAM> m_COMPARAM;
         protected override void Init()
         {
@@ -37,7 +39,7 @@ namespace odxLib
             }
             }
 
-        [ElementInfoSeqClsColAttribute("COMPARAM", "", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("COMPARAM", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<COMPARAM> COMPARAM
         {
             get

@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPARAM-REF", "", true, false, false)]
     public partial class COMPARAM_REF : XmlCommonBase
     {
+        public COMPARAM_REF() : base("COMPARAM-REF") { }
+        public COMPARAM_REF(string elementName) : base(elementName) { }
         protected string m_ID_REF; // default value: ""
 
         protected string m_DOCREF;

@@ -2,10 +2,12 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eSequence, XmlObjectBase.XmlElementType.eElement, "COMPARAM-REFS", "", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPARAM-REFS", "", true, false, false)]
 
     public class COMPARAM_REFS : XmlCommonBase
     {
+        public COMPARAM_REFS() : base("COMPARAM-REFS") { }
+        public COMPARAM_REFS(string elementName) : base(elementName) { }
         /// <summary>
         /// Items keep their insertion order, which is the order of the COMPARAM-REF elements in the
         /// XML.
@@ -40,7 +42,7 @@ namespace odxLib
             }
             }
 
-        [ElementInfoSeqClsColAttribute("COMPARAM-REF", "", XmlObjectBase.XmlElementType.eElement)]
+        [ElementInfoSeqClsColAttribute("COMPARAM-REF", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<COMPARAM_REF> COMPARAM_REF
         {
             get

@@ -2,10 +2,12 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.eChoice, XmlObjectBase.XmlElementType.ePseudoElement, "COMPARAM-REF_Choice", "", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "COMPARAM-REF_Choice", "", false, false, false)]
 
     public class COMPARAM_REF_Choice : XmlCommonBase
     {
+        public COMPARAM_REF_Choice() : base("COMPARAM-REF_Choice") { }
+        public COMPARAM_REF_Choice(string elementName) : base(elementName) { }
         /// <summary>
         /// Only one of the two value fields is meant to be set at a time; _validElement names the
         /// one in use.
@@ -85,7 +87,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoChoiceClsOptAttribute("COMPLEX-VALUE", "", XmlObjectBase.XmlElementType.eElement, typeof(COMPLEX_VALUE))]
+        [ElementInfoChoiceClsOptAttribute("COMPLEX-VALUE", "", XmlObjectBase.XmlElementType.Element, typeof(COMPLEX_VALUE))]
         public COMPLEX_VALUE COMPLEX_VALUE
         {
             get

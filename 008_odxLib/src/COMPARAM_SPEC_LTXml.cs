@@ -4,12 +4,14 @@ using System.Runtime.CompilerServices;
 
 namespace odxLib
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Untyped, "COMPARAM-SPEC", "", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPARAM-SPEC", "", true, true, false)]
 	public partial class COMPARAM_SPEC: XmlCommonBase, IODX_CATEGORY , LiquidTechnologies.Runtime.XmlObjectInterface
 	{
+		public COMPARAM_SPEC() : base("COMPARAM-SPEC") { }
+		public COMPARAM_SPEC(string elementName) : base(elementName) { }
 
 		protected String m_ID;
-		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String ID
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -28,7 +30,7 @@ namespace odxLib
 		}
 
 		protected String m_OID;
-		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String OID
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -53,7 +55,7 @@ namespace odxLib
 		}
 
 		protected String m_SHORT_NAME;
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public String SHORT_NAME
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -74,7 +76,7 @@ namespace odxLib
 		}
 
 		protected LONG_NAME m_LONG_NAME;
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Untyped, typeof(LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -98,7 +100,7 @@ namespace odxLib
 		}
 
 		protected DESCRIPTION m_DESC;
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Untyped, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -116,7 +118,7 @@ namespace odxLib
 		}
 
 		protected ADMIN_DATA m_ADMIN_DATA;
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Untyped, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -137,7 +139,7 @@ namespace odxLib
 		}
 
 		protected COMPANY_DATAS m_COMPANY_DATAS;
-		[ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlObjectBase.XmlElementType.Untyped, typeof(COMPANY_DATAS))]
+		[ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlObjectBase.XmlElementType.Element, typeof(COMPANY_DATAS))]
 		public COMPANY_DATAS COMPANY_DATAS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -158,7 +160,7 @@ namespace odxLib
 		}
 
 		protected SDGS m_SDGS;
-		[ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Untyped, typeof(SDGS))]
+		[ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
 		public SDGS SDGS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -179,7 +181,7 @@ namespace odxLib
 		}
 
 		protected PROT_STACKS m_PROT_STACKS;
-		[ElementInfoSeqClsOpt("PROT-STACKS", "", XmlObjectBase.XmlElementType.Untyped, typeof(PROT_STACKS))]
+		[ElementInfoSeqClsOpt("PROT-STACKS", "", XmlObjectBase.XmlElementType.Element, typeof(PROT_STACKS))]
 		public PROT_STACKS PROT_STACKS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

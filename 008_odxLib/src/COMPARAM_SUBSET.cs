@@ -3,6 +3,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPARAM-SUBSET", "", true, true, false)]
     public partial class COMPARAM_SUBSET : XmlCommonBase, IODX_CATEGORY, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
     {
+        public COMPARAM_SUBSET() : base("COMPARAM-SUBSET") { }
+        public COMPARAM_SUBSET(string elementName) : base(elementName) { }
         
         protected string m_ID;
         

@@ -5,6 +5,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPARAM-SUBSET-REFS", "", true, false, false)]
 	public partial class COMPARAM_SUBSET_REFS : XmlCommonBase
 	{
+		public COMPARAM_SUBSET_REFS() : base("COMPARAM-SUBSET-REFS") { }
+		public COMPARAM_SUBSET_REFS(string elementName) : base(elementName) { }
 		#region Protected Members
 
 		protected override void Init()

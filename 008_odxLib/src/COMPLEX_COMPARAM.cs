@@ -3,9 +3,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementSequence, XmlObjectBase.XmlElementType.Normal, "COMPLEX-COMPARAM", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPLEX-COMPARAM", "", true, true, false)]
     public partial class COMPLEX_COMPARAM : XmlCommonBase, IBASE_COMPARAM, XmlObjectInterface, System.ICloneable
     {
+        public COMPLEX_COMPARAM() : base("COMPLEX-COMPARAM") { }
+        public COMPLEX_COMPARAM(string elementName) : base(elementName) { }
         protected string m_ID;
         protected string m_OID;
         protected string m_PARAM_CLASS;
@@ -42,7 +44,7 @@ namespace odxLib
             // ALLOW-MULTIPLE-VALUES starts from a value parsed from a string with whitespace
             // collapsed, rather than null, so a fresh object already carries a boolean for this
             // optional attribute.
-            m_ALLOW_MULTIPLE_VALUES = Conversions.booleanFromString(((string)(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(23352))), WhitespaceUtils.WhitespaceRule.whitespaceCollapse);
+            m_ALLOW_MULTIPLE_VALUES = Conversions.booleanFromString(((string)(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(23352))), WhitespaceUtils.WhitespaceRule.Collapse);
             // The choice collection is created here, so the property getter never returns null. A
             // minimum of 1 and a maximum of -1 mean at least one entry and no upper limit.
             m_COMPLEX_COMPARAM_Type_Seq_Choice = new XmlObjectCollection<COMPLEX_COMPARAM_Type_Seq_Choice>(((string)Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(1486)), "", (int)1, (int)(-1), true);
@@ -97,7 +99,7 @@ namespace odxLib
             }
         }
 
-        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.xmlNMTOKEN, null, WhitespaceUtils.WhitespaceRule.whitespaceCollapse, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
+        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
         public string ID
         {
             get
@@ -113,7 +115,7 @@ namespace odxLib
             }
         }
 
-        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.xmlNMTOKEN, null, WhitespaceUtils.WhitespaceRule.whitespacePreserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
+        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
         public string OID
         {
             get
@@ -136,7 +138,7 @@ namespace odxLib
             }
         }
 
-        [AttributeInfoPrimitive("PARAM-CLASS", "", Conversions.ConversionType.xmlNMTOKEN, null, WhitespaceUtils.WhitespaceRule.whitespacePreserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
+        [AttributeInfoPrimitive("PARAM-CLASS", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
         public string PARAM_CLASS
         {
             get
@@ -163,7 +165,7 @@ namespace odxLib
             }
         }
 
-        [AttributeInfoPrimitive("DISPLAY-LEVEL", "", true, Conversions.ConversionType.xmlUnsignedInt, null, WhitespaceUtils.WhitespaceRule.whitespaceCollapse, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
+        [AttributeInfoPrimitive("DISPLAY-LEVEL", "", true, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
         public Nullable<uint> DISPLAY_LEVEL
         {
             get
@@ -198,7 +200,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.xmlNMTOKEN, null, WhitespaceUtils.WhitespaceRule.whitespacePreserve, "[a-zA-Z0-9_]{1,128}", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
         public string SHORT_NAME
         {
             get
@@ -216,7 +218,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Normal, typeof(LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME
         {
             get
@@ -239,7 +241,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Normal, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             get
@@ -262,7 +264,7 @@ namespace odxLib
             }
         }
 
-        [AttributeInfoPrimitive("ALLOW-MULTIPLE-VALUES", "", true, Conversions.ConversionType.xmlBoolean, null, WhitespaceUtils.WhitespaceRule.whitespaceCollapse, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), "false")]
+        [AttributeInfoPrimitive("ALLOW-MULTIPLE-VALUES", "", true, Conversions.ConversionType.type_boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), "false")]
         public Nullable<bool> ALLOW_MULTIPLE_VALUES
         {
             get
@@ -288,7 +290,7 @@ namespace odxLib
         /// This collection has a getter and no setter, so callers change its contents rather than
         /// replacing it, and Clone relies on that.
         /// </summary>
-        [ElementInfoSeqClsCol("COMPLEX-COMPARAM_Type_Seq_Choice", "", XmlObjectBase.XmlElementType.Templated)]
+        [ElementInfoSeqClsCol("COMPLEX-COMPARAM_Type_Seq_Choice", "", XmlObjectBase.XmlElementType.PseudoElement)]
         public XmlObjectCollection<COMPLEX_COMPARAM_Type_Seq_Choice> COMPLEX_COMPARAM_Type_Seq_Choice
         {
             get
@@ -297,7 +299,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt("COMPLEX-PHYSICAL-DEFAULT-VALUE", "", XmlObjectBase.XmlElementType.Normal, typeof(COMPLEX_PHYSICAL_DEFAULT_VALUE))]
+        [ElementInfoSeqClsOpt("COMPLEX-PHYSICAL-DEFAULT-VALUE", "", XmlObjectBase.XmlElementType.Element, typeof(COMPLEX_PHYSICAL_DEFAULT_VALUE))]
         public COMPLEX_PHYSICAL_DEFAULT_VALUE COMPLEX_PHYSICAL_DEFAULT_VALUE
         {
             get

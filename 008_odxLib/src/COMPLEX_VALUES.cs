@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
@@ -8,6 +8,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPLEX-VALUES", "", true, false, false)]
     public partial class COMPLEX_VALUES : XmlCommonBase
     {
+public COMPLEX_VALUES() : base("COMPLEX-VALUES") { }
+public COMPLEX_VALUES(string elementName) : base(elementName) { }
 #region Private Members
 
         // COMPLEX_VALUE - the complex-value element

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
@@ -8,6 +8,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "COMPLEX-VALUE_Type", "", false, false, false)]
     public partial class COMPLEX_VALUE_Type : XmlCommonBase
     {
+public COMPLEX_VALUE_Type() : base("COMPLEX-VALUE_Type") { }
+public COMPLEX_VALUE_Type(string elementName) : base(elementName) { }
 #region Private Members
 
         // COMPLEX_VALUE_Type_Group - the complex-value element

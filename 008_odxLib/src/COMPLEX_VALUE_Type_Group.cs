@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
@@ -8,6 +8,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "COMPLEX-VALUE_Type_Group", "", false, false, false)]
     public partial class COMPLEX_VALUE_Type_Group : XmlCommonBase
     {
+public COMPLEX_VALUE_Type_Group() : base("COMPLEX-VALUE_Type_Group") { }
+public COMPLEX_VALUE_Type_Group(string elementName) : base(elementName) { }
 #region Private Members    
 
         // SIMPLE_VALUE - Holds a simple-value element

@@ -7,9 +7,11 @@ namespace odxLib
 	/// <summary>
 	/// COMPONENT-CONNECTOR
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceType, XmlObjectBase.XmlElementType.ClassOptionalOccurs, "COMPONENT-CONNECTOR", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPONENT-CONNECTOR", "", true, false, false)]
 	public class COMPONENT_CONNECTOR : XmlCommonBase
 	{
+		public COMPONENT_CONNECTOR() : base("COMPONENT-CONNECTOR") { }
+		public COMPONENT_CONNECTOR(string elementName) : base(elementName) { }
 		#region Protected member variables
 		/// <summary>
 		/// COMPONENT-CONNECTOR type / SEQUENCE-CLASS-OPTIONAL - "ECU-VARIANT-REFS"
@@ -110,7 +112,7 @@ namespace odxLib
 		/// <summary>
 		/// optional class type / SEQUENCE-CLASS-OPTIONAL - "ECU-VARIANT-REFS"
 		/// </summary>
-		[ElementInfoSeqClsOpt("ECU-VARIANT-REFS", "", XmlObjectBase.XmlElementType.ClassOptionalOccurs, typeof(ECU_VARIANT_REFS) )]
+		[ElementInfoSeqClsOpt("ECU-VARIANT-REFS", "", XmlObjectBase.XmlElementType.Element, typeof(ECU_VARIANT_REFS) )]
 		public ECU_VARIANT_REFS ECU_VARIANT_REFS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -140,7 +142,7 @@ namespace odxLib
 		/// <summary>
 		/// optional class type / SEQUENCE-CLASS-OPTIONAL - "BASE-VARIANT-REF"
 		/// </summary>
-		[ElementInfoSeqClsOpt("BASE-VARIANT-REF", "", XmlObjectBase.XmlElementType.ClassOptionalOccurs, typeof(ODXLINK) )]
+		[ElementInfoSeqClsOpt("BASE-VARIANT-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK) )]
 		public ODXLINK BASE_VARIANT_REF
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -168,7 +170,7 @@ namespace odxLib
 		/// <summary>
 		/// optional class type / SEQUENCE-CLASS-OPTIONAL - "COMPONENT-CONNECTOR_Choice"
 		/// </summary>
-		[ElementInfoSeqClsOpt("COMPONENT-CONNECTOR_Choice", "", XmlObjectBase.XmlElementType.ChoiceType, typeof(COMPONENT_CONNECTOR_Choice) )]
+		[ElementInfoSeqClsOpt("COMPONENT-CONNECTOR_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(COMPONENT_CONNECTOR_Choice) )]
 		public COMPONENT_CONNECTOR_Choice COMPONENT_CONNECTOR_Choice
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,9 +7,11 @@ namespace odxLib
 	/// <summary>
 	/// COMPONENT-CONNECTORS
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SequenceType, XmlObjectBase.XmlElementType.ClassOptionalOccurs, "COMPONENT-CONNECTORS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPONENT-CONNECTORS", "", true, false, false)]
 	public class COMPONENT_CONNECTORS : XmlCommonBase
 	{		
+		public COMPONENT_CONNECTORS() : base("COMPONENT-CONNECTORS") { }
+		public COMPONENT_CONNECTORS(string elementName) : base(elementName) { }
 		#region Protected member variables
 		/// <summary>
 		/// COMPONENT-CONNECTORS type / SEQUENCE-CLASS-COLLECTION-UNBOUND "COMPONENT-CONNECTOR"
@@ -58,7 +60,7 @@ namespace odxLib
 		/// <summary>
 		/// class collection type / SEQUENCE-CLASS-COLLECTION - "COMPONENT-CONNECTOR" 
 		/// </summary>
-		[ElementInfoSeqClsCol("COMPONENT-CONNECTOR", "", XmlObjectBase.XmlElementType.ClassOptionalOccurs)]
+		[ElementInfoSeqClsCol("COMPONENT-CONNECTOR", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<COMPONENT_CONNECTOR> COMPONENT_CONNECTOR
 		{
 			// There is no setter; callers edit the list in place, and the list object stays the

@@ -7,9 +7,11 @@ namespace odxLib
 	/// <summary>
 	/// COMPONENT-CONNECTOR_Choice
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ChoiceType, XmlObjectBase.XmlElementType.ChoiceType, "COMPONENT-CONNECTOR_Choice", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "COMPONENT-CONNECTOR_Choice", "", false, false, false)]
 	public class COMPONENT_CONNECTOR_Choice : XmlCommonBase
 	{
+		public COMPONENT_CONNECTOR_Choice() : base("COMPONENT-CONNECTOR_Choice") { }
+		public COMPONENT_CONNECTOR_Choice(string elementName) : base(elementName) { }
 		#region Protected member variables
 		/// <summary>
 		/// COMPONENT-CONNECTOR_Choice type / CHOICE-CLASS-OPTIONAL - "DIAG-OBJECT-CONNECTOR"
@@ -108,7 +110,7 @@ namespace odxLib
 		/// <summary>
 		/// optional class type / CHOICE-CLASS-OPTIONAL - "DIAG-OBJECT-CONNECTOR"
 		/// </summary>
-		[ElementInfoChoiceClsOpt("DIAG-OBJECT-CONNECTOR", "", XmlObjectBase.XmlElementType.ClassOptionalOccurs, typeof(DIAG_OBJECT_CONNECTOR) )]
+		[ElementInfoChoiceClsOpt("DIAG-OBJECT-CONNECTOR", "", XmlObjectBase.XmlElementType.Element, typeof(DIAG_OBJECT_CONNECTOR) )]
 		public DIAG_OBJECT_CONNECTOR DIAG_OBJECT_CONNECTOR
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -137,7 +139,7 @@ namespace odxLib
 		/// <summary>
 		/// optional class type / CHOICE-CLASS-OPTIONAL - "DIAG-OBJECT-CONNECTOR-REF"
 		/// </summary>
-		[ElementInfoChoiceClsOpt("DIAG-OBJECT-CONNECTOR-REF", "", XmlObjectBase.XmlElementType.ClassOptionalOccurs, typeof(ODXLINK) )]
+		[ElementInfoChoiceClsOpt("DIAG-OBJECT-CONNECTOR-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK) )]
 		public ODXLINK DIAG_OBJECT_CONNECTOR_REF
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -3,9 +3,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ElementGroupChoice,  XmlObjectBase.XmlElementType.ElementTypeElement, "COMPU-CONST", "", true, false, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice,  XmlObjectBase.XmlElementType.Element, "COMPU-CONST", "", true, false, false )]
 	public partial class	COMPU_CONST : XmlCommonBase
 	{
+		public COMPU_CONST() : base("COMPU-CONST") { }
+		public COMPU_CONST(string elementName) : base(elementName) { }
 		protected string m_V;
 		protected VT m_VT;
 		protected string 	_validElement;
@@ -49,9 +51,9 @@ public override object Clone()
 				"",
 				true, 
 				null,
-				LiquidTechnologies.Runtime.Conversions.ConversionType.String ,
+				LiquidTechnologies.Runtime.Conversions.ConversionType.type_string ,
 				null,
-				LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve,
+				LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 				"",
 				-1, 
 				-1, 
@@ -94,7 +96,7 @@ public override object Clone()
 		[ ElementInfoChoiceClsOpt(
 				 "VT",
 				 "",
-				 XmlObjectBase.XmlElementType.ElementTypeElement,
+				 XmlObjectBase.XmlElementType.Element,
 				typeof(VT ) ) ]
 
 		public VT	VT

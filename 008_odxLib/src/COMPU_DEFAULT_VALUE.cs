@@ -2,9 +2,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ElementGroupSeq,  XmlObjectBase.XmlElementType.ElementTypeElement, "COMPU-DEFAULT-VALUE", "", true, false, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence,  XmlObjectBase.XmlElementType.Element, "COMPU-DEFAULT-VALUE", "", true, false, false )]
 	public partial class	COMPU_DEFAULT_VALUE : XmlCommonBase
 	{
+		public COMPU_DEFAULT_VALUE() : base("COMPU-DEFAULT-VALUE") { }
+		public COMPU_DEFAULT_VALUE(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Mandatory member of the sequence. Init always creates one, and the setter rejects null.
 		/// </summary>
@@ -45,7 +47,7 @@ public override object Clone()
 		[ ElementInfoSeqClsMnd(
 				"COMPU-DEFAULT-VALUE_Choice",
 				"",
-				XmlObjectBase.XmlElementType.ElementTypePseudoElement,
+				XmlObjectBase.XmlElementType.PseudoElement,
 				typeof(COMPU_DEFAULT_VALUE_Choice ),
 				false 
 				) ]
@@ -70,7 +72,7 @@ public override object Clone()
 		[ ElementInfoSeqClsOpt(
 				"COMPU-INVERSE-VALUE", 
 				"",
-				XmlObjectBase.XmlElementType.ElementTypeElement, 
+				XmlObjectBase.XmlElementType.Element, 
 				typeof(COMPU_INVERSE_VALUE ) ) ]
 		public COMPU_INVERSE_VALUE	COMPU_INVERSE_VALUE
 		{

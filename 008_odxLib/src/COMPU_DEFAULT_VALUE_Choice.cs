@@ -3,9 +3,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ElementGroupChoice,  XmlObjectBase.XmlElementType.ElementTypePseudoElement, "COMPU-DEFAULT-VALUE_Choice", "", false, false, false )]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice,  XmlObjectBase.XmlElementType.PseudoElement, "COMPU-DEFAULT-VALUE_Choice", "", false, false, false )]
 	public partial class	COMPU_DEFAULT_VALUE_Choice : XmlCommonBase
 	{
+		public COMPU_DEFAULT_VALUE_Choice() : base("COMPU-DEFAULT-VALUE_Choice") { }
+		public COMPU_DEFAULT_VALUE_Choice(string elementName) : base(elementName) { }
 		protected string m_V;
 		protected VT m_VT;
 		protected string 	_validElement;
@@ -53,9 +55,9 @@ public override object Clone()
 				"",
 				true, 
 				null,
-				LiquidTechnologies.Runtime.Conversions.ConversionType.String ,
+				LiquidTechnologies.Runtime.Conversions.ConversionType.type_string ,
 				null,
-				LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve,
+				LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
 				"",
 				-1, 
 				-1, 
@@ -98,7 +100,7 @@ public override object Clone()
 		[ ElementInfoChoiceClsOpt(
 				 "VT",
 				 "",
-				 XmlObjectBase.XmlElementType.ElementTypeElement,
+				 XmlObjectBase.XmlElementType.Element,
 				typeof(VT ) ) ]
 
 		public VT	VT

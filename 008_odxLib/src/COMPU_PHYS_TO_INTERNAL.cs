@@ -11,6 +11,8 @@ namespace odxLib
                   false)]
    public partial class COMPU_PHYS_TO_INTERNAL : XmlCommonBase
    {
+      public COMPU_PHYS_TO_INTERNAL() : base("COMPU-PHYS-TO-INTERNAL") { }
+      public COMPU_PHYS_TO_INTERNAL(string elementName) : base(elementName) { }
       /// <summary>
       /// Mandatory choice of conversion method, created in Init so it is never null after
       /// construction; the setter rejects null.

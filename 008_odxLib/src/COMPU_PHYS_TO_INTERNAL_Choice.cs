@@ -11,6 +11,8 @@ namespace odxLib
                   false)]
    public partial class COMPU_PHYS_TO_INTERNAL_Choice : XmlCommonBase
    {
+      public COMPU_PHYS_TO_INTERNAL_Choice() : base("COMPU-PHYS-TO-INTERNAL_Choice") { }
+      public COMPU_PHYS_TO_INTERNAL_Choice(string elementName) : base(elementName) { }
       /// <summary>
       /// At most one of these two fields is non-null; every setter calls ClearChoice first so
       /// selecting one drops the other.

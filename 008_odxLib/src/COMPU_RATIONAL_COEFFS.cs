@@ -7,9 +7,11 @@ namespace odxLib
 
     #region COMPU_RATIONAL_COEFFS
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.CLASS_DEF, XmlObjectBase.XmlElementType.ELEMENT, "COMPU-RATIONAL-COEFFS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPU-RATIONAL-COEFFS", "", true, false, false)]
     public partial class COMPU_RATIONAL_COEFFS : XmlCommonBase
     {
+        public COMPU_RATIONAL_COEFFS() : base("COMPU-RATIONAL-COEFFS") { }
+        public COMPU_RATIONAL_COEFFS(string elementName) : base(elementName) { }
         protected COMPU_NUMERATOR  m_COMPU_NUMERATOR;
         protected COMPU_DENOMINATOR  m_COMPU_DENOMINATOR;
 
@@ -68,7 +70,7 @@ namespace odxLib
             return this;
         }
 
-        [ElementInfoSeqClsMnd("COMPU-NUMERATOR", "", XmlObjectBase.XmlElementType.ELEMENT, typeof(COMPU_NUMERATOR), true)]
+        [ElementInfoSeqClsMnd("COMPU-NUMERATOR", "", XmlObjectBase.XmlElementType.Element, typeof(COMPU_NUMERATOR), true)]
         public COMPU_NUMERATOR COMPU_NUMERATOR
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return m_COMPU_NUMERATOR; }
@@ -87,7 +89,7 @@ namespace odxLib
                 m_COMPU_NUMERATOR = value;
             }
         }
-        [ElementInfoSeqClsOpt("COMPU-DENOMINATOR", "", XmlObjectBase.XmlElementType.ELEMENT, typeof(COMPU_DENOMINATOR))]
+        [ElementInfoSeqClsOpt("COMPU-DENOMINATOR", "", XmlObjectBase.XmlElementType.Element, typeof(COMPU_DENOMINATOR))]
         public COMPU_DENOMINATOR COMPU_DENOMINATOR
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return m_COMPU_DENOMINATOR; }

@@ -7,9 +7,11 @@ namespace odxLib
 
     #region COMPU_SCALE
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.CLASS_DEF, XmlObjectBase.XmlElementType.ELEMENT, "COMPU-SCALE", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPU-SCALE", "", true, false, false)]
     public partial class COMPU_SCALE : XmlCommonBase
     {
+        public COMPU_SCALE() : base("COMPU-SCALE") { }
+        public COMPU_SCALE(string elementName) : base(elementName) { }
         protected ITEXT  m_SHORT_LABEL;
         protected DESCRIPTION  m_DESC;
         protected LIMIT  m_LOWER_LIMIT;
@@ -40,7 +42,7 @@ namespace odxLib
             // Every part is cloned on its own, so the copy and the source share no child objects.
             if (m_SHORT_LABEL != null)
             {
-                o.m_SHORT_LABEL = (ITEXT) m_SHORT_LABEL.Clone();
+                o.m_SHORT_LABEL = (ITEXT) ((System.ICloneable)m_SHORT_LABEL).Clone();
             } else {
                  o.m_SHORT_LABEL = null;
             }
@@ -109,7 +111,7 @@ namespace odxLib
             return this;
         }
 
-        [ElementInfoSeqAbsClsOpt("SHORT-LABEL", "", XmlObjectBase.XmlElementType.ELEMENT, typeof(odxLib.ClassFactory), "ITEXTCreateObject")]
+        [ElementInfoSeqAbsClsOpt("SHORT-LABEL", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.ClassFactory), "ITEXTCreateObject")]
         public ITEXT SHORT_LABEL
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return m_SHORT_LABEL; }
@@ -128,7 +130,7 @@ namespace odxLib
                 SetElementName(((XmlObjectInterface)value).GetBase(), "SHORT_LABEL");
             }
         }
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.ELEMENT, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return m_DESC; }
@@ -150,7 +152,7 @@ namespace odxLib
         /// Lower and upper limits share the LIMIT type; only the element name set here tells them
         /// apart when written.
         /// </summary>
-        [ElementInfoSeqClsOpt("LOWER-LIMIT", "", XmlObjectBase.XmlElementType.ELEMENT, typeof(LIMIT))]
+        [ElementInfoSeqClsOpt("LOWER-LIMIT", "", XmlObjectBase.XmlElementType.Element, typeof(LIMIT))]
         public LIMIT LOWER_LIMIT
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return m_LOWER_LIMIT; }
@@ -168,7 +170,7 @@ namespace odxLib
                 m_LOWER_LIMIT = value;
             }
         }
-        [ElementInfoSeqClsOpt("UPPER-LIMIT", "", XmlObjectBase.XmlElementType.ELEMENT, typeof(LIMIT))]
+        [ElementInfoSeqClsOpt("UPPER-LIMIT", "", XmlObjectBase.XmlElementType.Element, typeof(LIMIT))]
         public LIMIT UPPER_LIMIT
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return m_UPPER_LIMIT; }
@@ -187,7 +189,7 @@ namespace odxLib
         /// <summary>
         /// Optional, like the limits; null removes the element from the output.
         /// </summary>
-        [ElementInfoSeqClsOpt("COMPU-INVERSE-VALUE", "", XmlObjectBase.XmlElementType.ELEMENT, typeof(COMPU_INVERSE_VALUE))]
+        [ElementInfoSeqClsOpt("COMPU-INVERSE-VALUE", "", XmlObjectBase.XmlElementType.Element, typeof(COMPU_INVERSE_VALUE))]
         public COMPU_INVERSE_VALUE COMPU_INVERSE_VALUE
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return m_COMPU_INVERSE_VALUE; }
@@ -203,7 +205,7 @@ namespace odxLib
                 m_COMPU_INVERSE_VALUE = value;
             }
         }
-        [ElementInfoSeqClsMnd("COMPU-SCALE_Choice", "", XmlObjectBase.XmlElementType.ELEMENT_CHOICE, typeof(COMPU_SCALE_Choice), false)]
+        [ElementInfoSeqClsMnd("COMPU-SCALE_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(COMPU_SCALE_Choice), false)]
         public COMPU_SCALE_Choice COMPU_SCALE_Choice
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return m_COMPU_SCALE_Choice; }

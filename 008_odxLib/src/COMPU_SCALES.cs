@@ -8,6 +8,8 @@ namespace odxLib
     
     public partial class COMPU_SCALES : XmlCommonBase
     {
+        public COMPU_SCALES() : base("COMPU-SCALES") { }
+        public COMPU_SCALES(string elementName) : base(elementName) { }
         protected XmlObjectCollection<COMPU_SCALE> m_COMPU_SCALE;
         
         protected override void Init()

@@ -8,6 +8,8 @@ namespace odxLib
 
     public partial class COMPU_SCALE_Choice : XmlCommonBase
     {
+        public COMPU_SCALE_Choice() : base("COMPU-SCALE_Choice") { }
+        public COMPU_SCALE_Choice(string elementName) : base(elementName) { }
         protected COMPU_CONST m_COMPU_CONST;
         protected COMPU_RATIONAL_COEFFS m_COMPU_RATIONAL_COEFFS;
         protected string _validElement;

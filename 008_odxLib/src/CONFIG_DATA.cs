@@ -2,7 +2,9 @@ namespace odxLib {
     
     
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONFIG-DATA", "", true, false, false)]
-    public partial class CONFIG_DATA : LiquidTechnologies.Runtime.XmlCommonBase {
+    public partial class CONFIG_DATA : odxLib.XmlCommonBase {
+        public CONFIG_DATA() : base("CONFIG-DATA") { }
+        public CONFIG_DATA(string elementName) : base(elementName) { }
         
         protected string m_SHORT_NAME;
         
@@ -83,7 +85,7 @@ namespace odxLib {
         /// SHORT-NAME is a mandatory primitive element. The pattern in this attribute is what the
         /// setter's restriction check enforces.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlName, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {

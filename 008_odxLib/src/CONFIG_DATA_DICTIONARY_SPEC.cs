@@ -2,7 +2,9 @@ namespace odxLib {
     
     
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONFIG-DATA-DICTIONARY-SPEC", "", true, false, false)]
-    public partial class CONFIG_DATA_DICTIONARY_SPEC : LiquidTechnologies.Runtime.XmlCommonBase {
+    public partial class CONFIG_DATA_DICTIONARY_SPEC : odxLib.XmlCommonBase {
+        public CONFIG_DATA_DICTIONARY_SPEC() : base("CONFIG-DATA-DICTIONARY-SPEC") { }
+        public CONFIG_DATA_DICTIONARY_SPEC(string elementName) : base(elementName) { }
         
         protected DATA_OBJECT_PROPS m_DATA_OBJECT_PROPS;
         

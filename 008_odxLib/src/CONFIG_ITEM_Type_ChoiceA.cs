@@ -7,9 +7,11 @@ namespace odxLib
 
 	#endregion
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Pseudo, "CONFIG-ITEM_Type_ChoiceA", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "CONFIG-ITEM_Type_ChoiceA", "", false, false, false)]
 	public partial class CONFIG_ITEM_Type_ChoiceA : XmlCommonBase
 	{
+		public CONFIG_ITEM_Type_ChoiceA() : base("CONFIG-ITEM_Type_ChoiceA") { }
+		public CONFIG_ITEM_Type_ChoiceA(string elementName) : base(elementName) { }
 		protected override void Init()
 		{
 			// Both options start unset, and the selection starts empty until a setter chooses one.

@@ -4,6 +4,8 @@ namespace odxLib {
 	#pragma warning disable 1591
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONFIG-RECORD", "", true, false, false)]
 	public partial class CONFIG_RECORD : XmlCommonBase {
+		public CONFIG_RECORD() : base("CONFIG-RECORD") { }
+		public CONFIG_RECORD(string elementName) : base(elementName) { }
 		protected string m_SHORT_NAME;
 		protected LONG_NAME m_LONG_NAME;
 		protected DESCRIPTION m_DESC;

@@ -3,6 +3,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CONFIG-RECORDS", "", true, false, false)]
     public partial class CONFIG_RECORDS : XmlCommonBase
     {
+        public CONFIG_RECORDS() : base("CONFIG-RECORDS") { }
+        public CONFIG_RECORDS(string elementName) : base(elementName) { }
         protected XmlObjectCollection<CONFIG_RECORD> m_CONFIG_RECORD;
 
         protected override void Init()

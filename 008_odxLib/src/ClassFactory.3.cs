@@ -145,16 +145,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.BASE_COMPARAM BASE_COMPARAMCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.IBASE_COMPARAM BASE_COMPARAMCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// This type is abstract, so o stays null and the method returns null whether or not
 		// xsi:type is set. The factory never builds an instance of this base type itself.
-		odxLib.BASE_COMPARAM o = null;
+		odxLib.IBASE_COMPARAM o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.BASE_COMPARAM ReturnObject;
+		odxLib.IBASE_COMPARAM ReturnObject;
 		ReturnObject = null;
 		// The type name is read only to choose a branch. Both branches give the same null result.
 		strTypeName = (string)GetXsiType(xmlParent);
@@ -174,16 +174,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.BASE_FUNCTION_NODE BASE_FUNCTION_NODECreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.IBASE_FUNCTION_NODE BASE_FUNCTION_NODECreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.BASE_FUNCTION_NODE o = null;
+		odxLib.IBASE_FUNCTION_NODE o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.BASE_FUNCTION_NODE ReturnObject;
+		odxLib.IBASE_FUNCTION_NODE ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
@@ -202,16 +202,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.BASE_VALUE BASE_VALUECreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.IBASE_VALUE BASE_VALUECreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.BASE_VALUE o = null;
+		odxLib.IBASE_VALUE o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.BASE_VALUE ReturnObject;
+		odxLib.IBASE_VALUE ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
@@ -230,16 +230,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.BASIC_STRUCTURE BASIC_STRUCTURECreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.IBASIC_STRUCTURE BASIC_STRUCTURECreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.BASIC_STRUCTURE o = null;
+		odxLib.IBASIC_STRUCTURE o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.BASIC_STRUCTURE ReturnObject;
+		odxLib.IBASIC_STRUCTURE ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
@@ -258,16 +258,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.COMPLEX_DOP COMPLEX_DOPCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.ICOMPLEX_DOP COMPLEX_DOPCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.COMPLEX_DOP o = null;
+		odxLib.ICOMPLEX_DOP o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.COMPLEX_DOP ReturnObject;
+		odxLib.ICOMPLEX_DOP ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
@@ -286,16 +286,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.CONFIG_ITEM CONFIG_ITEMCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.ICONFIG_ITEM CONFIG_ITEMCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.CONFIG_ITEM o = null;
+		odxLib.ICONFIG_ITEM o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.CONFIG_ITEM ReturnObject;
+		odxLib.ICONFIG_ITEM ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
@@ -314,16 +314,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.DIAG_CODED_TYPE DIAG_CODED_TYPECreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.IDIAG_CODED_TYPE DIAG_CODED_TYPECreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.DIAG_CODED_TYPE o = null;
+		odxLib.IDIAG_CODED_TYPE o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.DIAG_CODED_TYPE ReturnObject;
+		odxLib.IDIAG_CODED_TYPE ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
@@ -342,16 +342,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.DIAG_COMM DIAG_COMMCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.IDIAG_COMM DIAG_COMMCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.DIAG_COMM o = null;
+		odxLib.IDIAG_COMM o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.DIAG_COMM ReturnObject;
+		odxLib.IDIAG_COMM ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
@@ -370,16 +370,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.DIAG_LAYER DIAG_LAYERCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.IDIAG_LAYER DIAG_LAYERCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.DIAG_LAYER o = null;
+		odxLib.IDIAG_LAYER o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.DIAG_LAYER ReturnObject;
+		odxLib.IDIAG_LAYER ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
@@ -398,16 +398,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.DOP_BASE DOP_BASECreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.IDOP_BASE DOP_BASECreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.DOP_BASE o = null;
+		odxLib.IDOP_BASE o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.DOP_BASE ReturnObject;
+		odxLib.IDOP_BASE ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
@@ -426,16 +426,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.FIELD FIELDCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.IFIELD FIELDCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.FIELD o = null;
+		odxLib.IFIELD o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.FIELD ReturnObject;
+		odxLib.IFIELD ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
@@ -454,16 +454,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.FILTER FILTERCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.IFILTER FILTERCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.FILTER o = null;
+		odxLib.IFILTER o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.FILTER ReturnObject;
+		odxLib.IFILTER ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
@@ -482,16 +482,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.FLASHDATA FLASHDATACreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.IFLASHDATA FLASHDATACreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.FLASHDATA o = null;
+		odxLib.IFLASHDATA o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.FLASHDATA ReturnObject;
+		odxLib.IFLASHDATA ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");
@@ -510,16 +510,16 @@ namespace odxLib
 		/// <param name="context">An object containing custom settings used during reading and writing</param>
 		/// <returns>An object hierarchy populated from the Xml element</returns>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static odxLib.HIERARCHY_ELEMENT HIERARCHY_ELEMENTCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+		public static odxLib.IHIERARCHY_ELEMENT HIERARCHY_ELEMENTCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
 		// Abstract base type: the result is null whatever xsi:type holds, so it is never built
 		// directly.
-		odxLib.HIERARCHY_ELEMENT o = null;
+		odxLib.IHIERARCHY_ELEMENT o = null;
 		string strTypeName;
 		strTypeName = null;
 		bool boolNamespaceIsNull;
 		boolNamespaceIsNull = true;
-		odxLib.HIERARCHY_ELEMENT ReturnObject;
+		odxLib.IHIERARCHY_ELEMENT ReturnObject;
 		ReturnObject = null;
 		strTypeName = (string)GetXsiType(xmlParent);
 		boolNamespaceIsNull = StringEquals(strTypeName, "");

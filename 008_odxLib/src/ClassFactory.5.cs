@@ -118,9 +118,9 @@ namespace odxLib
         /// Builds an INFO_COMPONENT. Only the name check is performed here.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static INFO_COMPONENT INFO_COMPONENTCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
+        public static IINFO_COMPONENT INFO_COMPONENTCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
         {
-            INFO_COMPONENT result = null;
+            IINFO_COMPONENT result = null;
             string elementName = (string)kJOEoETfN5302j1QWe(xmlParent);
             if (JI3JsyFCr0op22nULQ(elementName, ""))
                 return null;

@@ -102,9 +102,9 @@ namespace odxLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static LOGICAL_LINK LOGICAL_LINKCreateObject(XmlElement xmlParent, SerializationContext context)
+        public static ILOGICAL_LINK LOGICAL_LINKCreateObject(XmlElement xmlParent, SerializationContext context)
         {
-            LOGICAL_LINK item = null;
+            ILOGICAL_LINK item = null;
             string testType;
             testType = ClassFactoryHelper.GetElementType(xmlParent);
             // For the concrete classes below, an empty type and a declared type lead to the same
@@ -117,9 +117,9 @@ namespace odxLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static ODX_CATEGORY ODX_CATEGORYCreateObject(XmlElement xmlParent, SerializationContext context)
+        public static IODX_CATEGORY ODX_CATEGORYCreateObject(XmlElement xmlParent, SerializationContext context)
         {
-            ODX_CATEGORY item = null;
+            IODX_CATEGORY item = null;
             string testType;
             testType = ClassFactoryHelper.GetElementType(xmlParent);
             if ((testType == ""))
@@ -130,9 +130,9 @@ namespace odxLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static PARAM PARAMCreateObject(XmlElement xmlParent, SerializationContext context)
+        public static IPARAM PARAMCreateObject(XmlElement xmlParent, SerializationContext context)
         {
-            PARAM item = null;
+            IPARAM item = null;
             string testType;
             testType = ClassFactoryHelper.GetElementType(xmlParent);
             if ((testType == ""))
@@ -143,9 +143,9 @@ namespace odxLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static PARENT_REF PARENT_REFCreateObject(XmlElement xmlParent, SerializationContext context)
+        public static IPARENT_REF PARENT_REFCreateObject(XmlElement xmlParent, SerializationContext context)
         {
-            PARENT_REF item = null;
+            IPARENT_REF item = null;
             string testType;
             testType = ClassFactoryHelper.GetElementType(xmlParent);
             if ((testType == ""))
@@ -156,9 +156,9 @@ namespace odxLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static PHYS_SEGMENT PHYS_SEGMENTCreateObject(XmlElement xmlParent, SerializationContext context)
+        public static IPHYS_SEGMENT PHYS_SEGMENTCreateObject(XmlElement xmlParent, SerializationContext context)
         {
-            PHYS_SEGMENT item = null;
+            IPHYS_SEGMENT item = null;
             string testType;
             testType = ClassFactoryHelper.GetElementType(xmlParent);
             if ((testType == ""))
@@ -169,9 +169,9 @@ namespace odxLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static POSITIONABLE_PARAM POSITIONABLE_PARAMCreateObject(XmlElement xmlParent, SerializationContext context)
+        public static IPOSITIONABLE_PARAM POSITIONABLE_PARAMCreateObject(XmlElement xmlParent, SerializationContext context)
         {
-            POSITIONABLE_PARAM item = null;
+            IPOSITIONABLE_PARAM item = null;
             string testType;
             testType = ClassFactoryHelper.GetElementType(xmlParent);
             if ((testType == ""))
@@ -182,9 +182,9 @@ namespace odxLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static RESPONSE RESPONSECreateObject(XmlElement xmlParent, SerializationContext context)
+        public static IRESPONSE RESPONSECreateObject(XmlElement xmlParent, SerializationContext context)
         {
-            RESPONSE item = null;
+            IRESPONSE item = null;
             string testType;
             testType = ClassFactoryHelper.GetElementType(xmlParent);
             if ((testType == ""))
@@ -195,9 +195,9 @@ namespace odxLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static SPECIAL_DATA SPECIAL_DATACreateObject(XmlElement xmlParent, SerializationContext context)
+        public static ISPECIAL_DATA SPECIAL_DATACreateObject(XmlElement xmlParent, SerializationContext context)
         {
-            SPECIAL_DATA item = null;
+            ISPECIAL_DATA item = null;
             string testType;
             testType = ClassFactoryHelper.GetElementType(xmlParent);
             if ((testType == ""))
@@ -208,9 +208,9 @@ namespace odxLib
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static TARGET_ADDR_OFFSET TARGET_ADDR_OFFSETCreateObject(XmlElement xmlParent, SerializationContext context)
+        public static ITARGET_ADDR_OFFSET TARGET_ADDR_OFFSETCreateObject(XmlElement xmlParent, SerializationContext context)
         {
-            TARGET_ADDR_OFFSET item = null;
+            ITARGET_ADDR_OFFSET item = null;
             string testType;
             testType = ClassFactoryHelper.GetElementType(xmlParent);
             if ((testType == ""))

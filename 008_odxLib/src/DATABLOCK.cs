@@ -2,9 +2,11 @@
 
 namespace odxLib
 {
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, "DATABLOCK", "", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATABLOCK", "", true, false, false)]
   public partial class DATABLOCK : odxLib.XmlCommonBase
   {
+    public DATABLOCK() : base("DATABLOCK") { }
+    public DATABLOCK(string elementName) : base(elementName) { }
     protected string m_ID;
     protected string m_OID;
     protected string m_TYPE;
@@ -80,7 +82,7 @@ namespace odxLib
     /// This block has no target namespace, and its elements and attributes are written unqualified.
     /// </summary>
     protected override string TargetNamespace { get { return "";} }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID
     {
       get
@@ -95,7 +97,7 @@ namespace odxLib
         m_ID = value;
       }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", (bool)true, LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", (bool)true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string OID
     {
       get
@@ -118,7 +120,7 @@ namespace odxLib
         }
       }
     }
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("TYPE", "", LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("TYPE", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string TYPE
     {
       get
@@ -135,7 +137,7 @@ namespace odxLib
     /// SHORT-NAME is mandatory and must match [a-zA-Z0-9_]{1,128}, meaning 1 to 128 letters, digits
     /// or underscores; an empty value or one like "a-b" fails the pattern.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SHORT_NAME
     {
       get
@@ -151,7 +153,7 @@ namespace odxLib
         m_SHORT_NAME = value;
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(odxLib.LONG_NAME))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.LONG_NAME))]
     public odxLib.LONG_NAME LONG_NAME
     {
       get
@@ -174,7 +176,7 @@ namespace odxLib
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(odxLib.DESCRIPTION))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.DESCRIPTION))]
     public odxLib.DESCRIPTION DESC
     {
       get
@@ -197,7 +199,7 @@ namespace odxLib
     /// <summary>
     /// The index is written as hexBinary, so bytes 0x01 0xA0 appear as "01A0".
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("LOGICAL-BLOCK-INDEX", "", (bool)true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.xsd_hexBinary, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("LOGICAL-BLOCK-INDEX", "", (bool)true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_hexBinary, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public LiquidTechnologies.Runtime.BinaryData LOGICAL_BLOCK_INDEX
     {
       get
@@ -216,7 +218,7 @@ namespace odxLib
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("FLASHDATA-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(odxLib.ODXLINK))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("FLASHDATA-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.ODXLINK))]
     public odxLib.ODXLINK FLASHDATA_REF
     {
       get
@@ -236,7 +238,7 @@ namespace odxLib
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("FILTERS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(odxLib.FILTERS))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("FILTERS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.FILTERS))]
     public odxLib.FILTERS FILTERS
     {
       get
@@ -256,7 +258,7 @@ namespace odxLib
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SEGMENTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(odxLib.SEGMENTS))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SEGMENTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.SEGMENTS))]
     public odxLib.SEGMENTS SEGMENTS
     {
       get
@@ -280,7 +282,7 @@ namespace odxLib
     /// TARGET-ADDR-OFFSET is abstract in the schema; on reading, the ClassFactory method named here
     /// chooses the concrete type.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqAbsClsOpt("TARGET-ADDR-OFFSET", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(ClassFactory), "ITARGET_ADDR_OFFSETCreateObject")]
+    [LiquidTechnologies.Runtime.ElementInfoSeqAbsClsOpt("TARGET-ADDR-OFFSET", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "ITARGET_ADDR_OFFSETCreateObject")]
     public odxLib.ITARGET_ADDR_OFFSET TARGET_ADDR_OFFSET
     {
       get
@@ -302,7 +304,7 @@ namespace odxLib
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("OWN-IDENTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(odxLib.OWN_IDENTS))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("OWN-IDENTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.OWN_IDENTS))]
     public odxLib.OWN_IDENTS OWN_IDENTS
     {
       get
@@ -322,7 +324,7 @@ namespace odxLib
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SECURITYS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(odxLib.SECURITYS))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SECURITYS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.SECURITYS))]
     public odxLib.SECURITYS SECURITYS
     {
       get
@@ -342,7 +344,7 @@ namespace odxLib
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(odxLib.SDGS))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.SDGS))]
     public odxLib.SDGS SDGS
     {
       get
@@ -362,7 +364,7 @@ namespace odxLib
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("AUDIENCE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Reference, typeof(odxLib.AUDIENCE))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("AUDIENCE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.AUDIENCE))]
     public odxLib.AUDIENCE AUDIENCE
     {
       get

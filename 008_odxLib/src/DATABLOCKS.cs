@@ -4,9 +4,11 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	#region Class DATABLOCKS
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Unknown, "DATABLOCKS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATABLOCKS", "", true, false, false)]
 	public partial class DATABLOCKS : XmlCommonBase
 	{
+		public DATABLOCKS() : base("DATABLOCKS") { }
+		public DATABLOCKS(string elementName) : base(elementName) { }
 
 		#region Attributes
 
@@ -67,7 +69,7 @@ namespace odxLib
 
 		#region Elements
 
-		[ElementInfoSeqClsCol("DATABLOCK", "", XmlObjectBase.XmlElementType.Unknown)]
+		[ElementInfoSeqClsCol("DATABLOCK", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<DATABLOCK> DATABLOCK
 		{
 			get { return m_DATABLOCK; }

@@ -4,9 +4,11 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	#region Class DATABLOCK_REFS
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Unknown, "DATABLOCK-REFS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATABLOCK-REFS", "", true, false, false)]
 	public partial class DATABLOCK_REFS : XmlCommonBase
 	{
+		public DATABLOCK_REFS() : base("DATABLOCK-REFS") { }
+		public DATABLOCK_REFS(string elementName) : base(elementName) { }
 
 		#region Attributes
 
@@ -67,7 +69,7 @@ namespace odxLib
 
 		#region Elements
 
-		[ElementInfoSeqClsCol("DATABLOCK-REF", "", XmlObjectBase.XmlElementType.Unknown)]
+		[ElementInfoSeqClsCol("DATABLOCK-REF", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ODXLINK> DATABLOCK_REF
 		{
 			get { return m_DATABLOCK_REF; }

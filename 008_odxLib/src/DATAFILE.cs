@@ -4,9 +4,11 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	#region Class DATAFILE
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Unknown, "DATAFILE", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATAFILE", "", true, false, false)]
 	public partial class DATAFILE : XmlCommonBase
 	{
+		public DATAFILE() : base("DATAFILE") { }
+		public DATAFILE(string elementName) : base(elementName) { }
 
 		#region Attributes
 

@@ -4,9 +4,11 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	#region Class DATAFORMAT
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Unknown, "DATAFORMAT", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATAFORMAT", "", true, false, false)]
 	public partial class DATAFORMAT : XmlCommonBase
 	{
+		public DATAFORMAT() : base("DATAFORMAT") { }
+		public DATAFORMAT(string elementName) : base(elementName) { }
 
 		#region Attributes
 

@@ -8,6 +8,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-ID-ITEM", "", true, true, false)]
     public partial class DATA_ID_ITEM : XmlCommonBase, odxLib.ICONFIG_ITEM, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
     {
+        public DATA_ID_ITEM() : base("DATA-ID-ITEM") { }
+        public DATA_ID_ITEM(string elementName) : base(elementName) { }
         protected System.String m_SEMANTIC;
 
         protected System.String m_SHORT_NAME;
@@ -107,7 +109,7 @@ namespace odxLib
         }
 
         /// <summary>Simple property <c>SEMANTIC</c> with fixed min/max occurences: 0/1</summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Custom_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
         public System.String SEMANTIC
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -135,7 +137,7 @@ namespace odxLib
         }
 
         /// <summary>Simple property <c>SHORT_NAME</c> with fixed min/max occurences: 1/1</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.Custom_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}")]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}")]
         public System.String SHORT_NAME
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -210,7 +212,7 @@ namespace odxLib
         }
 
         /// <summary>Simple property <c>BYTE_POSITION</c> with fixed min/max occurences: 1/1</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("BYTE-POSITION", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.Custom_UInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "")]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("BYTE-POSITION", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "")]
         public System.UInt32 BYTE_POSITION
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -227,7 +229,7 @@ namespace odxLib
         }
 
         /// <summary>Simple property <c>BIT_POSITION</c> with fixed min/max occurences: 0/1</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.Custom_UInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "")]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "")]
         public System.Nullable<System.UInt32> BIT_POSITION
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,16 +1,18 @@
 using System;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
 /// <summary>
 ///Class holding an instance of the generated class DATA_OBJECT_PROP
 ///</summary>
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.egSequence, XmlObjectBase.XmlElementType.etRef, "DATA-OBJECT-PROP", "", true, true, false)]
-public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase, IDOP_BASE, LiquidTechnologies.Runtime.XmlObjectInterface, ICloneable
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-OBJECT-PROP", "", true, true, false)]
+public partial class DATA_OBJECT_PROP : odxLib.XmlCommonBase, IDOP_BASE, LiquidTechnologies.Runtime.XmlObjectInterface, ICloneable
 {
+    public DATA_OBJECT_PROP() : base("DATA-OBJECT-PROP") { }
+    public DATA_OBJECT_PROP(string elementName) : base(elementName) { }
     protected String m_ID;
 
     protected String m_OID;
@@ -82,7 +84,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         c.m_COMPU_METHOD = (COMPU_METHOD) ((m_COMPU_METHOD == null) ? null : m_COMPU_METHOD.Clone()); 
         // Clone is called through the interface, so the copy keeps the concrete coded type the
         // original held.
-        c.m_DIAG_CODED_TYPE = (IDIAG_CODED_TYPE) ((m_DIAG_CODED_TYPE == null) ? null : m_DIAG_CODED_TYPE.Clone()); 
+        c.m_DIAG_CODED_TYPE = (IDIAG_CODED_TYPE) ((m_DIAG_CODED_TYPE == null) ? null : ((System.ICloneable)m_DIAG_CODED_TYPE).Clone()); 
         c.m_PHYSICAL_TYPE = (PHYSICAL_TYPE) ((m_PHYSICAL_TYPE == null) ? null : m_PHYSICAL_TYPE.Clone()); 
         c.m_INTERNAL_CONSTR = (INTERNAL_CONSTR) ((m_INTERNAL_CONSTR == null) ? null : m_INTERNAL_CONSTR.Clone()); 
         c.m_UNIT_REF = (ODXLINK) ((m_UNIT_REF == null) ? null : m_UNIT_REF.Clone()); 
@@ -102,7 +104,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         }
     }
 
-    [AttributeInfoPrimitiveAttribute("ID", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wsCollapse, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+    [AttributeInfoPrimitiveAttribute("ID", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
     public String ID
     {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -120,7 +122,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         }
     }
 
-    [AttributeInfoPrimitiveAttribute("OID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+    [AttributeInfoPrimitiveAttribute("OID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
     public String OID
     {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -144,7 +146,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, WhitespaceUtils.WhitespaceRule.wsPreserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null )]
+    [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null )]
     public String SHORT_NAME
     {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -164,7 +166,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.etRef, typeof(LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
     public LONG_NAME LONG_NAME
     {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -189,7 +191,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.etRef, typeof(DESCRIPTION))]
+    [ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
     public DESCRIPTION DESC
     {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -212,7 +214,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", XmlObjectBase.XmlElementType.etRef, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -235,7 +237,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("SDGS", "", XmlObjectBase.XmlElementType.etRef, typeof(SDGS))]
+    [ElementInfoSeqClsOptAttribute("SDGS", "", XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
     public SDGS SDGS
     {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -258,7 +260,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsMndAttribute("COMPU-METHOD", "", XmlObjectBase.XmlElementType.etRef, typeof(COMPU_METHOD), true)]
+    [ElementInfoSeqClsMndAttribute("COMPU-METHOD", "", XmlObjectBase.XmlElementType.Element, typeof(COMPU_METHOD), true)]
     public COMPU_METHOD COMPU_METHOD
     {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -281,7 +283,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqAbsClsMndAttribute("DIAG-CODED-TYPE", "", XmlObjectBase.XmlElementType.etRef, typeof(ClassFactory), "IDIAG_CODED_TYPECreateObject")]
+    [ElementInfoSeqAbsClsMndAttribute("DIAG-CODED-TYPE", "", XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IDIAG_CODED_TYPECreateObject")]
     public IDIAG_CODED_TYPE DIAG_CODED_TYPE
     {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -303,7 +305,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsMndAttribute("PHYSICAL-TYPE", "", XmlObjectBase.XmlElementType.etRef, typeof(PHYSICAL_TYPE), false)]
+    [ElementInfoSeqClsMndAttribute("PHYSICAL-TYPE", "", XmlObjectBase.XmlElementType.Element, typeof(PHYSICAL_TYPE), false)]
     public PHYSICAL_TYPE PHYSICAL_TYPE
     {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -325,7 +327,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("INTERNAL-CONSTR", "", XmlObjectBase.XmlElementType.etRef, typeof(INTERNAL_CONSTR))]
+    [ElementInfoSeqClsOptAttribute("INTERNAL-CONSTR", "", XmlObjectBase.XmlElementType.Element, typeof(INTERNAL_CONSTR))]
     public INTERNAL_CONSTR INTERNAL_CONSTR
     {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -348,7 +350,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
         }
     }
 
-    [ElementInfoSeqClsOptAttribute("UNIT-REF", "", XmlObjectBase.XmlElementType.etRef, typeof(ODXLINK))]
+    [ElementInfoSeqClsOptAttribute("UNIT-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
     public ODXLINK UNIT_REF
     {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -375,7 +377,7 @@ public partial class DATA_OBJECT_PROP : LiquidTechnologies.Runtime.XmlCommonBase
     /// PHYS-CONSTR is optional and shares the INTERNAL_CONSTR type; assigning one instance to both
     /// slots would rename it to whichever setter ran last.
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("PHYS-CONSTR", "", XmlObjectBase.XmlElementType.etRef, typeof(INTERNAL_CONSTR))]
+    [ElementInfoSeqClsOptAttribute("PHYS-CONSTR", "", XmlObjectBase.XmlElementType.Element, typeof(INTERNAL_CONSTR))]
     public INTERNAL_CONSTR PHYS_CONSTR
     {
 [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,6 +8,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DATA-OBJECT-PROPS", "", true, false, false)]
 	public  partial class DATA_OBJECT_PROPS : XmlCommonBase
 	{
+		public DATA_OBJECT_PROPS() : base("DATA-OBJECT-PROPS") { }
+		public DATA_OBJECT_PROPS(string elementName) : base(elementName) { }
 		//these members hold the value of attributes and elements (and element groups) and initialise the attribute value based on the assigned defaults
 		protected XmlObjectCollection<DATA_OBJECT_PROP> m_DATA_OBJECT_PROP;
 		

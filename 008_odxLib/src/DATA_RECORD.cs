@@ -6,8 +6,10 @@ namespace odxLib
   using LiquidTechnologies.Runtime;
 
   [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "DATA-RECORD","", true,false,false)]
-  public partial class DATA_RECORD : LiquidTechnologies.Runtime.XmlCommonBase
+  public partial class DATA_RECORD : odxLib.XmlCommonBase
   {
+    public DATA_RECORD() : base("DATA-RECORD") { }
+    public DATA_RECORD(string elementName) : base(elementName) { }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
     protected override void Init()
     {
@@ -281,7 +283,7 @@ namespace odxLib
     }
 
     protected DATA_RECORD_ChoiceA m_DATA_RECORD_ChoiceA;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-RECORD_ChoiceA","", XmlObjectBase.XmlElementType.Group,typeof(DATA_RECORD_ChoiceA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-RECORD_ChoiceA","", XmlObjectBase.XmlElementType.PseudoElement,typeof(DATA_RECORD_ChoiceA))]
 
     public DATA_RECORD_ChoiceA DATA_RECORD_ChoiceA
     {
@@ -300,7 +302,7 @@ namespace odxLib
         else
         {
           // The choice group is stored without SetElementName because it is an
-          // XmlElementType.Group with no tag of its own; its inner elements carry their own names.
+          // XmlElementType.PseudoElement with no tag of its own; its inner elements carry their own names.
           m_DATA_RECORD_ChoiceA = value;
         }
       }

@@ -8,9 +8,11 @@ namespace odxLib
 	/// which are not specified in any PARAM-SNREF element in the
 	/// corresponding switch key parameter (PARAM-SN="x" attribute).
 	///</summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, "DEFAULT-CASE", "", true, false, false)]
-	public partial class DEFAULT_CASE : LiquidTechnologies.Runtime.XmlCommonBase	
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DEFAULT-CASE", "", true, false, false)]
+	public partial class DEFAULT_CASE : odxLib.XmlCommonBase	
 	{
+		public DEFAULT_CASE() : base("DEFAULT-CASE") { }
+		public DEFAULT_CASE(string elementName) : base(elementName) { }
 		#region Class Data
 		
 		/// <summary>
@@ -103,7 +105,7 @@ namespace odxLib
 
 //SHORT_NAME
      
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CT_String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME 
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -133,7 +135,7 @@ namespace odxLib
 
 //LONG_NAME
      
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, typeof(LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME 
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -162,7 +164,7 @@ namespace odxLib
 
 //DESC
      
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, typeof(DESCRIPTION))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC 
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -189,7 +191,7 @@ namespace odxLib
 
 //DEFAULT_CASE_ChoiceA
      
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DEFAULT-CASE_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Choice, typeof(DEFAULT_CASE_ChoiceA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DEFAULT-CASE_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(DEFAULT_CASE_ChoiceA))]
 		public DEFAULT_CASE_ChoiceA DEFAULT_CASE_ChoiceA 
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

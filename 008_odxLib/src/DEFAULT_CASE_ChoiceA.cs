@@ -13,9 +13,11 @@ namespace odxLib
 	/// which are not specified in any PARAM-SNREF element in the
 	/// corresponding switch key parameter (PARAM-SN="x" attribute).
 	///</summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Choice, "DEFAULT-CASE_ChoiceA", "", false, false, false)]
-	public partial class DEFAULT_CASE_ChoiceA : LiquidTechnologies.Runtime.XmlCommonBase	
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "DEFAULT-CASE_ChoiceA", "", false, false, false)]
+	public partial class DEFAULT_CASE_ChoiceA : odxLib.XmlCommonBase	
 	{
+		public DEFAULT_CASE_ChoiceA() : base("DEFAULT-CASE_ChoiceA") { }
+		public DEFAULT_CASE_ChoiceA(string elementName) : base(elementName) { }
 		#region Class Data
 		
 		/// <summary>
@@ -104,7 +106,7 @@ namespace odxLib
 
 //STRUCTURE_REF
      
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("STRUCTURE-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, typeof(ODXLINK))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("STRUCTURE-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK STRUCTURE_REF 
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -135,7 +137,7 @@ namespace odxLib
 
 
 //STRUCTURE_SNREF     
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("STRUCTURE-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, typeof(SNREF))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("STRUCTURE-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SNREF))]
 		public SNREF STRUCTURE_SNREF 
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

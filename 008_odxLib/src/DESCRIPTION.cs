@@ -18,6 +18,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DESCRIPTION", "", true, false, false)]
 	public partial class DESCRIPTION : XmlCommonBase
 	{
+		public DESCRIPTION() : base("DESCRIPTION") { }
+		public DESCRIPTION(string elementName) : base(elementName) { }
 		#region GENERATED CODE REGION
 		/// <summary>
 		/// TI is optional, so null means the attribute is absent and nothing is written for it.
@@ -83,7 +85,7 @@ namespace odxLib
 		/// <summary>
 		/// get/set for the TI attribute
 		/// </summary>
-		[AttributeInfoPrimitive("TI", "", true, Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("TI", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string TI
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -112,7 +114,7 @@ namespace odxLib
 		/// <summary>
 		/// get accessor for the DESCRIPTION_Choice element
 		/// </summary>
-		[ElementInfoSeqClsCol("DESCRIPTION_Choice", "", XmlObjectBase.XmlElementType.Group)]
+		[ElementInfoSeqClsCol("DESCRIPTION_Choice", "", XmlObjectBase.XmlElementType.PseudoElement)]
 		public XmlObjectCollection<DESCRIPTION_Choice> DESCRIPTION_Choice
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -6,9 +6,11 @@ namespace odxLib
 	/// <summary>
 	///<para>Class representing the DESCRIPTION_Choice XML Element</para>
 	///	and can contain any one of the XmlElements <seealso cref="odxLib.P">P</seealso> or <seealso cref="odxLib.DESCRIPTION_Choice_Choice">DESCRIPTION_Choice_Choice</seealso> etc</summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "DESCRIPTION_Choice", "", false, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DESCRIPTION_Choice", "", false, false, false)]
 	public partial class DESCRIPTION_Choice : XmlCommonBase
 	{
+		public DESCRIPTION_Choice() : base("DESCRIPTION_Choice") { }
+		public DESCRIPTION_Choice(string elementName) : base(elementName) { }
 		#region GENERATED CODE REGION
 		protected P m_P;
 		protected DESCRIPTION_Choice_Choice m_DESCRIPTION_Choice_Choice;
@@ -114,7 +116,7 @@ namespace odxLib
 		/// <summary>
 		/// get/set accessor for the DESCRIPTION_Choice_Choice element
 		/// </summary>
-		[ElementInfoChoiceClsOpt("DESCRIPTION_Choice_Choice", "", XmlObjectBase.XmlElementType.Group,  typeof(DESCRIPTION_Choice_Choice))]
+		[ElementInfoChoiceClsOpt("DESCRIPTION_Choice_Choice", "", XmlObjectBase.XmlElementType.PseudoElement,  typeof(DESCRIPTION_Choice_Choice))]
 		public DESCRIPTION_Choice_Choice DESCRIPTION_Choice_Choice
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 namespace odxLib
@@ -7,9 +7,11 @@ namespace odxLib
 	/// <summary>
 	/// Choice between a bulleted and a numbered list
 	/// </summary>
-	[XmlObjectInfo ( XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.ComplexType, "DESCRIPTION_Choice_Choice", "", false, false, false)]
+	[XmlObjectInfo ( XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DESCRIPTION_Choice_Choice", "", false, false, false)]
 	public class DESCRIPTION_Choice_Choice : XmlCommonBase
 	{
+		public DESCRIPTION_Choice_Choice() : base("DESCRIPTION_Choice_Choice") { }
+		public DESCRIPTION_Choice_Choice(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Initializes a new instance of the <see cref="DESCRIPTION_Choice_Choice"/> class.
 		/// </summary>

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System;
 
 
@@ -11,6 +11,8 @@ namespace odxLib
 	[XmlObjectInfo ( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DETERMINE-NUMBER-OF-ITEMS", "", true, false, false)]
 	public class DETERMINE_NUMBER_OF_ITEMS : XmlCommonBase
 	{
+		public DETERMINE_NUMBER_OF_ITEMS() : base("DETERMINE-NUMBER-OF-ITEMS") { }
+		public DETERMINE_NUMBER_OF_ITEMS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Initializes a new instance of the <see cref="DETERMINE_NUMBER_OF_ITEMS"/> class.
 		/// </summary>
@@ -60,7 +62,7 @@ namespace odxLib
 		/// <summary>
 		/// Byte position of bit 0 of the data to extract
 		/// </summary>
-		[ElementInfoSeqPrimMnd("BYTE-POSITION", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.nonNegativeInteger, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("BYTE-POSITION", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public uint BYTE_POSITION
 		{
 			get { return m_BYTE_POSITION; }
@@ -70,7 +72,7 @@ namespace odxLib
 		/// <summary>
 		/// Bit position in the data extracted from BYTE-POSITION
 		/// </summary>
-		[ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.nonNegativeInteger, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "8", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "8", -1, -1, -1, null)]
 		public uint? BIT_POSITION
 		{
 			get { return m_BIT_POSITION; }

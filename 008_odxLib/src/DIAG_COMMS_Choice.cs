@@ -2,9 +2,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "DIAG-COMMS_Choice", "", false, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DIAG-COMMS_Choice", "", false, false, false)]
   public partial class DIAG_COMMS_Choice : XmlCommonBase
   {
+    public DIAG_COMMS_Choice() : base("DIAG-COMMS_Choice") { }
+    public DIAG_COMMS_Choice(string elementName) : base(elementName) { }
     #region members
     /// <summary>
     /// Either the nested service/job group or a DIAG-COMM-REF link, never both at once, because
@@ -71,7 +73,7 @@ namespace odxLib
 
     
     [ElementInfoChoiceClsOpt("DIAG-COMMS_Choice_Choice", "",
-      LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, typeof(DIAG_COMMS_Choice_Choice))]
+      LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(DIAG_COMMS_Choice_Choice))]
     public DIAG_COMMS_Choice_Choice DIAG_COMMS_Choice_Choice
     {
       [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

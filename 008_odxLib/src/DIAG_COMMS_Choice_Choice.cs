@@ -2,9 +2,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "DIAG-COMMS_Choice_Choice", "", false, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DIAG-COMMS_Choice_Choice", "", false, false, false)]
   public partial class DIAG_COMMS_Choice_Choice : XmlCommonBase
   {
+    public DIAG_COMMS_Choice_Choice() : base("DIAG-COMMS_Choice_Choice") { }
+    public DIAG_COMMS_Choice_Choice(string elementName) : base(elementName) { }
     #region members
     /// <summary>
     /// Holds at most one option of the DIAG-SERVICE / SINGLE-ECU-JOB choice. Every setter funnels

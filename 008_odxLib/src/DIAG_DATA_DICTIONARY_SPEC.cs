@@ -1,10 +1,11 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Linq;
 namespace odxLib
 {
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Seq, "DIAG-DATA-DICTIONARY-SPEC", "", true, false, false)]
-	public partial class DIAG_DATA_DICTIONARY_SPEC : LiquidTechnologies.Runtime.XmlCommonBase
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAG-DATA-DICTIONARY-SPEC", "", true, false, false)]
+	public partial class DIAG_DATA_DICTIONARY_SPEC : odxLib.XmlCommonBase
 	{
+		public DIAG_DATA_DICTIONARY_SPEC() : base("DIAG-DATA-DICTIONARY-SPEC") { }
+		public DIAG_DATA_DICTIONARY_SPEC(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Each field holds one optional child section. A null field means the element is absent,
 		/// not that it is empty.
@@ -140,7 +141,7 @@ namespace odxLib
 		/// This section is optional, so a null value is valid, and the section is left out when the
 		/// object is written.
 		/// </summary>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Seq, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -159,7 +160,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DTC-DOPS", "", XmlObjectBase.XmlElementType.Seq, typeof(DTC_DOPS))]
+		[ElementInfoSeqClsOpt("DTC-DOPS", "", XmlObjectBase.XmlElementType.Element, typeof(DTC_DOPS))]
 		public DTC_DOPS DTC_DOPS
 		{
 			get
@@ -175,7 +176,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ENV-DATA-DESCS", "", XmlObjectBase.XmlElementType.Seq, typeof(ENV_DATA_DESCS))]
+		[ElementInfoSeqClsOpt("ENV-DATA-DESCS", "", XmlObjectBase.XmlElementType.Element, typeof(ENV_DATA_DESCS))]
 		public ENV_DATA_DESCS ENV_DATA_DESCS
 		{
 			get
@@ -191,7 +192,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DATA-OBJECT-PROPS", "", XmlObjectBase.XmlElementType.Seq, typeof(DATA_OBJECT_PROPS))]
+		[ElementInfoSeqClsOpt("DATA-OBJECT-PROPS", "", XmlObjectBase.XmlElementType.Element, typeof(DATA_OBJECT_PROPS))]
 		public DATA_OBJECT_PROPS DATA_OBJECT_PROPS
 		{
 			get
@@ -207,7 +208,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("STRUCTURES", "", XmlObjectBase.XmlElementType.Seq, typeof(STRUCTURES))]
+		[ElementInfoSeqClsOpt("STRUCTURES", "", XmlObjectBase.XmlElementType.Element, typeof(STRUCTURES))]
 		public STRUCTURES STRUCTURES
 		{
 			get
@@ -223,7 +224,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("STATIC-FIELDS", "", XmlObjectBase.XmlElementType.Seq, typeof(STATIC_FIELDS))]
+		[ElementInfoSeqClsOpt("STATIC-FIELDS", "", XmlObjectBase.XmlElementType.Element, typeof(STATIC_FIELDS))]
 		public STATIC_FIELDS STATIC_FIELDS
 		{
 			get
@@ -239,7 +240,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DYNAMIC-LENGTH-FIELDS", "", XmlObjectBase.XmlElementType.Seq, typeof(DYNAMIC_LENGTH_FIELDS))]
+		[ElementInfoSeqClsOpt("DYNAMIC-LENGTH-FIELDS", "", XmlObjectBase.XmlElementType.Element, typeof(DYNAMIC_LENGTH_FIELDS))]
 		public DYNAMIC_LENGTH_FIELDS DYNAMIC_LENGTH_FIELDS
 		{
 			get
@@ -255,7 +256,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DYNAMIC-ENDMARKER-FIELDS", "", XmlObjectBase.XmlElementType.Seq, typeof(DYNAMIC_ENDMARKER_FIELDS))]
+		[ElementInfoSeqClsOpt("DYNAMIC-ENDMARKER-FIELDS", "", XmlObjectBase.XmlElementType.Element, typeof(DYNAMIC_ENDMARKER_FIELDS))]
 		public DYNAMIC_ENDMARKER_FIELDS DYNAMIC_ENDMARKER_FIELDS
 		{
 			get
@@ -271,7 +272,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("END-OF-PDU-FIELDS", "", XmlObjectBase.XmlElementType.Seq, typeof(END_OF_PDU_FIELDS))]
+		[ElementInfoSeqClsOpt("END-OF-PDU-FIELDS", "", XmlObjectBase.XmlElementType.Element, typeof(END_OF_PDU_FIELDS))]
 		public END_OF_PDU_FIELDS END_OF_PDU_FIELDS
 		{
 			get
@@ -287,7 +288,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("MUXS", "", XmlObjectBase.XmlElementType.Seq, typeof(MUXS))]
+		[ElementInfoSeqClsOpt("MUXS", "", XmlObjectBase.XmlElementType.Element, typeof(MUXS))]
 		public MUXS MUXS
 		{
 			get
@@ -303,7 +304,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ENV-DATAS", "", XmlObjectBase.XmlElementType.Seq, typeof(ENV_DATAS))]
+		[ElementInfoSeqClsOpt("ENV-DATAS", "", XmlObjectBase.XmlElementType.Element, typeof(ENV_DATAS))]
 		public ENV_DATAS ENV_DATAS
 		{
 			get
@@ -319,7 +320,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("UNIT-SPEC", "", XmlObjectBase.XmlElementType.Seq, typeof(UNIT_SPEC))]
+		[ElementInfoSeqClsOpt("UNIT-SPEC", "", XmlObjectBase.XmlElementType.Element, typeof(UNIT_SPEC))]
 		public UNIT_SPEC UNIT_SPEC
 		{
 			get
@@ -335,7 +336,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("TABLES", "", XmlObjectBase.XmlElementType.Seq, typeof(TABLES))]
+		[ElementInfoSeqClsOpt("TABLES", "", XmlObjectBase.XmlElementType.Element, typeof(TABLES))]
 		public TABLES TABLES
 		{
 			get
@@ -351,7 +352,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Seq, typeof(SDGS))]
+		[ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
 		public SDGS SDGS
 		{
 			get

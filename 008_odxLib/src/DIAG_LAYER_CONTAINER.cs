@@ -5,6 +5,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAG-LAYER-CONTAINER", "", true, true, false)]
 	public partial class DIAG_LAYER_CONTAINER : XmlCommonBase, IODX_CATEGORY, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
+		public DIAG_LAYER_CONTAINER() : base("DIAG-LAYER-CONTAINER") { }
+		public DIAG_LAYER_CONTAINER(string elementName) : base(elementName) { }
 		protected string m_ID;
 
 		protected string m_OID;

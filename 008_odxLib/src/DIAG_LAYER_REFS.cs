@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using OXL = LiquidTechnologies.Runtime.OtherXmlLoading;
 #pragma warning disable 219
 #pragma warning disable 162
 #pragma warning disable 429
@@ -13,6 +12,8 @@ namespace odxLib
 			[ XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAG-LAYER-REFS", "", true, false, false)  ] 
 			public partial class DIAG_LAYER_REFS : XmlCommonBase
 			{
+public DIAG_LAYER_REFS() : base("DIAG-LAYER-REFS") { }
+public DIAG_LAYER_REFS(string elementName) : base(elementName) { }
 
 #region DIAG_LAYER_REFS
 		protected XmlObjectCollection<ODXLINK > m_DIAG_LAYER_REF;	

@@ -8,6 +8,8 @@ namespace odxLib {
 
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAG-OBJECT-CONNECTOR", "", true, false, false)]
     public partial class DIAG_OBJECT_CONNECTOR : XmlCommonBase {
+        public DIAG_OBJECT_CONNECTOR() : base("DIAG-OBJECT-CONNECTOR") { }
+        public DIAG_OBJECT_CONNECTOR(string elementName) : base(elementName) { }
         #region Object Members
 
         protected string m_ID;

@@ -5,6 +5,8 @@ namespace odxLib {
 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAG-SERVICE", "", true, true, false)]
 	public partial class DIAG_SERVICE : XmlCommonBase, IDIAG_COMM {
+		public DIAG_SERVICE() : base("DIAG-SERVICE") { }
+		public DIAG_SERVICE(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SEMANTIC;
@@ -121,7 +123,7 @@ namespace odxLib {
 			}
 		}
 
-		[AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID {
 			get {return m_ID;}
 			set {
@@ -132,7 +134,7 @@ namespace odxLib {
 			}
 		}
 
-		[AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID {
 			get {return m_OID;}
 			set {
@@ -149,7 +151,7 @@ namespace odxLib {
 			}
 		}
 
-		[AttributeInfoPrimitive("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SEMANTIC {
 			get {return m_SEMANTIC;}
 			set {
@@ -173,7 +175,7 @@ namespace odxLib {
 			set {m_DIAGNOSTIC_CLASS = value;}
 		}
 
-		[AttributeInfoPrimitive("IS-MANDATORY", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.BoolTrueFalse, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
+		[AttributeInfoPrimitive("IS-MANDATORY", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
 		public bool? IS_MANDATORY {
 			get {return m_IS_MANDATORY;}
 			set {
@@ -188,7 +190,7 @@ namespace odxLib {
 			}
 		}
 
-		[AttributeInfoPrimitive("IS-EXECUTABLE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.BoolTrueFalse, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+		[AttributeInfoPrimitive("IS-EXECUTABLE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
 		public bool? IS_EXECUTABLE {
 			get {return m_IS_EXECUTABLE;}
 			set {
@@ -204,7 +206,7 @@ namespace odxLib {
 			}
 		}
 
-		[AttributeInfoPrimitive("IS-FINAL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.BoolTrueFalse, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
+		[AttributeInfoPrimitive("IS-FINAL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
 		public bool? IS_FINAL {
 			get {return m_IS_FINAL;}
 			set {
@@ -217,7 +219,7 @@ namespace odxLib {
 			}
 		}
 
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME {
 			get {return m_SHORT_NAME;}
 			set {
@@ -375,7 +377,7 @@ namespace odxLib {
 			}
 		}
 
-		[AttributeInfoPrimitive("IS-CYCLIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.BoolTrueFalse, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
+		[AttributeInfoPrimitive("IS-CYCLIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
 		public bool? IS_CYCLIC {
 			get {return m_IS_CYCLIC;}
 			set {
@@ -388,7 +390,7 @@ namespace odxLib {
 			}
 		}
 
-		[AttributeInfoPrimitive("IS-MULTIPLE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.BoolTrueFalse, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
+		[AttributeInfoPrimitive("IS-MULTIPLE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
 		public bool? IS_MULTIPLE {
 			get {return m_IS_MULTIPLE;}
 			set {

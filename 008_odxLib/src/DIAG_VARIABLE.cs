@@ -1,9 +1,11 @@
 using System;
 namespace odxLib
 {
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementGroupUnknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementUnknown, "DIAG-VARIABLE", "", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAG-VARIABLE", "", true, false, false)]
 	public partial class DIAG_VARIABLE : XmlCommonBase
 	{
+		public DIAG_VARIABLE() : base("DIAG-VARIABLE") { }
+		public DIAG_VARIABLE(string elementName) : base(elementName) { }
 		protected System.String m_ID = null;
 		protected System.String m_OID = null;
 		protected System.Nullable<System.Boolean> m_IS_READ_BEFORE_WRITE = null;
@@ -15,7 +17,7 @@ namespace odxLib
 		protected SW_VARIABLES m_SW_VARIABLES = null;
 		protected DIAG_VARIABLE_ChoiceA m_DIAG_VARIABLE_ChoiceA = null;
 		protected SDGS m_SDGS = null;
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.ConversionString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String ID
 		{
 			get
@@ -30,7 +32,7 @@ namespace odxLib
 				m_ID = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConversionString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String OID
 		{
 			get
@@ -52,7 +54,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-READ-BEFORE-WRITE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConversionBool, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-READ-BEFORE-WRITE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
 		public System.Nullable<System.Boolean> IS_READ_BEFORE_WRITE
 		{
 			get
@@ -73,7 +75,7 @@ namespace odxLib
 		/// SHORT_NAME must match [a-zA-Z0-9_]{1,128}, so an empty string or a name with a hyphen or
 		/// space is rejected; 128 characters pass, 129 do not.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ConversionString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String SHORT_NAME
 		{
 			get
@@ -89,7 +91,7 @@ namespace odxLib
 				m_SHORT_NAME = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementUnknown, typeof(LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME
 		{
 			get
@@ -107,7 +109,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementUnknown, typeof(DESCRIPTION))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			get
@@ -125,7 +127,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementUnknown, typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -143,7 +145,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIABLE-GROUP-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementUnknown, typeof(ODXLINK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIABLE-GROUP-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK VARIABLE_GROUP_REF
 		{
 			get
@@ -161,7 +163,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SW-VARIABLES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementUnknown, typeof(SW_VARIABLES))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SW-VARIABLES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SW_VARIABLES))]
 		public SW_VARIABLES SW_VARIABLES
 		{
 			get
@@ -179,7 +181,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DIAG-VARIABLE_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementChoice, typeof(DIAG_VARIABLE_ChoiceA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DIAG-VARIABLE_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(DIAG_VARIABLE_ChoiceA))]
 		public DIAG_VARIABLE_ChoiceA DIAG_VARIABLE_ChoiceA
 		{
 			get
@@ -196,7 +198,7 @@ namespace odxLib
 					m_DIAG_VARIABLE_ChoiceA = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementUnknown, typeof(SDGS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
 		public SDGS SDGS
 		{
 			get
@@ -244,7 +246,7 @@ namespace odxLib
 			// The default is parsed from the same "false" string the IS-READ-BEFORE-WRITE
 			// attribute declares as its default, so a freshly initialised object holds false, not
 			// null.
-			m_IS_READ_BEFORE_WRITE = LiquidTechnologies.Runtime.Conversions.booleanFromString("false", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseWhitespace);
+			m_IS_READ_BEFORE_WRITE = LiquidTechnologies.Runtime.Conversions.booleanFromString("false", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse);
 			m_SHORT_NAME = "";
 			m_LONG_NAME = null;
 			m_DESC = null;

@@ -11,6 +11,8 @@ namespace odxLib
 	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAG-VARIABLES", "", true, false, false)]
 	public partial class DIAG_VARIABLES : XmlCommonBase
 	{	
+		public DIAG_VARIABLES() : base("DIAG-VARIABLES") { }
+		public DIAG_VARIABLES(string elementName) : base(elementName) { }
 		protected override void Init()
 		{
 			this.m_DIAG_VARIABLES_Choice = new XmlObjectCollection<DIAG_VARIABLES_Choice>("DIAG-VARIABLES_Choice", "", 1, -1, true);
@@ -48,7 +50,7 @@ namespace odxLib
 		/// Property DIAG_VARIABLES.DIAG_VARIABLES_Choice [1..N]
 		/// <br />Mapped to XML Node: DIAG-VARIABLES_Choice
         /// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("DIAG-VARIABLES_Choice", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceChoice)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("DIAG-VARIABLES_Choice", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement)]
 		public XmlObjectCollection<DIAG_VARIABLES_Choice> DIAG_VARIABLES_Choice
 		{
 			get

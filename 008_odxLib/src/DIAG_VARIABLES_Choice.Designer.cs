@@ -8,9 +8,11 @@ namespace odxLib
 	/// Setting one of the choice properties clears the other one.
 	/// The ChoiceSelectedElement property returns the name of the choice that has been set.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceChoice, "DIAG-VARIABLES_Choice", "", false, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "DIAG-VARIABLES_Choice", "", false, false, false)]
 	public partial class DIAG_VARIABLES_Choice : XmlCommonBase
 	{	
+		public DIAG_VARIABLES_Choice() : base("DIAG-VARIABLES_Choice") { }
+		public DIAG_VARIABLES_Choice(string elementName) : base(elementName) { }
 		protected override void Init()
 		{
 			this.m_DIAG_VARIABLE_REF = null;

@@ -8,9 +8,11 @@ namespace odxLib
 	/// Setting one of the choice properties clears the other one.
 	/// The ChoiceSelectedElement property returns the name of the choice that has been set.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceChoice, "DIAG-VARIABLE_ChoiceA", "", false, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "DIAG-VARIABLE_ChoiceA", "", false, false, false)]
 	public partial class DIAG_VARIABLE_ChoiceA : XmlCommonBase
 	{	
+		public DIAG_VARIABLE_ChoiceA() : base("DIAG-VARIABLE_ChoiceA") { }
+		public DIAG_VARIABLE_ChoiceA(string elementName) : base(elementName) { }
 		protected override void Init()
 		{
 			this.m_COMM_RELATIONS = null;

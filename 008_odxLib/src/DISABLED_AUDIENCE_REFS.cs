@@ -7,8 +7,10 @@ namespace odxLib {
 	/// <summary>
 	/// This collection defines a list of audiences which are disabled.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.xetSeq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xetElement, "DISABLED-AUDIENCE-REFS", "", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DISABLED-AUDIENCE-REFS", "", true, false, false)]
 	public partial class DISABLED_AUDIENCE_REFS: XmlCommonBase {
+		public DISABLED_AUDIENCE_REFS() : base("DISABLED-AUDIENCE-REFS") { }
+		public DISABLED_AUDIENCE_REFS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// List of disabled audiences.
 		/// </summary>
@@ -49,7 +51,7 @@ namespace odxLib {
 		/// <summary>
 		/// List of disabled audiences.
 		/// </summary>
-		[ElementInfoSeqClsColAttribute("DISABLED-AUDIENCE-REF", "", XmlObjectBase.XmlElementType.xetElement)]
+		[ElementInfoSeqClsColAttribute("DISABLED-AUDIENCE-REF", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ODXLINK> DISABLED_AUDIENCE_REF {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {

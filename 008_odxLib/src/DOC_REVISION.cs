@@ -7,8 +7,10 @@ namespace odxLib {
 	/// <summary>
 	/// This element specifies a revision of the document.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.xetSeq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.xetElement, "DOC-REVISION", "", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DOC-REVISION", "", true, false, false)]
 	public partial class DOC_REVISION: XmlCommonBase {
+		public DOC_REVISION() : base("DOC-REVISION") { }
+		public DOC_REVISION(string elementName) : base(elementName) { }
 		protected ODXLINK m_TEAM_MEMBER_REF;
 		protected string m_REVISION_LABEL;
 		protected string m_STATE;
@@ -73,7 +75,7 @@ namespace odxLib {
 		/// <summary>
 		/// Specifies the team member.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("TEAM-MEMBER-REF", "", XmlObjectBase.XmlElementType.xetElement, typeof(ODXLINK))]
+		[ElementInfoSeqClsOptAttribute("TEAM-MEMBER-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK TEAM_MEMBER_REF {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -96,7 +98,7 @@ namespace odxLib {
 		/// <summary>
 		/// This element identifies the revision of the document.
 		/// </summary>
-		[ElementInfoSeqPrimOptAttribute("REVISION-LABEL", "", true, (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.xubString, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wsPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimOptAttribute("REVISION-LABEL", "", true, (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string REVISION_LABEL {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -118,7 +120,7 @@ namespace odxLib {
 		/// <summary>
 		/// This provides the current state of the document.
 		/// </summary>
-		[ElementInfoSeqPrimOptAttribute("STATE", "", true, (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.xubString, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wsPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimOptAttribute("STATE", "", true, (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string STATE {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -140,7 +142,7 @@ namespace odxLib {
 		/// <summary>
 		/// This element identifies the date of the revision.
 		/// </summary>
-		[ElementInfoSeqPrimMndAttribute("DATE", "", (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.xubDate, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wsCollapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimMndAttribute("DATE", "", (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_date, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public LiquidTechnologies.Runtime.XmlDateTime DATE {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -158,7 +160,7 @@ namespace odxLib {
 		/// <summary>
 		/// This element specifies the tool which was used to create the file.
 		/// </summary>
-		[ElementInfoSeqPrimOptAttribute("TOOL", "", true, (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.xubString, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wsPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimOptAttribute("TOOL", "", true, (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string TOOL {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -180,7 +182,7 @@ namespace odxLib {
 		/// <summary>
 		/// Company specific revision information.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("COMPANY-REVISION-INFOS", "", XmlObjectBase.XmlElementType.xetElement, typeof(COMPANY_REVISION_INFOS))]
+		[ElementInfoSeqClsOptAttribute("COMPANY-REVISION-INFOS", "", XmlObjectBase.XmlElementType.Element, typeof(COMPANY_REVISION_INFOS))]
 		public COMPANY_REVISION_INFOS COMPANY_REVISION_INFOS {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {
@@ -202,7 +204,7 @@ namespace odxLib {
 		/// <summary>
 		/// Modifications made in this revision.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("MODIFICATIONS", "", XmlObjectBase.XmlElementType.xetElement, typeof(MODIFICATIONS))]
+		[ElementInfoSeqClsOptAttribute("MODIFICATIONS", "", XmlObjectBase.XmlElementType.Element, typeof(MODIFICATIONS))]
 		public MODIFICATIONS MODIFICATIONS {
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get {

@@ -1,11 +1,13 @@
 namespace odxLib {
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequenced, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.N, "DOC-REVISIONS", "", true, false, false)]
-	public partial class DOC_REVISIONS : global::LiquidTechnologies.Runtime.XmlCommonBase
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DOC-REVISIONS", "", true, false, false)]
+	public partial class DOC_REVISIONS : odxLib.XmlCommonBase
 	{
+		public DOC_REVISIONS() : base("DOC-REVISIONS") { }
+		public DOC_REVISIONS(string elementName) : base(elementName) { }
 
 		// Member variables
 
-		protected global::LiquidTechnologies.Runtime.XmlObjectCollection<DOC_REVISION> m_DOC_REVISION;
+		protected odxLib.XmlObjectCollection<DOC_REVISION> m_DOC_REVISION;
 
 		/// <summary>
 		///Initialises the class DOC_REVISIONS. All Required Attributes and Elements of the class are initialised
@@ -19,7 +21,7 @@ namespace odxLib {
 			// takes as unbounded, so a valid document holds at least one DOC-REVISION. The
 			// collection starts empty, and it is the runtime's validation that enforces the
 			// minimum.
-			this.m_DOC_REVISION = new global::LiquidTechnologies.Runtime.XmlObjectCollection<DOC_REVISION>("", "", 1, -1, false);
+			this.m_DOC_REVISION = new odxLib.XmlObjectCollection<DOC_REVISION>("", "", 1, -1, false);
 		}
 
 		/// <summary>
@@ -51,8 +53,8 @@ namespace odxLib {
 		/// <summary>
 		///The container for more than one DOC-REVISION class.
 		///</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("DOC-REVISION", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.N)]
-		public global::LiquidTechnologies.Runtime.XmlObjectCollection<DOC_REVISION> DOC_REVISION
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("DOC-REVISION", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
+		public odxLib.XmlObjectCollection<DOC_REVISION> DOC_REVISION
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get { return this.m_DOC_REVISION; }

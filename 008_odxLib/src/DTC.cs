@@ -3,9 +3,11 @@ namespace odxLib {
 	using System;
 
 	
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequenced, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.N, "DTC", "", true, false, false)]
-	public partial class DTC : global::LiquidTechnologies.Runtime.XmlCommonBase
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DTC", "", true, false, false)]
+	public partial class DTC : odxLib.XmlCommonBase
 	{
+		public DTC() : base("DTC") { }
+		public DTC(string elementName) : base(elementName) { }
 
 		// Member variables
 
@@ -81,7 +83,7 @@ namespace odxLib {
 		///ID
 		///Type: string | Whitespace: 3
 		///</summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String ID
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -98,7 +100,7 @@ namespace odxLib {
 		///OID
 		///Type: string | Whitespace: 1 | Optional
 		///</summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String OID
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -114,7 +116,7 @@ namespace odxLib {
 		///IS-TEMPORARY
 		///Type: bool | Whitespace: 3 | Optional
 		///</summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-TEMPORARY", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.Bool, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, "false")]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-TEMPORARY", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, "false")]
 		public System.Nullable<System.Boolean> IS_TEMPORARY
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -127,7 +129,7 @@ namespace odxLib {
 		///SHORT-NAME
 		///Type: string | Whitespace: 1 | Required
 		///</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String SHORT_NAME
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -148,7 +150,7 @@ namespace odxLib {
 		///TROUBLE-CODE
 		///Type: uint | Whitespace: 3 | Required
 		///</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("TROUBLE-CODE", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.UInt32, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("TROUBLE-CODE", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.UInt32 TROUBLE_CODE
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -162,7 +164,7 @@ namespace odxLib {
 		///DISPLAY-TROUBLE-CODE
 		///Type: string | Whitespace: 1 | Optional
 		///</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("DISPLAY-TROUBLE-CODE", "", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("DISPLAY-TROUBLE-CODE", "", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String DISPLAY_TROUBLE_CODE
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -178,7 +180,7 @@ namespace odxLib {
 		///TEXT
 		///Type: ITEXT | Whitespace: 3
 		///</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqAbsClsMndAttribute("TEXT", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.N, typeof(odxLib.ClassFactory), "ITEXTCreateObject")]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqAbsClsMndAttribute("TEXT", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.ClassFactory), "ITEXTCreateObject")]
 		public global::odxLib.ITEXT text_
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -194,7 +196,7 @@ namespace odxLib {
 		///LEVEL
 		///Type: byte | Whitespace: 3 | Optional
 		///</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("LEVEL", "", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.Byte, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("LEVEL", "", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedByte, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.Nullable<System.Byte> LEVEL
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -207,7 +209,7 @@ namespace odxLib {
 		///SDGS
 		///Type: SDGS | Optional
 		///</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.N, typeof(odxLib.SDGS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.SDGS))]
 		public global::odxLib.SDGS SDGS
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

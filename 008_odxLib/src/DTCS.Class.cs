@@ -3,13 +3,13 @@ namespace odxLib
 	using System;
 	using System.Xml;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.WhitespaceUtils;
+	using static LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.WhitespaceUtils;
 	
 	/// <summary>
 	/// Models XML Schema Element 'DTCS'
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Member, "DTCS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DTCS", "", true, false, false)]
 	public class DTCS : XmlCommonBase
 	{
 		#region Member Fields
@@ -33,7 +33,7 @@ namespace odxLib
 		/// Initializes a new instance of the DTCS class
 		/// </summary>
 		public DTCS()
-		: base(null)
+		: base((XmlSchemaRegistry)null)
 		{
 			// Init creates the choice collection before PostCreateInit runs, so the base class
 			// sees a ready collection.
@@ -171,7 +171,7 @@ namespace odxLib
 		/// <summary>
 		/// Gets the 'DTCS_Choice' child element.
 		/// </summary>
-		[ElementInfoSeqClsCol("DTCS_Choice", "", XmlObjectBase.XmlElementType.ClsRef)]
+		[ElementInfoSeqClsCol("DTCS_Choice", "", XmlObjectBase.XmlElementType.PseudoElement)]
 		public XmlObjectCollection<DTCS_Choice> DTCS_Choice
 		{
 			// Read-only property: entries are changed through the collection, which stays the same

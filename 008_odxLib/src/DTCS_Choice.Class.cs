@@ -3,13 +3,13 @@ namespace odxLib
 	using System;
 	using System.Xml;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.WhitespaceUtils;
+	using static LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.WhitespaceUtils;
 	
 	/// <summary>
 	/// Models XML Schema Element 'DTCS_Choice'
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.PlaceHolder, XmlObjectBase.XmlElementType.ClsRef, "DTCS_Choice", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DTCS_Choice", "", false, false, false)]
 	public class DTCS_Choice : XmlCommonBase
 	{
 		#region Member Fields
@@ -37,7 +37,7 @@ namespace odxLib
 		/// Initializes a new instance of the DTCS_Choice class
 		/// </summary>
 		public DTCS_Choice()
-		: base(null)
+		: base((XmlSchemaRegistry)null)
 		{
 			// Init leaves both choice members null and the selection empty before PostCreateInit
 			// runs.
@@ -195,7 +195,7 @@ namespace odxLib
 		/// Gets or sets the 'DTC-REF' child element as a 'ODXLINK' object.
 		/// </summary>
 		/// <seealso cref="odxLib.ODXLINK"/>
-		[ElementInfoChoiceClsOpt("DTC-REF", "", XmlObjectBase.XmlElementType.Member, typeof(ODXLINK))]
+		[ElementInfoChoiceClsOpt("DTC-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK DTC_REF
 		{
 			get {return m_DTC_REF; }
@@ -221,7 +221,7 @@ namespace odxLib
 		/// Gets or sets the 'DTC' child element as a 'DTC' object.
 		/// </summary>
 		/// <seealso cref="odxLib.DTC"/>
-		[ElementInfoChoiceClsOpt("DTC", "", XmlObjectBase.XmlElementType.Member, typeof(DTC))]
+		[ElementInfoChoiceClsOpt("DTC", "", XmlObjectBase.XmlElementType.Element, typeof(DTC))]
 		public DTC DTC
 		{
 			get {return m_DTC; }

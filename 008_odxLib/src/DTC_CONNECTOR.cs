@@ -7,9 +7,11 @@ namespace odxLib
 	using global::System.Xml;
 	using global::LiquidTechnologies.Runtime;
 
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "DTC-CONNECTOR", "", true /* hasMember_Any */, false /* hasMember_AnyAttributes */, false /* ignoreIfUnknown */)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DTC-CONNECTOR", "", true /* hasMember_Any */, false /* hasMember_AnyAttributes */, false /* ignoreIfUnknown */)]
 	public partial class DTC_CONNECTOR : XmlCommonBase
 	{
+		public DTC_CONNECTOR() : base("DTC-CONNECTOR") { }
+		public DTC_CONNECTOR(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Maps the DTC-CONNECTOR element: a short name, an optional long name and description, and
 		/// two mandatory references.
@@ -86,7 +88,7 @@ namespace odxLib
 		}
 		protected override string TargetNamespace { get { return ""; } }
 
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME
 		{ 
 			get { return m_SHORT_NAME; } 
@@ -100,7 +102,7 @@ namespace odxLib
 			} 
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Normal, typeof(LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME
 		{ 
 			get { return m_LONG_NAME; } 
@@ -120,7 +122,7 @@ namespace odxLib
 			} 
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Normal, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{ 
 			get { return m_DESC; } 
@@ -138,7 +140,7 @@ namespace odxLib
 			} 
 		}
 
-		[ElementInfoSeqClsMnd("DTC-DOP-REF", "", XmlObjectBase.XmlElementType.Normal, typeof(ODXLINK), false)]
+		[ElementInfoSeqClsMnd("DTC-DOP-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK), false)]
 		public ODXLINK DTC_DOP_REF
 		{ 
 			get { return m_DTC_DOP_REF; } 
@@ -152,7 +154,7 @@ namespace odxLib
 			} 
 		}
 
-		[ElementInfoSeqClsMnd("DTC-SNREF", "", XmlObjectBase.XmlElementType.Normal, typeof(SNREF), false)]
+		[ElementInfoSeqClsMnd("DTC-SNREF", "", XmlObjectBase.XmlElementType.Element, typeof(SNREF), false)]
 		public SNREF DTC_SNREF
 		{ 
 			get { return m_DTC_SNREF; } 

@@ -7,9 +7,11 @@ namespace odxLib
 	using global::System.Xml;
 	using global::LiquidTechnologies.Runtime;
 
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "DTC-CONNECTORS", "", true /* hasMember_Any */, false /* hasMember_AnyAttributes */, false /* ignoreIfUnknown */)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DTC-CONNECTORS", "", true /* hasMember_Any */, false /* hasMember_AnyAttributes */, false /* ignoreIfUnknown */)]
 	public partial class DTC_CONNECTORS : XmlCommonBase
 	{
+		public DTC_CONNECTORS() : base("DTC-CONNECTORS") { }
+		public DTC_CONNECTORS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Holds the DTC-CONNECTOR children of a DTC-CONNECTORS element, in document order.
 		/// </summary>
@@ -43,7 +45,7 @@ namespace odxLib
 		/// <summary>
 		/// The property is read-only; callers change the list through the collection itself.
 		/// </summary>
-		[ElementInfoSeqClsCol("DTC-CONNECTOR", "", XmlObjectBase.XmlElementType.Normal)]
+		[ElementInfoSeqClsCol("DTC-CONNECTOR", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<DTC_CONNECTOR> DTC_CONNECTOR
 		{ 
 			get { return m_DTC_CONNECTOR; } 

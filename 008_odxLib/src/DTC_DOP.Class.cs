@@ -3,13 +3,13 @@ namespace odxLib
 	using System;
 	using System.Xml;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.WhitespaceUtils;
+	using static LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.WhitespaceUtils;
 	
 	/// <summary>
 	/// Models XML Schema Element 'DTC-DOPS'
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Member, "DTC-DOPS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DTC-DOPS", "", true, false, false)]
 	public class DTC_DOPS : XmlCommonBase
 	{
 		#region Member Fields
@@ -33,7 +33,7 @@ namespace odxLib
 		/// Initializes a new instance of the DTC_DOPS class
 		/// </summary>
 		public DTC_DOPS()
-		: base(null)
+		: base((XmlSchemaRegistry)null)
 		{
 			// Init must run before PostCreateInit so the child collection exists when the base
 			// class finishes setting up the instance.
@@ -170,7 +170,7 @@ namespace odxLib
 		/// <summary>
 		/// Gets the 'DTC-DOP' child element.
 		/// </summary>
-		[ElementInfoSeqClsCol("DTC-DOP", "", XmlObjectBase.XmlElementType.Member)]
+		[ElementInfoSeqClsCol("DTC-DOP", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<DTC_DOP> DTC_DOP
 		{
 			// Only a getter is exposed, so callers add and remove children through this

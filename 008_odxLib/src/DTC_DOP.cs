@@ -3,9 +3,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "DTC-DOP", "", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DTC-DOP", "", true, true, false)]
 	public class DTC_DOP : XmlCommonBase, IDOP_BASE
 	{
+		public DTC_DOP() : base("DTC-DOP") { }
+		public DTC_DOP(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

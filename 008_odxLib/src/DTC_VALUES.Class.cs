@@ -3,13 +3,13 @@ namespace odxLib
 	using System;
 	using System.Xml;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.WhitespaceUtils;
+	using static LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.WhitespaceUtils;
 	
 	/// <summary>
 	/// Models XML Schema Element 'DTC-VALUES'
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Member, "DTC-VALUES", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DTC-VALUES", "", true, false, false)]
 	public class DTC_VALUES : XmlCommonBase
 	{
 		#region Member Fields
@@ -33,7 +33,7 @@ namespace odxLib
 		/// Initializes a new instance of the DTC_VALUES class
 		/// </summary>
 		public DTC_VALUES()
-		: base(null)
+		: base((XmlSchemaRegistry)null)
 		{
 			// Init must create the value list before PostCreateInit runs.
 			Init();
@@ -128,7 +128,7 @@ namespace odxLib
 			// Each 'DTC-VALUE' entry is a string kept as is, at least one and unbounded (-1); runs
 			// of whitespace collapse to a single space, and the restrictions set no length or
 			// pattern limits (-1 and empty strings).
-			m_DTC_VALUE = new XmlSimpleTypeCollection<string>("DTC-VALUE", "", ConversionType.StringToString, 1, -1, null, WhitespaceRule.CollapseContiguousWhitespaceToSingleSpace, new PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
+			m_DTC_VALUE = new XmlSimpleTypeCollection<string>("DTC-VALUE", "", ConversionType.type_string, 1, -1, null, WhitespaceRule.Collapse, new PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
 		}
 		#endregion
 		#region Clone

@@ -9,6 +9,8 @@ namespace odxLib
 /// </summary>
 [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0)), ((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0)), "DYNAMIC", "", true, true, false)]
 public partial class DYNAMIC : XmlCommonBase, IPOSITIONABLE_PARAM {
+    public DYNAMIC() : base("DYNAMIC") { }
+    public DYNAMIC(string elementName) : base(elementName) { }
     
     
     protected string m_OID;

@@ -4,9 +4,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "DYNAMIC-ENDMARKER-FIELD", "", false, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DYNAMIC-ENDMARKER-FIELD", "", false, true, false)]
   public partial class DYNAMIC_ENDMARKER_FIELD: XmlCommonBase, IFIELD, ICOMPLEX_DOP, IDOP_BASE
   {
+    public DYNAMIC_ENDMARKER_FIELD() : base("DYNAMIC-ENDMARKER-FIELD") { }
+    public DYNAMIC_ENDMARKER_FIELD(string elementName) : base(elementName) { }
     /// <summary>
     /// Mandatory strings start empty and mandatory children start as new objects, so the element
     /// can be written at once; optional parts start null and are left out.
@@ -104,7 +106,7 @@ namespace odxLib
     }
     
     protected LONG_NAME m_LONG_NAME ;
-    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Local, typeof(LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
     public LONG_NAME LONG_NAME {
       get{return m_LONG_NAME;}
       set {
@@ -119,7 +121,7 @@ namespace odxLib
     }
     
     protected DESCRIPTION m_DESC ;
-    [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Local, typeof(DESCRIPTION))]
+    [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
     public DESCRIPTION DESC {
       get{return m_DESC;}
       set {
@@ -132,7 +134,7 @@ namespace odxLib
     }
     
     protected ADMIN_DATA m_ADMIN_DATA ;
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Local, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       get{return m_ADMIN_DATA;}
       set {
@@ -145,7 +147,7 @@ namespace odxLib
     }
     
     protected SDGS m_SDGS ;
-    [ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Local, typeof(SDGS))]
+    [ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
     public SDGS SDGS {
       get{return m_SDGS;}
       set {
@@ -158,7 +160,7 @@ namespace odxLib
     }
     
     protected FIELD_Type m_FIELDData ;
-    [ElementInfoSeqClsMnd("FIELDData", "", XmlObjectBase.XmlElementType.Qualified, typeof(FIELD_Type), false)]
+    [ElementInfoSeqClsMnd("FIELDData", "", XmlObjectBase.XmlElementType.Element, typeof(FIELD_Type), false)]
     public FIELD_Type FIELDData {
       get{return m_FIELDData;}
       set {
@@ -170,7 +172,7 @@ namespace odxLib
     }
     
     protected DYN_END_DOP_REF m_DATA_OBJECT_PROP_REF ;
-    [ElementInfoSeqClsMnd("DATA-OBJECT-PROP-REF", "", XmlObjectBase.XmlElementType.Local, typeof(DYN_END_DOP_REF), true)]
+    [ElementInfoSeqClsMnd("DATA-OBJECT-PROP-REF", "", XmlObjectBase.XmlElementType.Element, typeof(DYN_END_DOP_REF), true)]
     public DYN_END_DOP_REF DATA_OBJECT_PROP_REF {
       get{return m_DATA_OBJECT_PROP_REF;}
       set {

@@ -3,10 +3,12 @@ using LiquidTechnologies.Runtime;
 namespace odxLib {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"DYNAMIC-ENDMARKER-FIELDS","",true,false,false)]
 	public partial class DYNAMIC_ENDMARKER_FIELDS:XmlCommonBase {
+		public DYNAMIC_ENDMARKER_FIELDS() : base("DYNAMIC-ENDMARKER-FIELDS") { }
+		public DYNAMIC_ENDMARKER_FIELDS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<DYNAMIC_ENDMARKER_FIELD> m_DYNAMIC_ENDMARKER_FIELD;
 		protected override void Init() {
 			// Reset to 0 every time the object is initialised.
-			Registration.RegistrationIndicator=0;
+			Registration.iRegistrationIndicator=0;
 			// Collection bounds are 1 to -1: at least one DYNAMIC-ENDMARKER-FIELD is required and
 			// -1 sets no upper limit, so an empty list does not meet the element's minimum.
 			m_DYNAMIC_ENDMARKER_FIELD=new XmlObjectCollection<DYNAMIC_ENDMARKER_FIELD>("","",1,-1,false);

@@ -9,6 +9,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DYNAMIC-LENGTH-FIELD", "", false, true, false)]
     public class DYNAMIC_LENGTH_FIELD : XmlCommonBase, IFIELD, ICOMPLEX_DOP, IDOP_BASE
     {
+        public DYNAMIC_LENGTH_FIELD() : base("DYNAMIC-LENGTH-FIELD") { }
+        public DYNAMIC_LENGTH_FIELD(string elementName) : base(elementName) { }
         protected override void Init()
         {
             m_ID = "";
@@ -218,7 +220,7 @@ namespace odxLib
         }
 
         protected FIELD_Type m_FIELDData;
-        [ElementInfoSeqClsMndAttribute("FIELDData", "", XmlObjectBase.XmlElementType.Primitive, typeof(FIELD_Type), false)]
+        [ElementInfoSeqClsMndAttribute("FIELDData", "", XmlObjectBase.XmlElementType.Element, typeof(FIELD_Type), false)]
         public FIELD_Type FIELDData
         {
             get

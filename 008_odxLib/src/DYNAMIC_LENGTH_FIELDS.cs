@@ -15,6 +15,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"DYNAMIC-LENGTH-FIELDS", @"", true, false, false)]
 	public partial class DYNAMIC_LENGTH_FIELDS : XmlCommonBase
 	{
+		public DYNAMIC_LENGTH_FIELDS() : base("DYNAMIC-LENGTH-FIELDS") { }
+		public DYNAMIC_LENGTH_FIELDS(string elementName) : base(elementName) { }
 		
 		protected XmlObjectCollection<DYNAMIC_LENGTH_FIELD> m_DYNAMIC_LENGTH_FIELD;
 

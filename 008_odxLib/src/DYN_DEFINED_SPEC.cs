@@ -13,6 +13,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"DYN-DEFINED-SPEC", @"", true, false, false)]
 	public partial class DYN_DEFINED_SPEC : XmlCommonBase
 	{
+		public DYN_DEFINED_SPEC() : base("DYN-DEFINED-SPEC") { }
+		public DYN_DEFINED_SPEC(string elementName) : base(elementName) { }
 		
 		protected DYN_ID_DEF_MODE_INFOS m_DYN_ID_DEF_MODE_INFOS;
 

@@ -13,6 +13,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"DYN-END-DOP-REF", @"", true, false, false)]
 	public partial class DYN_END_DOP_REF : XmlCommonBase
 	{
+		public DYN_END_DOP_REF() : base("DYN-END-DOP-REF") { }
+		public DYN_END_DOP_REF(string elementName) : base(elementName) { }
 		
 		protected string m_ID_REF;
 

@@ -4,6 +4,8 @@ namespace odxLib {
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DYN-ID-DEF-MODE-INFO", "", true, false, false)]
     public partial class DYN_ID_DEF_MODE_INFO : XmlCommonBase {
+        public DYN_ID_DEF_MODE_INFO() : base("DYN-ID-DEF-MODE-INFO") { }
+        public DYN_ID_DEF_MODE_INFO(string elementName) : base(elementName) { }
         protected string m_DEF_MODE;
         protected DYN_ID_DEF_MODE_INFO_Choice m_DYN_ID_DEF_MODE_INFO_Choice;
         protected DYN_ID_DEF_MODE_INFO_ChoiceA m_DYN_ID_DEF_MODE_INFO_ChoiceA;

@@ -4,6 +4,8 @@ namespace odxLib {
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "DYN-ID-DEF-MODE-INFO_Choice", "", false, false, false)]
     public partial class DYN_ID_DEF_MODE_INFO_Choice : XmlCommonBase {
+        public DYN_ID_DEF_MODE_INFO_Choice() : base("DYN-ID-DEF-MODE-INFO_Choice") { }
+        public DYN_ID_DEF_MODE_INFO_Choice(string elementName) : base(elementName) { }
         /// <summary>
         /// At most one of the two reference fields is non-null at a time; _validElement names the
         /// one that is set, or holds an empty string when neither is set.

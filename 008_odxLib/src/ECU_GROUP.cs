@@ -12,6 +12,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,  XmlObjectBase.XmlElementType.Element,  "ECU-GROUP",  "", true,  false, false)]
 	public partial class ECU_GROUP : XmlCommonBase
 	{  
+		public ECU_GROUP() : base("ECU-GROUP") { }
+		public ECU_GROUP(string elementName) : base(elementName) { }
 		protected string m_OID;
 		protected string m_SHORT_NAME;
 		protected LONG_NAME m_LONG_NAME;
@@ -70,7 +72,7 @@ namespace odxLib
  
 		protected override String TargetNamespace{ get{ return ""; } }
     
-		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.Token,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID
 		{
 			get { return m_OID; }
@@ -90,7 +92,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.Token,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string,  null,  WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }

@@ -12,6 +12,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,  XmlObjectBase.XmlElementType.Element,  "ECU-GROUPS",  "", true,  false, false)]
 	public partial class ECU_GROUPS : XmlCommonBase
 	{  
+		public ECU_GROUPS() : base("ECU-GROUPS") { }
+		public ECU_GROUPS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<ECU_GROUP> m_ECU_GROUP;
 
 		protected override void Init()

@@ -17,9 +17,11 @@ namespace odxLib
 	/// SHORT-NAME, no OID, and a MEM already created, since MEM is mandatory and the other child
 	/// elements are optional.
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Class, "ECU-MEM", "", true, false, false)]
-	public class ECU_MEM : global::LiquidTechnologies.Runtime.XmlCommonBase
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-MEM", "", true, false, false)]
+	public class ECU_MEM : odxLib.XmlCommonBase
 	{
+		public ECU_MEM() : base("ECU-MEM") { }
+		public ECU_MEM(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;
@@ -97,7 +99,7 @@ namespace odxLib
 		// attributes
 		/// <summary>
 		/// Gets or sets the ID attribute.</summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]public string ID
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]public string ID
 		{
 			[System.Diagnostics.DebuggerStepThrough()][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get
 			{
@@ -114,7 +116,7 @@ namespace odxLib
 
 		/// <summary>
 		/// Gets or sets the OID attribute.</summary>
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]public string OID
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]public string OID
 		{
 			[System.Diagnostics.DebuggerStepThrough()][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get
 			{
@@ -142,7 +144,7 @@ namespace odxLib
 
 		/// <summary>
 		/// Gets or sets the SHORT-NAME element.</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]public string SHORT_NAME
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]public string SHORT_NAME
 		{
 			[System.Diagnostics.DebuggerStepThrough()][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get
 			{
@@ -163,7 +165,7 @@ namespace odxLib
 
 		/// <summary>
 		/// Gets or sets the LONG-NAME element.</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Class, typeof(LONG_NAME))]public LONG_NAME LONG_NAME
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]public LONG_NAME LONG_NAME
 		{
 			[System.Diagnostics.DebuggerStepThrough()][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get
 			{
@@ -183,7 +185,7 @@ namespace odxLib
 
 		/// <summary>
 		/// Gets or sets the DESC element.</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Class, typeof(DESCRIPTION))]public DESCRIPTION DESC
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]public DESCRIPTION DESC
 		{
 			[System.Diagnostics.DebuggerStepThrough()][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get
 			{
@@ -203,7 +205,7 @@ namespace odxLib
 
 		/// <summary>
 		/// Gets or sets the ADMIN-DATA element.</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Class, typeof(ADMIN_DATA))]public ADMIN_DATA ADMIN_DATA
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]public ADMIN_DATA ADMIN_DATA
 		{
 			[System.Diagnostics.DebuggerStepThrough()][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get
 			{
@@ -223,7 +225,7 @@ namespace odxLib
 
 		/// <summary>
 		/// Gets or sets the MEM element.</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("MEM", "", XmlObjectBase.XmlElementType.Class, typeof(MEM), true)]public MEM MEM
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("MEM", "", XmlObjectBase.XmlElementType.Element, typeof(MEM), true)]public MEM MEM
 		{
 			[System.Diagnostics.DebuggerStepThrough()][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get
 			{
@@ -246,7 +248,7 @@ namespace odxLib
 
 		/// <summary>
 		/// Gets or sets the PHYS-MEM element.</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("PHYS-MEM", "", XmlObjectBase.XmlElementType.Class, typeof(PHYS_MEM))]public PHYS_MEM PHYS_MEM
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("PHYS-MEM", "", XmlObjectBase.XmlElementType.Element, typeof(PHYS_MEM))]public PHYS_MEM PHYS_MEM
 		{
 			[System.Diagnostics.DebuggerStepThrough()][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get
 			{
@@ -266,7 +268,7 @@ namespace odxLib
 
 		/// <summary>
 		/// Gets or sets the SDGS element.</summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Class, typeof(SDGS))]public SDGS SDGS
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Element, typeof(SDGS))]public SDGS SDGS
 		{
 			[System.Diagnostics.DebuggerStepThrough()][System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]get
 			{

@@ -2,9 +2,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, ElementNames="ECU-PROXY-REFS", TargetNamespace="", IsAnonymousClass=true, IsGlobalElement=false, IsRedefine=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ECU-PROXY-REFS", "", true, false, false)]
 	public partial class ECU_PROXY_REFS : XmlCommonBase
 	{
+		public ECU_PROXY_REFS() : base("ECU-PROXY-REFS") { }
+		public ECU_PROXY_REFS(string elementName) : base(elementName) { }
 		protected override void Init()
 		{
 			// The collection needs at least one ECU-PROXY-REF (minimum 1) and has no upper limit
@@ -32,7 +34,7 @@ namespace odxLib
 		}
 
 		protected XmlObjectCollection<ODXLINK> m_ECU_PROXY_REF;
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ECU-PROXY-REF", TargetNamespace="", ElementType=XmlObjectBase.XmlElementType.None)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ECU-PROXY-REF", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ODXLINK> ECU_PROXY_REF
 		{
 			get

@@ -3,9 +3,11 @@ using System.Xml.XPath;
 
 namespace odxLib
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.XML_ELEMENT, @"ECU-SHARED-DATAS", @"", true, false, false)]
-    public partial class ECU_SHARED_DATAS : global::LiquidTechnologies.Runtime.XmlCommonBase
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"ECU-SHARED-DATAS", @"", true, false, false)]
+    public partial class ECU_SHARED_DATAS : odxLib.XmlCommonBase
     {
+        public ECU_SHARED_DATAS() : base("ECU-SHARED-DATAS") { }
+        public ECU_SHARED_DATAS(string elementName) : base(elementName) { }
         /// <summary>
         /// Holds the ECU-SHARED-DATA child entries in document order; created in Init, never
         /// replaced.
@@ -14,10 +16,9 @@ namespace odxLib
 
         protected override void Init()
         {
-            m_ElementOrder = 0;
 
             // Instantiate each of the collections
-            m_ECU_SHARED_DATA = new XmlObjectCollection<global::odxLib.ECU_SHARED_DATA>(XmlObjectCollection<global::odxLib.ECU_SHARED_DATA>.CollectionType.CHOICE_CLASS_COL, "", 1, -1, false);
+            m_ECU_SHARED_DATA = new XmlObjectCollection<global::odxLib.ECU_SHARED_DATA>("ECU-SHARED-DATA", "", 1, -1, false);
         }
 
 
@@ -44,7 +45,7 @@ namespace odxLib
         /// <summary>
         /// Maps each repeated ECU-SHARED-DATA child element in the empty namespace to this list.
         /// </summary>
-        [ElementInfoSeqClsCol(@"ECU-SHARED-DATA", @"", XmlObjectBase.XmlElementType.XML_ELEMENT)]
+        [ElementInfoSeqClsCol(@"ECU-SHARED-DATA", @"", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<global::odxLib.ECU_SHARED_DATA> ECU_SHARED_DATA
         {
             get

@@ -10,6 +10,8 @@ namespace odxLib
 	public partial class ECU_SHARED_DATA_REF : XmlCommonBase, IPARENT_REF
 	
 	{
+		public ECU_SHARED_DATA_REF() : base("ECU-SHARED-DATA-REF") { }
+		public ECU_SHARED_DATA_REF(string elementName) : base(elementName) { }
 		protected string m_ID_REF;
 		protected string m_DOCREF;
 		protected System.Nullable<Enumerations.DOCTYPE> m_DOCTYPE;

@@ -6,9 +6,11 @@ using Globalization = System.Globalization;
 namespace odxLib
 {
 /// <summary>This is the main data class that holds all the data for an ECU Variant.</summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,	XmlObjectBase.XmlElementType.SequenceGroup,	"ECU-VARIANT",	"",	true,	true,	false	)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,	XmlObjectBase.XmlElementType.Element,	"ECU-VARIANT",	"",	true,	true,	false	)]
 public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 {
+		public ECU_VARIANT() : base("ECU-VARIANT") { }
+		public ECU_VARIANT(string elementName) : base(elementName) { }
 		protected string m_ID;
 	
 		protected string m_OID;
@@ -275,7 +277,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[AttributeInfoPrimitive("ID",	"",	Conversions.ConversionType.String,	null,	WhitespaceUtils.WhitespaceRule.Collapse,	"",	-1,	-1,	"",	"",	"",	"",	-1,	-1,	-1,	null)]
+		[AttributeInfoPrimitive("ID",	"",	Conversions.ConversionType.type_string,	null,	WhitespaceUtils.WhitespaceRule.Collapse,	"",	-1,	-1,	"",	"",	"",	"",	-1,	-1,	-1,	null)]
 		public string ID
 		{
 			get	{	return m_ID;	}
@@ -315,7 +317,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[AttributeInfoPrimitive("OID",	"",	true,	Conversions.ConversionType.String,	null,	WhitespaceUtils.WhitespaceRule.Preserve,	"",	-1,	-1,	"",	"",	"",	"",	-1,	-1,	-1,	null)]
+		[AttributeInfoPrimitive("OID",	"",	true,	Conversions.ConversionType.type_string,	null,	WhitespaceUtils.WhitespaceRule.Preserve,	"",	-1,	-1,	"",	"",	"",	"",	-1,	-1,	-1,	null)]
 		public string OID
 		{
 			get	{	return m_OID;	}
@@ -349,7 +351,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// &lt;/xs:simpleType&gt;
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqPrimMnd("SHORT-NAME",	"",	null,	Conversions.ConversionType.String,	null,	WhitespaceUtils.WhitespaceRule.Preserve,	"[a-zA-Z0-9_]{1,128}",	-1,	-1,	"",	"",	"",	"",	-1,	-1,	-1,	null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME",	"",	null,	Conversions.ConversionType.type_string,	null,	WhitespaceUtils.WhitespaceRule.Preserve,	"[a-zA-Z0-9_]{1,128}",	-1,	-1,	"",	"",	"",	"",	-1,	-1,	-1,	null)]
 		public string SHORT_NAME
 		{
 			get	{	return m_SHORT_NAME;	}
@@ -381,7 +383,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("LONG-NAME",	"",	XmlElementType.SequenceGroup,	typeof(LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME",	"",	XmlElementType.Element,	typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME
 		{
 			get	{	return m_LONG_NAME;	}
@@ -409,7 +411,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// &lt;xs:element name="DESC" type="DESCRIPTION" minOccurs="0" maxOccurs="1"/&gt;
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("DESC",	"",	XmlElementType.SequenceGroup,	typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC",	"",	XmlElementType.Element,	typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			get	{	return m_DESC;	}
@@ -438,7 +440,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// &lt;xs:element name="ADMIN-DATA" type="ADMIN-DATA" minOccurs="0" maxOccurs="1"/&gt;
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("ADMIN-DATA",	"",	XmlElementType.SequenceGroup,	typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA",	"",	XmlElementType.Element,	typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get	{	return m_ADMIN_DATA;	}
@@ -474,7 +476,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("COMPANY-DATAS",	"",	XmlElementType.SequenceGroup,	typeof(COMPANY_DATAS))]
+		[ElementInfoSeqClsOpt("COMPANY-DATAS",	"",	XmlElementType.Element,	typeof(COMPANY_DATAS))]
 		public COMPANY_DATAS COMPANY_DATAS
 		{
 			get	{	return m_COMPANY_DATAS;	}
@@ -510,7 +512,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("FUNCT-CLASSS",	"",	XmlElementType.SequenceGroup,	typeof(FUNCT_CLASSS))]
+		[ElementInfoSeqClsOpt("FUNCT-CLASSS",	"",	XmlElementType.Element,	typeof(FUNCT_CLASSS))]
 		public FUNCT_CLASSS FUNCT_CLASSS
 		{
 			get	{	return m_FUNCT_CLASSS;	}
@@ -554,7 +556,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("DIAG-DATA-DICTIONARY-SPEC",	"",	XmlElementType.SequenceGroup,	typeof(DIAG_DATA_DICTIONARY_SPEC))]
+		[ElementInfoSeqClsOpt("DIAG-DATA-DICTIONARY-SPEC",	"",	XmlElementType.Element,	typeof(DIAG_DATA_DICTIONARY_SPEC))]
 		public DIAG_DATA_DICTIONARY_SPEC DIAG_DATA_DICTIONARY_SPEC
 		{
 			get	{	return m_DIAG_DATA_DICTIONARY_SPEC;	}
@@ -598,7 +600,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("DIAG-COMMS",	"",	XmlElementType.SequenceGroup,	typeof(DIAG_COMMS))]
+		[ElementInfoSeqClsOpt("DIAG-COMMS",	"",	XmlElementType.Element,	typeof(DIAG_COMMS))]
 		public DIAG_COMMS DIAG_COMMS
 		{
 			get	{	return m_DIAG_COMMS;	}
@@ -641,7 +643,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("REQUESTS",	"",	XmlElementType.SequenceGroup,	typeof(REQUESTS))]
+		[ElementInfoSeqClsOpt("REQUESTS",	"",	XmlElementType.Element,	typeof(REQUESTS))]
 		public REQUESTS REQUESTS
 		{
 			get	{	return m_REQUESTS;	}
@@ -684,7 +686,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("POS-RESPONSES",	"",	XmlElementType.SequenceGroup,	typeof(POS_RESPONSES))]
+		[ElementInfoSeqClsOpt("POS-RESPONSES",	"",	XmlElementType.Element,	typeof(POS_RESPONSES))]
 		public POS_RESPONSES POS_RESPONSES
 		{
 			get	{	return m_POS_RESPONSES;	}
@@ -727,7 +729,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("NEG-RESPONSES",	"",	XmlElementType.SequenceGroup,	typeof(NEG_RESPONSES))]
+		[ElementInfoSeqClsOpt("NEG-RESPONSES",	"",	XmlElementType.Element,	typeof(NEG_RESPONSES))]
 		public NEG_RESPONSES NEG_RESPONSES
 		{
 			get	{	return m_NEG_RESPONSES;	}
@@ -770,7 +772,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("GLOBAL-NEG-RESPONSES",	"",	XmlElementType.SequenceGroup,	typeof(GLOBAL_NEG_RESPONSES))]
+		[ElementInfoSeqClsOpt("GLOBAL-NEG-RESPONSES",	"",	XmlElementType.Element,	typeof(GLOBAL_NEG_RESPONSES))]
 		public GLOBAL_NEG_RESPONSES GLOBAL_NEG_RESPONSES
 		{
 			get	{	return m_GLOBAL_NEG_RESPONSES;	}
@@ -807,7 +809,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("IMPORT-REFS",	"",	XmlElementType.SequenceGroup,	typeof(IMPORT_REFS))]
+		[ElementInfoSeqClsOpt("IMPORT-REFS",	"",	XmlElementType.Element,	typeof(IMPORT_REFS))]
 		public IMPORT_REFS IMPORT_REFS
 		{
 			get	{	return m_IMPORT_REFS;	}
@@ -843,7 +845,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("STATE-CHARTS",	"",	XmlElementType.SequenceGroup,	typeof(STATE_CHARTS))]
+		[ElementInfoSeqClsOpt("STATE-CHARTS",	"",	XmlElementType.Element,	typeof(STATE_CHARTS))]
 		public STATE_CHARTS STATE_CHARTS
 		{
 			get	{	return m_STATE_CHARTS;	}
@@ -879,7 +881,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("ADDITIONAL-AUDIENCES",	"",	XmlElementType.SequenceGroup,	typeof(ADDITIONAL_AUDIENCES))]
+		[ElementInfoSeqClsOpt("ADDITIONAL-AUDIENCES",	"",	XmlElementType.Element,	typeof(ADDITIONAL_AUDIENCES))]
 		public ADDITIONAL_AUDIENCES ADDITIONAL_AUDIENCES
 		{
 			get	{	return m_ADDITIONAL_AUDIENCES;	}
@@ -915,7 +917,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("SUB-COMPONENTS",	"",	XmlElementType.SequenceGroup,	typeof(SUB_COMPONENTS))]
+		[ElementInfoSeqClsOpt("SUB-COMPONENTS",	"",	XmlElementType.Element,	typeof(SUB_COMPONENTS))]
 		public SUB_COMPONENTS SUB_COMPONENTS
 		{
 			get	{	return m_SUB_COMPONENTS;	}
@@ -952,7 +954,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("LIBRARYS",	"",	XmlElementType.SequenceGroup,	typeof(LIBRARYS))]
+		[ElementInfoSeqClsOpt("LIBRARYS",	"",	XmlElementType.Element,	typeof(LIBRARYS))]
 		public LIBRARYS LIBRARYS
 		{
 			get	{	return m_LIBRARYS;	}
@@ -987,7 +989,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("SDGS",	"",	XmlElementType.SequenceGroup,	typeof(SDGS))]
+		[ElementInfoSeqClsOpt("SDGS",	"",	XmlElementType.Element,	typeof(SDGS))]
 		public SDGS SDGS
 		{
 			get	{	return m_SDGS;	}
@@ -1039,7 +1041,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("COMPARAM-REFS",	"",	XmlElementType.SequenceGroup,	typeof(COMPARAM_REFS))]
+		[ElementInfoSeqClsOpt("COMPARAM-REFS",	"",	XmlElementType.Element,	typeof(COMPARAM_REFS))]
 		public COMPARAM_REFS COMPARAM_REFS
 		{
 			get	{	return m_COMPARAM_REFS;	}
@@ -1083,7 +1085,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("DIAG-VARIABLES",	"",	XmlElementType.SequenceGroup,	typeof(DIAG_VARIABLES))]
+		[ElementInfoSeqClsOpt("DIAG-VARIABLES",	"",	XmlElementType.Element,	typeof(DIAG_VARIABLES))]
 		public DIAG_VARIABLES DIAG_VARIABLES
 		{
 			get	{	return m_DIAG_VARIABLES;	}
@@ -1126,7 +1128,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("VARIABLE-GROUPS",	"",	XmlElementType.SequenceGroup,	typeof(VARIABLE_GROUPS))]
+		[ElementInfoSeqClsOpt("VARIABLE-GROUPS",	"",	XmlElementType.Element,	typeof(VARIABLE_GROUPS))]
 		public VARIABLE_GROUPS VARIABLE_GROUPS
 		{
 			get	{	return m_VARIABLE_GROUPS;	}
@@ -1161,7 +1163,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("ECU-VARIANT-PATTERNS",	"",	XmlElementType.SequenceGroup,	typeof(ECU_VARIANT_PATTERNS))]
+		[ElementInfoSeqClsOpt("ECU-VARIANT-PATTERNS",	"",	XmlElementType.Element,	typeof(ECU_VARIANT_PATTERNS))]
 		public ECU_VARIANT_PATTERNS ECU_VARIANT_PATTERNS
 		{
 			get	{	return m_ECU_VARIANT_PATTERNS;	}
@@ -1206,7 +1208,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("DYN-DEFINED-SPEC",	"",	XmlElementType.SequenceGroup,	typeof(DYN_DEFINED_SPEC))]
+		[ElementInfoSeqClsOpt("DYN-DEFINED-SPEC",	"",	XmlElementType.Element,	typeof(DYN_DEFINED_SPEC))]
 		public DYN_DEFINED_SPEC DYN_DEFINED_SPEC
 		{
 			get	{	return m_DYN_DEFINED_SPEC;	}
@@ -1257,7 +1259,7 @@ public class ECU_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 		/// 
 		/// </code>
 		/// </remarks>
-		[ElementInfoSeqClsOpt("PARENT-REFS",	"",	XmlElementType.SequenceGroup,	typeof(PARENT_REFS))]
+		[ElementInfoSeqClsOpt("PARENT-REFS",	"",	XmlElementType.Element,	typeof(PARENT_REFS))]
 		public PARENT_REFS PARENT_REFS
 		{
 			get	{	return m_PARENT_REFS;	}

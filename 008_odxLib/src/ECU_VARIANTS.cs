@@ -12,6 +12,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-VARIANTS", "", true, false, false)]
 	public partial class ECU_VARIANTS : XmlCommonBase
 	{
+public ECU_VARIANTS() : base("ECU-VARIANTS") { }
+public ECU_VARIANTS(string elementName) : base(elementName) { }
 #region Instance fields
 #pragma warning disable 1591, 1570
 		protected XmlObjectCollection<ECU_VARIANT> m_ECU_VARIANT;
@@ -22,7 +24,6 @@ namespace odxLib
 #pragma warning disable 1591, 1570
 		protected override void Init()
 		{
-			State = GenState.Constructing;
 			m_ECU_VARIANT = new XmlObjectCollection<ECU_VARIANT>("ECU-VARIANT", "", 1, -1, false);
 		}
 #pragma warning restore 1591, 1570

@@ -10,6 +10,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-VARIANT-PATTERN", "", true, false, false)]
 	public partial class ECU_VARIANT_PATTERN : XmlCommonBase
 	{
+public ECU_VARIANT_PATTERN() : base("ECU-VARIANT-PATTERN") { }
+public ECU_VARIANT_PATTERN(string elementName) : base(elementName) { }
 #region Instance fields
 #pragma warning disable 1591, 1570
 		protected MATCHING_PARAMETERS m_MATCHING_PARAMETERS;
@@ -20,7 +22,6 @@ namespace odxLib
 #pragma warning disable 1591, 1570
 		protected override void Init()
 		{
-			State = GenState.Constructing;
 			m_MATCHING_PARAMETERS = new MATCHING_PARAMETERS("MATCHING-PARAMETERS");
 		}
 #pragma warning restore 1591, 1570

@@ -12,6 +12,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-VARIANT-PATTERNS", "", true, false, false)]
 	public partial class ECU_VARIANT_PATTERNS : XmlCommonBase
 	{
+public ECU_VARIANT_PATTERNS() : base("ECU-VARIANT-PATTERNS") { }
+public ECU_VARIANT_PATTERNS(string elementName) : base(elementName) { }
 #region Instance fields
 #pragma warning disable 1591, 1570
 		protected XmlObjectCollection<ECU_VARIANT_PATTERN> m_ECU_VARIANT_PATTERN;
@@ -22,7 +24,6 @@ namespace odxLib
 #pragma warning disable 1591, 1570
 		protected override void Init()
 		{
-			State = GenState.Constructing;
 			m_ECU_VARIANT_PATTERN = new XmlObjectCollection<ECU_VARIANT_PATTERN>("ECU-VARIANT-PATTERN", "", 1, -1, false);
 		}
 #pragma warning restore 1591, 1570

@@ -12,6 +12,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-VARIANT-REFS", "", true, false, false)]
 	public partial class ECU_VARIANT_REFS : XmlCommonBase
 	{
+public ECU_VARIANT_REFS() : base("ECU-VARIANT-REFS") { }
+public ECU_VARIANT_REFS(string elementName) : base(elementName) { }
 #region Instance fields
 #pragma warning disable 1591, 1570
 		protected XmlObjectCollection<ODXLINK> m_ECU_VARIANT_REF;
@@ -22,7 +24,6 @@ namespace odxLib
 #pragma warning disable 1591, 1570
 		protected override void Init()
 		{
-			State = GenState.Constructing;
 			m_ECU_VARIANT_REF = new XmlObjectCollection<ODXLINK>("ECU-VARIANT-REF", "", 1, -1, false);
 		}
 #pragma warning restore 1591, 1570

@@ -12,6 +12,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-VARIANT-SNREFS", "", true, false, false)]
 	public partial class ECU_VARIANT_SNREFS : XmlCommonBase
 	{
+public ECU_VARIANT_SNREFS() : base("ECU-VARIANT-SNREFS") { }
+public ECU_VARIANT_SNREFS(string elementName) : base(elementName) { }
 #region Instance fields
 #pragma warning disable 1591, 1570
 		protected XmlObjectCollection<SNREF> m_ECU_VARIANT_SNREF;
@@ -22,7 +24,6 @@ namespace odxLib
 #pragma warning disable 1591, 1570
 		protected override void Init()
 		{
-			State = GenState.Constructing;
 			m_ECU_VARIANT_SNREF = new XmlObjectCollection<SNREF>("ECU-VARIANT-SNREF", "", 1, -1, false);
 		}
 #pragma warning restore 1591, 1570

@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices.Expando;
 using Runtime = LiquidTechnologies.Runtime;
-using AttributeInfo = LiquidTechnologies.Runtime.XmlObjectAttributeInfo;
-using AttributeType = LiquidTechnologies.Runtime.XmlObjectBase.XmlAttributeType;
-using TargetType = LiquidTechnologies.Runtime.XmlObjectBase.XmlTargetTypeEnum;
-using ElementInfo = LiquidTechnologies.Runtime.XmlObjectChildInfo;
 using ChildType = LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType;
 using GroupType = LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType;
 
@@ -16,11 +12,13 @@ namespace odxLib
 	/// audiences that are enabled.
 	/// </summary>
 	[Runtime.XmlObjectInfo(GroupType.Sequence, ChildType.Element, "ENABLED-AUDIENCE-REFS", "", true, false, false )]
-	public class ENABLED_AUDIENCE_REFS: Runtime.XmlCommonBase, ICloneable
+	public class ENABLED_AUDIENCE_REFS: odxLib.XmlCommonBase, ICloneable
 	{
+		public ENABLED_AUDIENCE_REFS() : base("ENABLED-AUDIENCE-REFS") { }
+		public ENABLED_AUDIENCE_REFS(string elementName) : base(elementName) { }
 		#region fields
 		//fields for attributes and elements
-		protected Runtime.XmlObjectCollection<ODXLINK> m_ENABLED_AUDIENCE_REF;
+		protected odxLib.XmlObjectCollection<ODXLINK> m_ENABLED_AUDIENCE_REF;
 		#endregion // fields
 
 		#region construction/destruction/cloning
@@ -30,7 +28,7 @@ namespace odxLib
 			#pragma warning disable 429
 			// Collection arguments 1 and -1 are its minimum and maximum counts: at least one
 			// ENABLED-AUDIENCE-REF is expected, with no upper limit.
-			m_ENABLED_AUDIENCE_REF = new Runtime.XmlObjectCollection<ODXLINK>(ODXLINK.XmlObjectInfoEx, "", 1, -1, false);
+			m_ENABLED_AUDIENCE_REF = new odxLib.XmlObjectCollection<ODXLINK>("ENABLED-AUDIENCE-REF", "", 1, -1, false);
 			#pragma warning restore 429
 		}
 
@@ -67,7 +65,7 @@ namespace odxLib
 		/// with no namespace.
 		/// </summary>
 		[Runtime.ElementInfoSeqClsCol("ENABLED-AUDIENCE-REF", "", ChildType.Element)]
-		public Runtime.XmlObjectCollection<ODXLINK> ENABLED_AUDIENCE_REF
+		public odxLib.XmlObjectCollection<ODXLINK> ENABLED_AUDIENCE_REF
 		{
 			// Only a getter is exposed, so callers change the contents and never swap out the
 			// collection that Init created.

@@ -2,16 +2,11 @@ using System;
 using System.Runtime.InteropServices.Expando;
 using Utils = LiquidTechnologies.Runtime.WhitespaceUtils;
 using Runtime = LiquidTechnologies.Runtime;
-using AttributeInfo = LiquidTechnologies.Runtime.XmlObjectAttributeInfo;
-using AttributeType = LiquidTechnologies.Runtime.XmlObjectBase.XmlAttributeType;
-using TargetType = LiquidTechnologies.Runtime.XmlObjectBase.XmlTargetTypeEnum;
-using ElementInfo = LiquidTechnologies.Runtime.XmlObjectChildInfo;
 using ChildType = LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType;
 using GroupType = LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType;
 using PrimitiveInfo = LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute;
 using LiquidTechnologies.Runtime;
 using Conversions = LiquidTechnologies.Runtime.Conversions;
-using MessageSet = LiquidTechnologies.Runtime.XmlParseMessageDelegate;
 
 namespace odxLib
 {
@@ -20,8 +15,10 @@ namespace odxLib
 	/// gives the type of that value.
 	/// </summary>
 	[Runtime.XmlObjectInfo(GroupType.Sequence, ChildType.Element, "ENCRYPT-COMPRESS-METHOD", "", true, false, false )]
-	public class ENCRYPT_COMPRESS_METHOD: Runtime.XmlCommonBase, ICloneable
+	public class ENCRYPT_COMPRESS_METHOD: odxLib.XmlCommonBase, ICloneable
 	{
+		public ENCRYPT_COMPRESS_METHOD() : base("ENCRYPT-COMPRESS-METHOD") { }
+		public ENCRYPT_COMPRESS_METHOD(string elementName) : base(elementName) { }
 		#region fields
 		//fields for attributes and elements
 		protected Enumerations.ENCRYPT_COMPRESS_METHOD_TYPE m_TYPE;
@@ -74,7 +71,7 @@ namespace odxLib
 		/// <summary>
 		/// the element content of this element
 		/// </summary>
-		[PrimitiveInfo(Conversions.ConversionType.PureString, null, Utils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveInfo(Conversions.ConversionType.type_string, null, Utils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }

@@ -8,6 +8,8 @@ namespace odxLib
     public partial class END_OF_PDU_FIELD : XmlCommonBase, IFIELD
     #region Internal
     {
+        public END_OF_PDU_FIELD() : base("END-OF-PDU-FIELD") { }
+        public END_OF_PDU_FIELD(string elementName) : base(elementName) { }
         protected string m_ID;
         protected string m_OID;
         protected string m_SHORT_NAME;
@@ -239,7 +241,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsMnd("FIELDData", "", XmlObjectBase.XmlElementType.Group, typeof(odxLib.FIELD_Type), false)]
+        [ElementInfoSeqClsMnd("FIELDData", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.FIELD_Type), false)]
         public FIELD_Type FIELDData
         {
             get

@@ -8,6 +8,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "END-OF-PDU-FIELDS", "", true, false, false)]
     public partial class END_OF_PDU_FIELDS : XmlCommonBase
     {
+        public END_OF_PDU_FIELDS() : base("END-OF-PDU-FIELDS") { }
+        public END_OF_PDU_FIELDS(string elementName) : base(elementName) { }
         protected XmlObjectCollection<END_OF_PDU_FIELD> m_END_OF_PDU_FIELD;
         #region Public Methods
         protected override void Init()

@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENV-DATA-DESC", "", true, true, false)]
     public partial class ENV_DATA_DESC : XmlCommonBase,ICOMPLEX_DOP
     {
+        public ENV_DATA_DESC() : base("ENV-DATA-DESC") { }
+        public ENV_DATA_DESC(string elementName) : base(elementName) { }
         #region Constructors
 
         protected string m_ID;
@@ -33,7 +35,6 @@ namespace odxLib
             // optional children start as null and are omitted when absent.
             m_ENV_DATA_REFS = new ENV_DATA_REFS("ENV-DATA-REFS");
             m_ENV_DATA_DESC_Type_Seq_Choice = new ENV_DATA_DESC_Type_Seq_Choice("ENV-DATA-DESC_Type_Seq_Choice");
-            m_Collection_Seq = 0;
         }
         public override Object Clone()
 
@@ -207,7 +208,7 @@ namespace odxLib
                 SetElementName(m_SDGS, "SDGS");
             }
         }
-        [ElementInfoSeqClsMndAttribute("ENV-DATA-DESC_Type_Seq_Choice", "", XmlObjectBase.XmlElementType.Sequence, typeof(ENV_DATA_DESC_Type_Seq_Choice), false)]
+        [ElementInfoSeqClsMndAttribute("ENV-DATA-DESC_Type_Seq_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(ENV_DATA_DESC_Type_Seq_Choice), false)]
         public ENV_DATA_DESC_Type_Seq_Choice ENV_DATA_DESC_Type_Seq_Choice
         {
             get { return m_ENV_DATA_DESC_Type_Seq_Choice; }

@@ -2,7 +2,6 @@ namespace odxLib
 {
 	using System.Runtime.CompilerServices;
 	using global::LiquidTechnologies.Runtime;
-	using global::LiquidTechnologies.Runtime.Internal;
 
 	using System.Xml.Serialization;
 
@@ -11,6 +10,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENV-DATA", "", false, true, false)]
 	public partial class ENV_DATA : XmlCommonBase, IBASIC_STRUCTURE, ICOMPLEX_DOP, IDOP_BASE
 	{
+		public ENV_DATA() : base("ENV-DATA") { }
+		public ENV_DATA(string elementName) : base(elementName) { }
 		#region Member fields
 		protected string m_ID = "";
 		protected string m_OID;
@@ -89,7 +90,7 @@ namespace odxLib
 		/// <summary>
 		/// 'ID' attribute
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("ID", "", Conversions.ConversionType.xsd_string, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -111,7 +112,7 @@ namespace odxLib
 		/// <summary>
 		/// 'OID' attribute
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.xsd_string, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -140,7 +141,7 @@ namespace odxLib
 		/// <summary>
 		/// 'SHORT-NAME' element
 		/// </summary>
-		[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.xsd_string, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -276,7 +277,7 @@ namespace odxLib
 		/// <summary>
 		/// 'BYTE-SIZE' element
 		/// </summary>
-		[ElementInfoSeqPrimOptAttribute("BYTE-SIZE", "", true, null, Conversions.ConversionType.xsd_unsignedInt, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOptAttribute("BYTE-SIZE", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public uint? BYTE_SIZE
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -333,7 +334,7 @@ namespace odxLib
 		/// <summary>
 		/// 'ENV-DATAData' class
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("ENV-DATAData", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceChoiceOrAll, typeof(ENV_DATA_Type), false)]
+		[ElementInfoSeqClsMndAttribute("ENV-DATAData", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ENV_DATA_Type), false)]
 		public ENV_DATA_Type ENV_DATAData
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,6 +1,8 @@
 namespace odxLib {
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ENV-DATA-CONNECTOR", "", true, false, false)]
     public partial class ENV_DATA_CONNECTOR : XmlCommonBase {
+        public ENV_DATA_CONNECTOR() : base("ENV-DATA-CONNECTOR") { }
+        public ENV_DATA_CONNECTOR(string elementName) : base(elementName) { }
         /// <summary>
         /// Sequence type: SHORT-NAME and both references are mandatory, while LONG-NAME and DESC
         /// are optional and may stay null.

@@ -1,15 +1,17 @@
 using odxLib;
 namespace odxLib
 {
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotChoiceContent, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ENV-DATA-CONNECTORS", "", true, false, false)]
-  public partial class ENV_DATA_CONNECTORS : LiquidTechnologies.Runtime.XmlCommonBase
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ENV-DATA-CONNECTORS", "", true, false, false)]
+  public partial class ENV_DATA_CONNECTORS : odxLib.XmlCommonBase
   {
-    protected LiquidTechnologies.Runtime.XmlObjectCollection<ENV_DATA_CONNECTOR> m_ENV_DATA_CONNECTOR;
+    public ENV_DATA_CONNECTORS() : base("ENV-DATA-CONNECTORS") { }
+    public ENV_DATA_CONNECTORS(string elementName) : base(elementName) { }
+    protected odxLib.XmlObjectCollection<ENV_DATA_CONNECTOR> m_ENV_DATA_CONNECTOR;
     protected override void Init()
     {
       // Bounds 1 and -1 mean at least one ENV-DATA-CONNECTOR is required and there is no upper
       // limit; an empty list does not satisfy this element.
-      m_ENV_DATA_CONNECTOR = new LiquidTechnologies.Runtime.XmlObjectCollection<ENV_DATA_CONNECTOR>(_elementName.Merge("ENV-DATA-CONNECTOR", ""), "", 1, -1, false);
+      m_ENV_DATA_CONNECTOR = new odxLib.XmlObjectCollection<ENV_DATA_CONNECTOR>("ENV-DATA-CONNECTOR", "", 1, -1, false);
     }
     public override object Clone()
     {
@@ -33,7 +35,7 @@ namespace odxLib
       }
     }
     [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("ENV-DATA-CONNECTOR", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
-    public LiquidTechnologies.Runtime.XmlObjectCollection<ENV_DATA_CONNECTOR> ENV_DATA_CONNECTOR
+    public odxLib.XmlObjectCollection<ENV_DATA_CONNECTOR> ENV_DATA_CONNECTOR
     {
       get
       {

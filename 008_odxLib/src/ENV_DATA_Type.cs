@@ -1,6 +1,8 @@
 namespace odxLib {
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Any, "ENV-DATA_Type", "", false, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "ENV-DATA_Type", "", false, false, false)]
     public partial class ENV_DATA_Type : XmlCommonBase {
+        public ENV_DATA_Type() : base("ENV-DATA_Type") { }
+        public ENV_DATA_Type(string elementName) : base(elementName) { }
         /// <summary>
         /// Choice holder: at most one of ALL-VALUE or DTC-VALUES is set at a time, and
         /// _validElement records which one, or is empty when neither is.

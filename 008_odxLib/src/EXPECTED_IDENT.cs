@@ -6,6 +6,8 @@ namespace odxLib {
 	/// </summary>
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"EXPECTED-IDENT", @"", true, false, false)]
 	public partial class EXPECTED_IDENT : XmlCommonBase {
+		public EXPECTED_IDENT() : base("EXPECTED-IDENT") { }
+		public EXPECTED_IDENT(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Liquid XML Studio summary: The ID is a unique id for the diagnostic element in the diagnostic layer. It has to be unique throughout the whole document, not only within the parent element and not only within the class of the diagnostic element hierarchy where it is defined, but the whole document..
 		/// </summary>

@@ -2,6 +2,8 @@ using LiquidTechnologies.Runtime;
 namespace odxLib {
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"EXPECTED-IDENTS", @"", true, false, false)]
 	public partial class EXPECTED_IDENTS : XmlCommonBase {
+		public EXPECTED_IDENTS() : base("EXPECTED-IDENTS") { }
+		public EXPECTED_IDENTS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Liquid XML Studio summary: The EXPECTED-IDENT element is a specification of an identifier that is about to be "identified" by the application.
 		/// </summary>

@@ -10,6 +10,8 @@ namespace odxLib
   [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EXTERNAL-ACCESS-METHOD", "", true, false, false)]
   public partial class EXTERNAL_ACCESS_METHOD : XmlCommonBase
   {
+    public EXTERNAL_ACCESS_METHOD() : base("EXTERNAL-ACCESS-METHOD") { }
+    public EXTERNAL_ACCESS_METHOD(string elementName) : base(elementName) { }
     /// <summary>
     /// Fields are protected and unvalidated; assigning them directly skips the whitespace handling
     /// and short-name check the property setters apply.

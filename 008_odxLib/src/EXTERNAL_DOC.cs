@@ -10,6 +10,8 @@ namespace odxLib
   [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EXTERNAL-DOC", "", true, false, false)]
   public partial class EXTERNAL_DOC : XmlCommonBase
   {
+    public EXTERNAL_DOC() : base("EXTERNAL-DOC") { }
+    public EXTERNAL_DOC(string elementName) : base(elementName) { }
     protected string m_HREF;
     protected string _primitiveValue;
 

@@ -10,6 +10,8 @@ namespace odxLib
   [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EXTERNAL-DOCS", "", true, false, false)]
   public partial class EXTERNAL_DOCS : XmlCommonBase
   {
+    public EXTERNAL_DOCS() : base("EXTERNAL-DOCS") { }
+    public EXTERNAL_DOCS(string elementName) : base(elementName) { }
     protected XmlObjectCollection<EXTERNAL_DOC> m_EXTERNAL_DOC;
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using odxLib.Utilities;
 using LiquidTechnologies.Runtime;
 
 namespace odxLib
@@ -12,6 +11,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EXTERN-FLASHDATA", "", true, true, false)]
 public partial class EXTERN_FLASHDATA : XmlCommonBase, IFLASHDATA, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 {
+	public EXTERN_FLASHDATA() : base("EXTERN-FLASHDATA") { }
+	public EXTERN_FLASHDATA(string elementName) : base(elementName) { }
 	#region Protected Fields
 
 	protected System.String m_ID;

@@ -1,6 +1,8 @@
 namespace odxLib {
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ECU-MEM-CONNECTOR", "", true, false, false)]
     public partial class ECU_MEM_CONNECTOR : XmlCommonBase {
+        public ECU_MEM_CONNECTOR() : base("ECU-MEM-CONNECTOR") { }
+        public ECU_MEM_CONNECTOR(string elementName) : base(elementName) { }
         /// <summary>
         /// Fields hold the parsed content directly, and Init and Clone assign them without going
         /// through the property setters, so no whitespace handling or pattern check runs on those

@@ -7,7 +7,7 @@ public partial class Enumerations {
 // GetEnumValues returns members ordered by underlying value, not by declaration, so the names come
 // back in that order. Each call builds a new collection that the caller may change freely.
 System.Type enumType = typeof(Enumerations.UNIT_GROUP_CATEGORY); StringCollection names; names = new StringCollection(); foreach (Enumerations.UNIT_GROUP_CATEGORY enumVal in enumType.GetEnumValues()) {
-names.Add(enumVal.ToString());
+names.Add(UNIT_GROUP_CATEGORYToString(enumVal));
 }
 return names;
 }
@@ -17,17 +17,17 @@ return names;
 // skips the switch and throws, and its number appears in the message.
 Enumerations.TERMINATION e; e = enumValue; switch(e){case TERMINATION.ZERO:
 return "ZERO";case TERMINATION.HEXMinusFF:
-return "HEXMinusFF";case TERMINATION.ENDMinusOFMinusPDU:
-return "ENDMinusOFMinusPDU";}; throw new LtInvalidValueException("Enumerations.TERMINATION" + ".Invalid.enum.value" + enumValue.ToString() + "5,52;");
+return "HEX-FF";case TERMINATION.ENDMinusOFMinusPDU:
+return "END-OF-PDU";}; throw new LtInvalidValueException("Enumerations.TERMINATION" + ".Invalid.enum.value" + enumValue.ToString() + "5,52;");
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] public static Enumerations.TERMINATION TERMINATIONFromString(string enumValue) {
 // Matching is exact and case-sensitive, with no trimming, so " ZERO" or "zero" falls through to
 // the exception. A null input matches nothing and also throws.
 string str; str = enumValue;if (str == "ZERO") {
 return TERMINATION.ZERO;}
-if (str == "HEXMinusFF") {
+if (str == "HEX-FF") {
 return TERMINATION.HEXMinusFF;}
-if (str == "ENDMinusOFMinusPDU") {
+if (str == "END-OF-PDU") {
 return TERMINATION.ENDMinusOFMinusPDU;}
 // The input is appended with no separator, so "FOO" yields
 // "Enumerations.TERMINATION.Invalid.enum.valueFOO5,52;". A null input adds nothing to the message.
@@ -37,7 +37,7 @@ throw new LtInvalidValueException("Enumerations.TERMINATION" + ".Invalid.enum.va
 // Every name listed here must also be accepted by TERMINATIONFromString, or a listed name would
 // fail to parse.
 System.Type enumType = typeof(Enumerations.TERMINATION); StringCollection names; names = new StringCollection(); foreach (Enumerations.TERMINATION enumVal in enumType.GetEnumValues()) {
-names.Add(enumVal.ToString());
+names.Add(TERMINATIONToString(enumVal));
 }
 return names;
 }
@@ -48,10 +48,10 @@ return names;
 Enumerations.COMPU_CATEGORY e; e = enumValue; switch(e){case COMPU_CATEGORY.IDENTICAL:
 return "IDENTICAL";case COMPU_CATEGORY.LINEAR:
 return "LINEAR";case COMPU_CATEGORY.SCALEMinusLINEAR:
-return "SCALEMinusLINEAR";case COMPU_CATEGORY.SCALEMinusRATMinusFUNC:
-return "SCALEMinusRATMinusFUNC";case COMPU_CATEGORY.RATMinusFUNC:
-return "RATMinusFUNC";case COMPU_CATEGORY.TABMinusINTP:
-return "TABMinusINTP";case COMPU_CATEGORY.TEXTTABLE:
+return "SCALE-LINEAR";case COMPU_CATEGORY.SCALEMinusRATMinusFUNC:
+return "SCALE-RAT-FUNC";case COMPU_CATEGORY.RATMinusFUNC:
+return "RAT-FUNC";case COMPU_CATEGORY.TABMinusINTP:
+return "TAB-INTP";case COMPU_CATEGORY.TEXTTABLE:
 return "TEXTTABLE";case COMPU_CATEGORY.COMPUCODE:
 return "COMPUCODE";}; throw new LtInvalidValueException("Enumerations.COMPU_CATEGORY" + ".Invalid.enum.value" + enumValue.ToString() + "5,52;");
 }
@@ -62,13 +62,13 @@ string str; str = enumValue;if (str == "IDENTICAL") {
 return COMPU_CATEGORY.IDENTICAL;}
 if (str == "LINEAR") {
 return COMPU_CATEGORY.LINEAR;}
-if (str == "SCALEMinusLINEAR") {
+if (str == "SCALE-LINEAR") {
 return COMPU_CATEGORY.SCALEMinusLINEAR;}
-if (str == "SCALEMinusRATMinusFUNC") {
+if (str == "SCALE-RAT-FUNC") {
 return COMPU_CATEGORY.SCALEMinusRATMinusFUNC;}
-if (str == "RATMinusFUNC") {
+if (str == "RAT-FUNC") {
 return COMPU_CATEGORY.RATMinusFUNC;}
-if (str == "TABMinusINTP") {
+if (str == "TAB-INTP") {
 return COMPU_CATEGORY.TABMinusINTP;}
 if (str == "TEXTTABLE") {
 return COMPU_CATEGORY.TEXTTABLE;}
@@ -78,7 +78,7 @@ throw new LtInvalidValueException("Enumerations.COMPU_CATEGORY" + ".Invalid.enum
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] public static StringCollection COMPU_CATEGORYNames() {
 System.Type enumType = typeof(Enumerations.COMPU_CATEGORY); StringCollection names; names = new StringCollection(); foreach (Enumerations.COMPU_CATEGORY enumVal in enumType.GetEnumValues()) {
-names.Add(enumVal.ToString());
+names.Add(COMPU_CATEGORYToString(enumVal));
 }
 return names;
 }

@@ -52,22 +52,22 @@ namespace odxLib
                     myStr= "FLASH";
                     break;
                 case Enumerations.DOCTYPE.COMPARAMMinusSUBSET:
-                    myStr= "COMPARAMMinusSUBSET";
+                    myStr= "COMPARAM-SUBSET";
                     break;
                 case Enumerations.DOCTYPE.COMPARAMMinusSPEC:
-                    myStr= "COMPARAMMinusSPEC";
+                    myStr= "COMPARAM-SPEC";
                     break;
                 case Enumerations.DOCTYPE.FUNCTIONMinusDICTIONARYMinusSPEC:
-                    myStr= "FUNCTIONMinusDICTIONARYMinusSPEC";
+                    myStr= "FUNCTION-DICTIONARY-SPEC";
                     break;
                 case Enumerations.DOCTYPE.MULTIPLEMinusECUMinusJOBMinusSPEC:
-                    myStr= "MULTIPLEMinusECUMinusJOBMinusSPEC";
+                    myStr= "MULTIPLE-ECU-JOB-SPEC";
                     break;
                 case Enumerations.DOCTYPE.ECUMinusCONFIG:
-                    myStr= "ECUMinusCONFIG";
+                    myStr= "ECU-CONFIG";
                     break;
                 case Enumerations.DOCTYPE.VEHICLEMinusINFOMinusSPEC:
-                    myStr= "VEHICLEMinusINFOMinusSPEC";
+                    myStr= "VEHICLE-INFO-SPEC";
                     break;
                 case Enumerations.DOCTYPE.LAYER:
                     myStr= "LAYER";
@@ -97,22 +97,22 @@ namespace odxLib
                 case "FLASH":
                     myEnum= Enumerations.DOCTYPE.FLASH;
                     break;
-                case "COMPARAMMinusSUBSET":
+                case "COMPARAM-SUBSET":
                     myEnum= Enumerations.DOCTYPE.COMPARAMMinusSUBSET;
                     break;
-                case "COMPARAMMinusSPEC":
+                case "COMPARAM-SPEC":
                     myEnum= Enumerations.DOCTYPE.COMPARAMMinusSPEC;
                     break;
-                case "FUNCTIONMinusDICTIONARYMinusSPEC":
+                case "FUNCTION-DICTIONARY-SPEC":
                     myEnum= Enumerations.DOCTYPE.FUNCTIONMinusDICTIONARYMinusSPEC;
                     break;
-                case "MULTIPLEMinusECUMinusJOBMinusSPEC":
+                case "MULTIPLE-ECU-JOB-SPEC":
                     myEnum= Enumerations.DOCTYPE.MULTIPLEMinusECUMinusJOBMinusSPEC;
                     break;
-                case "ECUMinusCONFIG":
+                case "ECU-CONFIG":
                     myEnum= Enumerations.DOCTYPE.ECUMinusCONFIG;
                     break;
-                case "VEHICLEMinusINFOMinusSPEC":
+                case "VEHICLE-INFO-SPEC":
                     myEnum= Enumerations.DOCTYPE.VEHICLEMinusINFOMinusSPEC;
                     break;
                 case "LAYER":
@@ -170,7 +170,7 @@ namespace odxLib
                     myStr= "PHYSICAL";
                     break;
                 case Enumerations.ADDRESSING.FUNCTIONALMinusORMinusPHYSICAL:
-                    myStr= "FUNCTIONALMinusORMinusPHYSICAL";
+                    myStr= "FUNCTIONAL-OR-PHYSICAL";
                     break;
                 // Reached for out-of-range casts such as (ADDRESSING)99.
                 default:
@@ -196,7 +196,7 @@ namespace odxLib
                 case "PHYSICAL":
                     myEnum= Enumerations.ADDRESSING.PHYSICAL;
                     break;
-                case "FUNCTIONALMinusORMinusPHYSICAL":
+                case "FUNCTIONAL-OR-PHYSICAL":
                     myEnum= Enumerations.ADDRESSING.FUNCTIONALMinusORMinusPHYSICAL;
                     break;
 				                default: 
@@ -237,14 +237,13 @@ namespace odxLib
             switch (myEnum)
             {
                 case Enumerations.ENCRYPT_COMPRESS_METHOD_TYPE.A_BYTEFIELD:
-                    // The schema text drops the underscore, so A_BYTEFIELD is written as
-                    // "ABYTEFIELD"; it must stay identical to the matching case in
+                    // It must stay identical to the matching case in
                     // ENCRYPT_COMPRESS_METHOD_TYPEFromString or a written value will no longer
                     // read back.
-                    myStr= "ABYTEFIELD";
+                    myStr= "A_BYTEFIELD";
                     break;
                 case Enumerations.ENCRYPT_COMPRESS_METHOD_TYPE.A_UINT32:
-                    myStr= "AUINT32";
+                    myStr= "A_UINT32";
                     break;
                 // Reached for any value other than the two declared members, including a cast
                 // integer.
@@ -264,12 +263,12 @@ namespace odxLib
             // Null matches no case here and is rejected by the default case like any unknown text.
             switch (myStr)
             {
-                // The match is exact and case-sensitive: "ABYTEFIELD" is accepted, while
-                // "A_BYTEFIELD" or "abytefield" falls to the default and throws.
-                case "ABYTEFIELD":
+                // The match is exact and case-sensitive: "A_BYTEFIELD" is accepted, while
+                // "ABYTEFIELD" or "a_bytefield" falls to the default and throws.
+                case "A_BYTEFIELD":
                     myEnum= Enumerations.ENCRYPT_COMPRESS_METHOD_TYPE.A_BYTEFIELD;
                     break;
-                case "AUINT32":
+                case "A_UINT32":
                     myEnum= Enumerations.ENCRYPT_COMPRESS_METHOD_TYPE.A_UINT32;
                     break;
 				                default: 

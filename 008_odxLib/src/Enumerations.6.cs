@@ -199,14 +199,11 @@ namespace odxLib
 				case PIN_TYPE.K:
 					ret = "K";
 					break;
-				// The text "-" cannot be an identifier, so it is stored as MINUS, and "+" is
-				// stored as PLUS. A reader of these texts must map the symbols back to these
-				// members.
 				case PIN_TYPE.MINUS:
-					ret = "-";
+					ret = "MINUS";
 					break;
 				case PIN_TYPE.PLUS:
-					ret = "+";
+					ret = "PLUS";
 					break;
 				case PIN_TYPE.SINGLE:
 					ret = "SINGLE";

@@ -10,49 +10,6 @@ namespace odxLib
 {
 	public partial class Enumerations
 	{
-		public enum PIN_TYPE
-		{
-			RX,
-			SINGLE,
-			HI,
-			LOW,
-			L,
-			K,
-			TX,
-			PLUS,
-			MINUS
-		}
-
-		public enum ROW_FRAGMENT
-		{
-			KEY,
-			/// <summary>
-			/// Written as "struct" in document text; the trailing underscore only keeps the member
-			/// name clear of the C# keyword.
-			/// </summary>
-			struct_
-		}
-
-		public enum TRANS_MODE
-		{
-			/// <summary>
-			/// "Minus" in a member name stands for a hyphen in the document text, so this member
-			/// reads and writes as "SEND-AND-RECEIVE".
-			/// </summary>
-			SENDMinusANDMinusRECEIVE,
-			SENDMinusORMinusRECEIVE,
-			SENDMinusONLY,
-			RECEIVEMinusONLY
-		}
-
-		public enum USAGE
-		{
-			APPLICATION,
-			TESTER,
-			ECUMinusCOMM,
-			ECUMinusSOFTWARE
-		}
-
 		#region Enum PIN_TYPE
 
 		/// <summary>

@@ -7,12 +7,10 @@ namespace odxLib {
 
 		public static string SESSION_SUB_ELEM_TYPEToString(SESSION_SUB_ELEM_TYPE enumValue) {
 			switch (enumValue) {
-				// The XML text doubles the underscore while the enum member name has one, so an
-				// enum name can never be used as its XML text here; the other direction must match
-				// exactly.
-				case SESSION_SUB_ELEM_TYPE.A_ASCIISTRING: return "A__ASCIISTRING";
-				case SESSION_SUB_ELEM_TYPE.A_BYTEFIELD: return "A__BYTEFIELD";
-				case SESSION_SUB_ELEM_TYPE.A_UINT32: return "A__UINT32";
+				// The other direction must match exactly.
+				case SESSION_SUB_ELEM_TYPE.A_ASCIISTRING: return "A_ASCIISTRING";
+				case SESSION_SUB_ELEM_TYPE.A_BYTEFIELD: return "A_BYTEFIELD";
+				case SESSION_SUB_ELEM_TYPE.A_UINT32: return "A_UINT32";
 				default: throw new LtInvalidValueException("Could not convert '" + enumValue.ToString() + "' to SESSION_SUB_ELEM_TYPE");
 			}
 		}
@@ -21,9 +19,9 @@ namespace odxLib {
 		/// and throws LtInvalidValueException, whose message then shows empty quotes.
 		/// </summary>
 		public static SESSION_SUB_ELEM_TYPE SESSION_SUB_ELEM_TYPEFromString(string enumValue) {
-			if (enumValue == "A__ASCIISTRING") return SESSION_SUB_ELEM_TYPE.A_ASCIISTRING;
-			if (enumValue == "A__BYTEFIELD") return SESSION_SUB_ELEM_TYPE.A_BYTEFIELD;
-			if (enumValue == "A__UINT32") return SESSION_SUB_ELEM_TYPE.A_UINT32;
+			if (enumValue == "A_ASCIISTRING") return SESSION_SUB_ELEM_TYPE.A_ASCIISTRING;
+			if (enumValue == "A_BYTEFIELD") return SESSION_SUB_ELEM_TYPE.A_BYTEFIELD;
+			if (enumValue == "A_UINT32") return SESSION_SUB_ELEM_TYPE.A_UINT32;
 			throw new LtInvalidValueException("Could not convert '" + enumValue + "' to SESSION_SUB_ELEM_TYPE");
 		}
 		/// <summary>
@@ -69,7 +67,7 @@ namespace odxLib {
 				// Each "Minus" in a member name stands for a hyphen in the XML text, so
 				// READMinusDYNMinusDEFINEDMinusMESSAGE is written as "READ-DYN-DEFINED-MESSAGE".
 				case DIAG_CLASS_TYPE.READMinusDYNMinusDEFINEDMinusMESSAGE: return "READ-DYN-DEFINED-MESSAGE";
-				case DIAG_CLASS_TYPE.VARIANTIDENTIFICATION: return "VARIANT-IDENTIFICATION";
+				case DIAG_CLASS_TYPE.VARIANTIDENTIFICATION: return "VARIANTIDENTIFICATION";
 				case DIAG_CLASS_TYPE.STOPCOMM: return "STOPCOMM";
 				case DIAG_CLASS_TYPE.STARTCOMM: return "STARTCOMM";
 				case DIAG_CLASS_TYPE.DYNMinusDEFMinusMESSAGE: return "DYN-DEF-MESSAGE";
@@ -85,7 +83,7 @@ namespace odxLib {
 		/// </summary>
 		public static DIAG_CLASS_TYPE DIAG_CLASS_TYPEFromString(string enumValue) {
 			if (enumValue == "READ-DYN-DEFINED-MESSAGE") return DIAG_CLASS_TYPE.READMinusDYNMinusDEFINEDMinusMESSAGE;
-			if (enumValue == "VARIANT-IDENTIFICATION") return DIAG_CLASS_TYPE.VARIANTIDENTIFICATION;
+			if (enumValue == "VARIANTIDENTIFICATION") return DIAG_CLASS_TYPE.VARIANTIDENTIFICATION;
 			if (enumValue == "STOPCOMM") return DIAG_CLASS_TYPE.STOPCOMM;
 			if (enumValue == "STARTCOMM") return DIAG_CLASS_TYPE.STARTCOMM;
 			if (enumValue == "DYN-DEF-MESSAGE") return DIAG_CLASS_TYPE.DYNMinusDEFMinusMESSAGE;

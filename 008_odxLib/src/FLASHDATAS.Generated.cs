@@ -2,8 +2,8 @@ namespace odxLib
 {
 	using LiquidTechnologies.Runtime;
 	
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NormalObject
-		, XmlObjectBase.XmlElementType.ElementOnly
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence
+		, XmlObjectBase.XmlElementType.Element
 		, "FLASHDATAS"
 		, ""
 		, true
@@ -11,6 +11,8 @@ namespace odxLib
 		, false)]
 	public partial class FLASHDATAS : XmlCommonBase
 	{
+		public FLASHDATAS() : base("FLASHDATAS") { }
+		public FLASHDATAS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Abstract-typed collection, so entries are held through the IFLASHDATA interface rather
 		/// than a fixed class.
@@ -24,7 +26,7 @@ namespace odxLib
 		{
 			// The collection takes one or more FLASHDATA elements (minimum 1, no upper bound,
 			// shown as -1); entries are created as the FLASHDATA type when read.
-			m_FLASHDATA = new XmlAbstractObjectCollection<IFLASHDATA>("FLASHDATA", "", 1, -1, typeof(FLASHDATA), "FLASHDATA");
+			m_FLASHDATA = new XmlAbstractObjectCollection<IFLASHDATA>("FLASHDATA", "", 1, -1, typeof(ClassFactory), "IFLASHDATACreateObject");
 		}
 
 		///<summary>
@@ -39,7 +41,7 @@ namespace odxLib
 			// with the source and may hold mixed concrete types.
 			foreach (IFLASHDATA child in m_FLASHDATA)
 			{
-				result.m_FLASHDATA.Add((IFLASHDATA)child.Clone());
+				result.m_FLASHDATA.Add((IFLASHDATA)((System.ICloneable)child).Clone());
 			}
 			return result;
 		}
@@ -54,7 +56,7 @@ namespace odxLib
 		
 		[LiquidTechnologies.Runtime.ElementInfoSeqAbsClsColAttribute("FLASHDATA"
 			, ""
-			, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOnly)]
+			, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public XmlAbstractObjectCollection<IFLASHDATA>  FLASHDATA
 		{
 			get 

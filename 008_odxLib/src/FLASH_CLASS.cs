@@ -6,6 +6,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FLASH-CLASS", @"", true, false, false)]
 	public  partial class FLASH_CLASS : XmlCommonBase
 	{
+		public FLASH_CLASS() : base("FLASH-CLASS") { }
+		public FLASH_CLASS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Holds one FLASH-CLASS element. The ID is whitespace-collapsed on set, while OID and
 		/// SHORT_NAME keep their whitespace.
@@ -64,7 +66,7 @@ namespace odxLib
 			get {return "";}
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", @"", LiquidTechnologies.Runtime.Conversions.ConversionType.String, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", @"", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)]
 		public  string ID
 		{
 			get { return m_ID; }
@@ -72,7 +74,7 @@ namespace odxLib
 			set {value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value); m_ID = value; }
 		}
 
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
 		public  string OID
 		{
 			get { return m_OID; }
@@ -95,7 +97,7 @@ namespace odxLib
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", @"", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}")]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", @"", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}")]
 		public  string SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }

@@ -6,6 +6,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FLASH-CLASSS", @"", true, false, false)]
 	public  partial class FLASH_CLASSS : XmlCommonBase
 	{
+		public FLASH_CLASSS() : base("FLASH-CLASSS") { }
+		public FLASH_CLASSS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Wraps the FLASH-CLASS list of the FLASH-CLASSS element.
 		/// </summary>

@@ -6,6 +6,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FLASH-CLASS-REFS", @"", true, false, false)]
 	public  partial class FLASH_CLASS_REFS : XmlCommonBase
 	{
+		public FLASH_CLASS_REFS() : base("FLASH-CLASS-REFS") { }
+		public FLASH_CLASS_REFS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Holds the FLASH-CLASS-REF links, each an ODXLINK.
 		/// </summary>

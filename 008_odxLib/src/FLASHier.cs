@@ -6,10 +6,12 @@ using System.Collections.Generic; //for List<> to work
 namespace odxLib
 {
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NONE, XmlObjectBase.XmlElementType.NORMAL, @"FLASH", @"", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"FLASH", @"", true, true, false)]
   
   public partial class FLASH : XmlCommonBase, IODX_CATEGORY, XmlObjectInterface, ICloneable
   {
+    public FLASH() : base("FLASH") { }
+    public FLASH(string elementName) : base(elementName) { }
     protected string m_ID;
     protected string m_OID;
     protected string m_SHORT_NAME;
@@ -74,7 +76,7 @@ namespace odxLib
         return x;
     }
 
-    [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID
     {
       get { return m_ID; }
@@ -86,7 +88,7 @@ namespace odxLib
       }
     }
 
-    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string OID
     {
       get { return m_OID; }
@@ -98,7 +100,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SHORT_NAME
     {
       get { return m_SHORT_NAME; }
@@ -120,7 +122,7 @@ namespace odxLib
     /// order in the sequence and whether the element is optional, which the runtime uses when
     /// reading and writing XML.
     /// </summary>
-    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.NORMAL, typeof(LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
     public LONG_NAME LONG_NAME
     {
       get { return m_LONG_NAME; }
@@ -140,7 +142,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.NORMAL, typeof(DESCRIPTION))]
+    [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
     public DESCRIPTION DESC
     {
       get { return m_DESC; }
@@ -156,7 +158,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.NORMAL, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get { return m_ADMIN_DATA; }
@@ -172,7 +174,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlObjectBase.XmlElementType.NORMAL, typeof(COMPANY_DATAS))]
+    [ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlObjectBase.XmlElementType.Element, typeof(COMPANY_DATAS))]
     public COMPANY_DATAS COMPANY_DATAS
     {
       get { return m_COMPANY_DATAS; }
@@ -188,7 +190,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.NORMAL, typeof(SDGS))]
+    [ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
     public SDGS SDGS
     {
       get { return m_SDGS; }
@@ -204,7 +206,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqClsOpt("ECU-MEMS", "", XmlObjectBase.XmlElementType.NORMAL, typeof(ECU_MEMS))]
+    [ElementInfoSeqClsOpt("ECU-MEMS", "", XmlObjectBase.XmlElementType.Element, typeof(ECU_MEMS))]
     public ECU_MEMS ECU_MEMS
     {
       get { return m_ECU_MEMS; }
@@ -220,7 +222,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqClsOpt("ECU-MEM-CONNECTORS", "", XmlObjectBase.XmlElementType.NORMAL, typeof(ECU_MEM_CONNECTORS))]
+    [ElementInfoSeqClsOpt("ECU-MEM-CONNECTORS", "", XmlObjectBase.XmlElementType.Element, typeof(ECU_MEM_CONNECTORS))]
     public ECU_MEM_CONNECTORS ECU_MEM_CONNECTORS
     {
       get { return m_ECU_MEM_CONNECTORS; }
@@ -236,7 +238,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqClsOpt("ADDITIONAL-AUDIENCES", "", XmlObjectBase.XmlElementType.NORMAL, typeof(ADDITIONAL_AUDIENCES))]
+    [ElementInfoSeqClsOpt("ADDITIONAL-AUDIENCES", "", XmlObjectBase.XmlElementType.Element, typeof(ADDITIONAL_AUDIENCES))]
     public ADDITIONAL_AUDIENCES ADDITIONAL_AUDIENCES
     {
       get { return m_ADDITIONAL_AUDIENCES; }

@@ -4,6 +4,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0), (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), "FUNCTIONAL-GROUP", "", true, true, false)]
     public partial class FUNCTIONAL_GROUP : XmlCommonBase, IHIERARCHY_ELEMENT, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IDIAG_LAYER
     {
+        public FUNCTIONAL_GROUP() : base("FUNCTIONAL-GROUP") { }
+        public FUNCTIONAL_GROUP(string elementName) : base(elementName) { }
         
         protected string m_ID;
         

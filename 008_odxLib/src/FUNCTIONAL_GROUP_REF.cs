@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTIONAL-GROUP-REF", "", true, true, false)]
     public partial class FUNCTIONAL_GROUP_REF : XmlCommonBase, IPARENT_REF
     {
+        public FUNCTIONAL_GROUP_REF() : base("FUNCTIONAL-GROUP-REF") { }
+        public FUNCTIONAL_GROUP_REF(string elementName) : base(elementName) { }
         protected string m_ID_REF;
         protected string m_DOCREF;
         protected System.Nullable<Enumerations.DOCTYPE> m_DOCTYPE;
@@ -82,7 +84,7 @@ namespace odxLib
                 return "";
             }
         }
-        [AttributeInfoPrimitiveAttribute("ID-REF", "", Conversions.ConversionType.WsToken, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("ID-REF", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string ID_REF
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -99,7 +101,7 @@ namespace odxLib
                 m_ID_REF = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute("DOCREF", "", true, Conversions.ConversionType.WsToken, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("DOCREF", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string DOCREF
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -142,7 +144,7 @@ namespace odxLib
                 m_DOCTYPE = value;
             }
         }
-        [AttributeInfoPrimitiveAttribute("REVISION", "", true, Conversions.ConversionType.WsToken, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute("REVISION", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string REVISION
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -4,9 +4,10 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	#region "FUNCTION_DICTIONARY Class Declaration"
-	[XmlObjectInfo(XmlElementGroupType.SimpleSequence, XmlElementType.Default, "FUNCTION-DICTIONARY", "", true, true, false)]
+	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "FUNCTION-DICTIONARY", "", true, true, false)]
 	public partial class FUNCTION_DICTIONARY : XmlCommonBase, IODX_CATEGORY
 	{
+		public FUNCTION_DICTIONARY(string elementName) : base(elementName) { }
 		#region "Member Objects"
 
 		protected string m_ID;
@@ -103,7 +104,7 @@ namespace odxLib
 		#region "Element and Attribute Properties"
 		
 
-		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.tString, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID			// Attribute
 		{
 			get { return m_ID; }
@@ -112,7 +113,7 @@ namespace odxLib
 			set { value = (string)WhitespaceUtils.Collapse(value); m_ID = value; }
 		}
 
-		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.tString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID			// Attribute
 		{
 			get { return m_OID; }
@@ -131,7 +132,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.tString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME			// Element
 		{
 			get { return m_SHORT_NAME; }
@@ -141,7 +142,7 @@ namespace odxLib
 			set { value = (string)WhitespaceUtils.Preserve(value); CheckElementRestriction(0, value); m_SHORT_NAME = value; }
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Default, typeof(LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Element, typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME			// Element
 		{
 			get { return m_LONG_NAME; }
@@ -164,7 +165,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "", XmlElementType.Default, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC			// Element
 		{
 			get { return m_DESC; }
@@ -185,7 +186,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlElementType.Default, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA			// Element
 		{
 			get { return m_ADMIN_DATA; }
@@ -204,7 +205,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlElementType.Default, typeof(COMPANY_DATAS))]
+		[ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlElementType.Element, typeof(COMPANY_DATAS))]
 		public COMPANY_DATAS COMPANY_DATAS			// Element
 		{
 			get { return m_COMPANY_DATAS; }
@@ -223,7 +224,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("SDGS", "", XmlElementType.Default, typeof(SDGS))]
+		[ElementInfoSeqClsOpt("SDGS", "", XmlElementType.Element, typeof(SDGS))]
 		public SDGS SDGS			// Element
 		{
 			get { return m_SDGS; }
@@ -242,7 +243,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("FUNCTION-NODES", "", XmlElementType.Default, typeof(FUNCTION_NODES))]
+		[ElementInfoSeqClsOpt("FUNCTION-NODES", "", XmlElementType.Element, typeof(FUNCTION_NODES))]
 		public FUNCTION_NODES FUNCTION_NODES			// Element
 		{
 			get { return m_FUNCTION_NODES; }
@@ -261,7 +262,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("FUNCTION-NODE-GROUPS", "", XmlElementType.Default, typeof(FUNCTION_NODE_GROUPS))]
+		[ElementInfoSeqClsOpt("FUNCTION-NODE-GROUPS", "", XmlElementType.Element, typeof(FUNCTION_NODE_GROUPS))]
 		public FUNCTION_NODE_GROUPS FUNCTION_NODE_GROUPS			// Element
 		{
 			get { return m_FUNCTION_NODE_GROUPS; }
@@ -280,7 +281,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADDITIONAL-AUDIENCES", "", XmlElementType.Default, typeof(ADDITIONAL_AUDIENCES))]
+		[ElementInfoSeqClsOpt("ADDITIONAL-AUDIENCES", "", XmlElementType.Element, typeof(ADDITIONAL_AUDIENCES))]
 		public ADDITIONAL_AUDIENCES ADDITIONAL_AUDIENCES			// Element
 		{
 			get { return m_ADDITIONAL_AUDIENCES; }

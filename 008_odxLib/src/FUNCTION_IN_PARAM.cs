@@ -11,6 +11,8 @@ namespace odxLib
 [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-IN-PARAM", "", true, false, false)]
 public partial class FUNCTION_IN_PARAM : XmlCommonBase
 {
+public FUNCTION_IN_PARAM() : base("FUNCTION-IN-PARAM") { }
+public FUNCTION_IN_PARAM(string elementName) : base(elementName) { }
 /// <summary>
 /// Backing fields for the child elements, serialized in the order declared by the sequence group;
 /// only PHYSICAL-TYPE and SHORT-NAME are mandatory.

@@ -11,6 +11,8 @@ namespace odxLib
 [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-IN-PARAMS", "", true, false, false)]
 public partial class FUNCTION_IN_PARAMS : XmlCommonBase
 {
+public FUNCTION_IN_PARAMS() : base("FUNCTION-IN-PARAMS") { }
+public FUNCTION_IN_PARAMS(string elementName) : base(elementName) { }
 /// <summary>
 /// Holds the repeated FUNCTION-IN-PARAM children in document order.
 /// </summary>

@@ -3,9 +3,11 @@ namespace odxLib
     using System;
     using LiquidTechnologies.Runtime;
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Local, "FUNCTION-NODE", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-NODE", "", true, true, false)]
     public partial class FUNCTION_NODE : XmlCommonBase, IBASE_FUNCTION_NODE
     {
+       public FUNCTION_NODE() : base("FUNCTION-NODE") { }
+       public FUNCTION_NODE(string elementName) : base(elementName) { }
        #pragma warning disable 414
        protected string m_ID;
        protected string m_OID;
@@ -81,7 +83,7 @@ namespace odxLib
         protected override string TargetNamespace { get { return ""; } }
 
         // Attribute : ID
-        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.XmlToken, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string  ID
         {
             get { return m_ID;  }
@@ -91,7 +93,7 @@ namespace odxLib
         }
         
         // Attribute : OID
-        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.XmlToken, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string  OID
         {
             get { return m_OID;  }
@@ -101,7 +103,7 @@ namespace odxLib
         }
         
         // Element : SHORT-NAME
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.XmlToken, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string  SHORT_NAME
         {
             get { return m_SHORT_NAME;  }
@@ -112,7 +114,7 @@ namespace odxLib
         }
 
         // Element : LONG-NAME
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Local, typeof(LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME;  }
@@ -123,7 +125,7 @@ namespace odxLib
         }
 
         // Element : DESC
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Local, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             get { return m_DESC;  }
@@ -131,7 +133,7 @@ namespace odxLib
         }
 
         // Element : AUDIENCE
-        [ElementInfoSeqClsOpt("AUDIENCE", "", XmlObjectBase.XmlElementType.Local, typeof(AUDIENCE))]
+        [ElementInfoSeqClsOpt("AUDIENCE", "", XmlObjectBase.XmlElementType.Element, typeof(AUDIENCE))]
         public AUDIENCE AUDIENCE
         {
             get { return m_AUDIENCE;  }
@@ -139,7 +141,7 @@ namespace odxLib
         }
 
         // Element : FUNCTION-IN-PARAMS
-        [ElementInfoSeqClsOpt("FUNCTION-IN-PARAMS", "", XmlObjectBase.XmlElementType.Local, typeof(FUNCTION_IN_PARAMS))]
+        [ElementInfoSeqClsOpt("FUNCTION-IN-PARAMS", "", XmlObjectBase.XmlElementType.Element, typeof(FUNCTION_IN_PARAMS))]
         public FUNCTION_IN_PARAMS FUNCTION_IN_PARAMS
         {
             get { return m_FUNCTION_IN_PARAMS;  }
@@ -147,7 +149,7 @@ namespace odxLib
         }
 
         // Element : FUNCTION-OUT-PARAMS
-        [ElementInfoSeqClsOpt("FUNCTION-OUT-PARAMS", "", XmlObjectBase.XmlElementType.Local, typeof(FUNCTION_OUT_PARAMS))]
+        [ElementInfoSeqClsOpt("FUNCTION-OUT-PARAMS", "", XmlObjectBase.XmlElementType.Element, typeof(FUNCTION_OUT_PARAMS))]
         public FUNCTION_OUT_PARAMS FUNCTION_OUT_PARAMS
         {
             get { return m_FUNCTION_OUT_PARAMS;  }
@@ -155,7 +157,7 @@ namespace odxLib
         }
 
         // Element : COMPONENT-CONNECTORS
-        [ElementInfoSeqClsOpt("COMPONENT-CONNECTORS", "", XmlObjectBase.XmlElementType.Local, typeof(COMPONENT_CONNECTORS))]
+        [ElementInfoSeqClsOpt("COMPONENT-CONNECTORS", "", XmlObjectBase.XmlElementType.Element, typeof(COMPONENT_CONNECTORS))]
         public COMPONENT_CONNECTORS COMPONENT_CONNECTORS
         {
             get { return m_COMPONENT_CONNECTORS;  }
@@ -163,7 +165,7 @@ namespace odxLib
         }
 
         // Element : MULTIPLE-ECU-JOB-REFS
-        [ElementInfoSeqClsOpt("MULTIPLE-ECU-JOB-REFS", "", XmlObjectBase.XmlElementType.Local, typeof(MULTIPLE_ECU_JOB_REFS))]
+        [ElementInfoSeqClsOpt("MULTIPLE-ECU-JOB-REFS", "", XmlObjectBase.XmlElementType.Element, typeof(MULTIPLE_ECU_JOB_REFS))]
         public MULTIPLE_ECU_JOB_REFS MULTIPLE_ECU_JOB_REFS
         {
             get { return m_MULTIPLE_ECU_JOB_REFS;  }
@@ -171,7 +173,7 @@ namespace odxLib
         }
 
         // Element : ADMIN-DATA
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Local, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA;  }
@@ -179,7 +181,7 @@ namespace odxLib
         }
 
         // Element : SDG
-        [ElementInfoSeqClsOpt("SDG", "", XmlObjectBase.XmlElementType.Local, typeof(SDG))]
+        [ElementInfoSeqClsOpt("SDG", "", XmlObjectBase.XmlElementType.Element, typeof(SDG))]
         public SDG SDG
         {
             get { return m_SDG;  }
@@ -187,7 +189,7 @@ namespace odxLib
         }
 
         // Element : FUNCTION-NODES
-        [ElementInfoSeqClsOpt("FUNCTION-NODES", "", XmlObjectBase.XmlElementType.Local, typeof(FUNCTION_NODES))]
+        [ElementInfoSeqClsOpt("FUNCTION-NODES", "", XmlObjectBase.XmlElementType.Element, typeof(FUNCTION_NODES))]
         public FUNCTION_NODES FUNCTION_NODES
         {
             get { return m_FUNCTION_NODES;  }

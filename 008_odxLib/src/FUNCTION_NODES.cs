@@ -3,15 +3,17 @@ namespace odxLib {
     
     using LiquidTechnologies.Runtime;
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.LocalElement, "FUNCTION-NODES", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-NODES", "", true, false, false)]
     public partial class FUNCTION_NODES : XmlCommonBase {
+public FUNCTION_NODES() : base("FUNCTION-NODES") { }
+public FUNCTION_NODES(string elementName) : base(elementName) { }
         
 #region Attributes
 #endregion Attributes
         
 #region Public Contained Elements
         
-        [ElementInfoSeqClsCol("FUNCTION-NODE", "", XmlObjectBase.XmlElementType.LocalElement)]
+        [ElementInfoSeqClsCol("FUNCTION-NODE", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<FUNCTION_NODE> FUNCTION_NODE {
 		    get {
 		        return m_FUNCTION_NODE;

@@ -1,14 +1,16 @@
 namespace odxLib {
     using LiquidTechnologies.Runtime;
     using System;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     
     
     /// <summary>
     /// Class representing the FUNCTION-NODE-GROUP XML element.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.AsElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AsElement, "FUNCTION-NODE-GROUP", "", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FUNCTION-NODE-GROUP", "", true, true, false)]
     public partial class FUNCTION_NODE_GROUP : XmlCommonBase, IBASE_FUNCTION_NODE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable {
+        public FUNCTION_NODE_GROUP() : base("FUNCTION-NODE-GROUP") { }
+        public FUNCTION_NODE_GROUP(string elementName) : base(elementName) { }
         protected string m_ID;
         
         protected string m_OID;
@@ -202,7 +204,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AsElement, typeof(LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME {
             get {
                 return this.m_LONG_NAME;
@@ -221,7 +223,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AsElement, typeof(DESCRIPTION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC {
             get {
                 return this.m_DESC;
@@ -238,7 +240,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("AUDIENCE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AsElement, typeof(AUDIENCE))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("AUDIENCE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AUDIENCE))]
         public AUDIENCE AUDIENCE {
             get {
                 return this.m_AUDIENCE;
@@ -253,7 +255,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCTION-IN-PARAMS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AsElement, typeof(FUNCTION_IN_PARAMS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCTION-IN-PARAMS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(FUNCTION_IN_PARAMS))]
         public FUNCTION_IN_PARAMS FUNCTION_IN_PARAMS {
             get {
                 return this.m_FUNCTION_IN_PARAMS;
@@ -268,7 +270,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCTION-OUT-PARAMS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AsElement, typeof(FUNCTION_OUT_PARAMS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCTION-OUT-PARAMS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(FUNCTION_OUT_PARAMS))]
         public FUNCTION_OUT_PARAMS FUNCTION_OUT_PARAMS {
             get {
                 return this.m_FUNCTION_OUT_PARAMS;
@@ -283,7 +285,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPONENT-CONNECTORS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AsElement, typeof(COMPONENT_CONNECTORS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPONENT-CONNECTORS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPONENT_CONNECTORS))]
         public COMPONENT_CONNECTORS COMPONENT_CONNECTORS {
             get {
                 return this.m_COMPONENT_CONNECTORS;
@@ -298,7 +300,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MULTIPLE-ECU-JOB-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AsElement, typeof(MULTIPLE_ECU_JOB_REFS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MULTIPLE-ECU-JOB-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MULTIPLE_ECU_JOB_REFS))]
         public MULTIPLE_ECU_JOB_REFS MULTIPLE_ECU_JOB_REFS {
             get {
                 return this.m_MULTIPLE_ECU_JOB_REFS;
@@ -313,7 +315,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AsElement, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return this.m_ADMIN_DATA;
@@ -328,7 +330,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDG", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AsElement, typeof(SDG))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDG", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SDG))]
         public SDG SDG {
             get {
                 return this.m_SDG;
@@ -343,7 +345,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCTION-NODE-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AsElement, typeof(FUNCTION_NODE_REFS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCTION-NODE-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(FUNCTION_NODE_REFS))]
         public FUNCTION_NODE_REFS FUNCTION_NODE_REFS {
             get {
                 return this.m_FUNCTION_NODE_REFS;
@@ -358,7 +360,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCTION-NODE-GROUPS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AsElement, typeof(FUNCTION_NODE_GROUPS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCTION-NODE-GROUPS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(FUNCTION_NODE_GROUPS))]
         public FUNCTION_NODE_GROUPS FUNCTION_NODE_GROUPS {
             get {
                 return this.m_FUNCTION_NODE_GROUPS;

@@ -3,15 +3,17 @@ namespace odxLib {
     
     using LiquidTechnologies.Runtime;
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.LocalElement, "FUNCTION-NODE-GROUPS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-NODE-GROUPS", "", true, false, false)]
     public partial class FUNCTION_NODE_GROUPS : XmlCommonBase {
+public FUNCTION_NODE_GROUPS() : base("FUNCTION-NODE-GROUPS") { }
+public FUNCTION_NODE_GROUPS(string elementName) : base(elementName) { }
         
 #region Attributes
 #endregion Attributes
         
 #region Public Contained Elements
         
-        [ElementInfoSeqClsCol("FUNCTION-NODE-GROUP", "", XmlObjectBase.XmlElementType.LocalElement)]
+        [ElementInfoSeqClsCol("FUNCTION-NODE-GROUP", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<FUNCTION_NODE_GROUP> FUNCTION_NODE_GROUP {
 		    get {
 		        return m_FUNCTION_NODE_GROUP;

@@ -3,15 +3,17 @@ namespace odxLib {
     
     using LiquidTechnologies.Runtime;
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.LocalElement, "FUNCTION-NODE-REFS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-NODE-REFS", "", true, false, false)]
     public partial class FUNCTION_NODE_REFS : XmlCommonBase {
+public FUNCTION_NODE_REFS() : base("FUNCTION-NODE-REFS") { }
+public FUNCTION_NODE_REFS(string elementName) : base(elementName) { }
         
 #region Attributes
 #endregion Attributes
         
 #region Public Contained Elements
         
-        [ElementInfoSeqClsCol("FUNCTION-NODE-REF", "", XmlObjectBase.XmlElementType.LocalElement)]
+        [ElementInfoSeqClsCol("FUNCTION-NODE-REF", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ODXLINK> FUNCTION_NODE_REF {
 		    get {
 		        return m_FUNCTION_NODE_REF;

@@ -1,9 +1,11 @@
 using System;
 namespace odxLib
 {
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,"FUNCTION-OUT-PARAM","",true,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"FUNCTION-OUT-PARAM","",true,false,false)]
 	public partial class FUNCTION_OUT_PARAM:XmlCommonBase
 	{
+		public FUNCTION_OUT_PARAM() : base("FUNCTION-OUT-PARAM") { }
+		public FUNCTION_OUT_PARAM(string elementName) : base(elementName) { }
 		protected string m_SHORT_NAME;
 		protected LONG_NAME m_LONG_NAME;
 		protected DESCRIPTION m_DESC;
@@ -81,7 +83,7 @@ namespace odxLib
 		/// <summary>
 		/// [SHORT-NAME] Access method for SHORT_NAME
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME","",null,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z0-9_]{1,128}",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME","",null,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"[a-zA-Z0-9_]{1,128}",-1,-1,"","","","",-1,-1,-1,null)]
 		public string SHORT_NAME
 		{
 			
@@ -102,7 +104,7 @@ namespace odxLib
 		/// <summary>
 		/// [LONG-NAME] Access method for LONG_NAME
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(odxLib.LONG_NAME))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.LONG_NAME))]
 		public LONG_NAME LONG_NAME
 		{
 			get {return(m_LONG_NAME);}
@@ -118,7 +120,7 @@ namespace odxLib
 		/// <summary>
 		/// [DESC] Access method for DESC
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(odxLib.DESCRIPTION))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			
@@ -133,7 +135,7 @@ namespace odxLib
 		/// <summary>
 		/// [UNIT-REF] Access method for UNIT_REF
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UNIT-REF","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(odxLib.ODXLINK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UNIT-REF","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.ODXLINK))]
 		public ODXLINK UNIT_REF
 		{
 			
@@ -148,7 +150,7 @@ namespace odxLib
 		/// <summary>
 		/// [PHYSICAL-TYPE] Access method for PHYSICAL_TYPE
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("PHYSICAL-TYPE","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(odxLib.PHYSICAL_TYPE),false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("PHYSICAL-TYPE","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.PHYSICAL_TYPE),false)]
 		public PHYSICAL_TYPE PHYSICAL_TYPE
 		{
 			get {return(m_PHYSICAL_TYPE);}
@@ -165,7 +167,7 @@ namespace odxLib
 		/// <summary>
 		/// [OUT-PARAM-IF-SNREF] Access method for OUT_PARAM_IF_SNREF
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("OUT-PARAM-IF-SNREF","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(odxLib.SNREF))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("OUT-PARAM-IF-SNREF","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.SNREF))]
 		public SNREF OUT_PARAM_IF_SNREF
 		{
 			get {return(m_OUT_PARAM_IF_SNREF);}
@@ -180,7 +182,7 @@ namespace odxLib
 		/// <summary>
 		/// [FUNCTION-DIAG-COMM-CONNECTOR] Access method for FUNCTION_DIAG_COMM_CONNECTOR
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCTION-DIAG-COMM-CONNECTOR","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,typeof(odxLib.FUNCTION_DIAG_COMM_CONNECTOR))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCTION-DIAG-COMM-CONNECTOR","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.FUNCTION_DIAG_COMM_CONNECTOR))]
 		public FUNCTION_DIAG_COMM_CONNECTOR FUNCTION_DIAG_COMM_CONNECTOR
 		{
 			get {return(m_FUNCTION_DIAG_COMM_CONNECTOR);}

@@ -1,8 +1,10 @@
 namespace odxLib
 {
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal,"FUNCTION-OUT-PARAMS","",true,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"FUNCTION-OUT-PARAMS","",true,false,false)]
 	public partial class FUNCTION_OUT_PARAMS:XmlCommonBase
 	{
+		public FUNCTION_OUT_PARAMS() : base("FUNCTION-OUT-PARAMS") { }
+		public FUNCTION_OUT_PARAMS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<FUNCTION_OUT_PARAM> m_FUNCTION_OUT_PARAM;
 
 		/// <summary>
@@ -56,7 +58,7 @@ namespace odxLib
 		/// <summary>
 		/// [FUNCTION-OUT-PARAM] Access method for FUNCTION_OUT_PARAM
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("FUNCTION-OUT-PARAM","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("FUNCTION-OUT-PARAM","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<FUNCTION_OUT_PARAM> FUNCTION_OUT_PARAM
 		{
 			// Only a getter is offered; the collection object is fixed at creation and callers

@@ -2,8 +2,8 @@ namespace odxLib
 {
 	using LiquidTechnologies.Runtime;
 	
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NormalObject
-		, XmlObjectBase.XmlElementType.ElementOnly
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence
+		, XmlObjectBase.XmlElementType.Element
 		, "FUNCT-CLASS"
 		, ""
 		, true
@@ -11,6 +11,8 @@ namespace odxLib
 		, false)]
 	public partial class FUNCT_CLASS : XmlCommonBase
 	{
+		public FUNCT_CLASS() : base("FUNCT-CLASS") { }
+		public FUNCT_CLASS(string elementName) : base(elementName) { }
 		protected string  m_ID;
 	
 		protected string  m_OID;
@@ -100,7 +102,7 @@ namespace odxLib
 		
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID"
 			, ""
-			, (LiquidTechnologies.Runtime.Conversions.ConversionType.String)
+			, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string)
 			, null
 			, WhitespaceUtils.WhitespaceRule.Collapse
 			, ""
@@ -132,7 +134,7 @@ namespace odxLib
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID"
 			, ""
 			, true
-			, (LiquidTechnologies.Runtime.Conversions.ConversionType.String)
+			, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string)
 			, null
 			, WhitespaceUtils.WhitespaceRule.Preserve
 			, ""
@@ -171,7 +173,7 @@ namespace odxLib
 		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME"
 			, ""
 			, (string) null
-			, (LiquidTechnologies.Runtime.Conversions.ConversionType.String)
+			, (LiquidTechnologies.Runtime.Conversions.ConversionType.type_string)
 			, null
 			, WhitespaceUtils.WhitespaceRule.Preserve
 			, "[a-zA-Z0-9_]{1,128}"
@@ -206,7 +208,7 @@ namespace odxLib
 	
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME"
 			, ""
-			, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOnly
+			, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element
 			, typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME
 		{
@@ -232,7 +234,7 @@ namespace odxLib
 
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC"
 			, ""
-			, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOnly
+			, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element
 			, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
@@ -258,7 +260,7 @@ namespace odxLib
 
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA"
 			, ""
-			, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOnly
+			, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element
 			, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{

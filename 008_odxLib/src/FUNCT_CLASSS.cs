@@ -1,8 +1,10 @@
 namespace odxLib
 {
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FUNCT-CLASSS", "", true, false, false)]
-	public partial class FUNCT_CLASSS : global::LiquidTechnologies.Runtime.XmlCommonBase
+	public partial class FUNCT_CLASSS : odxLib.XmlCommonBase
 	{
+		public FUNCT_CLASSS() : base("FUNCT-CLASSS") { }
+		public FUNCT_CLASSS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Initializes the members of this class
 		/// </summary>
@@ -12,7 +14,7 @@ namespace odxLib
 			OyXK1jq8mkWEaxrEWv.NRehkZH9qfQXPpZwef.Supr7W4Op = 0;
 			// The list starts empty, with the empty namespace, 1 and -1 as its bounds, and false
 			// as the last flag; keep these in step with the attribute on the FUNCT_CLASS property.
-			this.m_FUNCT_CLASS = new global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.FUNCT_CLASS>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6338), "", 1, -1, false);
+			this.m_FUNCT_CLASS = new odxLib.XmlObjectCollection<global::odxLib.FUNCT_CLASS>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(6338), "", 1, -1, false);
 		}
 		
 		/// <summary>
@@ -36,7 +38,7 @@ namespace odxLib
 		/// The FUNCT_CLASS collection
 		/// </summary>
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("FUNCT-CLASS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
-		public global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.FUNCT_CLASS> FUNCT_CLASS
+		public odxLib.XmlObjectCollection<global::odxLib.FUNCT_CLASS> FUNCT_CLASS
 		{
 			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -47,7 +49,7 @@ namespace odxLib
 			}
 		}
 		
-		protected global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.FUNCT_CLASS> m_FUNCT_CLASS;
+		protected odxLib.XmlObjectCollection<global::odxLib.FUNCT_CLASS> m_FUNCT_CLASS;
 		
 		/// <summary>
 		/// Returns the target namespace to use when writing this object. This will be the same as the Namespace unless an override has been specified

@@ -2,8 +2,8 @@ namespace odxLib
 {
 	using LiquidTechnologies.Runtime;
 	
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NormalObject
-		, XmlObjectBase.XmlElementType.ElementOnly
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence
+		, XmlObjectBase.XmlElementType.Element
 		, "FUNCT-CLASS-REFS"
 		, ""
 		, true
@@ -11,6 +11,8 @@ namespace odxLib
 		, false)]
 	public partial class FUNCT_CLASS_REFS : XmlCommonBase
 	{
+		public FUNCT_CLASS_REFS() : base("FUNCT-CLASS-REFS") { }
+		public FUNCT_CLASS_REFS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<ODXLINK>  m_FUNCT_CLASS_REF;
 
 		///<summary>
@@ -48,7 +50,7 @@ namespace odxLib
 		
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("FUNCT-CLASS-REF"
 			, ""
-			, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOnly)]
+			, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ODXLINK>  FUNCT_CLASS_REF
 		{
 			get 

@@ -1,19 +1,17 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Extensions;
-using LiquidTechnologies.Runtime.Validation;
-using LiquidTechnologies.Runtime.Exceptions;
-using LiquidTechnologies.Runtime.Rdf;
 
 using odx = odxLib;
 using enums = odxLib.Enumerations;
 
 namespace odxLib
 {
-    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "FW-CHECKSUM", "", true, false, false)]
-    public partial class FW_CHECKSUM: global::LiquidTechnologies.Runtime.XmlCommonBase
+    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FW-CHECKSUM", "", true, false, false)]
+    public partial class FW_CHECKSUM: odxLib.XmlCommonBase
     {
+        public FW_CHECKSUM() : base("FW-CHECKSUM") { }
+        public FW_CHECKSUM(string elementName) : base(elementName) { }
         protected enums.SESSION_SUB_ELEM_TYPE m_TYPE;
         protected string _primitiveValue;
     
@@ -76,7 +74,7 @@ namespace odxLib
         /// Declared as a HugeInteger conversion, so the text is held as a string rather than in a
         /// fixed-width numeric field.
         /// </summary>
-        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.HugeInteger, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [global::LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public  string PrimitiveValue
         {
             get { 

@@ -7,6 +7,8 @@ namespace odxLib
 		[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GATEWAY-LOGICAL-LINK", @"", true, true, false)] 
 		public partial class GATEWAY_LOGICAL_LINK : XmlCommonBase, ILOGICAL_LINK
 		{
+				public GATEWAY_LOGICAL_LINK() : base("GATEWAY-LOGICAL-LINK") { }
+				public GATEWAY_LOGICAL_LINK(string elementName) : base(elementName) { }
 				// Member variables
 				protected string m_ID;
 				protected string m_OID;

@@ -1,22 +1,19 @@
 using System;
 using System.Collections.Generic;
-using Attrs = LiquidTechnologies.Runtime.AttributeInfo;
-using ElementInfo = LiquidTechnologies.Runtime.ElementInfo;
 using LiquidTechnologies.Runtime;
 using System.Collections;
 using CT = LiquidTechnologies.Runtime.Conversions.ConversionType;
 using WR = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule;
-using XOB = LiquidTechnologies.Runtime.XmlObjectBase;
-using EI = LiquidTechnologies.Runtime.ElementInfo;
-using EIG = LiquidTechnologies.Runtime.ElementInfoGroup;
 
 namespace odxLib{ 
 	/// <summary>
 	/// Generated from Element "SEGMENT_ChoiceA"
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.Group,"SEGMENT_ChoiceA","",false,false,false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.PseudoElement,"SEGMENT_ChoiceA","",false,false,false)]
 	public class SEGMENT_ChoiceA : XmlCommonBase
 	{
+		public SEGMENT_ChoiceA() : base("SEGMENT_ChoiceA") { }
+		public SEGMENT_ChoiceA(string elementName) : base(elementName) { }
 		#region Class members
 
 		/// <summary>
@@ -188,6 +185,8 @@ namespace odxLib{
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"SEGMENTS","",true,false,false)]
   public class SEGMENTS : XmlCommonBase
   {
+		public SEGMENTS() : base("SEGMENTS") { }
+		public SEGMENTS(string elementName) : base(elementName) { }
 		#region Class members
 
 		/// <summary>
@@ -296,6 +295,8 @@ namespace odxLib{
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"SELECTION-TABLE-REFS","",true,false,false)]
   public class SELECTION_TABLE_REFS : XmlCommonBase
   {
+		public SELECTION_TABLE_REFS() : base("SELECTION-TABLE-REFS") { }
+		public SELECTION_TABLE_REFS(string elementName) : base(elementName) { }
 		#region Class members
 
 		/// <summary>
@@ -306,7 +307,7 @@ namespace odxLib{
 		{
 			// Same bounds as SEGMENTS, 1 to unbounded. The last argument is true here but false
 			// for SEGMENT, so this collection is configured differently from the element
-			// collection; the item type is a group, matching XmlElementType.Group on the property.
+			// collection; the item type is a group, matching XmlElementType.PseudoElement on the property.
 			m_SELECTION_TABLE_REFS_Group = new XmlObjectCollection<SELECTION_TABLE_REFS_Group> ("SELECTION-TABLE-REFS_Group","", 1, -1,true ); 
 		}
 
@@ -354,7 +355,7 @@ namespace odxLib{
 		/// <summary>
 		/// Element: <c>SELECTION-TABLE-REFS_Group</c> Type: <c>SELECTION-TABLE-REFS_Group</c>, Min Occurs="1" Max Occurs="*"
 		/// </summary>
-    [ElementInfoSeqClsColAttribute("SELECTION-TABLE-REFS_Group","",XmlObjectBase.XmlElementType.Group)]
+    [ElementInfoSeqClsColAttribute("SELECTION-TABLE-REFS_Group","",XmlObjectBase.XmlElementType.PseudoElement)]
     public XmlObjectCollection<SELECTION_TABLE_REFS_Group> SELECTION_TABLE_REFS_Group { 
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get

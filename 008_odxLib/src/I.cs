@@ -8,6 +8,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "i", "", true, false, false)]
 	public partial class I : XmlCommonBase
 	{
+		public I() : base("i") { }
+		public I(string elementName) : base(elementName) { }
 		#region Members
 		/// <summary>
 		/// Ordered list of groups; Init creates it empty, so it is never null after Init and an

@@ -6,6 +6,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IDENT-DESC", "", true, false, false)]
 	public partial class IDENT_DESC: XmlCommonBase
 	{
+		public IDENT_DESC() : base("IDENT-DESC") { }
+		public IDENT_DESC(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Short-name reference to the diagnostic service; Init always gives it a fresh object, and
 		/// the setter rejects null.
@@ -101,7 +103,7 @@ namespace odxLib
 		/// Pseudo element: its members are written straight inside this entry, with no wrapper
 		/// element of their own.
 		/// </summary>
-		[ElementInfoSeqClsMnd("IDENT-DESC_Choice", "", XmlObjectBase.XmlElementType.Pseudo, typeof(IDENT_DESC_Choice), false)]
+		[ElementInfoSeqClsMnd("IDENT-DESC_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(IDENT_DESC_Choice), false)]
 		public IDENT_DESC_Choice IDENT_DESC_Choice
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get

@@ -6,6 +6,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IDENT-DESCS", "", true, false, false)]
 	public partial class IDENT_DESCS: XmlCommonBase
 	{
+		public IDENT_DESCS() : base("IDENT-DESCS") { }
+		public IDENT_DESCS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Entries in document order; Init sets a minimum of 1 and -1 for no upper bound.
 		/// </summary>

@@ -3,9 +3,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Pseudo, "IDENT-DESC_Choice", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "IDENT-DESC_Choice", "", false, false, false)]
 	public partial class IDENT_DESC_Choice: XmlCommonBase
 	{
+		public IDENT_DESC_Choice() : base("IDENT-DESC_Choice") { }
+		public IDENT_DESC_Choice(string elementName) : base(elementName) { }
 		/// <summary>
 		/// At most one of the two output references is set at a time; _validElement names the one
 		/// in use, or is empty when neither is.

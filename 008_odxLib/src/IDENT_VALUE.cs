@@ -9,6 +9,8 @@ namespace odxLib
 				  true, false, false)]
 	public partial class IDENT_VALUE : XmlCommonBase
 	{
+		public IDENT_VALUE() : base("IDENT-VALUE") { }
+		public IDENT_VALUE(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Enum form of the TYPE attribute; converted to and from text by the
 		/// IDENT_VALUE_TYPEFromString and IDENT_VALUE_TYPEToString members of Enumerations.

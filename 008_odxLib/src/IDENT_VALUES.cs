@@ -9,6 +9,8 @@ namespace odxLib
 				  true, false, false)]
 	public partial class IDENT_VALUES : XmlCommonBase
 	{
+		public IDENT_VALUES() : base("IDENT-VALUES") { }
+		public IDENT_VALUES(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<IDENT_VALUE>
 			m_IDENT_VALUE;
 		protected override void Init()

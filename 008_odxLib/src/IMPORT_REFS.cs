@@ -9,6 +9,8 @@ namespace odxLib
 				  true, false, false)]
 	public partial class IMPORT_REFS : XmlCommonBase
 	{
+		public IMPORT_REFS() : base("IMPORT-REFS") { }
+		public IMPORT_REFS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<ODXLINK>
 			m_IMPORT_REF;
 		protected override void Init()

@@ -11,15 +11,17 @@ namespace odxLib
 				  true, false, false)]
 	public partial class INFO_COMPONENTS : XmlCommonBase
 	{
+		public INFO_COMPONENTS() : base("INFO-COMPONENTS") { }
+		public INFO_COMPONENTS(string elementName) : base(elementName) { }
 		protected XmlAbstractObjectCollection<IINFO_COMPONENT>
 			m_INFO_COMPONENT;
 		protected override void Init()
 		{
 			 // Abstract collection: members are concrete types behind IINFO_COMPONENT, chosen by
-			 // the "Type" discriminator; minimum 1, no upper bound.
+			 // ClassFactory.IINFO_COMPONENTCreateObject; minimum 1, no upper bound.
 			 m_INFO_COMPONENT = new XmlAbstractObjectCollection<IINFO_COMPONENT>
 			 							("INFO-COMPONENT", "", 1, -1, 
-			 							typeof(IINFO_COMPONENT), "Type");
+			 							typeof(ClassFactory), "IINFO_COMPONENTCreateObject");
 		}
 		public override object Clone()
 		{

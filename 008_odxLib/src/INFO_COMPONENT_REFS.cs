@@ -9,6 +9,8 @@ namespace odxLib
 				  true, false, false)]
 	public partial class INFO_COMPONENT_REFS : XmlCommonBase
 	{
+		public INFO_COMPONENT_REFS() : base("INFO-COMPONENT-REFS") { }
+		public INFO_COMPONENT_REFS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<ODXLINK>
 			m_INFO_COMPONENT_REF;
 		protected override void Init()

@@ -1,12 +1,13 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Language_Resources;
 
 namespace odxLib
 {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Refby, "INPUT-PARAM", "", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INPUT-PARAM", "", true, false, false)]
   public partial class INPUT_PARAM : XmlCommonBase
   {
+    public INPUT_PARAM() : base("INPUT-PARAM") { }
+    public INPUT_PARAM(string elementName) : base(elementName) { }
     #region Attribute Member Variables
     protected string m_OID;
     protected string m_SEMANTIC;
@@ -31,7 +32,6 @@ namespace odxLib
       // The mandatory DOP-BASE-REF starts as an empty link carrying its element name, so a new
       // parameter never holds a null reference here.
       m_DOP_BASE_REF = new ODXLINK("DOP-BASE-REF");
-      _swapOrderCount = 0;
     }
 
     /// <summary>
@@ -63,7 +63,7 @@ namespace odxLib
         return "";
       }
     }
-    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.XS_String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string OID
     { 
       get { return m_OID; } 
@@ -80,7 +80,7 @@ namespace odxLib
         m_OID = value;
       }
     }
-    [AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.XS_String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SEMANTIC
     { 
       get { return m_SEMANTIC; } 
@@ -98,7 +98,7 @@ namespace odxLib
       }
     }
     #region Element Properties
-    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.XS_String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SHORT_NAME
     { 
       get { return m_SHORT_NAME; } 
@@ -114,7 +114,7 @@ namespace odxLib
         m_SHORT_NAME = value;
       }
     }
-    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Refby, typeof(LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Element, typeof(LONG_NAME))]
     public LONG_NAME LONG_NAME
     { 
       get { return m_LONG_NAME; } 
@@ -133,7 +133,7 @@ namespace odxLib
         m_LONG_NAME = value;
       }
     }
-    [ElementInfoSeqClsOpt("DESC", "", XmlElementType.Refby, typeof(DESCRIPTION))]
+    [ElementInfoSeqClsOpt("DESC", "", XmlElementType.Element, typeof(DESCRIPTION))]
     public DESCRIPTION DESC
     { 
       get { return m_DESC; } 
@@ -150,7 +150,7 @@ namespace odxLib
         m_DESC = value;
       }
     }
-    [ElementInfoSeqPrimOpt("PHYSICAL-DEFAULT-VALUE", "", true, null, Conversions.ConversionType.XS_String, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimOpt("PHYSICAL-DEFAULT-VALUE", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string PHYSICAL_DEFAULT_VALUE
     { 
       get { return m_PHYSICAL_DEFAULT_VALUE; } 
@@ -167,7 +167,7 @@ namespace odxLib
         m_PHYSICAL_DEFAULT_VALUE = value;
       }
     }
-    [ElementInfoSeqClsMnd("DOP-BASE-REF", "", XmlElementType.Refby, typeof(ODXLINK), false)]
+    [ElementInfoSeqClsMnd("DOP-BASE-REF", "", XmlElementType.Element, typeof(ODXLINK), false)]
     public ODXLINK DOP_BASE_REF
     { 
       get { return m_DOP_BASE_REF; } 

@@ -1,11 +1,12 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Language_Resources;
 
 namespace odxLib
 {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Refby, "INPUT-PARAMS", "", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "INPUT-PARAMS", "", true, false, false)]
   public partial class INPUT_PARAMS : XmlCommonBase
   {
+    public INPUT_PARAMS() : base("INPUT-PARAMS") { }
+    public INPUT_PARAMS(string elementName) : base(elementName) { }
     #region Element Member Variables
     protected XmlObjectCollection<INPUT_PARAM> m_INPUT_PARAM;
     #endregion
@@ -17,7 +18,6 @@ namespace odxLib
     protected override void Init()
     {
       m_INPUT_PARAM = new XmlObjectCollection<INPUT_PARAM>("INPUT-PARAM", "", 1, -1, false);
-      _swapOrderCount = 0;
     }
 
     public override object Clone()
@@ -45,7 +45,7 @@ namespace odxLib
     /// The property has only a getter, so callers change the contents through the collection and
     /// cannot replace it.
     /// </summary>
-    [ElementInfoSeqClsCol("INPUT-PARAM", "", XmlElementType.Refby)]
+    [ElementInfoSeqClsCol("INPUT-PARAM", "", XmlElementType.Element)]
     public XmlObjectCollection<INPUT_PARAM> INPUT_PARAM
     { 
       get { return m_INPUT_PARAM; } 

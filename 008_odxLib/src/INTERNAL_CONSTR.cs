@@ -5,7 +5,9 @@ namespace odxLib {
     /// XML content class for schema global element 'INTERNAL-CONSTR'.
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INTERNAL-CONSTR", "", true, false, false)]
-    public partial class INTERNAL_CONSTR : LiquidTechnologies.Runtime.XmlCommonBase {
+    public partial class INTERNAL_CONSTR : odxLib.XmlCommonBase {
+        public INTERNAL_CONSTR() : base("INTERNAL-CONSTR") { }
+        public INTERNAL_CONSTR(string elementName) : base(elementName) { }
         
         protected LIMIT m_LOWER_LIMIT;
         

@@ -8,6 +8,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"INTERN-FLASHDATA", @"", true, true, false)]
     public partial class INTERN_FLASHDATA : XmlCommonBase, IFLASHDATA
     {
+        public INTERN_FLASHDATA() : base("INTERN-FLASHDATA") { }
+        public INTERN_FLASHDATA(string elementName) : base(elementName) { }
         /// <summary>
         /// The value of the ID attribute
         /// </summary>
@@ -135,7 +137,7 @@ namespace odxLib
         /// <summary>
         /// Returns or sets the value of the ID attribute
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"ID", @"", LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"ID", @"", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID
         {
             get
@@ -155,7 +157,7 @@ namespace odxLib
         /// <summary>
         /// Returns or sets the value of the OID attribute
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"OID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"OID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID
         {
             get
@@ -182,7 +184,7 @@ namespace odxLib
         /// <summary>
         /// Returns or sets the value of the SHORT-NAME element
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME", @"", null, LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1L, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME", @"", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1L, null)]
         public string SHORT_NAME
         {
             get
@@ -257,7 +259,7 @@ namespace odxLib
         /// <summary>
         /// Returns or sets the value of the SIZE-LENGTH element
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"SIZE-LENGTH", @"", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaUnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1L, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"SIZE-LENGTH", @"", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1L, null)]
         public uint? SIZE_LENGTH
         {
             get
@@ -283,7 +285,7 @@ namespace odxLib
         /// <summary>
         /// Returns or sets the value of the ADDRESS-LENGTH element
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"ADDRESS-LENGTH", @"", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaUnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1L, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"ADDRESS-LENGTH", @"", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1L, null)]
         public uint? ADDRESS_LENGTH
         {
             get
@@ -356,7 +358,7 @@ namespace odxLib
         /// <summary>
         /// Returns or sets the value of the DATA element
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"DATA", @"", null, LiquidTechnologies.Runtime.Conversions.ConversionType.SchemaString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1L, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"DATA", @"", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1L, null)]
         public string DATA
         {
             get

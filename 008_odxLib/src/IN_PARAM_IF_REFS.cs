@@ -10,9 +10,11 @@ namespace odxLib
 {
 	using LiquidTechnologies.Runtime;
 	
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElementGroupType_Sequence, XmlObjectBase.XmlElementType.XmlElementType_Element, "IN-PARAM-IF-REFS", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "IN-PARAM-IF-REFS", "", true, false, false)]
 	public partial class IN_PARAM_IF_REFS : XmlCommonBase
 	{
+		public IN_PARAM_IF_REFS() : base("IN-PARAM-IF-REFS") { }
+		public IN_PARAM_IF_REFS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<IN_PARAM_IF_REFS_Group> m_IN_PARAM_IF_REFS_Group;
 
 		protected override void Init()
@@ -44,7 +46,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsCol("IN-PARAM-IF-REFS_Group", "", XmlObjectBase.XmlElementType.XmlElementType_Pseudo)]
+		[ElementInfoSeqClsCol("IN-PARAM-IF-REFS_Group", "", XmlObjectBase.XmlElementType.PseudoElement)]
 		public XmlObjectCollection<IN_PARAM_IF_REFS_Group> IN_PARAM_IF_REFS_Group 
 		{ 
 			get {

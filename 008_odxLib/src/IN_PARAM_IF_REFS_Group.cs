@@ -10,9 +10,11 @@ namespace odxLib
 {
 	using LiquidTechnologies.Runtime;
 	
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElementGroupType_Choice, XmlObjectBase.XmlElementType.XmlElementType_Pseudo, "IN-PARAM-IF-REFS_Group", "", false, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "IN-PARAM-IF-REFS_Group", "", false, false, false)]
 	public partial class IN_PARAM_IF_REFS_Group : XmlCommonBase
 	{
+		public IN_PARAM_IF_REFS_Group() : base("IN-PARAM-IF-REFS_Group") { }
+		public IN_PARAM_IF_REFS_Group(string elementName) : base(elementName) { }
 		protected SNREF m_IN_PARAM_IF_SNREF;
 
 		protected SNPATHREF m_IN_PARAM_IF_SNPATHREF;
@@ -67,7 +69,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("IN-PARAM-IF-SNREF", "", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(SNREF))]
+		[ElementInfoChoiceClsOpt("IN-PARAM-IF-SNREF", "", XmlObjectBase.XmlElementType.Element, typeof(SNREF))]
 		public SNREF IN_PARAM_IF_SNREF 
 		{ 
 			get { return m_IN_PARAM_IF_SNREF; } 
@@ -81,7 +83,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("IN-PARAM-IF-SNPATHREF", "", XmlObjectBase.XmlElementType.XmlElementType_Element, typeof(SNPATHREF))]
+		[ElementInfoChoiceClsOpt("IN-PARAM-IF-SNPATHREF", "", XmlObjectBase.XmlElementType.Element, typeof(SNPATHREF))]
 		public SNPATHREF IN_PARAM_IF_SNPATHREF 
 		{ 
 			get { return m_IN_PARAM_IF_SNPATHREF; } 

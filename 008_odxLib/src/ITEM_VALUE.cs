@@ -1,9 +1,11 @@
 namespace odxLib
 {
 	#pragma warning disable 1591
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementType_Declared,"ITEM-VALUE","",true,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"ITEM-VALUE","",true,false,false)]
 	public partial class ITEM_VALUE:XmlCommonBase
 	{
+		public ITEM_VALUE() : base("ITEM-VALUE") { }
+		public ITEM_VALUE(string elementName) : base(elementName) { }
 		protected string m_PHYS_CONSTANT_VALUE;
 		protected ITEXT m_MEANING;
 	
@@ -36,8 +38,8 @@ namespace odxLib
 			if(m_AUDIENCE!=null){newObj.m_AUDIENCE=(AUDIENCE)m_AUDIENCE.Clone();}
 			newObj.m_PHYS_CONSTANT_VALUE=m_PHYS_CONSTANT_VALUE;
 			newObj.m_RULE=m_RULE;
-			if(m_MEANING!=null){newObj.m_MEANING=(ITEXT)m_MEANING.Clone();}
-			if(m_DESCRIPTION!=null){newObj.m_DESCRIPTION=(ITEXT)m_DESCRIPTION.Clone();}
+			if(m_MEANING!=null){newObj.m_MEANING=(ITEXT)((System.ICloneable)m_MEANING).Clone();}
+			if(m_DESCRIPTION!=null){newObj.m_DESCRIPTION=(ITEXT)((System.ICloneable)m_DESCRIPTION).Clone();}
 			return(newObj);
 		}
 		protected override string TargetNamespace
@@ -48,7 +50,7 @@ namespace odxLib
 				return("");
 			}
 		} // TargetNamespace
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("PHYS-CONSTANT-VALUE","",null,LiquidTechnologies.Runtime.Conversions.ConversionType.Conversion_String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("PHYS-CONSTANT-VALUE","",null,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string PHYS_CONSTANT_VALUE
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -70,7 +72,7 @@ namespace odxLib
 		/// ITEXT is abstract, so parsing builds the concrete type through
 		/// ClassFactory.ITEXTCreateObject.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqAbsClsOptAttribute("MEANING","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementType_Declared,typeof(odxLib.ClassFactory),"ITEXTCreateObject")]
+		[LiquidTechnologies.Runtime.ElementInfoSeqAbsClsOptAttribute("MEANING","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.ClassFactory),"ITEXTCreateObject")]
 		public ITEXT MEANING
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -97,7 +99,7 @@ namespace odxLib
 		}
 		protected string m_KEY;
 	
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("KEY","",true,null,LiquidTechnologies.Runtime.Conversions.ConversionType.Conversion_String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("KEY","",true,null,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string KEY
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -123,7 +125,7 @@ namespace odxLib
 		}
 		protected string m_RULE;
 	
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("RULE","",true,null,LiquidTechnologies.Runtime.Conversions.ConversionType.Conversion_String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveAll,"",-1,-1,"","","","",-1,-1,-1,null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("RULE","",true,null,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 		public string RULE
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -148,7 +150,7 @@ namespace odxLib
 		}
 		protected ITEXT m_DESCRIPTION;
 	
-		[LiquidTechnologies.Runtime.ElementInfoSeqAbsClsOptAttribute("DESCRIPTION","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementType_Declared,typeof(odxLib.ClassFactory),"ITEXTCreateObject")]
+		[LiquidTechnologies.Runtime.ElementInfoSeqAbsClsOptAttribute("DESCRIPTION","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.ClassFactory),"ITEXTCreateObject")]
 		public ITEXT DESCRIPTION
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -173,7 +175,7 @@ namespace odxLib
 		}
 		protected SDGS m_SDGS;
 	
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementType_Declared,typeof(odxLib.SDGS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.SDGS))]
 		public SDGS SDGS
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -199,7 +201,7 @@ namespace odxLib
 		}
 		protected AUDIENCE m_AUDIENCE;
 	
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("AUDIENCE","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementType_Declared,typeof(odxLib.AUDIENCE))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("AUDIENCE","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.AUDIENCE))]
 		public AUDIENCE AUDIENCE
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

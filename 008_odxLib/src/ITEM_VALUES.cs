@@ -1,9 +1,11 @@
 namespace odxLib
 {
 	#pragma warning disable 1591
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SEQUENCE,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementType_Declared,"ITEM-VALUES","",true,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"ITEM-VALUES","",true,false,false)]
 	public partial class ITEM_VALUES:XmlCommonBase
 	{
+		public ITEM_VALUES() : base("ITEM-VALUES") { }
+		public ITEM_VALUES(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<ITEM_VALUE> m_ITEM_VALUE;
 	
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -36,7 +38,7 @@ namespace odxLib
 		/// There is no setter, so callers change the list only through the collection returned
 		/// here, which always exists after Init.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("ITEM-VALUE","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElementType_Declared)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("ITEM-VALUE","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ITEM_VALUE> ITEM_VALUE
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

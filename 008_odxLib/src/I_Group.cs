@@ -8,6 +8,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "i_Group", "", false, false, false)]
 	public partial class I_Group : XmlCommonBase
 	{
+		public I_Group() : base("i_Group") { }
+		public I_Group(string elementName) : base(elementName) { }
 		#region Members
 		/// <summary>
 		/// At most one of these three fields is non-null at a time; every setter clears all three

@@ -1,6 +1,6 @@
 namespace odxLib {
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using System.Runtime.CompilerServices;
     using System.Security.Permissions;
     using System.Xml.Schema;
@@ -9,6 +9,8 @@ namespace odxLib {
     
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LENGTH-KEY", "", false, true, false)]
     public partial class LENGTH_KEY : XmlCommonBase, IPOSITIONABLE_PARAM {
+        public LENGTH_KEY() : base("LENGTH-KEY") { }
+        public LENGTH_KEY(string elementName) : base(elementName) { }
         
         protected string m_OID;
         
@@ -237,7 +239,7 @@ namespace odxLib {
         /// Group type means the content of LENGTH_KEY_Type is written inline in this element, not
         /// wrapped in its own tag.
         /// </summary>
-        [ElementInfoSeqClsMnd("LENGTH-KEYData", "", XmlObjectBase.XmlElementType.Group, typeof(LENGTH_KEY_Type), false)]
+        [ElementInfoSeqClsMnd("LENGTH-KEYData", "", XmlObjectBase.XmlElementType.Element, typeof(LENGTH_KEY_Type), false)]
         public LENGTH_KEY_Type LENGTH_KEYData {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {

@@ -10,6 +10,8 @@ namespace odxLib {
 	/// </summary>
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, @"LENGTH-KEY_Type", @"", false, false, false)]
 	public partial class LENGTH_KEY_Type : XmlCommonBase {
+		public LENGTH_KEY_Type() : base("LENGTH-KEY_Type") { }
+		public LENGTH_KEY_Type(string elementName) : base(elementName) { }
 		
 		/// <summary>
 		/// The member data item backing the ID collection
@@ -82,7 +84,7 @@ namespace odxLib {
 		/// <para>Eindeutiger Name des Objektes.</para>
 		/// <para>Die ID ist auf Grund der möglichen Referenzierung einzigartig im Gültigkeitsbereich des ODX-Dokumentes.</para>
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute(@"ID", @"", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute(@"ID", @"", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {

@@ -7,6 +7,8 @@ namespace odxLib
 	[XmlObjectInfo( XmlElementGroupType.Sequence, XmlElementType.Element, "LINKED-DTC-DOP", "", true, false, false )]
 	public partial class LINKED_DTC_DOP : XmlCommonBase
 	{
+		public LINKED_DTC_DOP() : base("LINKED-DTC-DOP") { }
+		public LINKED_DTC_DOP(string elementName) : base(elementName) { }
 		protected override void Init( )
 		{
 			// The optional element starts absent, while the mandatory DTC_DOP_REF gets an empty

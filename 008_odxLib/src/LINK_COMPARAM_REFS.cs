@@ -7,6 +7,8 @@ namespace odxLib
 	[XmlObjectInfo( XmlElementGroupType.Sequence, XmlElementType.Element, "LINK-COMPARAM-REFS", "", true, false, false )]
 	public partial class LINK_COMPARAM_REFS : XmlCommonBase
 	{
+		public LINK_COMPARAM_REFS() : base("LINK-COMPARAM-REFS") { }
+		public LINK_COMPARAM_REFS(string elementName) : base(elementName) { }
 		protected override void Init( )
 		{
 			// The collection is created once here with a minimum of 1 and -1 as its maximum, so

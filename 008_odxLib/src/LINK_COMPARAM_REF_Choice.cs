@@ -7,6 +7,8 @@ namespace odxLib
 	[XmlObjectInfo( XmlElementGroupType.Choice, XmlElementType.PseudoElement, "LINK-COMPARAM-REF_Choice", "", false, false, false )]
 	public partial class LINK_COMPARAM_REF_Choice : XmlCommonBase
 	{
+		public LINK_COMPARAM_REF_Choice() : base("LINK-COMPARAM-REF_Choice") { }
+		public LINK_COMPARAM_REF_Choice(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Starts with neither branch chosen, so ChoiceSelectedElement reads empty until a setter
 		/// stores a non-null value.
@@ -51,7 +53,7 @@ namespace odxLib
 
 		#region Element Property Methods for the choice
 
-		[ElementInfoChoicePrimOpt("SIMPLE-VALUE", "", true, null, Conversions.ConversionType.rxd_String, null, WhitespaceUtils.WhitespaceRule.rxd_preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoChoicePrimOpt("SIMPLE-VALUE", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SIMPLE_VALUE
 		{
 			get { return m_SIMPLE_VALUE; }

@@ -8,6 +8,8 @@ namespace odxLib {
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"li", @"", true, false, false)]
 	public partial class Li : XmlCommonBase
 	{
+		public Li() : base("li") { }
+		public Li(string elementName) : base(elementName) { }
 		
 		/// <summary>
 		/// The member data item backing the Li_Group collection
@@ -59,7 +61,7 @@ namespace odxLib {
 		/// Text content keeps its whitespace exactly, unlike the collapsed ID attribute in
 		/// LENGTH_KEY_Type.
 		/// </summary>
-		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {

@@ -7,6 +7,8 @@ namespace odxLib {
 	
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, @"li_Group", @"", false, false, false)]
 	public partial class Li_Group : XmlCommonBase {
+		public Li_Group() : base("li_Group") { }
+		public Li_Group(string elementName) : base(elementName) { }
 		
 		/// <summary>
 		/// The member data item backing the Li_Group_Choice collection

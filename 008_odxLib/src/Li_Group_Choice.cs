@@ -2,9 +2,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementChoice, XmlObjectBase.XmlElementType.LocalElement, "li_Group_Choice", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "li_Group_Choice", "", false, false, false)]
 	public partial class Li_Group_Choice : XmlCommonBase
 	{
+		public Li_Group_Choice() : base("li_Group_Choice") { }
+		public Li_Group_Choice(string elementName) : base(elementName) { }
 		// Define all the internal member variables
 		protected P m_P = null;
 		/// <summary>
@@ -82,7 +84,7 @@ namespace odxLib
 		/// <summary>
 		/// Element DESCRIPTION_Choice_Choice Property
 		/// </summary>
-		[ElementInfoChoiceClsOpt("DESCRIPTION_Choice_Choice", "", XmlObjectBase.XmlElementType.LocalElement, typeof(DESCRIPTION_Choice_Choice))]
+		[ElementInfoChoiceClsOpt("DESCRIPTION_Choice_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(DESCRIPTION_Choice_Choice))]
 		public DESCRIPTION_Choice_Choice DESCRIPTION_Choice_Choice
 		{
 			get {return m_DESCRIPTION_Choice_Choice;}

@@ -2,9 +2,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementChoice, XmlObjectBase.XmlElementType.LocalElement, "li_Group_ChoiceA", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "li_Group_ChoiceA", "", false, false, false)]
 	public partial class Li_Group_ChoiceA : XmlCommonBase
 	{
+		public Li_Group_ChoiceA() : base("li_Group_ChoiceA") { }
+		public Li_Group_ChoiceA(string elementName) : base(elementName) { }
 		// Define all the internal member variables
 		protected U_Group_Choice m_U_Group_Choice = null;
 		/// <summary>
@@ -64,7 +66,7 @@ namespace odxLib
 		/// <summary>
 		/// Element U_Group_Choice Property
 		/// </summary>
-		[ElementInfoChoiceClsOpt("u_Group_Choice", "", XmlObjectBase.XmlElementType.LocalElement, typeof(U_Group_Choice))]
+		[ElementInfoChoiceClsOpt("u_Group_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(U_Group_Choice))]
 		public U_Group_Choice U_Group_Choice
 		{
 			get {return m_U_Group_Choice;}
@@ -87,7 +89,7 @@ namespace odxLib
 		/// <summary>
 		/// Element U_Group_ChoiceA Property
 		/// </summary>
-		[ElementInfoChoiceClsOpt("u_Group_ChoiceA", "", XmlObjectBase.XmlElementType.LocalElement, typeof(U_Group_ChoiceA))]
+		[ElementInfoChoiceClsOpt("u_Group_ChoiceA", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(U_Group_ChoiceA))]
 		public U_Group_ChoiceA U_Group_ChoiceA
 		{
 			get {return m_U_Group_ChoiceA;}
@@ -108,7 +110,7 @@ namespace odxLib
 		/// <summary>
 		/// Element U_Group_ChoiceB Property
 		/// </summary>
-		[ElementInfoChoiceClsOpt("u_Group_ChoiceB", "", XmlObjectBase.XmlElementType.LocalElement, typeof(U_Group_ChoiceB))]
+		[ElementInfoChoiceClsOpt("u_Group_ChoiceB", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(U_Group_ChoiceB))]
 		public U_Group_ChoiceB U_Group_ChoiceB
 		{
 			get {return m_U_Group_ChoiceB;}

@@ -5,6 +5,8 @@ using LiquidTechnologies.Runtime;
 namespace odxLib {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIBRARY", "", true, false, false)]
   public partial class LIBRARY : XmlCommonBase {
+    public LIBRARY() : base("LIBRARY") { }
+    public LIBRARY(string elementName) : base(elementName) { }
 
     protected string m_ID;
     protected string m_OID;
@@ -187,6 +189,8 @@ namespace odxLib {
 
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIBRARY-REFS", "", true, false, false)]
   public partial class LIBRARY_REFS : XmlCommonBase {
+    public LIBRARY_REFS() : base("LIBRARY-REFS") { }
+    public LIBRARY_REFS(string elementName) : base(elementName) { }
 
     protected XmlObjectCollection<ODXLINK> m_LIBRARY_REF;
 

@@ -4,6 +4,8 @@ using LiquidTechnologies.Runtime;
 namespace odxLib {
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "WRITE-PARAM-VALUE_Choice", "", false, false, false)]
 public partial class WRITE_PARAM_VALUE_Choice : XmlCommonBase {
+public WRITE_PARAM_VALUE_Choice() : base("WRITE-PARAM-VALUE_Choice") { }
+public WRITE_PARAM_VALUE_Choice(string elementName) : base(elementName) { }
 
 
 protected override void Init() {
@@ -125,6 +127,8 @@ return this;
 
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "WRITE-PARAM-VALUES", "", true, false, false)]
 public partial class WRITE_PARAM_VALUES : XmlCommonBase {
+public WRITE_PARAM_VALUES() : base("WRITE-PARAM-VALUES") { }
+public WRITE_PARAM_VALUES(string elementName) : base(elementName) { }
 
 
 protected override void Init() {

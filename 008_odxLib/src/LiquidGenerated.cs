@@ -8,8 +8,10 @@ namespace odxLib {
 	/// Choice between V, an inverse value as text, and VT; ChoiceSelectedElement reports which one
 	/// is held, or "" when neither.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.choice,XmlObjectBase.XmlElementType.complex,"COMPU-INVERSE-VALUE","",true,false,false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.Element,"COMPU-INVERSE-VALUE","",true,false,false)]
 	public class COMPU_INVERSE_VALUE : XmlCommonBase {
+		public COMPU_INVERSE_VALUE() : base("COMPU-INVERSE-VALUE") { }
+		public COMPU_INVERSE_VALUE(string elementName) : base(elementName) { }
 		protected string m_V;
 		protected VT m_VT;
 		protected string _validElement;
@@ -52,7 +54,7 @@ namespace odxLib {
 				return "";
 			}
 		}
-[ElementInfoChoicePrimOptAttribute("V","",true,null,LiquidTechnologies.Runtime.Conversions.ConversionType.String ,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve ,"",-1,-1,"","","","",-1,-1,-1,null)]
+[ElementInfoChoicePrimOptAttribute("V","",true,null,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string ,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve ,"",-1,-1,"","","","",-1,-1,-1,null)]
 public string V {
 get {
 return m_V;
@@ -86,7 +88,7 @@ public bool V_IsSelected
 	}
 }
 #endregion
-[ElementInfoChoiceClsOptAttribute("VT","",XmlObjectBase.XmlElementType.complex ,typeof(VT))]
+[ElementInfoChoiceClsOptAttribute("VT","",XmlObjectBase.XmlElementType.Element ,typeof(VT))]
 public VT VT {
 get {
 return m_VT;
@@ -137,8 +139,10 @@ public string ChoiceSelectedElement
 		}
 		#endregion
 	}
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.sequence,XmlObjectBase.XmlElementType.complex,"COMPU-METHOD","",true,false,false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"COMPU-METHOD","",true,false,false)]
 	public class COMPU_METHOD : XmlCommonBase {
+		public COMPU_METHOD() : base("COMPU-METHOD") { }
+		public COMPU_METHOD(string elementName) : base(elementName) { }
 		protected Enumerations.COMPU_CATEGORY m_CATEGORY;
 		protected COMPU_INTERNAL_TO_PHYS m_COMPU_INTERNAL_TO_PHYS;
 		protected COMPU_PHYS_TO_INTERNAL m_COMPU_PHYS_TO_INTERNAL;
@@ -179,7 +183,7 @@ public Enumerations.COMPU_CATEGORY CATEGORY {
 		m_CATEGORY = value;
 	}
 }
-[ElementInfoSeqClsOptAttribute("COMPU-INTERNAL-TO-PHYS","",XmlObjectBase.XmlElementType.complex,typeof(COMPU_INTERNAL_TO_PHYS))]
+[ElementInfoSeqClsOptAttribute("COMPU-INTERNAL-TO-PHYS","",XmlObjectBase.XmlElementType.Element,typeof(COMPU_INTERNAL_TO_PHYS))]
 public COMPU_INTERNAL_TO_PHYS COMPU_INTERNAL_TO_PHYS {
 get {
 return m_COMPU_INTERNAL_TO_PHYS;
@@ -195,7 +199,7 @@ set {
 	m_COMPU_INTERNAL_TO_PHYS = value;
 }
 }
-[ElementInfoSeqClsOptAttribute("COMPU-PHYS-TO-INTERNAL","",XmlObjectBase.XmlElementType.complex,typeof(COMPU_PHYS_TO_INTERNAL))]
+[ElementInfoSeqClsOptAttribute("COMPU-PHYS-TO-INTERNAL","",XmlObjectBase.XmlElementType.Element,typeof(COMPU_PHYS_TO_INTERNAL))]
 public COMPU_PHYS_TO_INTERNAL COMPU_PHYS_TO_INTERNAL {
 get {
 return m_COMPU_PHYS_TO_INTERNAL;
@@ -223,13 +227,15 @@ set {
 		}
 		#endregion
 	}
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.sequence,XmlObjectBase.XmlElementType.complex,"COMPU-NUMERATOR","",true,false,false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"COMPU-NUMERATOR","",true,false,false)]
 	public class COMPU_NUMERATOR : XmlCommonBase {
+		public COMPU_NUMERATOR() : base("COMPU-NUMERATOR") { }
+		public COMPU_NUMERATOR(string elementName) : base(elementName) { }
 		protected XmlSimpleTypeCollection<string> m_V;
 		protected override void Init() {
 			// The collection requires at least one V entry (minimum 1) and has no upper limit
 			// (-1).
-			m_V = new XmlSimpleTypeCollection<string> ("V","",LiquidTechnologies.Runtime.Conversions.ConversionType.String,1,-1,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, new PrimitiveRestrictions("",-1,-1,"","","","",-1,-1,-1)
+			m_V = new XmlSimpleTypeCollection<string> ("V","",LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,1,-1,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, new PrimitiveRestrictions("",-1,-1,"","","","",-1,-1,-1)
  );
 		}
 		#region Clear Choice Members

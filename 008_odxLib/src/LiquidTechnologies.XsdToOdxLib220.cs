@@ -4,8 +4,10 @@ namespace odxLib {
     /// <summary>
     ///A class representing the GATEWAY-LOGICAL-LINK-REFS complex type
     ///</summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "GATEWAY-LOGICAL-LINK-REFS", "", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "GATEWAY-LOGICAL-LINK-REFS", "", true, false, false)]
     public partial class GATEWAY_LOGICAL_LINK_REFS : XmlCommonBase {
+        public GATEWAY_LOGICAL_LINK_REFS() : base("GATEWAY-LOGICAL-LINK-REFS") { }
+        public GATEWAY_LOGICAL_LINK_REFS(string elementName) : base(elementName) { }
         
         protected XmlObjectCollection<ODXLINK> m_GATEWAY_LOGICAL_LINK_REF;
 
@@ -60,7 +62,7 @@ namespace odxLib {
         /// <summary>
         ///A collection of GATEWAY_LOGICAL_LINK_REF elements.
         ///</summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("GATEWAY-LOGICAL-LINK-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsCol("GATEWAY-LOGICAL-LINK-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ODXLINK> GATEWAY_LOGICAL_LINK_REF {
             get {
                 return this.m_GATEWAY_LOGICAL_LINK_REF;
@@ -87,8 +89,10 @@ namespace odxLib {
     /// <summary>
     ///A class representing the GLOBAL-NEG-RESPONSE complex type
     ///</summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, "GLOBAL-NEG-RESPONSE", "", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "GLOBAL-NEG-RESPONSE", "", true, true, false)]
     public partial class GLOBAL_NEG_RESPONSE : XmlCommonBase, IRESPONSE {
+        public GLOBAL_NEG_RESPONSE() : base("GLOBAL-NEG-RESPONSE") { }
+        public GLOBAL_NEG_RESPONSE(string elementName) : base(elementName) { }
         
         protected string m_ID;
 
@@ -191,7 +195,7 @@ namespace odxLib {
         /// <value>
         /// ID is a string value with no format restrictions.
         /// </value>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID {
             get {
                 return this.m_ID;
@@ -213,7 +217,7 @@ namespace odxLib {
         /// <value>
         /// OID is an optional string value with no format restrictions.
         /// </value>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID {
             get {
                 return this.m_OID;
@@ -247,7 +251,7 @@ namespace odxLib {
         /// Value must conform to the facet rules: pattern: [a-zA-Z0-9_]{1,128} 
         /// </para>
         /// </value>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME {
             get {
                 return this.m_SHORT_NAME;
@@ -269,7 +273,7 @@ namespace odxLib {
         /// <value> 
         /// LONG_NAME is an optional 'LONG-NAME' complex element.
         /// </value>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME {
             get {
                 return this.m_LONG_NAME;
@@ -293,7 +297,7 @@ namespace odxLib {
         /// <value> 
         /// DESC is an optional 'DESCRIPTION' complex element.
         /// </value>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(DESCRIPTION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC {
             get {
                 return this.m_DESC;
@@ -317,7 +321,7 @@ namespace odxLib {
         /// <value> 
         /// ADMIN_DATA is an optional 'ADMIN_DATA' complex element.
         /// </value>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return this.m_ADMIN_DATA;
@@ -340,7 +344,7 @@ namespace odxLib {
         /// <value> 
         /// PARAMS is a mandatory 'PARAMS' complex element.
         /// </value>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("PARAMS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(params_), true)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("PARAMS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(params_), true)]
         public params_ params_ {
             get {
                 return this.m_PARAMS;
@@ -364,7 +368,7 @@ namespace odxLib {
         /// <value> 
         /// SDGS is an optional 'SDGS' complex element.
         /// </value>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex, typeof(SDGS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
         public SDGS SDGS {
             get {
                 return this.m_SDGS;

@@ -7,6 +7,8 @@ namespace odxLib
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MATCHING-BASE-VARIANT-PARAMETER", "", true, false, false)]
 	public partial class MATCHING_BASE_VARIANT_PARAMETER : XmlCommonBase {
+	public MATCHING_BASE_VARIANT_PARAMETER() : base("MATCHING-BASE-VARIANT-PARAMETER") { }
+	public MATCHING_BASE_VARIANT_PARAMETER(string elementName) : base(elementName) { }
 	/// <summary>
 	/// One binding entry; the two object fields start non-null and their setters refuse null, so a
 	/// freshly built or loaded entry always has both.

@@ -6,6 +6,8 @@ namespace odxLib
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MATCHING-BASE-VARIANT-PARAMETERS", "", true, false, false)]
 	public partial class MATCHING_BASE_VARIANT_PARAMETERS : XmlCommonBase {
+	public MATCHING_BASE_VARIANT_PARAMETERS() : base("MATCHING-BASE-VARIANT-PARAMETERS") { }
+	public MATCHING_BASE_VARIANT_PARAMETERS(string elementName) : base(elementName) { }
 	/// <summary>
 	/// Wraps the repeated entries; the collection itself is created once in Init and is never
 	/// replaced.

@@ -6,6 +6,8 @@ namespace odxLib
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "MATCHING-BASE-VARIANT-PARAMETER_Choice", "", false, false, false)]
 	public partial class MATCHING_BASE_VARIANT_PARAMETER_Choice : XmlCommonBase {
+	public MATCHING_BASE_VARIANT_PARAMETER_Choice() : base("MATCHING-BASE-VARIANT-PARAMETER_Choice") { }
+	public MATCHING_BASE_VARIANT_PARAMETER_Choice(string elementName) : base(elementName) { }
 	/// <summary>
 	/// At most one of the two references is set; ChoiceSelectedElement names which one, or "" when
 	/// neither is set.

@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MATCHING-COMPONENT", "", true, false, false)]
     public partial class MATCHING_COMPONENT : XmlCommonBase
     {
+        public MATCHING_COMPONENT() : base("MATCHING-COMPONENT") { }
+        public MATCHING_COMPONENT(string elementName) : base(elementName) { }
         protected string m_EXPECTED_VALUE;
         protected MATCHING_COMPONENT_Choice m_MATCHING_COMPONENT_Choice;
         protected MATCHING_COMPONENT_ChoiceA m_MATCHING_COMPONENT_ChoiceA;

@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "MATCHING-COMPONENT_Choice", "", false, false, false)]
     public partial class MATCHING_COMPONENT_Choice : XmlCommonBase
     {
+        public MATCHING_COMPONENT_Choice() : base("MATCHING-COMPONENT_Choice") { }
+        public MATCHING_COMPONENT_Choice(string elementName) : base(elementName) { }
         /// <summary>
         /// At most one of the two references is non-null; every setter clears both before storing
         /// its own.

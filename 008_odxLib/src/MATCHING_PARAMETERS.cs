@@ -9,6 +9,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MATCHING-PARAMETERS", "", true, false, false)]
     public partial class MATCHING_PARAMETERS:XmlCommonBase
 	{
+		public MATCHING_PARAMETERS() : base("MATCHING-PARAMETERS") { }
+		public MATCHING_PARAMETERS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Backing variable for the public property MATCHING_PARAMETER
 		/// </summary>

@@ -9,6 +9,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "MATCHING-PARAMETER_Choice", "", false, false, false)]
     public partial class MATCHING_PARAMETER_Choice:XmlCommonBase
 	{
+		public MATCHING_PARAMETER_Choice() : base("MATCHING-PARAMETER_Choice") { }
+		public MATCHING_PARAMETER_Choice(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Backing variable for the public property OUT_PARAM_IF_SNREF
 		/// </summary>

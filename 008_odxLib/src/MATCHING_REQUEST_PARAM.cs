@@ -6,12 +6,14 @@ namespace odxLib
 	/// <summary>
 	/// Binds this class to the MATCHING-REQUEST-PARAM element with no namespace.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Unspecified, XmlObjectBase.XmlElementType.ElementType, "MATCHING-REQUEST-PARAM", "", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MATCHING-REQUEST-PARAM", "", true, true, false)]
 	public class MATCHING_REQUEST_PARAM : XmlCommonBase, IPOSITIONABLE_PARAM, 
 		System.ICloneable, IPARAM, XmlObjectInterface
 
 
 	{
+		public MATCHING_REQUEST_PARAM() : base("MATCHING-REQUEST-PARAM") { }
+		public MATCHING_REQUEST_PARAM(string elementName) : base(elementName) { }
 		protected override void Init()
 		{
 			m_OID = null;
@@ -69,7 +71,7 @@ namespace odxLib
     		/// <summary>
 		/// Contains the internal (in the context of the entire DB) unique identifier of the object.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID 
 		{
 			get { return m_OID; }
@@ -90,7 +92,7 @@ namespace odxLib
 		/// <summary>
 		/// This attribute is used for diagnosis layer matching and may either contain a capability identifier or one of the keywords “ID” and “DescriptionRespProp”.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SEMANTIC 
 		{
 			get { return m_SEMANTIC; }
@@ -109,7 +111,7 @@ namespace odxLib
 		/// <summary>
 		/// Contains a short ASCII string, which has to be unique within a list of data objects.
 		/// </summary>
-		[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME 
 		{
 			get { return m_SHORT_NAME; }
@@ -124,7 +126,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlElementType.ElementType, typeof(LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlElementType.Element, typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME 
 		{
 			get { return m_LONG_NAME; }
@@ -142,7 +144,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOptAttribute("DESC", "", XmlElementType.ElementType, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOptAttribute("DESC", "", XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC 
 		{
 			get { return m_DESC; }
@@ -163,7 +165,7 @@ namespace odxLib
 		/// <summary>
 		/// This element is used to categorize the information according to their administrative or semantic origin.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("SDGS", "", XmlElementType.ElementType, typeof(SDGS))]
+		[ElementInfoSeqClsOptAttribute("SDGS", "", XmlElementType.Element, typeof(SDGS))]
 		public SDGS SDGS 
 		{
 			get { return m_SDGS; }
@@ -183,7 +185,7 @@ namespace odxLib
 		/// <summary>
 		/// This element defines the index of the first byte from which the output parameter is to be concatenated. The byte position implicates a fixed location of the parameter. The byte position counting (Byte Position >=0) always reports from request begin.
 		/// </summary>
-		[ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, null, Conversions.ConversionType.ToULong, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public uint? BYTE_POSITION 
 		{
 			// Null means BYTE-POSITION is absent, leaving the parameter without a fixed location.
@@ -201,7 +203,7 @@ namespace odxLib
 		/// <summary>
 		/// This optional element defines the index of the first bit from which the output parameter are to be concatenated.
 		/// </summary>
-		[ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, null, Conversions.ConversionType.ToULong, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "8", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "8", -1, -1, -1, null)]
 		public uint? BIT_POSITION 
 		{
 			get { return m_BIT_POSITION; }
@@ -223,7 +225,7 @@ namespace odxLib
 		/// <summary>
 		/// The REQUEST-BYTE-POS specifies the first byte in the basic structure. The byte position shall be counted starting with zero.
 		/// </summary>
-		[ElementInfoSeqPrimMndAttribute("REQUEST-BYTE-POS", "", null, Conversions.ConversionType.ToLong, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMndAttribute("REQUEST-BYTE-POS", "", null, Conversions.ConversionType.type_int, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public int REQUEST_BYTE_POS 
 		{
 			// Declared as int, but read with the ToLong conversion; values outside the int range
@@ -238,7 +240,7 @@ namespace odxLib
 		/// <summary>
 		/// This element specifies the number of bytes the parameter is using.
 		/// </summary>
-		[ElementInfoSeqPrimMndAttribute("BYTE-LENGTH", "", null, Conversions.ConversionType.ToULong, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMndAttribute("BYTE-LENGTH", "", null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public uint BYTE_LENGTH
 		{
 			// Declared as uint while the metadata uses ToULong, so values above uint.MaxValue

@@ -14,6 +14,8 @@ using System.Xml.Schema;
 
        public partial class MEM: XmlCommonBase
         {
+		public MEM() : base("MEM") { }
+		public MEM(string elementName) : base(elementName) { }
 
 
 		protected SESSIONS m_SESSIONS;

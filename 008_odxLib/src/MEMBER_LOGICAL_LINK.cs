@@ -8,6 +8,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MEMBER-LOGICAL-LINK", "", true, true, false)]
     public partial class MEMBER_LOGICAL_LINK : XmlCommonBase, ILOGICAL_LINK
     {
+        public MEMBER_LOGICAL_LINK() : base("MEMBER-LOGICAL-LINK") { }
+        public MEMBER_LOGICAL_LINK(string elementName) : base(elementName) { }
         protected String m_ID;
 
         protected String m_OID;
@@ -104,7 +106,7 @@ namespace odxLib
         /// The attribute metadata drives how the XML reader and writer handle ID; its whitespace
         /// rule must agree with the collapse done in the setter.
         /// </summary>
-        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.WR_COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String ID
         {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -124,7 +126,7 @@ namespace odxLib
 
         }
 
-        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.WR_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String OID
         {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -156,7 +158,7 @@ namespace odxLib
         /// enforces in the setter; changing one without the other makes reading and assignment
         /// disagree.
         /// </summary>
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.WR_PRESERVE, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public String SHORT_NAME
         {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]

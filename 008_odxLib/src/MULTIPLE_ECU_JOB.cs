@@ -4,6 +4,8 @@ using LiquidTechnologies.Runtime;
 namespace odxLib {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MULTIPLE-ECU-JOB", "", true, false, false)]
 	public partial class MULTIPLE_ECU_JOB : XmlCommonBase {
+		public MULTIPLE_ECU_JOB() : base("MULTIPLE-ECU-JOB") { }
+		public MULTIPLE_ECU_JOB(string elementName) : base(elementName) { }
 		
 		protected string m_ID;
 		protected string m_OID;

@@ -3,12 +3,12 @@ namespace odxLib
 	using System;
 	using System.Xml;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.ExtendedPropertyGridSupport;
-	using LiquidTechnologies.Runtime.ExtendedPropertyGridSupport.Design;
 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MULTIPLE-ECU-JOBS", "", true, false, false)]
 	public partial class MULTIPLE_ECU_JOBS : XmlCommonBase
 	{
+		public MULTIPLE_ECU_JOBS() : base("MULTIPLE-ECU-JOBS") { }
+		public MULTIPLE_ECU_JOBS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<MULTIPLE_ECU_JOB> m_MULTIPLE_ECU_JOB;
 
 		/// <summary>Initialise all the properties on this class</summary>

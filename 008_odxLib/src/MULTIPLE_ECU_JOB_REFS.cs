@@ -3,12 +3,12 @@ namespace odxLib
 	using System;
 	using System.Xml;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.ExtendedPropertyGridSupport;
-	using LiquidTechnologies.Runtime.ExtendedPropertyGridSupport.Design;
 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MULTIPLE-ECU-JOB-REFS", "", true, false, false)]
 	public partial class MULTIPLE_ECU_JOB_REFS : XmlCommonBase
 	{
+		public MULTIPLE_ECU_JOB_REFS() : base("MULTIPLE-ECU-JOB-REFS") { }
+		public MULTIPLE_ECU_JOB_REFS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Holds the child links in document order; it is created by Init and only read through the
 		/// property, never replaced.

@@ -1,13 +1,15 @@
 using System;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
 
 namespace odxLib 
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.Any, "MULTIPLE-ECU-JOB-SPEC", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MULTIPLE-ECU-JOB-SPEC", "", true, true, false)]
     public partial class MULTIPLE_ECU_JOB_SPEC : XmlCommonBase,IODX_CATEGORY
     {
+        public MULTIPLE_ECU_JOB_SPEC() : base("MULTIPLE-ECU-JOB-SPEC") { }
+        public MULTIPLE_ECU_JOB_SPEC(string elementName) : base(elementName) { }
 
         /// <summary>
         /// Fields match the child elements and attributes in the order the attributes declare them.
@@ -90,7 +92,7 @@ namespace odxLib
             get { return "";} 
         }
 
-        [AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID
          {
             [MethodImpl(MethodImplOptions.NoInlining)] 
@@ -111,7 +113,7 @@ namespace odxLib
         /// <summary>
         /// The extra true flag marks OID as an optional attribute, unlike ID.
         /// </summary>
-        [AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID
          {
             [MethodImpl(MethodImplOptions.NoInlining)] 
@@ -137,7 +139,7 @@ namespace odxLib
         }
 
 
-        [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             [MethodImpl(MethodImplOptions.NoInlining)] 
@@ -158,7 +160,7 @@ namespace odxLib
         }
 
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Any, typeof(LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME
         {
             [MethodImpl(MethodImplOptions.NoInlining)] 
@@ -186,7 +188,7 @@ namespace odxLib
         }
 
 
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Any, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             [MethodImpl(MethodImplOptions.NoInlining)] 
@@ -211,7 +213,7 @@ namespace odxLib
         }
 
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Any, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             [MethodImpl(MethodImplOptions.NoInlining)] 
@@ -236,7 +238,7 @@ namespace odxLib
         }
 
 
-        [ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlObjectBase.XmlElementType.Any, typeof(COMPANY_DATAS))]
+        [ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlObjectBase.XmlElementType.Element, typeof(COMPANY_DATAS))]
         public COMPANY_DATAS COMPANY_DATAS
         {
             [MethodImpl(MethodImplOptions.NoInlining)] 
@@ -261,7 +263,7 @@ namespace odxLib
         }
 
 
-        [ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Any, typeof(SDGS))]
+        [ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
         public SDGS SDGS
         {
             [MethodImpl(MethodImplOptions.NoInlining)] 
@@ -286,7 +288,7 @@ namespace odxLib
         }
 
 
-        [ElementInfoSeqClsOpt("MULTIPLE-ECU-JOBS", "", XmlObjectBase.XmlElementType.Any, typeof(MULTIPLE_ECU_JOBS))]
+        [ElementInfoSeqClsOpt("MULTIPLE-ECU-JOBS", "", XmlObjectBase.XmlElementType.Element, typeof(MULTIPLE_ECU_JOBS))]
         public MULTIPLE_ECU_JOBS MULTIPLE_ECU_JOBS
         {
             [MethodImpl(MethodImplOptions.NoInlining)] 
@@ -311,7 +313,7 @@ namespace odxLib
         }
 
 
-        [ElementInfoSeqClsOpt("DIAG-DATA-DICTIONARY-SPEC", "", XmlObjectBase.XmlElementType.Any, typeof(DIAG_DATA_DICTIONARY_SPEC))]
+        [ElementInfoSeqClsOpt("DIAG-DATA-DICTIONARY-SPEC", "", XmlObjectBase.XmlElementType.Element, typeof(DIAG_DATA_DICTIONARY_SPEC))]
         public DIAG_DATA_DICTIONARY_SPEC DIAG_DATA_DICTIONARY_SPEC
         {
             [MethodImpl(MethodImplOptions.NoInlining)] 
@@ -336,7 +338,7 @@ namespace odxLib
         }
 
 
-        [ElementInfoSeqClsOpt("FUNCT-CLASSS", "", XmlObjectBase.XmlElementType.Any, typeof(FUNCT_CLASSS))]
+        [ElementInfoSeqClsOpt("FUNCT-CLASSS", "", XmlObjectBase.XmlElementType.Element, typeof(FUNCT_CLASSS))]
         public FUNCT_CLASSS FUNCT_CLASSS
         {
             [MethodImpl(MethodImplOptions.NoInlining)] 
@@ -365,7 +367,7 @@ namespace odxLib
         /// The type is written with its odxLib prefix because the property has the same name as its
         /// type.
         /// </summary>
-        [ElementInfoSeqClsOpt("ADDITIONAL-AUDIENCES", "", XmlObjectBase.XmlElementType.Any, typeof(odxLib.ADDITIONAL_AUDIENCES))]
+        [ElementInfoSeqClsOpt("ADDITIONAL-AUDIENCES", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.ADDITIONAL_AUDIENCES))]
         public odxLib.ADDITIONAL_AUDIENCES ADDITIONAL_AUDIENCES
         {
             [MethodImpl(MethodImplOptions.NoInlining)] 
@@ -390,7 +392,7 @@ namespace odxLib
         }
 
 
-        [ElementInfoSeqClsOpt("IMPORT-REFS", "", XmlObjectBase.XmlElementType.Any, typeof(IMPORT_REFS))]
+        [ElementInfoSeqClsOpt("IMPORT-REFS", "", XmlObjectBase.XmlElementType.Element, typeof(IMPORT_REFS))]
         public IMPORT_REFS IMPORT_REFS
         {
             [MethodImpl(MethodImplOptions.NoInlining)] 

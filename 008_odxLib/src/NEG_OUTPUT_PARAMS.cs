@@ -10,6 +10,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NEG-OUTPUT-PARAMS", "", true, false, false)]
     public partial class NEG_OUTPUT_PARAMS : XmlCommonBase
     {
+        public NEG_OUTPUT_PARAMS() : base("NEG-OUTPUT-PARAMS") { }
+        public NEG_OUTPUT_PARAMS(string elementName) : base(elementName) { }
         
         /// <summary>
         /// Holds the NEG-OUTPUT-PARAM children in document order; the collection is created in
@@ -19,7 +21,7 @@ namespace odxLib
         
         protected override void Init()
         {
-            Registration.RegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // The bounds 1 and -1 mean at least one NEG-OUTPUT-PARAM is expected, with no upper
             // limit, so an empty list does not meet the declared minimum.
             this.m_NEG_OUTPUT_PARAM = new XmlObjectCollection<NEG_OUTPUT_PARAM>("NEG_OUTPUT_PARAM", "", 1, -1, false);

@@ -10,6 +10,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NEG-RESPONSE", "", true, true, false)]
     public partial class NEG_RESPONSE : XmlCommonBase, IRESPONSE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
     {
+        public NEG_RESPONSE() : base("NEG-RESPONSE") { }
+        public NEG_RESPONSE(string elementName) : base(elementName) { }
         
         /// <summary>
         /// ID defaults to an empty string rather than null, so an unset ID reads as "" and not as
@@ -37,7 +39,7 @@ namespace odxLib
         
         protected override void Init()
         {
-            Registration.RegistrationIndicator = 0;
+            Registration.iRegistrationIndicator = 0;
             // Init sets the defaults for a fresh or reset object: mandatory values start empty,
             // optional elements start null, and PARAMS starts as a new empty child so the
             // mandatory element is present from the outset.
@@ -121,7 +123,7 @@ namespace odxLib
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID
         {
             get
@@ -137,7 +139,7 @@ namespace odxLib
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID
         {
             get
@@ -161,7 +163,7 @@ namespace odxLib
         /// The pattern allows only letters, digits and underscores, 1 to 128 characters, so "ABC_1"
         /// is accepted while "" or "A-B" fails the restriction check.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             get

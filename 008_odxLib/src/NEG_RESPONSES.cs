@@ -4,16 +4,18 @@ namespace odxLib
     using LiquidTechnologies.Runtime;
     
     
-    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndType, "NEG-RESPONSES", "", true, false, false)]
+    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NEG-RESPONSES", "", true, false, false)]
     public partial class NEG_RESPONSES : XmlCommonBase
     {
+        public NEG_RESPONSES() : base("NEG-RESPONSES") { }
+        public NEG_RESPONSES(string elementName) : base(elementName) { }
         
         #region Class Member Declarations
         
         /// <summary>
         /// Holds the NEG-RESPONSE child elements in document order.
         /// </summary>
-        protected LiquidTechnologies.Runtime.XmlObjectCollection<NEG_RESPONSE> m_NEG_RESPONSE;
+        protected odxLib.XmlObjectCollection<NEG_RESPONSE> m_NEG_RESPONSE;
         #endregion
         
         #region Constructor, Init(), and Clone()
@@ -21,7 +23,7 @@ namespace odxLib
         {
             // Bounds 1 and -1 mean at least one NEG-RESPONSE is expected with no upper limit;
             // elements carry no namespace.
-            m_NEG_RESPONSE = new LiquidTechnologies.Runtime.XmlObjectCollection<NEG_RESPONSE>("NEG-RESPONSE", "", 1, -1, false);
+            m_NEG_RESPONSE = new odxLib.XmlObjectCollection<NEG_RESPONSE>("NEG-RESPONSE", "", 1, -1, false);
         }
 
         
@@ -73,8 +75,8 @@ namespace odxLib
         /// No setter: the collection object is fixed for the lifetime of this instance and is
         /// edited in place.
         /// </summary>
-        [ElementInfoSeqClsCol("NEG-RESPONSE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndType)]
-        public LiquidTechnologies.Runtime.XmlObjectCollection<NEG_RESPONSE> NEG_RESPONSE
+        [ElementInfoSeqClsCol("NEG-RESPONSE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
+        public odxLib.XmlObjectCollection<NEG_RESPONSE> NEG_RESPONSE
         {
             get {
                 return m_NEG_RESPONSE;

@@ -4,16 +4,18 @@ namespace odxLib
     using LiquidTechnologies.Runtime;
     
     
-    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndType, "NEG-RESPONSE-REFS", "", true, false, false)]
+    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NEG-RESPONSE-REFS", "", true, false, false)]
     public partial class NEG_RESPONSE_REFS : XmlCommonBase
     {
+        public NEG_RESPONSE_REFS() : base("NEG-RESPONSE-REFS") { }
+        public NEG_RESPONSE_REFS(string elementName) : base(elementName) { }
         
         #region Class Member Declarations
         
         /// <summary>
         /// Holds the NEG-RESPONSE-REF child elements in document order; each item is an ODXLINK.
         /// </summary>
-        protected LiquidTechnologies.Runtime.XmlObjectCollection<ODXLINK> m_NEG_RESPONSE_REF;
+        protected odxLib.XmlObjectCollection<ODXLINK> m_NEG_RESPONSE_REF;
         #endregion
         
         #region Constructor, Init(), and Clone()
@@ -21,7 +23,7 @@ namespace odxLib
         {
             // Collection bounds are 1 and -1: at least one NEG-RESPONSE-REF is expected and -1
             // leaves the count unbounded. Elements are unqualified, hence the empty namespace.
-            m_NEG_RESPONSE_REF = new LiquidTechnologies.Runtime.XmlObjectCollection<ODXLINK>("NEG-RESPONSE-REF", "", 1, -1, false);
+            m_NEG_RESPONSE_REF = new odxLib.XmlObjectCollection<ODXLINK>("NEG-RESPONSE-REF", "", 1, -1, false);
         }
 
         
@@ -73,8 +75,8 @@ namespace odxLib
         /// Read-only property; callers add or remove links on the returned collection rather than
         /// replacing it.
         /// </summary>
-        [ElementInfoSeqClsCol("NEG-RESPONSE-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndType)]
-        public LiquidTechnologies.Runtime.XmlObjectCollection<ODXLINK> NEG_RESPONSE_REF
+        [ElementInfoSeqClsCol("NEG-RESPONSE-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
+        public odxLib.XmlObjectCollection<ODXLINK> NEG_RESPONSE_REF
         {
             get {
                 return m_NEG_RESPONSE_REF;

@@ -3,9 +3,11 @@ namespace odxLib
     using LiquidTechnologies.Runtime;
     
     
-    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndType, "NOT-INHERITED-DIAG-COMM", "", true, false, false)]
+    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NOT-INHERITED-DIAG-COMM", "", true, false, false)]
     public partial class NOT_INHERITED_DIAG_COMM : XmlCommonBase
     {
+        public NOT_INHERITED_DIAG_COMM() : base("NOT-INHERITED-DIAG-COMM") { }
+        public NOT_INHERITED_DIAG_COMM(string elementName) : base(elementName) { }
         
         #region Class Member Declarations
         
@@ -61,7 +63,7 @@ namespace odxLib
         /// <summary>
         /// Mandatory element: the setter rejects null through Throw_IfPropertyIsNull.
         /// </summary>
-        [ElementInfoSeqClsMnd("DIAG-COMM-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndType, typeof(SNREF), false)]
+        [ElementInfoSeqClsMnd("DIAG-COMM-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SNREF), false)]
         public SNREF DIAG_COMM_SNREF
         {
             get {

@@ -4,16 +4,18 @@ namespace odxLib
     using LiquidTechnologies.Runtime;
     
     
-    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndType, "NOT-INHERITED-DIAG-COMMS", "", true, false, false)]
+    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NOT-INHERITED-DIAG-COMMS", "", true, false, false)]
     public partial class NOT_INHERITED_DIAG_COMMS : XmlCommonBase
     {
+        public NOT_INHERITED_DIAG_COMMS() : base("NOT-INHERITED-DIAG-COMMS") { }
+        public NOT_INHERITED_DIAG_COMMS(string elementName) : base(elementName) { }
         
         #region Class Member Declarations
         
         /// <summary>
         /// Holds the NOT-INHERITED-DIAG-COMM entries in document order.
         /// </summary>
-        protected LiquidTechnologies.Runtime.XmlObjectCollection<NOT_INHERITED_DIAG_COMM> m_NOT_INHERITED_DIAG_COMM;
+        protected odxLib.XmlObjectCollection<NOT_INHERITED_DIAG_COMM> m_NOT_INHERITED_DIAG_COMM;
         #endregion
         
         #region Constructor, Init(), and Clone()
@@ -21,7 +23,7 @@ namespace odxLib
         {
             // Bounds 1 and -1: at least one entry is expected, with no upper limit; entries are
             // unqualified.
-            m_NOT_INHERITED_DIAG_COMM = new LiquidTechnologies.Runtime.XmlObjectCollection<NOT_INHERITED_DIAG_COMM>("NOT-INHERITED-DIAG-COMM", "", 1, -1, false);
+            m_NOT_INHERITED_DIAG_COMM = new odxLib.XmlObjectCollection<NOT_INHERITED_DIAG_COMM>("NOT-INHERITED-DIAG-COMM", "", 1, -1, false);
         }
 
         
@@ -73,8 +75,8 @@ namespace odxLib
         /// Read-only; callers change entries through the returned collection, which stays the same
         /// object for this instance.
         /// </summary>
-        [ElementInfoSeqClsCol("NOT-INHERITED-DIAG-COMM", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementAndType)]
-        public LiquidTechnologies.Runtime.XmlObjectCollection<NOT_INHERITED_DIAG_COMM> NOT_INHERITED_DIAG_COMM
+        [ElementInfoSeqClsCol("NOT-INHERITED-DIAG-COMM", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
+        public odxLib.XmlObjectCollection<NOT_INHERITED_DIAG_COMM> NOT_INHERITED_DIAG_COMM
         {
             get {
                 return m_NOT_INHERITED_DIAG_COMM;

@@ -18,7 +18,7 @@ namespace odxLib
 		/// relies on this to keep the copy's tag.
 		/// </summary>
 		public NOT_INHERITED_DOP(	string elementName):
-		base(elementName, null, false)
+		base(elementName, (string)null, false)
 		{
 		}
 

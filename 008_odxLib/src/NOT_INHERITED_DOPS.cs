@@ -14,7 +14,7 @@ namespace odxLib
 		}
 
 		public NOT_INHERITED_DOPS(	string elementName):
-		base(elementName, null, false)
+		base(elementName, (string)null, false)
 		{
 		}
 

@@ -14,7 +14,7 @@ namespace odxLib
 		}
 
 		public NOT_INHERITED_DTC_SNREFS(	string elementName):
-		base(elementName, null, false)
+		base(elementName, (string)null, false)
 		{
 		}
 

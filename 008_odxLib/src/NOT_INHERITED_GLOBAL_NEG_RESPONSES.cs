@@ -4,20 +4,22 @@ using System.Xml.Serialization;
 
 namespace odxLib
 {
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.eUnknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eSequence, "NOT-INHERITED-GLOBAL-NEG-RESPONSES", "", true, false, false)]
-  public partial class NOT_INHERITED_GLOBAL_NEG_RESPONSES : LiquidTechnologies.Runtime.XmlCommonBase
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NOT-INHERITED-GLOBAL-NEG-RESPONSES", "", true, false, false)]
+  public partial class NOT_INHERITED_GLOBAL_NEG_RESPONSES : odxLib.XmlCommonBase
   {
+    public NOT_INHERITED_GLOBAL_NEG_RESPONSES() : base("NOT-INHERITED-GLOBAL-NEG-RESPONSES") { }
+    public NOT_INHERITED_GLOBAL_NEG_RESPONSES(string elementName) : base(elementName) { }
     /// <summary>
     /// Holds the NOT-INHERITED-GLOBAL-NEG-RESPONSE children in document order; the property below
     /// exposes this same instance, so callers add and remove through it.
     /// </summary>
-    protected LiquidTechnologies.Runtime.XmlObjectCollection<NOT_INHERITED_GLOBAL_NEG_RESPONSE> m_NOT_INHERITED_GLOBAL_NEG_RESPONSE;
+    protected odxLib.XmlObjectCollection<NOT_INHERITED_GLOBAL_NEG_RESPONSE> m_NOT_INHERITED_GLOBAL_NEG_RESPONSE;
 
     protected override void Init()
     {
       // The arguments 1 and -1 give the element's occurrence bounds, at least one and no upper
       // limit, so an empty collection does not meet the minimum.
-      m_NOT_INHERITED_GLOBAL_NEG_RESPONSE = new LiquidTechnologies.Runtime.XmlObjectCollection<NOT_INHERITED_GLOBAL_NEG_RESPONSE>("NOT-INHERITED-GLOBAL-NEG-RESPONSE", "", 1, -1, false);
+      m_NOT_INHERITED_GLOBAL_NEG_RESPONSE = new odxLib.XmlObjectCollection<NOT_INHERITED_GLOBAL_NEG_RESPONSE>("NOT-INHERITED-GLOBAL-NEG-RESPONSE", "", 1, -1, false);
     }
 
     /// <summary>
@@ -40,8 +42,8 @@ namespace odxLib
 /// <summary>
 /// This collection allows multiple NOT-INHERITED-GLOBAL-NEG-RESPONSE elements to be specified.
 /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("NOT-INHERITED-GLOBAL-NEG-RESPONSE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eSequence)]
-    public LiquidTechnologies.Runtime.XmlObjectCollection<NOT_INHERITED_GLOBAL_NEG_RESPONSE> NOT_INHERITED_GLOBAL_NEG_RESPONSE
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("NOT-INHERITED-GLOBAL-NEG-RESPONSE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
+    public odxLib.XmlObjectCollection<NOT_INHERITED_GLOBAL_NEG_RESPONSE> NOT_INHERITED_GLOBAL_NEG_RESPONSE
     {
       get
       {

@@ -4,9 +4,11 @@ using System.Xml.Serialization;
 
 namespace odxLib
 {
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.eUnknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eSequence, "NOT-INHERITED-TABLE", "", true, false, false)]
-  public partial class NOT_INHERITED_TABLE : LiquidTechnologies.Runtime.XmlCommonBase
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NOT-INHERITED-TABLE", "", true, false, false)]
+  public partial class NOT_INHERITED_TABLE : odxLib.XmlCommonBase
   {
+    public NOT_INHERITED_TABLE() : base("NOT-INHERITED-TABLE") { }
+    public NOT_INHERITED_TABLE(string elementName) : base(elementName) { }
     /// <summary>
     /// Reference by short name to the table that the layer does not inherit; it is a mandatory
     /// element.
@@ -37,7 +39,7 @@ namespace odxLib
 /// <summary>
 /// This is a mandatory element
 /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("TABLE-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eSequence, typeof(SNREF), false)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("TABLE-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SNREF), false)]
     public SNREF TABLE_SNREF
     {
       get

@@ -4,20 +4,22 @@ using System.Xml.Serialization;
 
 namespace odxLib
 {
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.eUnknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eSequence, "NOT-INHERITED-TABLES", "", true, false, false)]
-  public partial class NOT_INHERITED_TABLES : LiquidTechnologies.Runtime.XmlCommonBase
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NOT-INHERITED-TABLES", "", true, false, false)]
+  public partial class NOT_INHERITED_TABLES : odxLib.XmlCommonBase
   {
+    public NOT_INHERITED_TABLES() : base("NOT-INHERITED-TABLES") { }
+    public NOT_INHERITED_TABLES(string elementName) : base(elementName) { }
     /// <summary>
     /// Ordered list of NOT-INHERITED-TABLE entries; the getter returns this instance and there is
     /// no setter, so the list object itself is never replaced.
     /// </summary>
-    protected LiquidTechnologies.Runtime.XmlObjectCollection<NOT_INHERITED_TABLE> m_NOT_INHERITED_TABLE;
+    protected odxLib.XmlObjectCollection<NOT_INHERITED_TABLE> m_NOT_INHERITED_TABLE;
 
     protected override void Init()
     {
       // The bounds 1 and -1 allow one or more entries with no upper limit, so an empty list does
       // not meet the minimum.
-      m_NOT_INHERITED_TABLE = new LiquidTechnologies.Runtime.XmlObjectCollection<NOT_INHERITED_TABLE>("NOT-INHERITED-TABLE", "", 1, -1, false);
+      m_NOT_INHERITED_TABLE = new odxLib.XmlObjectCollection<NOT_INHERITED_TABLE>("NOT-INHERITED-TABLE", "", 1, -1, false);
     }
 
     /// <summary>
@@ -39,8 +41,8 @@ namespace odxLib
 /// <summary>
 /// This collection allows multiple NOT-INHERITED-TABLE elements to be specified.
 /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("NOT-INHERITED-TABLE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eSequence)]
-    public LiquidTechnologies.Runtime.XmlObjectCollection<NOT_INHERITED_TABLE> NOT_INHERITED_TABLE
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("NOT-INHERITED-TABLE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
+    public odxLib.XmlObjectCollection<NOT_INHERITED_TABLE> NOT_INHERITED_TABLE
     {
       get
       {

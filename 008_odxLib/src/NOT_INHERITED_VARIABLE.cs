@@ -4,9 +4,11 @@ using System.Xml.Serialization;
 
 namespace odxLib
 {
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.eUnknown, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eSequence, "NOT-INHERITED-VARIABLE", "", true, false, false)]
-  public partial class NOT_INHERITED_VARIABLE : LiquidTechnologies.Runtime.XmlCommonBase
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NOT-INHERITED-VARIABLE", "", true, false, false)]
+  public partial class NOT_INHERITED_VARIABLE : odxLib.XmlCommonBase
   {
+    public NOT_INHERITED_VARIABLE() : base("NOT-INHERITED-VARIABLE") { }
+    public NOT_INHERITED_VARIABLE(string elementName) : base(elementName) { }
     /// <summary>
     /// Short-name reference to the diagnostic variable that the layer does not inherit; the element
     /// is mandatory.
@@ -37,7 +39,7 @@ namespace odxLib
 /// <summary>
 /// This is a mandatory element
 /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("DIAG-VARIABLE-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.eSequence, typeof(SNREF), false)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("DIAG-VARIABLE-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SNREF), false)]
     public SNREF DIAG_VARIABLE_SNREF
     {
       get

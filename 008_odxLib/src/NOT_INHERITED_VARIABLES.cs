@@ -1,12 +1,14 @@
 using LiquidTechnologies.Runtime;
 namespace odxLib {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Qualified,"NOT-INHERITED-VARIABLES","",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"NOT-INHERITED-VARIABLES","",true,false,false)]
 	public class NOT_INHERITED_VARIABLES : XmlCommonBase {
+		public NOT_INHERITED_VARIABLES() : base("NOT-INHERITED-VARIABLES") { }
+		public NOT_INHERITED_VARIABLES(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<NOT_INHERITED_VARIABLE> m_NOT_INHERITED_VARIABLE;
 		protected override void Init() {
 			// Zero-minimum collection with a minimum of 1 and -1 as no upper limit, so an absent
 			// list is allowed but a present one keeps at least one entry.
-			m_NOT_INHERITED_VARIABLE = new XmlObjectCollection<NOT_INHERITED_VARIABLE>(XmlAttributeGroupMinMaxType.Zero,"",1,-1,false);
+			m_NOT_INHERITED_VARIABLE = new XmlObjectCollection<NOT_INHERITED_VARIABLE>("NOT-INHERITED-VARIABLE","",1,-1,false);
 		}
 		public override object Clone() {
 			// Keeps the current element name, so the copy writes back under the same tag.
@@ -20,7 +22,7 @@ namespace odxLib {
 		protected override string TargetNamespace {
 			get {return "";}
 		}
-		[ElementInfoSeqClsCol("NOT-INHERITED-VARIABLE","",XmlObjectBase.XmlElementType.Qualified)]
+		[ElementInfoSeqClsCol("NOT-INHERITED-VARIABLE","",XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<NOT_INHERITED_VARIABLE> NOT_INHERITED_VARIABLE { get { return m_NOT_INHERITED_VARIABLE; } }
 		public override string Namespace {
 			get {return "";}

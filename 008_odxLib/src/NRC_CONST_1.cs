@@ -7,6 +7,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NRC-CONST", "", true, true, false)]
     public partial class NRC_CONST : odxLib.XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, odxLib.IPARAM
     {
+        public NRC_CONST() : base("NRC-CONST") { }
+        public NRC_CONST(string elementName) : base(elementName) { }
         
         protected string m_OID;
         

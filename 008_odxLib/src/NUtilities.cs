@@ -61,13 +61,46 @@ public class XmlSimpleTypeCollection<T> : XmlTypeCollection<T> {
 /**
  * XmlCommonBase is the base class of all Xml serialization classes.
  */
-public abstract class XmlCommonBase : XmlGeneratedClass {
+public partial class XmlCommonBase {
 	/// <summary>
 	/// Init is virtual and runs from this constructor, before the body of any derived constructor.
 	/// Overrides must not rely on state that a derived constructor body sets.
 	/// </summary>
 	protected XmlCommonBase() {
 		Init();
+	}
+
+	public XmlCommonBase(string elementName) {
+		_elementName = elementName;
+		Init();
+	}
+
+	protected XmlCommonBase(string elementName, string targetNamespace) : this(elementName) {
+	}
+
+	protected XmlCommonBase(string elementName, string targetNamespace, bool isPseudoElement) : this(elementName) {
+	}
+
+	protected XmlCommonBase(XmlSchemaRegistry schemaRegistry) {
+		Init();
+	}
+
+	protected XmlCommonBase(string elementName, XmlSchemaRegistry schemaRegistry) : this(elementName) {
+	}
+
+	// The isChameleonElement constructors leave Init to the derived constructor.
+	protected XmlCommonBase(bool isChameleonElement) {
+	}
+
+	protected XmlCommonBase(XmlSchemaRegistry schemaRegistry, bool isChameleonElement) {
+	}
+
+	protected XmlCommonBase(string elementName, bool isChameleonElement) {
+		_elementName = elementName;
+	}
+
+	protected XmlCommonBase(string elementName, XmlSchemaRegistry schemaRegistry, bool isChameleonElement) {
+		_elementName = elementName;
 	}
 }
 

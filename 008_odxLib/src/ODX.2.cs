@@ -7,9 +7,11 @@ namespace odxLib
 	using LiquidTechnologies.Runtime;
 	using System.Runtime.CompilerServices;
 	
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.GT_CHOICE,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ET_ELEMENT, "ODX", "", true, false, false)]
-	public partial class ODX : LiquidTechnologies.Runtime.XmlCommonBase
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ODX", "", true, false, false)]
+	public partial class ODX : odxLib.XmlCommonBase
 	{
+		public ODX() : base("ODX") { }
+		public ODX(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Resets an instance to the empty state: no content branch is set, the selected element is
 		/// the empty string, and the model version starts from the empty string rather than from
@@ -18,7 +20,7 @@ namespace odxLib
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init()
 		{
-			m_MODEL_VERSION = LiquidTechnologies.Runtime.Conversions.stringFromString( "", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.DefaultWhitespace);
+			m_MODEL_VERSION = LiquidTechnologies.Runtime.Conversions.stringFromString( "", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve);
 			m_DIAG_LAYER_CONTAINER = null;
 			m_COMPARAM_SPEC = null;
 			m_VEHICLE_INFO_SPEC = null;
@@ -91,7 +93,7 @@ namespace odxLib
 		/// Gets the 'MODEL-VERSION' attribute; only its fixed value may be set.
 		/// Type is <see cref="XmlString">XmlString</see> (Base type is <see cref="System.String">string</see>).
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("MODEL-VERSION", "", LiquidTechnologies.Runtime.Conversions.ConversionType.CT_XML_STRING, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.DefaultWhitespace, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("MODEL-VERSION", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string MODEL_VERSION
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -107,7 +109,7 @@ namespace odxLib
 				// assigning MODEL_VERSION can only confirm the fixed value and never change the
 				// stored field. The getter returns whatever Init or the runtime put in
 				// m_MODEL_VERSION.
-				if (value != LiquidTechnologies.Runtime.Conversions.stringFromString(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29090),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.DefaultWhitespace))
+				if (value != LiquidTechnologies.Runtime.Conversions.stringFromString(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29090),LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve))
 					 throw new LiquidTechnologies.Runtime.LtInvalidStateException(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(29104));
 			}
 		}
@@ -116,7 +118,7 @@ namespace odxLib
 		/// Gets or sets a 'DIAG-LAYER-CONTAINER' child element.
 		/// Type is <see cref="DIAG_LAYER_CONTAINER">DIAG_LAYER_CONTAINER</see>.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DIAG-LAYER-CONTAINER", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ET_ELEMENT,typeof(odxLib.DIAG_LAYER_CONTAINER))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("DIAG-LAYER-CONTAINER", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.DIAG_LAYER_CONTAINER))]
 		public DIAG_LAYER_CONTAINER DIAG_LAYER_CONTAINER
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -146,7 +148,7 @@ namespace odxLib
 		/// Gets or sets a 'COMPARAM-SPEC' child element.
 		/// Type is <see cref="COMPARAM_SPEC">COMPARAM_SPEC</see>.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPARAM-SPEC", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ET_ELEMENT,typeof(odxLib.COMPARAM_SPEC))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPARAM-SPEC", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.COMPARAM_SPEC))]
 		public COMPARAM_SPEC COMPARAM_SPEC
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -171,7 +173,7 @@ namespace odxLib
 		/// Gets or sets a 'VEHICLE-INFO-SPEC' child element.
 		/// Type is <see cref="VEHICLE_INFO_SPEC">VEHICLE_INFO_SPEC</see>.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("VEHICLE-INFO-SPEC", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ET_ELEMENT,typeof(odxLib.VEHICLE_INFO_SPEC))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("VEHICLE-INFO-SPEC", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.VEHICLE_INFO_SPEC))]
 		public VEHICLE_INFO_SPEC VEHICLE_INFO_SPEC
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -196,7 +198,7 @@ namespace odxLib
 		/// Gets or sets a 'FLASH' child element.
 		/// Type is <see cref="FLASH">FLASH</see>.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("FLASH", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ET_ELEMENT,typeof(odxLib.FLASH))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("FLASH", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.FLASH))]
 		public FLASH FLASH
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -223,7 +225,7 @@ namespace odxLib
 		/// Gets or sets a 'ECU-CONFIG' child element.
 		/// Type is <see cref="ECU_CONFIG">ECU_CONFIG</see>.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ECU-CONFIG", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ET_ELEMENT,typeof(odxLib.ECU_CONFIG))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("ECU-CONFIG", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.ECU_CONFIG))]
 		public ECU_CONFIG ECU_CONFIG
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -248,7 +250,7 @@ namespace odxLib
 		/// Gets or sets a 'MULTIPLE-ECU-JOB-SPEC' child element.
 		/// Type is <see cref="MULTIPLE_ECU_JOB_SPEC">MULTIPLE_ECU_JOB_SPEC</see>.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("MULTIPLE-ECU-JOB-SPEC", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ET_ELEMENT,typeof(odxLib.MULTIPLE_ECU_JOB_SPEC))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("MULTIPLE-ECU-JOB-SPEC", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.MULTIPLE_ECU_JOB_SPEC))]
 		public MULTIPLE_ECU_JOB_SPEC MULTIPLE_ECU_JOB_SPEC
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -273,7 +275,7 @@ namespace odxLib
 		/// Gets or sets a 'COMPARAM-SUBSET' child element.
 		/// Type is <see cref="COMPARAM_SUBSET">COMPARAM_SUBSET</see>.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPARAM-SUBSET", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ET_ELEMENT,typeof(odxLib.COMPARAM_SUBSET))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("COMPARAM-SUBSET", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.COMPARAM_SUBSET))]
 		public COMPARAM_SUBSET COMPARAM_SUBSET
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -298,7 +300,7 @@ namespace odxLib
 		/// Gets or sets a 'FUNCTION-DICTIONARY' child element.
 		/// Type is <see cref="FUNCTION_DICTIONARY">FUNCTION_DICTIONARY</see>.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("FUNCTION-DICTIONARY", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ET_ELEMENT,typeof(odxLib.FUNCTION_DICTIONARY))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("FUNCTION-DICTIONARY", "",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(odxLib.FUNCTION_DICTIONARY))]
 		public FUNCTION_DICTIONARY FUNCTION_DICTIONARY
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

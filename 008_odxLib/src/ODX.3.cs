@@ -15,6 +15,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROT-STACK", @"", true, false, false)]
 	public partial class PROT_STACK : XmlCommonBase
 	{
+		public PROT_STACK() : base("PROT-STACK") { }
+		public PROT_STACK(string elementName) : base(elementName) { }
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Init()
@@ -293,6 +295,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROT-STACKS", @"", true, false, false)]
 	public partial class PROT_STACKS : XmlCommonBase
 	{
+		public PROT_STACKS() : base("PROT-STACKS") { }
+		public PROT_STACKS(string elementName) : base(elementName) { }
 		
 		protected XmlObjectCollection<PROT_STACK> m_PROT_STACK;
 		

@@ -5,6 +5,8 @@ namespace odxLib {
    
    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TABLE-DIAG-COMM-CONNECTOR", "", true, false, false)]
    public partial class TABLE_DIAG_COMM_CONNECTOR : XmlCommonBase {
+      public TABLE_DIAG_COMM_CONNECTOR() : base("TABLE-DIAG-COMM-CONNECTOR") { }
+      public TABLE_DIAG_COMM_CONNECTOR(string elementName) : base(elementName) { }
       
       protected string m_SEMANTIC;
       
@@ -84,6 +86,8 @@ namespace odxLib {
    
    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "TABLE-DIAG-COMM-CONNECTOR_Choice", "", false, false, false)]
    public partial class TABLE_DIAG_COMM_CONNECTOR_Choice : XmlCommonBase {
+      public TABLE_DIAG_COMM_CONNECTOR_Choice() : base("TABLE-DIAG-COMM-CONNECTOR_Choice") { }
+      public TABLE_DIAG_COMM_CONNECTOR_Choice(string elementName) : base(elementName) { }
       
       protected ODXLINK m_DIAG_COMM_REF;
       
@@ -202,6 +206,8 @@ namespace odxLib {
    
    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "TABLE_ChoiceA", "", false, false, false)]
    public partial class TABLE_ChoiceA : XmlCommonBase {
+      public TABLE_ChoiceA() : base("TABLE_ChoiceA") { }
+      public TABLE_ChoiceA(string elementName) : base(elementName) { }
       
       protected ODXLINK m_TABLE_ROW_REF;
       

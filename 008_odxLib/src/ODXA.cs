@@ -3,8 +3,10 @@ using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
 namespace odxLib {
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,
-XmlObjectBase.XmlElementType.ContainingElement,"ODX","", true, false, false)]
+XmlObjectBase.XmlElementType.Element,"ODX","", true, false, false)]
 public partial class ODXA:XmlCommonBase {
+public ODXA() : base("ODX") { }
+public ODXA(string elementName) : base(elementName) { }
 
 /// <summary>
 /// Fixed value; only Init and Clone write it.
@@ -118,7 +120,7 @@ set { if (value != Conversions.stringFromString("", WhitespaceUtils.WhitespaceRu
 /// Choice member: setting this property clears every other section, and it is written only while it
 /// is the selected element.
 /// </summary>
-[ElementInfoChoiceClsOpt("DIAG-LAYER-CONTAINER","",XmlObjectBase.XmlElementType.ContainingElement, typeof(DIAG_LAYER_CONTAINER))]
+[ElementInfoChoiceClsOpt("DIAG-LAYER-CONTAINER","",XmlObjectBase.XmlElementType.Element, typeof(DIAG_LAYER_CONTAINER))]
 public DIAG_LAYER_CONTAINER DIAG_LAYER_CONTAINER {
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get { return m_DIAG_LAYER_CONTAINER;}
@@ -141,7 +143,7 @@ m_DIAG_LAYER_CONTAINER = value;
 }
 }
 
-[ElementInfoChoiceClsOpt("COMPARAM-SPEC","",XmlObjectBase.XmlElementType.ContainingElement, typeof(COMPARAM_SPEC))]
+[ElementInfoChoiceClsOpt("COMPARAM-SPEC","",XmlObjectBase.XmlElementType.Element, typeof(COMPARAM_SPEC))]
 public COMPARAM_SPEC COMPARAM_SPEC {
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get { return m_COMPARAM_SPEC;}
@@ -158,7 +160,7 @@ m_COMPARAM_SPEC = value;
 }
 }
 
-[ElementInfoChoiceClsOpt("VEHICLE-INFO-SPEC","",XmlObjectBase.XmlElementType.ContainingElement, typeof(VEHICLE_INFO_SPEC))]
+[ElementInfoChoiceClsOpt("VEHICLE-INFO-SPEC","",XmlObjectBase.XmlElementType.Element, typeof(VEHICLE_INFO_SPEC))]
 public VEHICLE_INFO_SPEC VEHICLE_INFO_SPEC {
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get { return m_VEHICLE_INFO_SPEC;}
@@ -175,7 +177,7 @@ m_VEHICLE_INFO_SPEC = value;
 }
 }
 
-[ElementInfoChoiceClsOpt("FLASH","",XmlObjectBase.XmlElementType.ContainingElement, typeof(FLASH))]
+[ElementInfoChoiceClsOpt("FLASH","",XmlObjectBase.XmlElementType.Element, typeof(FLASH))]
 public FLASH FLASH {
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get { return m_FLASH;}
@@ -193,7 +195,7 @@ m_FLASH = value;
 }
 }
 
-[ElementInfoChoiceClsOpt("ECU-CONFIG","",XmlObjectBase.XmlElementType.ContainingElement, typeof(ECU_CONFIG))]
+[ElementInfoChoiceClsOpt("ECU-CONFIG","",XmlObjectBase.XmlElementType.Element, typeof(ECU_CONFIG))]
 public ECU_CONFIG ECU_CONFIG {
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get { return m_ECU_CONFIG;}
@@ -210,7 +212,7 @@ m_ECU_CONFIG = value;
 }
 }
 
-[ElementInfoChoiceClsOpt("MULTIPLE-ECU-JOB-SPEC","",XmlObjectBase.XmlElementType.ContainingElement, typeof(MULTIPLE_ECU_JOB_SPEC))]
+[ElementInfoChoiceClsOpt("MULTIPLE-ECU-JOB-SPEC","",XmlObjectBase.XmlElementType.Element, typeof(MULTIPLE_ECU_JOB_SPEC))]
 public MULTIPLE_ECU_JOB_SPEC MULTIPLE_ECU_JOB_SPEC {
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get { return m_MULTIPLE_ECU_JOB_SPEC;}
@@ -227,7 +229,7 @@ m_MULTIPLE_ECU_JOB_SPEC = value;
 }
 }
 
-[ElementInfoChoiceClsOpt("COMPARAM-SUBSET","",XmlObjectBase.XmlElementType.ContainingElement, typeof(COMPARAM_SUBSET))]
+[ElementInfoChoiceClsOpt("COMPARAM-SUBSET","",XmlObjectBase.XmlElementType.Element, typeof(COMPARAM_SUBSET))]
 public COMPARAM_SUBSET COMPARAM_SUBSET {
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get { return m_COMPARAM_SUBSET;}
@@ -244,7 +246,7 @@ m_COMPARAM_SUBSET = value;
 }
 }
 
-[ElementInfoChoiceClsOpt("FUNCTION-DICTIONARY","",XmlObjectBase.XmlElementType.ContainingElement, typeof(FUNCTION_DICTIONARY))]
+[ElementInfoChoiceClsOpt("FUNCTION-DICTIONARY","",XmlObjectBase.XmlElementType.Element, typeof(FUNCTION_DICTIONARY))]
 public FUNCTION_DICTIONARY FUNCTION_DICTIONARY {
 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get { return m_FUNCTION_DICTIONARY;}

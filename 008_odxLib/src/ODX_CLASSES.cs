@@ -10,6 +10,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTIONAL-GROUPS", "", true, false, false)]
 	public partial class FUNCTIONAL_GROUPS : XmlCommonBase
 	{
+		public FUNCTIONAL_GROUPS() : base("FUNCTIONAL-GROUPS") { }
+		public FUNCTIONAL_GROUPS(string elementName) : base(elementName) { }
 		#region fields
 		protected XmlObjectCollection<FUNCTIONAL_GROUP> m_FUNCTIONAL_GROUP;
 		#endregion
@@ -90,6 +92,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-DIAG-COMM-CONNECTOR", "", true, false, false)]
 	public partial class FUNCTION_DIAG_COMM_CONNECTOR : XmlCommonBase
 	{
+		public FUNCTION_DIAG_COMM_CONNECTOR() : base("FUNCTION-DIAG-COMM-CONNECTOR") { }
+		public FUNCTION_DIAG_COMM_CONNECTOR(string elementName) : base(elementName) { }
 		#region fields
 		protected ODXLINK m_LOGICAL_LINK_REF;
 		protected ODXLINK m_DIAG_COMM_REF;
@@ -219,6 +223,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTION-DIAG-COMM-CONNECTORS", "", true, false, false)]
 	public partial class FUNCTION_DIAG_COMM_CONNECTORS : XmlCommonBase
 	{
+		public FUNCTION_DIAG_COMM_CONNECTORS() : base("FUNCTION-DIAG-COMM-CONNECTORS") { }
+		public FUNCTION_DIAG_COMM_CONNECTORS(string elementName) : base(elementName) { }
 		#region fields
 		protected XmlObjectCollection<FUNCTION_DIAG_COMM_CONNECTOR> m_FUNCTION_DIAG_COMM_CONNECTOR;
 		#endregion

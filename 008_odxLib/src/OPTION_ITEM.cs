@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OPTION-ITEM", "", true, true, false)]
     public partial class OPTION_ITEM : XmlCommonBase, ICONFIG_ITEM, XmlObjectInterface, System.ICloneable
     {
+        public OPTION_ITEM() : base("OPTION-ITEM") { }
+        public OPTION_ITEM(string elementName) : base(elementName) { }
 
 
         /// <summary>
@@ -79,7 +81,7 @@ namespace odxLib
         }
         
 
-        [AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.type_normalizedString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SEMANTIC
         {
             get { return m_SEMANTIC; }
@@ -95,7 +97,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_normalizedString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             get { return m_SHORT_NAME ; }
@@ -178,7 +180,7 @@ namespace odxLib
 
 
         
-        [ElementInfoSeqClsMnd("CONFIG-ITEM_Type_ChoiceA", "", XmlElementType.Pseudo, typeof(CONFIG_ITEM_Type_ChoiceA), false)]
+        [ElementInfoSeqClsMnd("CONFIG-ITEM_Type_ChoiceA", "", XmlElementType.PseudoElement, typeof(CONFIG_ITEM_Type_ChoiceA), false)]
         public CONFIG_ITEM_Type_ChoiceA CONFIG_ITEM_Type_ChoiceA
         { 
             get { return m_CONFIG_ITEM_Type_ChoiceA; }
@@ -211,7 +213,7 @@ namespace odxLib
         /// Optional text kept exactly as given; null omits the element, while an empty string still
         /// writes an empty element.
         /// </summary>
-        [ElementInfoSeqPrimOpt("PHYSICAL-DEFAULT-VALUE", "", true, null, Conversions.ConversionType.type_normalizedString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("PHYSICAL-DEFAULT-VALUE", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string PHYSICAL_DEFAULT_VALUE 
         {
             get { return m_PHYSICAL_DEFAULT_VALUE ; }

@@ -3,7 +3,6 @@ namespace odxLib
 	using System;
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Net;
 
 	/// <summary>
 	/// OPTION-ITEMS (sequence)
@@ -11,6 +10,8 @@ namespace odxLib
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)(0), "OPTION-ITEMS", "", true, false, false)]
     public partial class OPTION_ITEMS : XmlCommonBase
 	{
+		public OPTION_ITEMS() : base("OPTION-ITEMS") { }
+		public OPTION_ITEMS(string elementName) : base(elementName) { }
 		#region ctor & Init
         /// <summary>
         /// Init only creates an empty item list.
@@ -20,7 +21,7 @@ namespace odxLib
 		{
 			// The collection is bound to the schema namespace and allows one to unbounded items
 			// (1, -1), so an empty list does not satisfy minOccurs 1.
-			this.m_OPTION_ITEM = new XmlObjectCollection<OPTION_ITEM>(Namespaces.SchemaNamespace, "", 1, -1, false);
+			this.m_OPTION_ITEM = new XmlObjectCollection<OPTION_ITEM>("OPTION-ITEM", "", 1, -1, false);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

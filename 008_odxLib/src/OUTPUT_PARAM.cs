@@ -6,9 +6,11 @@ namespace odxLib
 {
 #region OUTPUT_PARAM class
 
-[XmlObjectInfoAttribute(XmlElementGroupType.None, XmlElementType.None, "OUTPUT-PARAM", "", /* isExplicitXmlType=*/true, /* isElement=*/false, /* isGroup=*/false)]
+[XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "OUTPUT-PARAM", "", /* isExplicitXmlType=*/true, /* isElement=*/false, /* isGroup=*/false)]
 public partial class OUTPUT_PARAM : XmlCommonBase
 {
+public OUTPUT_PARAM() : base("OUTPUT-PARAM") { }
+public OUTPUT_PARAM(string elementName) : base(elementName) { }
 
 #region Generated code
 
@@ -65,7 +67,7 @@ public partial class OUTPUT_PARAM : XmlCommonBase
 	}
 	
 
-	[AttributeInfoPrimitiveAttribute("ID", "", Conversions.ConversionType.String, /* defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Collapse,/*pattern=*/"", /*minInc=*/-1, /*maxInc=*/-1, /*minEx=*/"", /*maxEx=*/"", /*fixed=*/"", /*restrictedEnumValues=*/"", /*minLength=*/-1, /*maxLength=*/-1, /*length=*/-1, /*whiteSpace=*/null)]
+	[AttributeInfoPrimitiveAttribute("ID", "", Conversions.ConversionType.type_string, /* defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Collapse,/*pattern=*/"", /*minInc=*/-1, /*maxInc=*/-1, /*minEx=*/"", /*maxEx=*/"", /*fixed=*/"", /*restrictedEnumValues=*/"", /*minLength=*/-1, /*maxLength=*/-1, /*length=*/-1, /*whiteSpace=*/null)]
 	public String ID
 	{
 		get { return m_ID; }
@@ -78,7 +80,7 @@ public partial class OUTPUT_PARAM : XmlCommonBase
 		}
 	}
 	
-	[AttributeInfoPrimitiveAttribute("OID", "", /*isRequired=*/true, Conversions.ConversionType.String, /* defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve,/*pattern=*/"", /*minInc=*/-1, /*maxInc=*/-1, /*minEx=*/"", /*maxEx=*/"", /*fixed=*/"", /*restrictedEnumValues=*/"", /*minLength=*/-1, /*maxLength=*/-1, /*length=*/-1, /*whiteSpace=*/null)]
+	[AttributeInfoPrimitiveAttribute("OID", "", /*isRequired=*/true, Conversions.ConversionType.type_string, /* defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve,/*pattern=*/"", /*minInc=*/-1, /*maxInc=*/-1, /*minEx=*/"", /*maxEx=*/"", /*fixed=*/"", /*restrictedEnumValues=*/"", /*minLength=*/-1, /*maxLength=*/-1, /*length=*/-1, /*whiteSpace=*/null)]
 	public String OID
 	{
 		get { return m_OID; }
@@ -97,7 +99,7 @@ public partial class OUTPUT_PARAM : XmlCommonBase
 		}
 	}
 	
-	[AttributeInfoPrimitiveAttribute("SEMANTIC", "", /*isRequired=*/true, Conversions.ConversionType.String, /* defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve,/*pattern=*/"", /*minInc=*/-1, /*maxInc=*/-1, /*minEx=*/"", /*maxEx=*/"", /*fixed=*/"", /*restrictedEnumValues=*/"", /*minLength=*/-1, /*maxLength=*/-1, /*length=*/-1, /*whiteSpace=*/null)]
+	[AttributeInfoPrimitiveAttribute("SEMANTIC", "", /*isRequired=*/true, Conversions.ConversionType.type_string, /* defaultValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve,/*pattern=*/"", /*minInc=*/-1, /*maxInc=*/-1, /*minEx=*/"", /*maxEx=*/"", /*fixed=*/"", /*restrictedEnumValues=*/"", /*minLength=*/-1, /*maxLength=*/-1, /*length=*/-1, /*whiteSpace=*/null)]
 	public String SEMANTIC
 	{
 		get { return m_SEMANTIC; }
@@ -115,7 +117,7 @@ public partial class OUTPUT_PARAM : XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", /* defaultValue=*/null, Conversions.ConversionType.String, /* fixedValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve,/*pattern=*/"[a-zA-Z0-9_]{1,128}", /*minInc=*/-1, /*maxInc=*/-1, /*minEx=*/"", /*maxEx=*/"", /*fixed=*/"", /*restrictedEnumValues=*/"", /*minLength=*/-1, /*maxLength=*/-1, /*length=*/-1, /*docDefault=*/null)]
+	[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", /* defaultValue=*/null, Conversions.ConversionType.type_string, /* fixedValue=*/null, WhitespaceUtils.WhitespaceRule.Preserve,/*pattern=*/"[a-zA-Z0-9_]{1,128}", /*minInc=*/-1, /*maxInc=*/-1, /*minEx=*/"", /*maxEx=*/"", /*fixed=*/"", /*restrictedEnumValues=*/"", /*minLength=*/-1, /*maxLength=*/-1, /*length=*/-1, /*docDefault=*/null)]
 	public String SHORT_NAME
 	{
 		get { return m_SHORT_NAME; }
@@ -130,7 +132,7 @@ public partial class OUTPUT_PARAM : XmlCommonBase
 	}
 	
 
-	[ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.None, typeof(LONG_NAME))]
+	[ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
 	public LONG_NAME LONG_NAME
 	{
 		get { return m_LONG_NAME; }
@@ -150,7 +152,7 @@ public partial class OUTPUT_PARAM : XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.None, typeof(DESCRIPTION))]
+	[ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 	public DESCRIPTION DESC
 	{
 		get { return m_DESC; }
@@ -168,7 +170,7 @@ public partial class OUTPUT_PARAM : XmlCommonBase
 		}
 	}
 	
-	[ElementInfoSeqClsMndAttribute("DOP-BASE-REF", "", XmlObjectBase.XmlElementType.None, typeof(ODXLINK), /* includeNamespaceAttribute */ false)]
+	[ElementInfoSeqClsMndAttribute("DOP-BASE-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK), /* includeNamespaceAttribute */ false)]
 	public ODXLINK DOP_BASE_REF
 	{
 		get { return m_DOP_BASE_REF; }

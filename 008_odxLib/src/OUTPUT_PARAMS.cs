@@ -6,9 +6,11 @@ namespace odxLib
 {
 #region OUTPUT_PARAMS class
 
-[XmlObjectInfoAttribute(XmlElementGroupType.None, XmlElementType.None, "OUTPUT-PARAMS", "", /* isExplicitXmlType=*/true, /* isElement=*/false, /* isGroup=*/false)]
+[XmlObjectInfoAttribute(XmlElementGroupType.Sequence, XmlElementType.Element, "OUTPUT-PARAMS", "", /* isExplicitXmlType=*/true, /* isElement=*/false, /* isGroup=*/false)]
 public partial class OUTPUT_PARAMS : XmlCommonBase
 {
+public OUTPUT_PARAMS() : base("OUTPUT-PARAMS") { }
+public OUTPUT_PARAMS(string elementName) : base(elementName) { }
 
 #region Generated code
 
@@ -40,7 +42,7 @@ public partial class OUTPUT_PARAMS : XmlCommonBase
 	}
 	
 
-	[ElementInfoSeqClsColAttribute("OUTPUT-PARAM", "", XmlObjectBase.XmlElementType.None)]
+	[ElementInfoSeqClsColAttribute("OUTPUT-PARAM", "", XmlObjectBase.XmlElementType.Element)]
 	public XmlObjectCollection<OUTPUT_PARAM> OUTPUT_PARAM
 	{
 		// Read-only: callers change the list's contents, never replace the collection and its

@@ -3,7 +3,6 @@ namespace odxLib
 	using System;
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Net;
 
 	/// <summary>
 	/// OUT-PARAM-IF-REFS (sequence)
@@ -11,6 +10,8 @@ namespace odxLib
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)(0), "OUT-PARAM-IF-REFS", "", true, false, false)]
     public partial class OUT_PARAM_IF_REFS : XmlCommonBase
 	{
+		public OUT_PARAM_IF_REFS() : base("OUT-PARAM-IF-REFS") { }
+		public OUT_PARAM_IF_REFS(string elementName) : base(elementName) { }
 		#region ctor & Init
         /// <summary>
         /// Init leaves the group list empty even though the schema asks for at least one entry.
@@ -20,7 +21,7 @@ namespace odxLib
 		{
 			// The last argument is true here but false for OPTION-ITEMS, since the items are
 			// choice groups rather than plain elements.
-			this.m_OUT_PARAM_IF_REFS_Group = new XmlObjectCollection<OUT_PARAM_IF_REFS_Group>(Namespaces.SchemaNamespace, "", 1, -1, true);
+			this.m_OUT_PARAM_IF_REFS_Group = new XmlObjectCollection<OUT_PARAM_IF_REFS_Group>("OUT-PARAM-IF-REFS_Group", "", 1, -1, true);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

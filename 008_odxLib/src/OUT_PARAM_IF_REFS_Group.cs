@@ -3,7 +3,6 @@ namespace odxLib
 	using System;
 	using System.Xml.Schema;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.Net;
 
 	/// <summary>
 	/// OUT-PARAM-IF-REFS_Group (choice)
@@ -11,6 +10,8 @@ namespace odxLib
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)1, (XmlObjectBase.XmlElementType)(1), "OUT-PARAM-IF-REFS_Group", "", false, false, false)]
     public partial class OUT_PARAM_IF_REFS_Group : XmlCommonBase
 	{
+		public OUT_PARAM_IF_REFS_Group() : base("OUT-PARAM-IF-REFS_Group") { }
+		public OUT_PARAM_IF_REFS_Group(string elementName) : base(elementName) { }
 		#region ctor & Init
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()

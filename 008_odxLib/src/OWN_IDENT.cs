@@ -4,9 +4,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.NamedElement, "OWN-IDENT", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OWN-IDENT", "", true, false, false)]
     public partial class OWN_IDENT : XmlCommonBase
     {
+        public OWN_IDENT() : base("OWN-IDENT") { }
+        public OWN_IDENT(string elementName) : base(elementName) { }
         /// <summary>
         /// Defaults match the schema: ID and SHORT-NAME start empty, optional OID, LONG-NAME and
         /// DESC start null, and the mandatory IDENT-VALUE gets a fresh empty element so the object
@@ -45,7 +47,7 @@ namespace odxLib
             get { return("");}
         }
 
-        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.xnSchemaString, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String ID
         {
             get { return m_ID; }
@@ -54,7 +56,7 @@ namespace odxLib
             set { value = WhitespaceUtils.Collapse(value); m_ID = value; }
         }
 
-        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.xnSchemaString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String OID
         {
             get { return m_OID; }
@@ -74,7 +76,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.xnSchemaString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.String SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -89,7 +91,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.NamedElement, typeof(LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -109,7 +111,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.NamedElement, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             get { return m_DESC; }
@@ -127,7 +129,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsMnd("IDENT-VALUE", "", XmlObjectBase.XmlElementType.NamedElement, typeof(IDENT_VALUE), false)]
+        [ElementInfoSeqClsMnd("IDENT-VALUE", "", XmlObjectBase.XmlElementType.Element, typeof(IDENT_VALUE), false)]
         public IDENT_VALUE IDENT_VALUE
         {
             get { return m_IDENT_VALUE; }

@@ -4,9 +4,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.NamedElement, "OWN-IDENTS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OWN-IDENTS", "", true, false, false)]
     public partial class OWN_IDENTS : XmlCommonBase
     {
+        public OWN_IDENTS() : base("OWN-IDENTS") { }
+        public OWN_IDENTS(string elementName) : base(elementName) { }
         protected override void Init()
         {
             // The collection requires at least one OWN-IDENT (minimum 1) and has no upper bound
@@ -33,7 +35,7 @@ namespace odxLib
             get { return("");}
         }
 
-        [ElementInfoSeqClsCol("OWN-IDENT", "", XmlObjectBase.XmlElementType.NamedElement)]
+        [ElementInfoSeqClsCol("OWN-IDENT", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<OWN_IDENT> OWN_IDENT
         {
             get { return m_OWN_IDENT; }

@@ -4,16 +4,18 @@ namespace odxLib
 	using System;
 
 	#region Object <sup_Group>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "sup_Group", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "sup_Group", "", false, false, false)]
 	public partial class Sup_Group : XmlCommonBase
 	{
+		public Sup_Group() : base("sup_Group") { }
+		public Sup_Group(string elementName) : base(elementName) { }
 		#region Fields and Properties
 		protected U_Group_Choice m_U_Group_Choice;
 		protected U_Group_ChoiceA m_U_Group_ChoiceA;
 		protected U_Group_ChoiceB m_U_Group_ChoiceB;
 		protected string _validElement;
 
-		[ElementInfoChoiceClsOpt("u_Group_Choice", "", XmlObjectBase.XmlElementType.Group, typeof(U_Group_Choice))]
+		[ElementInfoChoiceClsOpt("u_Group_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(U_Group_Choice))]
 		public U_Group_Choice U_Group_Choice
 		{
 			get { return this.m_U_Group_Choice; }
@@ -33,7 +35,7 @@ namespace odxLib
 				}
 			}
 		}
-		[ElementInfoChoiceClsOpt("u_Group_ChoiceA", "", XmlObjectBase.XmlElementType.Group, typeof(U_Group_ChoiceA))]
+		[ElementInfoChoiceClsOpt("u_Group_ChoiceA", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(U_Group_ChoiceA))]
 		public U_Group_ChoiceA U_Group_ChoiceA
 		{
 			get { return this.m_U_Group_ChoiceA; }
@@ -52,7 +54,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("u_Group_ChoiceB", "", XmlObjectBase.XmlElementType.Group, typeof(U_Group_ChoiceB))]
+		[ElementInfoChoiceClsOpt("u_Group_ChoiceB", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(U_Group_ChoiceB))]
 		public U_Group_ChoiceB U_Group_ChoiceB
 		{
 			get { return this.m_U_Group_ChoiceB; }
@@ -151,6 +153,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SUPPORTED-DYN-IDS", "", true, false, false)]
 	public partial class SUPPORTED_DYN_IDS : XmlCommonBase
 	{
+		public SUPPORTED_DYN_IDS() : base("SUPPORTED-DYN-IDS") { }
+		public SUPPORTED_DYN_IDS(string elementName) : base(elementName) { }
 		#region Fields and Properties
 		protected XmlSimpleTypeCollection<string> m_SUPPORTED_DYN_ID;
 
@@ -166,7 +170,7 @@ namespace odxLib
 		{
 			// Minimum 1 and maximum -1 describe the occurrence bounds, and whitespace is
 			// preserved, so each identifier is kept exactly as read.
-			m_SUPPORTED_DYN_ID = new XmlSimpleTypeCollection<string>("SUPPORTED-DYN-ID", "", Conversions.ConversionType.Str, 1, -1, null, WhitespaceUtils.WhitespaceRule.preserve, new PrimitiveRestrictions(	"", -1, -1, "", "", "", "", -1, -1, -1));
+			m_SUPPORTED_DYN_ID = new XmlSimpleTypeCollection<string>("SUPPORTED-DYN-ID", "", Conversions.ConversionType.type_string, 1, -1, null, WhitespaceUtils.WhitespaceRule.Preserve, new PrimitiveRestrictions(	"", -1, -1, "", "", "", "", -1, -1, -1));
 		}
 		#endregion
 
@@ -212,12 +216,14 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SWITCH-KEY", "", true, false, false)]
 	public partial class SWITCH_KEY : XmlCommonBase
 	{
+		public SWITCH_KEY() : base("SWITCH-KEY") { }
+		public SWITCH_KEY(string elementName) : base(elementName) { }
 		#region Fields and Properties
 		protected uint m_BYTE_POSITION;
 		protected uint? m_BIT_POSITION;
 		protected ODXLINK m_DATA_OBJECT_PROP_REF;
 
-		[ElementInfoSeqPrimMnd("BYTE-POSITION", "", null, Conversions.ConversionType.U4, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimMnd("BYTE-POSITION", "", null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public uint BYTE_POSITION
 		{
 			get { return this.m_BYTE_POSITION; }
@@ -227,7 +233,7 @@ namespace odxLib
 		/// The "8" in the restriction arguments is the upper bound on the bit position checked when
 		/// a value is set.
 		/// </summary>
-		[ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, Conversions.ConversionType.U4, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "8", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "8", -1L, -1L, -1L, null)]
 		public uint? BIT_POSITION
 		{
 			get { return this.m_BIT_POSITION; }

@@ -12,9 +12,11 @@ namespace odxLib
 /// Administrative data of a document: language, company document details and revisions, each
 /// optional.
 /// </summary>
-[XmlObjectInfo(xObjectGroup.None, xObjectType.Sequence, "ADMIN-DATA", "", true, false, false)]
+[XmlObjectInfo(xObjectGroup.Sequence, xObjectType.Element, "ADMIN-DATA", "", true, false, false)]
 public class ADMIN_DATA: XmlCommonBase
 {
+public ADMIN_DATA() : base("ADMIN-DATA") { }
+public ADMIN_DATA(string elementName) : base(elementName) { }
 protected  string  m_LANGUAGE;
 protected  COMPANY_DOC_INFOS  m_COMPANY_DOC_INFOS;
 protected  DOC_REVISIONS  m_DOC_REVISIONS;
@@ -73,7 +75,7 @@ value = WhitespaceUtils.Collapse(value); m_LANGUAGE = value;
 }
 }
 }
-[ElementInfoSeqClsOpt("COMPANY-DOC-INFOS", "", xObjectType.Sequence, typeof(COMPANY_DOC_INFOS))]
+[ElementInfoSeqClsOpt("COMPANY-DOC-INFOS", "", xObjectType.Element, typeof(COMPANY_DOC_INFOS))]
 public COMPANY_DOC_INFOS COMPANY_DOC_INFOS
 {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -95,7 +97,7 @@ SetElementName(value, EncodedStrings.Rwe2vNHwU(1022));
 }
 }
 }
-[ElementInfoSeqClsOpt("DOC-REVISIONS", "", xObjectType.Sequence, typeof(DOC_REVISIONS))]
+[ElementInfoSeqClsOpt("DOC-REVISIONS", "", xObjectType.Element, typeof(DOC_REVISIONS))]
 public DOC_REVISIONS DOC_REVISIONS
 {
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -132,9 +134,11 @@ return this;
 /// <summary>
 /// Marker element with no content; a clone only needs to carry the element name.
 /// </summary>
-[XmlObjectInfo(xObjectGroup.None, xObjectType.Sequence, "ALL-VALUE", "", true, false, false)]
+[XmlObjectInfo(xObjectGroup.Sequence, xObjectType.Element, "ALL-VALUE", "", true, false, false)]
 public class ALL_VALUE: XmlCommonBase
 {
+public ALL_VALUE() : base("ALL-VALUE") { }
+public ALL_VALUE(string elementName) : base(elementName) { }
 [MethodImpl(MethodImplOptions.NoInlining)]
 protected override void Init()
 {
@@ -169,9 +173,11 @@ public override xObjectBase GetBase()
 return this;
 }
 }
-[XmlObjectInfo(xObjectGroup.None, xObjectType.Sequence, "ALL-VARIANT-REFS", "", true, false, false)]
+[XmlObjectInfo(xObjectGroup.Sequence, xObjectType.Element, "ALL-VARIANT-REFS", "", true, false, false)]
 public class ALL_VARIANT_REFS: XmlCommonBase
 {
+public ALL_VARIANT_REFS() : base("ALL-VARIANT-REFS") { }
+public ALL_VARIANT_REFS(string elementName) : base(elementName) { }
 /// <summary>
 /// Collection of links to all variants; Init creates it empty, so Clone and the getter can
 /// enumerate it without a null check.
@@ -206,7 +212,7 @@ get
 return "";
 }
 }
-[ElementInfoSeqClsCol("ALL-VARIANT-REF", "", xObjectType.Sequence)]
+[ElementInfoSeqClsCol("ALL-VARIANT-REF", "", xObjectType.Element)]
 public XmlObjectCollection<ODXLINK> ALL_VARIANT_REF
 {
 [MethodImpl(MethodImplOptions.NoInlining)]

@@ -9,9 +9,11 @@ namespace odxLib
 
 {
 	/// Ordered List element
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "ol", "", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ol", "", true, false, false)]
 	public partial class Ol : XmlCommonBase
 	{
+		public Ol() : base("ol") { }
+		public Ol(string elementName) : base(elementName) { }
 
 		/// <summary>
 		/// Initializes this instance
@@ -59,7 +61,7 @@ namespace odxLib
 		/// Gets the Li element
 		/// </summary>
 		/// <remarks>An XmlObjectCollection object that represents the list of "li" in the xml</remarks>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("li","", XmlObjectBase.XmlElementType.None)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("li","", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<Li>	Li
 		{
 			[DebuggerStepThrough]

@@ -14,8 +14,10 @@ namespace odxLib {
     /// <para>The physical dimension is defined by the exponents relative to the base 
     /// dimensions.</para>
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.ExpandedObject, "PHYSICAL-DIMENSION", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-DIMENSION", "", true, false, false)]
     public partial class PHYSICAL_DIMENSION : XmlCommonBase {
+        public PHYSICAL_DIMENSION() : base("PHYSICAL-DIMENSION") { }
+        public PHYSICAL_DIMENSION(string elementName) : base(elementName) { }
         #region Private Variables
 
         // Backing variables for Attributes
@@ -126,7 +128,7 @@ namespace odxLib {
 		
 		
 		// 'of' implied method: 'ID'
-		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
@@ -140,7 +142,7 @@ namespace odxLib {
 		}
 		
 		// 'of' implied method: 'OID'
-		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
@@ -162,7 +164,7 @@ namespace odxLib {
 		
 		
 		// 'of' implied method: 'SHORT_NAME'
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
@@ -177,7 +179,7 @@ namespace odxLib {
 		}
 		
 		// 'of' implied method: 'LONG_NAME'
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.ExpandedObject, typeof(LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
@@ -196,7 +198,7 @@ namespace odxLib {
 		}
 		
 		// 'of' implied method: 'DESC'
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.ExpandedObject, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
@@ -215,7 +217,7 @@ namespace odxLib {
 		}
 		
 		// 'of' implied method: 'LENGTH_EXP'
-		[ElementInfoSeqPrimOpt("LENGTH-EXP", "", true, null, Conversions.ConversionType.Number, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("LENGTH-EXP", "", true, null, Conversions.ConversionType.type_int, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public int? LENGTH_EXP {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
@@ -233,7 +235,7 @@ namespace odxLib {
 		}
 		
 		// 'of' implied method: 'MASS_EXP'
-		[ElementInfoSeqPrimOpt("MASS-EXP", "", true, null, Conversions.ConversionType.Number, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("MASS-EXP", "", true, null, Conversions.ConversionType.type_int, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public int? MASS_EXP {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
@@ -251,7 +253,7 @@ namespace odxLib {
 		}
 		
 		// 'of' implied method: 'TIME_EXP'
-		[ElementInfoSeqPrimOpt("TIME-EXP", "", true, null, Conversions.ConversionType.Number, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("TIME-EXP", "", true, null, Conversions.ConversionType.type_int, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public int? TIME_EXP {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
@@ -269,7 +271,7 @@ namespace odxLib {
 		}
 		
 		// 'of' implied method: 'CURRENT_EXP'
-		[ElementInfoSeqPrimOpt("CURRENT-EXP", "", true, null, Conversions.ConversionType.Number, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("CURRENT-EXP", "", true, null, Conversions.ConversionType.type_int, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public int? CURRENT_EXP {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
@@ -287,7 +289,7 @@ namespace odxLib {
 		}
 		
 		// 'of' implied method: 'TEMPERATURE_EXP'
-		[ElementInfoSeqPrimOpt("TEMPERATURE-EXP", "", true, null, Conversions.ConversionType.Number, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("TEMPERATURE-EXP", "", true, null, Conversions.ConversionType.type_int, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public int? TEMPERATURE_EXP {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
@@ -305,7 +307,7 @@ namespace odxLib {
 		}
 		
 		// 'of' implied method: 'MOLAR_AMOUNT_EXP'
-		[ElementInfoSeqPrimOpt("MOLAR-AMOUNT-EXP", "", true, null, Conversions.ConversionType.Number, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("MOLAR-AMOUNT-EXP", "", true, null, Conversions.ConversionType.type_int, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public int? MOLAR_AMOUNT_EXP {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
@@ -323,7 +325,7 @@ namespace odxLib {
 		}
 		
 		// 'of' implied method: 'LUMINOUS_INTENSITY_EXP'
-		[ElementInfoSeqPrimOpt("LUMINOUS-INTENSITY-EXP", "", true, null, Conversions.ConversionType.Number, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("LUMINOUS-INTENSITY-EXP", "", true, null, Conversions.ConversionType.type_int, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public int? LUMINOUS_INTENSITY_EXP {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {

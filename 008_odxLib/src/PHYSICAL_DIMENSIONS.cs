@@ -13,8 +13,10 @@ namespace odxLib {
     /// Object representing PHYSICAL-DIMENSIONS elements
     /// <para>Collection of all physical dimensions on the diagnostic level layer.</para>
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.ExpandedObject, "PHYSICAL-DIMENSIONS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-DIMENSIONS", "", true, false, false)]
     public partial class PHYSICAL_DIMENSIONS : XmlCommonBase {
+        public PHYSICAL_DIMENSIONS() : base("PHYSICAL-DIMENSIONS") { }
+        public PHYSICAL_DIMENSIONS(string elementName) : base(elementName) { }
         #region Private Variables
 
         // The template member for managing collections
@@ -58,7 +60,7 @@ namespace odxLib {
         
         
 		// 'of' implied method: 'PHYSICAL_DIMENSION'
-		[ElementInfoSeqClsCol("PHYSICAL-DIMENSION", "", XmlObjectBase.XmlElementType.ExpandedObject)]
+		[ElementInfoSeqClsCol("PHYSICAL-DIMENSION", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<PHYSICAL_DIMENSION> PHYSICAL_DIMENSION {
             [MethodImpl(MethodImplOptions.NoInlining)]
 			get {

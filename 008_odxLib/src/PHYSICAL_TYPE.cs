@@ -5,13 +5,14 @@ using System.Xml.Schema;
 using System.Diagnostics.CodeAnalysis;
 using LiquidTechnologies.Runtime;
 using Conv = LiquidTechnologies.Runtime.Conversions;
-using Ex = LiquidTechnologies.Runtime.Exceptions;
 
 namespace odxLib
 {
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlSchemaValidated, "PHYSICAL-TYPE", "", true, false, false)]
-	public partial class PHYSICAL_TYPE : LiquidTechnologies.Runtime.XmlCommonBase
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-TYPE", "", true, false, false)]
+	public partial class PHYSICAL_TYPE : odxLib.XmlCommonBase
 	{
+		public PHYSICAL_TYPE() : base("PHYSICAL-TYPE") { }
+		public PHYSICAL_TYPE(string elementName) : base(elementName) { }
 		protected Enumerations.PHYSICAL_DATA_TYPE m_BASE_DATA_TYPE;
 		protected Nullable<Enumerations.RADIX> m_DISPLAY_RADIX;
 		protected Nullable<UInt32> m_PRECISION;
@@ -77,7 +78,7 @@ namespace odxLib
 			}
 		}
 		
-[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("PRECISION", "", true, null, Conv.ConversionType.u__NonNegative , null, WhitespaceUtils.WhitespaceRule.Collapse , "" , -1L, -1L, "", "", "", "", -1L, -1L, -1L, null )]
+[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("PRECISION", "", true, null, Conv.ConversionType.type_unsignedInt , null, WhitespaceUtils.WhitespaceRule.Collapse , "" , -1L, -1L, "", "", "", "", -1L, -1L, -1L, null )]
 		public Nullable<UInt32> PRECISION
 		{
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

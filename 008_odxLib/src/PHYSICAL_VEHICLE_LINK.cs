@@ -5,13 +5,14 @@ using System.Xml.Schema;
 using System.Diagnostics.CodeAnalysis;
 using LiquidTechnologies.Runtime;
 using Conv = LiquidTechnologies.Runtime.Conversions;
-using Ex = LiquidTechnologies.Runtime.Exceptions;
 
 namespace odxLib
 {
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.XmlSchemaValidated, "PHYSICAL-VEHICLE-LINK", "", true, false, false)]
-	public partial class PHYSICAL_VEHICLE_LINK : LiquidTechnologies.Runtime.XmlCommonBase
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-VEHICLE-LINK", "", true, false, false)]
+	public partial class PHYSICAL_VEHICLE_LINK : odxLib.XmlCommonBase
 	{
+		public PHYSICAL_VEHICLE_LINK() : base("PHYSICAL-VEHICLE-LINK") { }
+		public PHYSICAL_VEHICLE_LINK(string elementName) : base(elementName) { }
 		protected String m_ID;
 		protected String m_OID;
 		protected String m_TYPE;
@@ -80,7 +81,7 @@ namespace odxLib
 		}
 		
 		
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", Conv.ConversionType.ID , null, WhitespaceUtils.WhitespaceRule.Collapse , "" , -1L, -1L, "", "", "", "", -1L, -1L, -1L, null )]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", Conv.ConversionType.type_string , null, WhitespaceUtils.WhitespaceRule.Collapse , "" , -1L, -1L, "", "", "", "", -1L, -1L, -1L, null )]
 		public String ID
 		{
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -96,7 +97,7 @@ namespace odxLib
 			}
 		}
 		
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, Conv.ConversionType.ID , null, WhitespaceUtils.WhitespaceRule.Preserve , "" , -1L, -1L, "", "", "", "", -1L, -1L, -1L, null )]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, Conv.ConversionType.type_string , null, WhitespaceUtils.WhitespaceRule.Preserve , "" , -1L, -1L, "", "", "", "", -1L, -1L, -1L, null )]
 		public String OID
 		{
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -116,7 +117,7 @@ namespace odxLib
 			}
 		}
 		
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("TYPE", "", Conv.ConversionType.ID , null, WhitespaceUtils.WhitespaceRule.Preserve , "" , -1L, -1L, "", "", "", "", -1L, -1L, -1L, null )]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("TYPE", "", Conv.ConversionType.type_string , null, WhitespaceUtils.WhitespaceRule.Preserve , "" , -1L, -1L, "", "", "", "", -1L, -1L, -1L, null )]
 		public String TYPE
 		{
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -130,7 +131,7 @@ namespace odxLib
 			}
 		}
 		
-[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conv.ConversionType.ID , null, WhitespaceUtils.WhitespaceRule.Preserve , "[a-zA-Z0-9_]{1,128}" , -1L, -1L, "", "", "", "", -1L, -1L, -1L, null )]
+[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conv.ConversionType.type_string , null, WhitespaceUtils.WhitespaceRule.Preserve , "[a-zA-Z0-9_]{1,128}" , -1L, -1L, "", "", "", "", -1L, -1L, -1L, null )]
 		public String SHORT_NAME
 		{
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -150,7 +151,7 @@ namespace odxLib
 		}
 		
 		// OPTIONAL ElementInfo: LONG-NAME, type LONG_NAME 
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.XmlSchemaValidated , typeof ( odxLib.LONG_NAME ) )]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Element , typeof ( odxLib.LONG_NAME ) )]
 		public odxLib.LONG_NAME LONG_NAME
 		{
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -171,7 +172,7 @@ namespace odxLib
 		}
 		
 		// OPTIONAL ElementInfo: DESC, type DESCRIPTION 
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.XmlSchemaValidated , typeof ( odxLib.DESCRIPTION ) )]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Element , typeof ( odxLib.DESCRIPTION ) )]
 		public odxLib.DESCRIPTION DESC
 		{
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -190,7 +191,7 @@ namespace odxLib
 		}
 		
 		// MANDATORY ElementInfo: VEHICLE-CONNECTOR-PIN-REFS, type VEHICLE_CONNECTOR_PIN_REFS 
-[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("VEHICLE-CONNECTOR-PIN-REFS", "", XmlObjectBase.XmlElementType.XmlSchemaValidated , typeof ( odxLib.VEHICLE_CONNECTOR_PIN_REFS ) , true )]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("VEHICLE-CONNECTOR-PIN-REFS", "", XmlObjectBase.XmlElementType.Element , typeof ( odxLib.VEHICLE_CONNECTOR_PIN_REFS ) , true )]
 		public odxLib.VEHICLE_CONNECTOR_PIN_REFS VEHICLE_CONNECTOR_PIN_REFS
 		{
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -213,7 +214,7 @@ namespace odxLib
 		}
 		
 		// OPTIONAL ElementInfo: LINK-COMPARAM-REFS, type LINK_COMPARAM_REFS 
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LINK-COMPARAM-REFS", "", XmlObjectBase.XmlElementType.XmlSchemaValidated , typeof ( odxLib.LINK_COMPARAM_REFS ) )]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LINK-COMPARAM-REFS", "", XmlObjectBase.XmlElementType.Element , typeof ( odxLib.LINK_COMPARAM_REFS ) )]
 		public odxLib.LINK_COMPARAM_REFS LINK_COMPARAM_REFS
 		{
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -4,6 +4,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-VEHICLE-LINKS", "", true, false, false)]
 	public partial class PHYSICAL_VEHICLE_LINKS : XmlCommonBase
 	{
+		public PHYSICAL_VEHICLE_LINKS() : base("PHYSICAL-VEHICLE-LINKS") { }
+		public PHYSICAL_VEHICLE_LINKS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<PHYSICAL_VEHICLE_LINK> m_PHYSICAL_VEHICLE_LINK;
 		protected override void Init() {
 			// The collection takes at least one entry and has no upper bound (-1); an empty list

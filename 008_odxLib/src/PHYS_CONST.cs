@@ -9,6 +9,8 @@ namespace odxLib
 	[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "PHYS-CONST", "", true, true, false)]
 	public partial class PHYS_CONST: XmlCommonBase, IPOSITIONABLE_PARAM, XmlObjectInterface, ICloneable, IPARAM
 	{
+		public PHYS_CONST() : base("PHYS-CONST") { }
+		public PHYS_CONST(string elementName) : base(elementName) { }
 		#region Private Declarations --------------------------------------------
 
 		protected string m_OID;

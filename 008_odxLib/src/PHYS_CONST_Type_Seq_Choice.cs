@@ -1,6 +1,8 @@
 namespace odxLib {
-	[LiquidTechnologies.Runtime.XmlObjectInfo(group=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, type=LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, name="PHYS-CONST_Type_Seq_Choice", targetNamespace="", @abstract=false, mixed=false, nillable=false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "PHYS-CONST_Type_Seq_Choice", "", false, false, false)]
 	public partial class PHYS_CONST_Type_Seq_Choice : XmlCommonBase {
+		public PHYS_CONST_Type_Seq_Choice() : base("PHYS-CONST_Type_Seq_Choice") { }
+		public PHYS_CONST_Type_Seq_Choice(string elementName) : base(elementName) { }
 
 		#region Private Variables
 

@@ -4,6 +4,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYS-MEM", "", true, false, false)]
 	public partial class PHYS_MEM : XmlCommonBase
 	{
+		public PHYS_MEM() : base("PHYS-MEM") { }
+		public PHYS_MEM(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

@@ -11,6 +11,8 @@ namespace odxLib
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYS-SEGMENTS", "", true, false, false )]
 	public partial class PHYS_SEGMENTS : XmlCommonBase
 	{
+		public PHYS_SEGMENTS() : base("PHYS-SEGMENTS") { }
+		public PHYS_SEGMENTS(string elementName) : base(elementName) { }
 
 
 		////////////////////////////////////////////////////////////////
@@ -36,7 +38,7 @@ namespace odxLib
 			m_PHYS_SEGMENT =
 					new XmlAbstractObjectCollection<IPHYS_SEGMENT>( 
 						"PHYS-SEGMENT",
-						"", 1, -1, typeof( IPHYS_SEGMENT ), "PHYS-SEGMENT" );
+						"", 1, -1, typeof( ClassFactory ), "IPHYS_SEGMENTCreateObject" );
 		}
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]

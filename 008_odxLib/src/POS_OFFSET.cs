@@ -10,6 +10,8 @@ namespace odxLib
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "POS-OFFSET", "", true, true, false )]
 	public partial class POS_OFFSET : XmlCommonBase, ITARGET_ADDR_OFFSET
 	{
+		public POS_OFFSET() : base("POS-OFFSET") { }
+		public POS_OFFSET(string elementName) : base(elementName) { }
 
 
 		////////////////////////////////////////////////////////////////
@@ -65,7 +67,7 @@ namespace odxLib
 		////////////////////////////////////////////////////////////////
 		// Accessor/Mutator Properties
 
-		[ElementInfoSeqPrimMnd("POSITIVE-OFFSET", "", null, Conversions.ConversionType.HexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[ElementInfoSeqPrimMnd("POSITIVE-OFFSET", "", null, Conversions.ConversionType.type_hexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public BinaryData POSITIVE_OFFSET
 		{
 			// The offset is written as hexBinary with collapsed whitespace, as declared on the

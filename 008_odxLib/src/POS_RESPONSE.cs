@@ -7,12 +7,13 @@ namespace odxLib
     using System.Runtime.CompilerServices;
     using System.Xml.Schema;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
-    using LiquidTechnologies.Runtime.Resolvers;
+    using static LiquidTechnologies.Runtime.Conversions;
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "POS-RESPONSE", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "POS-RESPONSE", "", true, true, false)]
     public partial class POS_RESPONSE : XmlCommonBase, IRESPONSE, XmlObjectInterface, ICloneable
     {
+        public POS_RESPONSE() : base("POS-RESPONSE") { }
+        public POS_RESPONSE(string elementName) : base(elementName) { }
         protected string m_ID;
         protected string m_OID;
         protected string m_SHORT_NAME;
@@ -78,7 +79,7 @@ namespace odxLib
             [MethodImpl(MethodImplOptions.NoInlining)] get { return ""; }
         }
         
-        [AttributeInfoPrimitive("ID", "", ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("ID", "", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_ID; }
@@ -91,7 +92,7 @@ namespace odxLib
             }
         }
         
-        [AttributeInfoPrimitive("OID", "", true, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("OID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_OID; }
@@ -110,7 +111,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_SHORT_NAME; }
@@ -128,7 +129,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.None, typeof(LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_LONG_NAME; }
@@ -149,7 +150,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.None, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_DESC; }
@@ -166,7 +167,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_ADMIN_DATA; }
@@ -183,7 +184,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsMnd("PARAMS", "", XmlObjectBase.XmlElementType.None, typeof(params_), true)]
+        [ElementInfoSeqClsMnd("PARAMS", "", XmlObjectBase.XmlElementType.Element, typeof(params_), true)]
         public params_ params_
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_PARAMS; }
@@ -200,7 +201,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.None, typeof(SDGS))]
+        [ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
         public SDGS SDGS
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_SDGS; }

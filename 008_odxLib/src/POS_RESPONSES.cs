@@ -6,7 +6,9 @@ namespace odxLib {
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, 
 		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "POS-RESPONSES", "", 
 		true, false, false)]
-	public partial class POS_RESPONSES : LiquidTechnologies.Runtime.XmlCommonBase {
+	public partial class POS_RESPONSES : odxLib.XmlCommonBase {
+		public POS_RESPONSES() : base("POS-RESPONSES") { }
+		public POS_RESPONSES(string elementName) : base(elementName) { }
 
 		#region DominantFields
 		//--------------DominantFields----------------
@@ -26,7 +28,7 @@ namespace odxLib {
 		/// <summary>
 		/// Collection to accommodate 1.....n occurrences of POS-RESPONSE to...
 		/// </summary>
-		protected LiquidTechnologies.Runtime.XmlObjectCollection<POS_RESPONSE> m_POS_RESPONSE;
+		protected odxLib.XmlObjectCollection<POS_RESPONSE> m_POS_RESPONSE;
 
 		#endregion // NormalPrivateFields
 		/// <summary>
@@ -40,7 +42,7 @@ namespace odxLib {
 			// The bounds 1 and -1 match the 1..n occurrences in the field summary. A new object
 			// starts with an empty list, so at least one POS-RESPONSE must be added before the
 			// element meets its minimum.
-			m_POS_RESPONSE = new LiquidTechnologies.Runtime.XmlObjectCollection<POS_RESPONSE>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(10934), "", 1, -1, false);
+			m_POS_RESPONSE = new odxLib.XmlObjectCollection<POS_RESPONSE>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(10934), "", 1, -1, false);
 			 
 		}
 
@@ -77,7 +79,7 @@ namespace odxLib {
 		/// The collection of POS_RESPONSE objects
 		/// </summary>
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("POS-RESPONSE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
-		public LiquidTechnologies.Runtime.XmlObjectCollection<POS_RESPONSE> POS_RESPONSE {
+		public odxLib.XmlObjectCollection<POS_RESPONSE> POS_RESPONSE {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get {
 				// There is no setter, so callers add and remove items through this live

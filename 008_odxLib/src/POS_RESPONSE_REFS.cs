@@ -7,12 +7,13 @@ namespace odxLib
     using System.Runtime.CompilerServices;
     using System.Xml.Schema;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Conversions;
-    using LiquidTechnologies.Runtime.Resolvers;
+    using static LiquidTechnologies.Runtime.Conversions;
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "POS-RESPONSE-REFS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "POS-RESPONSE-REFS", "", true, false, false)]
     public partial class POS_RESPONSE_REFS : XmlCommonBase
     {
+        public POS_RESPONSE_REFS() : base("POS-RESPONSE-REFS") { }
+        public POS_RESPONSE_REFS(string elementName) : base(elementName) { }
         protected XmlObjectCollection<ODXLINK> m_POS_RESPONSE_REF;
         
         [MethodImpl(MethodImplOptions.NoInlining)] protected override  void Init() 
@@ -42,7 +43,7 @@ namespace odxLib
         /// There is no setter. Callers change the contents through the collection itself, so the
         /// instance created in Init stays the one that is serialised.
         /// </summary>
-        [ElementInfoSeqClsCol("POS-RESPONSE-REF", "", XmlObjectBase.XmlElementType.None)]
+        [ElementInfoSeqClsCol("POS-RESPONSE-REF", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ODXLINK> POS_RESPONSE_REF
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_POS_RESPONSE_REF; }

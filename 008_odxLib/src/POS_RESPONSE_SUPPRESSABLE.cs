@@ -6,7 +6,9 @@ namespace odxLib {
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, 
 		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "POS-RESPONSE-SUPPRESSABLE", "", 
 		true, false, false)]
-	public partial class POS_RESPONSE_SUPPRESSABLE : LiquidTechnologies.Runtime.XmlCommonBase {
+	public partial class POS_RESPONSE_SUPPRESSABLE : odxLib.XmlCommonBase {
+		public POS_RESPONSE_SUPPRESSABLE() : base("POS-RESPONSE-SUPPRESSABLE") { }
+		public POS_RESPONSE_SUPPRESSABLE(string elementName) : base(elementName) { }
 
 		#region DominantFields
 		//--------------DominantFields----------------

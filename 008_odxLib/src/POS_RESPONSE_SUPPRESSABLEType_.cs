@@ -5,6 +5,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "POS-RESPONSE-SUPPRESSABLE_Choice_ChoiceB", "", false, false, false)]
 	public partial class POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceB : XmlCommonBase
 	{
+		public POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceB() : base("POS-RESPONSE-SUPPRESSABLE_Choice_ChoiceB") { }
+		public POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceB(string elementName) : base(elementName) { }
 		#region Fields
 
 		/// <summary>
@@ -153,6 +155,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "POS-RESPONSE-SUPPRESSABLE_Choice_ChoiceC", "", false, false, false)]
 	public partial class POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceC : XmlCommonBase
 	{
+		public POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceC() : base("POS-RESPONSE-SUPPRESSABLE_Choice_ChoiceC") { }
+		public POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceC(string elementName) : base(elementName) { }
 		#region Fields
 
 		/// <summary>

@@ -1,8 +1,10 @@
 namespace odxLib
 {
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional,"POS-RESPONSE-SUPPRESSABLE_Choice","",false,false,false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement,"POS-RESPONSE-SUPPRESSABLE_Choice","",false,false,false)]
 	public partial class POS_RESPONSE_SUPPRESSABLE_Choice: XmlCommonBase
 	{
+		public POS_RESPONSE_SUPPRESSABLE_Choice() : base("POS-RESPONSE-SUPPRESSABLE_Choice") { }
+		public POS_RESPONSE_SUPPRESSABLE_Choice(string elementName) : base(elementName) { }
 		protected POS_RESPONSE_SUPPRESSABLE_Choice_Choice m_POS_RESPONSE_SUPPRESSABLE_Choice_Choice;
 		protected POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceA m_POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceA;
 		protected POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceB m_POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceB;
@@ -82,7 +84,7 @@ namespace odxLib
         
 		/// Element of type POS_RESPONSE_SUPPRESSABLE_Choice_Choice
 
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("POS-RESPONSE-SUPPRESSABLE_Choice_Choice","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional,typeof(POS_RESPONSE_SUPPRESSABLE_Choice_Choice))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("POS-RESPONSE-SUPPRESSABLE_Choice_Choice","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement,typeof(POS_RESPONSE_SUPPRESSABLE_Choice_Choice))]
             public POS_RESPONSE_SUPPRESSABLE_Choice_Choice POS_RESPONSE_SUPPRESSABLE_Choice_Choice
             {
                 get { return this.m_POS_RESPONSE_SUPPRESSABLE_Choice_Choice; }
@@ -100,7 +102,7 @@ namespace odxLib
 		
 		/// Element of type POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceA
 
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("POS-RESPONSE-SUPPRESSABLE_Choice_ChoiceA","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional,typeof(POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceA))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("POS-RESPONSE-SUPPRESSABLE_Choice_ChoiceA","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement,typeof(POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceA))]
             public POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceA POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceA
             {
                 get { return this.m_POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceA; }
@@ -118,7 +120,7 @@ namespace odxLib
 		
 		/// Element of type POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceB
 
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("POS-RESPONSE-SUPPRESSABLE_Choice_ChoiceB","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional,typeof(POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceB))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("POS-RESPONSE-SUPPRESSABLE_Choice_ChoiceB","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement,typeof(POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceB))]
             public POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceB POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceB
             {
                 get { return this.m_POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceB; }
@@ -136,7 +138,7 @@ namespace odxLib
 		
 		/// Element of type POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceC
 
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("POS-RESPONSE-SUPPRESSABLE_Choice_ChoiceC","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Optional,typeof(POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceC))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("POS-RESPONSE-SUPPRESSABLE_Choice_ChoiceC","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement,typeof(POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceC))]
             public POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceC POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceC
             {
                 get { return this.m_POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceC; }

@@ -4,6 +4,7 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "POS-RESPONSE-SUPPRESSABLE_Choice_ChoiceA", "", false, false, false)]
     public partial class POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceA : XmlCommonBase
     {
+        public POS_RESPONSE_SUPPRESSABLE_Choice_ChoiceA(string elementName) : base(elementName) { }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init() { 
                         

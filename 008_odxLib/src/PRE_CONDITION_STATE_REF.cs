@@ -8,6 +8,8 @@ namespace odxLib {
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PRE-CONDITION-STATE-REF", "", true, false, false)]
   public partial class PRE_CONDITION_STATE_REF : XmlCommonBase
   {
+    public PRE_CONDITION_STATE_REF() : base("PRE-CONDITION-STATE-REF") { }
+    public PRE_CONDITION_STATE_REF(string elementName) : base(elementName) { }
     #region ClassMembers 
 
     /// <summary>
@@ -63,7 +65,7 @@ namespace odxLib {
         return "";
       }
     }
-    [AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID_REF {
       get {
         return m_ID_REF;
@@ -77,7 +79,7 @@ namespace odxLib {
     /// The pattern allows 1 to 128 letters, digits or underscores, so "DOC_1" passes and "" or
     /// "a-b" do not.
     /// </summary>
-    [AttributeInfoPrimitive("DOCREF", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("DOCREF", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string DOCREF {
       get {
         return m_DOCREF;
@@ -104,7 +106,7 @@ namespace odxLib {
         m_DOCTYPE = value;
       }
     }
-    [AttributeInfoPrimitive("REVISION", "", true, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("REVISION", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string REVISION {
       get {
         return m_REVISION;
@@ -129,7 +131,7 @@ namespace odxLib {
     /// VALUE is an optional child element, not an attribute, and sits before the choice in the
     /// sequence.
     /// </summary>
-    [ElementInfoSeqPrimOpt("VALUE", "", true, null, Conversions.ConversionType.StringType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimOpt("VALUE", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string VALUE {
       get {
         return m_VALUE;
@@ -152,7 +154,7 @@ namespace odxLib {
     /// Pseudo element: the choice writes no wrapper tag of its own, and its selected child appears
     /// directly inside PRE-CONDITION-STATE-REF.
     /// </summary>
-    [ElementInfoSeqClsOpt("PRE-CONDITION-STATE-REF_Choice", "", XmlElementType.Pseudo, typeof(PRE_CONDITION_STATE_REF_Choice))]
+    [ElementInfoSeqClsOpt("PRE-CONDITION-STATE-REF_Choice", "", XmlElementType.PseudoElement, typeof(PRE_CONDITION_STATE_REF_Choice))]
     public PRE_CONDITION_STATE_REF_Choice PRE_CONDITION_STATE_REF_Choice {
       get {
         return m_PRE_CONDITION_STATE_REF_Choice;

@@ -2,9 +2,11 @@ using System.Data.Odbc;
 
 namespace odxLib
 {
-[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence)), ((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal)), @"PRE-CONDITION-STATE-REFS", @"", true, false, false)]
+[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence)), ((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)), @"PRE-CONDITION-STATE-REFS", @"", true, false, false)]
 public partial class PRE_CONDITION_STATE_REFS : XmlCommonBase
 {
+	public PRE_CONDITION_STATE_REFS() : base("PRE-CONDITION-STATE-REFS") { }
+	public PRE_CONDITION_STATE_REFS(string elementName) : base(elementName) { }
 	#region Protected Fields
 
 	protected XmlObjectCollection< PRE_CONDITION_STATE_REF > m_PRE_CONDITION_STATE_REF;
@@ -45,7 +47,7 @@ public partial class PRE_CONDITION_STATE_REFS : XmlCommonBase
 
 	protected override string TargetNamespace { get { return @""; } }
 
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute(@"PRE-CONDITION-STATE-REF", @"", ((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal)))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute(@"PRE-CONDITION-STATE-REF", @"", ((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)))]
 	public XmlObjectCollection<PRE_CONDITION_STATE_REF> PRE_CONDITION_STATE_REF { get { return m_PRE_CONDITION_STATE_REF; } }
 
 	#endregion

@@ -5,9 +5,11 @@ using System.Security;
 using LiquidTechnologies.Runtime;
 
 namespace odxLib {
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Pseudo, "PRE-CONDITION-STATE-REF_Choice", "", false, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "PRE-CONDITION-STATE-REF_Choice", "", false, false, false)]
   public partial class PRE_CONDITION_STATE_REF_Choice : XmlCommonBase
   {
+    public PRE_CONDITION_STATE_REF_Choice() : base("PRE-CONDITION-STATE-REF_Choice") { }
+    public PRE_CONDITION_STATE_REF_Choice(string elementName) : base(elementName) { }
     #region ClassMembers 
 
     protected SNREF m_IN_PARAM_IF_SNREF;

@@ -2,9 +2,11 @@ using System.Data.Odbc;
 
 namespace odxLib
 {
-[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence)), ((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal)), @"PROG-CODE", @"", true, false, false)]
+[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence)), ((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)), @"PROG-CODE", @"", true, false, false)]
 public partial class PROG_CODE : XmlCommonBase
 {
+	public PROG_CODE() : base("PROG-CODE") { }
+	public PROG_CODE(string elementName) : base(elementName) { }
 	#region Protected Fields
 
 	/// <summary>
@@ -94,7 +96,7 @@ public partial class PROG_CODE : XmlCommonBase
 		} 
 	}
 
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LIBRARY-REFS", @"", ((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal)), typeof(LIBRARY_REFS))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LIBRARY-REFS", @"", ((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)), typeof(LIBRARY_REFS))]
 	public LIBRARY_REFS LIBRARY_REFS { get { return m_LIBRARY_REFS; } 
 		
 		set { 

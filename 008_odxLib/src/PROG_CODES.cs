@@ -2,9 +2,11 @@ using System.Data.Odbc;
 
 namespace odxLib
 {
-[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence)), ((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal)), @"PROG-CODES", @"", true, false, false)]
+[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence)), ((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)), @"PROG-CODES", @"", true, false, false)]
 public partial class PROG_CODES : XmlCommonBase
 {
+	public PROG_CODES() : base("PROG-CODES") { }
+	public PROG_CODES(string elementName) : base(elementName) { }
 	#region Protected Fields
 
 	protected XmlObjectCollection< PROG_CODE > m_PROG_CODE;
@@ -41,7 +43,7 @@ public partial class PROG_CODES : XmlCommonBase
 
 	protected override string TargetNamespace { get { return @""; } }
 
-	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute(@"PROG-CODE", @"", ((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal)))]
+	[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute(@"PROG-CODE", @"", ((int)(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)))]
 	public XmlObjectCollection<PROG_CODE> PROG_CODE { get { return m_PROG_CODE; } }
 
 	#endregion

@@ -6,6 +6,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROTOCOL", "", true, true, false)]
   public partial class PROTOCOL : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
   {
+    public PROTOCOL() : base("PROTOCOL") { }
+    public PROTOCOL(string elementName) : base(elementName) { }
     protected string m_ID;
     protected string m_OID;
     protected string m_SHORT_NAME;
@@ -117,7 +119,7 @@ namespace odxLib
     /// ID is a plain attribute. Its setter collapses whitespace, so runs of spaces, tabs or
     /// newlines become single spaces and the ends are trimmed before storing.
     /// </summary>
-    [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null , WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+    [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
     public string ID
     {
       get
@@ -136,7 +138,7 @@ namespace odxLib
     /// OID is an optional attribute. Null means it is left out, so null is stored as is and never
     /// run through the whitespace handling.
     /// </summary>
-    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null , WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
     public string OID
     {
       get
@@ -160,7 +162,7 @@ namespace odxLib
     /// SHORT_NAME is mandatory and must match [a-zA-Z0-9_]{1,128}. For example, "Prot_1" passes,
     /// while "Prot 1" (space) or a 129-character name does not.
     /// </summary>
-    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null , Conversions.ConversionType.String, null , WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null )]
+    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null , Conversions.ConversionType.type_string, null , WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null )]
     public string SHORT_NAME
     {
       get

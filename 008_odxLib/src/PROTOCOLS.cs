@@ -17,6 +17,8 @@ namespace odxLib
     false)]
   public partial class PROTOCOLS : XmlCommonBase
   {
+    public PROTOCOLS() : base("PROTOCOLS") { }
+    public PROTOCOLS(string elementName) : base(elementName) { }
     #region Declarations and initializations
     protected XmlObjectCollection<odxLib.PROTOCOL> m_PROTOCOL;
 

@@ -3,7 +3,6 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Utils;
 
 namespace odxLib
 {
@@ -54,9 +53,11 @@ namespace odxLib
 	/// </code>
 	/// </remarks>
 	/// <seealso cref="IPARENT_REF"/>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PROTOCOL-REF", "", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROTOCOL-REF", "", true, true, false)]
 	public partial class PROTOCOL_REF : XmlCommonBase, IPARENT_REF, XmlObjectInterface, ICloneable
 	{
+	public PROTOCOL_REF() : base("PROTOCOL-REF") { }
+	public PROTOCOL_REF(string elementName) : base(elementName) { }
 	#region Member variables
 
 		protected string m_ID_REF;
@@ -216,7 +217,7 @@ namespace odxLib
 		/// <summary>
 		/// Gets or sets <em>ID_REF</em>.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("ID-REF", "", Conversions.ConversionType.String, null, 
+		[AttributeInfoPrimitiveAttribute("ID-REF", "", Conversions.ConversionType.type_string, null, 
 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, 
 null)]
 		public string ID_REF
@@ -242,7 +243,7 @@ null)]
 		/// <summary>
 		/// Gets or sets <em>DOCREF</em>.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("DOCREF", "", true, Conversions.ConversionType.String, null, 
+		[AttributeInfoPrimitiveAttribute("DOCREF", "", true, Conversions.ConversionType.type_string, null, 
 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 @"[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string DOCREF
@@ -303,7 +304,7 @@ null)]
 		/// <summary>
 		/// Gets or sets <em>REVISION</em>.
 		/// </summary>
-		[AttributeInfoPrimitiveAttribute("REVISION", "", true, Conversions.ConversionType.String, null, 
+		[AttributeInfoPrimitiveAttribute("REVISION", "", true, Conversions.ConversionType.type_string, null, 
 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, 
 null)]
 		public string REVISION
@@ -337,7 +338,7 @@ null)]
 		/// Gets or sets the <c>NOT_INHERITED_DIAG_COMMS</c>.
 		/// </summary>
 		[ElementInfoSeqClsOptAttribute("NOT-INHERITED-DIAG-COMMS", "", 
-XmlObjectBase.XmlElementType.None, typeof(odxLib.NOT_INHERITED_DIAG_COMMS))]
+XmlObjectBase.XmlElementType.Element, typeof(odxLib.NOT_INHERITED_DIAG_COMMS))]
 		public NOT_INHERITED_DIAG_COMMS NOT_INHERITED_DIAG_COMMS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -371,7 +372,7 @@ XmlObjectBase.XmlElementType.None, typeof(odxLib.NOT_INHERITED_DIAG_COMMS))]
 		/// Gets or sets the <c>NOT_INHERITED_VARIABLES</c>.
 		/// </summary>
 		[ElementInfoSeqClsOptAttribute("NOT-INHERITED-VARIABLES", "", 
-XmlObjectBase.XmlElementType.None, typeof(odxLib.NOT_INHERITED_VARIABLES))]
+XmlObjectBase.XmlElementType.Element, typeof(odxLib.NOT_INHERITED_VARIABLES))]
 		public NOT_INHERITED_VARIABLES NOT_INHERITED_VARIABLES
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -402,7 +403,7 @@ XmlObjectBase.XmlElementType.None, typeof(odxLib.NOT_INHERITED_VARIABLES))]
 		/// <summary>
 		/// Gets or sets the <c>NOT_INHERITED_DOPS</c>.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("NOT-INHERITED-DOPS", "", XmlObjectBase.XmlElementType.None, 
+		[ElementInfoSeqClsOptAttribute("NOT-INHERITED-DOPS", "", XmlObjectBase.XmlElementType.Element, 
 typeof(odxLib.NOT_INHERITED_DOPS))]
 		public NOT_INHERITED_DOPS NOT_INHERITED_DOPS
 		{
@@ -434,7 +435,7 @@ typeof(odxLib.NOT_INHERITED_DOPS))]
 		/// <summary>
 		/// Gets or sets the <c>NOT_INHERITED_TABLES</c>.
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("NOT-INHERITED-TABLES", "", XmlObjectBase.XmlElementType.None, 
+		[ElementInfoSeqClsOptAttribute("NOT-INHERITED-TABLES", "", XmlObjectBase.XmlElementType.Element, 
 typeof(odxLib.NOT_INHERITED_TABLES))]
 		public NOT_INHERITED_TABLES NOT_INHERITED_TABLES
 		{
@@ -467,7 +468,7 @@ typeof(odxLib.NOT_INHERITED_TABLES))]
 		/// Gets or sets the <c>NOT_INHERITED_GLOBAL_NEG_RESPONSES</c>.
 		/// </summary>
 		[ElementInfoSeqClsOptAttribute("NOT-INHERITED-GLOBAL-NEG-RESPONSES", "", 
-XmlObjectBase.XmlElementType.None, typeof(odxLib.NOT_INHERITED_GLOBAL_NEG_RESPONSES))]
+XmlObjectBase.XmlElementType.Element, typeof(odxLib.NOT_INHERITED_GLOBAL_NEG_RESPONSES))]
 		public NOT_INHERITED_GLOBAL_NEG_RESPONSES NOT_INHERITED_GLOBAL_NEG_RESPONSES
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,6 +17,8 @@ namespace odxLib
     false)]
   public partial class PROTOCOL_SNREFS : XmlCommonBase
   {
+    public PROTOCOL_SNREFS() : base("PROTOCOL-SNREFS") { }
+    public PROTOCOL_SNREFS(string elementName) : base(elementName) { }
     #region Declarations and initializations
     protected XmlObjectCollection<odxLib.SNREF> m_PROTOCOL_SNREF;
 

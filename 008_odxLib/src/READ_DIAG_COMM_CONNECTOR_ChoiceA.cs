@@ -6,6 +6,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "READ-DIAG-COMM-CONNECTOR_ChoiceA", "", false, false, false)]
 	public partial class READ_DIAG_COMM_CONNECTOR_ChoiceA : XmlCommonBase
 	{
+		public READ_DIAG_COMM_CONNECTOR_ChoiceA() : base("READ-DIAG-COMM-CONNECTOR_ChoiceA") { }
+		public READ_DIAG_COMM_CONNECTOR_ChoiceA(string elementName) : base(elementName) { }
 		protected SNREF m_READ_DATA_SNREF;
 		protected SNPATHREF m_READ_DATA_SNPATHREF;
 		protected string _validElement;

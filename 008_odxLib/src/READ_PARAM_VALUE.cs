@@ -6,6 +6,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "READ-PARAM-VALUE", "", true, false, false)]
 	public partial class READ_PARAM_VALUE : XmlCommonBase
 	{
+		public READ_PARAM_VALUE() : base("READ-PARAM-VALUE") { }
+		public READ_PARAM_VALUE(string elementName) : base(elementName) { }
 		protected string m_SEMANTIC;
 		protected string m_PHYS_CONSTANT_VALUE;
 		protected READ_PARAM_VALUE_Choice m_READ_PARAM_VALUE_Choice;

@@ -4,7 +4,6 @@ namespace odxLib
 	using System.Xml.Schema;
 
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.XPath;
 
 
 
@@ -15,6 +14,8 @@ namespace odxLib
 		 "READ-PARAM-VALUES", "", true, false, false)]
 	public partial class READ_PARAM_VALUES : XmlCommonBase
 	{
+		public READ_PARAM_VALUES() : base("READ-PARAM-VALUES") { }
+		public READ_PARAM_VALUES(string elementName) : base(elementName) { }
 
 
 		/////////////////////////////////////////////////////////////////////////////

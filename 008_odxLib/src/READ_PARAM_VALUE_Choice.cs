@@ -4,7 +4,6 @@ namespace odxLib
 	using System.Xml.Schema;
 
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.XPath;
 
 
 
@@ -15,6 +14,8 @@ namespace odxLib
 		 "READ-PARAM-VALUE_Choice", "", false, false, false)]
 	public partial class READ_PARAM_VALUE_Choice : XmlCommonBase
 	{
+		public READ_PARAM_VALUE_Choice() : base("READ-PARAM-VALUE_Choice") { }
+		public READ_PARAM_VALUE_Choice(string elementName) : base(elementName) { }
 
 		/// <summary>
 		/// Holds the schema element name of the branch currently set, or an empty string when

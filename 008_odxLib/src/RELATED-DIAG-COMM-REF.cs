@@ -4,7 +4,6 @@ namespace odxLib
 	using System.Xml.Schema;
 
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.XPath;
 
 
 
@@ -15,6 +14,8 @@ namespace odxLib
 		 "RELATED-DIAG-COMM-REF", "", true, false, false)]
 	public partial class RELATED_DIAG_COMM_REF : XmlCommonBase
 	{
+		public RELATED_DIAG_COMM_REF() : base("RELATED-DIAG-COMM-REF") { }
+		public RELATED_DIAG_COMM_REF(string elementName) : base(elementName) { }
 
 
 		/////////////////////////////////////////////////////////////////////////////
@@ -77,7 +78,7 @@ namespace odxLib
 		/// <summary>
 		/// Type is Enumerations.NMTOKEN_t.
 		/// </summary>
-		[AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.String,
+		[AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.type_string,
 		 null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
 		public string ID_REF
 		{
@@ -101,7 +102,7 @@ namespace odxLib
 		/// Type is Enumerations.nonformattedexternaldocumentreference.
 		///  attribute is OPTIONAL and its type is nonformattedexternaldocumentreference.
 		/// </summary>
-		[AttributeInfoPrimitive("DOCREF", "", true, Conversions.ConversionType.String,
+		[AttributeInfoPrimitive("DOCREF", "", true, Conversions.ConversionType.type_string,
 		 null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "","", "", -1, -1, -1, null)]
 		public string DOCREF
 		{
@@ -154,7 +155,7 @@ namespace odxLib
 		/// <summary>
 		/// Type is Enumerations.CDATA_t.
 		/// </summary>
-		[AttributeInfoPrimitive("REVISION", "", true, Conversions.ConversionType.String,
+		[AttributeInfoPrimitive("REVISION", "", true, Conversions.ConversionType.type_string,
 		 null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
 		public string REVISION
 		{
@@ -192,7 +193,7 @@ namespace odxLib
 		/// <summary>
 		/// Type is Enumerations.CDATA_t.
 		/// </summary>
-		[ElementInfoSeqPrimMnd("RELATION-TYPE", "", null, Conversions.ConversionType.String,
+		[ElementInfoSeqPrimMnd("RELATION-TYPE", "", null, Conversions.ConversionType.type_string,
 		 null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "","", "", -1, -1, -1, null)]
 		public string RELATION_TYPE
 		{

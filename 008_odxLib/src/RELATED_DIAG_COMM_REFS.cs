@@ -4,9 +4,11 @@ namespace odxLib
 	using System.Collections;
 	using LiquidTechnologies.Runtime;
 	
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "RELATED-DIAG-COMM-REFS", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RELATED-DIAG-COMM-REFS", "", true, false, false)]
 	public partial class RELATED_DIAG_COMM_REFS : XmlCommonBase
 	{
+		public RELATED_DIAG_COMM_REFS() : base("RELATED-DIAG-COMM-REFS") { }
+		public RELATED_DIAG_COMM_REFS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Holds every RELATED-DIAG-COMM-REF child in document order; the property exposes it
 		/// read-only, so callers add or remove items rather than replace the collection.
@@ -16,7 +18,6 @@ namespace odxLib
 
 		protected override void Init()
 		{
-			base.number_of_elements = 0;
 
 			this.m_RELATED_DIAG_COMM_REF = new XmlObjectCollection<RELATED_DIAG_COMM_REF>("RELATED_DIAG_COMM_REF", "", 1, -1, false);
 		}

@@ -3,16 +3,17 @@ namespace odxLib
 	using System;
 	using LiquidTechnologies.Runtime;
 	
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "RELATED-DOC", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RELATED-DOC", "", true, false, false)]
 	public partial class RELATED_DOC : XmlCommonBase
 	{
+		public RELATED_DOC() : base("RELATED-DOC") { }
+		public RELATED_DOC(string elementName) : base(elementName) { }
 		protected XDOC m_XDOC;
 		protected DESCRIPTION m_DESC;
 
 
 		protected override void Init()
 		{
-			base.number_of_elements = 0;
 
 			// XDOC starts as an empty object rather than null, so a new instance already has its
 			// required element.

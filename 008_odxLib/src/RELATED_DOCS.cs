@@ -4,15 +4,16 @@ namespace odxLib
 	using System.Collections;
 	using LiquidTechnologies.Runtime;
 	
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "RELATED-DOCS", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RELATED-DOCS", "", true, false, false)]
 	public partial class RELATED_DOCS : XmlCommonBase
 	{
+		public RELATED_DOCS() : base("RELATED-DOCS") { }
+		public RELATED_DOCS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<RELATED_DOC> m_RELATED_DOC;
 
 
 		protected override void Init()
 		{
-			base.number_of_elements = 0;
 
 			// Holds every RELATED-DOC child in document order; the property exposes it read-only,
 			// so callers change its contents rather than replace it.

@@ -1,11 +1,13 @@
 namespace odxLib
 {
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUEST", "", true , false , false )]
 public partial class REQUEST : XmlCommonBase
 {
+    public REQUEST() : base("REQUEST") { }
+    public REQUEST(string elementName) : base(elementName) { }
     /// <summary>
     /// Fields map one-to-one to the attributes and child elements of REQUEST; a null optional field
     /// means that element or attribute is absent.
@@ -31,7 +33,7 @@ public partial class REQUEST : XmlCommonBase
         m_DESC = null;
         m_ADMIN_DATA = null;
         // PARAMS is mandatory, so it is created up front and never starts out null.
-        m_PARAMS = new params_("params");
+        m_PARAMS = new params_("PARAMS");
         m_SDGS = null;
 
     }
@@ -188,7 +190,7 @@ public partial class REQUEST : XmlCommonBase
             // parameters.
             Throw_IfPropertyIsNull(value, "params_");
             if (value != null)
-            SetElementName(value, "params");
+            SetElementName(value, "PARAMS");
             m_PARAMS=value; 
             
         }

@@ -5,6 +5,8 @@ using LiquidTechnologies.Runtime;
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "REQUESTS", "", true , false , false )]
 public partial class REQUESTS : XmlCommonBase
 {
+    public REQUESTS() : base("REQUESTS") { }
+    public REQUESTS(string elementName) : base(elementName) { }
     protected XmlObjectCollection<REQUEST>  m_REQUEST;
 
 

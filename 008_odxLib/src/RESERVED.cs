@@ -3,9 +3,11 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "RESERVED", "", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "RESERVED", "", true, true, false)]
 	public partial class RESERVED : XmlCommonBase, IPOSITIONABLE_PARAM, XmlObjectInterface, ICloneable, IPARAM
 	{
+		public RESERVED() : base("RESERVED") { }
+		public RESERVED(string elementName) : base(elementName) { }
 		
 		protected string m_OID;
 		
@@ -108,7 +110,7 @@ namespace odxLib
 			}
 		}
 		
-		[AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.Untyped, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -133,7 +135,7 @@ namespace odxLib
 			}
 		}
 		
-		[AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, Conversions.ConversionType.Untyped, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SEMANTIC
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -156,7 +158,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.Untyped, null, WhitespaceUtils.WhitespaceRule.collapse, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -177,7 +179,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Class, typeof(LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -202,7 +204,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Class, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -225,7 +227,7 @@ namespace odxLib
 			}
 		}
 
-        [ElementInfoSeqClsOptAttribute("SDGS", "", XmlObjectBase.XmlElementType.Class, typeof(SDGS))]
+        [ElementInfoSeqClsOptAttribute("SDGS", "", XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
         public SDGS SDGS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -248,7 +250,7 @@ namespace odxLib
             }
         }
 		
-		[ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, null, Conversions.ConversionType.UnsignedInteger, null, WhitespaceUtils.WhitespaceRule.any, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.Nullable <uint> BYTE_POSITION
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -271,7 +273,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, null, Conversions.ConversionType.UnsignedInteger, null, WhitespaceUtils.WhitespaceRule.any, "", -1, -1, "", "", "", "8", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "8", -1, -1, -1, null)]
 		public System.Nullable <uint> BIT_POSITION
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -296,7 +298,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoSeqPrimMndAttribute("BIT-LENGTH", "", null, Conversions.ConversionType.UnsignedInteger, null, WhitespaceUtils.WhitespaceRule.any, "", -1, -1, "", "", "0", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMndAttribute("BIT-LENGTH", "", null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "0", "", -1, -1, -1, null)]
 		public uint BIT_LENGTH
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,9 +1,11 @@
 using LiquidTechnologies.Runtime;
 namespace odxLib
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "ROLES", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ROLES", "", true, false, false)]
 	public partial class ROLES : XmlCommonBase
 	{
+		public ROLES() : base("ROLES") { }
+		public ROLES(string elementName) : base(elementName) { }
 		
 		protected XmlSimpleTypeCollection<string> m_ROLE;
 		
@@ -12,7 +14,7 @@ namespace odxLib
 		{
 			// The collection allows zero to unbounded ROLE items, collapses their whitespace and
 			// has no pattern or length limits.
-			m_ROLE = new XmlSimpleTypeCollection <string>("", "", Conversions.ConversionType.Untyped, 0, -1, null, WhitespaceUtils.WhitespaceRule.collapse, new PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
+			m_ROLE = new XmlSimpleTypeCollection <string>("", "", Conversions.ConversionType.type_string, 0, -1, null, WhitespaceUtils.WhitespaceRule.Collapse, new PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

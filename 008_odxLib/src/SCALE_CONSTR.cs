@@ -6,6 +6,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SCALE-CONSTR", "", true, false, false)]
 	public partial class SCALE_CONSTR : XmlCommonBase
 	{
+		public SCALE_CONSTR() : base("SCALE-CONSTR") { }
+		public SCALE_CONSTR(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Validity, short label and description are optional; both limits are mandatory, and the
 		/// property attributes below drive their XML mapping.

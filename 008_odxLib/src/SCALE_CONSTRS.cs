@@ -5,6 +5,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SCALE-CONSTRS", "", true, false, false)]
 	public partial class SCALE_CONSTRS : XmlCommonBase
 	{
+		public SCALE_CONSTRS() : base("SCALE-CONSTRS") { }
+		public SCALE_CONSTRS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<SCALE_CONSTR> m_SCALE_CONSTR;
 
 		public override string Namespace

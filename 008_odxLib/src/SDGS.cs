@@ -4,22 +4,24 @@ namespace odxLib
     using System.Collections.Generic;
 
 
-    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "SDGS", "", true, false, false)]
-    public partial class SDGS : global::LiquidTechnologies.Runtime.XmlCommonBase
+    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SDGS", "", true, false, false)]
+    public partial class SDGS : odxLib.XmlCommonBase
     {
+        public SDGS() : base("SDGS") { }
+        public SDGS(string elementName) : base(elementName) { }
         #region Local Methods and Variables
         /// <summary>
         /// Holds the SDG children in document order; the property exposes it read-only, so callers
         /// add and remove items through the collection rather than replacing it.
         /// </summary>
-        protected global::LiquidTechnologies.Runtime.XmlObjectCollection<SDG> m_SDG;
+        protected odxLib.XmlObjectCollection<SDG> m_SDG;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
         {
             // The bounds 1 and -1 mean at least one SDG and no upper limit, so an empty collection
             // does not meet the element's content model even though it is what a new instance
             // starts with.
-            this.m_SDG = new global::LiquidTechnologies.Runtime.XmlObjectCollection<SDG>("SDG", "", 1, -1, false);
+            this.m_SDG = new odxLib.XmlObjectCollection<SDG>("SDG", "", 1, -1, false);
         }
         #endregion
         #region Clone
@@ -69,8 +71,8 @@ namespace odxLib
         /// <summary>
         /// Gets or sets the SDG property. This element is mandatory.
         /// </summary>
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("SDG", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement)]
-        public global::LiquidTechnologies.Runtime.XmlObjectCollection<SDG> SDG
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("SDG", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
+        public odxLib.XmlObjectCollection<SDG> SDG
         {
             // There is no setter, so the collection created in Init is the only one this object
             // ever has.

@@ -2,6 +2,8 @@ using LiquidTechnologies.Runtime;
 namespace odxLib{
 	[XmlObjectInfoAttribute(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "SDG_Type_Choice", "", false, false, false)]
 	public partial class SDG_Type_Choice: XmlCommonBase{
+		public SDG_Type_Choice() : base("SDG_Type_Choice") { }
+		public SDG_Type_Choice(string elementName) : base(elementName) { }
 
 		/// <summary>
 		/// The element holding a reference to an SDG-CAPTION defined in another source

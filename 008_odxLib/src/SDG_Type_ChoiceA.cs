@@ -2,6 +2,8 @@ using LiquidTechnologies.Runtime;
 namespace odxLib{
 	[XmlObjectInfoAttribute(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "SDG_Type_ChoiceA", "", false, false, false)]
 	public partial class SDG_Type_ChoiceA: XmlCommonBase{
+		public SDG_Type_ChoiceA() : base("SDG_Type_ChoiceA") { }
+		public SDG_Type_ChoiceA(string elementName) : base(elementName) { }
 
 		/// <summary>
 		/// INTERNAL IMPLEMENTATION

@@ -5,6 +5,8 @@ namespace odxLib {
     
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SEGMENT", "", true, false, false)]
     public partial class SEGMENT : XmlCommonBase {
+        public SEGMENT() : base("SEGMENT") { }
+        public SEGMENT(string elementName) : base(elementName) { }
         protected string m_ID;
         protected string m_OID;
         protected string m_SHORT_NAME;
@@ -204,7 +206,7 @@ namespace odxLib {
             }
         }
         
-        [ElementInfoSeqClsMnd("SEGMENT_ChoiceA", "", XmlObjectBase.XmlElementType.Group, typeof(SEGMENT_ChoiceA), false)]
+        [ElementInfoSeqClsMnd("SEGMENT_ChoiceA", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(SEGMENT_ChoiceA), false)]
         public SEGMENT_ChoiceA SEGMENT_ChoiceA {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {

@@ -3,9 +3,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.ElementByRef, "SELECTION-TABLE-REFS_Group", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "SELECTION-TABLE-REFS_Group", "", false, false, false)]
 	public partial class SELECTION_TABLE_REFS_Group : XmlCommonBase
 	{
+		public SELECTION_TABLE_REFS_Group() : base("SELECTION-TABLE-REFS_Group") { }
+		public SELECTION_TABLE_REFS_Group(string elementName) : base(elementName) { }
 		protected ODXLINK m_SELECTION_TABLE_REF;
 
 		protected SNREF m_SELECTION_TABLE_SNREF;

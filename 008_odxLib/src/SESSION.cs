@@ -4,8 +4,8 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
   [XmlObjectInfoAttribute(
-    XmlObjectBase.XmlElementGroupType.None,
-    XmlObjectBase.XmlElementType.None,
+    XmlObjectBase.XmlElementGroupType.Sequence,
+    XmlObjectBase.XmlElementType.Element,
     "SESSION",
     "",
     true,
@@ -13,6 +13,8 @@ namespace odxLib
     false)]
   public partial class SESSION : XmlCommonBase
   {
+    public SESSION() : base("SESSION") { }
+    public SESSION(string elementName) : base(elementName) { }
     /// <summary>
     /// One protected field per XML attribute or child element; the property setters are the normal
     /// write path, and they keep element names and whitespace rules in step with the metadata
@@ -77,7 +79,7 @@ namespace odxLib
     [AttributeInfoPrimitiveAttribute(
       "ID",
       "",
-      Conversions.ConversionType.String,
+      Conversions.ConversionType.type_string,
       null,
       WhitespaceUtils.WhitespaceRule.Collapse,
       "",
@@ -108,7 +110,7 @@ namespace odxLib
       "OID",
       "",
       true,
-      Conversions.ConversionType.String,
+      Conversions.ConversionType.type_string,
       null,
       WhitespaceUtils.WhitespaceRule.Preserve,
       "",
@@ -145,7 +147,7 @@ namespace odxLib
       "SHORT-NAME",
       "",
       null,
-      Conversions.ConversionType.String,
+      Conversions.ConversionType.type_string,
       null,
       WhitespaceUtils.WhitespaceRule.Preserve,
       "[a-zA-Z0-9_]{1,128}",
@@ -176,7 +178,7 @@ namespace odxLib
     [ElementInfoSeqClsOptAttribute(
       "LONG-NAME",
       "",
-      XmlObjectBase.XmlElementType.None,
+      XmlObjectBase.XmlElementType.Element,
       typeof(LONG_NAME))]
     public LONG_NAME LONG_NAME
     {
@@ -201,7 +203,7 @@ namespace odxLib
     [ElementInfoSeqClsOptAttribute(
       "DESC",
       "",
-      XmlObjectBase.XmlElementType.None,
+      XmlObjectBase.XmlElementType.Element,
       typeof(DESCRIPTION))]
     public DESCRIPTION DESC
     {
@@ -224,7 +226,7 @@ namespace odxLib
     [ElementInfoSeqClsOptAttribute(
       "EXPECTED-IDENTS",
       "",
-      XmlObjectBase.XmlElementType.None,
+      XmlObjectBase.XmlElementType.Element,
       typeof(EXPECTED_IDENTS))]
     public EXPECTED_IDENTS EXPECTED_IDENTS
     {
@@ -247,7 +249,7 @@ namespace odxLib
     [ElementInfoSeqClsOptAttribute(
       "CHECKSUMS",
       "",
-      XmlObjectBase.XmlElementType.None,
+      XmlObjectBase.XmlElementType.Element,
       typeof(CHECKSUMS))]
     public CHECKSUMS CHECKSUMS
     {
@@ -270,7 +272,7 @@ namespace odxLib
     [ElementInfoSeqClsOptAttribute(
       "SECURITYS",
       "",
-      XmlObjectBase.XmlElementType.None,
+      XmlObjectBase.XmlElementType.Element,
       typeof(SECURITYS))]
     public SECURITYS SECURITYS
     {
@@ -293,7 +295,7 @@ namespace odxLib
     [ElementInfoSeqClsMndAttribute(
       "DATABLOCK-REFS",
       "",
-      XmlObjectBase.XmlElementType.None,
+      XmlObjectBase.XmlElementType.Element,
       typeof(DATABLOCK_REFS),
       true)]
     public DATABLOCK_REFS DATABLOCK_REFS
@@ -318,7 +320,7 @@ namespace odxLib
     [ElementInfoSeqClsOptAttribute(
       "SDGS",
       "",
-      XmlObjectBase.XmlElementType.None,
+      XmlObjectBase.XmlElementType.Element,
       typeof(SDGS))]
     public SDGS SDGS
     {

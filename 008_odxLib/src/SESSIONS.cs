@@ -8,6 +8,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SESSIONS", "", true, false, false)]
   public partial class @SESSIONS : XmlCommonBase
   {
+    public @SESSIONS() : base("SESSIONS") { }
+    public @SESSIONS(string elementName) : base(elementName) { }
     #region Fields
 
     protected XmlObjectCollection<@SESSION> m_SESSION;

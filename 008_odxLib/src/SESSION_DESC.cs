@@ -5,6 +5,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SESSION-DESC" , "", true, false, false)]
     public partial class SESSION_DESC :XmlCommonBase
     {
+        public SESSION_DESC() : base("SESSION-DESC") { }
+        public SESSION_DESC(string elementName) : base(elementName) { }
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Init()
         {

@@ -8,6 +8,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SESSION-DESCS", "", true, false, false)]
   public partial class @SESSION_DESCS : XmlCommonBase
   {
+    public @SESSION_DESCS() : base("SESSION-DESCS") { }
+    public @SESSION_DESCS(string elementName) : base(elementName) { }
     #region Fields
 
     protected XmlObjectCollection<@SESSION_DESC> m_SESSION_DESC;

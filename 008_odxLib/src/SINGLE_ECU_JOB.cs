@@ -8,8 +8,8 @@ namespace odxLib
 
 
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NoGroup, 
-	global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable,
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, 
+	global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 	"SINGLE-ECU-JOB",
 	"", 
 	true,
@@ -17,6 +17,8 @@ namespace odxLib
 	false)]
 	public partial class SINGLE_ECU_JOB : global::odxLib.XmlCommonBase, global::odxLib.IDIAG_COMM
 	{
+		public SINGLE_ECU_JOB() : base("SINGLE-ECU-JOB") { }
+		public SINGLE_ECU_JOB(string elementName) : base(elementName) { }
 
 		protected string m_ID;			
 		protected string m_OID;			
@@ -168,7 +170,7 @@ namespace odxLib
 
 		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", 
 			"",
-			global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+			global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
 			"",
 			-1, 
@@ -202,7 +204,7 @@ namespace odxLib
 		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", 
 			"",
 			true,
-			global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+			global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"",
 			-1, 
@@ -237,7 +239,7 @@ namespace odxLib
 		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", 
 			"",
 			true,
-			global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+			global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 			"",
 			-1, 
@@ -291,7 +293,7 @@ namespace odxLib
 		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-MANDATORY", 
 			"",
 			true,
-			global::LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null,
+			global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null,
 			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
 			"",
 			-1, 
@@ -326,7 +328,7 @@ namespace odxLib
 		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-EXECUTABLE", 
 			"",
 			true,
-			global::LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null,
+			global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null,
 			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
 			"",
 			-1, 
@@ -358,7 +360,7 @@ namespace odxLib
 		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-FINAL", 
 			"",
 			true,
-			global::LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null,
+			global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null,
 			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, 
 			"",
 			-1, 
@@ -388,7 +390,7 @@ namespace odxLib
 		}
 				
 		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, 
-		global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
+		global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
 			global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, 
 		"[a-zA-Z0-9_]{1,128}", -1,
 		-1,
@@ -423,7 +425,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.LONG_NAME))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.LONG_NAME))]
 		
 		public global::odxLib.LONG_NAME LONG_NAME
 		{
@@ -448,7 +450,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.DESCRIPTION))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.DESCRIPTION))]
 		
 		public global::odxLib.DESCRIPTION DESC
 		{
@@ -469,7 +471,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.ADMIN_DATA))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.ADMIN_DATA))]
 		
 		public global::odxLib.ADMIN_DATA ADMIN_DATA
 		{
@@ -490,7 +492,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.SDGS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.SDGS))]
 		
 		public global::odxLib.SDGS SDGS
 		{
@@ -511,7 +513,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCT-CLASS-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.FUNCT_CLASS_REFS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCT-CLASS-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.FUNCT_CLASS_REFS))]
 		
 		public global::odxLib.FUNCT_CLASS_REFS FUNCT_CLASS_REFS
 		{
@@ -532,7 +534,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("AUDIENCE", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.AUDIENCE))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("AUDIENCE", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.AUDIENCE))]
 		
 		public global::odxLib.AUDIENCE AUDIENCE
 		{
@@ -553,7 +555,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PROTOCOL-SNREFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.PROTOCOL_SNREFS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PROTOCOL-SNREFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.PROTOCOL_SNREFS))]
 		
 		public global::odxLib.PROTOCOL_SNREFS PROTOCOL_SNREFS
 		{
@@ -574,7 +576,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("RELATED-DIAG-COMM-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.RELATED_DIAG_COMM_REFS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("RELATED-DIAG-COMM-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.RELATED_DIAG_COMM_REFS))]
 		
 		public global::odxLib.RELATED_DIAG_COMM_REFS RELATED_DIAG_COMM_REFS
 		{
@@ -595,7 +597,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PRE-CONDITION-STATE-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.PRE_CONDITION_STATE_REFS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PRE-CONDITION-STATE-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.PRE_CONDITION_STATE_REFS))]
 		
 		public global::odxLib.PRE_CONDITION_STATE_REFS PRE_CONDITION_STATE_REFS
 		{
@@ -616,7 +618,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("STATE-TRANSITION-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.STATE_TRANSITION_REFS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("STATE-TRANSITION-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.STATE_TRANSITION_REFS))]
 		
 		public global::odxLib.STATE_TRANSITION_REFS STATE_TRANSITION_REFS
 		{
@@ -637,7 +639,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("PROG-CODES", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.PROG_CODES), true)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("PROG-CODES", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.PROG_CODES), true)]
 		
 		public global::odxLib.PROG_CODES PROG_CODES
 		{
@@ -658,7 +660,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INPUT-PARAMS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.INPUT_PARAMS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INPUT-PARAMS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.INPUT_PARAMS))]
 		
 		public global::odxLib.INPUT_PARAMS INPUT_PARAMS
 		{
@@ -679,7 +681,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("OUTPUT-PARAMS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.OUTPUT_PARAMS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("OUTPUT-PARAMS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.OUTPUT_PARAMS))]
 		
 		public global::odxLib.OUTPUT_PARAMS OUTPUT_PARAMS
 		{
@@ -700,7 +702,7 @@ namespace odxLib
 			}
 		}
 				
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NEG-OUTPUT-PARAMS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NotNillable, typeof(global::odxLib.NEG_OUTPUT_PARAMS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NEG-OUTPUT-PARAMS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.NEG_OUTPUT_PARAMS))]
 		
 		public global::odxLib.NEG_OUTPUT_PARAMS NEG_OUTPUT_PARAMS
 		{

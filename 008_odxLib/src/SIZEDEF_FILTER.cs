@@ -9,6 +9,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SIZEDEF-FILTER", "", true, true, false)]
     public class SIZEDEF_FILTER : XmlCommonBase, IFILTER, XmlObjectInterface, ICloneable
     {
+      public SIZEDEF_FILTER() : base("SIZEDEF-FILTER") { }
+      public SIZEDEF_FILTER(string elementName) : base(elementName) { }
       protected BinaryData        m_FILTER_START;
       protected uint              m_FILTER_SIZE;
 
@@ -39,11 +41,11 @@ namespace odxLib
       protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return "";} }
 
       //===== <FILTER-START> =====
-      [ElementInfoSeqPrimMnd("FILTER-START", "", null, Conversions.ConversionType.HexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [ElementInfoSeqPrimMnd("FILTER-START", "", null, Conversions.ConversionType.type_hexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public BinaryData FILTER_START { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_FILTER_START; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.m_FILTER_START = value; } }
 
       //===== <FILTER-SIZE> =====
-      [ElementInfoSeqPrimMnd("FILTER-SIZE", "", null, Conversions.ConversionType.UInt32, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "0", "", -1L, -1L, -1L, null)]
+      [ElementInfoSeqPrimMnd("FILTER-SIZE", "", null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "0", "", -1L, -1L, -1L, null)]
       public uint FILTER_SIZE { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_FILTER_SIZE; } [MethodImpl(MethodImplOptions.NoInlining)] set { CheckElementRestriction(0x01, value); this.m_FILTER_SIZE = value; } }
 
       public override string Namespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return "";} }

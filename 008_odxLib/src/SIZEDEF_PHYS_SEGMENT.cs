@@ -9,6 +9,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SIZEDEF-PHYS-SEGMENT", "", true, true, false)]
     public class SIZEDEF_PHYS_SEGMENT : XmlCommonBase, IPHYS_SEGMENT, XmlObjectInterface, ICloneable
     {
+      public SIZEDEF_PHYS_SEGMENT() : base("SIZEDEF-PHYS-SEGMENT") { }
+      public SIZEDEF_PHYS_SEGMENT(string elementName) : base(elementName) { }
       protected string            m_ID;
       protected string            m_OID;
       protected string            m_SHORT_NAME;
@@ -67,15 +69,15 @@ namespace odxLib
       protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return "";} }
 
       //===== <ID> (attr) =====
-      [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.Id, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string ID { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_ID; } [MethodImpl(MethodImplOptions.NoInlining)] set { value = WhitespaceUtils.Collapse(value); this.m_ID = value; } }
 
       //===== <OID> (attr) =====
-      [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.Id, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string OID { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_OID; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (((value) == null)) { this.m_OID = null; } else {value = WhitespaceUtils.Preserve(value);this.m_OID = value;} } }
 
       //===== <SHORT-NAME> =====
-      [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.Id, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public string SHORT_NAME { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_SHORT_NAME; } [MethodImpl(MethodImplOptions.NoInlining)] set { value = WhitespaceUtils.Preserve(value); CheckElementRestriction(0, value); this.m_SHORT_NAME = value; } }
 
       //===== <LONG-NAME> =====
@@ -87,19 +89,19 @@ namespace odxLib
       public DESCRIPTION DESC { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_DESC; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (((value) == null)) { this.m_DESC = null; } else {SetElementName(value, "DESC");this.m_DESC = value;} } }
 
       //===== <FILLBYTE> =====
-      [ElementInfoSeqPrimOpt("FILLBYTE", "", true, null, Conversions.ConversionType.HexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [ElementInfoSeqPrimOpt("FILLBYTE", "", true, null, Conversions.ConversionType.type_hexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public BinaryData FILLBYTE { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_FILLBYTE; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (((value) == null)) { this.m_FILLBYTE = null; } else {this.m_FILLBYTE = value;} } }
 
       //===== <BLOCK-SIZE> =====
-      [ElementInfoSeqPrimOpt("BLOCK-SIZE", "", true, null, Conversions.ConversionType.UInt32, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [ElementInfoSeqPrimOpt("BLOCK-SIZE", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public uint? BLOCK_SIZE { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_BLOCK_SIZE; } [MethodImpl(MethodImplOptions.NoInlining)] set { if (value ==null) { this.m_BLOCK_SIZE = null; } else { this.m_BLOCK_SIZE = value;} } }
 
       //===== <START-ADDRESS> =====
-      [ElementInfoSeqPrimMnd("START-ADDRESS", "", null, Conversions.ConversionType.HexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+      [ElementInfoSeqPrimMnd("START-ADDRESS", "", null, Conversions.ConversionType.type_hexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
       public BinaryData START_ADDRESS { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_START_ADDRESS; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.m_START_ADDRESS = value; } }
 
       //===== <SIZE> =====
-      [ElementInfoSeqPrimMnd("SIZE", "", null, Conversions.ConversionType.UInt32, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "0", "", -1L, -1L, -1L, null)]
+      [ElementInfoSeqPrimMnd("SIZE", "", null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "0", "", -1L, -1L, -1L, null)]
       public uint SIZE { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_SIZE; } [MethodImpl(MethodImplOptions.NoInlining)] set { CheckElementRestriction(0x06, value); this.m_SIZE = value; } }
 
       /// <summary>

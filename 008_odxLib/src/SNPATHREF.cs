@@ -4,15 +4,16 @@ using odxLib;
 
 namespace odxLib {
 	///<summary><para>XML Schema element '<c>SNPATHREF</c>'.</para></summary>
-	[XmlObjectInfo(XmlElementGroupType=XmlElementGroupType.None, XmlElementType=XmlElementType.None, ElementName="SNPATHREF", TargetNamespace="")]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SNPATHREF", "", true, false, false)]
 	public partial class SNPATHREF : XmlCommonBase {
+		public SNPATHREF() : base("SNPATHREF") { }
+		public SNPATHREF(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Resets to an empty path, which does not match the pattern; a value only gets checked
 		/// when it goes through the property setter.
 		/// </summary>
 		protected override void Init()
 		{
-			_state = 0;
 			m_SHORT_NAME_PATH="";
 		}
 		public override Object Clone() {
@@ -24,7 +25,7 @@ namespace odxLib {
 		}
 		protected override string TargetNamespace {get{return "";}}
 		protected string m_SHORT_NAME_PATH;
-		[AttributeInfoPrimitive(AttributeName="SHORT-NAME-PATH", TargetNamespace="", SchemaType=Conversions.ConversionType.String, Whitespace=WhitespaceUtils.WhitespaceRule.Preserve, Pattern="[a-zA-Z0-9_]{1,128}(\\.[a-zA-Z0-9_]{1,128})*")]
+		[AttributeInfoPrimitive("SHORT-NAME-PATH", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}(\\.[a-zA-Z0-9_]{1,128})*", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME_PATH {
 			get {
 				return m_SHORT_NAME_PATH;

@@ -4,14 +4,15 @@ using odxLib;
 
 namespace odxLib {
 	///<summary><para>XML Schema element '<c>SNREF</c>'.</para></summary>
-	[XmlObjectInfo(XmlElementGroupType=XmlElementGroupType.None, XmlElementType=XmlElementType.None, ElementName="SNREF", TargetNamespace="")]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SNREF", "", true, false, false)]
 	public partial class SNREF : XmlCommonBase {
+		public SNREF() : base("SNREF") { }
+		public SNREF(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Starts empty, which would fail the pattern check; only the setter enforces it.
 		/// </summary>
 		protected override void Init()
 		{
-			_state = 0;
 			m_SHORT_NAME="";
 		}
 		public override Object Clone() {
@@ -22,7 +23,7 @@ namespace odxLib {
 		}
 		protected override string TargetNamespace {get{return "";}}
 		protected string m_SHORT_NAME;
-		[AttributeInfoPrimitive(AttributeName="SHORT-NAME", TargetNamespace="", SchemaType=Conversions.ConversionType.String, Whitespace=WhitespaceUtils.WhitespaceRule.Preserve, Pattern="[a-zA-Z0-9_]{1,128}")]
+		[AttributeInfoPrimitive("SHORT-NAME", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME {
 			get {
 				return m_SHORT_NAME;

@@ -4,15 +4,16 @@ using odxLib;
 
 namespace odxLib {
 	///<summary><para>XML Schema element '<c>SNREF-TO-TABLEROW</c>'.</para></summary>
-	[XmlObjectInfo(XmlElementGroupType=XmlElementGroupType.None, XmlElementType=XmlElementType.None, ElementName="SNREF-TO-TABLEROW", TargetNamespace="")]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SNREF-TO-TABLEROW", "", true, false, false)]
 	public partial class SNREF_TO_TABLEROW : XmlCommonBase {
+		public SNREF_TO_TABLEROW() : base("SNREF-TO-TABLEROW") { }
+		public SNREF_TO_TABLEROW(string elementName) : base(elementName) { }
 		protected override void Init()
 		{
 			// Both children are mandatory in the sequence, so they are created up front with the
 			// element names they serialize under.
 			m_TABLE_SNREF = new SNREF("TABLE-SNREF");
 			m_TABLE_ROW_SNREF = new SNREF("TABLE-ROW-SNREF");
-			_state = 0;
 		}
 		/// <summary>
 		/// Each child is cloned, so editing the copy never changes the original's references.
@@ -34,7 +35,7 @@ namespace odxLib {
 		protected override string TargetNamespace {get{return "";}}
 		protected SNREF m_TABLE_SNREF;
 
-		[ElementInfoSeqClsMnd(ElementName="TABLE-SNREF", TargetNamespace="", XmlElementType=XmlElementType.None, Type=typeof(SNREF), IsWrapper=false)]
+		[ElementInfoSeqClsMnd("TABLE-SNREF", "", XmlObjectBase.XmlElementType.Element, typeof(SNREF), false)]
 		public SNREF TABLE_SNREF { 
 			get {
 				return m_TABLE_SNREF;
@@ -51,7 +52,7 @@ namespace odxLib {
 		}
 		protected SNREF m_TABLE_ROW_SNREF;
 
-		[ElementInfoSeqClsMnd(ElementName="TABLE-ROW-SNREF", TargetNamespace="", XmlElementType=XmlElementType.None, Type=typeof(SNREF), IsWrapper=false)]
+		[ElementInfoSeqClsMnd("TABLE-ROW-SNREF", "", XmlObjectBase.XmlElementType.Element, typeof(SNREF), false)]
 		public SNREF TABLE_ROW_SNREF { 
 			get {
 				return m_TABLE_ROW_SNREF;

@@ -21,6 +21,8 @@ using LiquidTechnologies.Runtime;
 
 public partial class STANDARD_LENGTH_TYPE : XmlCommonBase, IDIAG_CODED_TYPE
 {
+	public STANDARD_LENGTH_TYPE() : base("STANDARD-LENGTH-TYPE") { }
+	public STANDARD_LENGTH_TYPE(string elementName) : base(elementName) { }
 	
 
 	/// <summary>
@@ -46,9 +48,9 @@ public partial class STANDARD_LENGTH_TYPE : XmlCommonBase, IDIAG_CODED_TYPE
 		// The schema defaults here are parsed with the same collapse rule used for attribute text.
 		// A fresh object therefore reads as big-endian and not condensed, matching the "true" and
 		// "false" defaults declared on the attributes.
-		m_IS_HIGHLOW_BYTE_ORDER =  (Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.collapse));
+		m_IS_HIGHLOW_BYTE_ORDER =  (Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.Collapse));
 
-		m_CONDENSED =  (Conversions.booleanFromString("false", WhitespaceUtils.WhitespaceRule.collapse));
+		m_CONDENSED =  (Conversions.booleanFromString("false", WhitespaceUtils.WhitespaceRule.Collapse));
 
 		 // Zero is only a placeholder for the mandatory BIT-LENGTH element. The setter runs
 		 // restriction slot 0 on every assignment, but Init writes the field directly and skips
@@ -129,7 +131,7 @@ public partial class STANDARD_LENGTH_TYPE : XmlCommonBase, IDIAG_CODED_TYPE
 
 	#region IS-HIGHLOW-BYTE-ORDER
 
-	[AttributeInfoPrimitiveAttribute("IS-HIGHLOW-BYTE-ORDER", "", true, Conversions.ConversionType.BooleanConvert, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+	[AttributeInfoPrimitiveAttribute("IS-HIGHLOW-BYTE-ORDER", "", true, Conversions.ConversionType.type_boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
 	public Nullable<bool> IS_HIGHLOW_BYTE_ORDER
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -153,7 +155,7 @@ public partial class STANDARD_LENGTH_TYPE : XmlCommonBase, IDIAG_CODED_TYPE
 
 	#region CONDENSED
 
-	[AttributeInfoPrimitiveAttribute("CONDENSED", "", true, Conversions.ConversionType.BooleanConvert, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
+	[AttributeInfoPrimitiveAttribute("CONDENSED", "", true, Conversions.ConversionType.type_boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
 	public Nullable<bool> CONDENSED
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -181,7 +183,7 @@ public partial class STANDARD_LENGTH_TYPE : XmlCommonBase, IDIAG_CODED_TYPE
 	/// "0" in this attribute is the restriction data that CheckElementRestriction(0, ...) in the
 	/// setter applies to BIT-LENGTH.
 	/// </summary>
-	[ElementInfoSeqPrimMndAttribute("BIT-LENGTH", "", null, Conversions.ConversionType.UInt32Convert, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "0", "", -1, -1, -1, null)]
+	[ElementInfoSeqPrimMndAttribute("BIT-LENGTH", "", null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "0", "", -1, -1, -1, null)]
 	public UInt32 BIT_LENGTH
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -204,7 +206,7 @@ public partial class STANDARD_LENGTH_TYPE : XmlCommonBase, IDIAG_CODED_TYPE
 	/// The mask is carried as base64 binary and is optional. Setting it to null removes the element
 	/// rather than writing an empty mask.
 	/// </summary>
-	[ElementInfoSeqPrimOptAttribute("BIT-MASK", "", true, null, Conversions.ConversionType.Base64BinaryConvert_Bytes, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[ElementInfoSeqPrimOptAttribute("BIT-MASK", "", true, null, Conversions.ConversionType.type_hexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public LiquidTechnologies.Runtime.BinaryData BIT_MASK
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -17,6 +17,8 @@ using LiquidTechnologies.Runtime;
 
 public partial class STATE : XmlCommonBase
 {
+	public STATE() : base("STATE") { }
+	public STATE(string elementName) : base(elementName) { }
 
 	/// <summary>
 	/// ID and SHORT_NAME start as empty strings rather than null because they are mandatory. OID,
@@ -142,7 +144,7 @@ public partial class STATE : XmlCommonBase
 	
 	#region ID
 
-	[AttributeInfoPrimitiveAttribute("ID", "", Conversions.ConversionType.IDConvert, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string ID
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -162,7 +164,7 @@ public partial class STATE : XmlCommonBase
 
 	#region OID
 
-	[AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.IDConvert, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string OID
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -193,7 +195,7 @@ public partial class STATE : XmlCommonBase
 	/// The pattern allows 1 to 128 characters from letters, digits and underscore. The empty string
 	/// that Init stores would therefore not satisfy it.
 	/// </summary>
-	[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.IDConvert, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string SHORT_NAME
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -12,10 +12,12 @@ namespace odxLib
     /// its state during diagnostic services. It is used to schedule state and transition 
     /// specific requests with the related services. 
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "STATE-CHART", "",
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "STATE-CHART", "",
         true, false, false)]
     public partial class STATE_CHART : XmlCommonBase
     {
+        public STATE_CHART() : base("STATE-CHART") { }
+        public STATE_CHART(string elementName) : base(elementName) { }
 
         /// <summary>
         /// Mandatory text fields start as empty strings and optional ones as null, so a null here
@@ -190,7 +192,7 @@ namespace odxLib
         /// <summary>
         /// Full Name of this Element in the Database
         /// </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.None, typeof(LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -218,7 +220,7 @@ namespace odxLib
         /// <summary>
         /// Description
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.None, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -266,7 +268,7 @@ namespace odxLib
         /// <summary>
         /// List of StateTransitions
         /// </summary>
-        [ElementInfoSeqClsOpt("STATE-TRANSITIONS", "", XmlObjectBase.XmlElementType.None, typeof(STATE_TRANSITIONS))]
+        [ElementInfoSeqClsOpt("STATE-TRANSITIONS", "", XmlObjectBase.XmlElementType.Element, typeof(STATE_TRANSITIONS))]
         public STATE_TRANSITIONS STATE_TRANSITIONS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -294,7 +296,7 @@ namespace odxLib
         /// <summary>
         /// Pointer to Starting State (i.e. the "initial state") of this component; may also be used as end state
         /// </summary>
-        [ElementInfoSeqClsMnd("START-STATE-SNREF", "", XmlObjectBase.XmlElementType.None, typeof(SNREF), false)]
+        [ElementInfoSeqClsMnd("START-STATE-SNREF", "", XmlObjectBase.XmlElementType.Element, typeof(SNREF), false)]
         public SNREF START_STATE_SNREF
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -320,7 +322,7 @@ namespace odxLib
         /// <summary>
         /// List of states used in this state chart
         /// </summary>
-        [ElementInfoSeqClsOpt("STATES", "", XmlObjectBase.XmlElementType.None, typeof(STATES))]
+        [ElementInfoSeqClsOpt("STATES", "", XmlObjectBase.XmlElementType.Element, typeof(STATES))]
         public STATES STATES
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

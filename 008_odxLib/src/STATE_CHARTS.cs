@@ -11,10 +11,12 @@ namespace odxLib
     /// its state during diagnostic services. It is used to schedule state and transition 
     /// specific requests with the related services.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "STATE-CHARTS", "",
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "STATE-CHARTS", "",
         true, false, false)]
     public partial class STATE_CHARTS : XmlCommonBase
     {
+        public STATE_CHARTS() : base("STATE-CHARTS") { }
+        public STATE_CHARTS(string elementName) : base(elementName) { }
 
         /// <summary>
         /// Holds the STATE-CHART children in document order; the collection object is created once
@@ -60,7 +62,7 @@ namespace odxLib
         /// <summary>
         /// List of state charts
         /// </summary>
-        [ElementInfoSeqClsCol("STATE-CHART", "", XmlObjectBase.XmlElementType.None)]
+        [ElementInfoSeqClsCol("STATE-CHART", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<STATE_CHART> STATE_CHART
         {
             // There is no setter: callers add and remove charts through the returned collection,

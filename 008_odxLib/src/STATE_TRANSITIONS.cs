@@ -2,9 +2,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, "STATE-TRANSITIONS", "", true, false, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "STATE-TRANSITIONS", "", true, false, false)]
 public partial class STATE_TRANSITIONS : XmlCommonBase
 {
+  public STATE_TRANSITIONS() : base("STATE-TRANSITIONS") { }
+  public STATE_TRANSITIONS(string elementName) : base(elementName) { }
   /// <summary>
   /// Holds the STATE-TRANSITION children in document order; Clone copies only this collection, so
   /// any added field must be copied there as well.
@@ -46,7 +48,7 @@ public partial class STATE_TRANSITIONS : XmlCommonBase
       }
 
     protected override string TargetNamespace { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return "";}}
-      [global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("STATE-TRANSITION", "",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls)]
+      [global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("STATE-TRANSITION", "",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<STATE_TRANSITION> STATE_TRANSITION { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return m_STATE_TRANSITION;} }
     public override string Namespace { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return "";}}
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -3,9 +3,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-      [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "STATE-TRANSITION-REF", "", true, false, false)]
+      [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "STATE-TRANSITION-REF", "", true, false, false)]
       public partial class STATE_TRANSITION_REF : XmlCommonBase 
       {
+           public STATE_TRANSITION_REF() : base("STATE-TRANSITION-REF") { }
+           public STATE_TRANSITION_REF(string elementName) : base(elementName) { }
            /// <summary>
            /// Stored id of the referenced object. Init sets it to an empty string rather than null,
            /// so unlike the other attributes it starts out as a defined value.
@@ -84,7 +86,7 @@ namespace odxLib
            /// <summary>
            /// ID-REF for attribute
            /// </summary>
-           [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+           [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
            public string ID_REF
            {
                 get { return m_ID_REF; }
@@ -99,7 +101,7 @@ namespace odxLib
            /// <summary>
            /// DOCREF for attribute
            /// </summary>
-           [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("DOCREF", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+           [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("DOCREF", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
            public string DOCREF
            {
                 // Returns null when the attribute has not been set.
@@ -140,7 +142,7 @@ namespace odxLib
            /// <summary>
            /// REVISION for attribute
            /// </summary>
-           [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("REVISION", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+           [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("REVISION", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
            public string REVISION
            {
                 get { return m_REVISION; }
@@ -161,7 +163,7 @@ namespace odxLib
            /// <summary>
            /// VALUE for Element
            /// </summary>
-           [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("VALUE", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+           [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("VALUE", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
            public string VALUE
            {
                 get { return m_VALUE; }
@@ -205,8 +207,6 @@ namespace odxLib
           
            public override XmlObjectBase GetBase() { return this; }
       
-           // Do not remove this code, this code is required to preload the assembly
-           internal static void  STI_Preload() { odxLibXmlBindingInfo.STI(); }
       }
       
 } 

@@ -2,9 +2,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls, "STATE-TRANSITION-REFS", "", true, false, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "STATE-TRANSITION-REFS", "", true, false, false)]
 public partial class STATE_TRANSITION_REFS : XmlCommonBase
 {
+  public STATE_TRANSITION_REFS() : base("STATE-TRANSITION-REFS") { }
+  public STATE_TRANSITION_REFS(string elementName) : base(elementName) { }
   /// <summary>
   /// Holds the STATE-TRANSITION-REF children in document order; Clone copies this collection item
   /// by item, so any new child field needs its own copy step there.
@@ -50,7 +52,7 @@ public partial class STATE_TRANSITION_REFS : XmlCommonBase
       /// The attribute ties this property to the STATE-TRANSITION-REF element, so renaming it needs
       /// the attribute kept in step.
       /// </summary>
-      [global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("STATE-TRANSITION-REF", "",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Cls)]
+      [global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("STATE-TRANSITION-REF", "",global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<STATE_TRANSITION_REF> STATE_TRANSITION_REF { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return m_STATE_TRANSITION_REF;} }
     public override string Namespace { [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return "";}}
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

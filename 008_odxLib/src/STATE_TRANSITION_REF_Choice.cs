@@ -6,6 +6,8 @@ namespace odxLib
       [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "STATE-TRANSITION-REF_Choice", "", false, false, false)]
       public partial class STATE_TRANSITION_REF_Choice : XmlCommonBase 
       {
+           public STATE_TRANSITION_REF_Choice() : base("STATE-TRANSITION-REF_Choice") { }
+           public STATE_TRANSITION_REF_Choice(string elementName) : base(elementName) { }
            /// <summary>
            /// At most one of this field and m_IN_PARAM_IF_SNPATHREF is non-null when set through
            /// the properties, because each setter clears both first.
@@ -88,7 +90,7 @@ namespace odxLib
             /// <summary>
             /// IN-PARAM-IF-SNREF for Choice Group: 1 - 1 
             /// </summary>
-           [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("IN-PARAM-IF-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(odxLib.SNREF))]
+           [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("IN-PARAM-IF-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.SNREF))]
            public SNREF IN_PARAM_IF_SNREF
            {
                 get { return m_IN_PARAM_IF_SNREF; }
@@ -111,7 +113,7 @@ namespace odxLib
                 }
            }
       
-           [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("IN-PARAM-IF-SNPATHREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(odxLib.SNPATHREF))]
+           [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("IN-PARAM-IF-SNPATHREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.SNPATHREF))]
            public SNPATHREF IN_PARAM_IF_SNPATHREF
            {
                 get { return m_IN_PARAM_IF_SNPATHREF; }
@@ -143,8 +145,6 @@ namespace odxLib
           
            public override XmlObjectBase GetBase() { return this; }
       
-           // Do not remove this code, this code is required to preload the assembly
-           internal static void  STI_Preload() { odxLibXmlBindingInfo.STI(); }
       }
       
 } 

@@ -5,6 +5,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "STATIC-FIELD", "", false, true, false)]
 	public partial class STATIC_FIELD : XmlCommonBase, IFIELD, LiquidTechnologies.Runtime.XmlObjectInterface, ICloneable, ICOMPLEX_DOP, IDOP_BASE
 	{
+		public STATIC_FIELD() : base("STATIC-FIELD") { }
+		public STATIC_FIELD(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;
@@ -212,7 +214,7 @@ namespace odxLib
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("FIELDData", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, typeof(FIELD_Type), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("FIELDData", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(FIELD_Type), false)]
 		public FIELD_Type FIELDData
 		{
 			get

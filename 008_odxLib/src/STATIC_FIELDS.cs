@@ -3,6 +3,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "STATIC-FIELDS", "", true, false, false)]
 	public partial class STATIC_FIELDS : XmlCommonBase
 	{
+		public STATIC_FIELDS() : base("STATIC-FIELDS") { }
+		public STATIC_FIELDS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<STATIC_FIELD> m_STATIC_FIELD;
 		protected override void Init()
 		{

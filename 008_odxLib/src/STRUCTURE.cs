@@ -2,8 +2,10 @@ using System;
 using LiquidTechnologies.Runtime;
 
 namespace odxLib {
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "STRUCTURE", "", true, true, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "STRUCTURE", "", true, true, false)]
   public class STRUCTURE : XmlCommonBase, IBASIC_STRUCTURE, ICOMPLEX_DOP, LiquidTechnologies.Runtime.XmlObjectInterface {
+    public STRUCTURE() : base("STRUCTURE") { }
+    public STRUCTURE(string elementName) : base(elementName) { }
     protected string m_ID;
     protected string m_OID;
     protected string m_SHORT_NAME;
@@ -28,7 +30,7 @@ protected override void Init()
   m_PARAMS = null;
   // IS-VISIBLE starts as true, the default its attribute metadata declares, so an element read
   // without the attribute and one written with it hold the same value.
-  m_IS_VISIBLE = new System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("true", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseWhitespace));
+  m_IS_VISIBLE = new System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("true", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse));
 }
       public override Object Clone() {
         // The clone keeps this instance's element name, so a copy of a structure stored under
@@ -78,7 +80,7 @@ protected override void Init()
     protected override String TargetNamespace { get { return ""; }}
 
     
-        [AttributeInfoPrimitiveAttribute("ID", "", Conversions.ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string ID {
           get { 
             return m_ID;
@@ -93,7 +95,7 @@ protected override void Init()
           }
           
         }
-        [AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.ReplaceTabsLinefeedsAndCarriageReturns, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string OID {
           get { 
             return m_OID;
@@ -112,7 +114,7 @@ protected override void Init()
           }
           
         }
-        [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.ReplaceTabsLinefeedsAndCarriageReturns, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1)]
+        [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Replace, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1)]
         public string SHORT_NAME {
           get { 
             return m_SHORT_NAME;
@@ -131,7 +133,7 @@ protected override void Init()
           }
           
         }
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlElementType.Normal , typeof(LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlElementType.Element , typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME {
           get { 
             return m_LONG_NAME;
@@ -149,7 +151,7 @@ protected override void Init()
           }
           
         }
-        [ElementInfoSeqClsOptAttribute("DESC", "", XmlElementType.Normal , typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOptAttribute("DESC", "", XmlElementType.Element , typeof(DESCRIPTION))]
         public DESCRIPTION DESC {
           get { 
             return m_DESC;
@@ -165,7 +167,7 @@ protected override void Init()
           }
           
         }
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", XmlElementType.Normal , typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", XmlElementType.Element , typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
           get { 
             return m_ADMIN_DATA;
@@ -181,7 +183,7 @@ protected override void Init()
           }
           
         }
-        [ElementInfoSeqClsOptAttribute("SDGS", "", XmlElementType.Normal , typeof(SDGS))]
+        [ElementInfoSeqClsOptAttribute("SDGS", "", XmlElementType.Element , typeof(SDGS))]
         public SDGS SDGS {
           get { 
             return m_SDGS;
@@ -197,7 +199,7 @@ protected override void Init()
           }
           
         }
-        [ElementInfoSeqPrimOptAttribute("BYTE-SIZE", "", true, null, Conversions.ConversionType.NonNegativeInteger, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [ElementInfoSeqPrimOptAttribute("BYTE-SIZE", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public System.Nullable<uint> BYTE_SIZE {
           get { 
             return m_BYTE_SIZE;
@@ -215,7 +217,7 @@ protected override void Init()
           }
           
         }
-        [ElementInfoSeqClsOptAttribute("PARAMS", "", XmlElementType.Normal , typeof(params_))]
+        [ElementInfoSeqClsOptAttribute("PARAMS", "", XmlElementType.Element , typeof(params_))]
         public params_ params_ {
           get { 
             return m_PARAMS;
@@ -231,7 +233,7 @@ protected override void Init()
           }
           
         }
-        [AttributeInfoPrimitiveAttribute("IS-VISIBLE", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+        [AttributeInfoPrimitiveAttribute("IS-VISIBLE", "", true, Conversions.ConversionType.type_boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
         public System.Nullable<bool> IS_VISIBLE {
           get { 
             return m_IS_VISIBLE;

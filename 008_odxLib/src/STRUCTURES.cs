@@ -5,12 +5,14 @@ using System.Xml.Schema;
 
 namespace odxLib
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.EleSequence,
-        XmlObjectBase.XmlElementType.Global,
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,
+        XmlObjectBase.XmlElementType.Element,
         "STRUCTURES", "",
         true, false, false)]
     public partial class STRUCTURES : XmlCommonBase
     {
+        public STRUCTURES() : base("STRUCTURES") { }
+        public STRUCTURES(string elementName) : base(elementName) { }
         /// <summary>
         /// Holds the STRUCTURE children in document order; the collection is created in Init, so it
         /// is never null after construction.
@@ -44,7 +46,7 @@ namespace odxLib
             }
         }
         [ElementInfoSeqClsColAttribute("STRUCTURE", "",
-            XmlObjectBase.XmlElementType.Global)]
+            XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<odxLib.STRUCTURE> STRUCTURE
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -9,9 +9,11 @@ namespace odxLib
     /// <summary>
     /// SUB_COMPONENTS is a strongly typed representation of element: SUB-COMPONENTS
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.ElementCls, "SUB-COMPONENTS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SUB-COMPONENTS", "", true, false, false)]
     public partial class SUB_COMPONENTS : XmlCommonBase
     {
+        public SUB_COMPONENTS() : base("SUB-COMPONENTS") { }
+        public SUB_COMPONENTS(string elementName) : base(elementName) { }
         /// <summary>
         /// Ordered list of SUB-COMPONENT children, written in list order.
         /// </summary>
@@ -61,7 +63,7 @@ namespace odxLib
         /// <summary>
         /// Gets the m_SUB_COMPONENT instance field.
         /// </summary>
-        [ElementInfoSeqClsCol(("SUB-COMPONENT"), "", XmlObjectBase.XmlElementType.ElementCls)]
+        [ElementInfoSeqClsCol(("SUB-COMPONENT"), "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<SUB_COMPONENT> SUB_COMPONENT
         {
             // Read-only reference to the live collection; additions and removals through it change

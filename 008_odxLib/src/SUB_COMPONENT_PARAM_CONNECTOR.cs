@@ -6,9 +6,11 @@ using System.Diagnostics.CodeAnalysis;
 #endregion
 #pragma warning disable 1591
 namespace odxLib {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Container, "SUB-COMPONENT-PARAM-CONNECTOR", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SUB-COMPONENT-PARAM-CONNECTOR", "", true, false, false)]
 	public partial class SUB_COMPONENT_PARAM_CONNECTOR : XmlCommonBase
 	{
+		public SUB_COMPONENT_PARAM_CONNECTOR() : base("SUB-COMPONENT-PARAM-CONNECTOR") { }
+		public SUB_COMPONENT_PARAM_CONNECTOR(string elementName) : base(elementName) { }
 		#region Member Variables
 		/// <summary>
 		/// Empty string rather than null after Init, so a fresh object always carries an ID value;
@@ -156,7 +158,7 @@ namespace odxLib {
 				m_SHORT_NAME = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Container, typeof(LONG_NAME))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -180,7 +182,7 @@ namespace odxLib {
 				}
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Container, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -202,7 +204,7 @@ namespace odxLib {
 				}
 			}
 		}
-		[ElementInfoSeqClsMndAttribute("DIAG-COMM-SNREF", "", XmlObjectBase.XmlElementType.Container, typeof(SNREF), false)]
+		[ElementInfoSeqClsMndAttribute("DIAG-COMM-SNREF", "", XmlObjectBase.XmlElementType.Element, typeof(SNREF), false)]
 		public SNREF DIAG_COMM_SNREF
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -223,7 +225,7 @@ namespace odxLib {
 				m_DIAG_COMM_SNREF = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("OUT-PARAM-IF-REFS", "", XmlObjectBase.XmlElementType.Container, typeof(OUT_PARAM_IF_REFS))]
+		[ElementInfoSeqClsOptAttribute("OUT-PARAM-IF-REFS", "", XmlObjectBase.XmlElementType.Element, typeof(OUT_PARAM_IF_REFS))]
 		public OUT_PARAM_IF_REFS OUT_PARAM_IF_REFS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -245,7 +247,7 @@ namespace odxLib {
 				}
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("IN-PARAM-IF-REFS", "", XmlObjectBase.XmlElementType.Container, typeof(IN_PARAM_IF_REFS))]
+		[ElementInfoSeqClsOptAttribute("IN-PARAM-IF-REFS", "", XmlObjectBase.XmlElementType.Element, typeof(IN_PARAM_IF_REFS))]
 		public IN_PARAM_IF_REFS IN_PARAM_IF_REFS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

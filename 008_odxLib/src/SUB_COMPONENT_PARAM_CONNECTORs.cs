@@ -6,9 +6,11 @@ using System.Diagnostics.CodeAnalysis;
 #endregion
 #pragma warning disable 1591
 namespace odxLib {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Container, "SUB-COMPONENT-PARAM-CONNECTORS", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SUB-COMPONENT-PARAM-CONNECTORS", "", true, false, false)]
 	public partial class SUB_COMPONENT_PARAM_CONNECTORS : XmlCommonBase
 	{
+		public SUB_COMPONENT_PARAM_CONNECTORS() : base("SUB-COMPONENT-PARAM-CONNECTORS") { }
+		public SUB_COMPONENT_PARAM_CONNECTORS(string elementName) : base(elementName) { }
 		#region Member Variables
 		protected XmlObjectCollection<SUB_COMPONENT_PARAM_CONNECTOR> m_SUB_COMPONENT_PARAM_CONNECTOR;
 		#endregion
@@ -37,7 +39,7 @@ namespace odxLib {
 		protected override string TargetNamespace { [MethodImpl(MethodImplOptions.NoInlining)] get { return ""; } }
 		#endregion
 		#region Public Properties
-		[ElementInfoSeqClsColAttribute("SUB-COMPONENT-PARAM-CONNECTOR", "", XmlObjectBase.XmlElementType.Container)]
+		[ElementInfoSeqClsColAttribute("SUB-COMPONENT-PARAM-CONNECTOR", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<SUB_COMPONENT_PARAM_CONNECTOR> SUB_COMPONENT_PARAM_CONNECTOR { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.m_SUB_COMPONENT_PARAM_CONNECTOR; } }
 		#endregion
 		#region Overrides

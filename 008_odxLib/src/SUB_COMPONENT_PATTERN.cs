@@ -10,9 +10,11 @@ namespace odxLib
     /// <summary>
     /// SUB_COMPONENT_PATTERN is a strongly typed representation of element: SUB-COMPONENT-PATTERN
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.ElementCls, "SUB-COMPONENT-PATTERN", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SUB-COMPONENT-PATTERN", "", true, false, false)]
     public partial class SUB_COMPONENT_PATTERN : XmlCommonBase
     {
+        public SUB_COMPONENT_PATTERN() : base("SUB-COMPONENT-PATTERN") { }
+        public SUB_COMPONENT_PATTERN(string elementName) : base(elementName) { }
         /// <summary>
         /// Holds the single mandatory MATCHING-PARAMETERS child; Init fills it, so a fresh pattern
         /// never starts with it null.
@@ -66,7 +68,7 @@ namespace odxLib
         /// <summary>
         /// Gets or sets the m_MATCHING_PARAMETERS instance field.
         /// </summary>
-        [ElementInfoSeqClsMnd(("MATCHING-PARAMETERS"), "", XmlObjectBase.XmlElementType.ElementCls, typeof(MATCHING_PARAMETERS), true)]
+        [ElementInfoSeqClsMnd(("MATCHING-PARAMETERS"), "", XmlObjectBase.XmlElementType.Element, typeof(MATCHING_PARAMETERS), true)]
         public MATCHING_PARAMETERS MATCHING_PARAMETERS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -9,9 +9,11 @@ namespace odxLib
     /// <summary>
     /// SUB_COMPONENT_PATTERNS is a strongly typed representation of element: SUB-COMPONENT-PATTERNS
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.ElementCls, "SUB-COMPONENT-PATTERNS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SUB-COMPONENT-PATTERNS", "", true, false, false)]
     public partial class SUB_COMPONENT_PATTERNS : XmlCommonBase
     {
+        public SUB_COMPONENT_PATTERNS() : base("SUB-COMPONENT-PATTERNS") { }
+        public SUB_COMPONENT_PATTERNS(string elementName) : base(elementName) { }
         /// <summary>
         /// Ordered list of pattern children, written back in the order they appear here.
         /// </summary>
@@ -63,7 +65,7 @@ namespace odxLib
         /// <summary>
         /// Gets the m_SUB_COMPONENT_PATTERN instance field.
         /// </summary>
-        [ElementInfoSeqClsCol(("SUB-COMPONENT-PATTERN"), "", XmlObjectBase.XmlElementType.ElementCls)]
+        [ElementInfoSeqClsCol(("SUB-COMPONENT-PATTERN"), "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<SUB_COMPONENT_PATTERN> SUB_COMPONENT_PATTERN
         {
             // Only a getter is exposed, so callers edit the collection in place instead of

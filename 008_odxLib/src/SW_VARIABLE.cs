@@ -6,6 +6,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SW-VARIABLE", "", true, false, false)]
 	public partial class SW_VARIABLE : XmlCommonBase
 	{
+		public SW_VARIABLE() : base("SW-VARIABLE") { }
+		public SW_VARIABLE(string elementName) : base(elementName) { }
 		/// <summary>
 		/// OID is optional. Null means the attribute is absent, so null is stored as is and never
 		/// whitespace-processed.

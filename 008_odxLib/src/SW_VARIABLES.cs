@@ -6,6 +6,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SW-VARIABLES", "", true, false, false)]
 	public partial class SW_VARIABLES : XmlCommonBase
 	{
+		public SW_VARIABLES() : base("SW-VARIABLES") { }
+		public SW_VARIABLES(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<SW_VARIABLE> m_SW_VARIABLE = null;
 
 

@@ -1,8 +1,10 @@
 namespace odxLib {
 
   /// <summary>System</summary>
-  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, @"SYSTEM", @"", false, true, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"SYSTEM", @"", false, true, false)]
   public partial class SYSTEM : global::odxLib.XmlCommonBase, global::odxLib.IPOSITIONABLE_PARAM, global::LiquidTechnologies.Runtime.XmlObjectInterface, global::System.ICloneable, global::odxLib.IPARAM {
+    public SYSTEM() : base("SYSTEM") { }
+    public SYSTEM(string elementName) : base(elementName) { }
 
     protected string m_OID;
     protected string m_SEMANTIC;
@@ -149,7 +151,7 @@ namespace odxLib {
 
     // LONG-NAME
     /// <summary>Get or set the value of XSD element LONG-NAME</summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(global::odxLib.LONG_NAME))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.LONG_NAME))]
     public global::odxLib.LONG_NAME LONG_NAME {
       get {
         { return m_LONG_NAME; }
@@ -173,7 +175,7 @@ namespace odxLib {
 
     // DESC
     /// <summary>Get or set the value of XSD element DESC</summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(global::odxLib.DESCRIPTION))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.DESCRIPTION))]
     public global::odxLib.DESCRIPTION DESC {
       get {
         { return m_DESC; }
@@ -194,7 +196,7 @@ namespace odxLib {
 
     // SDGS
     /// <summary>Get or set the value of XSD element SDGS</summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"SDGS", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Undefined, typeof(global::odxLib.SDGS))]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"SDGS", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.SDGS))]
     public global::odxLib.SDGS SDGS {
       get {
         { return m_SDGS; }
@@ -267,7 +269,7 @@ namespace odxLib {
 
     // SYSTEMData
     /// <summary>Get or set the value of XSD element SYSTEMData</summary>
-    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SYSTEMData", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(global::odxLib.SYSTEM_Type), false)]
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SYSTEMData", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.SYSTEM_Type), false)]
     public global::odxLib.SYSTEM_Type SYSTEMData {
       get {
         { return m_SYSTEMData; }

@@ -3,9 +3,11 @@ namespace odxLib
   using System;
   using LiquidTechnologies.Runtime;
     
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "SYSTEM-ITEM", "", true, true, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SYSTEM-ITEM", "", true, true, false)]
   public partial class SYSTEM_ITEM : XmlCommonBase, ICONFIG_ITEM
   {
+    public SYSTEM_ITEM() : base("SYSTEM-ITEM") { }
+    public SYSTEM_ITEM(string elementName) : base(elementName) { }
     /// <summary>
     /// Optional attribute: null means the attribute is absent, so Init leaves it null rather than
     /// empty.
@@ -80,7 +82,7 @@ namespace odxLib
       get {return "";}
     }
     
-    [AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SEMANTIC
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -102,7 +104,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SHORT_NAME
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -118,7 +120,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlElementType.None, typeof(LONG_NAME))]
+    [ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlElementType.Element, typeof(LONG_NAME))]
     public LONG_NAME LONG_NAME
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -140,7 +142,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("DESC", "", XmlElementType.None, typeof(DESCRIPTION))]
+    [ElementInfoSeqClsOptAttribute("DESC", "", XmlElementType.Element, typeof(DESCRIPTION))]
     public DESCRIPTION DESC
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -163,7 +165,7 @@ namespace odxLib
     /// <summary>
     /// CollapseTrim lets text such as " 12 " parse as 12 when read.
     /// </summary>
-    [ElementInfoSeqPrimMndAttribute("BYTE-POSITION", "", null, Conversions.ConversionType.UInt32, null, WhitespaceUtils.WhitespaceRule.CollapseTrim, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMndAttribute("BYTE-POSITION", "", null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public uint BYTE_POSITION
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -175,7 +177,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, null, Conversions.ConversionType.UInt32, null, WhitespaceUtils.WhitespaceRule.CollapseTrim, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public Nullable<uint> BIT_POSITION
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -195,7 +197,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqClsMndAttribute("CONFIG-ITEM_Type_ChoiceA", "", XmlElementType.Choice, typeof(CONFIG_ITEM_Type_ChoiceA), false)]
+    [ElementInfoSeqClsMndAttribute("CONFIG-ITEM_Type_ChoiceA", "", XmlElementType.PseudoElement, typeof(CONFIG_ITEM_Type_ChoiceA), false)]
     public CONFIG_ITEM_Type_ChoiceA CONFIG_ITEM_Type_ChoiceA
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -210,7 +212,7 @@ namespace odxLib
       }
     }
 
-    [ElementInfoSeqClsOptAttribute("SDGS", "", XmlElementType.None, typeof(SDGS))]
+    [ElementInfoSeqClsOptAttribute("SDGS", "", XmlElementType.Element, typeof(SDGS))]
     public SDGS SDGS
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -230,7 +232,7 @@ namespace odxLib
       }
     }
 
-    [AttributeInfoPrimitiveAttribute("SYSPARAM", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitiveAttribute("SYSPARAM", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SYSPARAM
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

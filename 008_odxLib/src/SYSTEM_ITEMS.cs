@@ -2,9 +2,11 @@ namespace odxLib
 {
   using LiquidTechnologies.Runtime;
     
-  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "SYSTEM-ITEMS", "", true, false, false)]
+  [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SYSTEM-ITEMS", "", true, false, false)]
   public partial class SYSTEM_ITEMS : XmlCommonBase
   {
+    public SYSTEM_ITEMS() : base("SYSTEM-ITEMS") { }
+    public SYSTEM_ITEMS(string elementName) : base(elementName) { }
     /// <summary>
     /// Item list; wraps at least one SYSTEM-ITEM.
     /// </summary>
@@ -43,7 +45,7 @@ namespace odxLib
     /// Read-only property: callers add and remove items through the collection. The collection
     /// itself cannot be replaced, so its 1-to-unbounded limits stay in force.
     /// </summary>
-    [ElementInfoSeqClsColAttribute("SYSTEM-ITEM", "", XmlElementType.None)]
+    [ElementInfoSeqClsColAttribute("SYSTEM-ITEM", "", XmlElementType.Element)]
     public XmlObjectCollection<SYSTEM_ITEM> SYSTEM_ITEM
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,8 +1,10 @@
 namespace odxLib {
 	using LiquidTechnologies.Runtime;
 	
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Direct, "SYSTEM_Type", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "SYSTEM_Type", "", false, false, false)]
 	public partial class SYSTEM_Type : XmlCommonBase {
+		public SYSTEM_Type() : base("SYSTEM_Type") { }
+		public SYSTEM_Type(string elementName) : base(elementName) { }
 		/// <summary>
 		/// SYSTEM_Type holds SYSPARAM plus an optional choice of DOP-REF or DOP-SNREF; at most one
 		/// of the two links is set at a time.
@@ -61,7 +63,7 @@ namespace odxLib {
 			}
 		}
 		
-		[AttributeInfoPrimitive("SYSPARAM", "", Conversions.ConversionType._String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("SYSPARAM", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SYSPARAM {
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				get {

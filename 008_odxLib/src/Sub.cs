@@ -5,12 +5,14 @@ using System.Xml.Schema;
 
 namespace odxLib
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.EleSequence,
-        XmlObjectBase.XmlElementType.Global,
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence,
+        XmlObjectBase.XmlElementType.Element,
         "sub", "",
         true, false, false)]
     public partial class Sub : XmlCommonBase
     {
+        public Sub() : base("sub") { }
+        public Sub(string elementName) : base(elementName) { }
         /// <summary>
         /// Repeatable groups that sit beside the text content of this element.
         /// </summary>
@@ -46,7 +48,7 @@ namespace odxLib
             }
         }
         [ElementInfoSeqClsColAttribute("sub_Group", "",
-            XmlObjectBase.XmlElementType.Local)]
+            XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<Sub_Group> Sub_Group
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -59,7 +61,7 @@ namespace odxLib
         /// Whitespace rule Preserve keeps the text exactly as written, with no trimming or
         /// collapsing.
         /// </summary>
-        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string)(null),
+        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)(null),
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,
             "", -1L, -1L, "",
             "", "", "", -1L, -1L, -1L)]

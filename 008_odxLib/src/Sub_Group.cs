@@ -5,12 +5,14 @@ using System.Xml.Schema;
 
 namespace odxLib
 {
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ChoiceSeries,
-        XmlObjectBase.XmlElementType.Local,
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice,
+        XmlObjectBase.XmlElementType.Element,
         "sub_Group", "",
         false, false, false)]
     public partial class Sub_Group : XmlCommonBase
     {
+        public Sub_Group() : base("sub_Group") { }
+        public Sub_Group(string elementName) : base(elementName) { }
         /// <summary>
         /// At most one of these three fields is non-null at a time; each setter clears all three
         /// before storing its value.
@@ -67,7 +69,7 @@ namespace odxLib
             }
         }
         [ElementInfoChoiceClsOptAttribute("u_Group_Choice", "",
-            XmlObjectBase.XmlElementType.Local,
+            XmlObjectBase.XmlElementType.Element,
             typeof(odxLib.U_Group_Choice))]
         public U_Group_Choice U_Group_Choice
         {
@@ -95,7 +97,7 @@ namespace odxLib
             }
         }
         [ElementInfoChoiceClsOptAttribute("u_Group_ChoiceA", "",
-            XmlObjectBase.XmlElementType.Local,
+            XmlObjectBase.XmlElementType.Element,
             typeof(odxLib.U_Group_ChoiceA))]
         public U_Group_ChoiceA U_Group_ChoiceA
         {
@@ -120,7 +122,7 @@ namespace odxLib
             }
         }
         [ElementInfoChoiceClsOptAttribute("u_Group_ChoiceB", "",
-            XmlObjectBase.XmlElementType.Local,
+            XmlObjectBase.XmlElementType.Element,
             typeof(odxLib.U_Group_ChoiceB))]
         public U_Group_ChoiceB U_Group_ChoiceB
         {

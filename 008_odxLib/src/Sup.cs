@@ -9,9 +9,11 @@ namespace odxLib
     /// <summary>
     /// sup is a strongly typed representation of element: sup
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotInGroup, XmlObjectBase.XmlElementType.ElementCls, "sup", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "sup", "", true, false, false)]
     public partial class Sup : XmlCommonBase
     {
+        public Sup() : base("sup") { }
+        public Sup(string elementName) : base(elementName) { }
         /// <summary>
         /// Grouped inline content of the sup element; it sits alongside the plain text value,
         /// giving mixed content.
@@ -70,7 +72,7 @@ namespace odxLib
         /// <summary>
         /// Gets the m_Sup_Group instance field.
         /// </summary>
-        [ElementInfoSeqClsCol(("sup_Group"), "", XmlObjectBase.XmlElementType.ElementRef)]
+        [ElementInfoSeqClsCol(("sup_Group"), "", XmlObjectBase.XmlElementType.PseudoElement)]
         public XmlObjectCollection<Sup_Group> Sup_Group
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,7 +8,9 @@ namespace odxLib {
 /// connectors and SDGS.
 /// </summary>
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "TABLE", "", true, false, false)]
-public  class TABLE: LiquidTechnologies.Runtime.XmlCommonBase {
+public  class TABLE: odxLib.XmlCommonBase {
+public TABLE() : base("TABLE") { }
+public TABLE(string elementName) : base(elementName) { }
 protected  string m_ID;
 protected  string m_OID;
 protected  string m_SEMANTIC;
@@ -19,7 +21,7 @@ protected  string m_KEY_LABEL;
 protected  string m_STRUCT_LABEL;
 protected  ADMIN_DATA m_ADMIN_DATA;
 protected  ODXLINK m_KEY_DOP_REF;
-protected  LiquidTechnologies.Runtime.XmlObjectCollection<TABLE_ChoiceA> m_TABLE_ChoiceA;
+protected  odxLib.XmlObjectCollection<TABLE_ChoiceA> m_TABLE_ChoiceA;
 protected  TABLE_DIAG_COMM_CONNECTORS m_TABLE_DIAG_COMM_CONNECTORS;
 protected  SDGS m_SDGS;
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -38,7 +40,7 @@ m_ADMIN_DATA = null;
 m_KEY_DOP_REF = null;
 // The bounds are 1 and -1: at least one entry, with -1 meaning no upper limit. A freshly
 // initialised TABLE starts empty, so it stays below this minimum until an entry is added.
-m_TABLE_ChoiceA = new LiquidTechnologies.Runtime.XmlObjectCollection<TABLE_ChoiceA>("TABLE_ChoiceA", "", 1, -1, true);
+m_TABLE_ChoiceA = new odxLib.XmlObjectCollection<TABLE_ChoiceA>("TABLE_ChoiceA", "", 1, -1, true);
 m_TABLE_DIAG_COMM_CONNECTORS = null;
 m_SDGS = null;
 }
@@ -86,7 +88,7 @@ get {
 return "";
 }
 }
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.CvtString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string ID {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -101,7 +103,7 @@ value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
 m_ID = value;
 }
 }
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CvtString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string OID {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -115,7 +117,7 @@ bool nv_null = value == null;
 if (nv_null) {m_OID = null;} else {value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_OID = value;}
 }
 }
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CvtString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string SEMANTIC {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -127,7 +129,7 @@ bool nv_null = value == null;
 if (nv_null) {m_SEMANTIC = null;} else {value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_SEMANTIC = value;}
 }
 }
-[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CvtString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string SHORT_NAME {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -168,7 +170,7 @@ bool nv_null = value == null;
 if (nv_null) {m_DESC = null;} else {this.SetElementName(value, "odxLib.DESCRIPTION");m_DESC = value;}
 }
 }
-[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("KEY-LABEL", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CvtString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("KEY-LABEL", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string KEY_LABEL {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -182,7 +184,7 @@ bool nv_null = value == null;
 if (nv_null) {m_KEY_LABEL = null;} else {value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_KEY_LABEL = value;}
 }
 }
-[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("STRUCT-LABEL", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.CvtString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("STRUCT-LABEL", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string STRUCT_LABEL {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -223,7 +225,7 @@ if (nv_null) {m_KEY_DOP_REF = null;} else {this.SetElementName(value, "odxLib.OD
 /// life. Callers add or remove entries on it in place.
 /// </summary>
 [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("TABLE_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement)]
-public  LiquidTechnologies.Runtime.XmlObjectCollection<TABLE_ChoiceA> TABLE_ChoiceA {
+public  odxLib.XmlObjectCollection<TABLE_ChoiceA> TABLE_ChoiceA {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
 return m_TABLE_ChoiceA;

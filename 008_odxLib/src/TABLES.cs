@@ -8,9 +8,11 @@ namespace odxLib
 	///<summary>
 	/// Liquid XML Studio Schema Source
 	///</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SingleElement, XmlObjectBase.XmlElementType.Data, "TABLES", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TABLES", "", true, false, false)]
 	public partial class TABLES : XmlCommonBase
 	{
+		public TABLES() : base("TABLES") { }
+		public TABLES(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Backing list for the TABLE children, created once in Init.
 		/// </summary>
@@ -49,7 +51,7 @@ namespace odxLib
 		}
 		
 		/// <summary> Child property.</summary>
-		[ElementInfoSeqClsCol("TABLE", "", XmlObjectBase.XmlElementType.Data)]
+		[ElementInfoSeqClsCol("TABLE", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<TABLE> TABLE
 		{
 			get

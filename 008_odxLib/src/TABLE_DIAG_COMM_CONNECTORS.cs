@@ -3,6 +3,8 @@ namespace odxLib
 [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "TABLE-DIAG-COMM-CONNECTORS", "", true, false, false)]
     public	partial	class	TABLE_DIAG_COMM_CONNECTORS	:	XmlCommonBase
     {
+        public TABLE_DIAG_COMM_CONNECTORS() : base("TABLE-DIAG-COMM-CONNECTORS") { }
+        public TABLE_DIAG_COMM_CONNECTORS(string elementName) : base(elementName) { }
 
 
         /// <summary>

@@ -7,6 +7,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TABLE-ENTRY", "", true, true, false)]
     public partial class TABLE_ENTRY : XmlCommonBase, IPOSITIONABLE_PARAM, XmlObjectInterface, ICloneable, IPARAM
     {
+        public TABLE_ENTRY() : base("TABLE-ENTRY") { }
+        public TABLE_ENTRY(string elementName) : base(elementName) { }
         protected string m_OID;
         protected string m_SEMANTIC;
         protected string m_SHORT_NAME;

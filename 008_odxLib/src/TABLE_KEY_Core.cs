@@ -12,6 +12,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TABLE-KEY", "", true, true, false)]
     public partial class TABLE_KEY : XmlCommonBase, IPOSITIONABLE_PARAM
     {
+        public TABLE_KEY() : base("TABLE-KEY") { }
+        public TABLE_KEY(string elementName) : base(elementName) { }
         #region Private Data
 
         protected string								m_OID;
@@ -88,7 +90,7 @@ namespace odxLib
 		}
 
         /// <summary>Property OID of class TABLE_KEY</summary>
-		[AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.cvtString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wspPreserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string OID
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -114,7 +116,7 @@ namespace odxLib
 
 
         /// <summary>Property SEMANTIC of class TABLE_KEY</summary>
-		[AttributeInfoPrimitive("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.cvtString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wspPreserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string SEMANTIC
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -139,7 +141,7 @@ namespace odxLib
 
 
         /// <summary>Property SHORT_NAME of class TABLE_KEY</summary>
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.cvtString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wspPreserve, @"[a-zA-Z0-9_]{1,128}", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -247,7 +249,7 @@ namespace odxLib
 
 
         /// <summary>Property BYTE_POSITION of class TABLE_KEY</summary>
-		[ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.cvtUnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wspCollapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public uint? BYTE_POSITION
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -272,7 +274,7 @@ namespace odxLib
 
 
         /// <summary>Property BIT_POSITION of class TABLE_KEY</summary>
-		[ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.cvtUnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wspCollapse, @"", -1, -1, @"", @"", @"", @"8", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"8", -1, -1, -1, null)]
         public uint? BIT_POSITION
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -299,7 +301,7 @@ namespace odxLib
 
 
         /// <summary>Property ID of class TABLE_KEY</summary>
-		[AttributeInfoPrimitive("ID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.cvtString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wspCollapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string ID
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

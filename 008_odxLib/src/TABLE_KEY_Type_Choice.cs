@@ -8,6 +8,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "TABLE-KEY_Type_Choice", "", false, false, false)]
 	public partial class TABLE_KEY_Type_Choice : XmlCommonBase
 	{
+		public TABLE_KEY_Type_Choice() : base("TABLE-KEY_Type_Choice") { }
+		public TABLE_KEY_Type_Choice(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Holds one of three alternatives; at most one of these three fields is non-null, and
 		/// _validElement names which one, or is empty when none is set.

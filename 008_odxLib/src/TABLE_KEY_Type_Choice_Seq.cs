@@ -8,6 +8,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "TABLE-KEY_Type_Choice_Seq", "", false, false, false)]
 	public partial class TABLE_KEY_Type_Choice_Seq : XmlCommonBase
 	{
+		public TABLE_KEY_Type_Choice_Seq() : base("TABLE-KEY_Type_Choice_Seq") { }
+		public TABLE_KEY_Type_Choice_Seq(string elementName) : base(elementName) { }
 		/// <summary>
 		/// TABLE_REF is mandatory in this sequence; TABLE_ROW_SNREF is optional and may stay null.
 		/// </summary>

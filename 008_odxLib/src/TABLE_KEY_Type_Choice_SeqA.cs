@@ -5,8 +5,10 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "TABLE-KEY_Type_Choice_SeqA", "", false, false, false)]
-	public partial class TABLE_KEY_Type_Choice_SeqA : LiquidTechnologies.Runtime.XmlCommonBase
+	public partial class TABLE_KEY_Type_Choice_SeqA : odxLib.XmlCommonBase
 	{
+		public TABLE_KEY_Type_Choice_SeqA() : base("TABLE-KEY_Type_Choice_SeqA") { }
+		public TABLE_KEY_Type_Choice_SeqA(string elementName) : base(elementName) { }
 
 
 		/// <summary>

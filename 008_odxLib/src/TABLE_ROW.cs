@@ -5,8 +5,10 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "TABLE-ROW", "", true, false, false)]
-    public partial class TABLE_ROW : LiquidTechnologies.Runtime.XmlCommonBase
+    public partial class TABLE_ROW : odxLib.XmlCommonBase
     {
+        public TABLE_ROW() : base("TABLE-ROW") { }
+        public TABLE_ROW(string elementName) : base(elementName) { }
         protected string m_ID;
         protected string m_OID;
         protected System.Nullable<bool> m_IS_EXECUTABLE;

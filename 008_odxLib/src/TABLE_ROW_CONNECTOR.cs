@@ -1,14 +1,15 @@
 using System.Xml.Schema;
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Facets;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
 [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TABLE-ROW-CONNECTOR", "", true, false, false)]
 public partial class TABLE_ROW_CONNECTOR : XmlCommonBase
 {
+	public TABLE_ROW_CONNECTOR() : base("TABLE-ROW-CONNECTOR") { }
+	public TABLE_ROW_CONNECTOR(string elementName) : base(elementName) { }
 	#region Data Fields
 	protected string m_SHORT_NAME;
 	protected LONG_NAME m_LONG_NAME;

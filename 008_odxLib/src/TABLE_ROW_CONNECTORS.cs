@@ -8,9 +8,11 @@ namespace odxLib
 	///<summary>
 	/// Liquid XML Studio Schema Source
 	///</summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SingleElement, XmlObjectBase.XmlElementType.Data, "TABLE-ROW-CONNECTORS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TABLE-ROW-CONNECTORS", "", true, false, false)]
 	public partial class TABLE_ROW_CONNECTORS : XmlCommonBase
 	{
+		public TABLE_ROW_CONNECTORS() : base("TABLE-ROW-CONNECTORS") { }
+		public TABLE_ROW_CONNECTORS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Backing list for the TABLE-ROW-CONNECTOR children, filled by Init and never replaced
 		/// afterwards, so the property always returns the same collection.
@@ -50,7 +52,7 @@ namespace odxLib
 		}
 		
 		/// <summary> Child property.</summary>
-		[ElementInfoSeqClsCol("TABLE-ROW-CONNECTOR", "", XmlObjectBase.XmlElementType.Data)]
+		[ElementInfoSeqClsCol("TABLE-ROW-CONNECTOR", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<TABLE_ROW_CONNECTOR> TABLE_ROW_CONNECTOR
 		{
 			get

@@ -6,9 +6,11 @@ namespace odxLib
     /// <summary>
     /// A C# class that represents the &lt;xs:choice&gt; inline complexType.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.BaseType, "TABLE-ROW_ChoiceA", "", false, false, false)]
-    public partial class TABLE_ROW_ChoiceA : LiquidTechnologies.Runtime.XmlCommonBase
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "TABLE-ROW_ChoiceA", "", false, false, false)]
+    public partial class TABLE_ROW_ChoiceA : odxLib.XmlCommonBase
     {
+        public TABLE_ROW_ChoiceA() : base("TABLE-ROW_ChoiceA") { }
+        public TABLE_ROW_ChoiceA(string elementName) : base(elementName) { }
         // fields
         
         protected TABLE_ROW_ChoiceA_Choice m_TABLE_ROW_ChoiceA_Choice;
@@ -65,7 +67,7 @@ namespace odxLib
         /// <summary>
         /// Gets or sets the &lt;TABLE-ROW_ChoiceA_Choice&gt; element
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("TABLE-ROW_ChoiceA_Choice", "", XmlObjectBase.XmlElementType.BaseType, typeof(TABLE_ROW_ChoiceA_Choice))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("TABLE-ROW_ChoiceA_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(TABLE_ROW_ChoiceA_Choice))]
         public TABLE_ROW_ChoiceA_Choice TABLE_ROW_ChoiceA_Choice
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -92,7 +94,7 @@ namespace odxLib
         /// <summary>
         /// Gets or sets the &lt;TABLE-ROW_ChoiceA_ChoiceA&gt; element
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("TABLE-ROW_ChoiceA_ChoiceA", "", XmlObjectBase.XmlElementType.BaseType, typeof(TABLE_ROW_ChoiceA_ChoiceA))]
+        [LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("TABLE-ROW_ChoiceA_ChoiceA", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(TABLE_ROW_ChoiceA_ChoiceA))]
         public TABLE_ROW_ChoiceA_ChoiceA TABLE_ROW_ChoiceA_ChoiceA
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

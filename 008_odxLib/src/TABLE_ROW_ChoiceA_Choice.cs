@@ -6,9 +6,11 @@ namespace odxLib
     /// <summary>
     /// A C# class that represents the &lt;xs:choice&gt; inline complexType.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.BaseType, "TABLE-ROW_ChoiceA_Choice", "", false, false, false)]
-    public partial class TABLE_ROW_ChoiceA_Choice : LiquidTechnologies.Runtime.XmlCommonBase
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "TABLE-ROW_ChoiceA_Choice", "", false, false, false)]
+    public partial class TABLE_ROW_ChoiceA_Choice : odxLib.XmlCommonBase
     {
+        public TABLE_ROW_ChoiceA_Choice() : base("TABLE-ROW_ChoiceA_Choice") { }
+        public TABLE_ROW_ChoiceA_Choice(string elementName) : base(elementName) { }
         // fields
         
         protected odxLib.ODXLINK m_DATA_OBJECT_PROP_REF;

@@ -1,14 +1,15 @@
 using System.Xml.Schema;
 using System.Xml.XPath;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Facets;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
 [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "TABLE-ROW_ChoiceA_ChoiceA", "", false, false, false)]
 public partial class TABLE_ROW_ChoiceA_ChoiceA : XmlCommonBase
 {
+	public TABLE_ROW_ChoiceA_ChoiceA() : base("TABLE-ROW_ChoiceA_ChoiceA") { }
+	public TABLE_ROW_ChoiceA_ChoiceA(string elementName) : base(elementName) { }
 	#region Data Fields
 	protected ODXLINK m_STRUCTURE_REF;
 	protected SNREF m_STRUCTURE_SNREF;

@@ -10,8 +10,10 @@ using System.Xml.Schema;
 #endif
 
 namespace odxLib {
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQUENCE, XmlObjectBase.XmlElementType.CLS_REF, "TABLE-STRUCT", "", false, true, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TABLE-STRUCT", "", false, true, false)]
 public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
+  public TABLE_STRUCT() : base("TABLE-STRUCT") { }
+  public TABLE_STRUCT(string elementName) : base(elementName) { }
   protected string m_OID;
   protected string m_SEMANTIC;
   protected string m_SHORT_NAME;
@@ -65,7 +67,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
     }
   }
 
-  [AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING__1, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string OID {
     [MethodImpl(MethodImplOptions.NoInlining)]
     get {
@@ -83,7 +85,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
     }
   }
 
-  [AttributeInfoPrimitive("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING__1, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string SEMANTIC {
     [MethodImpl(MethodImplOptions.NoInlining)]
     get {
@@ -101,7 +103,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
     }
   }
 
-  [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING__1, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string SHORT_NAME {
     [MethodImpl(MethodImplOptions.NoInlining)]
     get {
@@ -116,7 +118,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
     }
   }
 
-  [ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLS_REF, typeof (LONG_NAME))]
+  [ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (LONG_NAME))]
   public LONG_NAME LONG_NAME {
     [MethodImpl(MethodImplOptions.NoInlining)]
     get {
@@ -134,7 +136,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
     }
   }
 
-  [ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLS_REF, typeof (DESCRIPTION))]
+  [ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (DESCRIPTION))]
   public DESCRIPTION DESC {
     [MethodImpl(MethodImplOptions.NoInlining)]
     get {
@@ -152,7 +154,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
     }
   }
 
-  [ElementInfoSeqClsOpt("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLS_REF, typeof (SDGS))]
+  [ElementInfoSeqClsOpt("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (SDGS))]
   public SDGS SDGS {
     [MethodImpl(MethodImplOptions.NoInlining)]
     get {
@@ -170,7 +172,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
     }
   }
 
-  [ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UNSIGNED_INTEGER, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public uint? BYTE_POSITION {
     [MethodImpl(MethodImplOptions.NoInlining)]
     get {
@@ -187,7 +189,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
     }
   }
 
-  [ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UNSIGNED_INTEGER, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "8", -1, -1, -1, null)]
+  [ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "8", -1, -1, -1, null)]
   public uint? BIT_POSITION {
     [MethodImpl(MethodImplOptions.NoInlining)]
     get {
@@ -205,7 +207,7 @@ public class TABLE_STRUCT : XmlCommonBase, IPOSITIONABLE_PARAM {
     }
   }
 
-  [ElementInfoSeqClsMnd("TABLE-STRUCTData", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.CLS, typeof (TABLE_STRUCT_Type), false)]
+  [ElementInfoSeqClsMnd("TABLE-STRUCTData", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (TABLE_STRUCT_Type), false)]
   public TABLE_STRUCT_Type TABLE_STRUCTData {
     [MethodImpl(MethodImplOptions.NoInlining)]
     get {

@@ -12,6 +12,8 @@ namespace odxLib
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "TABLE-STRUCT_Type", "", false, false, false)]
 	public partial class TABLE_STRUCT_Type : XmlCommonBase
 	{
+		public TABLE_STRUCT_Type() : base("TABLE-STRUCT_Type") { }
+		public TABLE_STRUCT_Type(string elementName) : base(elementName) { }
 		/// <summary>TABLE-KEY-REF  （ TABLE-KEY-REF ）</summary>
 		protected ODXLINK m_TABLE_KEY_REF;
 

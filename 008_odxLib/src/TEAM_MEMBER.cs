@@ -8,9 +8,11 @@ namespace odxLib
 ///Line #: 4984
 ///XML Node Type: content</Summary>///<Summary>This is the element defenition ("TEAM-MEMBER" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line4984), used to create this component.
 ///</Summary>
-    [XmlObjectInfo(XmlElementGroupType.NotPartOfGroup, XmlElementType.ElementNodeOnly, "TEAM-MEMBER", "", true, false, false)]
+    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "TEAM-MEMBER", "", true, false, false)]
     public partial class TEAM_MEMBER:XmlCommonBase
     {
+        public TEAM_MEMBER() : base("TEAM-MEMBER") { }
+        public TEAM_MEMBER(string elementName) : base(elementName) { }
         /// <summary>
         /// Required attribute: Init starts it as an empty string, not null, and the setter
         /// collapses its whitespace.
@@ -98,7 +100,7 @@ namespace odxLib
     
         ///<Summary>This is the attribute definition ("ID" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line4992), used to create this property
 ///</Summary>
-        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.ConstString, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID
         {
             get
@@ -116,7 +118,7 @@ namespace odxLib
         
         ///<Summary>This is the attribute definition ("OID" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line4993), used to create this property
 ///</Summary>
-        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.ConstString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID
         {
             get
@@ -142,7 +144,7 @@ namespace odxLib
         ///<Summary>
         ///http://www.asam.net/ - Short-Name.The object name to be displayed on GUI The application can use this name for labelling e.g. tree entries Recommendation: Move to the <BASIC-STRUCTURE>?</Summary>///<Summary>This is the element defenition ("SHORT-NAME" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line4994), used to create this component.
 ///</Summary>
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.ConstString, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             get
@@ -165,7 +167,7 @@ namespace odxLib
         ///<Summary>
         ///http://www.asam.net/ - Short-Name to be used in documents (read-only) if there is no short-name in a document, the short-name from the model shall be taken</Summary>///<Summary>This is the element defenition ("LONG-NAME" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line4995), used to create this component.
 ///</Summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.ElementNodeOnly, typeof(LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Element, typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME
         {
             get
@@ -194,7 +196,7 @@ namespace odxLib
         ///<Summary>
         ///http://www.asam.net/ - The Description may contain a textual description of the object. It is intended to be radable for the diagnostic service engineer.</Summary>///<Summary>This is the element defenition ("DESC" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line4996), used to create this component.
 ///</Summary>
-        [ElementInfoSeqClsOpt("DESC", "", XmlElementType.ElementNodeOnly, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             get
@@ -222,7 +224,7 @@ namespace odxLib
         ///<Summary>
         ///http://www.asam.net/ - Possibly Relevant Roles of the person.E.g. &quot;Specification Writer&quot;, &quot;Code Developer&quot;, &quot;Tester&quot;, or &quot;Documenter&quot;. The content is not further specified by the ODX standard and only intended for information.</Summary>///<Summary>This is the element defenition ("ROLES" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line4997), used to create this component.
 ///</Summary>
-        [ElementInfoSeqClsOpt("ROLES", "", XmlElementType.ElementNodeOnly, typeof(ROLES))]
+        [ElementInfoSeqClsOpt("ROLES", "", XmlElementType.Element, typeof(ROLES))]
         public ROLES ROLES
         {
             get
@@ -250,7 +252,7 @@ namespace odxLib
         ///<Summary>
         ///http://www.asam.net/ - Possibly Relevant Department of the person.</Summary>///<Summary>This is the element defenition ("DEPARTMENT" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line4998), used to create this component.
 ///</Summary>
-        [ElementInfoSeqPrimOpt("DEPARTMENT", "", true, null, Conversions.ConversionType.ConstString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("DEPARTMENT", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string DEPARTMENT
         {
             get
@@ -278,7 +280,7 @@ namespace odxLib
     
         ///<Summary>This is the element defenition ("ADDRESS" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line4999), used to create this component.
 ///</Summary>
-        [ElementInfoSeqPrimOpt("ADDRESS", "", true, null, Conversions.ConversionType.ConstString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("ADDRESS", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ADDRESS
         {
             get
@@ -303,7 +305,7 @@ namespace odxLib
     
         ///<Summary>This is the element defenition ("ZIP" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line5000), used to create this component.
 ///</Summary>
-        [ElementInfoSeqPrimOpt("ZIP", "", true, null, Conversions.ConversionType.ConstString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("ZIP", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ZIP
         {
             get
@@ -328,7 +330,7 @@ namespace odxLib
     
         ///<Summary>This is the element defenition ("CITY" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line5001), used to create this component.
 ///</Summary>
-        [ElementInfoSeqPrimOpt("CITY", "", true, null, Conversions.ConversionType.ConstString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("CITY", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string CITY
         {
             get
@@ -353,7 +355,7 @@ namespace odxLib
     
         ///<Summary>This is the element defenition ("PHONE" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line5002), used to create this component.
 ///</Summary>
-        [ElementInfoSeqPrimOpt("PHONE", "", true, null, Conversions.ConversionType.ConstString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("PHONE", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string PHONE
         {
             get
@@ -378,7 +380,7 @@ namespace odxLib
     
         ///<Summary>This is the element defenition ("FAX" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line5003), used to create this component.
 ///</Summary>
-        [ElementInfoSeqPrimOpt("FAX", "", true, null, Conversions.ConversionType.ConstString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("FAX", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string FAX
         {
             get
@@ -403,7 +405,7 @@ namespace odxLib
     
         ///<Summary>This is the element defenition ("EMAIL" in.../odxdtl.g3n/odx2.2.0.pdf.xsd#line5004), used to create this component.
 ///</Summary>
-        [ElementInfoSeqPrimOpt("EMAIL", "", true, null, Conversions.ConversionType.ConstString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("EMAIL", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string EMAIL
         {
             get

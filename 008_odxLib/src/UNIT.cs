@@ -6,6 +6,8 @@ namespace odxLib
 
 	public partial class UNIT : XmlCommonBase
 	{
+		public UNIT() : base("UNIT") { }
+		public UNIT(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

@@ -8,6 +8,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"UNITS", @"", true, false, false)]
     	public partial class UNITS : XmlCommonBase
 	{
+        public UNITS() : base("UNITS") { }
+        public UNITS(string elementName) : base(elementName) { }
         /*____________________________________________________________________
 		  Memer Variables
         __________________________________________________________________*/

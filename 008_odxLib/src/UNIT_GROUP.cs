@@ -9,9 +9,11 @@ namespace odxLib
 /// <summary>
 /// Represents the ODX &lt;UNIT-GROUP&gt; element
 /// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "UNIT-GROUP", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "UNIT-GROUP", "", true, false, false)]
 	public partial class UNIT_GROUP : XmlCommonBase
 	{
+		public UNIT_GROUP() : base("UNIT-GROUP") { }
+		public UNIT_GROUP(string elementName) : base(elementName) { }
 
 		#region Fields
 
@@ -106,7 +108,7 @@ namespace odxLib
 		/// <summary>
 		/// C# representation of the ODX OID attribute
 		/// </summary>
-		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.StringT, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -119,7 +121,7 @@ namespace odxLib
 		/// C# representation of the ODX &lt;SHORT-NAME&gt; element
 		/// </summary>
 		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null,
-		Conversions.ConversionType.StringT, null, WhitespaceUtils.WhitespaceRule.preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME
 
 		{

@@ -9,9 +9,11 @@ namespace odxLib
 /// <summary>
 /// Represents the ODX &lt;UNIT-GROUPS&gt; element
 /// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "UNIT-GROUPS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "UNIT-GROUPS", "", true, false, false)]
 	public partial class UNIT_GROUPS : XmlCommonBase
 	{
+		public UNIT_GROUPS() : base("UNIT-GROUPS") { }
+		public UNIT_GROUPS(string elementName) : base(elementName) { }
 
 		#region Fields
 

@@ -9,9 +9,11 @@ namespace odxLib
 /// <summary>
 /// Represents the ODX &lt;UNIT-REFS&gt; element
 /// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "UNIT-REFS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "UNIT-REFS", "", true, false, false)]
 	public partial class UNIT_REFS : XmlCommonBase
 	{
+		public UNIT_REFS() : base("UNIT-REFS") { }
+		public UNIT_REFS(string elementName) : base(elementName) { }
 
 		#region Fields
 

@@ -8,6 +8,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"UNIT-SPEC", @"", true, false, false)]
     	public partial class UNIT_SPEC : XmlCommonBase
 	{
+        public UNIT_SPEC() : base("UNIT-SPEC") { }
+        public UNIT_SPEC(string elementName) : base(elementName) { }
         /*____________________________________________________________________
 		  Memer Variables
         __________________________________________________________________*/

@@ -5,6 +5,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VALIDITY-FOR", "", true, false, false)]
 	public partial class VALIDITY_FOR : XmlCommonBase
 	{
+		public VALIDITY_FOR() : base("VALIDITY-FOR") { }
+		public VALIDITY_FOR(string elementName) : base(elementName) { }
 		protected odxLib.Enumerations.SESSION_SUB_ELEM_TYPE m_TYPE;
 		protected string _primitiveValue;
 
@@ -45,7 +47,7 @@ namespace odxLib
 			}
 		}
 
-		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.CT_STRING, null, WhitespaceUtils.WhitespaceRule.WR_PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1)]
+		[PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
 		public string PrimitiveValue
 		{
 			get

@@ -5,6 +5,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VALID-BASE-VARIANT", "", true, false, false)]
 	public partial class VALID_BASE_VARIANT : XmlCommonBase
 	{
+		public VALID_BASE_VARIANT() : base("VALID-BASE-VARIANT") { }
+		public VALID_BASE_VARIANT(string elementName) : base(elementName) { }
 		/// <summary>
 		/// The ECU variant references are optional and stay null until set, while the base variant
 		/// reference always holds an object, since Init creates a default one.

@@ -5,6 +5,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VALID-BASE-VARIANTS", "", true, false, false)]
 	public partial class VALID_BASE_VARIANTS : XmlCommonBase
 	{
+		public VALID_BASE_VARIANTS() : base("VALID-BASE-VARIANTS") { }
+		public VALID_BASE_VARIANTS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<VALID_BASE_VARIANT> m_VALID_BASE_VARIANT;
 
 		protected override void Init()

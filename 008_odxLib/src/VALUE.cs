@@ -3,6 +3,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "VALUE", "", true, true, false)]
     public partial class VALUE : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM
     {
+	    public VALUE() : base("VALUE") { }
+	    public VALUE(string elementName) : base(elementName) { }
 	
 	    /// <summary>
 	    /// OID and SEMANTIC are optional attributes; null means the attribute is absent.
@@ -277,7 +279,7 @@ namespace odxLib
 			}
         }
 
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("VALUE_Type_Seq_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, typeof(VALUE_Type_Seq_Choice), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("VALUE_Type_Seq_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(VALUE_Type_Seq_Choice), false)]
 		public VALUE_Type_Seq_Choice VALUE_Type_Seq_Choice
 		{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

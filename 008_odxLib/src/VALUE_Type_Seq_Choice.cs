@@ -5,6 +5,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, @"VALUE_Type_Seq_Choice", "", false, false, false)]
   public partial class VALUE_Type_Seq_Choice : XmlCommonBase
   {
+    public VALUE_Type_Seq_Choice() : base("VALUE_Type_Seq_Choice") { }
+    public VALUE_Type_Seq_Choice(string elementName) : base(elementName) { }
     /// <summary>
     /// The object starts with neither alternative chosen.
     /// </summary>
@@ -135,6 +137,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"VARIABLE-GROUP", "", true, false, false)]
   public partial class VARIABLE_GROUP : XmlCommonBase
   {
+    public VARIABLE_GROUP() : base("VARIABLE-GROUP") { }
+    public VARIABLE_GROUP(string elementName) : base(elementName) { }
     /// <summary>
     /// Mandatory ID and SHORT_NAME start as empty strings. The optional members start null, meaning
     /// absent.

@@ -2,9 +2,11 @@ using System;
 using LiquidTechnologies.Runtime;
 namespace odxLib
 {
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotGrouped,XmlObjectBase.XmlElementType.Complex,"VARIABLE-GROUPS","",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"VARIABLE-GROUPS","",true,false,false)]
 	public partial class VARIABLE_GROUPS:XmlCommonBase
 	{
+		public VARIABLE_GROUPS() : base("VARIABLE-GROUPS") { }
+		public VARIABLE_GROUPS(string elementName) : base(elementName) { }
 		#region Constructor
 		#region Members
 		protected XmlObjectCollection<VARIABLE_GROUP> m_VARIABLE_GROUP;
@@ -55,7 +57,7 @@ namespace odxLib
 		/// The element name here must match the name given to the collection in Init, or reading
 		/// and writing will not map to the same list.
 		/// </summary>
-		[ElementInfoSeqClsColAttribute("VARIABLE-GROUP","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex)]
+		[ElementInfoSeqClsColAttribute("VARIABLE-GROUP","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<VARIABLE_GROUP> VARIABLE_GROUP
 		{
 			get{return m_VARIABLE_GROUP;}

@@ -4,9 +4,11 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	#region Element Class
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotGrouped,XmlObjectBase.XmlElementType.Complex,"VEHICLE-CONNECTOR","",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"VEHICLE-CONNECTOR","",true,false,false)]
 	public partial class VEHICLE_CONNECTOR:XmlCommonBase
 	{
+		public VEHICLE_CONNECTOR() : base("VEHICLE-CONNECTOR") { }
+		public VEHICLE_CONNECTOR(string elementName) : base(elementName) { }
 		#region Constructor
 		#region Members
 	
@@ -88,7 +90,7 @@ namespace odxLib
 		#region Instance Accessors
 		[AttributeInfoPrimitiveAttribute("OID","",true,
 #region AttributeInfoPrimitiveAttribute
-LiquidTechnologies.Runtime.Conversions.ConversionType.xmlNmToken, // Conversion Type
+LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // Conversion Type
 null, // Pattern
 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Semantics
 "", // Default
@@ -123,7 +125,7 @@ null // Capturing Pattern
 		[ElementInfoSeqPrimMndAttribute("SHORT-NAME","",
 #region ElementInfoSeqPrimAttribute
 null, // type of element, derived from or union type
-LiquidTechnologies.Runtime.Conversions.ConversionType.xmlNmToken, // Conversion Type
+LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, // Conversion Type
 null, // Pattern
 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, // Whitespace Semantics
 "[a-zA-Z0-9_]{1,128}", // regex pattern constraint
@@ -150,7 +152,7 @@ null // Capturing Pattern
 				m_SHORT_NAME = value;
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("LONG-NAME","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex,typeof(LONG_NAME)
+		[ElementInfoSeqClsOptAttribute("LONG-NAME","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(LONG_NAME)
 			)]
 		public LONG_NAME LONG_NAME
 		{
@@ -168,7 +170,7 @@ null // Capturing Pattern
 				}	
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("DESC","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex,typeof(DESCRIPTION)
+		[ElementInfoSeqClsOptAttribute("DESC","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(DESCRIPTION)
 			)]
 		public DESCRIPTION DESC
 		{
@@ -186,7 +188,7 @@ null // Capturing Pattern
 				}	
 			}
 		}
-		[ElementInfoSeqClsOptAttribute("VEHICLE-CONNECTOR-PINS","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Complex,typeof(VEHICLE_CONNECTOR_PINS)
+		[ElementInfoSeqClsOptAttribute("VEHICLE-CONNECTOR-PINS","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(VEHICLE_CONNECTOR_PINS)
 			)]
 		public VEHICLE_CONNECTOR_PINS VEHICLE_CONNECTOR_PINS
 		{

@@ -4,6 +4,8 @@ namespace odxLib
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "VEHICLE-CONNECTORS", "", true /* nillable */, false /* abstract */, false /*mixed*/)]
 	public partial class VEHICLE_CONNECTORS : XmlCommonBase
 	{
+		public VEHICLE_CONNECTORS() : base("VEHICLE-CONNECTORS") { }
+		public VEHICLE_CONNECTORS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<VEHICLE_CONNECTOR> m_VEHICLE_CONNECTOR;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

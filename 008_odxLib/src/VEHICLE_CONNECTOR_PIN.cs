@@ -5,8 +5,10 @@ using LiquidTechnologies.Runtime;
 namespace odxLib {
 
 /// <summary>VEHICLE_CONNECTOR_PIN</summary>
-[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Class, "VEHICLE-CONNECTOR-PIN", "", true, false, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "VEHICLE-CONNECTOR-PIN", "", true, false, false)]
 public partial class VEHICLE_CONNECTOR_PIN : XmlCommonBase {
+	public VEHICLE_CONNECTOR_PIN() : base("VEHICLE-CONNECTOR-PIN") { }
+	public VEHICLE_CONNECTOR_PIN(string elementName) : base(elementName) { }
 
 	protected string m_ID;
 
@@ -58,7 +60,7 @@ public partial class VEHICLE_CONNECTOR_PIN : XmlCommonBase {
 	}
 
 	/// <summary>ID</summary>
-	[AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string ID {
 		get {
 			return m_ID;
@@ -72,7 +74,7 @@ public partial class VEHICLE_CONNECTOR_PIN : XmlCommonBase {
 	}
 
 	/// <summary>OID</summary>
-	[AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string OID {
 		get {
 			return m_OID;
@@ -102,7 +104,7 @@ public partial class VEHICLE_CONNECTOR_PIN : XmlCommonBase {
 	}
 
 	/// <summary>SHORT_NAME</summary>
-	[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string SHORT_NAME {
 		get {
 			return m_SHORT_NAME;
@@ -118,7 +120,7 @@ public partial class VEHICLE_CONNECTOR_PIN : XmlCommonBase {
 	}
 
 	/// <summary>LONG_NAME</summary>
-	[ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Class, typeof(LONG_NAME))]
+	[ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Element, typeof(LONG_NAME))]
 	public LONG_NAME LONG_NAME {
 		get {
 			return m_LONG_NAME;
@@ -137,7 +139,7 @@ public partial class VEHICLE_CONNECTOR_PIN : XmlCommonBase {
 	}
 
 	/// <summary>DESC</summary>
-	[ElementInfoSeqClsOpt("DESC", "", XmlElementType.Class, typeof(DESCRIPTION))]
+	[ElementInfoSeqClsOpt("DESC", "", XmlElementType.Element, typeof(DESCRIPTION))]
 	public DESCRIPTION DESC {
 		get {
 			return m_DESC;
@@ -154,7 +156,7 @@ public partial class VEHICLE_CONNECTOR_PIN : XmlCommonBase {
 	}
 
 	/// <summary>PIN_NUMBER</summary>
-	[ElementInfoSeqPrimMnd("PIN-NUMBER", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[ElementInfoSeqPrimMnd("PIN-NUMBER", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public uint PIN_NUMBER {
 		get {
 			return m_PIN_NUMBER;

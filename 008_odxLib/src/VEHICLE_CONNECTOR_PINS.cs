@@ -5,8 +5,10 @@ using LiquidTechnologies.Runtime;
 namespace odxLib {
 
 /// <summary>VEHICLE_CONNECTOR_PINS</summary>
-[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Class, "VEHICLE-CONNECTOR-PINS", "", true, false, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "VEHICLE-CONNECTOR-PINS", "", true, false, false)]
 public partial class VEHICLE_CONNECTOR_PINS : XmlCommonBase {
+	public VEHICLE_CONNECTOR_PINS() : base("VEHICLE-CONNECTOR-PINS") { }
+	public VEHICLE_CONNECTOR_PINS(string elementName) : base(elementName) { }
 
 	protected XmlObjectCollection<VEHICLE_CONNECTOR_PIN> m_VEHICLE_CONNECTOR_PIN;
 
@@ -31,7 +33,7 @@ public partial class VEHICLE_CONNECTOR_PINS : XmlCommonBase {
 	}
 
 	/// <summary>VEHICLE_CONNECTOR_PIN</summary>
-	[ElementInfoSeqClsCol("VEHICLE-CONNECTOR-PIN", "", XmlElementType.Class)]
+	[ElementInfoSeqClsCol("VEHICLE-CONNECTOR-PIN", "", XmlElementType.Element)]
 	public XmlObjectCollection<VEHICLE_CONNECTOR_PIN> VEHICLE_CONNECTOR_PIN {
 		get {
 			return m_VEHICLE_CONNECTOR_PIN;

@@ -5,8 +5,10 @@ using LiquidTechnologies.Runtime;
 namespace odxLib {
 
 /// <summary>VEHICLE_CONNECTOR_PIN_REFS</summary>
-[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Class, "VEHICLE-CONNECTOR-PIN-REFS", "", true, false, false)]
+[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "VEHICLE-CONNECTOR-PIN-REFS", "", true, false, false)]
 public partial class VEHICLE_CONNECTOR_PIN_REFS : XmlCommonBase {
+	public VEHICLE_CONNECTOR_PIN_REFS() : base("VEHICLE-CONNECTOR-PIN-REFS") { }
+	public VEHICLE_CONNECTOR_PIN_REFS(string elementName) : base(elementName) { }
 
 	protected XmlObjectCollection<ODXLINK> m_VEHICLE_CONNECTOR_PIN_REF;
 
@@ -30,7 +32,7 @@ public partial class VEHICLE_CONNECTOR_PIN_REFS : XmlCommonBase {
 	}
 
 	/// <summary>VEHICLE_CONNECTOR_PIN_REF</summary>
-	[ElementInfoSeqClsCol("VEHICLE-CONNECTOR-PIN-REF", "", XmlElementType.Class)]
+	[ElementInfoSeqClsCol("VEHICLE-CONNECTOR-PIN-REF", "", XmlElementType.Element)]
 	public XmlObjectCollection<ODXLINK> VEHICLE_CONNECTOR_PIN_REF {
 		get {
 			return m_VEHICLE_CONNECTOR_PIN_REF;

@@ -6,9 +6,11 @@ using LiquidTechnologies.Runtime;
 namespace  odxLib
 {
   ///Contains all data concerning the involved clients, ECUs and logical Links in this particular vehicle.
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.SEQ, XmlObjectBase.XmlElementType.CLS, "VEHICLE-INFORMATION", "", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VEHICLE-INFORMATION", "", true, false, false)]
   public partial class  VEHICLE_INFORMATION: XmlCommonBase
   {
+    public VEHICLE_INFORMATION() : base("VEHICLE-INFORMATION") { }
+    public VEHICLE_INFORMATION(string elementName) : base(elementName) { }
     protected String m_OID;
     protected String m_SHORT_NAME;
     protected LONG_NAME m_LONG_NAME;
@@ -89,7 +91,7 @@ namespace  odxLib
     }
 
     ///Logical ID of the object (see XML Schema definition of attribute type ID)
-    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.ID, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String OID
     {
       get 
@@ -109,7 +111,7 @@ namespace  odxLib
         this.m_OID = value;
       }
     }
-    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.ID, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String SHORT_NAME
     {
       get 
@@ -128,7 +130,7 @@ namespace  odxLib
         m_SHORT_NAME = value;
       }
     }
-    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.CLS, typeof(LONG_NAME))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
     public LONG_NAME LONG_NAME
     {
       get 
@@ -151,7 +153,7 @@ namespace  odxLib
         m_LONG_NAME = value;
       }
     }
-    [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.CLS, typeof(DESCRIPTION))]
+    [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
     public DESCRIPTION DESC
     {
       get 
@@ -169,7 +171,7 @@ namespace  odxLib
         m_DESC = value;
       }
     }
-    [ElementInfoSeqClsOpt("INFO-COMPONENT-REFS", "", XmlObjectBase.XmlElementType.CLS, typeof(INFO_COMPONENT_REFS))]
+    [ElementInfoSeqClsOpt("INFO-COMPONENT-REFS", "", XmlObjectBase.XmlElementType.Element, typeof(INFO_COMPONENT_REFS))]
     public INFO_COMPONENT_REFS INFO_COMPONENT_REFS
     {
       get 
@@ -187,7 +189,7 @@ namespace  odxLib
         m_INFO_COMPONENT_REFS = value;
       }
     }
-    [ElementInfoSeqClsOpt("VEHICLE-CONNECTORS", "", XmlObjectBase.XmlElementType.CLS, typeof(VEHICLE_CONNECTORS))]
+    [ElementInfoSeqClsOpt("VEHICLE-CONNECTORS", "", XmlObjectBase.XmlElementType.Element, typeof(VEHICLE_CONNECTORS))]
     public VEHICLE_CONNECTORS VEHICLE_CONNECTORS
     {
       get 
@@ -205,7 +207,7 @@ namespace  odxLib
         m_VEHICLE_CONNECTORS = value;
       }
     }
-    [ElementInfoSeqClsOpt("LOGICAL-LINKS", "", XmlObjectBase.XmlElementType.CLS, typeof(LOGICAL_LINKS))]
+    [ElementInfoSeqClsOpt("LOGICAL-LINKS", "", XmlObjectBase.XmlElementType.Element, typeof(LOGICAL_LINKS))]
     public LOGICAL_LINKS LOGICAL_LINKS
     {
       get 
@@ -223,7 +225,7 @@ namespace  odxLib
         m_LOGICAL_LINKS = value;
       }
     }
-    [ElementInfoSeqClsOpt("ECU-GROUPS", "", XmlObjectBase.XmlElementType.CLS, typeof(ECU_GROUPS))]
+    [ElementInfoSeqClsOpt("ECU-GROUPS", "", XmlObjectBase.XmlElementType.Element, typeof(ECU_GROUPS))]
     public ECU_GROUPS ECU_GROUPS
     {
       get 
@@ -241,7 +243,7 @@ namespace  odxLib
         m_ECU_GROUPS = value;
       }
     }
-    [ElementInfoSeqClsOpt("PHYSICAL-VEHICLE-LINKS", "", XmlObjectBase.XmlElementType.CLS, typeof(PHYSICAL_VEHICLE_LINKS))]
+    [ElementInfoSeqClsOpt("PHYSICAL-VEHICLE-LINKS", "", XmlObjectBase.XmlElementType.Element, typeof(PHYSICAL_VEHICLE_LINKS))]
     public PHYSICAL_VEHICLE_LINKS PHYSICAL_VEHICLE_LINKS
     {
       get 

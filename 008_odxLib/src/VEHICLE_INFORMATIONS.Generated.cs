@@ -6,6 +6,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VEHICLE-INFORMATIONS", "", true, false, false)]
   public partial class VEHICLE_INFORMATIONS : XmlCommonBase
   {
+    public VEHICLE_INFORMATIONS() : base("VEHICLE-INFORMATIONS") { }
+    public VEHICLE_INFORMATIONS(string elementName) : base(elementName) { }
     /// <summary>
     /// Holds the VEHICLE-INFORMATION child elements; created in Init rather than at declaration.
     /// </summary>

@@ -3,9 +3,11 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Any, "VEHICLE-INFO-SPEC", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VEHICLE-INFO-SPEC", "", true, true, false)]
     public partial class VEHICLE_INFO_SPEC : XmlCommonBase, IODX_CATEGORY
 	{
+		public VEHICLE_INFO_SPEC() : base("VEHICLE-INFO-SPEC") { }
+		public VEHICLE_INFO_SPEC(string elementName) : base(elementName) { }
 		protected string m_ID = "";
 		protected string m_OID = null;
 		protected string m_SHORT_NAME = "";
@@ -101,7 +103,7 @@ namespace odxLib
 		}
 		#endregion
 		#region optional, element
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Any, typeof(LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -111,7 +113,7 @@ namespace odxLib
 		}
 		#endregion
 		#region optional, element
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Any, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			get { return m_DESC; }
@@ -119,7 +121,7 @@ namespace odxLib
 		}
 		#endregion
 		#region optional, element
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Any, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -127,7 +129,7 @@ namespace odxLib
 		}
 		#endregion
 		#region optional, element
-		[ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlObjectBase.XmlElementType.Any, typeof(COMPANY_DATAS))]
+		[ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlObjectBase.XmlElementType.Element, typeof(COMPANY_DATAS))]
 		public COMPANY_DATAS COMPANY_DATAS
 		{
 			get { return m_COMPANY_DATAS; }
@@ -135,7 +137,7 @@ namespace odxLib
 		}
 		#endregion
 		#region optional, element
-		[ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Any, typeof(SDGS))]
+		[ElementInfoSeqClsOpt("SDGS", "", XmlObjectBase.XmlElementType.Element, typeof(SDGS))]
 		public SDGS SDGS
 		{
 			get { return m_SDGS; }
@@ -143,7 +145,7 @@ namespace odxLib
 		}
 		#endregion
 		#region optional, element
-		[ElementInfoSeqClsOpt("INFO-COMPONENTS", "", XmlObjectBase.XmlElementType.Any, typeof(INFO_COMPONENTS))]
+		[ElementInfoSeqClsOpt("INFO-COMPONENTS", "", XmlObjectBase.XmlElementType.Element, typeof(INFO_COMPONENTS))]
 		public INFO_COMPONENTS INFO_COMPONENTS
 		{
 			get { return m_INFO_COMPONENTS; }
@@ -151,7 +153,7 @@ namespace odxLib
 		}
 		#endregion
 		#region mandatory, element
-		[ElementInfoSeqClsMnd("VEHICLE-INFORMATIONS", "", XmlObjectBase.XmlElementType.Any, typeof(VEHICLE_INFORMATIONS), true)]
+		[ElementInfoSeqClsMnd("VEHICLE-INFORMATIONS", "", XmlObjectBase.XmlElementType.Element, typeof(VEHICLE_INFORMATIONS), true)]
 		public VEHICLE_INFORMATIONS VEHICLE_INFORMATIONS
 		{
 			get { return m_VEHICLE_INFORMATIONS; }

@@ -3,7 +3,7 @@ namespace odxLib {
     /// The children serialize as a sequence in declared order: SHORT-NAME, then LONG-NAME, DESC and
     /// MATCHING-COMPONENTS; ID and OID are attributes.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Model, "VEHICLE-MODEL", "",
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "VEHICLE-MODEL", "",
      (bool)true, (bool)true, (bool)false)]
     public class VEHICLE_MODEL : XmlCommonBase,IINFO_COMPONENT {
         public VEHICLE_MODEL () : base() {
@@ -42,7 +42,7 @@ namespace odxLib {
                 return "";
             }
         }
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)null)]
         public string ID {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -61,7 +61,7 @@ namespace odxLib {
         /// difference between the two declarations; it matches OID being optional and nullable
         /// while ID is not.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)null)]
         public string OID {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -84,7 +84,7 @@ namespace odxLib {
         /// SHORT-NAME is mandatory and must match [a-zA-Z0-9_]{1,128}, so an empty string or 129
         /// characters fail the check even though Init starts the field as an empty string.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", (string)null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, (string)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)null)]
         public string SHORT_NAME {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -100,7 +100,7 @@ namespace odxLib {
                 this.m_SHORT_NAME = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Model, typeof(LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -112,7 +112,7 @@ namespace odxLib {
                     // A child element has its name set to the default before it is stored, so an
                     // object that was built or read under another element name takes this slot's
                     // name.
-                    odxLib.VEHICLE_MODEL.SetChildElementName(this, value, XmlCommonBase.DefElemName);
+                    odxLib.VEHICLE_MODEL.SetChildElementName(this, value, "LONG-NAME");
                     this.m_LONG_NAME = value;
                 }
                 else {
@@ -120,7 +120,7 @@ namespace odxLib {
                 }
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Model, typeof(DESCRIPTION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -129,7 +129,7 @@ namespace odxLib {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 if ((((object)(value)) != null)) {
-                    odxLib.VEHICLE_MODEL.SetChildElementName(this, value, XmlCommonBase.DefElemName);
+                    odxLib.VEHICLE_MODEL.SetChildElementName(this, value, "DESC");
                     this.m_DESC = value;
                 }
                 else {
@@ -137,7 +137,7 @@ namespace odxLib {
                 }
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MATCHING-COMPONENTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Model, typeof(MATCHING_COMPONENTS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MATCHING-COMPONENTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MATCHING_COMPONENTS))]
         public MATCHING_COMPONENTS MATCHING_COMPONENTS {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -146,7 +146,7 @@ namespace odxLib {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 if ((((object)(value)) != null)) {
-                    odxLib.VEHICLE_MODEL.SetChildElementName(this, value, XmlCommonBase.DefElemName);
+                    odxLib.VEHICLE_MODEL.SetChildElementName(this, value, "MATCHING-COMPONENTS");
                     this.m_MATCHING_COMPONENTS = value;
                 }
                 else {

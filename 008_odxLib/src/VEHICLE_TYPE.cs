@@ -11,6 +11,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VEHICLE-TYPE", "", true, true, false)]
 	public partial class VEHICLE_TYPE : XmlCommonBase, IINFO_COMPONENT, XmlObjectInterface, ICloneable
 	{
+		public VEHICLE_TYPE() : base("VEHICLE-TYPE") { }
+		public VEHICLE_TYPE(string elementName) : base(elementName) { }
 		#region Class Member Declarations
 		#region ID
 		protected string		m_ID;

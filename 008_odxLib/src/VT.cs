@@ -10,6 +10,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VT", "", true, false, false)]
 	public partial class VT : XmlCommonBase
 	{
+		public VT() : base("VT") { }
+		public VT(string elementName) : base(elementName) { }
 		#region Class Member Declarations
 		#region TI
 		/// <summary>

@@ -10,6 +10,8 @@ namespace odxLib {
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "WRITE-DIAG-COMM-CONNECTOR", "", true, false, false)]
     public class WRITE_DIAG_COMM_CONNECTOR : XmlCommonBase
     {
+        public WRITE_DIAG_COMM_CONNECTOR() : base("WRITE-DIAG-COMM-CONNECTOR") { }
+        public WRITE_DIAG_COMM_CONNECTOR(string elementName) : base(elementName) { }
         protected WRITE_DIAG_COMM_CONNECTOR_Choice m_WRITE_DIAG_COMM_CONNECTOR_Choice;
         protected WRITE_PARAM_VALUES m_WRITE_PARAM_VALUES;
         protected WRITE_DIAG_COMM_CONNECTOR_ChoiceA m_WRITE_DIAG_COMM_CONNECTOR_ChoiceA;

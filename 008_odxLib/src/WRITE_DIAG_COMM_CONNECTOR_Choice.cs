@@ -9,6 +9,8 @@ namespace odxLib {
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "WRITE-DIAG-COMM-CONNECTOR_Choice", "", false, false, false)]
     public class WRITE_DIAG_COMM_CONNECTOR_Choice : XmlCommonBase
     {
+        public WRITE_DIAG_COMM_CONNECTOR_Choice() : base("WRITE-DIAG-COMM-CONNECTOR_Choice") { }
+        public WRITE_DIAG_COMM_CONNECTOR_Choice(string elementName) : base(elementName) { }
         protected ODXLINK m_WRITE_DIAG_COMM_REF;
         protected SNREF m_WRITE_DIAG_COMM_SNREF;
 		

@@ -10,6 +10,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "XDOC", @"", true, false, false)]
     public partial class XDOC : XmlCommonBase
     {
+        public XDOC() : base("XDOC") { }
+        public XDOC(string elementName) : base(elementName) { }
         /// <summary>
         /// Mandatory short name; Init starts it as an empty string, so it stays empty, not null,
         /// until a value passing the 1 to 128 character pattern is set.
@@ -119,7 +121,7 @@ namespace odxLib
         
         // XmlElementNamespace: ""
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME", @"", null,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z0-9_]{1,128}", -1, -1, @"",
             @"", @"", @"", -1, -1, -1, null)]
         public string SHORT_NAME
@@ -198,7 +200,7 @@ namespace odxLib
         
         // XmlElementNamespace: ""
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"NUMBER", @"", true, null,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1,
             -1, null)]
         public string NUMBER
@@ -226,7 +228,7 @@ namespace odxLib
         
         // XmlElementNamespace: ""
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"STATE", @"", true, null,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1,
             -1, null)]
         public string STATE
@@ -253,7 +255,7 @@ namespace odxLib
         
         // XmlElementNamespace: ""
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"DATE", @"", true, null,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlDateTime, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_dateTime, null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1,
             -1, null)]
         public LiquidTechnologies.Runtime.XmlDateTime DATE
@@ -289,7 +291,7 @@ namespace odxLib
         
         // XmlElementNamespace: ""
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"PUBLISHER", @"", true, null,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1,
             null)]
         public string PUBLISHER
@@ -316,7 +318,7 @@ namespace odxLib
         
         // XmlElementNamespace: ""
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"URL", @"", true, null,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1,
             null)]
         public string URL
@@ -343,7 +345,7 @@ namespace odxLib
         
         // XmlElementNamespace: ""
         [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"POSITION", @"", true, null,
-            LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null,
+            LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,
             LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1,
             null)]
         public string POSITION

@@ -10,6 +10,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SD", "", true, false, false)]
 	public partial class SD : XmlCommonBase
 	{
+		public SD() : base("SD") { }
+		public SD(string elementName) : base(elementName) { }
 		#region Declaration of member variables
 		/// <summary>
 		/// Represents the ti attribute of the SD complextype and provides access to its value
@@ -53,7 +55,7 @@ namespace odxLib
 			get { return ""; }
 		}
 		#region Public properties
-		[AttributeInfoPrimitive("TI", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)(LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaAllSimpleTypes + LiquidTechnologies.Runtime.Conversions.ConversionType.String), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1, -1, "", "", "", "", -1L, -1, -1, null)]
+		[AttributeInfoPrimitive("TI", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1, -1, "", "", "", "", -1L, -1, -1, null)]
 		public string TI
 		{
 			get { return m_TI; }
@@ -66,7 +68,7 @@ namespace odxLib
 				m_TI = value;
 			}
 		}
-		[AttributeInfoPrimitive("SI", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)(LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaAllSimpleTypes + LiquidTechnologies.Runtime.Conversions.ConversionType.String), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1, -1, "", "", "", "", -1L, -1, -1, null)]
+		[AttributeInfoPrimitive("SI", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1, -1, "", "", "", "", -1L, -1, -1, null)]
 		public string SI
 		{
 			get { return m_SI; }
@@ -77,7 +79,7 @@ namespace odxLib
 				m_SI = value;
 			}
 		}
-		[PrimitiveValueInfo((LiquidTechnologies.Runtime.Conversions.ConversionType)(LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaAllSimpleTypes + LiquidTechnologies.Runtime.Conversions.ConversionType.String), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1, -1, "", "", "", "", -1L, -1, -1)]
+		[PrimitiveValueInfo((LiquidTechnologies.Runtime.Conversions.ConversionType)(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1, -1, "", "", "", "", -1L, -1, -1)]
 		public string PrimitiveValue
 		{
 			get { return _primitiveValue; }
@@ -106,6 +108,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SDG", "", true, true, false)]
 	public partial class SDG : XmlCommonBase, ISPECIAL_DATA
 	{
+		public SDG() : base("SDG") { }
+		public SDG(string elementName) : base(elementName) { }
 		#region Declaration of member variables
 		/// <summary>
 		/// Represents the si attribute of the SDG complextype and provides access to its value
@@ -149,7 +153,7 @@ namespace odxLib
 			get { return ""; }
 		}
 		#region Public properties
-		[AttributeInfoPrimitive("SI", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)(LiquidTechnologies.Runtime.Conversions.ConversionType.XmlSchemaAllSimpleTypes + LiquidTechnologies.Runtime.Conversions.ConversionType.String), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1, -1, "", "", "", "", -1L, -1, -1, null)]
+		[AttributeInfoPrimitive("SI", "", true, (LiquidTechnologies.Runtime.Conversions.ConversionType)(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string), null, (LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve), "", -1, -1, "", "", "", "", -1L, -1, -1, null)]
 		public string SI
 		{
 			get { return m_SI; }

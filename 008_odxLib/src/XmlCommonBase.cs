@@ -7,8 +7,8 @@ namespace odxLib
     /// Class XmlCommonBase.
     /// </summary>
     // XmlElementNamespace: ""
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "CommonBase", null)]
-    public partial class XmlCommonBase : LiquidTechnologies.Runtime.XmlObjectBase
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CommonBase", null)]
+    public partial class XmlCommonBase : LiquidTechnologies.Runtime.XmlGeneratedClass
     {
         #pragma warning disable 109
         

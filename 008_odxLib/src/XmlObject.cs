@@ -1,9 +1,11 @@
 using LiquidTechnologies.Runtime;
 namespace odxLib
 {
-    [XmlObjectInfo (XmlObjectBase.XmlElementGroupType.SEQUENCE,XmlObjectBase.XmlElementType.COMPLEX, "SECURITY", "", true, false, false)]
+    [XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "SECURITY", "", true, false, false)]
     public partial class SECURITY :XmlCommonBase
     {
+        public SECURITY() : base("SECURITY") { }
+        public SECURITY(string elementName) : base(elementName) { }
         protected SECURITY_METHOD m_SECURITY_METHOD;
         protected FW_SIGNATURE m_FW_SIGNATURE;
         protected FW_CHECKSUM m_FW_CHECKSUM;
@@ -17,8 +19,6 @@ namespace odxLib
         /// </summary>
         protected override void Init() 
         {
-            //Work around to force the CLR class constructor to be run
-            XmlRuntimeWrapper.EnsureInitialisation();
 
             m_VALIDITY_FOR = null;
 
@@ -83,7 +83,7 @@ namespace odxLib
 
         #region ElementAccessors
 
-        [ElementInfoSeqClsOpt ("SECURITY-METHOD", "", XmlObjectBase.XmlElementType.COMPLEX, typeof(SECURITY_METHOD))]
+        [ElementInfoSeqClsOpt ("SECURITY-METHOD", "", XmlObjectBase.XmlElementType.Element, typeof(SECURITY_METHOD))]
         public SECURITY_METHOD SECURITY_METHOD
         {
             get { return m_SECURITY_METHOD;}
@@ -98,7 +98,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt ("FW-SIGNATURE", "", XmlObjectBase.XmlElementType.COMPLEX, typeof(FW_SIGNATURE))]
+        [ElementInfoSeqClsOpt ("FW-SIGNATURE", "", XmlObjectBase.XmlElementType.Element, typeof(FW_SIGNATURE))]
         public FW_SIGNATURE FW_SIGNATURE
         {
             get { return m_FW_SIGNATURE;}
@@ -110,7 +110,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt ("FW-CHECKSUM", "", XmlObjectBase.XmlElementType.COMPLEX, typeof(FW_CHECKSUM))]
+        [ElementInfoSeqClsOpt ("FW-CHECKSUM", "", XmlObjectBase.XmlElementType.Element, typeof(FW_CHECKSUM))]
         public FW_CHECKSUM FW_CHECKSUM
         {
             get { return m_FW_CHECKSUM;}
@@ -122,7 +122,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt ("VALIDITY-FOR", "", XmlObjectBase.XmlElementType.COMPLEX, typeof(VALIDITY_FOR))]
+        [ElementInfoSeqClsOpt ("VALIDITY-FOR", "", XmlObjectBase.XmlElementType.Element, typeof(VALIDITY_FOR))]
         public VALIDITY_FOR VALIDITY_FOR
         {
             get { return m_VALIDITY_FOR;}
@@ -139,9 +139,11 @@ namespace odxLib
 
     }
 
-    [XmlObjectInfo (XmlObjectBase.XmlElementGroupType.SEQUENCE,XmlObjectBase.XmlElementType.COMPLEX, "SECURITY-METHOD", "", true, false, false)]
+    [XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "SECURITY-METHOD", "", true, false, false)]
     public partial class SECURITY_METHOD :XmlCommonBase
     {
+        public SECURITY_METHOD() : base("SECURITY-METHOD") { }
+        public SECURITY_METHOD(string elementName) : base(elementName) { }
         /// <summary>
         /// The value held in the TYPE attribute.
         /// </summary>
@@ -155,8 +157,6 @@ namespace odxLib
         #region XmlObjectBase Overrides
         protected override void Init() 
         {
-            //Work around to force the CLR class constructor to be run
-            XmlRuntimeWrapper.EnsureInitialisation();
 
             // An element read without a TYPE attribute, or created in code, has this type until it
             // is set.
@@ -230,7 +230,7 @@ namespace odxLib
         /// The element's text content is handled as a plain string with whitespace kept, and no
         /// length or pattern limit is set.
         /// </summary>
-        [PrimitiveValueInfo (Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
+        [PrimitiveValueInfo (Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L)]
         public string PrimitiveValue
         {
             get { return _primitiveValue; }
@@ -247,17 +247,17 @@ namespace odxLib
 
     }
 
-    [XmlObjectInfo (XmlObjectBase.XmlElementGroupType.SEQUENCE,XmlObjectBase.XmlElementType.COMPLEX, "SECURITYS", "", true, false, false)]
+    [XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element, "SECURITYS", "", true, false, false)]
     public partial class SECURITYS :XmlCommonBase
     {
+        public SECURITYS() : base("SECURITYS") { }
+        public SECURITYS(string elementName) : base(elementName) { }
         protected XmlObjectCollection<SECURITY> m_SECURITY;
 
 
         #region XmlObjectBase Overrides
         protected override void Init() 
         {
-            //Work around to force the CLR class constructor to be run
-            XmlRuntimeWrapper.EnsureInitialisation();
 
             // Each SECURITYS holds at least one SECURITY (minimum 1) and has no upper limit (-1).
             // The list is created here and never replaced, since the SECURITY property has no
@@ -308,7 +308,7 @@ namespace odxLib
 
         #region ElementAccessors
 
-        [ElementInfoSeqClsCol ("SECURITY", "", XmlObjectBase.XmlElementType.COMPLEX)]
+        [ElementInfoSeqClsCol ("SECURITY", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<SECURITY> SECURITY
         {
             get { return m_SECURITY;}

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using XmlObjectBase = LiquidTechnologies.Runtime.XmlObjectBase;
 
 
@@ -9,9 +9,11 @@ namespace odxLib
     /// <summary>
     /// br
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceContent, XmlObjectBase.XmlElementType.NormalElement, "br", "", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "br", "", true, false, false)]
     public partial class Br : XmlCommonBase 
     {
+        public Br() : base("br") { }
+        public Br(string elementName) : base(elementName) { }
 
         #region Fields
         #endregion

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using XmlObjectBase = LiquidTechnologies.Runtime.XmlObjectBase;
 
 
@@ -9,9 +9,11 @@ namespace odxLib
     /// <summary>
     /// CASE
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.SequenceContent, XmlObjectBase.XmlElementType.NormalElement, "CASE", "", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CASE", "", true, false, false)]
     public partial class case_ : XmlCommonBase 
     {
+        public case_() : base("CASE") { }
+        public case_(string elementName) : base(elementName) { }
 
         #region Fields
 
@@ -155,7 +157,7 @@ namespace odxLib
         /// <summary>
         /// Get/set SHORT_NAME (sequenced,required,( string) string )
         /// </summary>
-        [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, ConversionType.Token, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string  SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -177,7 +179,7 @@ namespace odxLib
         /// <summary>
         /// Get/set LONG_NAME (sequenced,optional,LONG_NAME)
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.NormalElement, typeof(LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(LONG_NAME))]
         public LONG_NAME LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -203,7 +205,7 @@ namespace odxLib
         /// <summary>
         /// Get/set DESC (sequenced,optional,DESCRIPTION)
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.NormalElement, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             get { return m_DESC; }
@@ -227,7 +229,7 @@ namespace odxLib
         /// <summary>
         /// Get/set CASE_ChoiceA (sequenced,optional,CASE_ChoiceA)
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("CASE_ChoiceA", "", XmlObjectBase.XmlElementType.Choice, typeof(CASE_ChoiceA))]
+        [ElementInfoSeqClsOptAttribute("CASE_ChoiceA", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(CASE_ChoiceA))]
         public CASE_ChoiceA CASE_ChoiceA
         {
             get { return m_CASE_ChoiceA; }
@@ -249,7 +251,7 @@ namespace odxLib
         /// <summary>
         /// Get/set LOWER_LIMIT (sequenced,required,LIMIT)
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("LOWER-LIMIT", "", XmlObjectBase.XmlElementType.NormalElement, typeof(LIMIT), false)]
+        [ElementInfoSeqClsMndAttribute("LOWER-LIMIT", "", XmlObjectBase.XmlElementType.Element, typeof(LIMIT), false)]
         public LIMIT LOWER_LIMIT
         {
             get { return m_LOWER_LIMIT; }
@@ -271,7 +273,7 @@ namespace odxLib
         /// <summary>
         /// Get/set UPPER_LIMIT (sequenced,required,LIMIT)
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("UPPER-LIMIT", "", XmlObjectBase.XmlElementType.NormalElement, typeof(LIMIT), false)]
+        [ElementInfoSeqClsMndAttribute("UPPER-LIMIT", "", XmlObjectBase.XmlElementType.Element, typeof(LIMIT), false)]
         public LIMIT UPPER_LIMIT
         {
             get { return m_UPPER_LIMIT; }

@@ -1,9 +1,11 @@
 namespace odxLib  {
 	using LiquidTechnologies.Runtime;
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "GLOBAL-NEG-RESPONSES", "", true , false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GLOBAL-NEG-RESPONSES", "", true , false, false)]
 	public partial class GLOBAL_NEG_RESPONSES : XmlCommonBase
 	{
+		public GLOBAL_NEG_RESPONSES() : base("GLOBAL-NEG-RESPONSES") { }
+		public GLOBAL_NEG_RESPONSES(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<GLOBAL_NEG_RESPONSE> m_GLOBAL_NEG_RESPONSE;
 
 		protected override void Init()
@@ -31,7 +33,7 @@ namespace odxLib  {
 		/// <summary>
 		/// The collection is read-only; callers add or remove items rather than replace the list.
 		/// </summary>
-		[ElementInfoSeqClsCol("GLOBAL-NEG-RESPONSE", "", XmlObjectBase.XmlElementType.Class)]
+		[ElementInfoSeqClsCol("GLOBAL-NEG-RESPONSE", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<GLOBAL_NEG_RESPONSE> GLOBAL_NEG_RESPONSE
 		{
 			get { return m_GLOBAL_NEG_RESPONSE; }

@@ -1,9 +1,11 @@
 namespace odxLib  {
 	using LiquidTechnologies.Runtime;
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "GROUP-MEMBER", "", true , false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GROUP-MEMBER", "", true , false, false)]
 	public partial class GROUP_MEMBER : XmlCommonBase
 	{
+		public GROUP_MEMBER() : base("GROUP-MEMBER") { }
+		public GROUP_MEMBER(string elementName) : base(elementName) { }
 		protected ODXLINK m_BASE_VARIANT_REF;
 		protected ODXLINK m_FUNCT_RESOLUTION_LINK_REF;
 		protected ODXLINK m_PHYS_RESOLUTION_LINK_REF;
@@ -46,7 +48,7 @@ namespace odxLib  {
 			get { return ""; }
 		}
 
-		[ElementInfoSeqClsMnd("BASE-VARIANT-REF", "", XmlObjectBase.XmlElementType.Class, typeof(ODXLINK), false)]
+		[ElementInfoSeqClsMnd("BASE-VARIANT-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK), false)]
 		public ODXLINK BASE_VARIANT_REF
 		{
 			get { return m_BASE_VARIANT_REF; }
@@ -58,7 +60,7 @@ namespace odxLib  {
 			m_BASE_VARIANT_REF = value;}
 		}
 
-		[ElementInfoSeqClsOpt("FUNCT-RESOLUTION-LINK-REF", "", XmlObjectBase.XmlElementType.Class, typeof(ODXLINK))]
+		[ElementInfoSeqClsOpt("FUNCT-RESOLUTION-LINK-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK FUNCT_RESOLUTION_LINK_REF
 		{
 			get { return m_FUNCT_RESOLUTION_LINK_REF; }
@@ -71,7 +73,7 @@ namespace odxLib  {
 					m_FUNCT_RESOLUTION_LINK_REF = null;}
 		}
 
-		[ElementInfoSeqClsOpt("PHYS-RESOLUTION-LINK-REF", "", XmlObjectBase.XmlElementType.Class, typeof(ODXLINK))]
+		[ElementInfoSeqClsOpt("PHYS-RESOLUTION-LINK-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK PHYS_RESOLUTION_LINK_REF
 		{
 			get { return m_PHYS_RESOLUTION_LINK_REF; }

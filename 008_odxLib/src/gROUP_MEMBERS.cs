@@ -1,9 +1,11 @@
 namespace odxLib  {
 	using LiquidTechnologies.Runtime;
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "GROUP-MEMBERS", "", true , false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GROUP-MEMBERS", "", true , false, false)]
 	public partial class GROUP_MEMBERS : XmlCommonBase
 	{
+		public GROUP_MEMBERS() : base("GROUP-MEMBERS") { }
+		public GROUP_MEMBERS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<GROUP_MEMBER> m_GROUP_MEMBER;
 
 		protected override void Init()
@@ -30,7 +32,7 @@ namespace odxLib  {
 		/// <summary>
 		/// The list has only a getter; members are changed through the collection itself.
 		/// </summary>
-		[ElementInfoSeqClsCol("GROUP-MEMBER", "", XmlObjectBase.XmlElementType.Class)]
+		[ElementInfoSeqClsCol("GROUP-MEMBER", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<GROUP_MEMBER> GROUP_MEMBER
 		{
 			get { return m_GROUP_MEMBER; }

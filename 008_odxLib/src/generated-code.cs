@@ -10,6 +10,8 @@ namespace odxLib
                         "", false,false ,false)]
     public partial class COMPLEX_COMPARAM_Type_Seq_Choice : XmlCommonBase
     {
+        public COMPLEX_COMPARAM_Type_Seq_Choice() : base("COMPLEX-COMPARAM_Type_Seq_Choice") { }
+        public COMPLEX_COMPARAM_Type_Seq_Choice(string elementName) : base(elementName) { }
         protected COMPARAM m_COMPARAM;
         protected COMPLEX_COMPARAM m_COMPLEX_COMPARAM;    
 
@@ -150,6 +152,8 @@ public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
                         "", true,false ,false)]
     public partial class COMPLEX_COMPARAMS : XmlCommonBase
     {
+        public COMPLEX_COMPARAMS() : base("COMPLEX-COMPARAMS") { }
+        public COMPLEX_COMPARAMS(string elementName) : base(elementName) { }
         protected XmlObjectCollection<COMPLEX_COMPARAM> m_COMPLEX_COMPARAM;    
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -218,6 +222,8 @@ public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
                         "", true,false ,false)]
     public partial class COMPLEX_PHYSICAL_DEFAULT_VALUE : XmlCommonBase
     {
+        public COMPLEX_PHYSICAL_DEFAULT_VALUE() : base("COMPLEX-PHYSICAL-DEFAULT-VALUE") { }
+        public COMPLEX_PHYSICAL_DEFAULT_VALUE(string elementName) : base(elementName) { }
         protected COMPLEX_VALUES m_COMPLEX_VALUES;    
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -298,6 +304,8 @@ public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
                         "", false,true ,false)]
     public partial class COMPLEX_VALUE : XmlCommonBase, odxLib.IBASE_VALUE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
     {
+        public COMPLEX_VALUE() : base("COMPLEX-VALUE") { }
+        public COMPLEX_VALUE(string elementName) : base(elementName) { }
         protected XmlObjectCollection<COMPLEX_VALUE_Type> m_COMPLEX_VALUEData;    
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

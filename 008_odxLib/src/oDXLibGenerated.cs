@@ -2,9 +2,11 @@ namespace odxLib // odxLib220.oDXLibGenerated
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "FIELD_Type", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "FIELD_Type", "", false, false, false)]
 	public partial class FIELD_Type : XmlCommonBase
 	{
+		public FIELD_Type() : base("FIELD_Type") { }
+		public FIELD_Type(string elementName) : base(elementName) { }
 		protected System.Nullable< bool >
 			m_IS_VISIBLE;
 		protected FIELD_Type_Choice_Choice
@@ -80,7 +82,7 @@ namespace odxLib // odxLib220.oDXLibGenerated
 
 		[AttributeInfoPrimitiveAttribute( // IS_VISIBLE
 			"IS-VISIBLE"
-			, "", true, Conversions.ConversionType.Boolean
+			, "", true, Conversions.ConversionType.type_boolean
 			, null
 			, WhitespaceUtils.WhitespaceRule.Collapse
 			, "", -0x1, -0x1, "", "", "", "", -0x1, -0x1, -0x1
@@ -102,7 +104,7 @@ namespace odxLib // odxLib220.oDXLibGenerated
 		}
 
 		[ElementInfoChoiceClsOpt( // FIELD_Type_Choice_Choice
-			"FIELD_Type_Choice_Choice", "", XmlElementType.Group, typeof(FIELD_Type_Choice_Choice)
+			"FIELD_Type_Choice_Choice", "", XmlElementType.PseudoElement, typeof(FIELD_Type_Choice_Choice)
 			)]
 		public FIELD_Type_Choice_Choice
 			FIELD_Type_Choice_Choice
@@ -130,7 +132,7 @@ namespace odxLib // odxLib220.oDXLibGenerated
 		}
 
 		[ElementInfoChoiceClsOpt( // FIELD_Type_Choice_ChoiceA
-			"FIELD_Type_Choice_ChoiceA", "", XmlElementType.Group, typeof(FIELD_Type_Choice_ChoiceA)
+			"FIELD_Type_Choice_ChoiceA", "", XmlElementType.PseudoElement, typeof(FIELD_Type_Choice_ChoiceA)
 			)]
 		public FIELD_Type_Choice_ChoiceA
 			FIELD_Type_Choice_ChoiceA
@@ -178,9 +180,11 @@ namespace odxLib // odxLib220.oDXLibGenerated
 		}
 
 	}
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "FIELD_Type_Choice_Choice", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "FIELD_Type_Choice_Choice", "", false, false, false)]
 	public partial class FIELD_Type_Choice_Choice : XmlCommonBase
 	{
+		public FIELD_Type_Choice_Choice() : base("FIELD_Type_Choice_Choice") { }
+		public FIELD_Type_Choice_Choice(string elementName) : base(elementName) { }
 		protected ODXLINK
 			m_BASIC_STRUCTURE_REF;
 		protected SNREF

@@ -6,6 +6,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MIN-MAX-LENGTH-TYPE", "", true, true, false)]
 	public partial class MIN_MAX_LENGTH_TYPE : XmlCommonBase, IDIAG_CODED_TYPE, XmlObjectInterface, ICloneable
 	{
+		public MIN_MAX_LENGTH_TYPE() : base("MIN-MAX-LENGTH-TYPE") { }
+		public MIN_MAX_LENGTH_TYPE(string elementName) : base(elementName) { }
 		protected Enumerations.ENCODING? m_BASE_TYPE_ENCODING = null;
 
 		protected Enumerations.DATA_TYPE m_BASE_DATA_TYPE;
@@ -196,6 +198,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODEL-YEAR", "", true, true, false)]
 	public partial class MODEL_YEAR : XmlCommonBase, IINFO_COMPONENT, XmlObjectInterface, ICloneable
 	{
+		public MODEL_YEAR() : base("MODEL-YEAR") { }
+		public MODEL_YEAR(string elementName) : base(elementName) { }
 		protected string m_ID = null;
 
 		protected string m_OID = null;
@@ -208,7 +212,7 @@ namespace odxLib
 
 		protected MATCHING_COMPONENTS m_MATCHING_COMPONENTS = null;
 
-		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_NMTOKEN, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string ID
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -226,7 +230,7 @@ namespace odxLib
 			}
 		}
 
-		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_NMTOKEN, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string OID
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -249,7 +253,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_NMTOKEN, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z0-9_]{1,128}", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string SHORT_NAME
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -1,12 +1,14 @@
 namespace odxLib {
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"LAYER-REFS", @"", true, false, false)]
-public partial class LAYER_REFS : LiquidTechnologies.Runtime.XmlCommonBase {
-protected LiquidTechnologies.Runtime.XmlObjectCollection<ODXLINK> m_LAYER_REF;
+public partial class LAYER_REFS : odxLib.XmlCommonBase {
+public LAYER_REFS() : base("LAYER-REFS") { }
+public LAYER_REFS(string elementName) : base(elementName) { }
+protected odxLib.XmlObjectCollection<ODXLINK> m_LAYER_REF;
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 protected override void Init() {
 // The link collection is created in Init so that every instance, including a fresh one built in
 // Clone, starts with its own empty list.
-m_LAYER_REF = new LiquidTechnologies.Runtime.XmlObjectCollection<ODXLINK>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(28014), @"", 1, -1, false);
+m_LAYER_REF = new odxLib.XmlObjectCollection<ODXLINK>(Oh5TbyKywxeJIEyAlq.B9DccOOjNa4l7sHvEN.Rwe2vNHwU(28014), @"", 1, -1, false);
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override object Clone() {
@@ -25,7 +27,7 @@ return @"";
 }
 }
 [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute(@"LAYER-REF", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
-public LiquidTechnologies.Runtime.XmlObjectCollection<ODXLINK> LAYER_REF {
+public odxLib.XmlObjectCollection<ODXLINK> LAYER_REF {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
 return m_LAYER_REF;}
@@ -44,7 +46,9 @@ return this;
 
 }
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"LEADING-LENGTH-INFO-TYPE", @"", true, true, false)]
-public partial class LEADING_LENGTH_INFO_TYPE : LiquidTechnologies.Runtime.XmlCommonBase, IDIAG_CODED_TYPE {
+public partial class LEADING_LENGTH_INFO_TYPE : odxLib.XmlCommonBase, IDIAG_CODED_TYPE {
+public LEADING_LENGTH_INFO_TYPE() : base("LEADING-LENGTH-INFO-TYPE") { }
+public LEADING_LENGTH_INFO_TYPE(string elementName) : base(elementName) { }
 /// <summary>
 /// Encoding and byte order are nullable so that "not given" can be told apart from an explicit
 /// value when the XML is written back.
@@ -106,7 +110,7 @@ m_BASE_DATA_TYPE = value;
 /// <summary>
 /// The attribute declares "true" as its default byte-order value.
 /// </summary>
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute((string)(@"IS-HIGHLOW-BYTE-ORDER"), @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsdBoolean, (string)(null), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, (string)(@""), -1L, -1L, (string)(@""), (string)(@""), (string)(@""), (string)(@""), -1L, -1L, -1L, (string)(@"true"))]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute((string)(@"IS-HIGHLOW-BYTE-ORDER"), @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, (string)(null), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, (string)(@""), -1L, -1L, (string)(@""), (string)(@""), (string)(@""), (string)(@""), -1L, -1L, -1L, (string)(@"true"))]
 public System.Nullable<bool> IS_HIGHLOW_BYTE_ORDER {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -126,7 +130,7 @@ m_IS_HIGHLOW_BYTE_ORDER = value;
 /// BIT-LENGTH is a mandatory element, so 0 from Init is written out unless a caller sets a real
 /// length.
 /// </summary>
-[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute((string)(@"BIT-LENGTH"), @"", (string)(null), LiquidTechnologies.Runtime.Conversions.ConversionType.XsdUnsignedInt, (string)(null), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, (string)(@""), -1L, -1L, (string)(@""), (string)(@""), (string)(@"0"), (string)(@""), -1L, -1L, -1L, (string)(null))]
+[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute((string)(@"BIT-LENGTH"), @"", (string)(null), LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, (string)(null), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, (string)(@""), -1L, -1L, (string)(@""), (string)(@""), (string)(@"0"), (string)(@""), -1L, -1L, -1L, (string)(null))]
 public uint BIT_LENGTH {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {

@@ -19,6 +19,8 @@ namespace odxLib {
 	// </summary>
 	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)1, (XmlObjectBase.XmlElementType)1, "DYN-ID-DEF-MODE-INFO_ChoiceA", "", false, false, false)]
 	public partial class DYN_ID_DEF_MODE_INFO_ChoiceA : XmlCommonBase {
+		public DYN_ID_DEF_MODE_INFO_ChoiceA() : base("DYN-ID-DEF-MODE-INFO_ChoiceA") { }
+		public DYN_ID_DEF_MODE_INFO_ChoiceA(string elementName) : base(elementName) { }
 		protected ODXLINK m_READ_DYN_DEF_MESSAGE_REF;
 		protected SNREF m_READ_DYN_DEF_MESSAGE_SNREF;
 		
@@ -143,6 +145,8 @@ namespace odxLib {
 	// </summary>
 	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)1, (XmlObjectBase.XmlElementType)1, "DYN-ID-DEF-MODE-INFO_ChoiceB", "", false, false, false)]
 	public partial class DYN_ID_DEF_MODE_INFO_ChoiceB : XmlCommonBase {
+		public DYN_ID_DEF_MODE_INFO_ChoiceB() : base("DYN-ID-DEF-MODE-INFO_ChoiceB") { }
+		public DYN_ID_DEF_MODE_INFO_ChoiceB(string elementName) : base(elementName) { }
 		protected ODXLINK m_DYN_DEF_MESSAGE_REF;
 		protected SNREF m_DYN_DEF_MESSAGE_SNREF;
 		
@@ -261,6 +265,8 @@ namespace odxLib {
 	// </summary>
 	[XmlObjectInfoAttribute((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "DYN-ID-DEF-MODE-INFOS", "", true, false, false)]
 	public partial class DYN_ID_DEF_MODE_INFOS : XmlCommonBase {
+		public DYN_ID_DEF_MODE_INFOS() : base("DYN-ID-DEF-MODE-INFOS") { }
+		public DYN_ID_DEF_MODE_INFOS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<DYN_ID_DEF_MODE_INFO> m_DYN_ID_DEF_MODE_INFO;
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

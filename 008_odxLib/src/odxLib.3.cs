@@ -1,9 +1,11 @@
 using LiquidTechnologies.Runtime;
 namespace odxLib
 {
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.ItemChoice, "MATCHING-COMPONENT_ChoiceA", "", false, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "MATCHING-COMPONENT_ChoiceA", "", false, false, false)]
    public partial class MATCHING_COMPONENT_ChoiceA : XmlCommonBase
    {
+     public MATCHING_COMPONENT_ChoiceA() : base("MATCHING-COMPONENT_ChoiceA") { }
+     public MATCHING_COMPONENT_ChoiceA(string elementName) : base(elementName) { }
 
      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
      protected override void Init()
@@ -59,7 +61,7 @@ namespace odxLib
 
      protected ODXLINK m_MULTIPLE_ECU_JOB_REF;
 
-	 [ElementInfoChoiceClsOpt("MULTIPLE-ECU-JOB-REF", "", XmlObjectBase.XmlElementType.ComplexType, typeof (ODXLINK))]
+	 [ElementInfoChoiceClsOpt("MULTIPLE-ECU-JOB-REF", "", XmlObjectBase.XmlElementType.Element, typeof (ODXLINK))]
      public ODXLINK MULTIPLE_ECU_JOB_REF
      {
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -87,7 +89,7 @@ m_MULTIPLE_ECU_JOB_REF = value;
 
      protected ODXLINK m_DIAG_COMM_REF;
 
-	 [ElementInfoChoiceClsOpt("DIAG-COMM-REF", "", XmlObjectBase.XmlElementType.ComplexType, typeof (ODXLINK))]
+	 [ElementInfoChoiceClsOpt("DIAG-COMM-REF", "", XmlObjectBase.XmlElementType.Element, typeof (ODXLINK))]
      public ODXLINK DIAG_COMM_REF
      {
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -152,9 +154,11 @@ m_DIAG_COMM_REF = value;
 namespace odxLib
 {
 
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.ComplexType, "MATCHING-COMPONENTS", "", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MATCHING-COMPONENTS", "", true, false, false)]
    public partial class MATCHING_COMPONENTS : XmlCommonBase
    {
+     public MATCHING_COMPONENTS() : base("MATCHING-COMPONENTS") { }
+     public MATCHING_COMPONENTS(string elementName) : base(elementName) { }
 
      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
      protected override void Init()
@@ -187,7 +191,7 @@ namespace odxLib
 
      protected XmlObjectCollection<MATCHING_COMPONENT> m_MATCHING_COMPONENT;
 
-	 [ElementInfoSeqClsCol("MATCHING-COMPONENT", "", XmlObjectBase.XmlElementType.ComplexType)]
+	 [ElementInfoSeqClsCol("MATCHING-COMPONENT", "", XmlObjectBase.XmlElementType.Element)]
      public XmlObjectCollection<MATCHING_COMPONENT> MATCHING_COMPONENT
      {
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -219,9 +223,11 @@ namespace odxLib
 namespace odxLib
 {
 
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Seq, XmlObjectBase.XmlElementType.ComplexType, "MATCHING-PARAMETER", "", true, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MATCHING-PARAMETER", "", true, false, false)]
    public partial class MATCHING_PARAMETER : XmlCommonBase
    {
+     public MATCHING_PARAMETER() : base("MATCHING-PARAMETER") { }
+     public MATCHING_PARAMETER(string elementName) : base(elementName) { }
 
      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
      protected override void Init()
@@ -265,7 +271,7 @@ namespace odxLib
 
      protected string m_EXPECTED_VALUE;
 
-	 [ElementInfoSeqPrimMnd("EXPECTED-VALUE", "", null, Conversions.ConversionType.CharString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	 [ElementInfoSeqPrimMnd("EXPECTED-VALUE", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
      public string EXPECTED_VALUE
      {
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -283,7 +289,7 @@ m_EXPECTED_VALUE = value;
 
      protected SNREF m_DIAG_COMM_SNREF;
 
-	 [ElementInfoSeqClsMnd("DIAG-COMM-SNREF", "", XmlObjectBase.XmlElementType.ComplexType, typeof (SNREF), false)]
+	 [ElementInfoSeqClsMnd("DIAG-COMM-SNREF", "", XmlObjectBase.XmlElementType.Element, typeof (SNREF), false)]
      public SNREF DIAG_COMM_SNREF
      {
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -305,7 +311,7 @@ m_DIAG_COMM_SNREF = value;
 
      protected MATCHING_PARAMETER_Choice m_MATCHING_PARAMETER_Choice;
 
-	 [ElementInfoSeqClsMnd("MATCHING-PARAMETER_Choice", "", XmlObjectBase.XmlElementType.ItemChoice, typeof (MATCHING_PARAMETER_Choice), false)]
+	 [ElementInfoSeqClsMnd("MATCHING-PARAMETER_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof (MATCHING_PARAMETER_Choice), false)]
      public MATCHING_PARAMETER_Choice MATCHING_PARAMETER_Choice
      {
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

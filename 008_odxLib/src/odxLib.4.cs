@@ -55,4 +55,8 @@ public interface IPARENT_REF : LiquidTechnologies.Runtime.XmlObjectInterface, Sy
 /// FILLBYTE and START_ADDRESS are BinaryData, whereas BLOCK_SIZE is an optional unsigned number.
 /// </summary>
 public interface IPHYS_SEGMENT : LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable {System.String ID{get;set;}System.String OID{get;set;}System.String SHORT_NAME{get;set;}LONG_NAME LONG_NAME{get;set;}DESCRIPTION DESC{get;set;}LiquidTechnologies.Runtime.BinaryData FILLBYTE{get;set;}System.Nullable<System.UInt32> BLOCK_SIZE{get;set;}LiquidTechnologies.Runtime.BinaryData START_ADDRESS{get;set;}}
+public interface IBASE_VALUE : LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable {}
+public interface ICOMPLEX_DOP : LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IDOP_BASE {}
+public interface ISPECIAL_DATA : LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable {}
+public interface ITARGET_ADDR_OFFSET : LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable {}
 }

@@ -11,6 +11,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DATA-RECORD_ChoiceA", "", false, false, false)]
 	public class DATA_RECORD_ChoiceA : XmlCommonBase
 	{
+		public DATA_RECORD_ChoiceA() : base("DATA-RECORD_ChoiceA") { }
+		public DATA_RECORD_ChoiceA(string elementName) : base(elementName) { }
 		#region Member fields
 		protected DATAFILE m_DATAFILE;
 

@@ -10,6 +10,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-RECORDS", "", true, false, false)]
 	public class DATA_RECORDS : XmlCommonBase
 	{
+		public DATA_RECORDS() : base("DATA-RECORDS") { }
+		public DATA_RECORDS(string elementName) : base(elementName) { }
 		#region Member fields
 		protected XmlObjectCollection<DATA_RECORD> m_DATA_RECORD;
 		#endregion

@@ -13,8 +13,10 @@ namespace odxLib {
     /// <summary>
     /// A choice group containing either an I element, a B element, or a U element
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Sequence, "u_Group_ChoiceA", "", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "u_Group_ChoiceA", "", false, false, false)]
     public partial class U_Group_ChoiceA: XmlCommonBase {
+        public U_Group_ChoiceA() : base("u_Group_ChoiceA") { }
+        public U_Group_ChoiceA(string elementName) : base(elementName) { }
         #region Member Variables
         protected I m_I;
         protected B m_B;
@@ -182,8 +184,10 @@ namespace odxLib {
     /// <summary>
     /// A choice group containing either a SUB element or a SUP element
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Sequence, "u_Group_ChoiceB", "", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "u_Group_ChoiceB", "", false, false, false)]
     public partial class U_Group_ChoiceB: XmlCommonBase {
+        public U_Group_ChoiceB() : base("u_Group_ChoiceB") { }
+        public U_Group_ChoiceB(string elementName) : base(elementName) { }
         #region Member Variables
         protected Sub m_Sub;
         protected Sup m_Sup;
@@ -319,6 +323,8 @@ namespace odxLib {
     #region Ul Class
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ul", "", true, false, false)]
     public partial class Ul: XmlCommonBase {
+        public Ul() : base("ul") { }
+        public Ul(string elementName) : base(elementName) { }
         #region Member Variables
         protected XmlObjectCollection<Li> m_Li;
         #endregion // Member Variables

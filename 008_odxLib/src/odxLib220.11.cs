@@ -7,6 +7,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "WRITE-DIAG-COMM-CONNECTOR_ChoiceA", "", false, false, false)]
   public partial class WRITE_DIAG_COMM_CONNECTOR_ChoiceA : XmlCommonBase
   {
+    public WRITE_DIAG_COMM_CONNECTOR_ChoiceA() : base("WRITE-DIAG-COMM-CONNECTOR_ChoiceA") { }
+    public WRITE_DIAG_COMM_CONNECTOR_ChoiceA(string elementName) : base(elementName) { }
     protected SNREF m_WRITE_DATA_SNREF;
     protected SNPATHREF m_WRITE_DATA_SNPATHREF;
     protected string _validElement;
@@ -132,6 +134,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "WRITE-PARAM-VALUE", "", true, false, false)]
   public partial class WRITE_PARAM_VALUE : XmlCommonBase
   {
+    public WRITE_PARAM_VALUE() : base("WRITE-PARAM-VALUE") { }
+    public WRITE_PARAM_VALUE(string elementName) : base(elementName) { }
     protected string m_SEMANTIC;
     protected string m_PHYS_CONSTANT_VALUE;
     protected WRITE_PARAM_VALUE_Choice m_WRITE_PARAM_VALUE_Choice;

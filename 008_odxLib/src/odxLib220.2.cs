@@ -10,6 +10,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAG-COMM-DATA-CONNECTOR", "", true, false, false)]
 	public partial class DIAG_COMM_DATA_CONNECTOR : XmlCommonBase
 	{
+		public DIAG_COMM_DATA_CONNECTOR() : base("DIAG-COMM-DATA-CONNECTOR") { }
+		public DIAG_COMM_DATA_CONNECTOR(string elementName) : base(elementName) { }
 
 		#region XmlElementMembers
 		/// <summary>
@@ -27,7 +29,7 @@ namespace odxLib
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init()
 		{
-			Registration.RegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// The mandatory size starts at zero and, being unsigned, can never be negative.
 			m_UNCOMPRESSED_SIZE = 0;
 			// After Init the address holds the empty value rather than null, so reading it right
@@ -68,7 +70,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimMnd("UNCOMPRESSED-SIZE", "", null, Conversions.ConversionType.UInt, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("UNCOMPRESSED-SIZE", "", null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public uint UNCOMPRESSED_SIZE
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -83,7 +85,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimMnd("SOURCE-START-ADDRESS", "", null, Conversions.ConversionType.Bin, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SOURCE-START-ADDRESS", "", null, Conversions.ConversionType.type_hexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public LiquidTechnologies.Runtime.BinaryData SOURCE_START_ADDRESS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -170,6 +172,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAG-COMM-DATA-CONNECTORS", "", true, false, false)]
 	public partial class DIAG_COMM_DATA_CONNECTORS : XmlCommonBase
 	{
+		public DIAG_COMM_DATA_CONNECTORS() : base("DIAG-COMM-DATA-CONNECTORS") { }
+		public DIAG_COMM_DATA_CONNECTORS(string elementName) : base(elementName) { }
 
 		#region XmlElementMembers
 		/// <summary>
@@ -184,7 +188,7 @@ namespace odxLib
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init()
 		{
-			Registration.RegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// The collection starts empty after Init, so a new object holds zero connectors until
 			// items are added.
 			m_DIAG_COMM_DATA_CONNECTOR = new XmlObjectCollection<DIAG_COMM_DATA_CONNECTOR>(StringTable.Get(3402), "", 1, -1, false);
@@ -246,6 +250,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAG-COMMS", "", true, false, false)]
 	public partial class DIAG_COMMS : XmlCommonBase
 	{
+		public DIAG_COMMS() : base("DIAG-COMMS") { }
+		public DIAG_COMMS(string elementName) : base(elementName) { }
 
 		#region XmlElementMembers
 		/// <summary>
@@ -260,7 +266,7 @@ namespace odxLib
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init()
 		{
-			Registration.RegistrationIndicator = 0;
+			Registration.iRegistrationIndicator = 0;
 			// Init replaces any earlier collection, so choice items held before a
 			// re-initialisation are dropped.
 			m_DIAG_COMMS_Choice = new XmlObjectCollection<DIAG_COMMS_Choice>(StringTable.Get(3532), "", 1, -1, true);
@@ -288,7 +294,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsCol("DIAG-COMMS_Choice", "", XmlElementType.Group)]
+		[ElementInfoSeqClsCol("DIAG-COMMS_Choice", "", XmlElementType.PseudoElement)]
 		public XmlObjectCollection<DIAG_COMMS_Choice> DIAG_COMMS_Choice
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,9 +7,11 @@ namespace odxLib
 	#pragma warning disable 1591
 	
 	#region Class ENV_DATA_DESC_Type_Seq_Choice
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ChoiceGroup, "ENV-DATA-DESC_Type_Seq_Choice", "", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "ENV-DATA-DESC_Type_Seq_Choice", "", false, false, false)]
 	public partial class ENV_DATA_DESC_Type_Seq_Choice : XmlCommonBase
 	{
+		public ENV_DATA_DESC_Type_Seq_Choice() : base("ENV-DATA-DESC_Type_Seq_Choice") { }
+		public ENV_DATA_DESC_Type_Seq_Choice(string elementName) : base(elementName) { }
 		#region Member Variables
 
 		protected SNREF m_PARAM_SNREF;
@@ -56,7 +58,7 @@ namespace odxLib
 		#endregion
 
 		#region PARAM_SNREF
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("PARAM-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceGroup, typeof(SNREF))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("PARAM-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SNREF))]
 		public SNREF PARAM_SNREF
 		{
 			get
@@ -81,7 +83,7 @@ namespace odxLib
 		}
 		#endregion
 		#region PARAM_SNPATHREF
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("PARAM-SNPATHREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceGroup, typeof(SNPATHREF))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("PARAM-SNPATHREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SNPATHREF))]
 		public SNPATHREF PARAM_SNPATHREF
 		{
 			get
@@ -173,9 +175,11 @@ namespace odxLib
 	}
 	#endregion
 	#region Class ENV_DATA_DESCS
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NoGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceGroup, "ENV-DATA-DESCS", "", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ENV-DATA-DESCS", "", true, false, false)]
 	public partial class ENV_DATA_DESCS : XmlCommonBase
 	{
+		public ENV_DATA_DESCS() : base("ENV-DATA-DESCS") { }
+		public ENV_DATA_DESCS(string elementName) : base(elementName) { }
 		#region Member Variables
 
 		protected XmlObjectCollection<ENV_DATA_DESC> m_ENV_DATA_DESC;
@@ -201,7 +205,7 @@ namespace odxLib
 		#endregion
 
 		#region ENV_DATA_DESC
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("ENV-DATA-DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceGroup)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("ENV-DATA-DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ENV_DATA_DESC> ENV_DATA_DESC
 		{
 			get { return m_ENV_DATA_DESC; }
@@ -250,9 +254,11 @@ namespace odxLib
 	}
 	#endregion
 	#region Class ENV_DATA_REFS
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NoGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceGroup, "ENV-DATA-REFS", "", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ENV-DATA-REFS", "", true, false, false)]
 	public partial class ENV_DATA_REFS : XmlCommonBase
 	{
+		public ENV_DATA_REFS() : base("ENV-DATA-REFS") { }
+		public ENV_DATA_REFS(string elementName) : base(elementName) { }
 		#region Member Variables
 
 		protected XmlObjectCollection<ODXLINK> m_ENV_DATA_REF;
@@ -277,7 +283,7 @@ namespace odxLib
 		#endregion
 
 		#region ENV_DATA_REF
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("ENV-DATA-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceGroup)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("ENV-DATA-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ODXLINK> ENV_DATA_REF
 		{
 			get { return m_ENV_DATA_REF; }
@@ -326,9 +332,11 @@ namespace odxLib
 	}
 	#endregion
 	#region Class ENV_DATAS
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NoGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceGroup, "ENV-DATAS", "", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ENV-DATAS", "", true, false, false)]
 	public partial class ENV_DATAS : XmlCommonBase
 	{
+		public ENV_DATAS() : base("ENV-DATAS") { }
+		public ENV_DATAS(string elementName) : base(elementName) { }
 		#region Member Variables
 
 		protected XmlObjectCollection<ENV_DATA> m_ENV_DATA;
@@ -353,7 +361,7 @@ namespace odxLib
 		#endregion
 
 		#region ENV_DATA
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("ENV-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.SequenceGroup)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("ENV-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ENV_DATA> ENV_DATA
 		{
 			get { return m_ENV_DATA; }

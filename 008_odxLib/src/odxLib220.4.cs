@@ -5,6 +5,8 @@ namespace odxLib {
    
    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "FIELD_Type_Choice_ChoiceA", "", false, false, false)]
    public partial class FIELD_Type_Choice_ChoiceA : XmlCommonBase {
+      public FIELD_Type_Choice_ChoiceA() : base("FIELD_Type_Choice_ChoiceA") { }
+      public FIELD_Type_Choice_ChoiceA(string elementName) : base(elementName) { }
       
       protected ODXLINK m_ENV_DATA_DESC_REF;
       
@@ -164,6 +166,8 @@ namespace odxLib {
    
    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FILTERS", "", true, false, false)]
    public partial class FILTERS : XmlCommonBase {
+      public FILTERS() : base("FILTERS") { }
+      public FILTERS(string elementName) : base(elementName) { }
       
       protected XmlAbstractObjectCollection<IFILTER> m_FILTER;
       
@@ -172,7 +176,7 @@ namespace odxLib {
       protected override void Init() {
          // The collection requires at least one FILTER element and has no upper limit (-1); new
          // items are created as the concrete FILTER type.
-         m_FILTER = new XmlAbstractObjectCollection<IFILTER>("FILTER", "", 1, -1, typeof(FILTER), "XmlNameSpace");
+         m_FILTER = new XmlAbstractObjectCollection<IFILTER>("FILTER", "", 1, -1, typeof(ClassFactory), "IFILTERCreateObject");
       }
       
       public override object Clone() {
@@ -183,7 +187,7 @@ namespace odxLib {
                   // Each item is cloned through the IFILTER interface, so derived filter types
                   // keep their own Clone behaviour in the copy.
                   foreach (IFILTER item in m_FILTER) {
-                     tempclass.m_FILTER.Add(((IFILTER)(item.Clone())));
+                     tempclass.m_FILTER.Add(((IFILTER)(((System.ICloneable)item).Clone())));
                   }
                }
                return tempclass;

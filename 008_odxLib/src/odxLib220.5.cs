@@ -3,12 +3,14 @@ using System.Xml.Serialization;
 
 namespace odxLib
 {
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,  LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement, "LINKED-DTC-DOPS", "", true, false, false)]
-public partial class LINKED_DTC_DOPS : LiquidTechnologies.Runtime.XmlCommonBase
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,  LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "LINKED-DTC-DOPS", "", true, false, false)]
+public partial class LINKED_DTC_DOPS : odxLib.XmlCommonBase
 {
-protected LiquidTechnologies.Runtime.XmlObjectCollection<LINKED_DTC_DOP> m_LINKED_DTC_DOP;
-[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("LINKED-DTC-DOP", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement)]
-public LiquidTechnologies.Runtime.XmlObjectCollection<LINKED_DTC_DOP> LINKED_DTC_DOP
+public LINKED_DTC_DOPS() : base("LINKED-DTC-DOPS") { }
+public LINKED_DTC_DOPS(string elementName) : base(elementName) { }
+protected odxLib.XmlObjectCollection<LINKED_DTC_DOP> m_LINKED_DTC_DOP;
+[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("LINKED-DTC-DOP", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
+public odxLib.XmlObjectCollection<LINKED_DTC_DOP> LINKED_DTC_DOP
 {
 get
 {
@@ -19,7 +21,7 @@ protected override void Init()
 {
 // The minimum of 1 and the maximum of -1 (no upper bound) mean at least one LINKED-DTC-DOP is
 // expected.
-this.m_LINKED_DTC_DOP = new LiquidTechnologies.Runtime.XmlObjectCollection<LINKED_DTC_DOP>( "LINKED-DTC-DOP", "", 1, -1, false);
+this.m_LINKED_DTC_DOP = new odxLib.XmlObjectCollection<LINKED_DTC_DOP>( "LINKED-DTC-DOP", "", 1, -1, false);
 return;
 }
 public override object Clone()
@@ -55,12 +57,14 @@ public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
 return this;
 }
 }
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,  LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement, "LOGICAL-LINKS", "", true, false, false)]
-public partial class LOGICAL_LINKS : LiquidTechnologies.Runtime.XmlCommonBase
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,  LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "LOGICAL-LINKS", "", true, false, false)]
+public partial class LOGICAL_LINKS : odxLib.XmlCommonBase
 {
-protected LiquidTechnologies.Runtime.XmlAbstractObjectCollection<ILOGICAL_LINK> m_LOGICAL_LINK;
-[LiquidTechnologies.Runtime.ElementInfoSeqAbsClsColAttribute("LOGICAL-LINK", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement)]
-public LiquidTechnologies.Runtime.XmlAbstractObjectCollection<ILOGICAL_LINK> LOGICAL_LINK
+public LOGICAL_LINKS() : base("LOGICAL-LINKS") { }
+public LOGICAL_LINKS(string elementName) : base(elementName) { }
+protected odxLib.XmlAbstractObjectCollection<ILOGICAL_LINK> m_LOGICAL_LINK;
+[LiquidTechnologies.Runtime.ElementInfoSeqAbsClsColAttribute("LOGICAL-LINK", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
+public odxLib.XmlAbstractObjectCollection<ILOGICAL_LINK> LOGICAL_LINK
 {
 get
 {
@@ -71,7 +75,7 @@ protected override void Init()
 {
 // The element list is declared against the interface, and LOGICAL_LINK is the concrete type used
 // for "LOGICAL-LINK" elements. At least one is expected, with no upper bound.
-this.m_LOGICAL_LINK = new LiquidTechnologies.Runtime.XmlAbstractObjectCollection<ILOGICAL_LINK>( "LOGICAL-LINK", "", 1, -1, typeof(LOGICAL_LINK), "LOGICAL-LINK");
+this.m_LOGICAL_LINK = new odxLib.XmlAbstractObjectCollection<ILOGICAL_LINK>( "LOGICAL-LINK", "", 1, -1, typeof(ClassFactory), "ILOGICAL_LINKCreateObject");
 return;
 }
 public override object Clone()
@@ -107,11 +111,13 @@ public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
 return this;
 }
 }
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,  LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement, "LONG-NAME", "", true, true, false)]
-public partial class LONG_NAME : LiquidTechnologies.Runtime.XmlCommonBase, ITEXT, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,  LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "LONG-NAME", "", true, true, false)]
+public partial class LONG_NAME : odxLib.XmlCommonBase, ITEXT, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 {
+public LONG_NAME() : base("LONG-NAME") { }
+public LONG_NAME(string elementName) : base(elementName) { }
 protected string m_TI;
-[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("TI", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("TI", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string TI
 {
 get
@@ -134,7 +140,7 @@ this.m_TI = value;
 }
 protected string _primitiveValue;
 
-[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 255, "", "", "", "", -1, -1, -1)]
+[LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, 255, "", "", "", "", -1, -1, -1)]
 public string PrimitiveValue
 {
 get

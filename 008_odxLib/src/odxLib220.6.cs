@@ -4,8 +4,10 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, XmlObjectBase.XmlElementType.Element, "MODIFICATION", "", true, false, false)]
-    public partial class MODIFICATION : global::LiquidTechnologies.Runtime.XmlCommonBase
+    public partial class MODIFICATION : odxLib.XmlCommonBase
     {
+        public MODIFICATION() : base("MODIFICATION") { }
+        public MODIFICATION(string elementName) : base(elementName) { }
         
         #region C# backing variables for properties
         /// <summary>
@@ -138,8 +140,10 @@ namespace odxLib
     }
 
     [XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, XmlObjectBase.XmlElementType.Element, "MODIFICATIONS", "", true, false, false)]
-    public partial class MODIFICATIONS : global::LiquidTechnologies.Runtime.XmlCommonBase
+    public partial class MODIFICATIONS : odxLib.XmlCommonBase
     {
+        public MODIFICATIONS() : base("MODIFICATIONS") { }
+        public MODIFICATIONS(string elementName) : base(elementName) { }
         
         #region C# backing variables for properties
         protected XmlObjectCollection<MODIFICATION> m_MODIFICATION;

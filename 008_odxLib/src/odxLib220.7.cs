@@ -3,9 +3,11 @@ using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
 namespace odxLib
 {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "MUXS", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MUXS", "", true, false, false)]
 	public partial class MUXS : XmlCommonBase
 	{
+		public MUXS() : base("MUXS") { }
+		public MUXS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<MUX> m_MUX;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init()
@@ -46,7 +48,7 @@ namespace odxLib
 				return "";
 			}
 		}
-		[ElementInfoSeqClsCol("MUX", "", XmlElementType.Normal)]
+		[ElementInfoSeqClsCol("MUX", "", XmlElementType.Element)]
 		public XmlObjectCollection<MUX> MUX
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -72,9 +74,11 @@ namespace odxLib
 }
 namespace odxLib
 {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "NEG-OFFSET", "", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NEG-OFFSET", "", true, true, false)]
 	public partial class NEG_OFFSET : XmlCommonBase, ITARGET_ADDR_OFFSET
 	{
+		public NEG_OFFSET() : base("NEG-OFFSET") { }
+		public NEG_OFFSET(string elementName) : base(elementName) { }
 		protected BinaryData m_NEGATIVE_OFFSET;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init()
@@ -130,9 +134,11 @@ namespace odxLib
 }
 namespace odxLib
 {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Normal, "NEG-OUTPUT-PARAM", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "NEG-OUTPUT-PARAM", "", true, false, false)]
 	public partial class NEG_OUTPUT_PARAM : XmlCommonBase
 	{
+		public NEG_OUTPUT_PARAM() : base("NEG-OUTPUT-PARAM") { }
+		public NEG_OUTPUT_PARAM(string elementName) : base(elementName) { }
 		protected string m_SHORT_NAME;
 		protected LONG_NAME m_LONG_NAME;
 		protected DESCRIPTION m_DESC;
@@ -194,7 +200,7 @@ namespace odxLib
 				m_SHORT_NAME = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Normal, typeof(LONG_NAME))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Element, typeof(LONG_NAME))]
 		public LONG_NAME LONG_NAME
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -217,7 +223,7 @@ namespace odxLib
 				m_LONG_NAME = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("DESC", "", XmlElementType.Normal, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -237,7 +243,7 @@ namespace odxLib
 				m_DESC = value;
 			}
 		}
-		[ElementInfoSeqClsMnd("DOP-BASE-REF", "", XmlElementType.Normal, typeof(ODXLINK), false)]
+		[ElementInfoSeqClsMnd("DOP-BASE-REF", "", XmlElementType.Element, typeof(ODXLINK), false)]
 		public ODXLINK DOP_BASE_REF
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,9 +8,11 @@ namespace odxLib
   /// <summary>
   /// READ-DIAG-COMM-CONNECTOR
   /// </summary>
-  [XmlObjectInfoAttribute( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.CommonClass , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Single , "READ-DIAG-COMM-CONNECTOR" , "" , true , false , false )]
+  [XmlObjectInfoAttribute( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element , "READ-DIAG-COMM-CONNECTOR" , "" , true , false , false )]
   public partial class READ_DIAG_COMM_CONNECTOR : XmlCommonBase
   {
+    public READ_DIAG_COMM_CONNECTOR() : base("READ-DIAG-COMM-CONNECTOR") { }
+    public READ_DIAG_COMM_CONNECTOR(string elementName) : base(elementName) { }
     /// <summary>
     /// Optional child: null means the element is absent, and Init leaves it null until a value is
     /// assigned.
@@ -83,7 +85,7 @@ namespace odxLib
     /// <summary>
     /// READ_PARAM_VALUES
     /// </summary>
-    [ElementInfoSeqClsOptAttribute("READ-PARAM-VALUES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Single, typeof( READ_PARAM_VALUES ))]
+    [ElementInfoSeqClsOptAttribute("READ-PARAM-VALUES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof( READ_PARAM_VALUES ))]
     public READ_PARAM_VALUES READ_PARAM_VALUES
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -109,7 +111,7 @@ namespace odxLib
     /// <summary>
     /// READ-DIAG-COMM-CONNECTOR_Choice
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("READ-DIAG-COMM-CONNECTOR_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, typeof( READ_DIAG_COMM_CONNECTOR_Choice ), false)]
+    [ElementInfoSeqClsMndAttribute("READ-DIAG-COMM-CONNECTOR_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof( READ_DIAG_COMM_CONNECTOR_Choice ), false)]
     public READ_DIAG_COMM_CONNECTOR_Choice READ_DIAG_COMM_CONNECTOR_Choice
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -128,7 +130,7 @@ namespace odxLib
     /// <summary>
     /// READ-DIAG-COMM-CONNECTOR_ChoiceA
     /// </summary>
-    [ElementInfoSeqClsMndAttribute("READ-DIAG-COMM-CONNECTOR_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, typeof( READ_DIAG_COMM_CONNECTOR_ChoiceA ), false)]
+    [ElementInfoSeqClsMndAttribute("READ-DIAG-COMM-CONNECTOR_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof( READ_DIAG_COMM_CONNECTOR_ChoiceA ), false)]
     public READ_DIAG_COMM_CONNECTOR_ChoiceA READ_DIAG_COMM_CONNECTOR_ChoiceA
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -166,8 +168,6 @@ namespace odxLib
       tY6oXN0cx6ED4q41ID.jWid3ecDZMfWDaX4NU.cSIPB2Xz7tPYU();
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    internal static void InitObject(object o) => ((LiquidTechnologies.Runtime.XmlGeneratedClass)o).Init();
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     internal static bool AlwaysTrue() => true;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     internal static bool AlwaysFalse() => false;
@@ -185,9 +185,11 @@ namespace odxLib
   /// <summary>
   /// READ-DIAG-COMM-CONNECTOR_Choice
   /// </summary>
-  [XmlObjectInfoAttribute( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.GroupClassNoKey , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group , "READ-DIAG-COMM-CONNECTOR_Choice" , "" , false , false , false )]
+  [XmlObjectInfoAttribute( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice , LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement , "READ-DIAG-COMM-CONNECTOR_Choice" , "" , false , false , false )]
   public partial class READ_DIAG_COMM_CONNECTOR_Choice : XmlCommonBase
   {
+    public READ_DIAG_COMM_CONNECTOR_Choice() : base("READ-DIAG-COMM-CONNECTOR_Choice") { }
+    public READ_DIAG_COMM_CONNECTOR_Choice(string elementName) : base(elementName) { }
     /// <summary>
     /// At most one of these two references is non-null; every setter clears both before storing its
     /// value.
@@ -271,7 +273,7 @@ namespace odxLib
     /// <summary>
     /// READ-DIAG-COMM-REF
     /// </summary>
-    [ElementInfoChoiceClsOptAttribute("READ-DIAG-COMM-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Single, typeof( ODXLINK ))]
+    [ElementInfoChoiceClsOptAttribute("READ-DIAG-COMM-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof( ODXLINK ))]
     public ODXLINK READ_DIAG_COMM_REF
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -299,7 +301,7 @@ namespace odxLib
     /// <summary>
     /// READ_DIAG_COMM_SNREF
     /// </summary>
-    [ElementInfoChoiceClsOptAttribute("READ-DIAG-COMM-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Single, typeof( SNREF ))]
+    [ElementInfoChoiceClsOptAttribute("READ-DIAG-COMM-SNREF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof( SNREF ))]
     public SNREF READ_DIAG_COMM_SNREF
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -357,8 +359,6 @@ namespace odxLib
     {
       tY6oXN0cx6ED4q41ID.jWid3ecDZMfWDaX4NU.cSIPB2Xz7tPYU();
     }
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    internal static void InitObject(object o) => ((LiquidTechnologies.Runtime.XmlGeneratedClass) o).Init();
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     internal static bool AlwaysTrue() => true;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -7,6 +7,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "u_Group", "", false, false, false)]
 	public partial class U_Group : XmlCommonBase
 	{
+		public U_Group() : base("u_Group") { }
+		public U_Group(string elementName) : base(elementName) { }
 		#region Private Data
 		/// <summary>
 		/// Choice group: the setters keep at most one of these three fields non-null.
@@ -173,6 +175,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "u_Group_Choice", "", false, false, false)]
 	public partial class U_Group_Choice : XmlCommonBase
 	{
+		public U_Group_Choice() : base("u_Group_Choice") { }
+		public U_Group_Choice(string elementName) : base(elementName) { }
 		#region Private Data
 		protected U_Group_Choice_Choice m_U_Group_Choice_Choice;
 		
@@ -274,6 +278,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "u_Group_Choice_Choice", "", false, false, false)]
 	public partial class U_Group_Choice_Choice : XmlCommonBase
 	{
+		public U_Group_Choice_Choice() : base("u_Group_Choice_Choice") { }
+		public U_Group_Choice_Choice(string elementName) : base(elementName) { }
 		#region Private Data
 		/// <summary>
 		/// Sole branch of this choice group, so it is either set or empty.

@@ -1,15 +1,17 @@
 namespace odxLib
 {
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPU-DENOMINATOR", "", true, false, false)]
-	public partial class COMPU_DENOMINATOR : global::LiquidTechnologies.Runtime.XmlCommonBase
+	public partial class COMPU_DENOMINATOR : odxLib.XmlCommonBase
 	{
+		public COMPU_DENOMINATOR() : base("COMPU-DENOMINATOR") { }
+		public COMPU_DENOMINATOR(string elementName) : base(elementName) { }
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Init()
 		{
 			// The collection is built with minimum 1 and maximum -1. Going by these arguments, one
 			// or more V values are expected, with no upper bound. Whitespace in each value is
 			// preserved as written.
-			m_V = new global::LiquidTechnologies.Runtime.XmlSimpleTypeCollection < string > (Example1115.Example1115_2674.ad6.str23594, "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 1, -1, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, new global::LiquidTechnologies.Runtime.PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
+			m_V = new global::odxLib.XmlSimpleTypeCollection < string > (Example1115.Example1115_2674.ad6.str23594, "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, 1, -1, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, new global::LiquidTechnologies.Runtime.PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override object Clone()
@@ -47,7 +49,7 @@ namespace odxLib
 		/// collection itself is never replaced after Init.
 		/// </summary>
 		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimColAttribute("V", "")]
-		public global::LiquidTechnologies.Runtime.XmlSimpleTypeCollection<string> V
+		public odxLib.XmlSimpleTypeCollection<string> V
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -55,7 +57,7 @@ namespace odxLib
 				return this.m_V;
 			}
 		}
-		protected global::LiquidTechnologies.Runtime.XmlSimpleTypeCollection<string> m_V;
+		protected odxLib.XmlSimpleTypeCollection<string> m_V;
 		public override string Namespace
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -71,8 +73,10 @@ namespace odxLib
 		}
 	}
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPU-INTERNAL-TO-PHYS", "", true, false, false)]
-	public partial class COMPU_INTERNAL_TO_PHYS : global::LiquidTechnologies.Runtime.XmlCommonBase
+	public partial class COMPU_INTERNAL_TO_PHYS : odxLib.XmlCommonBase
 	{
+		public COMPU_INTERNAL_TO_PHYS() : base("COMPU-INTERNAL-TO-PHYS") { }
+		public COMPU_INTERNAL_TO_PHYS(string elementName) : base(elementName) { }
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Init()
 		{
@@ -113,7 +117,7 @@ namespace odxLib
 				return "";
 			}
 		}
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("COMPU-INTERNAL-TO-PHYS_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ContentModel, typeof(COMPU_INTERNAL_TO_PHYS_Choice), false)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("COMPU-INTERNAL-TO-PHYS_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(COMPU_INTERNAL_TO_PHYS_Choice), false)]
 		public COMPU_INTERNAL_TO_PHYS_Choice COMPU_INTERNAL_TO_PHYS_Choice
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -172,9 +176,11 @@ namespace odxLib
 			return this;
 		}
 	}
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ContentModel, "COMPU-INTERNAL-TO-PHYS_Choice", "", false, false, false)]
-	public partial class COMPU_INTERNAL_TO_PHYS_Choice : global::LiquidTechnologies.Runtime.XmlCommonBase
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "COMPU-INTERNAL-TO-PHYS_Choice", "", false, false, false)]
+	public partial class COMPU_INTERNAL_TO_PHYS_Choice : odxLib.XmlCommonBase
 	{
+		public COMPU_INTERNAL_TO_PHYS_Choice() : base("COMPU-INTERNAL-TO-PHYS_Choice") { }
+		public COMPU_INTERNAL_TO_PHYS_Choice(string elementName) : base(elementName) { }
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Init()
 		{

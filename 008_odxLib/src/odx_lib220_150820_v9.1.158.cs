@@ -2,17 +2,17 @@
 #pragma warning disable 1573
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Validation;
 using System.Xml.Schema;
 using System.Runtime.Versioning;
-using LiquidTechnologies.Runtime.XPath.Extensions;
 using System.Runtime.CompilerServices;
 
 namespace odxLib {
   // Class using element based syntax
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.Regular, "TEAM-MEMBERS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TEAM-MEMBERS", "", true, false, false)]
   public partial class TEAM_MEMBERS: XmlCommonBase {
+		public TEAM_MEMBERS() : base("TEAM-MEMBERS") { }
+		public TEAM_MEMBERS(string elementName) : base(elementName) { }
 
 		protected XmlObjectCollection<TEAM_MEMBER> m_TEAM_MEMBER;
 
@@ -65,7 +65,7 @@ namespace odxLib {
 /// <summary>
 /// A collection of TEAM_MEMBER
 /// </summary>
-    [ElementInfoSeqClsCol("TEAM-MEMBER", "", XmlObjectBase.XmlElementType.Regular)]
+    [ElementInfoSeqClsCol("TEAM-MEMBER", "", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<TEAM_MEMBER> TEAM_MEMBER {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get { 
@@ -95,8 +95,10 @@ namespace odxLib {
 
   } // End class TEAM_MEMBERS
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.Regular, "TEXT", "", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TEXT", "", true, true, false)]
   public partial class text_: XmlCommonBase, ITEXT {
+		public text_() : base("TEXT") { }
+		public text_(string elementName) : base(elementName) { }
 
 		protected string m_TI;
 
@@ -142,7 +144,7 @@ namespace odxLib {
     }
 
 
-    [AttributeInfoPrimitive("TI", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1,"","","","",-1,-1,-1, null)]
+    [AttributeInfoPrimitive("TI", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1,"","","","",-1,-1,-1, null)]
 		public string TI {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get { 
@@ -163,7 +165,7 @@ namespace odxLib {
       }
     }
 
-    [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1)]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1)]
     public string PrimitiveValue
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -201,8 +203,10 @@ namespace odxLib {
 
   } // End class text_
 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Standard, XmlObjectBase.XmlElementType.Regular, "u", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "u", "", true, false, false)]
   public partial class U: XmlCommonBase {
+		public U() : base("u") { }
+		public U(string elementName) : base(elementName) { }
 
 		protected XmlObjectCollection<U_Group> m_U_Group; 
 
@@ -257,7 +261,7 @@ namespace odxLib {
 /// <summary>
 /// A collection of U_Group
 /// </summary>
-    [ElementInfoSeqClsCol("u_Group", "", XmlObjectBase.XmlElementType.EndExtended)]
+    [ElementInfoSeqClsCol("u_Group", "", XmlObjectBase.XmlElementType.PseudoElement)]
     public XmlObjectCollection<U_Group> U_Group {
       // The collection is exposed directly with no setter, so callers change its contents in place
       // and cannot replace it.
@@ -266,7 +270,7 @@ namespace odxLib {
         return m_U_Group; 
       }
     }
-    [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1)]
+    [PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1,-1,"","","","",-1,-1,-1)]
     public string PrimitiveValue
     {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

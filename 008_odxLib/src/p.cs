@@ -5,6 +5,8 @@ namespace odxLib{
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "p", "", true, false, false)]
 public partial class P : XmlCommonBase
 	{
+	public P() : base("p") { }
+	public P(string elementName) : base(elementName) { }
 	protected XmlObjectCollection<P_Group> m_P_Group;
 	protected String _primitiveValue;
 	[MethodImpl(MethodImplOptions.NoInlining)]
@@ -34,7 +36,7 @@ public partial class P : XmlCommonBase
 			return "" ;
 		}
 		}
-	[ElementInfoSeqClsCol("p_Group", "", XmlObjectBase.XmlElementType.Group)]
+	[ElementInfoSeqClsCol("p_Group", "", XmlObjectBase.XmlElementType.PseudoElement)]
 	public XmlObjectCollection<P_Group> P_Group
 		{
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -42,7 +44,7 @@ public partial class P : XmlCommonBase
 			return m_P_Group;
 			}
 		}
-	[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
+	[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
 	public String PrimitiveValue
 		{
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -2,9 +2,11 @@ using System;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
 namespace odxLib{
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Group, "p_Group", "", false, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "p_Group", "", false, false, false)]
 public partial class P_Group : XmlCommonBase
 	{
+	public P_Group() : base("p_Group") { }
+	public P_Group(string elementName) : base(elementName) { }
 	protected U_Group_Choice m_U_Group_Choice;
 	protected U_Group_ChoiceA m_U_Group_ChoiceA;
 	protected U_Group_ChoiceB m_U_Group_ChoiceB;
@@ -56,7 +58,7 @@ public partial class P_Group : XmlCommonBase
 			return "" ;
 		}
 		}
-	[ElementInfoChoiceClsOpt("u_Group_Choice", "", XmlObjectBase.XmlElementType.Group, typeof(U_Group_Choice))]
+	[ElementInfoChoiceClsOpt("u_Group_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(U_Group_Choice))]
 	public U_Group_Choice U_Group_Choice
 		{
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -76,7 +78,7 @@ public partial class P_Group : XmlCommonBase
 				m_U_Group_Choice = value;
 			}
 		}
-	[ElementInfoChoiceClsOpt("u_Group_ChoiceA", "", XmlObjectBase.XmlElementType.Group, typeof(U_Group_ChoiceA))]
+	[ElementInfoChoiceClsOpt("u_Group_ChoiceA", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(U_Group_ChoiceA))]
 	public U_Group_ChoiceA U_Group_ChoiceA
 		{
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -96,7 +98,7 @@ public partial class P_Group : XmlCommonBase
 				m_U_Group_ChoiceA = value;
 			}
 		}
-	[ElementInfoChoiceClsOpt("u_Group_ChoiceB", "", XmlObjectBase.XmlElementType.Group, typeof(U_Group_ChoiceB))]
+	[ElementInfoChoiceClsOpt("u_Group_ChoiceB", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(U_Group_ChoiceB))]
 	public U_Group_ChoiceB U_Group_ChoiceB
 		{
 		[MethodImpl(MethodImplOptions.NoInlining)]

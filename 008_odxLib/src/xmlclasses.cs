@@ -9,6 +9,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-MEM-CONNECTORS", "", true, false, false)]
 	public partial class ECU_MEM_CONNECTORS : XmlCommonBase
 	{
+		public ECU_MEM_CONNECTORS() : base("ECU-MEM-CONNECTORS") { }
+		public ECU_MEM_CONNECTORS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<ECU_MEM_CONNECTOR> m_ECU_MEM_CONNECTOR;
 		
 		protected override void Init()
@@ -81,6 +83,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-MEMS", "", true, false, false)]
 	public partial class ECU_MEMS : XmlCommonBase
 	{
+		public ECU_MEMS() : base("ECU-MEMS") { }
+		public ECU_MEMS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<ECU_MEM> m_ECU_MEM;
 		
 		protected override void Init()
@@ -149,6 +153,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-PROXY", "", true, true, false)]
 	public partial class ECU_PROXY : XmlCommonBase, IINFO_COMPONENT
 	{
+		public ECU_PROXY() : base("ECU-PROXY") { }
+		public ECU_PROXY(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

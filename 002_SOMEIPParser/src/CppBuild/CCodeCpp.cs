@@ -9,7 +9,7 @@ namespace SOMEIPParser.CppBuild
     
     #line 1 "CCodeCpp.tt"
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class CCodeCpp : CCodeCppBase
+    public class CCodeCpp : BuildInstructTemplateBase
     {
         private CppTemplateData _myDataField;
 

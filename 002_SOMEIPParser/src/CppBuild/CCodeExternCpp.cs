@@ -2,13 +2,12 @@ using System.CodeDom.Compiler;
 
 namespace SOMEIPParser.CppBuild
 {
-    using Microsoft.VisualStudio.TextTemplating;
     
     /// <summary>
     /// Class to produce the template output
     /// </summary>
     [GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class CCodeExternCpp : CCodeExternCppBase
+    public class CCodeExternCpp : BuildInstructTemplateBase
     {
         /// <summary>
         /// Create the template output

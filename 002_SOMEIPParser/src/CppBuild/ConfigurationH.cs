@@ -7,7 +7,7 @@ namespace SOMEIPParser.CppBuild
     /// Class to produce the template output
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class ConfigurationH : ConfigurationHBase
+    public class ConfigurationH : BuildInstructTemplateBase
     {
         
         /// <summary>

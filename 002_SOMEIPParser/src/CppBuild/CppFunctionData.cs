@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Linq;
-using SOMEIP_Explorer;
-using INIFileParser;
 
 namespace SOMEIPParser.CppBuild
 {

@@ -10,7 +10,7 @@ namespace SOMEIPParser.CppBuild
     
     #line 1 "IxneBexCustomAPIDoc.cs.tt"
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class IxneBexCustomAPIDocCpp : IxneBexCustomAPIDocCppBase
+    public class IxneBexCustomAPIDocCpp : BuildInstructTemplateBase
     {
         
         #line hidden

@@ -3,7 +3,7 @@ using System.CodeDom.Compiler;
 namespace SOMEIPParser.CppBuild
 {
     [GeneratedCode("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class tssomeip_serH : tssomeip_serHBase
+    public class tssomeip_serH : BuildInstructTemplateBase
     {
         /// <summary>
         /// Create the template output

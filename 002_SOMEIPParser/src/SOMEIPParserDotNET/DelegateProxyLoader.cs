@@ -98,6 +98,9 @@ namespace SOMEIPParserDotNET
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetManifestModule(object e) { return ((System.Reflection.Assembly)e).ManifestModule; }
 
+        // Stands in for an obfuscator hook the first commit doesn't hold; does nothing.
+        private static void hYdDI4qbw7p32wW1wQL(object o) { }
+
         internal delegate void ObjectAction(Object o);
     }
 }

@@ -2,12 +2,11 @@ using System;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-namespace AUTOSAR_00048Lib
+using AUTOSAR_00048Lib;
+namespace AR
 {
-	public partial class AR
-	{
 		
-			[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "AP-APPLICATION-ERROR", "http://autosar.org/schema/r4.0", true, false, false)]
+			[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "AP-APPLICATION-ERROR", "http://autosar.org/schema/r4.0", true, false, false)]
 			public partial class AP_APPLICATION_ERROR : AUTOSAR_00048Lib.XmlCommonBase
 			{
 				#region Fields
@@ -15,21 +14,21 @@ namespace AUTOSAR_00048Lib
 				protected String m_S;
 				protected String m_T;
 				protected String m_UUID;
-				protected AUTOSAR_00048Lib.AR.IDENTIFIER m_SHORT_NAME;
-				protected AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSDN m_SHORT_NAME_FRAGMENTS;
-				protected AUTOSAR_00048Lib.AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-				protected AUTOSAR_00048Lib.AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-				protected AUTOSAR_00048Lib.AR.CATEGORY_STRING m_CATEGORY;
-				protected AUTOSAR_00048Lib.AR.ADMIN_DATA m_ADMIN_DATA;
-				protected AUTOSAR_00048Lib.AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-				protected AUTOSAR_00048Lib.AR.ANNOTATIONSCI m_ANNOTATIONS;
-				protected AUTOSAR_00048Lib.AR.VARIATION_POINT m_VARIATION_POINT;
+				protected global::AR.IDENTIFIER m_SHORT_NAME;
+				protected global::AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+				protected global::AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
+				protected global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
+				protected global::AR.CATEGORY_STRING m_CATEGORY;
+				protected global::AR.ADMIN_DATA m_ADMIN_DATA;
+				protected global::AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
+				protected global::AR.ANNOTATIONS m_ANNOTATIONS;
+				protected global::AR.VARIATION_POINT m_VARIATION_POINT;
 				/// <summary>
 				/// ERROR-CODE and ERROR-DOMAIN-REF are both optional and may be null independently
 				/// of each other.
 				/// </summary>
-				protected AUTOSAR_00048Lib.AR.INTEGER m_ERROR_CODE;
-				protected AUTOSAR_00048Lib.AR.ERROR_DOMAIN_REF m_ERROR_DOMAIN_REF;
+				protected global::AR.INTEGER m_ERROR_CODE;
+				protected global::AR.ERROR_DOMAIN_REF m_ERROR_DOMAIN_REF;
 
 				#endregion
 				#region Constructors
@@ -46,7 +45,7 @@ namespace AUTOSAR_00048Lib
 					// SHORT-NAME is the only element created eagerly, because its metadata marks
 					// it mandatory. Every other child starts as null and is written only once it
 					// has been assigned.
-					m_SHORT_NAME = new AUTOSAR_00048Lib.AR.IDENTIFIER("SHORT-NAME");
+					m_SHORT_NAME = new global::AR.IDENTIFIER("SHORT-NAME");
 					m_SHORT_NAME_FRAGMENTS = null;
 					m_LONG_NAME = null;
 					m_DESC = null;
@@ -68,7 +67,7 @@ namespace AUTOSAR_00048Lib
 				/// </summary>
 				public override object Clone()
 				{
-					AUTOSAR_00048Lib.AR.AP_APPLICATION_ERROR clone = new AUTOSAR_00048Lib.AR.AP_APPLICATION_ERROR(this._elementName);
+					global::AR.AP_APPLICATION_ERROR clone = new global::AR.AP_APPLICATION_ERROR(this._elementName);
 					clone.m_S = this.m_S;
 					clone.m_T = this.m_T;
 					clone.m_UUID = this.m_UUID;
@@ -77,37 +76,37 @@ namespace AUTOSAR_00048Lib
 					// not the fresh object that Init created.
 					clone.m_SHORT_NAME = null;
 					if (this.m_SHORT_NAME != null)
-						clone.m_SHORT_NAME = (AUTOSAR_00048Lib.AR.IDENTIFIER)this.m_SHORT_NAME.Clone();
+						clone.m_SHORT_NAME = (global::AR.IDENTIFIER)this.m_SHORT_NAME.Clone();
 					clone.m_SHORT_NAME_FRAGMENTS = null;
 					if (this.m_SHORT_NAME_FRAGMENTS != null)
-						clone.m_SHORT_NAME_FRAGMENTS = (AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSDN)this.m_SHORT_NAME_FRAGMENTS.Clone();
+						clone.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 					clone.m_LONG_NAME = null;
 					if (this.m_LONG_NAME != null)
-						clone.m_LONG_NAME = (AUTOSAR_00048Lib.AR.MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
+						clone.m_LONG_NAME = (global::AR.MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
 					clone.m_DESC = null;
 					if (this.m_DESC != null)
-						clone.m_DESC = (AUTOSAR_00048Lib.AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)this.m_DESC.Clone();
+						clone.m_DESC = (global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)this.m_DESC.Clone();
 					clone.m_CATEGORY = null;
 					if (this.m_CATEGORY != null)
-						clone.m_CATEGORY = (AUTOSAR_00048Lib.AR.CATEGORY_STRING)this.m_CATEGORY.Clone();
+						clone.m_CATEGORY = (global::AR.CATEGORY_STRING)this.m_CATEGORY.Clone();
 					clone.m_ADMIN_DATA = null;
 					if (this.m_ADMIN_DATA != null)
-						clone.m_ADMIN_DATA = (AUTOSAR_00048Lib.AR.ADMIN_DATA)this.m_ADMIN_DATA.Clone();
+						clone.m_ADMIN_DATA = (global::AR.ADMIN_DATA)this.m_ADMIN_DATA.Clone();
 					clone.m_INTRODUCTION = null;
 					if (this.m_INTRODUCTION != null)
-						clone.m_INTRODUCTION = (AUTOSAR_00048Lib.AR.DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();
+						clone.m_INTRODUCTION = (global::AR.DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();
 					clone.m_ANNOTATIONS = null;
 					if (this.m_ANNOTATIONS != null)
-						clone.m_ANNOTATIONS = (AUTOSAR_00048Lib.AR.ANNOTATIONSCI)this.m_ANNOTATIONS.Clone();
+						clone.m_ANNOTATIONS = (global::AR.ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 					clone.m_VARIATION_POINT = null;
 					if (this.m_VARIATION_POINT != null)
-						clone.m_VARIATION_POINT = (AUTOSAR_00048Lib.AR.VARIATION_POINT)this.m_VARIATION_POINT.Clone();
+						clone.m_VARIATION_POINT = (global::AR.VARIATION_POINT)this.m_VARIATION_POINT.Clone();
 					clone.m_ERROR_CODE = null;
 					if (this.m_ERROR_CODE != null)
-						clone.m_ERROR_CODE = (AUTOSAR_00048Lib.AR.INTEGER)this.m_ERROR_CODE.Clone();
+						clone.m_ERROR_CODE = (global::AR.INTEGER)this.m_ERROR_CODE.Clone();
 					clone.m_ERROR_DOMAIN_REF = null;
 					if (this.m_ERROR_DOMAIN_REF != null)
-						clone.m_ERROR_DOMAIN_REF = (AUTOSAR_00048Lib.AR.ERROR_DOMAIN_REF)this.m_ERROR_DOMAIN_REF.Clone();
+						clone.m_ERROR_DOMAIN_REF = (global::AR.ERROR_DOMAIN_REF)this.m_ERROR_DOMAIN_REF.Clone();
 					return clone;
 				}
 
@@ -126,7 +125,7 @@ namespace AUTOSAR_00048Lib
 				}
 
 
-				[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CollapsedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+				[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 				public String S
 				{
 					get { return m_S; }
@@ -140,7 +139,7 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CollapsedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+				[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 				public String T
 				{
 					get { return m_T; }
@@ -158,7 +157,7 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CollapsedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+				[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 				public String UUID
 				{
 					get { return m_UUID; }
@@ -171,8 +170,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.IDENTIFIER), false)]
-				public AUTOSAR_00048Lib.AR.IDENTIFIER SHORT_NAME
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
+				public global::AR.IDENTIFIER SHORT_NAME
 				{
 					get { return m_SHORT_NAME; }
 					set
@@ -190,8 +189,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSDN))]
-				public AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSDN SHORT_NAME_FRAGMENTS
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.SHORT_NAME_FRAGMENTS))]
+				public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 				{
 					get { return m_SHORT_NAME_FRAGMENTS; }
 					set
@@ -206,8 +205,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.MULTILANGUAGE_LONG_NAME))]
-				public AUTOSAR_00048Lib.AR.MULTILANGUAGE_LONG_NAME LONG_NAME
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+				public global::AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 				{
 					get { return m_LONG_NAME; }
 					set
@@ -218,8 +217,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
-				public AUTOSAR_00048Lib.AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+				public global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 				{
 					get { return m_DESC; }
 					set
@@ -230,8 +229,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.CATEGORY_STRING))]
-				public AUTOSAR_00048Lib.AR.CATEGORY_STRING CATEGORY
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
+				public global::AR.CATEGORY_STRING CATEGORY
 				{
 					get { return m_CATEGORY; }
 					set
@@ -242,8 +241,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.ADMIN_DATA))]
-				public AUTOSAR_00048Lib.AR.ADMIN_DATA ADMIN_DATA
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
+				public global::AR.ADMIN_DATA ADMIN_DATA
 				{
 					get { return m_ADMIN_DATA; }
 					set
@@ -254,8 +253,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.DOCUMENTATION_BLOCK))]
-				public AUTOSAR_00048Lib.AR.DOCUMENTATION_BLOCK INTRODUCTION
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
+				public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
 				{
 					get { return m_INTRODUCTION; }
 					set
@@ -266,8 +265,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.ANNOTATIONSCI))]
-				public AUTOSAR_00048Lib.AR.ANNOTATIONSCI ANNOTATIONS
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ANNOTATIONS))]
+				public global::AR.ANNOTATIONS ANNOTATIONS
 				{
 					get { return m_ANNOTATIONS; }
 					set
@@ -278,8 +277,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.VARIATION_POINT))]
-				public AUTOSAR_00048Lib.AR.VARIATION_POINT VARIATION_POINT
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.VARIATION_POINT))]
+				public global::AR.VARIATION_POINT VARIATION_POINT
 				{
 					get { return m_VARIATION_POINT; }
 					set
@@ -290,8 +289,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ERROR-CODE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.INTEGER))]
-				public AUTOSAR_00048Lib.AR.INTEGER ERROR_CODE
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ERROR-CODE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.INTEGER))]
+				public global::AR.INTEGER ERROR_CODE
 				{
 					get { return m_ERROR_CODE; }
 					set
@@ -302,8 +301,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ERROR-DOMAIN-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.ERROR_DOMAIN_REF))]
-				public AUTOSAR_00048Lib.AR.ERROR_DOMAIN_REF ERROR_DOMAIN_REF
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ERROR-DOMAIN-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ERROR_DOMAIN_REF))]
+				public global::AR.ERROR_DOMAIN_REF ERROR_DOMAIN_REF
 				{
 					get { return m_ERROR_DOMAIN_REF; }
 					set
@@ -335,7 +334,7 @@ namespace AUTOSAR_00048Lib
 				#endregion
 			}
 		
-			[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "AP-APPLICATION-ERROR-DOMAIN", "http://autosar.org/schema/r4.0", true, false, false)]
+			[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "AP-APPLICATION-ERROR-DOMAIN", "http://autosar.org/schema/r4.0", true, false, false)]
 			public partial class AP_APPLICATION_ERROR_DOMAIN : AUTOSAR_00048Lib.XmlCommonBase
 			{
 				#region Fields
@@ -343,26 +342,26 @@ namespace AUTOSAR_00048Lib
 				protected String m_S;
 				protected String m_T;
 				protected String m_UUID;
-				protected AUTOSAR_00048Lib.AR.IDENTIFIER m_SHORT_NAME;
+				protected global::AR.IDENTIFIER m_SHORT_NAME;
 				/// <summary>
 				/// The domain uses the A variants of the fragments and annotations types, while the
 				/// application error uses the DN and CI variants, so the two classes cannot share
 				/// these fields.
 				/// </summary>
-				protected AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSA m_SHORT_NAME_FRAGMENTS;
-				protected AUTOSAR_00048Lib.AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-				protected AUTOSAR_00048Lib.AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-				protected AUTOSAR_00048Lib.AR.CATEGORY_STRING m_CATEGORY;
-				protected AUTOSAR_00048Lib.AR.ADMIN_DATA m_ADMIN_DATA;
-				protected AUTOSAR_00048Lib.AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-				protected AUTOSAR_00048Lib.AR.ANNOTATIONSA m_ANNOTATIONS;
-				protected AUTOSAR_00048Lib.AR.VARIATION_POINT m_VARIATION_POINT;
-				protected AUTOSAR_00048Lib.AR.NAMESPACES m_NAMESPACES;
+				protected global::AR.SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
+				protected global::AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
+				protected global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
+				protected global::AR.CATEGORY_STRING m_CATEGORY;
+				protected global::AR.ADMIN_DATA m_ADMIN_DATA;
+				protected global::AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
+				protected global::AR.ANNOTATIONS m_ANNOTATIONS;
+				protected global::AR.VARIATION_POINT m_VARIATION_POINT;
+				protected global::AR.NAMESPACES m_NAMESPACES;
 				/// <summary>
 				/// VALUE is of the positive-unlimited integer type, unlike ERROR-CODE in the
 				/// application error, which uses the plain integer type.
 				/// </summary>
-				protected AUTOSAR_00048Lib.AR.POSITIVE_UNLIMITED_INTEGER m_VALUE;
+				protected global::AR.POSITIVE_UNLIMITED_INTEGER m_VALUE;
 
 				#endregion
 				#region Constructors
@@ -378,7 +377,7 @@ namespace AUTOSAR_00048Lib
 					m_UUID = null;
 					// SHORT-NAME is created up front to satisfy its mandatory metadata. All other
 					// children stay null until assigned.
-					m_SHORT_NAME = new AUTOSAR_00048Lib.AR.IDENTIFIER("SHORT-NAME");
+					m_SHORT_NAME = new global::AR.IDENTIFIER("SHORT-NAME");
 					m_SHORT_NAME_FRAGMENTS = null;
 					m_LONG_NAME = null;
 					m_DESC = null;
@@ -399,7 +398,7 @@ namespace AUTOSAR_00048Lib
 				/// </summary>
 				public override object Clone()
 				{
-					AUTOSAR_00048Lib.AR.AP_APPLICATION_ERROR_DOMAIN clone = new AUTOSAR_00048Lib.AR.AP_APPLICATION_ERROR_DOMAIN(this._elementName);
+					global::AR.AP_APPLICATION_ERROR_DOMAIN clone = new global::AR.AP_APPLICATION_ERROR_DOMAIN(this._elementName);
 					clone.m_S = this.m_S;
 					clone.m_T = this.m_T;
 					clone.m_UUID = this.m_UUID;
@@ -407,37 +406,37 @@ namespace AUTOSAR_00048Lib
 					// the SHORT-NAME object that Init created.
 					clone.m_SHORT_NAME = null;
 					if (this.m_SHORT_NAME != null)
-						clone.m_SHORT_NAME = (AUTOSAR_00048Lib.AR.IDENTIFIER)this.m_SHORT_NAME.Clone();
+						clone.m_SHORT_NAME = (global::AR.IDENTIFIER)this.m_SHORT_NAME.Clone();
 					clone.m_SHORT_NAME_FRAGMENTS = null;
 					if (this.m_SHORT_NAME_FRAGMENTS != null)
-						clone.m_SHORT_NAME_FRAGMENTS = (AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSA)this.m_SHORT_NAME_FRAGMENTS.Clone();
+						clone.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS)this.m_SHORT_NAME_FRAGMENTS.Clone();
 					clone.m_LONG_NAME = null;
 					if (this.m_LONG_NAME != null)
-						clone.m_LONG_NAME = (AUTOSAR_00048Lib.AR.MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
+						clone.m_LONG_NAME = (global::AR.MULTILANGUAGE_LONG_NAME)this.m_LONG_NAME.Clone();
 					clone.m_DESC = null;
 					if (this.m_DESC != null)
-						clone.m_DESC = (AUTOSAR_00048Lib.AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)this.m_DESC.Clone();
+						clone.m_DESC = (global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH)this.m_DESC.Clone();
 					clone.m_CATEGORY = null;
 					if (this.m_CATEGORY != null)
-						clone.m_CATEGORY = (AUTOSAR_00048Lib.AR.CATEGORY_STRING)this.m_CATEGORY.Clone();
+						clone.m_CATEGORY = (global::AR.CATEGORY_STRING)this.m_CATEGORY.Clone();
 					clone.m_ADMIN_DATA = null;
 					if (this.m_ADMIN_DATA != null)
-						clone.m_ADMIN_DATA = (AUTOSAR_00048Lib.AR.ADMIN_DATA)this.m_ADMIN_DATA.Clone();
+						clone.m_ADMIN_DATA = (global::AR.ADMIN_DATA)this.m_ADMIN_DATA.Clone();
 					clone.m_INTRODUCTION = null;
 					if (this.m_INTRODUCTION != null)
-						clone.m_INTRODUCTION = (AUTOSAR_00048Lib.AR.DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();
+						clone.m_INTRODUCTION = (global::AR.DOCUMENTATION_BLOCK)this.m_INTRODUCTION.Clone();
 					clone.m_ANNOTATIONS = null;
 					if (this.m_ANNOTATIONS != null)
-						clone.m_ANNOTATIONS = (AUTOSAR_00048Lib.AR.ANNOTATIONSA)this.m_ANNOTATIONS.Clone();
+						clone.m_ANNOTATIONS = (global::AR.ANNOTATIONS)this.m_ANNOTATIONS.Clone();
 					clone.m_VARIATION_POINT = null;
 					if (this.m_VARIATION_POINT != null)
-						clone.m_VARIATION_POINT = (AUTOSAR_00048Lib.AR.VARIATION_POINT)this.m_VARIATION_POINT.Clone();
+						clone.m_VARIATION_POINT = (global::AR.VARIATION_POINT)this.m_VARIATION_POINT.Clone();
 					clone.m_NAMESPACES = null;
 					if (this.m_NAMESPACES != null)
-						clone.m_NAMESPACES = (AUTOSAR_00048Lib.AR.NAMESPACES)this.m_NAMESPACES.Clone();
+						clone.m_NAMESPACES = (global::AR.NAMESPACES)this.m_NAMESPACES.Clone();
 					clone.m_VALUE = null;
 					if (this.m_VALUE != null)
-						clone.m_VALUE = (AUTOSAR_00048Lib.AR.POSITIVE_UNLIMITED_INTEGER)this.m_VALUE.Clone();
+						clone.m_VALUE = (global::AR.POSITIVE_UNLIMITED_INTEGER)this.m_VALUE.Clone();
 					return clone;
 				}
 
@@ -456,7 +455,7 @@ namespace AUTOSAR_00048Lib
 				}
 
 
-				[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CollapsedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+				[LiquidTechnologies.Runtime.AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 				public String S
 				{
 					get { return m_S; }
@@ -469,7 +468,7 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CollapsedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+				[LiquidTechnologies.Runtime.AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 				public String T
 				{
 					get { return m_T; }
@@ -486,7 +485,7 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CollapsedString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+				[LiquidTechnologies.Runtime.AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 				public String UUID
 				{
 					get { return m_UUID; }
@@ -499,8 +498,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.IDENTIFIER), false)]
-				public AUTOSAR_00048Lib.AR.IDENTIFIER SHORT_NAME
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
+				public global::AR.IDENTIFIER SHORT_NAME
 				{
 					get { return m_SHORT_NAME; }
 					set
@@ -518,8 +517,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSA))]
-				public AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSA SHORT_NAME_FRAGMENTS
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.SHORT_NAME_FRAGMENTS))]
+				public global::AR.SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
 				{
 					get { return m_SHORT_NAME_FRAGMENTS; }
 					set
@@ -534,8 +533,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.MULTILANGUAGE_LONG_NAME))]
-				public AUTOSAR_00048Lib.AR.MULTILANGUAGE_LONG_NAME LONG_NAME
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+				public global::AR.MULTILANGUAGE_LONG_NAME LONG_NAME
 				{
 					get { return m_LONG_NAME; }
 					set
@@ -546,8 +545,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
-				public AUTOSAR_00048Lib.AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+				public global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
 				{
 					get { return m_DESC; }
 					set
@@ -558,8 +557,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.CATEGORY_STRING))]
-				public AUTOSAR_00048Lib.AR.CATEGORY_STRING CATEGORY
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
+				public global::AR.CATEGORY_STRING CATEGORY
 				{
 					get { return m_CATEGORY; }
 					set
@@ -570,8 +569,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.ADMIN_DATA))]
-				public AUTOSAR_00048Lib.AR.ADMIN_DATA ADMIN_DATA
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
+				public global::AR.ADMIN_DATA ADMIN_DATA
 				{
 					get { return m_ADMIN_DATA; }
 					set
@@ -582,8 +581,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.DOCUMENTATION_BLOCK))]
-				public AUTOSAR_00048Lib.AR.DOCUMENTATION_BLOCK INTRODUCTION
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
+				public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
 				{
 					get { return m_INTRODUCTION; }
 					set
@@ -594,8 +593,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.ANNOTATIONSA))]
-				public AUTOSAR_00048Lib.AR.ANNOTATIONSA ANNOTATIONS
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ANNOTATIONS))]
+				public global::AR.ANNOTATIONS ANNOTATIONS
 				{
 					get { return m_ANNOTATIONS; }
 					set
@@ -606,8 +605,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.VARIATION_POINT))]
-				public AUTOSAR_00048Lib.AR.VARIATION_POINT VARIATION_POINT
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.VARIATION_POINT))]
+				public global::AR.VARIATION_POINT VARIATION_POINT
 				{
 					get { return m_VARIATION_POINT; }
 					set
@@ -618,8 +617,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("NAMESPACES", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.NAMESPACES))]
-				public AUTOSAR_00048Lib.AR.NAMESPACES NAMESPACES
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("NAMESPACES", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.NAMESPACES))]
+				public global::AR.NAMESPACES NAMESPACES
 				{
 					get { return m_NAMESPACES; }
 					set
@@ -630,8 +629,8 @@ namespace AUTOSAR_00048Lib
 					}
 				}
 		
-				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VALUE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(AUTOSAR_00048Lib.AR.POSITIVE_UNLIMITED_INTEGER))]
-				public AUTOSAR_00048Lib.AR.POSITIVE_UNLIMITED_INTEGER VALUE
+				[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VALUE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.POSITIVE_UNLIMITED_INTEGER))]
+				public global::AR.POSITIVE_UNLIMITED_INTEGER VALUE
 				{
 					get { return m_VALUE; }
 					set
@@ -663,5 +662,5 @@ namespace AUTOSAR_00048Lib
 				#endregion
 			}
 		
-	}
+	
 }

@@ -1,9 +1,7 @@
 using System.Xml;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.Collections;
-using LiquidTechnologies.Runtime.ReaderWriter;
+using static LiquidTechnologies.Runtime.Conversions;
 
 using XmlNode = System.Xml.XmlNode;
 
@@ -18,7 +16,7 @@ namespace AR
     /// <summary>
     /// An element of type the complex "FM-FEATURE-MODEL".
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Global, XmlObjectBase.XmlElementType.Complex,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
                     "FM-FEATURE-MODEL", "http://autosar.org/schema/r4.0",
                     true, false, false)]
     
@@ -78,7 +76,7 @@ namespace AR
         /// <summary>
         /// Protected backing field for element ANNOTATIONS
         /// </summary>	
-        protected ANNOTATIONSB_RC m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
                   
         /// <summary>
         /// Protected backing field for element VARIATION_POINT
@@ -203,7 +201,7 @@ namespace AR
             obj.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                obj.m_ANNOTATIONS = (ANNOTATIONSB_RC)m_ANNOTATIONS.Clone();
+                obj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             obj.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -240,7 +238,7 @@ namespace AR
         /// Property for the attribute S
         /// </summary>		
         [AttributeInfoPrimitive("S", "", true,
-            ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+            ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "", (long)(-1), (long)(-1), 
             "", "", "", "", (long)(-1), (long)(-1), (long)(-1), null)]
         public string S {
@@ -266,7 +264,7 @@ namespace AR
         /// Property for the attribute T
         /// </summary>		
         [AttributeInfoPrimitive("T", "", true,
-            ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+            ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             ("([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"), (long)(-1), (long)(-1), 
             "", "", "", "", (long)(-1), (long)(-1), (long)(-1), null)]
         public string T {
@@ -296,7 +294,7 @@ namespace AR
         /// Property for the attribute UUID
         /// </summary>		
         [AttributeInfoPrimitive("UUID", "", true,
-            ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+            ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "", (long)(-1), (long)(-1), 
             "", "", "", "", (long)(-1), (long)(-1), (long)(-1), null)]
         public string UUID {
@@ -320,7 +318,7 @@ namespace AR
         /// <summary>
         /// Property for the element SHORT_NAME
         /// </summary>		
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             set
@@ -374,7 +372,7 @@ namespace AR
         /// <summary>
         /// Property for the element LONG_NAME
         /// </summary>		
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             set
@@ -399,7 +397,7 @@ namespace AR
         /// <summary>
         /// Property for the element DESC
         /// </summary>		
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             set
@@ -424,7 +422,7 @@ namespace AR
         /// <summary>
         /// Property for the element CATEGORY
         /// </summary>		
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             set
@@ -449,7 +447,7 @@ namespace AR
         /// <summary>
         /// Property for the element ADMIN_DATA
         /// </summary>		
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             set
@@ -474,7 +472,7 @@ namespace AR
         /// <summary>
         /// Property for the element INTRODUCTION
         /// </summary>		
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             set
@@ -499,7 +497,7 @@ namespace AR
         /// <summary>
         /// Property for the element ANNOTATIONS
         /// </summary>		
-        public ANNOTATIONSB_RC ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             set
             {
@@ -523,7 +521,7 @@ namespace AR
         /// <summary>
         /// Property for the element VARIATION_POINT
         /// </summary>		
-        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             set
@@ -625,7 +623,7 @@ namespace AR
     /// <summary>
     /// An element of type the complex "FM-FEATURE-RELATION".
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Global, XmlObjectBase.XmlElementType.Complex,
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element,
                     "FM-FEATURE-RELATION", "http://autosar.org/schema/r4.0",
                     true, false, false)]
     
@@ -685,7 +683,7 @@ namespace AR
         /// <summary>
         /// Protected backing field for element ANNOTATIONS
         /// </summary>	
-        protected ANNOTATIONSCH m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
                   
         /// <summary>
         /// Protected backing field for element FEATURE_REFS
@@ -804,7 +802,7 @@ namespace AR
             obj.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                obj.m_ANNOTATIONS = (ANNOTATIONSCH)m_ANNOTATIONS.Clone();
+                obj.m_ANNOTATIONS = (ANNOTATIONS)m_ANNOTATIONS.Clone();
             }
             obj.m_FEATURE_REFS = null;
             if (m_FEATURE_REFS != null)
@@ -836,7 +834,7 @@ namespace AR
         /// Property for the attribute S
         /// </summary>		
         [AttributeInfoPrimitive("S", "", true,
-            ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+            ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "", (long)(-1), (long)(-1), 
             "", "", "", "", (long)(-1), (long)(-1), (long)(-1), null)]
         public string S {
@@ -862,7 +860,7 @@ namespace AR
         /// Property for the attribute T
         /// </summary>		
         [AttributeInfoPrimitive("T", "", true,
-            ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+            ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             ("([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?"), (long)(-1), (long)(-1), 
             "", "", "", "", (long)(-1), (long)(-1), (long)(-1), null)]
         public string T {
@@ -892,7 +890,7 @@ namespace AR
         /// Property for the attribute UUID
         /// </summary>		
         [AttributeInfoPrimitive("UUID", "", true,
-            ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace,
+            ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
             "", (long)(-1), (long)(-1), 
             "", "", "", "", (long)(-1), (long)(-1), (long)(-1), null)]
         public string UUID {
@@ -916,7 +914,7 @@ namespace AR
         /// <summary>
         /// Property for the element SHORT_NAME
         /// </summary>		
-        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             set
@@ -970,7 +968,7 @@ namespace AR
         /// <summary>
         /// Property for the element LONG_NAME
         /// </summary>		
-        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             set
@@ -995,7 +993,7 @@ namespace AR
         /// <summary>
         /// Property for the element DESC
         /// </summary>		
-        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             set
@@ -1020,7 +1018,7 @@ namespace AR
         /// <summary>
         /// Property for the element CATEGORY
         /// </summary>		
-        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             set
@@ -1045,7 +1043,7 @@ namespace AR
         /// <summary>
         /// Property for the element ADMIN_DATA
         /// </summary>		
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             set
@@ -1070,7 +1068,7 @@ namespace AR
         /// <summary>
         /// Property for the element INTRODUCTION
         /// </summary>		
-        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Complex, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             set
@@ -1095,7 +1093,7 @@ namespace AR
         /// <summary>
         /// Property for the element ANNOTATIONS
         /// </summary>		
-        public ANNOTATIONSCH ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             set
             {

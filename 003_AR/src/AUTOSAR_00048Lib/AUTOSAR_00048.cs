@@ -1,5 +1,4 @@
-namespace AUTOSAR_00048Lib
-{
+using AUTOSAR_00048Lib;
 	using global::System;
 	using global::System.Collections.Generic;
 	using global::System.Linq;
@@ -48,14 +47,14 @@ namespace AUTOSAR_00048Lib
 				// The copy is built with this instance's element name, so a copy made under a
 				// custom tag keeps that tag. Its constructor runs Init, so the copy starts with
 				// its own empty collection and never shares this one.
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdM newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdM(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdM newObj = new global::AR.SHORT_NAME_FRAGMENTSBdM(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
 					// Each fragment is cloned rather than shared, so edits to the copy never reach
 					// the original list. Items are added in enumeration order, and an empty list
 					// gives an empty copy. The cast throws InvalidCastException if an item's Clone
 					// returns another type.
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -124,12 +123,12 @@ namespace AUTOSAR_00048Lib
 			}
 			public override object Clone()
 			{
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdN newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdN(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdN newObj = new global::AR.SHORT_NAME_FRAGMENTSBdN(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
 					// The copy gets its own cloned fragments in the same order, so editing it
 					// leaves this list untouched.
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -186,12 +185,12 @@ namespace AUTOSAR_00048Lib
 			}
 			public override object Clone()
 			{
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdO newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdO(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdO newObj = new global::AR.SHORT_NAME_FRAGMENTSBdO(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
 					// Each fragment is cloned, so the copy and the original share no child
 					// objects.
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -248,12 +247,12 @@ namespace AUTOSAR_00048Lib
 			}
 			public override object Clone()
 			{
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdP newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdP(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdP newObj = new global::AR.SHORT_NAME_FRAGMENTSBdP(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
 					// Each fragment is cloned, so the copy and the original share no child
 					// objects.
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -312,10 +311,10 @@ namespace AUTOSAR_00048Lib
 			{
 				// The element name is passed on, so the copy is written under the same tag as this
 				// instance.
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdQ newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdQ(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdQ newObj = new global::AR.SHORT_NAME_FRAGMENTSBdQ(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -372,12 +371,12 @@ namespace AUTOSAR_00048Lib
 			}
 			public override object Clone()
 			{
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdR newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdR(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdR newObj = new global::AR.SHORT_NAME_FRAGMENTSBdR(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
 					// Each fragment is cloned, so the copy and the original share no child
 					// objects.
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -435,10 +434,10 @@ namespace AUTOSAR_00048Lib
 			}
 			public override object Clone()
 			{
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdS newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdS(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdS newObj = new global::AR.SHORT_NAME_FRAGMENTSBdS(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -495,12 +494,12 @@ namespace AUTOSAR_00048Lib
 			}
 			public override object Clone()
 			{
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdT newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdT(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdT newObj = new global::AR.SHORT_NAME_FRAGMENTSBdT(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
 					// Each fragment is cloned, so the copy and the original share no child
 					// objects.
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -559,10 +558,10 @@ namespace AUTOSAR_00048Lib
 			{
 				// The element name is passed on, so the copy is written under the same tag as this
 				// instance.
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdU newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdU(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdU newObj = new global::AR.SHORT_NAME_FRAGMENTSBdU(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -619,12 +618,12 @@ namespace AUTOSAR_00048Lib
 			}
 			public override object Clone()
 			{
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdV newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdV(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdV newObj = new global::AR.SHORT_NAME_FRAGMENTSBdV(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
 					// Each fragment is cloned, so the copy and the original share no child
 					// objects.
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -683,10 +682,10 @@ namespace AUTOSAR_00048Lib
 			}
 			public override object Clone()
 			{
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdW newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdW(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdW newObj = new global::AR.SHORT_NAME_FRAGMENTSBdW(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -743,12 +742,12 @@ namespace AUTOSAR_00048Lib
 			}
 			public override object Clone()
 			{
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdX newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdX(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdX newObj = new global::AR.SHORT_NAME_FRAGMENTSBdX(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
 					// Each fragment is cloned, so the copy and the original share no child
 					// objects.
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -805,10 +804,10 @@ namespace AUTOSAR_00048Lib
 			}
 			public override object Clone()
 			{
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdY newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdY(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdY newObj = new global::AR.SHORT_NAME_FRAGMENTSBdY(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -869,12 +868,12 @@ namespace AUTOSAR_00048Lib
 			}
 			public override object Clone()
 			{
-				AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdZ newObj = new AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTSBdZ(_elementName);
-				foreach(AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
+				global::AR.SHORT_NAME_FRAGMENTSBdZ newObj = new global::AR.SHORT_NAME_FRAGMENTSBdZ(_elementName);
+				foreach(global::AR.SHORT_NAME_FRAGMENT SHORT_NAME_FRAGMENTitem in this.m_SHORT_NAME_FRAGMENT)
 				{
 					// Each fragment is cloned, so the copy and the original share no child
 					// objects.
-					newObj.m_SHORT_NAME_FRAGMENT.Add((AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
+					newObj.m_SHORT_NAME_FRAGMENT.Add((global::AR.SHORT_NAME_FRAGMENT)SHORT_NAME_FRAGMENTitem.Clone());
 				}
 				return newObj;
 			}
@@ -906,4 +905,4 @@ namespace AUTOSAR_00048Lib
 		}
 		#endregion
 	}
-}
+

@@ -2,8 +2,7 @@ using System;
 using LiquidTechnologies.Runtime;
 
 
-namespace AUTOSAR_00048Lib
-{
+using AUTOSAR_00048Lib;
 	namespace AR
 	{
 
@@ -11,7 +10,7 @@ namespace AUTOSAR_00048Lib
 		/// Binds one CONTEXT-LIMITATION-REF element in the r4.0 namespace. It holds the optional
 		/// attributes and the reference path carried as the element's text.
 		/// </summary>
-		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.IsGlobalElement, XmlObjectBase.XmlElementType.IsUnknownElement, "CONTEXT-LIMITATION-REF", "http://autosar.org/schema/r4.0",true, true, false)]
+		[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CONTEXT-LIMITATION-REF", "http://autosar.org/schema/r4.0",true, true, false)]
 		public class CONTEXT_LIMITATION_REFC: XmlCommonBase, AR.IREF
 			{
 			// Construction
@@ -71,7 +70,7 @@ namespace AUTOSAR_00048Lib
 		}
 
 
-		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.NoWhiteSpaceProcessingSpecified, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("S", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string S
 		{
 			get
@@ -95,7 +94,7 @@ namespace AUTOSAR_00048Lib
 		}
 
 		
-		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.NoWhiteSpaceProcessingSpecified, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("T", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string T
 		{
 			get
@@ -126,7 +125,7 @@ namespace AUTOSAR_00048Lib
 		/// BASE must start with a letter and may then have letters, digits and underscores, for
 		/// example Pkg_1. The attribute also carries a length limit of 128.
 		/// </summary>
-		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.NoWhiteSpaceProcessingSpecified, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BASE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string base_
 		{
 			get
@@ -150,7 +149,7 @@ namespace AUTOSAR_00048Lib
 		}
 
 		
-		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.NoWhiteSpaceProcessingSpecified, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("BLUEPRINT-VALUE", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string BLUEPRINT_VALUE
 		{
 			get
@@ -177,7 +176,7 @@ namespace AUTOSAR_00048Lib
 		/// INDEX accepts 0, decimal with an optional plus (+12), hex (0x1F), binary (0b101) or
 		/// octal (017). It does not accept -1 or 08.
 		/// </summary>
-		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.NoWhiteSpaceProcessingSpecified, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("INDEX", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string INDEX
 		{
 			get
@@ -201,7 +200,7 @@ namespace AUTOSAR_00048Lib
 		}
 
 		
-		[AttributeInfoEnum("DEST", "", typeof(AUTOSAR_00048Lib.Enumerations), "BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUMFromString", "BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUMToString", null)]
+		[AttributeInfoEnum("DEST", "", typeof(global::AR.Enumerations), "BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUMFromString", "BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUMToString", null)]
 		public Enumerations.BSW_DISTINGUISHED_PARTITION__SUBTYPES_ENUM DEST
 		{
 			get
@@ -220,7 +219,7 @@ namespace AUTOSAR_00048Lib
 		/// A path is one or more names joined by slashes, with an optional leading slash, for
 		/// example /Pkg/Elem. Each name starts with a letter and is at most 128 characters long.
 		/// </summary>
-		[PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.NoWhiteSpaceProcessingSpecified, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1
+		[PrimitiveValueInfo(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1
 )]
 		public string PrimitiveValue
 		{
@@ -269,4 +268,4 @@ namespace AUTOSAR_00048Lib
 
 
 	} // End of namespace AR
-} // End of root namespace 
+ // End of root namespace 

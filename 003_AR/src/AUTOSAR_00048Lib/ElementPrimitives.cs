@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Collections;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 #pragma warning disable 108
 #pragma warning disable 162
 #pragma warning disable 219
@@ -11,8 +11,7 @@ using LiquidTechnologies.Runtime.Conversions;
 #pragma warning disable 1633
 #pragma warning restore 1591
 
-namespace AUTOSAR_00048Lib
-{
+using AUTOSAR_00048Lib;
   namespace AR
   {
     /// <summary>
@@ -861,4 +860,4 @@ namespace AUTOSAR_00048Lib
 
     } // End of class ENABLE_CONDITION_REF
   } // End of namespace AR
-} // End of namespace AUTOSAR_00048Lib
+ // End of namespace AUTOSAR_00048Lib

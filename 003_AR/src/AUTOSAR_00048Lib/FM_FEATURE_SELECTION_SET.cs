@@ -13,20 +13,20 @@ using AUTOSAR_00048Lib;
     /// one field each, and every optional child starts null so that it is left out of the output
     /// until it is set.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementTypeFromElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, @"FM-FEATURE-SELECTION-SET", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"FM-FEATURE-SELECTION-SET", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class FM_FEATURE_SELECTION_SET : XmlCommonBase
     {
         protected string m_S;
         protected string m_T;
         protected string m_UUID;
         protected IDENTIFIER m_SHORT_NAME;
-        protected SHORT_NAME_FRAGMENTSBbL m_SHORT_NAME_FRAGMENTS;
+        protected SHORT_NAME_FRAGMENTS m_SHORT_NAME_FRAGMENTS;
         protected MULTILANGUAGE_LONG_NAME m_LONG_NAME;
         protected MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
         protected CATEGORY_STRING m_CATEGORY;
         protected ADMIN_DATA m_ADMIN_DATA;
         protected DOCUMENTATION_BLOCK m_INTRODUCTION;
-        protected ANNOTATIONSBaK m_ANNOTATIONS;
+        protected ANNOTATIONS m_ANNOTATIONS;
         protected VARIATION_POINT m_VARIATION_POINT;
         protected FEATURE_MODEL_REFS m_FEATURE_MODEL_REFS;
         protected INCLUDE_REFS m_INCLUDE_REFS;
@@ -99,7 +99,7 @@ using AUTOSAR_00048Lib;
             newObj.m_SHORT_NAME_FRAGMENTS = null;
             if (m_SHORT_NAME_FRAGMENTS != null)
             {
-                newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTSBbL)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
+                newObj.m_SHORT_NAME_FRAGMENTS = (SHORT_NAME_FRAGMENTS)((XmlObjectBase)m_SHORT_NAME_FRAGMENTS).Clone();
             }
             newObj.m_LONG_NAME = null;
             if (m_LONG_NAME != null)
@@ -129,7 +129,7 @@ using AUTOSAR_00048Lib;
             newObj.m_ANNOTATIONS = null;
             if (m_ANNOTATIONS != null)
             {
-                newObj.m_ANNOTATIONS = (ANNOTATIONSBaK)((XmlObjectBase)m_ANNOTATIONS).Clone();
+                newObj.m_ANNOTATIONS = (ANNOTATIONS)((XmlObjectBase)m_ANNOTATIONS).Clone();
             }
             newObj.m_VARIATION_POINT = null;
             if (m_VARIATION_POINT != null)
@@ -165,7 +165,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string S
         {
             get
@@ -184,7 +184,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string T
         {
             get
@@ -205,7 +205,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"UUID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string UUID
         {
             get
@@ -222,7 +222,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(IDENTIFIER), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"SHORT-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -248,7 +248,7 @@ using AUTOSAR_00048Lib;
         /// Unlike its neighbours, this property has no element-info attribute. It still renames the
         /// value it is given, and a null value removes the child.
         /// </summary>
-        public SHORT_NAME_FRAGMENTSBbL SHORT_NAME_FRAGMENTS
+        public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS
         {
             get
             {
@@ -264,7 +264,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(MULTILANGUAGE_LONG_NAME))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -281,7 +281,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -298,7 +298,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(CATEGORY_STRING))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"CATEGORY", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -315,7 +315,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -332,7 +332,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(DOCUMENTATION_BLOCK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"INTRODUCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -353,7 +353,7 @@ using AUTOSAR_00048Lib;
         /// ANNOTATIONS has no element-info attribute either. Any value assigned here is written as
         /// ANNOTATIONS.
         /// </summary>
-        public ANNOTATIONSBaK ANNOTATIONS
+        public ANNOTATIONS ANNOTATIONS
         {
             get
             {
@@ -369,7 +369,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Sequence, typeof(VARIATION_POINT))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VARIATION-POINT", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

@@ -12,7 +12,7 @@ using AUTOSAR_00048Lib;
     /// Binds FOLLOW-UP-ACTION-REF, a reference element whose text is a path. The attributes qualify
     /// that path, and DEST gives the kind of element it points to.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementTypeFromElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, @"FOLLOW-UP-ACTION-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"FOLLOW-UP-ACTION-REF", @"http://autosar.org/schema/r4.0", true, true, false)]
     public class FOLLOW_UP_ACTION_REF : XmlCommonBase, IREF
     {
         protected string m_S;
@@ -80,7 +80,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"S", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string S
         {
             get
@@ -97,7 +97,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"T", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string T
         {
             get
@@ -115,7 +115,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BASE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1, -1, -1, null)]
         public string base_
         {
             get
@@ -135,7 +135,7 @@ using AUTOSAR_00048Lib;
             }
         }
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"BLUEPRINT-VALUE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string BLUEPRINT_VALUE
         {
             get
@@ -156,7 +156,7 @@ using AUTOSAR_00048Lib;
         /// INDEX is kept as a string but must be written as a whole number. It may be decimal with
         /// an optional "+", hex ("0x1F"), binary ("0b101"), octal ("017"), or a single "0".
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"INDEX", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"0|[\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public string INDEX
         {
             get
@@ -197,7 +197,7 @@ using AUTOSAR_00048Lib;
         /// starting with "/". For example, "/Pkg/Action1" and "Action1" both pass, while "Pkg//A"
         /// fails.
         /// </summary>
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.ctString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, @"", @"", @"", @"", -1, -1, -1)]
         public string PrimitiveValue
         {
             get

@@ -12,7 +12,7 @@ using AUTOSAR_00048Lib;
     /// A wrapper element that holds any number of FOLLOW-UP-ACTION-REF children, kept in document
     /// order.
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementTypeFromElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Sequence, @"FOLLOW-UP-ACTION-REFS", @"http://autosar.org/schema/r4.0", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"FOLLOW-UP-ACTION-REFS", @"http://autosar.org/schema/r4.0", true, false, false)]
     public class FOLLOW_UP_ACTION_REFS : XmlCommonBase
     {
         protected XmlObjectCollection<FOLLOW_UP_ACTION_REF> m_FOLLOW_UP_ACTION_REF;

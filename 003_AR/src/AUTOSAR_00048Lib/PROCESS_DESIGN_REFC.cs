@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-namespace AUTOSAR_00048Lib {
+using AUTOSAR_00048Lib;
 
 	namespace AR {
 
@@ -8,7 +8,7 @@ namespace AUTOSAR_00048Lib {
 		/// Maps the PROCESS-DESIGN-REF element in the r4.0 namespace. The element's text is the
 		/// target path, held in PrimitiveValue, and the other members map its attributes.
 		/// </summary>
-		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "PROCESS-DESIGN-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+		[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROCESS-DESIGN-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 		public class PROCESS_DESIGN_REFC : XmlCommonBase, IREF, XmlObjectInterface, System.ICloneable {
 
 			protected string m_S;
@@ -72,7 +72,7 @@ namespace AUTOSAR_00048Lib {
 			
 			/// <summary>Get/Set S XmlAttribute</summary>
 			#region PublicProperty GetterSetter For S XmlAttribute
-			[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null  )]
+			[AttributeInfoPrimitiveAttribute("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null  )]
 			public string S {
 				get {
 					return m_S;
@@ -95,7 +95,7 @@ namespace AUTOSAR_00048Lib {
 			
 			/// <summary>Get/Set T XmlAttribute</summary>
 			#region PublicProperty GetterSetter For T XmlAttribute
-			[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null  )]
+			[AttributeInfoPrimitiveAttribute("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\-][0-9]{2}:[0-9]{2})))?", -1, -1, "", "", "", "", -1, -1, -1, null  )]
 			public string T {
 				get {
 					return m_T;
@@ -121,7 +121,7 @@ namespace AUTOSAR_00048Lib {
 			
 			/// <summary>Get/Set base XmlAttribute</summary>
 			#region PublicProperty GetterSetter For base XmlAttribute
-			[AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null  )]
+			[AttributeInfoPrimitiveAttribute("BASE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null  )]
 			public string base_ {
 				get {
 					return m_BASE;
@@ -146,7 +146,7 @@ namespace AUTOSAR_00048Lib {
 			
 			/// <summary>Get/Set BLUEPRINT_VALUE XmlAttribute</summary>
 			#region PublicProperty GetterSetter For BLUEPRINT-VALUE XmlAttribute
-			[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null  )]
+			[AttributeInfoPrimitiveAttribute("BLUEPRINT-VALUE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null  )]
 			public string BLUEPRINT_VALUE {
 				get {
 					return m_BLUEPRINT_VALUE;
@@ -167,7 +167,7 @@ namespace AUTOSAR_00048Lib {
 			
 			/// <summary>Get/Set INDEX XmlAttribute</summary>
 			#region PublicProperty GetterSetter For INDEX XmlAttribute
-			[AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null  )]
+			[AttributeInfoPrimitiveAttribute("INDEX", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "0|[\\+]?[1-9][0-9]*|0[xX][0-9a-fA-F]+|0[bB][0-1]+|0[0-7]+", -1, -1, "", "", "", "", -1, -1, -1, null  )]
 			public string INDEX {
 				get {
 					return m_INDEX;
@@ -211,7 +211,7 @@ namespace AUTOSAR_00048Lib {
 			protected string _primitiveValue;
 			/// <summary>PrimitiveValue property.</summary>
 			#region PublicPrimitiveValue GetterSetter
-			[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
+			[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"/?[a-zA-Z][a-zA-Z0-9_]{0,127}(/[a-zA-Z][a-zA-Z0-9_]{0,127})*", -1, -1, "", "", "", "", -1, -1, -1 )]
 			public string PrimitiveValue {
 				get {
 					return this._primitiveValue;
@@ -243,4 +243,4 @@ namespace AUTOSAR_00048Lib {
 
 	} //End Namespace
 
-} //End Lib
+ //End Lib

@@ -1,10 +1,8 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
 
-namespace AUTOSAR_00048Lib
-{
+using AUTOSAR_00048Lib;
   namespace AR
   {
     /// <summary>
@@ -98,9 +96,9 @@ namespace AUTOSAR_00048Lib
 
         // Each item is cloned rather than shared, so editing an instance in the copy leaves the
         // original collection untouched.
-        foreach (AUTOSAR_00048Lib.AR.PROVIDED_SERVICE_INSTANCE item in m_PROVIDED_SERVICE_INSTANCE)
+        foreach (global::AR.PROVIDED_SERVICE_INSTANCE item in m_PROVIDED_SERVICE_INSTANCE)
         {
-           clone.m_PROVIDED_SERVICE_INSTANCE.Add((AUTOSAR_00048Lib.AR.PROVIDED_SERVICE_INSTANCE)item.Clone());
+           clone.m_PROVIDED_SERVICE_INSTANCE.Add((global::AR.PROVIDED_SERVICE_INSTANCE)item.Clone());
         }
 
 
@@ -119,14 +117,14 @@ namespace AUTOSAR_00048Lib
       /// <summary>
       ///  Provided service instance(s) of this provided port.
       /// </summary>
-      public AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.AR.PROVIDED_SERVICE_INSTANCE> PROVIDED_SERVICE_INSTANCE
+      public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PROVIDED_SERVICE_INSTANCE> PROVIDED_SERVICE_INSTANCE
       {
         // The property only has a getter. Callers add and remove items on this collection rather
         // than replace it.
         get { return m_PROVIDED_SERVICE_INSTANCE; }
       }
 
-      protected AUTOSAR_00048Lib.XmlObjectCollection<AUTOSAR_00048Lib.AR.PROVIDED_SERVICE_INSTANCE> m_PROVIDED_SERVICE_INSTANCE;
+      protected AUTOSAR_00048Lib.XmlObjectCollection<global::AR.PROVIDED_SERVICE_INSTANCE> m_PROVIDED_SERVICE_INSTANCE;
 
       public override string Namespace
       {
@@ -147,4 +145,4 @@ namespace AUTOSAR_00048Lib
     }
       
   } // AR
-} // AUTOSAR_00048Lib
+ // AUTOSAR_00048Lib

@@ -1,10 +1,8 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XmlSchema;
 
-namespace AUTOSAR_00048Lib
-{
+using AUTOSAR_00048Lib;
   namespace AR
   {
     /// <summary>
@@ -132,57 +130,57 @@ namespace AUTOSAR_00048Lib
         clone.m_SHORT_NAME = null;
         if (m_SHORT_NAME != null)
         {
-          clone.m_SHORT_NAME = (AUTOSAR_00048Lib.AR.IDENTIFIER) m_SHORT_NAME.Clone();
+          clone.m_SHORT_NAME = (global::AR.IDENTIFIER) m_SHORT_NAME.Clone();
         }
         clone.m_SHORT_NAME_FRAGMENTS = null;
         if (m_SHORT_NAME_FRAGMENTS != null)
         {
-          clone.m_SHORT_NAME_FRAGMENTS = (AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTS_) m_SHORT_NAME_FRAGMENTS.Clone();
+          clone.m_SHORT_NAME_FRAGMENTS = (global::AR.SHORT_NAME_FRAGMENTS_) m_SHORT_NAME_FRAGMENTS.Clone();
         }
         clone.m_LONG_NAME = null;
         if (m_LONG_NAME != null)
         {
-          clone.m_LONG_NAME = (AUTOSAR_00048Lib.AR.MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
+          clone.m_LONG_NAME = (global::AR.MULTILANGUAGE_LONG_NAME) m_LONG_NAME.Clone();
         }
         clone.m_DESC = null;
         if (m_DESC != null)
         {
-          clone.m_DESC = (AUTOSAR_00048Lib.AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) m_DESC.Clone();
+          clone.m_DESC = (global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH) m_DESC.Clone();
         }
         clone.m_CATEGORY = null;
         if (m_CATEGORY != null)
         {
-          clone.m_CATEGORY = (AUTOSAR_00048Lib.AR.CATEGORY_STRING) m_CATEGORY.Clone();
+          clone.m_CATEGORY = (global::AR.CATEGORY_STRING) m_CATEGORY.Clone();
         }
         clone.m_ADMIN_DATA = null;
         if (m_ADMIN_DATA != null)
         {
-          clone.m_ADMIN_DATA = (AUTOSAR_00048Lib.AR.ADMIN_DATA) m_ADMIN_DATA.Clone();
+          clone.m_ADMIN_DATA = (global::AR.ADMIN_DATA) m_ADMIN_DATA.Clone();
         }
         clone.m_INTRODUCTION = null;
         if (m_INTRODUCTION != null)
         {
-          clone.m_INTRODUCTION = (AUTOSAR_00048Lib.AR.DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
+          clone.m_INTRODUCTION = (global::AR.DOCUMENTATION_BLOCK) m_INTRODUCTION.Clone();
         }
         clone.m_ANNOTATIONS = null;
         if (m_ANNOTATIONS != null)
         {
-          clone.m_ANNOTATIONS = (AUTOSAR_00048Lib.AR.ANNOTATIONSX) m_ANNOTATIONS.Clone();
+          clone.m_ANNOTATIONS = (global::AR.ANNOTATIONS) m_ANNOTATIONS.Clone();
         }
         clone.m_VARIATION_POINT = null;
         if (m_VARIATION_POINT != null)
         {
-          clone.m_VARIATION_POINT = (AUTOSAR_00048Lib.AR.VARIATION_POINT) m_VARIATION_POINT.Clone();
+          clone.m_VARIATION_POINT = (global::AR.VARIATION_POINT) m_VARIATION_POINT.Clone();
         }
         clone.m_PROVIDED_PORT_PROTOTYPE_IREF = null;
         if (m_PROVIDED_PORT_PROTOTYPE_IREF != null)
         {
-          clone.m_PROVIDED_PORT_PROTOTYPE_IREF = (AUTOSAR_00048Lib.AR.P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF) m_PROVIDED_PORT_PROTOTYPE_IREF.Clone();
+          clone.m_PROVIDED_PORT_PROTOTYPE_IREF = (global::AR.P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF) m_PROVIDED_PORT_PROTOTYPE_IREF.Clone();
         }
         clone.m_PROVIDED_SERVICE_INSTANCE_REF = null;
         if (m_PROVIDED_SERVICE_INSTANCE_REF != null)
         {
-          clone.m_PROVIDED_SERVICE_INSTANCE_REF = (AUTOSAR_00048Lib.AR.PROVIDED_SERVICE_INSTANCE_REF) m_PROVIDED_SERVICE_INSTANCE_REF.Clone();
+          clone.m_PROVIDED_SERVICE_INSTANCE_REF = (global::AR.PROVIDED_SERVICE_INSTANCE_REF) m_PROVIDED_SERVICE_INSTANCE_REF.Clone();
         }
 
 
@@ -200,7 +198,7 @@ namespace AUTOSAR_00048Lib
       /// <summary>
       /// S
       /// </summary>
-      [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long) -1, (long) -1, "", "", "", "", (long) -1, (long) -1, (long) -1, null)]
+      [AttributeInfoPrimitive("S", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long) -1, (long) -1, "", "", "", "", (long) -1, (long) -1, (long) -1, null)]
       public System.String S
       {
         get { return m_S; }
@@ -224,7 +222,7 @@ namespace AUTOSAR_00048Lib
       /// <summary>
       /// T
       /// </summary>
-      [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long) -1, (long) -1, "", "", "", "", (long) -1, (long) -1, (long) -1, null)]
+      [AttributeInfoPrimitive("T", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "([0-9]{4}-[0-9]{2}-[0-9]{2})(T[0-9]{2}:[0-9]{2}:[0-9]{2}(Z|([+\\-][0-9]{2}:[0-9]{2})))?", (long) -1, (long) -1, "", "", "", "", (long) -1, (long) -1, (long) -1, null)]
       public System.String T
       {
         get { return m_T; }
@@ -249,7 +247,7 @@ namespace AUTOSAR_00048Lib
       /// <summary>
       /// UUID
       /// </summary>
-      [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long) -1, (long) -1, "", "", "", "", (long) -1, (long) -1, (long) -1, null)]
+      [AttributeInfoPrimitive("UUID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long) -1, (long) -1, "", "", "", "", (long) -1, (long) -1, (long) -1, null)]
       public System.String UUID
       {
         get { return m_UUID; }
@@ -269,8 +267,8 @@ namespace AUTOSAR_00048Lib
       /// <summary>
       ///  This specifies an identifying shortName for the element. The shortName shall be unique in its context for derivatives. In classic platform the containment of shortNames causes a compilation of the aggregated names of the parents. This name might therefore become quite long, a shortLabel may be provided for alternate identifing schemes.
       /// </summary>
-      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_00048Lib.AR.IDENTIFIER), false)]
-      public AUTOSAR_00048Lib.AR.IDENTIFIER SHORT_NAME
+      [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.IDENTIFIER), false)]
+      public global::AR.IDENTIFIER SHORT_NAME
       {
         get { return m_SHORT_NAME; }
         set
@@ -285,7 +283,7 @@ namespace AUTOSAR_00048Lib
         }
       }
 	
-      public AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTS_ SHORT_NAME_FRAGMENTS
+      public global::AR.SHORT_NAME_FRAGMENTS_ SHORT_NAME_FRAGMENTS
       {
         get { return m_SHORT_NAME_FRAGMENTS; }
         set
@@ -310,8 +308,8 @@ namespace AUTOSAR_00048Lib
       /// <summary>
       ///  The long name of the element. This is the official long name that can be used similar to short name especially when there are no naming conflicts.
       /// </summary>
-      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_00048Lib.AR.MULTILANGUAGE_LONG_NAME))]
-      public AUTOSAR_00048Lib.AR.MULTILANGUAGE_LONG_NAME LONG_NAME
+      [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTILANGUAGE_LONG_NAME))]
+      public global::AR.MULTILANGUAGE_LONG_NAME LONG_NAME
       {
         get { return m_LONG_NAME; }
         set
@@ -335,8 +333,8 @@ namespace AUTOSAR_00048Lib
       /// <summary>
       ///  General Short description. A description addressed to the human reader just to understand the purpose in comparison to similar elements. The text shall be restricted to what is needed for a human reader to understand the overall purpose of an element and to decide on further reading. The description shall be provided in English language as a default. A translation into other languages is optional and shall be added using the translation mechanism described in section \[TPS_STRS_01505\].
       /// </summary>
-      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_00048Lib.AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
-      public AUTOSAR_00048Lib.AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
+      [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+      public global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
       {
         get { return m_DESC; }
         set
@@ -358,8 +356,8 @@ namespace AUTOSAR_00048Lib
       /// <summary>
       ///  A category assignment to the containing element. The category allows the definition of an element taking its actual usage into account.
       /// </summary>
-      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_00048Lib.AR.CATEGORY_STRING))]
-      public AUTOSAR_00048Lib.AR.CATEGORY_STRING CATEGORY
+      [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.CATEGORY_STRING))]
+      public global::AR.CATEGORY_STRING CATEGORY
       {
         get { return m_CATEGORY; }
         set
@@ -378,8 +376,8 @@ namespace AUTOSAR_00048Lib
         }
       }
 	
-      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_00048Lib.AR.ADMIN_DATA))]
-      public AUTOSAR_00048Lib.AR.ADMIN_DATA ADMIN_DATA
+      [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.ADMIN_DATA))]
+      public global::AR.ADMIN_DATA ADMIN_DATA
       {
         get { return m_ADMIN_DATA; }
         set
@@ -403,8 +401,8 @@ namespace AUTOSAR_00048Lib
       ///  
       /// This should be a short overview. A high level introduction would go into a containing Package. It is recommended to use the &lt;P&gt;, &lt;IMG&gt;, and &lt;TABLE&gt; tags.
       /// </summary>
-      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_00048Lib.AR.DOCUMENTATION_BLOCK))]
-      public AUTOSAR_00048Lib.AR.DOCUMENTATION_BLOCK INTRODUCTION
+      [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.DOCUMENTATION_BLOCK))]
+      public global::AR.DOCUMENTATION_BLOCK INTRODUCTION
       {
         get { return m_INTRODUCTION; }
         set
@@ -426,7 +424,7 @@ namespace AUTOSAR_00048Lib
       /// <summary>
       ///  Annotations are formal comments to an ATP instance.  It can store textual custom information. Annotations can also be used if a person or tool wants to add comments to an existing ARObject, but can not modify it. It also serves to provide a clear indication of the original source of the ARObject it is attached to. Annotations can be used by a tool to filter information that is specific to a stakeholder or process.  The usage of Annotations is not precisely defined by the ATP standard. Users of ATP may define their own formal rules for using Annotations.  This approach allows the definition of limited case specific information not covered by original ATP standard. The original source of an ARObject that is replicated from another database can be clearly identified with an Annotation.  For documentation purposes the annotation provides the attributes AnnotationOrigin and AnnotationText and in addition a plain string based label.  The AnnotationOrigin is an enumeration of the originating environment (either manually by a user or automatically by a tool).  The text of the annotation is available either by free text (AnnotationText) or by a reference to already existing documentation.  For documentation purposes the annotation provides the attributes AnnotationOrigin and AnnotationText and in addition a plain string based label. The AnnotationOrigin is an enumeration of the originating environment (either manually by a user or automatically by a tool). The text of the annotation is available either by free text (AnnotationText) or by a reference to already existing documentation.
       /// </summary>
-      public AUTOSAR_00048Lib.AR.ANNOTATIONSX ANNOTATIONS
+      public global::AR.ANNOTATIONS ANNOTATIONS
       {
         get { return m_ANNOTATIONS; }
         set
@@ -445,8 +443,8 @@ namespace AUTOSAR_00048Lib
         }
       }
 	
-      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUTOSAR_00048Lib.AR.VARIATION_POINT))]
-      public AUTOSAR_00048Lib.AR.VARIATION_POINT VARIATION_POINT
+      [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(global::AR.VARIATION_POINT))]
+      public global::AR.VARIATION_POINT VARIATION_POINT
       {
         get { return m_VARIATION_POINT; }
         set
@@ -467,7 +465,7 @@ namespace AUTOSAR_00048Lib
         }
       }
 	
-      public AUTOSAR_00048Lib.AR.P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF PROVIDED_PORT_PROTOTYPE_IREF
+      public global::AR.P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF PROVIDED_PORT_PROTOTYPE_IREF
       {
         get { return m_PROVIDED_PORT_PROTOTYPE_IREF; }
         set
@@ -487,7 +485,7 @@ namespace AUTOSAR_00048Lib
         }
       }
 	
-      public AUTOSAR_00048Lib.AR.PROVIDED_SERVICE_INSTANCE_REF PROVIDED_SERVICE_INSTANCE_REF
+      public global::AR.PROVIDED_SERVICE_INSTANCE_REF PROVIDED_SERVICE_INSTANCE_REF
       {
         get { return m_PROVIDED_SERVICE_INSTANCE_REF; }
         set
@@ -510,17 +508,17 @@ namespace AUTOSAR_00048Lib
       protected System.String m_S;
       protected System.String m_T;
       protected System.String m_UUID;
-      protected AUTOSAR_00048Lib.AR.IDENTIFIER m_SHORT_NAME;
-      protected AUTOSAR_00048Lib.AR.SHORT_NAME_FRAGMENTS_ m_SHORT_NAME_FRAGMENTS;
-      protected AUTOSAR_00048Lib.AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
-      protected AUTOSAR_00048Lib.AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
-      protected AUTOSAR_00048Lib.AR.CATEGORY_STRING m_CATEGORY;
-      protected AUTOSAR_00048Lib.AR.ADMIN_DATA m_ADMIN_DATA;
-      protected AUTOSAR_00048Lib.AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
-      protected AUTOSAR_00048Lib.AR.ANNOTATIONSX m_ANNOTATIONS;
-      protected AUTOSAR_00048Lib.AR.VARIATION_POINT m_VARIATION_POINT;
-      protected AUTOSAR_00048Lib.AR.P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF m_PROVIDED_PORT_PROTOTYPE_IREF;
-      protected AUTOSAR_00048Lib.AR.PROVIDED_SERVICE_INSTANCE_REF m_PROVIDED_SERVICE_INSTANCE_REF;
+      protected global::AR.IDENTIFIER m_SHORT_NAME;
+      protected global::AR.SHORT_NAME_FRAGMENTS_ m_SHORT_NAME_FRAGMENTS;
+      protected global::AR.MULTILANGUAGE_LONG_NAME m_LONG_NAME;
+      protected global::AR.MULTI_LANGUAGE_OVERVIEW_PARAGRAPH m_DESC;
+      protected global::AR.CATEGORY_STRING m_CATEGORY;
+      protected global::AR.ADMIN_DATA m_ADMIN_DATA;
+      protected global::AR.DOCUMENTATION_BLOCK m_INTRODUCTION;
+      protected global::AR.ANNOTATIONS m_ANNOTATIONS;
+      protected global::AR.VARIATION_POINT m_VARIATION_POINT;
+      protected global::AR.P_PORT_PROTOTYPE_IN_SOFTWARE_CLUSTER_DESIGN_INSTANCE_REF m_PROVIDED_PORT_PROTOTYPE_IREF;
+      protected global::AR.PROVIDED_SERVICE_INSTANCE_REF m_PROVIDED_SERVICE_INSTANCE_REF;
 
     /// <summary>
     /// The namespace is fixed to the r4.0 schema, matching TargetNamespace and every child tag
@@ -545,4 +543,4 @@ namespace AUTOSAR_00048Lib
     }
       
   } // AR
-} // AUTOSAR_00048Lib
+ // AUTOSAR_00048Lib

@@ -5,7 +5,7 @@ namespace AUTOSAR_00048Lib
 	/// <summary>
 	/// XmlCommonBase - the base class of all generated classes.
 	/// </summary>
-	public abstract class XmlCommonBase : XmlGeneratedClass
+	public abstract partial class XmlCommonBase : XmlGeneratedClass
 	{
 	}
 }

@@ -5,7 +5,7 @@ namespace AUTOSAR_00048Lib
     /// _rootElementNamespace) are set outside this class, so these properties report whatever those
     /// fields were last assigned.
     /// </summary>
-    public abstract class XmlCommonBase : LiquidTechnologies.Runtime.XmlObjectBase, TopLevelElement
+    public abstract partial class XmlCommonBase : LiquidTechnologies.Runtime.XmlGeneratedClass, TopLevelElement
     {
         public string RootElementName
         {

@@ -78,6 +78,182 @@ namespace SolvaNix
         #endregion
 
         /// <summary>
+        /// Fills the tables and FFlexrayNetObject from the source file. Every table is rebuilt, so a
+        /// second call on the same object gives the same result.
+        /// </summary>
+        public void LoadFibexSourceData()
+        {
+            FFlexrayNetObject = new TFlexrayNet();
+            FClusterName = "";
+            FCluster = null;
+            uSignalList.Clear();
+            uSignalGroupList.Clear();
+            FFrameList.Clear();
+            uFFrameList.Clear();
+            uFPDUList.Clear();
+            FECUListOfChannel[0].Clear();
+            FECUListOfChannel[1].Clear();
+
+            FibexCodingMapping.CodingMapper.FillCodingAndUnitMaps(FFibex, FSignalCodingList, FUnitRefList);
+            FibexChannelMapping.ChannelMapper.FillChannelList(FFibex, FChannelList);
+
+            fx.ELEMENTS LElements = FFibex.ELEMENTS;
+            if (LElements == null) return;
+
+            if (LElements.CLUSTERS != null && LElements.CLUSTERS.CLUSTER.Count > 0)
+            {
+                FCluster = (flexray.CLUSTER_TYPE)LElements.CLUSTERS.CLUSTER[0];
+                FClusterName = FCluster.SHORT_NAME;
+                FFlexrayNetObject.cluster.LoadParameter(FCluster);
+            }
+            FFlexrayNetObject.LoadChannelList(FChannelList);
+
+            if (LElements.SIGNALS != null)
+                foreach (fx.SIGNAL_TYPE LSignal in LElements.SIGNALS.SIGNAL)
+                {
+                    fx.CODING_TYPE LCoding = null;
+                    if (LSignal.CODING_REF != null && FSignalCodingList.ContainsKey(LSignal.CODING_REF.ID_REF))
+                        LCoding = FSignalCodingList[LSignal.CODING_REF.ID_REF];
+                    TSignal LTSignal = new TSignal();
+                    LTSignal.LoadParameter(LSignal, LCoding, FUnitRefList);
+                    uSignalList.Add(LSignal.ID, LTSignal);
+                    FFlexrayNetObject.signalTable.Add(LTSignal);
+                }
+
+            if (LElements.SIGNAL_GROUPS != null)
+                foreach (fx.SIGNAL_GROUP_TYPE LSignalGroup in LElements.SIGNAL_GROUPS.SIGNAL_GROUP)
+                {
+                    TSignalGroup LTSignalGroup = new TSignalGroup();
+                    LTSignalGroup.LoadParameter(LSignalGroup);
+                    uSignalGroupList.Add(LSignalGroup.ID, LTSignalGroup);
+                    FFlexrayNetObject.signalGroupTable.Add(LTSignalGroup);
+                    foreach (TSignalGroup.TOrderedSignal LOrderedSignal in LTSignalGroup.ordered_signals)
+                        if (LOrderedSignal.signal_ref_id != null && uSignalList.ContainsKey(LOrderedSignal.signal_ref_id))
+                        {
+                            uSignalList[LOrderedSignal.signal_ref_id].signal_group = LTSignalGroup.short_name;
+                            uSignalList[LOrderedSignal.signal_ref_id].signal_group_id = LTSignalGroup.id;
+                        }
+                }
+
+            if (LElements.PDUS != null)
+                foreach (fx.PDU_TYPE LPDU in LElements.PDUS.PDU)
+                {
+                    Pdu LTPDU = new Pdu();
+                    LTPDU.id = LPDU.ID;
+                    LTPDU.short_name = LPDU.SHORT_NAME;
+                    LTPDU.byte_length = LPDU.BYTE_LENGTH;
+                    LTPDU.pdu_type = LPDU.PDU_TYPEA;
+                    LTPDU.description = "";
+                    if (LPDU.SIGNAL_INSTANCES != null)
+                        foreach (fx.SIGNAL_INSTANCE_TYPE LInstance in LPDU.SIGNAL_INSTANCES.SIGNAL_INSTANCE)
+                        {
+                            TSignalRef LSignalRef = new TSignalRef();
+                            LSignalRef.reference_signal_id = LInstance.SIGNAL_REF.ID_REF;
+                            if (LInstance.SIGNAL_INSTANCE_TYPE_Choice.SIGNAL_INSTANCE_TYPE_Choice_Seq != null)
+                            {
+                                LSignalRef.start_bit = LInstance.SIGNAL_INSTANCE_TYPE_Choice.SIGNAL_INSTANCE_TYPE_Choice_Seq.BIT_POSITION;
+                                LSignalRef.is_motorola = LInstance.SIGNAL_INSTANCE_TYPE_Choice.SIGNAL_INSTANCE_TYPE_Choice_Seq.IS_HIGH_LOW_BYTE_ORDER;
+                            }
+                            LTPDU.signals.Add(LSignalRef);
+                        }
+                    uFPDUList.Add(LPDU.ID, LTPDU);
+                    FFlexrayNetObject.pduTable.Add(LTPDU);
+                }
+
+            if (LElements.FRAMES != null)
+                foreach (fx.FRAME_TYPE LFrame in LElements.FRAMES.FRAME)
+                {
+                    FFrameList.Add(LFrame.ID, LFrame);
+                    TFrame LTFrame = new TFrame();
+                    LTFrame.id = LFrame.ID;
+                    LTFrame.short_name = LFrame.SHORT_NAME;
+                    LTFrame.byte_length = LFrame.BYTE_LENGTH;
+                    LTFrame.frame_type = LFrame.FRAME_TYPEA.ToString();
+                    LTFrame.description = "";
+                    if (LFrame.PDU_INSTANCES != null)
+                        foreach (fx.PDU_INSTANCE LInstance in LFrame.PDU_INSTANCES.PDU_INSTANCE)
+                        {
+                            TPDURef LPDURef = new TPDURef();
+                            LPDURef.reference_pdu_id = LInstance.PDU_REF.ID_REF;
+                            LPDURef.bit_position = LInstance.BIT_POSITION;
+                            LPDURef.is_motorola = LInstance.IS_HIGH_LOW_BYTE_ORDER;
+                            LTFrame.pdus.Add(LPDURef);
+                        }
+                    uFFrameList.Add(LFrame.ID, LTFrame);
+                    FFlexrayNetObject.frameTable.Add(LTFrame);
+                }
+
+            if (LElements.ECUS == null) return;
+            foreach (fx.ECU_TYPE LECU in LElements.ECUS.ECU)
+            {
+                bool? LWakeUpA = null;
+                bool? LWakeUpB = null;
+                for (int LChannel = 0; LChannel < FChannelList.Count; LChannel++)
+                {
+                    flexray.CONNECTOR_TYPE LConnector = FindConnector(LECU, FChannelList[LChannel].id) as flexray.CONNECTOR_TYPE;
+                    if (LConnector == null) continue;
+                    if (FChannelList[LChannel].FChannel.FLEXRAY_CHANNEL_NAME == flexray.Enumerations.CHANNEL_TYPE_FLEXRAY_CHANNEL_NAME.A)
+                        LWakeUpA = LConnector.WAKE_UP_CHANNEL;
+                    else if (FChannelList[LChannel].FChannel.FLEXRAY_CHANNEL_NAME == flexray.Enumerations.CHANNEL_TYPE_FLEXRAY_CHANNEL_NAME.B)
+                        LWakeUpB = LConnector.WAKE_UP_CHANNEL;
+
+                    ECU_TYPE_User LECUUser = new ECU_TYPE_User(LECU);
+                    TECURef LECURef = new TECURef();
+                    LECURef.reference_ecu_id = LECU.ID;
+                    if (LConnector.OUTPUTS != null)
+                        foreach (fx.PORT LPort in LConnector.OUTPUTS.OUTPUT_PORT)
+                            if (FChannelList[LChannel].FFrameTriggerList.ContainsKey(LPort.FRAME_TRIGGERING_REF.ID_REF))
+                            {
+                                FRAME_TRIGGER_TYPE LTrigger = FChannelList[LChannel].FFrameTriggerList[LPort.FRAME_TRIGGERING_REF.ID_REF];
+                                LECUUser.FFrameTxTriggerList[LTrigger.FIDRef] = LTrigger;
+                                LECURef.TxFrames.Add(GetFrameRef(LTrigger));
+                            }
+                    if (LConnector.INPUTS != null)
+                        foreach (fx.PORT LPort in LConnector.INPUTS.INPUT_PORT)
+                            if (FChannelList[LChannel].FFrameTriggerList.ContainsKey(LPort.FRAME_TRIGGERING_REF.ID_REF))
+                            {
+                                FRAME_TRIGGER_TYPE LTrigger = FChannelList[LChannel].FFrameTriggerList[LPort.FRAME_TRIGGERING_REF.ID_REF];
+                                LECUUser.FFrameRxTriggerList[LTrigger.FIDRef] = LTrigger;
+                                LECURef.RxFrames.Add(GetFrameRef(LTrigger));
+                            }
+                    if (LChannel < FECUListOfChannel.Length)
+                        FECUListOfChannel[LChannel].Add(LECU.ID, LECUUser);
+                    FFlexrayNetObject.channelList[LChannel].ref_ecu_list.Add(LECURef);
+                }
+
+                TECU LTECU = new TECU();
+                LTECU.id = LECU.ID;
+                LTECU.short_name = LECU.SHORT_NAME;
+                LTECU.description = "";
+                if (LECU.CONTROLLERS != null && LECU.CONTROLLERS.CONTROLLER.Count > 0)
+                {
+                    if (LECU.CONTROLLERS.CONTROLLER[0] is flexray.CONTROLLER_TYPE)
+                        LTECU.controllerconfiguration.LoadParameter((flexray.CONTROLLER_TYPE)LECU.CONTROLLERS.CONTROLLER[0], LWakeUpA, LWakeUpB);
+                    else
+                        LTECU.controllerconfiguration.LoadParameter(LECU.CONTROLLERS.CONTROLLER[0], LWakeUpA, LWakeUpB);
+                }
+                FFlexrayNetObject.ecuTable.Add(LTECU);
+            }
+        }
+
+        /// <summary>
+        /// The frame reference of one triggering: all of its slots, with the cycles of its first timing.
+        /// </summary>
+        private TFrameRef GetFrameRef(FRAME_TRIGGER_TYPE ATrigger)
+        {
+            TFrameRef LFrameRef = new TFrameRef();
+            LFrameRef.reference_frame_id = (ATrigger.FFrame != null) ? ATrigger.FFrame.ID : "";
+            foreach (FrameTiming1 LTiming in ATrigger.FrameTimes)
+                LFrameRef.slot.Add(LTiming.slot);
+            if (ATrigger.FrameTimes.Count > 0)
+            {
+                LFrameRef.basecycle = ATrigger.FrameTimes[0].basecycle;
+                LFrameRef.repetition_cycle = ATrigger.FrameTimes[0].repetition_cycle;
+            }
+            return LFrameRef;
+        }
+
+        /// <summary>
         /// Returns SHORT_NAME of every ECU on the channel whose transmit trigger table holds the
         /// trigger's FIDRef; an empty list means no sender, and ECUs sharing a short name appear
         /// more than once.

@@ -2,7 +2,7 @@ using System;
 using SolvaNix;
 using System.Windows.Forms;
 using System.IO;
-using FibexModel = fibex4flexray._200;
+using FibexModel = fx;
 namespace FibexExplorerApp
     { internal static class Program
 { [STAThread]

@@ -117,7 +117,7 @@ namespace SolvaNix
         /// file keep the defaults assigned here, and AUnitTable must not be null when a compu
         /// method has a unit reference.
         /// </summary>
-        public void LoadParameter(FibexModel.SIGNAL_TYPE ASignalObject, FibexModel.CODING_TYPE ACodingType, Dictionary<string, AA.UNIT> AUnitTable) {
+        public void LoadParameter(fx.SIGNAL_TYPE ASignalObject, fx.CODING_TYPE ACodingType, Dictionary<string, AA.UNIT> AUnitTable) {
             short_name = ASignalObject.SHORT_NAME;
             // Default type name, used when the signal carries no type element.
             signaltype = SignalTypeNames[4];
@@ -130,11 +130,11 @@ namespace SolvaNix
                 // The cast assumes every enum value lies inside SignalTypeNames; a value of 5 or
                 // more throws.
                 signaltype = SignalTypeNames[(int)ASignalObject.SIGNAL_TYPEA.TYPE];
-                if (ASignalObject.SIGNAL_TYPEA.TYPE == FibexModel.Enumerations.TYPE_TYPE.PHYSICAL) {
+                if (ASignalObject.SIGNAL_TYPEA.TYPE == fx.Enumerations.TYPE_TYPE.PHYSICAL) {
                     ts_attributes.GenSigFuncType = ConfigStrings.StringLookup.skPVAl3OIU(5232);
                 }
                 else {
-                    if (ASignalObject.SIGNAL_TYPEA.TYPE == FibexModel.Enumerations.TYPE_TYPE.LOGICAL) {
+                    if (ASignalObject.SIGNAL_TYPEA.TYPE == fx.Enumerations.TYPE_TYPE.LOGICAL) {
                         ts_attributes.GenSigFuncType = ConfigStrings.StringLookup.skPVAl3OIU(5266);
                     }
                     else {

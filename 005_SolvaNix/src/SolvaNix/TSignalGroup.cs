@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using LiquidTechnologies.Runtime;
-using FibexModel;
+using fx;
 
 namespace SolvaNix
 {

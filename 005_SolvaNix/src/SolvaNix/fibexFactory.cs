@@ -1,4 +1,4 @@
-using FibexModel;
+using fx;
 using fibex4flexrayLib;
 using SolvaNix;
 using LiquidTechnologies.Runtime;

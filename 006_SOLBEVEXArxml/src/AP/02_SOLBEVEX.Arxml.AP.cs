@@ -5,9 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System;
-using ClassAnalysis;
-using MUtils;
-using Autosar;
 using AR;
 
 namespace SOLBEVEX.Arxml.AP
@@ -17,6 +14,11 @@ namespace SOLBEVEX.Arxml.AP
     /// </summary>
     public class ClientServerOperationType : ArObject
     {
+        public ClientServerOperationType(string path, string tag = "CLIENT-SERVER-OPERATION") : base(path, tag)
+        {
+            Arguments = new List<ArgumentDataPrototypeType>();
+        }
+
         private List<ArgumentDataPrototypeType> args;
         private bool _fireAndForget;
         //持有这个操作的所有参数值类型

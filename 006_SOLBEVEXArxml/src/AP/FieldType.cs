@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using AR = AUTOSAR;
 
 namespace SOLBEVEX.Arxml.AP
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AR = AUTOSAR;
 
 namespace SOLBEVEX.Arxml.AP
 {
@@ -12,6 +11,14 @@ namespace SOLBEVEX.Arxml.AP
     /// </summary>
     public class MachineDesignType : ArObject
     {
+        public const string ELEMENT_NAME = "MACHINE-DESIGN";
+
+        public MachineDesignType(string path, string tag = ELEMENT_NAME) : base(path, tag)
+        {
+            CommunicationConnectors = new Dictionary<string, EthernetCommunicationConnectorType>();
+            ServiceDiscoverConfigs = new List<SomeipServcieDiscoveryType>();
+        }
+
         public Dictionary<string, EthernetCommunicationConnectorType> CommunicationConnectors { get; set; }
         public List<SomeipServcieDiscoveryType> ServiceDiscoverConfigs { get; set; }
 

@@ -11,6 +11,10 @@ namespace SOLBEVEX.Arxml.AP
 	/// </summary>
 	public class ProvidedSomeipServiceInstanceType: ArObject
 	{
+		public ProvidedSomeipServiceInstanceType(string path, string tag = "PROVIDED-SOMEIP-SERVICE-INSTANCE") : base(path, tag)
+		{
+		}
+
 		protected ArObjRefMark _serviceInterfaceRef;
 		protected Dictionary<string, SomeipProvidedEventGroupType> _providedEventGroups = new Dictionary<string, SomeipProvidedEventGroupType>();
 		protected ArObjRefMark _sdServerConfigRef;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AR = ArxmlCommon.AR19;
-using ArxmlCommon.AR19;
 
 namespace SOLBEVEX.Arxml.AP
 {
@@ -11,6 +9,11 @@ namespace SOLBEVEX.Arxml.AP
     /// </summary>
     public class RequiredSomeipServiceInstanceType : ArObject
     {
+        public RequiredSomeipServiceInstanceType(string path, string tag = "REQUIRED-SOMEIP-SERVICE-INSTANCE") : base(path, tag)
+        {
+            RequiredEventGroups = new Dictionary<string, SomeipRequiredEventGroupType>();
+        }
+
         //Attributes
         public ArObjRefMark ServiceInterfaceRef { get; set; }
 

@@ -5,6 +5,14 @@ namespace SOLBEVEX.Arxml.AP
 {
     public class ServiceInterfaceType : ArObject
     {
+        public ServiceInterfaceType(string path, string tag = "SERVICE-INTERFACE") : base(path, tag)
+        {
+            Namespaces = new List<SymbolPropsType>();
+            Events = new List<VariableDataPrototypeType>();
+            Fields = new List<FieldType>();
+            Methods = new List<ClientServerOperationType>();
+        }
+
         private List<SymbolPropsType> Namespaces_;
         private List<VariableDataPrototypeType> Events_;
         private List<FieldType> Fields_;
@@ -34,7 +42,7 @@ namespace SOLBEVEX.Arxml.AP
         {
             // The direct cast throws InvalidCastException if obj is not a SERVICE_INTERFACE,
             // rather than returning false.
-            var inf = (AUTOSAR_00048Lib.AR.SERVICE_INTERFACE)obj;            
+            var inf = (AR.SERVICE_INTERFACE)obj;            
             return FromTyped(inf);
         }
 
@@ -43,7 +51,7 @@ namespace SOLBEVEX.Arxml.AP
         /// whatever it already holds. Sections are read in a fixed order, and entries keep the
         /// order they have in the document.
         /// </summary>
-        protected bool FromTyped(AUTOSAR_00048Lib.AR.SERVICE_INTERFACE inf)
+        protected bool FromTyped(AR.SERVICE_INTERFACE inf)
         {
             if (inf.NAMESPACES != null)
             {

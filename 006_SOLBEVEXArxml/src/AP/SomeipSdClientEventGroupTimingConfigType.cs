@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 #endif
 
 using LiquidTechnologies.Runtime;
-using AUTOSAR_00048Lib.AP;
 
 namespace SOLBEVEX.Arxml.AP
 {

@@ -1,6 +1,4 @@
 using System;
-using AR = global::SOLBEVEX.Arxml.AP.AR;
-using SOLBEVEX.DBManager;
 using AUTOSAR_00048Lib;
 
 namespace SOLBEVEX.Arxml.AP
@@ -10,6 +8,11 @@ namespace SOLBEVEX.Arxml.AP
     /// </summary>
     public class SomeipSdClientServiceInstanceConfigType : ArObject
     {
+        public SomeipSdClientServiceInstanceConfigType(string path, string tag = "SOMEIP-SD-CLIENT-SERVICE-INSTANCE-CONFIG") : base(path, tag)
+        {
+            this.InitialFindBehavior = new InitialSdDelayConfig();
+        }
+
 		public InitialSdDelayConfig InitialFindBehavior { get; set; }
 		public UInt32 ServiceFindTimeToLive { get; set; }
 

@@ -1,12 +1,15 @@
 using System;
-using AR = global::SOLBEVEX.Arxml.AP.AR;
-using SOLBEVEX.DBManager;
 using AUTOSAR_00048Lib;
 
 namespace SOLBEVEX.Arxml.AP
 {
     public class SomeipSdServerServiceInstanceConfigType : ArObject
     {
+        public SomeipSdServerServiceInstanceConfigType(string path, string tag = "SOMEIP-SD-SERVER-SERVICE-INSTANCE-CONFIG") : base(path, tag)
+        {
+            this.InitialFindBehavior = new InitialSdDelayConfig();
+        }
+
 		public InitialSdDelayConfig InitialFindBehavior { get; set; }
 		public Double OfferCycleDelay { get; set; }
 		public Double RequestResponseDelayMax { get; set; }

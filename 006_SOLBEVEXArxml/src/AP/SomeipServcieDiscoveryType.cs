@@ -1,5 +1,4 @@
 using System;
-using AR = global::SOLBEVEX.Arxml.AP.AR;
 using AUTOSAR_00048Lib;
 
 namespace SOLBEVEX.Arxml.AP

@@ -7,12 +7,16 @@ using System.Runtime.CompilerServices;
 #endif
 
 using LiquidTechnologies.Runtime;
-using AUTOSAR_00048Lib.AP;
 
 namespace SOLBEVEX.Arxml.AP
 {
     public class SomeipServiceInstanceToMachineMappingType : ArObject
     {
+        public SomeipServiceInstanceToMachineMappingType(string path, string tag = "SOMEIP-SERVICE-INSTANCE-TO-MACHINE-MAPPING") : base(path, tag)
+        {
+            ServiceInstanceRefs = new List<ArObjRefMark>();
+        }
+
         #region Properties
         public ArObjRefMark CommunicationConnectorRef { get; set; }
         public List<ArObjRefMark> ServiceInstanceRefs { get; set; }

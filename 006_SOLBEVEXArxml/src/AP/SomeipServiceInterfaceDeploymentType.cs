@@ -6,6 +6,15 @@ namespace SOLBEVEX.Arxml.AP
 {
     public partial class SomeipServiceInterfaceDeploymentType : ArObject
     {
+        public SomeipServiceInterfaceDeploymentType(string path, string tag = "SOMEIP-SERVICE-INTERFACE-DEPLOYMENT") : base(path, tag)
+        {
+            this.EventDeployments = new Dictionary<string, SomeipEventDeploymentType>();
+            this.FieldDeployments = new Dictionary<string, SomeipFieldDeploymentType>();
+            this.MethodDeployments = new Dictionary<string, SomeipMethodDeploymentType>();
+            this.EventGroups = new Dictionary<string, SomeipEventGroupType>();
+            this.ServiceInterfaceVersion = new ServiceInterfaceVersionType();
+        }
+
         /// <summary>
         /// Event deployment: links an interface event by reference to its SOME/IP event ID and
         /// transport protocol.
@@ -179,6 +188,11 @@ namespace SOLBEVEX.Arxml.AP
 
         public partial class SomeipEventGroupType : ArObject
         {
+            public SomeipEventGroupType(string path, string tag = "SOMEIP-EVENT-GROUP") : base(path, tag)
+            {
+                this.EventRefs = new List<ArObjRefMark>();
+            }
+
             private UInt32 _EventGroupId;
 
             private List<ArObjRefMark> _EventRefs;

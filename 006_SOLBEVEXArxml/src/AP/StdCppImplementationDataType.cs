@@ -5,7 +5,6 @@ namespace SOLBEVEX.Arxml.AP
     using System;
     using System.Collections.Generic;
     using LiquidTechnologies.Runtime;
-    using AR = AUTOSAR_00048Lib;
     using AUTOSAR_00048Lib;
 
     /// <summary>
@@ -14,6 +13,13 @@ namespace SOLBEVEX.Arxml.AP
     /// </summary>
     public class StdCppImplementationDataType : ArObject
     {
+        public StdCppImplementationDataType(string path, string tag = "STD-CPP-IMPLEMENTATION-DATA-TYPE") : base(path, tag)
+        {
+            Namespaces = new System.Collections.Generic.List<SymbolPropsType>();
+            Elements = new System.Collections.Generic.Dictionary<string, StdCppImplementationDataElement>();
+            TemplateArguments = new System.Collections.Generic.List<ArObjRefMark>();
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static IList<string> GetBasicTypeStrings()
         {

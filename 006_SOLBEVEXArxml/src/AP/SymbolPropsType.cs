@@ -1,4 +1,3 @@
-using AR = AUTOSAR;
 
 namespace SOLBEVEX.Arxml.AP
 {

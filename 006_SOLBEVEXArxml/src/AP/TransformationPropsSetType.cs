@@ -6,6 +6,11 @@ namespace SOLBEVEX.Arxml.AP
 {
     public partial class TransformationPropsSetType : ArObject
     {
+        public TransformationPropsSetType(string path, string tag = "TRANSFORMATION-PROPS-SET") : base(path, tag)
+        {
+            TransformationPropss = new Dictionary<string, ApSomeipTransformationPropsType>();
+        }
+
         /// <summary>
         /// Keyed by each entry's short name. Filled by FromTyped, which only adds to the dictionary
         /// and never clears it.
@@ -46,7 +51,7 @@ namespace SOLBEVEX.Arxml.AP
                     }
                     // Each entry is built with this set's base URL, master flag and cache, so it
                     // resolves against the same context as its parent.
-                    ApSomeipTransformationPropsType transformationPropsType = new ApSomeipTransformationPropsType(_BASE_URL, this._IS_MASTER, this._CACHE);
+                    ApSomeipTransformationPropsType transformationPropsType = new ApSomeipTransformationPropsType(Uri, "AP-SOMEIP-TRANSFORMATION-PROPS");
                     // An entry is stored only when its own load succeeds, so the dictionary never
                     // holds half-read entries.
                     if (transformationPropsType.FromXmlObjBase(xTransformationProps))
@@ -62,6 +67,10 @@ namespace SOLBEVEX.Arxml.AP
 
         public partial class ApSomeipTransformationPropsType : ArObject
         {
+            public ApSomeipTransformationPropsType(string path, string tag = "AP-SOMEIP-TRANSFORMATION-PROPS") : base(path, tag)
+            {
+            }
+
             uint alignment;
             /// <summary>
             /// XML元素 ALIGNMENT 对应属性 Alignment

@@ -4,6 +4,13 @@ namespace SOLBEVEX.Arxml.AP
 {
     public class TransformationPropsToServiceInterfaceElementMapping : ArObject
     {
+        public TransformationPropsToServiceInterfaceElementMapping(string path, string tag = "TRANSFORMATION-PROPS-TO-SERVICE-INTERFACE-ELEMENT-MAPPING") : base(path, tag)
+        {
+            EventRefs = new List<ArObjRefMark>();
+            FieldRefs = new List<ArObjRefMark>();
+            MethodRefs = new List<ArObjRefMark>();
+        }
+
         List<ArObjRefMark> _eventRefs;
         List<ArObjRefMark> _fieldRefs;
         List<ArObjRefMark> _methodRefs;

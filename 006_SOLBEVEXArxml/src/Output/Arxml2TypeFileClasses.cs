@@ -80,7 +80,7 @@ namespace SOLBEVEX.Arxml.Output
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeVectorHeader : TypeVectorHeaderBase, ITypeGeneric
+    public class TypeVectorHeader : TypeArrayBase, ITypeGeneric
     {
         
         private TypeGenericData myData;
@@ -116,7 +116,7 @@ namespace SOLBEVEX.Arxml.Output
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeVectorSource : TypeVectorSourceBase, ITypeGeneric
+    public class TypeVectorSource : TypeArrayBase, ITypeGeneric
     {
         
         private TypeGenericData myData;
@@ -147,7 +147,7 @@ namespace SOLBEVEX.Arxml.Output
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeArrayHeader : TypeArrayHeaderBase, ITypeGeneric
+    public class TypeArrayHeader : TypeArrayBase, ITypeGeneric
     {
         
         private TypeGenericData myData;
@@ -197,7 +197,7 @@ namespace SOLBEVEX.Arxml.Output
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeArraySource : TypeArraySourceBase, ITypeGeneric
+    public class TypeArraySource : TypeArrayBase, ITypeGeneric
     {
         
         private TypeGenericData myData;

@@ -274,6 +274,8 @@ namespace SOLBEVEX.Arxml.Output {
                 formatProviderField = global::System.Globalization.CultureInfo.InvariantCulture;
                 Kda0VdkKVnlroXGkAA8(this);
             }
+            // Stands in for an obfuscator hook the first commit doesn't hold; does nothing.
+            private static void Kda0VdkKVnlroXGkAA8(object o) { }
         }
 
         private global::SOLBEVEX.Arxml.Output.TypeArrayBase.ToStringInstanceHelper toStringHelperField;
@@ -294,5 +296,7 @@ namespace SOLBEVEX.Arxml.Output {
             toStringHelperField = new TypeArrayBase.ToStringInstanceHelper();
             lTUYHbYoBBgLuMnF1Wm(this);
         }
+        // Stands in for an obfuscator hook the first commit doesn't hold; does nothing.
+        private static void lTUYHbYoBBgLuMnF1Wm(object o) { }
     }
 }

@@ -1,6 +1,6 @@
 namespace SOLBEVEX.Arxml.Output {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeStringHeader : TypeStringHeaderBase, ITypeGeneric
+    public class TypeStringHeader : TypeArrayBase, ITypeGeneric
     {
 
 		private TypeGenericData _myData;

@@ -1,6 +1,6 @@
 namespace SOLBEVEX.Arxml.Output {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeStringSource : TypeStringSourceBase, ITypeGeneric
+    public class TypeStringSource : TypeArrayBase, ITypeGeneric
     {
 
 		private TypeGenericData _myData;

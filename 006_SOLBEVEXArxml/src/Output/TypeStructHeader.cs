@@ -6,7 +6,6 @@ namespace SOLBEVEX.Arxml.Output {
     /// </summary>
     
     #line 1 "D:\company\MiroVia\_template\cs\940\20260424112725_T4_SOLBEVEX.Arxml.Output\StructHeader.tt"
-                      using SOLBEVEX.Arxml.Output.SOMEIP;
         using SOLBEVEX.Arxml.Output;
                       
                 
@@ -14,7 +13,7 @@ namespace SOLBEVEX.Arxml.Output {
     #line default
     #line hidden
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeStructHeader : TypeStructHeaderBase
+    public class TypeStructHeader : TypeArrayBase
     {
                 public TypeStructData MyData;
         /// <summary>

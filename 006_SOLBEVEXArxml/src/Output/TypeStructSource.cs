@@ -8,7 +8,7 @@ namespace SOLBEVEX.Arxml.Output {
     /// </summary>
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeStructSource : TypeStructSourceBase {
+    public class TypeStructSource : TypeArrayBase {
         /// <summary>
         /// Must be assigned before TransformText runs; the template dereferences it without a null
         /// check, and its Fields collection supplies one output line per entry.

@@ -8,7 +8,7 @@ namespace SOLBEVEX.Arxml.Output {
     
     #line 1 "E:\WorkSpace\TC8\Tool\AutoSarToCodeTools\AutoSarToCodess\SOLBEVEX.Arxml.Output\TypeTransformProp.tt"
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeTransformProp : TypeTransformPropBase {
+    public class TypeTransformProp : TypeArrayBase {
         /// <summary>
         /// Create the template output
         /// </summary>

@@ -1,6 +1,4 @@
 using System;
-using SOLBEVEX.Arxml.Input;
-using AUTOSAR_00048;
 using SOLBEVEX.Arxml.TsSomeip;
 
 namespace SOLBEVEX.Arxml.Output

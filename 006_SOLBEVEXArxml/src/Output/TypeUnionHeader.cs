@@ -1,16 +1,7 @@
 namespace SOLBEVEX.Arxml.Output {
     using System.Linq;
-    using VehicleNetworkEditor.FibexDataSet;
-    using VehicleNetworkEditor.FibexDataSetTableAdapters;
-    using LiquidTechnologies.Language.ASN1.Types;
-    using LiquidTechnologies.Language.ASN1.Tables;
-    using XmlUtility;
-    using VehicleNetwork.Utility;
-    using SOLBEVEX.ArXml.Model;
-    using VersionUtility;
-    using ArxmlDataModel;
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeUnionHeader : TypeUnionHeaderBase, ITypeGeneric {
+    public class TypeUnionHeader : TypeArrayBase, ITypeGeneric {
         /// <summary>
         /// Emits the text in a fixed order and returns everything written to GenerationEnvironment,
         /// so text already written to this instance before the call is returned as well.

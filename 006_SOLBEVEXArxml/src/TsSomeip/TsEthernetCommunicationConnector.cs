@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using SOLBEVEX.Arxml.Input;
-using SOLBEVEX.Arxml.ComControlExplorer.XSD;
 
 namespace SOLBEVEX.Arxml.TsSomeip
 {

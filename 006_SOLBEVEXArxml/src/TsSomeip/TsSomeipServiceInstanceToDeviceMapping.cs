@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SOLBEVEX.Arxml.Input;
 
 namespace SOLBEVEX.Arxml.TsSomeip
 {

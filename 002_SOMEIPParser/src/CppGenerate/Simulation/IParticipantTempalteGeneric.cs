@@ -1,6 +1,4 @@
-using SOMEIPParser.CppGenerate.Methods;
 using SOMEIPParser.CppGenerate.Simulation;
-using SomeipMetaModel;
 
 namespace SOMEIPParser.CppGenerate.Simulation
 {

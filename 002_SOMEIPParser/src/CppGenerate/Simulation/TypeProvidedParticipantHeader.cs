@@ -1,15 +1,13 @@
 namespace SOMEIPParser.CppGenerate.Simulation {
     using System;
     using SOMEIPParser;
-    using SOMEIPParser.Ast;
-    using SOMEIPParser.CSAGenerate;
     
     
     /// <summary>
     /// Class to produce the template output
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeProvidedParticipantHeader : TypeProvidedParticipantHeaderBase, IParticipantTempalteGeneric {
+    public class TypeProvidedParticipantHeader : SOMEIPParser.CppBuild.BuildInstructTemplateBase, IParticipantTempalteGeneric {
         /// <summary>
         /// Create the template output
         /// </summary>

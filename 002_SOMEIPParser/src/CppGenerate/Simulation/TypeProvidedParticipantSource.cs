@@ -4,7 +4,7 @@ namespace SOMEIPParser.CppGenerate.Simulation {
     
     #line 1 "D:\SVN\Git_SomeIPParser\SOMEIPParser\CppGenerate\Simulation\TypeProvidedParticipantSource.tt"
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeProvidedParticipantSource : TypeProvidedParticipantSourceBase, IParticipantTempalteGeneric {
+    public class TypeProvidedParticipantSource : SOMEIPParser.CppBuild.BuildInstructTemplateBase, IParticipantTempalteGeneric {
         
         private SimulationGenericData _myDataField;
         

@@ -7,7 +7,7 @@ namespace SOMEIPParser.CppGenerate.Simulation
 {
     #region TypeRequiredParticipantHeader class
     [GeneratedCode("Microsoft.VisualStudio.TextTemplating", "17.0.0.0")]
-    public class TypeRequiredParticipantHeader : TypeRequiredParticipantHeaderBase, IParticipantTempalteGeneric
+    public class TypeRequiredParticipantHeader : SOMEIPParser.CppBuild.BuildInstructTemplateBase, IParticipantTempalteGeneric
     {
         SimulationGenericData _myData;
         public SimulationGenericData MyData { get => _myData; set => _myData = value; }

@@ -1,0 +1,12 @@
+// Stand-in for a hidden-string table that the first commit doesn't hold. It decodes nothing and holds no text:
+// a lookup returns its id as decimal text.
+namespace odxLib
+{
+    public static class Resources
+    {
+        public static string GetString(int id)
+        {
+            return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for a hidden-string table that the first commit doesn't hold. It decodes nothing and holds no text:
+// a lookup returns its id as decimal text.
+namespace odxLib
+{
+    public sealed class StringStore
+    {
+        public static readonly StringStore Default = new StringStore();
+
+        public string Get(int id)
+        {
+            return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
+    }
+}

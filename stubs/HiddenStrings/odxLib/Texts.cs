@@ -1,0 +1,9 @@
+// Stand-in for a hidden-string table that the first commit doesn't hold. It decodes nothing and holds no text:
+// its fields carry neither an id nor a key, so they stay null (a name of their own would be plain text).
+namespace odxLib
+{
+    public static class Texts
+    {
+        public static readonly string RuntimeValidationCannotSet = null;
+    }
+}

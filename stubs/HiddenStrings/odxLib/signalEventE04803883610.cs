@@ -1,0 +1,12 @@
+// Stand-in for a hidden-string table that the first commit doesn't hold. It decodes nothing and holds no text:
+// a lookup by string key returns the key itself, unchanged.
+namespace liquidTechnologiesTempNamespace
+{
+    public static class signalEventE04803883610
+    {
+        public static string yqqX3xmd3bA0(string key)
+        {
+            return key;
+        }
+    }
+}
