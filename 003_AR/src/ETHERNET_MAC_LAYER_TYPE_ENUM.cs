@@ -78,6 +78,7 @@ namespace AR
 			}
 		}
 		protected string m_T;
+		protected string _primitiveValue;
 		//constructor
 		/// <summary>
 		/// initializes a new instance of the <see cref="ETHERNET_MAC_LAYER_TYPE_ENUM"/> class.

@@ -65,7 +65,7 @@ namespace AR
         /// The property is read-only. Callers change the collection's contents and cannot swap the
         /// collection itself.
         /// </summary>
-        [ElementInfoSeqClsCol("POST_BUILD_VARIANT_CONDITION", typeof(POST_BUILD_VARIANT_CONDITION), false)]
+        [ElementInfoSeqClsCol("POST-BUILD-VARIANT-CONDITION", typeof(POST_BUILD_VARIANT_CONDITION), false)]
         public AUTOSAR_00048Lib.XmlObjectCollection<POST_BUILD_VARIANT_CONDITION> POST_BUILD_VARIANT_CONDITION
         {
             get{ return m_POST_BUILD_VARIANT_CONDITION; }

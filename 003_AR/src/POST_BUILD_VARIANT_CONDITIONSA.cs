@@ -63,7 +63,7 @@ namespace AR
         /// <summary>
         /// Read-only. Changes go through the collection's own methods.
         /// </summary>
-        [ElementInfoSeqClsCol("POST_BUILD_VARIANT_CONDITION", typeof(POST_BUILD_VARIANT_CONDITION), false)]
+        [ElementInfoSeqClsCol("POST-BUILD-VARIANT-CONDITION", typeof(POST_BUILD_VARIANT_CONDITION), false)]
         public AUTOSAR_00048Lib.XmlObjectCollection<POST_BUILD_VARIANT_CONDITION> POST_BUILD_VARIANT_CONDITION
         {
             get{ return m_POST_BUILD_VARIANT_CONDITION; }

@@ -114,6 +114,7 @@ namespace AR
       }
     }
     protected SDF m_SDF;
+    protected string _validElement;
     /// <summary>set is mutually exclusive with SDX_REF, SDXF, SD and SDG </summary>
     public SDF SDF { 
       get { return m_SDF;}

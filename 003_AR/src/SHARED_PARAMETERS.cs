@@ -34,7 +34,7 @@ return newSHARED_PARAMETERS;
 protected override string TargetNamespace  { get {return "http://autosar.org/schema/r4.0";}}
 
 protected  AUTOSAR_00048Lib.XmlObjectCollection<PARAMETER_DATA_PROTOTYPE> m_PARAMETER_DATA_PROTOTYPE;
-[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("PARAMETER_DATA_PROTOTYPE","http://autosar.org/schema/r4.0",0,-1,1)]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("PARAMETER-DATA-PROTOTYPE","http://autosar.org/schema/r4.0",0,-1,1)]
 public AUTOSAR_00048Lib.XmlObjectCollection<PARAMETER_DATA_PROTOTYPE> PARAMETER_DATA_PROTOTYPE { get {return m_PARAMETER_DATA_PROTOTYPE;}}
 
 public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }

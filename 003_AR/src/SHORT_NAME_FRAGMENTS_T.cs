@@ -34,7 +34,7 @@ return newSHORT_NAME_FRAGMENTS_T;
 protected override string TargetNamespace  { get {return "http://autosar.org/schema/r4.0";}}
 
 protected  AUTOSAR_00048Lib.XmlObjectCollection<SHORT_NAME_FRAGMENT> m_SHORT_NAME_FRAGMENT;
-[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("SHORT_NAME_FRAGMENT","http://autosar.org/schema/r4.0",0,-1,1)]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("SHORT-NAME-FRAGMENT","http://autosar.org/schema/r4.0",0,-1,1)]
 public AUTOSAR_00048Lib.XmlObjectCollection<SHORT_NAME_FRAGMENT> SHORT_NAME_FRAGMENT { get {return m_SHORT_NAME_FRAGMENT;}}
 
 public override string Namespace { get { return "http://autosar.org/schema/r4.0"; } }

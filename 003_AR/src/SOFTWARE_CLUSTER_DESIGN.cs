@@ -321,7 +321,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
 				// The assigned object is retagged as SHORT-NAME, so an IDENTIFIER built for
 				// another element serializes correctly here. The caller's object is changed in
 				// place, not copied.
-				this.SetElementName(value: value, name: "SHORT-NAME");
+				this.SetElementName(value, "SHORT-NAME");
 			}
 
             m_SHORT_NAME = value;
@@ -346,7 +346,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
 
             // SetElementName mutates the passed object. Sharing one instance between two
             // properties leaves it with the name set last.
-            this.SetElementName(value: value, name: "SHORT-NAME-FRAGMENTS");
+            this.SetElementName(value, "SHORT-NAME-FRAGMENTS");
             m_SHORT_NAME_FRAGMENTS = value;
         }
     }
@@ -366,7 +366,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "LONG-NAME");
+            this.SetElementName(value, "LONG-NAME");
             m_LONG_NAME = value;
         }
     }
@@ -386,7 +386,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "DESC");
+            this.SetElementName(value, "DESC");
             m_DESC = value;
         }
     }
@@ -406,7 +406,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "CATEGORY");
+            this.SetElementName(value, "CATEGORY");
             m_CATEGORY = value;
         }
     }
@@ -426,7 +426,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "ADMIN-DATA");
+            this.SetElementName(value, "ADMIN-DATA");
             m_ADMIN_DATA = value;
         }
     }
@@ -446,7 +446,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "INTRODUCTION");
+            this.SetElementName(value, "INTRODUCTION");
             m_INTRODUCTION = value;
         }
     }
@@ -465,7 +465,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "ANNOTATIONS");
+            this.SetElementName(value, "ANNOTATIONS");
             m_ANNOTATIONS = value;
         }
     }
@@ -485,7 +485,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "VARIATION-POINT");
+            this.SetElementName(value, "VARIATION-POINT");
             m_VARIATION_POINT = value;
         }
     }
@@ -507,7 +507,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "CONFLICTS-TO");
+            this.SetElementName(value, "CONFLICTS-TO");
             m_CONFLICTS_TO = value;
         }
     }
@@ -526,7 +526,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "DEPENDS-ON");
+            this.SetElementName(value, "DEPENDS-ON");
             m_DEPENDS_ON = value;
         }
     }
@@ -545,7 +545,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "CONTAINED-PROCESS-REFS");
+            this.SetElementName(value, "CONTAINED-PROCESS-REFS");
             m_CONTAINED_PROCESS_REFS = value;
         }
     }
@@ -564,7 +564,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "DEPENDS-ONS");
+            this.SetElementName(value, "DEPENDS-ONS");
             m_DEPENDS_ONS = value;
         }
     }
@@ -584,7 +584,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
             }
 
             // The tag ends in a triple S to match the element name used by the schema.
-            this.SetElementName(value: value, name: "DIAGNOSTIC-ADDRESSS");
+            this.SetElementName(value, "DIAGNOSTIC-ADDRESSS");
             m_DIAGNOSTIC_ADDRESSS = value;
         }
     }
@@ -603,7 +603,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "DIAGNOSTIC-CONTRIBUTION-REFS");
+            this.SetElementName(value, "DIAGNOSTIC-CONTRIBUTION-REFS");
             m_DIAGNOSTIC_CONTRIBUTION_REFS = value;
         }
     }
@@ -622,7 +622,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "INTENDED-TARGET-MACHINE-REF");
+            this.SetElementName(value, "INTENDED-TARGET-MACHINE-REF");
             m_INTENDED_TARGET_MACHINE_REF = value;
         }
     }
@@ -641,7 +641,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "REQUIRED-AR-ELEMENT-REFS");
+            this.SetElementName(value, "REQUIRED-AR-ELEMENT-REFS");
             m_REQUIRED_AR_ELEMENT_REFS = value;
         }
     }
@@ -660,7 +660,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "REQUIRED-FIBEX-ELEMENT-REFS");
+            this.SetElementName(value, "REQUIRED-FIBEX-ELEMENT-REFS");
             m_REQUIRED_FIBEX_ELEMENT_REFS = value;
         }
     }
@@ -679,7 +679,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "REQUIRED-PACKAGE-ELEMENT-REFS");
+            this.SetElementName(value, "REQUIRED-PACKAGE-ELEMENT-REFS");
             m_REQUIRED_PACKAGE_ELEMENT_REFS = value;
         }
     }
@@ -699,7 +699,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
             Throw_IfPropertyIsNull(value, "ROOT_COMPOSITION");
 			if (value != null)
 			{
-				this.SetElementName(value: value, name: "ROOT-COMPOSITION");
+				this.SetElementName(value, "ROOT-COMPOSITION");
 			}
 
             m_ROOT_COMPOSITION = value;
@@ -720,7 +720,7 @@ public class SOFTWARE_CLUSTER_DESIGN : AUTOSAR_00048Lib.XmlCommonBase
                 return;
             }
 
-            this.SetElementName(value: value, name: "SUB-SOFTWARE-CLUSTER-REFS");
+            this.SetElementName(value, "SUB-SOFTWARE-CLUSTER-REFS");
             m_SUB_SOFTWARE_CLUSTER_REFS = value;
         }
     }

@@ -127,7 +127,7 @@ public class SOFTWARE_CLUSTER_DESIGN_DEPENDENCY : AUTOSAR_00048Lib.XmlCommonBase
             }
 
             // The formula object is retagged as DEPENDENCY in place. Null removes the element.
-            this.SetElementName(value: value, name: "DEPENDENCY");
+            this.SetElementName(value, "DEPENDENCY");
             m_DEPENDENCY = value;
         }
     }
@@ -146,7 +146,7 @@ public class SOFTWARE_CLUSTER_DESIGN_DEPENDENCY : AUTOSAR_00048Lib.XmlCommonBase
             Throw_IfPropertyIsNull(value, "DEPENDENT_SOFTWARE_CLUSTER_DESIGN_REF");
 			if (value != null)
 			{
-				this.SetElementName(value: value, name: "DEPENDENT-SOFTWARE-CLUSTER-DESIGN-REF");
+				this.SetElementName(value, "DEPENDENT-SOFTWARE-CLUSTER-DESIGN-REF");
 			}
 
             m_DEPENDENT_SOFTWARE_CLUSTER_DESIGN_REF = value;

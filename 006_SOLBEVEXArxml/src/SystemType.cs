@@ -170,6 +170,8 @@ namespace SOLBEVEX.Arxml
 
                 public IList<ComponentIRef> ComponentIRefs { get; set; }
 
+                public bool FixedContainer { get; set; }
+
                 public ArObjRefMark EcuInstanceRef { get; set; }
 
                 /// <summary>

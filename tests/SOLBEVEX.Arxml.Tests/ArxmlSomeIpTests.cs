@@ -88,7 +88,8 @@ namespace SOLBEVEX.Arxml.Tests
             var ap = new ArApSomeIp(new Dictionary<string, string> { { "SomeIP", Path.GetTempPath() } });
             ap.Init();
 
-            Assert.ThrowsAny<System.Xml.XmlException>(() => ap.Load(Data("not-arxml.arxml")));
+            // The AUTOSAR class factory has no class for another root element.
+            Assert.Throws<LiquidTechnologies.Runtime.LtException>(() => ap.Load(Data("not-arxml.xml")));
         }
 
         static ArObjRefMark Mark(string path) => new ArObjRefMark(path.Replace("/AUTOSAR", ""), path);

@@ -7,6 +7,22 @@ namespace AUTOSAR_00048Lib
     /// </summary>
     public abstract partial class XmlCommonBase : LiquidTechnologies.Runtime.XmlGeneratedClass, TopLevelElement
     {
+        protected const string TargetNamespaceStatic = "http://autosar.org/schema/r4.0";
+
+        protected XmlCommonBase()
+        {
+        }
+
+        protected XmlCommonBase(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+
+        public void SetParentCls(LiquidTechnologies.Runtime.XmlObjectBase parent, bool isPseudoElement)
+        {
+        }
+
         public string RootElementName
         {
             get { return _rootElementName; }

@@ -8,8 +8,21 @@ namespace AUTOSAR_00048Lib
 	/// </summary>
 	public class XmlObjectCollection<T> : XmlCollection<T> where T : XmlObjectBase, new()
 	{
-		public XmlObjectCollection(string elementName, string targetNamespace, int minOccurs, int maxOccurs, bool isPseudoElement)
-			: base(elementName, targetNamespace, minOccurs, maxOccurs, isPseudoElement)
+		public XmlObjectCollection(string elementName, string targetNamespace, int minOccurs, int maxOccurs, bool isChoiceMember)
+			: base(elementName, targetNamespace, minOccurs, maxOccurs, isChoiceMember)
+		{
+		}
+
+		public XmlObjectCollection(string elementName, string targetNamespace, long minOccurs, long maxOccurs, bool isChoiceMember)
+			: base(elementName, targetNamespace, (int)minOccurs, (int)maxOccurs, isChoiceMember)
+		{
+		}
+
+		/// <summary>
+		/// Form passing XmlElementType.Element (0) as minOccurs.
+		/// </summary>
+		public XmlObjectCollection(string elementName, string targetNamespace, XmlObjectBase.XmlElementType minOccurs, int maxOccurs, bool isChoiceMember)
+			: base(elementName, targetNamespace, (int)minOccurs, maxOccurs, isChoiceMember)
 		{
 		}
 	}
