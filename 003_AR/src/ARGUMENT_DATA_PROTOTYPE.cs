@@ -8,7 +8,7 @@ namespace AR
     /// read and written in the order of the properties below, and every child except SHORT-NAME is
     /// optional.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "ARGUMENT-DATA-PROTOTYPE", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENT-DATA-PROTOTYPE", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ARGUMENT_DATA_PROTOTYPE : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -269,7 +269,7 @@ namespace AR
         /// Marked mandatory, so the setter refuses null instead of clearing the field the way the
         /// optional children do.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(IDENTIFIER), false)]
+        [ElementInfoSeqClsMndAttribute("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
         public IDENTIFIER SHORT_NAME
         {
             get
@@ -295,7 +295,7 @@ namespace AR
         /// Every optional child setter follows one rule: null removes the element, and any other
         /// value is renamed to this property's tag before it is stored.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(SHORT_NAME_FRAGMENTSLO))]
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSLO))]
         public SHORT_NAME_FRAGMENTSLO SHORT_NAME_FRAGMENTS
         {
             get
@@ -316,7 +316,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(MULTILANGUAGE_LONG_NAME))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
         public MULTILANGUAGE_LONG_NAME LONG_NAME
         {
             get
@@ -335,7 +335,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
+        [ElementInfoSeqClsOptAttribute("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH))]
         public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC
         {
             get
@@ -354,7 +354,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(CATEGORY_STRING))]
+        [ElementInfoSeqClsOptAttribute("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING))]
         public CATEGORY_STRING CATEGORY
         {
             get
@@ -373,7 +373,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOptAttribute("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -392,7 +392,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(DOCUMENTATION_BLOCK))]
+        [ElementInfoSeqClsOptAttribute("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
         public DOCUMENTATION_BLOCK INTRODUCTION
         {
             get
@@ -411,7 +411,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(ANNOTATIONS))]
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS))]
         public ANNOTATIONS ANNOTATIONS
         {
             get
@@ -430,7 +430,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(SW_DATA_DEF_PROPS))]
+        [ElementInfoSeqClsOptAttribute("SW-DATA-DEF-PROPS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SW_DATA_DEF_PROPS))]
         public SW_DATA_DEF_PROPS SW_DATA_DEF_PROPS
         {
             get
@@ -449,7 +449,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("TYPE-TREF", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(TYPE_TREFB))]
+        [ElementInfoSeqClsOptAttribute("TYPE-TREF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TYPE_TREFB))]
         public TYPE_TREFB TYPE_TREF
         {
             get
@@ -472,7 +472,7 @@ namespace AR
         /// Direction is held as an ARGUMENT_DIRECTION_ENUM object whose text is not checked here;
         /// setting null drops the DIRECTION element entirely.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("DIRECTION", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(ARGUMENT_DIRECTION_ENUM))]
+        [ElementInfoSeqClsOptAttribute("DIRECTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ARGUMENT_DIRECTION_ENUM))]
         public ARGUMENT_DIRECTION_ENUM DIRECTION
         {
             get
@@ -495,7 +495,7 @@ namespace AR
         /// Same ownership rule as the other optional children; null omits
         /// SERVER-ARGUMENT-IMPL-POLICY from the output.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("SERVER-ARGUMENT-IMPL-POLICY", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(SERVER_ARGUMENT_IMPL_POLICY_ENUM))]
+        [ElementInfoSeqClsOptAttribute("SERVER-ARGUMENT-IMPL-POLICY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SERVER_ARGUMENT_IMPL_POLICY_ENUM))]
         public SERVER_ARGUMENT_IMPL_POLICY_ENUM SERVER_ARGUMENT_IMPL_POLICY
         {
             get
@@ -514,7 +514,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("TYPE-BLUEPRINTS", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(TYPE_BLUEPRINTS))]
+        [ElementInfoSeqClsOptAttribute("TYPE-BLUEPRINTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(TYPE_BLUEPRINTS))]
         public TYPE_BLUEPRINTS TYPE_BLUEPRINTS
         {
             get
@@ -533,7 +533,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(VARIATION_POINT))]
+        [ElementInfoSeqClsOptAttribute("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
         {
             get

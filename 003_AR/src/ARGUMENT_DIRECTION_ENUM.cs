@@ -7,7 +7,7 @@ namespace AR
     /// Wraps the text content of a direction element together with the common S and T attributes;
     /// the text is held as a plain string.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "ARGUMENT-DIRECTION-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENT-DIRECTION-ENUM", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ARGUMENT_DIRECTION_ENUM : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected string m_S;

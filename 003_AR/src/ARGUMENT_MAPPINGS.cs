@@ -5,7 +5,7 @@ namespace AR
     /// <summary>
     /// Container for zero or more DATA-PROTOTYPE-MAPPING children in the release 4.0 namespace.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "ARGUMENT-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ARGUMENT-MAPPINGS", "http://autosar.org/schema/r4.0", true, false, false)]
     public class ARGUMENT_MAPPINGS : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected AUTOSAR_00048Lib.XmlObjectCollection<DATA_PROTOTYPE_MAPPING> m_DATA_PROTOTYPE_MAPPING;
@@ -55,7 +55,7 @@ namespace AR
         /// Read-only: callers change the contents through the collection, and the collection itself
         /// cannot be swapped out or set to null.
         /// </summary>
-        [ElementInfoSeqClsColAttribute("DATA-PROTOTYPE-MAPPING", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement)]
+        [ElementInfoSeqClsColAttribute("DATA-PROTOTYPE-MAPPING", "http://autosar.org/schema/r4.0", XmlElementType.Element)]
         public AUTOSAR_00048Lib.XmlObjectCollection<DATA_PROTOTYPE_MAPPING> DATA_PROTOTYPE_MAPPING
         {
             get

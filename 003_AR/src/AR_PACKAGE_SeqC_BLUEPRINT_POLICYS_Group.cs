@@ -5,7 +5,7 @@ using static LiquidTechnologies.Runtime.Conversions;
 namespace AR
 {
 	// Group element for AR-PACKAGE_SeqC_BLUEPRINT_POLICYS_Group
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AR-PACKAGE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "AR-PACKAGE_SeqC_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class AR_PACKAGE_SeqC_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// Properties

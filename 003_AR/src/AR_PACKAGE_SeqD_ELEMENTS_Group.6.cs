@@ -1,6 +1,6 @@
 namespace AR
 {
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "AR-PACKAGE_SeqD_ELEMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "AR-PACKAGE_SeqD_ELEMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public partial class AR_PACKAGE_SeqD_ELEMENTS_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
 

@@ -532,7 +532,7 @@ namespace AR
   /// Holds one blueprint policy chosen from three alternatives. At most one field is non-null at
   /// any time, as enforced by ClearChoice.
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PORT-INTERFACE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]  
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "PORT-INTERFACE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]  
   public class PORT_INTERFACE_MAPPING_SET_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase  
   {    
     

@@ -859,7 +859,7 @@ namespace AR
     
   }
   [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.Choice
-    ,XmlObjectBase.XmlElementType.Element
+    ,XmlObjectBase.XmlElementType.PseudoElement
     ,"PREDEFINED-CHAPTER_Seq_Choice"
     ,"http://autosar.org/schema/r4.0"
     ,false
@@ -965,7 +965,7 @@ namespace AR
     
   }
   [XmlObjectInfoAttribute(  XmlObjectBase.XmlElementGroupType.Sequence
-    ,XmlObjectBase.XmlElementType.Element
+    ,XmlObjectBase.XmlElementType.PseudoElement
     ,"PREDEFINED-CHAPTER_Seq_Choice_Seq"
     ,"http://autosar.org/schema/r4.0"
     ,false

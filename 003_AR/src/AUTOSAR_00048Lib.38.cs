@@ -5,7 +5,7 @@ namespace AR
 	/// exactly one of twelve value specification kinds. The choice is kept exclusive by the
 	/// property setters and ClearChoice.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "PARAMETER-DATA-PROTOTYPE_SeqE_INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "PARAMETER-DATA-PROTOTYPE_SeqE_INIT-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class PARAMETER_DATA_PROTOTYPE_SeqE_INIT_VALUE_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION m_APPLICATION_ASSOC_MAP_VALUE_SPECIFICATION;

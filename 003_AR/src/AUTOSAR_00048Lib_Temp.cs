@@ -7,7 +7,7 @@ namespace AR
     /// Holds at most one of twelve value specifications as the substitution value for a timeout;
     /// setting any one of them discards whichever was set before.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "I-SIGNAL_SeqD_TIMEOUT-SUBSTITUTION-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "I-SIGNAL_SeqD_TIMEOUT-SUBSTITUTION-VALUE_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class I_SIGNAL_SeqD_TIMEOUT_SUBSTITUTION_VALUE_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>
@@ -447,7 +447,7 @@ namespace AR
     /// Holds at most one set of transformation properties for a signal: end-to-end, SOME/IP or user
     /// defined. Setting one clears the other two.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "I-SIGNAL_SeqD_TRANSFORMATION-I-SIGNAL-PROPSS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "I-SIGNAL_SeqD_TRANSFORMATION-I-SIGNAL-PROPSS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class I_SIGNAL_SeqD_TRANSFORMATION_I_SIGNAL_PROPSS_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         public I_SIGNAL_SeqD_TRANSFORMATION_I_SIGNAL_PROPSS_Group()

@@ -386,7 +386,7 @@ namespace AR
 
 
         // Properties
-        [ElementInfoSeqClsOpt("SYSC-STRING-REF", "SYSC-STRING-REF", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PseudoElement, typeof(SYSC_STRING_REF))]
+        [ElementInfoSeqClsOpt("SYSC-STRING-REF", "SYSC-STRING-REF", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SYSC_STRING_REF))]
         public SYSC_STRING_REF SYSC_STRING_REF
         {
             get
@@ -415,7 +415,7 @@ namespace AR
 
         }
 
-        [ElementInfoSeqClsOpt("SYSC-REF", "SYSC-REF", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PseudoElement, typeof(SYSC_REF))]
+        [ElementInfoSeqClsOpt("SYSC-REF", "SYSC-REF", 0, false, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SYSC_REF))]
         public SYSC_REF SYSC_REF
         {
             get

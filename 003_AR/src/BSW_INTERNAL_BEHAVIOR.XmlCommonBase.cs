@@ -4,7 +4,7 @@ namespace AR
 	/// Binds the schema choice group whose members are three entity kinds; at most one member field
 	/// is non-null at a time.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BSW-INTERNAL-BEHAVIOR_SeqD_ENTITYS_Group", "http://autosar.org/schema/r4.0")]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "BSW-INTERNAL-BEHAVIOR_SeqD_ENTITYS_Group", "http://autosar.org/schema/r4.0")]
 	public class BSW_INTERNAL_BEHAVIOR_SeqD_ENTITYS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected BSW_CALLED_ENTITY m_BSW_CALLED_ENTITY;

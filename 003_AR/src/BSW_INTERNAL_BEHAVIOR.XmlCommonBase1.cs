@@ -4,7 +4,7 @@ namespace AR
 	/// Binds the schema choice group whose members are ten event kinds; the same
 	/// one-member-at-a-time rule applies.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "BSW-INTERNAL-BEHAVIOR_SeqD_EVENTS_Group", "http://autosar.org/schema/r4.0")]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "BSW-INTERNAL-BEHAVIOR_SeqD_EVENTS_Group", "http://autosar.org/schema/r4.0")]
 	public class BSW_INTERNAL_BEHAVIOR_SeqD_EVENTS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		protected BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT m_BSW_ASYNCHRONOUS_SERVER_CALL_RETURNS_EVENT;

@@ -9,7 +9,7 @@ namespace AR
 	/// 
 	/// </summary>
 	[XmlObjectInfoAttribute( XmlObjectBase.XmlElementGroupType.Choice
-		, XmlObjectBase.XmlElementType.Element, "BSW-MODULE-TIMING_SeqD_TIMING-DESCRIPTIONS_Group", "http://autosar.org/schema/r4.0", false, false, false )]
+		, XmlObjectBase.XmlElementType.PseudoElement, "BSW-MODULE-TIMING_SeqD_TIMING-DESCRIPTIONS_Group", "http://autosar.org/schema/r4.0", false, false, false )]
 	public class BSW_MODULE_TIMING_SeqD_TIMING_DESCRIPTIONS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		// define variables

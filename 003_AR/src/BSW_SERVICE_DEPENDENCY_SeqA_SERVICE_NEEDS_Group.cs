@@ -7,7 +7,7 @@ namespace AR
 	/// Choice group for service needs. At most one m_ field is non-null at a time, and
 	/// _validElement holds the property name of that field, or "" when none is set.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "BSW-SERVICE-DEPENDENCY_SeqA_SERVICE-NEEDS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "BSW-SERVICE-DEPENDENCY_SeqA_SERVICE-NEEDS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class BSW_SERVICE_DEPENDENCY_SeqA_SERVICE_NEEDS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		/// <summary>

@@ -163,7 +163,7 @@ namespace AR {
     /// Pseudo-element for the xsd choice: holds at most one of the two alternatives, and
     /// _validElement names the one that is set.
     /// </summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "CAN-COMMUNICATION-CONTROLLER-CONDITIONAL_SeqA_CAN-CONTROLLER-ATTRIBUTES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "CAN-COMMUNICATION-CONTROLLER-CONDITIONAL_SeqA_CAN-CONTROLLER-ATTRIBUTES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class CAN_COMMUNICATION_CONTROLLER_CONDITIONAL_SeqA_CAN_CONTROLLER_ATTRIBUTES_Group : XmlCommonBase {
         protected CAN_CONTROLLER_CONFIGURATION m_CAN_CONTROLLER_CONFIGURATION;
         protected CAN_CONTROLLER_CONFIGURATION_REQUIREMENTS m_CAN_CONTROLLER_CONFIGURATION_REQUIREMENTS;

@@ -7,7 +7,7 @@ namespace AR
    /// Models an XML choice in which at most one of ABSTRACT-CLASS-TAILORING and
    /// CONCRETE-CLASS-TAILORING is set.
    /// </summary>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "DATA-FORMAT-TAILORING_Seq_CLASS-TAILORINGS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DATA-FORMAT-TAILORING_Seq_CLASS-TAILORINGS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
    public class DATA_FORMAT_TAILORING_Seq_CLASS_TAILORINGS_Group: XmlCommonBase
    {
       public DATA_FORMAT_TAILORING_Seq_CLASS_TAILORINGS_Group() 

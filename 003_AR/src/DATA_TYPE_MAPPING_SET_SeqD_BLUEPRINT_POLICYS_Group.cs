@@ -5,7 +5,7 @@ namespace AR
     /// <summary>
     /// A choice group: at most one of the three blueprint policy children is held at a time.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "DATA-TYPE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group", @"http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DATA-TYPE-MAPPING-SET_SeqD_BLUEPRINT-POLICYS_Group", @"http://autosar.org/schema/r4.0", false, false, false)]
     public class DATA_TYPE_MAPPING_SET_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         #region Fields

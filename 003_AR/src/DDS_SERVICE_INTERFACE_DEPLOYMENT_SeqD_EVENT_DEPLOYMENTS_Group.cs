@@ -2,7 +2,7 @@ using LiquidTechnologies.Runtime;
 using System.Xml.Schema;
 namespace AR {
 	#pragma warning disable
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "DDS-SERVICE-INTERFACE-DEPLOYMENT_SeqD_EVENT-DEPLOYMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DDS-SERVICE-INTERFACE-DEPLOYMENT_SeqD_EVENT-DEPLOYMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class DDS_SERVICE_INTERFACE_DEPLOYMENT_SeqD_EVENT_DEPLOYMENTS_Group : AUTOSAR_00048Lib.XmlCommonBase {
 		protected DDS_EVENT_DEPLOYMENT m_DDS_EVENT_DEPLOYMENT;
 		protected SOMEIP_EVENT_DEPLOYMENT m_SOMEIP_EVENT_DEPLOYMENT;

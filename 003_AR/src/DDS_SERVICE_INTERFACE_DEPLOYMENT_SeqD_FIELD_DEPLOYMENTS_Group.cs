@@ -2,7 +2,7 @@ using LiquidTechnologies.Runtime;
 using System.Xml.Schema;
 namespace AR {
 	#pragma warning disable
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "DDS-SERVICE-INTERFACE-DEPLOYMENT_SeqD_FIELD-DEPLOYMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "DDS-SERVICE-INTERFACE-DEPLOYMENT_SeqD_FIELD-DEPLOYMENTS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class DDS_SERVICE_INTERFACE_DEPLOYMENT_SeqD_FIELD_DEPLOYMENTS_Group : AUTOSAR_00048Lib.XmlCommonBase {
 		protected DDS_FIELD_DEPLOYMENT m_DDS_FIELD_DEPLOYMENT;
 		protected SOMEIP_FIELD_DEPLOYMENT m_SOMEIP_FIELD_DEPLOYMENT;

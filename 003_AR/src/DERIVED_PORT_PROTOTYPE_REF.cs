@@ -10,7 +10,7 @@ namespace AR
 	/// namespace. The target path goes in the element text, and S, T, BASE, BLUEPRINT-VALUE, INDEX
 	/// and DEST go in attributes.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice,
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence,
 	XmlObjectBase.XmlElementType.Element, "DERIVED-PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0",
 	true, true, false)]
 	public class DERIVED_PORT_PROTOTYPE_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF

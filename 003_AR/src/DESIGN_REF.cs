@@ -8,7 +8,7 @@ namespace AR
 	/// <summary>
 	/// Same layout as the other reference classes, but DEST is typed to process design kinds.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice,
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence,
 	XmlObjectBase.XmlElementType.Element, "DESIGN-REF", "http://autosar.org/schema/r4.0",
 	true, true, false)]
 	public class DESIGN_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF

@@ -9,7 +9,7 @@ namespace AR
 	/// Reuses the element name DESIGN-REF; it differs from DESIGN_REF only in what DEST may name.
 	/// Pick this class by the target kind, not by the element name.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice,
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence,
 	XmlObjectBase.XmlElementType.Element, "DESIGN-REF", "http://autosar.org/schema/r4.0",
 	true, true, false)]
 	public class DESIGN_REFA : AUTOSAR_00048Lib.XmlCommonBase, IREF

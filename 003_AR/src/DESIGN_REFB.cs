@@ -10,7 +10,7 @@ namespace AR
 	/// kinds. Choose the class by target kind, since the element name alone does not tell them
 	/// apart.
 	/// </summary>
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice,
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence,
 	XmlObjectBase.XmlElementType.Element, "DESIGN-REF", "http://autosar.org/schema/r4.0",
 	true, true, false)]
 	public class DESIGN_REFB : AUTOSAR_00048Lib.XmlCommonBase, IREF

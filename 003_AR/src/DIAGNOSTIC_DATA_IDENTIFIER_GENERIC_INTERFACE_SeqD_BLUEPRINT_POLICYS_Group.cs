@@ -8,7 +8,7 @@ namespace AR
 	/// Holds an XML choice group: exactly one of the list, not-modifiable or single blueprint
 	/// policy, or none. The selected member is tracked in _validElement.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlElementGroupType.Choice, XmlElementType.Element, "DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfoAttribute(XmlElementGroupType.Choice, XmlElementType.PseudoElement, "DIAGNOSTIC-DATA-IDENTIFIER-GENERIC-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class DIAGNOSTIC_DATA_IDENTIFIER_GENERIC_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 

@@ -197,7 +197,7 @@ namespace AR
 	/// Holds one of two alternatives, a query reference or a query string reference; the setters
 	/// keep at most one of them set.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "ECUC-PARAMETER-DERIVATION-FORMULA_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECUC-PARAMETER-DERIVATION-FORMULA_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class ECUC_PARAMETER_DERIVATION_FORMULA_Group_Choice_Choice : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Member variables

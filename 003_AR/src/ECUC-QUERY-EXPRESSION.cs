@@ -189,7 +189,7 @@ namespace AR
 	/// Holds a global or a local config element definition reference, never both once a setter has
 	/// run.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "ECUC-QUERY-EXPRESSION_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECUC-QUERY-EXPRESSION_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class ECUC_QUERY_EXPRESSION_Group_Choice_Choice : AUTOSAR_00048Lib.XmlCommonBase
 	{
 		#region Member variables

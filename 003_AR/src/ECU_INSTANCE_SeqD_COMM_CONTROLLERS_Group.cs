@@ -10,7 +10,7 @@ using AUTOSAR_00048Lib;
 namespace AR {
 // ECU_INSTANCE_SeqD_COMM_CONTROLLERS_Group
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,
-	XmlObjectBase.XmlElementType.Element, "ECU-INSTANCE_SeqD_COMM-CONTROLLERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	XmlObjectBase.XmlElementType.PseudoElement, "ECU-INSTANCE_SeqD_COMM-CONTROLLERS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 public class ECU_INSTANCE_SeqD_COMM_CONTROLLERS_Group : XmlCommonBase {
 
 	//Member variables - Choices.

@@ -7,7 +7,7 @@ using LiquidTechnologies.Runtime;
 namespace AR
 {  
     //---------------------------------------------------------------------------------------
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-TIMING_SeqD_TIMING-GUARANTEES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ECU-TIMING_SeqD_TIMING-GUARANTEES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class ECU_TIMING_SeqD_TIMING_GUARANTEES_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         /// <summary>

@@ -76,7 +76,7 @@ namespace AR
 		/// <summary>
 		/// Gets the collection of repeating elements
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("SOMEIP-SERVICE-INTERFACE-DEPLOYMENT_SeqD_EVENT-DEPLOYMENTS_Group", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.SOMEIP_SERVICE_INTERFACE_DEPLOYMENT_SeqD_EVENT_DEPLOYMENTS_Group), 0, -1)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("SOMEIP-SERVICE-INTERFACE-DEPLOYMENT_SeqD_EVENT-DEPLOYMENTS_Group", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(global::AR.SOMEIP_SERVICE_INTERFACE_DEPLOYMENT_SeqD_EVENT_DEPLOYMENTS_Group), 0, -1)]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", MessageId="Group", Justification="By design")]
 		public AUTOSAR_00048Lib.XmlObjectCollection<global::AR.SOMEIP_SERVICE_INTERFACE_DEPLOYMENT_SeqD_EVENT_DEPLOYMENTS_Group> SOMEIP_SERVICE_INTERFACE_DEPLOYMENT_SeqD_EVENT_DEPLOYMENTS_Group { get { return m_SOMEIP_SERVICE_INTERFACE_DEPLOYMENT_SeqD_EVENT_DEPLOYMENTS_Group;} }
 

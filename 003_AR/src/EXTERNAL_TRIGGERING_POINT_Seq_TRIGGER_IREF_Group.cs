@@ -11,7 +11,7 @@ namespace AR
     /// <summary>
     /// A sequence group with a single choice; _validElement records which member, if any, is set.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "EXTERNAL-TRIGGERING-POINT_Seq_TRIGGER-IREF_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "EXTERNAL-TRIGGERING-POINT_Seq_TRIGGER-IREF_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class EXTERNAL_TRIGGERING_POINT_Seq_TRIGGER_IREF_Group : XmlCommonBase
     {
         protected P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF m_P_TRIGGER_IN_ATOMIC_SWC_TYPE_INSTANCE_REF;

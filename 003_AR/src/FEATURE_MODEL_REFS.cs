@@ -55,7 +55,7 @@ namespace AR
         /// </summary>
         [ElementInfoSeqClsCol("m_FEATURE_MODEL_REF", "FEATURE-MODEL-REF", "http://autosar.org/schema/r4.0", 0, -1, "XmlObjectBase.XmlElementGroupType.Element", "XmlObjectBase.XmlElementType.Complex", "", 0, -1, -1, false, false, -1, 1, true)]
         [ElementInfoSeqClsCol()]
-        [ElementInfoSeqClsCol(typeof(FEATURE_MODEL_REF), "FEATURE_MODEL_REF", "FEATURE-MODEL-REF", 1, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, false, false, null)]
+        [ElementInfoSeqClsCol(typeof(FEATURE_MODEL_REF), "FEATURE_MODEL_REF", "FEATURE-MODEL-REF", 1, "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, false, false, null)]
         public XmlObjectCollection<FEATURE_MODEL_REF> FEATURE_MODEL_REF
         {
             // The property is read-only. Callers change the contents through the collection

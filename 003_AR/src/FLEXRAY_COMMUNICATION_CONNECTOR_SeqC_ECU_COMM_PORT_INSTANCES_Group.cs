@@ -5,7 +5,7 @@ namespace AR
     /// Choice group: at most one of the three port fields is set at a time, and
     /// ChoiceSelectedElement names the one that is.
     /// </summary>
-    [XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.PseudoElement,"FLEXRAY-COMMUNICATION-CONNECTOR_SeqC_ECU-COMM-PORT-INSTANCES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.PseudoElement,"FLEXRAY-COMMUNICATION-CONNECTOR_SeqC_ECU-COMM-PORT-INSTANCES_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class FLEXRAY_COMMUNICATION_CONNECTOR_SeqC_ECU_COMM_PORT_INSTANCES_Group : AUTOSAR_00048Lib.XmlCommonBase
     {
         protected FRAME_PORT m_FRAME_PORT;

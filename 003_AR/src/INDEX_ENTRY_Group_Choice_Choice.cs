@@ -10,7 +10,7 @@ namespace AR
 	/// Maps this class to one item of the index entry sequence; each item holds either a SUP or a
 	/// SUB part, never both.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "INDEX-ENTRY_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "INDEX-ENTRY_Group_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
 
 	public class INDEX_ENTRY_Group_Choice_Choice : XmlCommonBase
 	{

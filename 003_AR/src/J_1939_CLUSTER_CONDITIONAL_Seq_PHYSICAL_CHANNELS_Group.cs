@@ -6,7 +6,7 @@ namespace AR {
     /// Choice group: at most one of the six physical channel elements is held at a time, and
     /// ChoiceSelectedElement names the one that is set, or holds "" when none is.
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "J-1939-CLUSTER-CONDITIONAL_Seq_PHYSICAL-CHANNELS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "J-1939-CLUSTER-CONDITIONAL_Seq_PHYSICAL-CHANNELS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class J_1939_CLUSTER_CONDITIONAL_Seq_PHYSICAL_CHANNELS_Group : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected CAN_PHYSICAL_CHANNEL m_CAN_PHYSICAL_CHANNEL;

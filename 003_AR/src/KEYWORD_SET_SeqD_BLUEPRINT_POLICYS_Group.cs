@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// The choice element definition(s) from the schema type 'KEYWORD_SET_SeqD_BLUEPRINT_POLICYS_Group' in the namespace 'http://autosar.org/schema/r4.0'
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "KEYWORD-SET_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "KEYWORD-SET_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class KEYWORD_SET_SeqD_BLUEPRINT_POLICYS_Group : XmlCommonBase
 	{
 		protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;

@@ -274,7 +274,7 @@ namespace AR
             // date such as 2020-01-31 and may add a time with Z or an offset, as in
             // 2020-01-31T08:15:00+02:00. Null clears the attribute and skips the check.
             CheckAttributeRestriction(
-                           1,
+                           (int)Registration.AttributeConstants.T,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -335,7 +335,7 @@ namespace AR
             // VIEW is checked against its registered restriction before it is stored. The
             // attribute above lists no pattern or length for it.
             CheckAttributeRestriction(
-                           3,
+                           (int)Registration.AttributeConstants.VIEW,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -460,7 +460,7 @@ namespace AR
    /// </summary>/// <remarks>
 	/// Source Location: AUTOSAR_TPS_BSWModuleDescription.xsd(490:4) 
    /// </remarks>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "ITEM_Seq_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ITEM_Seq_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
    public class ITEM_Seq_Choice : XmlCommonBase
       {
 
@@ -609,7 +609,7 @@ namespace AR
    /// </summary>/// <remarks>
 	/// Source Location: AUTOSAR_TPS_BSWModuleDescription.xsd(491:5) 
    /// </remarks>
-   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "ITEM_Seq_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
+   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ITEM_Seq_Choice_Choice", "http://autosar.org/schema/r4.0", false, false, false)]
    public class ITEM_Seq_Choice_Choice : XmlCommonBase
       {
       #region Collection Fields
@@ -899,7 +899,7 @@ namespace AR
 			else
 			{
             CheckAttributeRestriction(
-                           1,
+                           (int)Registration.AttributeConstants.T,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -931,7 +931,7 @@ namespace AR
             // BASE must be a letter followed by letters, digits or underscores. The attribute
             // above also gives 128 as its length limit.
             CheckAttributeRestriction(
-                           2,
+                           (int)Registration.AttributeConstants.BASE,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -990,7 +990,7 @@ namespace AR
             // INDEX accepts 0, a decimal with an optional plus sign such as +12, hex such as 0x1F,
             // binary such as 0b101, or octal such as 017.
             CheckAttributeRestriction(
-                           4,
+                           (int)Registration.AttributeConstants.INDEX,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -1209,7 +1209,7 @@ namespace AR
             // Non-null values must match the date, or date and time, pattern on the attribute
             // above; null skips the check.
             CheckAttributeRestriction(
-                           1,
+                           (int)Registration.AttributeConstants.T,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -1241,7 +1241,7 @@ namespace AR
             // Same identifier rule as base_ in IUMPR_REF: a leading letter, then letters, digits
             // or underscores, 128 characters at most per the attribute above.
             CheckAttributeRestriction(
-                           2,
+                           (int)Registration.AttributeConstants.BASE,
                            value);
             value = WhitespaceUtils.Preserve(value);
             
@@ -1299,7 +1299,7 @@ namespace AR
 			{
             // Same integer forms as IUMPR_REF.INDEX: decimal, hex, binary or octal text.
             CheckAttributeRestriction(
-                           4,
+                           (int)Registration.AttributeConstants.INDEX,
                            value);
             value = WhitespaceUtils.Preserve(value);
             

@@ -4,7 +4,7 @@ namespace AR
 	/// <summary>
 	/// Holds a choice between a P and an R mode group reference; at most one is set at any time.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MODE-ACCESS-POINT_Seq_MODE-GROUP-IREF_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "MODE-ACCESS-POINT_Seq_MODE-GROUP-IREF_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class MODE_ACCESS_POINT_Seq_MODE_GROUP_IREF_Group : XmlCommonBase
 	{
 		/// <summary>Constructor - Initializes a new instance of the <see cref="MODE_ACCESS_POINT_Seq_MODE_GROUP_IREF_Group"/> class.</summary>

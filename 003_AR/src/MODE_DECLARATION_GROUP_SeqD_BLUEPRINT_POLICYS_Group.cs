@@ -6,7 +6,7 @@ using LiquidTechnologies.Runtime;
 /// Exclusive choice: at most one of the three policy elements is set at a time, and the anonymous
 /// group writes no wrapper tag of its own.
 /// </summary>
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "MODE-DECLARATION-GROUP_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "MODE-DECLARATION-GROUP_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 public class MODE_DECLARATION_GROUP_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
 {
     // Contained Elements

@@ -7,7 +7,7 @@ namespace AR
 	/// <summary>
 	/// Top level class for xsd:element globalPHM-SUPERVISED-ENTITY-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "PHM-SUPERVISED-ENTITY-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "PHM-SUPERVISED-ENTITY-INTERFACE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
 	public class  PHM_SUPERVISED_ENTITY_INTERFACE_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase
 	{
 

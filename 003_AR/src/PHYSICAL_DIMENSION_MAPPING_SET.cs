@@ -9,7 +9,7 @@ using AR;
 namespace AR {
 #region ////PHYSICAL_DIMENSION_MAPPING_SET
 
-[XmlObjectInfo (XmlElementGroupType.Sequence, XmlElementType.PseudoElement, "PHYSICAL-DIMENSION-MAPPING-SET", "http://autosar.org/schema/r4.0", true, false, false)]
+[XmlObjectInfo (XmlElementGroupType.Sequence, XmlElementType.Element, "PHYSICAL-DIMENSION-MAPPING-SET", "http://autosar.org/schema/r4.0", true, false, false)]
 public class PHYSICAL_DIMENSION_MAPPING_SET : AUTOSAR_00048Lib.XmlCommonBase {
     protected string m_S;
     protected string m_T;
@@ -143,7 +143,7 @@ public class PHYSICAL_DIMENSION_MAPPING_SET : AUTOSAR_00048Lib.XmlCommonBase {
 
     //// Sub elements
 
-    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(IDENTIFIER), false)]
+    [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME {
         get { return m_SHORT_NAME; }
         set {
@@ -154,7 +154,7 @@ public class PHYSICAL_DIMENSION_MAPPING_SET : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(SHORT_NAME_FRAGMENTS), false)]
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTS), false)]
     public SHORT_NAME_FRAGMENTS SHORT_NAME_FRAGMENTS {
         get { return m_SHORT_NAME_FRAGMENTS; }
         set {
@@ -168,7 +168,7 @@ public class PHYSICAL_DIMENSION_MAPPING_SET : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(MULTILANGUAGE_LONG_NAME), false)]
+    [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME), false)]
     public MULTILANGUAGE_LONG_NAME LONG_NAME {
         get { return m_LONG_NAME; }
         set {
@@ -182,7 +182,7 @@ public class PHYSICAL_DIMENSION_MAPPING_SET : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH), false)]
+    [ElementInfoSeqClsOpt("DESC", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(MULTI_LANGUAGE_OVERVIEW_PARAGRAPH), false)]
     public MULTI_LANGUAGE_OVERVIEW_PARAGRAPH DESC {
         get { return m_DESC; }
         set {
@@ -196,7 +196,7 @@ public class PHYSICAL_DIMENSION_MAPPING_SET : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(CATEGORY_STRING), false)]
+    [ElementInfoSeqClsOpt("CATEGORY", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(CATEGORY_STRING), false)]
     public CATEGORY_STRING CATEGORY {
         get { return m_CATEGORY; }
         set {
@@ -210,7 +210,7 @@ public class PHYSICAL_DIMENSION_MAPPING_SET : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(ADMIN_DATA), false)]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ADMIN_DATA), false)]
     public ADMIN_DATA ADMIN_DATA {
         get { return m_ADMIN_DATA; }
         set {
@@ -224,7 +224,7 @@ public class PHYSICAL_DIMENSION_MAPPING_SET : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(DOCUMENTATION_BLOCK), false)]
+    [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DOCUMENTATION_BLOCK), false)]
     public DOCUMENTATION_BLOCK INTRODUCTION {
         get { return m_INTRODUCTION; }
         set {
@@ -238,7 +238,7 @@ public class PHYSICAL_DIMENSION_MAPPING_SET : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(ANNOTATIONS_A), false)]
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS_A), false)]
     public ANNOTATIONS_A ANNOTATIONS {
         get { return m_ANNOTATIONS; }
         set {
@@ -252,7 +252,7 @@ public class PHYSICAL_DIMENSION_MAPPING_SET : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(VARIATION_POINT), false)]
+    [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(VARIATION_POINT), false)]
     public VARIATION_POINT VARIATION_POINT {
         get { return m_VARIATION_POINT; }
         set {
@@ -266,7 +266,7 @@ public class PHYSICAL_DIMENSION_MAPPING_SET : AUTOSAR_00048Lib.XmlCommonBase {
     }
 
 
-    [ElementInfoSeqClsOpt("PHYSICAL-DIMENSION-MAPPINGS", "http://autosar.org/schema/r4.0", XmlElementType.PseudoElement, typeof(PHYSICAL_DIMENSION_MAPPINGS), false)]
+    [ElementInfoSeqClsOpt("PHYSICAL-DIMENSION-MAPPINGS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(PHYSICAL_DIMENSION_MAPPINGS), false)]
     public PHYSICAL_DIMENSION_MAPPINGS PHYSICAL_DIMENSION_MAPPINGS {
         get { return m_PHYSICAL_DIMENSION_MAPPINGS; }
         set {

@@ -9,7 +9,7 @@ using AR;
 namespace AR {
 #region ////PHYSICALDIMENSIONREF
 
-[XmlObjectInfo (XmlElementGroupType.Sequence, XmlElementType.PseudoElement, "PHYSICAL-DIMENSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo (XmlElementGroupType.Sequence, XmlElementType.Element, "PHYSICAL-DIMENSION-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class PHYSICAL_DIMENSION_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF {
     protected string m_S;
     protected string m_T;

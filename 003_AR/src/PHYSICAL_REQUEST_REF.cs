@@ -9,7 +9,7 @@ using AR;
 namespace AR {
 #region ////PHYSICALREQUESTREF
 
-[XmlObjectInfo (XmlElementGroupType.Sequence, XmlElementType.PseudoElement, "PHYSICAL-REQUEST-REF", "http://autosar.org/schema/r4.0", true, true, false)]
+[XmlObjectInfo (XmlElementGroupType.Sequence, XmlElementType.Element, "PHYSICAL-REQUEST-REF", "http://autosar.org/schema/r4.0", true, true, false)]
 public class PHYSICAL_REQUEST_REF : AUTOSAR_00048Lib.XmlCommonBase, IREF {
     protected string m_S;
     protected string m_T;

@@ -115,7 +115,7 @@ namespace AR
             }
         }
 
-        [ElementInfoSeqClsOpt(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MATCHING_CRITERION_REF), "MATCHING_CRITERION_REF", @"MATCHING-CRITERION-REF", @"http://autosar.org/schema/r4.0", 0, 1)]
+        [ElementInfoSeqClsOpt(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(MATCHING_CRITERION_REF), "MATCHING_CRITERION_REF", @"MATCHING-CRITERION-REF", @"http://autosar.org/schema/r4.0", 0, 1)]
         public MATCHING_CRITERION_REF MATCHING_CRITERION_REF
         {
             get{ return m_MATCHING_CRITERION_REF; }

@@ -230,7 +230,7 @@ namespace AR
         /// This slot and ANNOTATIONS and COMPU-METHOD-REF use wrapper metadata. The other optional
         /// children use sequence metadata, and every one of them is 0..1.
         /// </summary>
-        [ElementInfoSeqClsOpt(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_PD), "SHORT_NAME_FRAGMENTS", @"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", 0, 1)]
+        [ElementInfoSeqClsOpt(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(SHORT_NAME_FRAGMENTSB_PD), "SHORT_NAME_FRAGMENTS", @"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", 0, 1)]
         public SHORT_NAME_FRAGMENTSB_PD SHORT_NAME_FRAGMENTS
         {
             get{ return m_SHORT_NAME_FRAGMENTS; }
@@ -378,7 +378,7 @@ namespace AR
             }
         }
         
-        [ElementInfoSeqClsOpt(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPU_METHOD_REFB), "COMPU_METHOD_REF", @"COMPU-METHOD-REF", @"http://autosar.org/schema/r4.0", 0, 1)]
+        [ElementInfoSeqClsOpt(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(COMPU_METHOD_REFB), "COMPU_METHOD_REF", @"COMPU-METHOD-REF", @"http://autosar.org/schema/r4.0", 0, 1)]
         public COMPU_METHOD_REFB COMPU_METHOD_REF
         {
             get{ return m_COMPU_METHOD_REF; }

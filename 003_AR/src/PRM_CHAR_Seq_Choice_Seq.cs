@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using AUTOSAR_00048Lib;
 using LiquidTechnologies.Runtime; namespace AR {
 
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PRM-CHAR_Seq_Choice_Seq", "http://autosar.org/schema/r4.0", false, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "PRM-CHAR_Seq_Choice_Seq", "http://autosar.org/schema/r4.0", false, false, false)]
 public partial class PRM_CHAR_Seq_Choice_Seq : XmlCommonBase { 
 
 

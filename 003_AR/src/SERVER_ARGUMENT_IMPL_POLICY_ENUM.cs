@@ -102,7 +102,7 @@ namespace AR
                           // The pattern check runs only on non-null values, so null always clears
                           // T without validation.
                           if(value==null) {m_T=value;}
-                          else {CheckAttributeRestriction(1, value); value = WhitespaceUtils.Preserve(value); m_T=value;}
+                          else {CheckAttributeRestriction((int) Registration.attrTypedef.T, value); value = WhitespaceUtils.Preserve(value); m_T=value;}
             }
         }
 

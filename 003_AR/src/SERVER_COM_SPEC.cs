@@ -119,7 +119,7 @@ namespace AR
             set 
             {
                           if(value==null) {m_T=value;}
-                          else {CheckAttributeRestriction(1, value); value = WhitespaceUtils.Preserve(value); m_T=value;}
+                          else {CheckAttributeRestriction((int) Registration.attrTypedef.T, value); value = WhitespaceUtils.Preserve(value); m_T=value;}
             }
         }
 

@@ -99,7 +99,7 @@ namespace AR
             set 
             {
                           if(value==null) {m_T=value;}
-                          else {CheckAttributeRestriction(1, value); value = WhitespaceUtils.Preserve(value); m_T=value;}
+                          else {CheckAttributeRestriction((int) Registration.attrTypedef.T, value); value = WhitespaceUtils.Preserve(value); m_T=value;}
             }
         }
 
@@ -120,7 +120,7 @@ namespace AR
                           // Validation runs before the value is stored, so a value that fails the
                           // check never replaces the current one.
                           if(value==null) {m_BASE=value;}
-                          else {CheckAttributeRestriction(2, value); value = WhitespaceUtils.Preserve(value); m_BASE=value;}
+                          else {CheckAttributeRestriction((int) Registration.attrTypedef.base_, value); value = WhitespaceUtils.Preserve(value); m_BASE=value;}
             }
         }
 
@@ -154,7 +154,7 @@ namespace AR
             set 
             {
                           if(value==null) {m_INDEX=value;}
-                          else {CheckAttributeRestriction(4, value); value = WhitespaceUtils.Preserve(value); m_INDEX=value;}
+                          else {CheckAttributeRestriction((int) Registration.attrTypedef.INDEX, value); value = WhitespaceUtils.Preserve(value); m_INDEX=value;}
             }
         }
 

@@ -10,7 +10,7 @@ namespace AR
   /// _validElement names that one.
   /// </summary>
   [SerializableAttribute()]
-  [XmlObjectInfo("SW-ADDR-METHOD_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, false)]
+  [XmlObjectInfo("SW-ADDR-METHOD_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.PseudoElement, false)]
   public class SW_ADDR_METHOD_SeqD_BLUEPRINT_POLICYS_Group
     : XmlCommonBase
   {

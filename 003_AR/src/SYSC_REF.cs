@@ -97,7 +97,7 @@ using AUTOSAR_00048Lib;
                {
                   // The check runs before Preserve, so a value that breaks the pattern is never
                   // stored. A date alone or a date with a time and a Z or ±hh:mm offset passes.
-                  CheckAttributeRestriction(1, value);
+                  CheckAttributeRestriction((int)XmlCommonBase.dmtNames.Att_T, value);
                   value = WhitespaceUtils.Preserve(value);
                }
                m_T = value;
@@ -114,7 +114,7 @@ using AUTOSAR_00048Lib;
                   // The value must start with a letter and hold only letters, digits and
                   // underscores, at most 128 characters. For example, "Pkg_1" passes and "1Pkg"
                   // fails.
-                  CheckAttributeRestriction(2, value);
+                  CheckAttributeRestriction((int)XmlCommonBase.dmtNames.Att_BASE, value);
                   value = WhitespaceUtils.Preserve(value);
                }
                m_BASE = value;
@@ -143,7 +143,7 @@ using AUTOSAR_00048Lib;
                {
                   // Decimal, hex, binary and octal forms are accepted. For example, "0", "+12",
                   // "0x1F", "0b101" and "017" pass, and "-3" and "012a" fail.
-                  CheckAttributeRestriction(4, value);
+                  CheckAttributeRestriction((int)XmlCommonBase.dmtNames.Att_INDEX, value);
                   value = WhitespaceUtils.Preserve(value);
                }
                m_INDEX = value;

@@ -95,7 +95,7 @@ using AUTOSAR_00048Lib;
                {
                   // Validation happens before storing, so a failing value leaves the previous T
                   // unchanged.
-                  CheckAttributeRestriction(1, value);
+                  CheckAttributeRestriction((int)XmlCommonBase.dmtNames.Att_T, value);
                   value = WhitespaceUtils.Preserve(value);
                }
                m_T = value;
@@ -111,7 +111,7 @@ using AUTOSAR_00048Lib;
                {
                   // The value must start with a letter, followed by letters, digits or
                   // underscores, up to 128 characters in total.
-                  CheckAttributeRestriction(2, value);
+                  CheckAttributeRestriction((int)XmlCommonBase.dmtNames.Att_BASE, value);
                   value = WhitespaceUtils.Preserve(value);
                }
                m_BASE = value;
@@ -140,7 +140,7 @@ using AUTOSAR_00048Lib;
                {
                   // Accepts "0", optionally signed decimal, 0x hex, 0b binary or leading-zero
                   // octal. A value like "08" fails because 8 is not an octal digit.
-                  CheckAttributeRestriction(4, value);
+                  CheckAttributeRestriction((int)XmlCommonBase.dmtNames.Att_INDEX, value);
                   value = WhitespaceUtils.Preserve(value);
                }
                m_INDEX = value;

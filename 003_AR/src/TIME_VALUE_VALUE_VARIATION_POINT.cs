@@ -190,7 +190,7 @@ namespace AR
 		#region XML Element NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice
 
 
-		[ElementInfoSeqClsCol("NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice", "", XmlObjectBase.XmlElementType.Element)]
+		[ElementInfoSeqClsCol("NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice", "", XmlObjectBase.XmlElementType.PseudoElement)]
 		public XmlObjectCollection<NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice> NUMERICAL_VALUE_VARIATION_POINT_Group_Choice_Choice 
 		{
 			// Read-only property: callers edit the collection in place, since the field cannot be

@@ -106,7 +106,7 @@ namespace AR
 			set
 			{
 				if (value == null) {m_T = null; return;}
-				CheckAttributeRestriction(1, value);
+				CheckAttributeRestriction((int)AUTOSAR_00048Lib.XmlCommonBase.AttributeRestrictionType.PERIOD_STRING, value);
 				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				m_T  = value;
 			}
@@ -120,7 +120,7 @@ namespace AR
 			set
 			{
 				if (value == null) {m_BASE = null; return;}
-				CheckAttributeRestriction(2, value);
+				CheckAttributeRestriction((int)AUTOSAR_00048Lib.XmlCommonBase.AttributeRestrictionType.IDENTIFIER_STRING, value);
 				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				m_BASE  = value;
 			}
@@ -147,7 +147,7 @@ namespace AR
 			set
 			{
 				if (value == null) {m_INDEX = null; return;}
-				CheckAttributeRestriction(4, value);
+				CheckAttributeRestriction((int)AUTOSAR_00048Lib.XmlCommonBase.AttributeRestrictionType.LONG_IDEN_STRING, value);
 				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				m_INDEX  = value;
 			}

@@ -15,11 +15,12 @@ namespace SOLBEVEX.Arxml
     }
 
     /// <summary>
-    /// Prefix of the tags that the deployment readers give their nested objects.
+    /// Prefix of the tags that the deployment readers give their nested objects: the AUTOSAR
+    /// schema namespace, in the {namespace}name form.
     /// </summary>
     public static class NamespaceCollection
     {
-        public const string AR_NS = "AR:";
+        public const string AR_NS = "{http://autosar.org/schema/r4.0}";
     }
 
     public static class CONSTS

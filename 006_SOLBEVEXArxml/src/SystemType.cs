@@ -180,6 +180,7 @@ namespace SOLBEVEX.Arxml
                 public SwcToEcuMappingType(string path, string tag = "") : base(path, tag)
                 {
                     this.FixedContainer = true;
+                    this.ComponentIRefs = new List<ComponentIRef>();
                 }
 
                 protected override bool From(XmlCommonBase obj)

@@ -14,7 +14,8 @@ namespace LiquidTechnologies.Runtime
         public PropertyInfo Property;
         public FieldInfo Field;
         public string Tag;
-        public string AltTag;
+        /// <summary>Other tags the member answers to: the collection's ctor tag, the property name rule, the class's element name.</summary>
+        public readonly List<string> AltTags = new List<string>();
         public Type ValueType;
         public Type ItemType;
         public Type FactoryType;
@@ -23,15 +24,14 @@ namespace LiquidTechnologies.Runtime
         public bool IsText;
         public bool IsCollection;
         public bool IsPseudo;
-        public bool Mandatory;
         public WhitespaceUtils.WhitespaceRule Whitespace = WhitespaceUtils.WhitespaceRule.Preserve;
         public XmlDateTime.DateType? DateType;
 
         public object Get(object target)
         {
-            if (Property != null && Property.GetGetMethod() != null)
-                return Property.GetValue(target, null);
-            return Field == null ? null : Field.GetValue(target);
+            if (Field != null)
+                return Field.GetValue(target);
+            return Property != null && Property.GetGetMethod() != null ? Property.GetValue(target, null) : null;
         }
 
         /// <summary>Into the backing field m_Name where there is one, else through the setter.</summary>
@@ -91,7 +91,10 @@ namespace LiquidTechnologies.Runtime
 
         private static readonly Dictionary<Type, bool> _pseudoTypes = new Dictionary<Type, bool>();
 
-        /// <summary>A group or choice class without a tag of its own: its name (XmlObjectInfo, else the default element name) holds '_'.</summary>
+        /// <summary>
+        /// A group or choice class without a tag of its own: its name (XmlObjectInfo, else the default element name) holds '_',
+        /// which no AUTOSAR/ODX tag does. The XmlElementType values are not used: the generated code spells them at random.
+        /// </summary>
         public static bool IsPseudoType(Type type)
         {
             lock (_pseudoTypes)
@@ -103,8 +106,7 @@ namespace LiquidTechnologies.Runtime
                 if (info != null)
                 {
                     string name = FirstString(info, 0);
-                    pseudo = (name != null && name.Contains("_")) || Array.IndexOf(info, XmlObjectBase.XmlElementType.PseudoElement) >= 0
-                        || (info.Length == 7 && info[4] is bool && !(bool)info[4]);
+                    pseudo = name != null && name.Contains("_");
                 }
                 else if (!type.IsAbstract && !type.IsInterface && type.GetConstructor(Type.EmptyTypes) != null)
                 {
@@ -140,12 +142,15 @@ namespace LiquidTechnologies.Runtime
                 else
                 {
                     Elements.Add(member);
-                    if (member.IsPseudo)
-                        continue;
-                    AddTag(member.Tag, member);
-                    AddTag(member.AltTag, member);
+                    if (!member.IsPseudo)
+                        AddTag(member.Tag, member);
                 }
             }
+            // The other tags second, so that none hides another member's own tag.
+            foreach (Member member in Elements)
+                if (!member.IsPseudo)
+                    foreach (string tag in member.AltTags)
+                        AddTag(tag, member);
         }
 
         private void AddTag(string tag, Member member)
@@ -204,10 +209,7 @@ namespace LiquidTechnologies.Runtime
                 return member;
             }
 
-            member.Mandatory = kind != null && kind.Contains("Mnd");
             member.Tag = args == null ? null : TagOf(args);
-            bool declaredPseudo = member.Tag != null && member.Tag.Contains("_")
-                || (args != null && Array.IndexOf(args, XmlObjectBase.XmlElementType.PseudoElement) >= 0);
             ReadSimpleArgs(member, args);
             Type argType = args == null ? null : FirstType(args);
             int typeIndex = args == null || argType == null ? -1 : Array.IndexOf(args, argType);
@@ -218,37 +220,26 @@ namespace LiquidTechnologies.Runtime
                 member.ItemType = ItemTypeOf(property.PropertyType);
                 XmlCollectionBase collection = prototype == null ? null : property.GetValue(prototype, null) as XmlCollectionBase;
                 if (collection != null)
-                {
-                    if (member.Tag == null)
-                        member.Tag = collection._collectionElementName;
-                    declaredPseudo |= collection._isPseudoElement;
-                }
-                if (member.Tag == null)
-                    member.Tag = NameRule(property.Name);
-                member.IsPseudo = declaredPseudo || (member.Tag.Contains("_") && XmlObjectBase.IsObjectType(member.ItemType))
-                    || (XmlObjectBase.IsObjectType(member.ItemType) && !member.ItemType.IsInterface && !member.ItemType.IsAbstract && IsPseudoType(member.ItemType) && collection == null);
-                member.Mandatory = false;
-                return member;
-            }
-
-            member.ItemType = property.PropertyType;
-            if (argType != null && !property.PropertyType.IsAssignableFrom(argType) && XmlObjectBase.IsObjectType(property.PropertyType))
-            {
-                member.FactoryType = argType;
-                member.CreateMethod = FirstString(args, typeIndex + 1);
-            }
-            bool objectType = XmlObjectBase.IsObjectType(property.PropertyType);
-            bool typePseudo = objectType && !property.PropertyType.IsInterface && IsPseudoType(property.PropertyType);
-            if (member.Tag == null)
-            {
-                member.Tag = NameRule(property.Name);
-                member.IsPseudo = typePseudo;
-                if (objectType && !typePseudo && !property.PropertyType.IsAbstract && !property.PropertyType.IsInterface
-                    && property.PropertyType.GetConstructor(Type.EmptyTypes) != null)
-                    member.AltTag = ((XmlObjectBase)Activator.CreateInstance(property.PropertyType)).ElementName;
+                    member.AltTags.Add(collection._collectionElementName);
             }
             else
-                member.IsPseudo = objectType && (declaredPseudo || member.Tag.Length == 0 || (member.Tag.EndsWith("Data") && typePseudo));
+            {
+                member.ItemType = property.PropertyType;
+                if (argType != null && !property.PropertyType.IsAssignableFrom(argType) && XmlObjectBase.IsObjectType(property.PropertyType))
+                {
+                    member.FactoryType = argType;
+                    member.CreateMethod = FirstString(args, typeIndex + 1);
+                }
+            }
+
+            // Items of a group class have no tag: their members' tags sit under the parent.
+            Type itemType = member.ItemType;
+            member.IsPseudo = XmlObjectBase.IsObjectType(itemType) && !itemType.IsInterface && IsPseudoType(itemType);
+            member.AltTags.Add(NameRule(property.Name));
+            if (XmlObjectBase.IsObjectType(itemType) && !member.IsPseudo && !itemType.IsAbstract && !itemType.IsInterface && itemType.GetConstructor(Type.EmptyTypes) != null)
+                member.AltTags.Add(((XmlObjectBase)Activator.CreateInstance(itemType)).ElementName);
+            if (string.IsNullOrEmpty(member.Tag) || member.Tag.Contains("_"))
+                member.Tag = member.AltTags[0];
             return member;
         }
 

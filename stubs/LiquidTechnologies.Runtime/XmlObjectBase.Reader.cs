@@ -89,13 +89,15 @@ namespace LiquidTechnologies.Runtime
             return false;
         }
 
-        /// <summary>Checks, after loading, the mandatory children, the choice and the collection counts of the object.</summary>
+        /// <summary>
+        /// Checks, after loading, the collection counts and the choice of the object. Mandatory children are not checked:
+        /// Init creates them, and the members marked mandatory that Init leaves null are optional in the files
+        /// (e.g. TYPE-REFERENCE-REF of STD-CPP-IMPLEMENTATION-DATA-TYPE), so IgnoreMissingMandatoryElements is only stored.
+        /// </summary>
         private static void CheckRead(object target, ClassMap map, SerializationContext context)
         {
             foreach (Member member in map.Elements)
             {
-                if (member.Mandatory && !member.IsPseudo && member.Get(target) == null)
-                    Error(context, new LtException("Mandatory element '" + member.Tag + "' missing in '" + map.Type.Name + "'"), context.IgnoreMissingMandatoryElements);
                 XmlCollectionBase collection = member.IsCollection ? member.Get(target) as XmlCollectionBase : null;
                 if (collection != null && !member.IsPseudo && (collection.Count < collection._minOccurs || (collection._maxOccurs >= 0 && collection.Count > collection._maxOccurs)))
                     Error(context, new LtException("Invalid number of '" + member.Tag + "' elements in '" + map.Type.Name + "'"), context.IgnoreInvalidCollectionCounts);

@@ -64,6 +64,7 @@ namespace NormeRen.Tests
                 JToken spec = json["FComparamSpecs"].Single();
                 Assert.Equal("CPS_ISO_15765_3", (string)spec["FID"]);
                 Assert.Equal("50", (string)spec["FComParams"]["FComParamList"][0]["FPhysicalDefaultValue"]);
+                Assert.Equal("OEM-OPTIONAL", (string)spec["FComParams"]["FComParamList"][1]["FCpType"]);
                 Assert.Equal("ms", (string)spec["FUnitSpecs"]["FUnitSpecList"][0]["FDisplayName"]);
 
                 JToken block = json["FFlash"]["FECU_Mems"]["FECUMemList"][0]["MEM"]["FDataBlocks"][0];

@@ -79,7 +79,8 @@ namespace SOLBEVEX.Arxml.Tests
             Assert.Equal("2000", (string)server["service-discovery"]["cyclic_offer_delay"]);
             var client = JObject.Parse(nodes["Ecu2_SpeedClientEp"]);
             Assert.Equal("192.168.20.2", (string)client["unicast"]);
-            Assert.Empty(client["services"]);
+            Assert.Equal("Ecu2", (string)client["routing"]["host"]["name"]);
+            Assert.Equal("30512", (string)client["services"].Single()["unreliable"]);
         }
 
         [Fact]

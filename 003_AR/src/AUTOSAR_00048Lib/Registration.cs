@@ -13,6 +13,12 @@ namespace AUTOSAR_00048Lib
 		public static int iRegistrationIndicator = RegisterLicense();
 
 		/// <summary>
+		/// Restriction indexes of the S/T/BASE/INDEX attributes passed to CheckAttributeRestriction.
+		/// </summary>
+		public enum AttributeConstants { T = 1, BASE = 2, VIEW = 3, INDEX = 4 }
+		public enum attrTypedef { T = 1, base_ = 2, INDEX = 4 }
+
+		/// <summary>
 		/// Registers the license key, the schema set registration properties, serialization defaults and default namespace aliases.
 		/// </summary>
 		/// <returns>Returns 1.</returns>

@@ -23,6 +23,12 @@ namespace AUTOSAR_00048Lib
         {
         }
 
+        /// <summary>
+        /// Restriction indexes of the T/BASE/INDEX attributes passed to CheckAttributeRestriction.
+        /// </summary>
+        public enum AttributeRestrictionType { PERIOD_STRING = 1, IDENTIFIER_STRING = 2, LONG_IDEN_STRING = 4 }
+        public enum dmtNames { Att_T = 1, Att_BASE = 2, Att_INDEX = 4 }
+
         public string RootElementName
         {
             get { return _rootElementName; }
