@@ -51,16 +51,17 @@ namespace SOLBEVEX.Arxml
 #endregion
 
         /// <summary>
-        /// Takes the short name from the element, reads the element through From and, when that
+        /// Gives false when there is no element. Takes the short name from the element, reads the element through From and, when that
         /// succeeds, registers this object in the shared pool under its reference path, the form
         /// ArObjRefMark(AR.IREF) builds from a reference to it.
         /// </summary>
         public bool FromXmlObjBase(LiquidTechnologies.Runtime.XmlObjectBase obj)
         {
-            if (null != obj)
+            if (null == obj)
             {
-                this.ShortName = GetShortNameFromElement(obj);
+                return false;
             }
+            this.ShortName = GetShortNameFromElement(obj);
             if (false == this.From((XmlCommonBase)obj))
             {
                 return false;
