@@ -60,8 +60,7 @@ namespace LiquidTechnologies.Runtime
         public readonly List<Member> Elements = new List<Member>();
         public Member Text;
         public FieldInfo ValidElement;
-        public bool HasOwnTag = true;
-        public bool IsPseudo;
+        public bool HasOwnTag;
         private readonly Dictionary<string, Member> _attributes = new Dictionary<string, Member>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<string, Member> _elements = new Dictionary<string, Member>();
         private readonly Dictionary<string, Member> _elementsAnyCase = new Dictionary<string, Member>(StringComparer.OrdinalIgnoreCase);
@@ -85,8 +84,7 @@ namespace LiquidTechnologies.Runtime
         private ClassMap(Type type)
         {
             Type = type;
-            IsPseudo = IsPseudoType(type);
-            HasOwnTag = !IsPseudo;
+            HasOwnTag = !IsPseudoType(type);
         }
 
         private static readonly Dictionary<Type, bool> _pseudoTypes = new Dictionary<Type, bool>();

@@ -81,7 +81,7 @@ namespace LiquidTechnologies.Runtime
                 object groupObject = group.Get(target);
                 if (groupObject == null)
                 {
-                    groupObject = NewObject(group.ItemType, group.Tag);
+                    groupObject = Activator.CreateInstance(group.ItemType);
                     group.Store(target, groupObject);
                 }
                 return ReadAttribute(groupObject, ClassMap.Get(group.ItemType), attribute);
@@ -141,7 +141,7 @@ namespace LiquidTechnologies.Runtime
                     groupObject = collection.Count > 0 ? collection.LastItem : null;
                     if (groupObject == null || groupMap.Holds(groupObject, tag))
                     {
-                        groupObject = NewObject(group.ItemType, group.Tag);
+                        groupObject = Activator.CreateInstance(group.ItemType);
                         collection.AddItem(groupObject);
                     }
                 }
@@ -150,7 +150,7 @@ namespace LiquidTechnologies.Runtime
                     groupObject = group.Get(target);
                     if (groupObject == null)
                     {
-                        groupObject = NewObject(group.ItemType, group.Tag);
+                        groupObject = Activator.CreateInstance(group.ItemType);
                         group.Store(target, groupObject);
                     }
                     map.Select(target, group);
@@ -226,11 +226,6 @@ namespace LiquidTechnologies.Runtime
                 return (XmlObjectInterface)Activator.CreateInstance(type);
             }
             return create.Invoke(null, new object[] { child, context }) as XmlObjectInterface;
-        }
-
-        private static object NewObject(Type type, string elementName)
-        {
-            return Activator.CreateInstance(type);
         }
 
         /// <summary>Members of a group object already read: an element for one of them starts the next group of a repeated group.</summary>

@@ -15,7 +15,7 @@ namespace AUTOSAR_00048Lib
 
 			tempMap = new Dictionary<string,Type>();
 			tempMap.Add("AUTOSAR", typeof(global::AR.AUTOSAR));
-			_nsMap.Add("http://autosar.org/schema/r4.0",tempMap);
+			_nsMap.Add(Const.URI,tempMap);
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace AUTOSAR_00048Lib
     /// </summary>
     public abstract partial class XmlCommonBase : LiquidTechnologies.Runtime.XmlGeneratedClass, TopLevelElement
     {
-        protected const string TargetNamespaceStatic = "http://autosar.org/schema/r4.0";
+        protected const string TargetNamespaceStatic = Const.URI;
 
         protected XmlCommonBase()
         {

@@ -71,7 +71,6 @@ namespace SolvaNix
 
         private void frmWeltaVia_Load(object sender, EventArgs e)
         {
-            this.Text = "FIBEX Parser";
             // A startup path that does not exist is ignored and the form opens empty.
             if (File.Exists(utilGlobal.StartupFibexFilePath))
                 OpenFibexFile(utilGlobal.StartupFibexFilePath);

@@ -201,21 +201,9 @@ namespace SolvaNix
                     TECURef LECURef = new TECURef();
                     LECURef.reference_ecu_id = LECU.ID;
                     if (LConnector.OUTPUTS != null)
-                        foreach (fx.PORT LPort in LConnector.OUTPUTS.OUTPUT_PORT)
-                            if (FChannelList[LChannel].FFrameTriggerList.ContainsKey(LPort.FRAME_TRIGGERING_REF.ID_REF))
-                            {
-                                FRAME_TRIGGER_TYPE LTrigger = FChannelList[LChannel].FFrameTriggerList[LPort.FRAME_TRIGGERING_REF.ID_REF];
-                                LECUUser.FFrameTxTriggerList[LTrigger.FIDRef] = LTrigger;
-                                LECURef.TxFrames.Add(GetFrameRef(LTrigger));
-                            }
+                        AddPortFrames(LConnector.OUTPUTS.OUTPUT_PORT, FChannelList[LChannel], LECUUser.FFrameTxTriggerList, LECURef.TxFrames);
                     if (LConnector.INPUTS != null)
-                        foreach (fx.PORT LPort in LConnector.INPUTS.INPUT_PORT)
-                            if (FChannelList[LChannel].FFrameTriggerList.ContainsKey(LPort.FRAME_TRIGGERING_REF.ID_REF))
-                            {
-                                FRAME_TRIGGER_TYPE LTrigger = FChannelList[LChannel].FFrameTriggerList[LPort.FRAME_TRIGGERING_REF.ID_REF];
-                                LECUUser.FFrameRxTriggerList[LTrigger.FIDRef] = LTrigger;
-                                LECURef.RxFrames.Add(GetFrameRef(LTrigger));
-                            }
+                        AddPortFrames(LConnector.INPUTS.INPUT_PORT, FChannelList[LChannel], LECUUser.FFrameRxTriggerList, LECURef.RxFrames);
                     if (LChannel < FECUListOfChannel.Length)
                         FECUListOfChannel[LChannel].Add(LECU.ID, LECUUser);
                     FFlexrayNetObject.channelList[LChannel].ref_ecu_list.Add(LECURef);
@@ -234,6 +222,20 @@ namespace SolvaNix
                 }
                 FFlexrayNetObject.ecuTable.Add(LTECU);
             }
+        }
+
+        /// <summary>
+        /// The ports' frame triggerings on the channel go into the ECU's trigger table and its list of frame references.
+        /// </summary>
+        private void AddPortFrames(IEnumerable<fx.PORT> APorts, CHANNEL_User AChannel, Dictionary<string, FRAME_TRIGGER_TYPE> ATriggerList, List<TFrameRef> AFrameRefs)
+        {
+            foreach (fx.PORT LPort in APorts)
+                if (AChannel.FFrameTriggerList.ContainsKey(LPort.FRAME_TRIGGERING_REF.ID_REF))
+                {
+                    FRAME_TRIGGER_TYPE LTrigger = AChannel.FFrameTriggerList[LPort.FRAME_TRIGGERING_REF.ID_REF];
+                    ATriggerList[LTrigger.FIDRef] = LTrigger;
+                    AFrameRefs.Add(GetFrameRef(LTrigger));
+                }
         }
 
         /// <summary>
