@@ -472,9 +472,9 @@ namespace NormeRen
 			  lDiagService.FInherited = ALongName;
 				
 			  lDiagService.FSemantic = lDiagServ.SEMANTIC;
-			  // ADDRESSING is read with .Value without a HasValue check, so a service without an
-			  // addressing attribute throws InvalidOperationException.
-			  lDiagService.FAddressing = lDiagServ.ADDRESSING.Value;
+			  // ADDRESSING is optional; when it is absent FAddressing keeps its default value.
+			  if (lDiagServ.ADDRESSING.HasValue)
+				 lDiagService.FAddressing = lDiagServ.ADDRESSING.Value;
 			 
 			  lDiagService.FShortName = lDiagServ.SHORT_NAME;
 			
