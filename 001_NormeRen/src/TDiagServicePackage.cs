@@ -299,8 +299,10 @@ namespace NormeRen
       for (int i = 0; i < FRealDiagComms.Count; i++)
       {
         TDiagService service = FRealDiagComms[i];
-        // If no merged request matches the reference, request is null and the next line throws.
+        // If no merged request matches the reference, the service is left out of the tree.
         TGeneralReqAndRes request = GetRequestRefInDiagService(service.FRequestRef.FIdRef);
+        if (request == null)
+          continue;
         // An ID outside the table returns TD_UNDEF, which reaches the default branch below.
         TDiagServiceType serviceType = GetServieType(request.FServiceID);
         TreeNode targetNode;

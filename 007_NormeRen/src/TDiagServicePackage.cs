@@ -364,9 +364,11 @@ namespace NormeRen
             for (int i = 0; i < FRealDiagComms.Count; i++)
             {
                 xTmpDiagService = FRealDiagComms[i];
-                // If no effective request has this reference's FID, xTmpReq is null and the next
-                // line throws.
+                // If no effective request has this reference's FID, the service is left out of
+                // the tree.
                 xTmpReq = FindRequestByServiceID(xTmpDiagService.FRequestRef.FIdRef);
+                if (xTmpReq == null)
+                { continue; }
                 TDiagServiceType xSrvType = GetServieType(xTmpReq.FServiceID);
                 switch (xSrvType)
                 {
