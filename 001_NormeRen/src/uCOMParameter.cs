@@ -39,9 +39,9 @@ namespace NormeRen
 
 			colState0Names = new List<string> { "Name", "Description", "ShortName" };
 			colState1Names = new List<string> { "Name", "Description", "LongName", "CompuMethod", "ShortName" };
-			colState2Names = new List<string> { "Name", "Description", "ShortName" };
+			colState2Names = new List<string> { "ShortName", "LongName", "Description" };
 			colState3Names = new List<string> { "Name", "Description", "ShortName" };
-			colState5Names = new List<string> { "Name", "Description", "ShortName", "LongName", "DisplayName", "RelativeFactor", "Type" };
+			colState5Names = new List<string> { "ShortName", "LongName", "Description", "DisplayName", "Name", "RelativeFactor", "Type" };
 	   }
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -58,6 +58,7 @@ namespace NormeRen
 			{
 				// Only the first spec is shown; any further entries in FComparamSpecs are ignored.
 				FComparamSpec       = AOdxJsonDataObject.FComparamSpecs[0];
+				FColState           = ColState.cNone;
 				TreeNode rootNode;
 				TreeNode specNode;
 

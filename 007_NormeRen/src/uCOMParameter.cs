@@ -38,11 +38,11 @@ namespace NormeRen
 
 		List<String> FComplexParams = new List<string> { "Short Name", "Type", "Dwords", "Complex Physical Default Values", "Default Value (Not Interpreted)" };
 
-		List<String> FComParams = new List<string> { "Short Name", "Type", "Default Value (Not Interpreted)" };
+		List<String> FComParams = new List<string> { "Short Name", "Long Name", "Description" };
 
 		List<String> FDataObjectPropList = new List<string> { "Short Name", "Type", "Default Value (Not Interpreted)" };
 
-		List<String> FUnitSpecList = new List<string> { "Short Name", "Type", "Default Value (Not Interpreted)", "Physical Dimension", "Unit Name", "Value", "Complex Value" };
+		List<String> FUnitSpecList = new List<string> { "Short Name", "Long Name", "Default Value (Not Interpreted)", "Display Name", "Unit Name", "Value", "Complex Value" };
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public uCOMParameter()
@@ -67,6 +67,8 @@ namespace NormeRen
 			this.treeView1.Nodes.Clear();
 			// Only the first spec is shown; any further specs in the list are not displayed.
 			this.fComparamSpec = AOdxJsonDataObject.FComparamSpecs[0];
+			// 0 matches no view, so the next click on any node fills the grid from this spec.
+			this.FPropViewType = 0;
 			TreeNode treeNode = this.treeView1.Nodes.Add("ComParamSpec");
 			// The click handler reads each node's Tag as a PropViewType and skips any node whose
 			// Tag is not one.
