@@ -23,10 +23,10 @@ public partial class uLoadDiagLayerContainer
 		// Only LENGTH-KEY and TABLE-KEY set a real ID; every other kind keeps this empty string.
 		ATpdObj.FID = "";
 
-		// Dispatch compares the CLR type name, so the odxLib class names must match these strings
-		// exactly; renaming a generated class sends that kind to the throw at the end.
+		// Dispatch compares the CLR type name with underscores read as hyphens, so the odxLib class
+		// names must match these strings exactly; renaming a generated class sends that kind to the throw at the end.
 		Type arParamType = AParam.GetType();
-		String v_ParamType = (String)arParamType.Name;
+		String v_ParamType = ((String)arParamType.Name).Replace('_', '-');
 
 		if (v_ParamType == @"CODED-CONST")
 		{
