@@ -91,12 +91,12 @@ namespace NormeRen
                     // The lengths are narrowed to int by cast, so values above int.MaxValue would
                     // not keep their value.
                     ADiagCodedTypeObject.FMinLength = (int)LDiagCodedType_MinMax.MIN_LENGTH;
-                    // Without MAX-LENGTH the maximum equals the minimum, so MIN-LENGTH 4 alone
-                    // gives a fixed length of 4.
+                    // Without MAX-LENGTH there is no upper bound, so the length is limited only by
+                    // the terminator or the end of the message.
                     if (LDiagCodedType_MinMax.MAX_LENGTH != null)
                         ADiagCodedTypeObject.FMaxLength = (int)LDiagCodedType_MinMax.MAX_LENGTH.Value;
                     else
-                        ADiagCodedTypeObject.FMaxLength = ADiagCodedTypeObject.FMinLength;
+                        ADiagCodedTypeObject.FMaxLength = int.MaxValue;
                     
                     LTypeEncode = LDiagCodedType_MinMax.BASE_TYPE_ENCODING;
                     if (LTypeEncode != null)

@@ -66,12 +66,12 @@ namespace NormeRen
                 ADiagCodedTypeObject.FBaseDataType = (EBaseDataType)GetMinMaxLengthBaseDataType(VarLengthType);
                 ADiagCodedTypeObject.FMinLength = GetMinMaxLengthMinLength(VarLengthType);
                 lenValue = VarLengthType.MAX_LENGTH;
-                // With no maximum length the range collapses to the minimum, so a missing
-                // MAX_LENGTH of a type with minimum 8 gives min 8, max 8.
+                // Without MAX_LENGTH there is no upper bound, so the length is limited only by
+                // the terminator or the end of the message.
                 if (lenValue.HasValue)
                     ADiagCodedTypeObject.FMaxLength = lenValue.Value;
                 else
-                    ADiagCodedTypeObject.FMaxLength = ADiagCodedTypeObject.FMinLength;
+                    ADiagCodedTypeObject.FMaxLength = int.MaxValue;
                 bIsMotorola = VarLengthType.IS_HIGHLOW_BYTE_ORDER;
                 if (bIsMotorola.HasValue)
                     ADiagCodedTypeObject.FIsMotorola = bIsMotorola.Value;
