@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Serialization;
 using odxLib;
@@ -13,7 +14,7 @@ namespace NormeRen
         /// <summary>
         /// Copies limits only when the source has both a lower and an upper limit; otherwise the
         /// destination is left untouched. Blank limit text becomes 0, and other text is parsed with
-        /// the current culture, so a decimal separator that does not match it throws.
+        /// the invariant culture, as ODX writes decimals, whatever the regional setting.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void LoadConstraint(TInternalConstr ADstConstr, INTERNAL_CONSTR ASrcConstr)
@@ -25,11 +26,11 @@ namespace NormeRen
             if (ASrcConstr.UPPER_LIMIT == null)
                 return;
             if (ASrcConstr.LOWER_LIMIT.PrimitiveValue.Trim() != "")
-                ADstConstr.FLowerLimit = Convert.ToDouble(ASrcConstr.LOWER_LIMIT.PrimitiveValue);
+                ADstConstr.FLowerLimit = Convert.ToDouble(ASrcConstr.LOWER_LIMIT.PrimitiveValue, CultureInfo.InvariantCulture);
             else
                 ADstConstr.FLowerLimit = 0;
             if (ASrcConstr.UPPER_LIMIT.PrimitiveValue.Trim() != "")
-                ADstConstr.FUpperLimit = Convert.ToDouble(ASrcConstr.UPPER_LIMIT.PrimitiveValue);
+                ADstConstr.FUpperLimit = Convert.ToDouble(ASrcConstr.UPPER_LIMIT.PrimitiveValue, CultureInfo.InvariantCulture);
             else
                 ADstConstr.FUpperLimit = 0;
         }
@@ -65,10 +66,10 @@ namespace NormeRen
                         // the offset and the optional second as the factor, e.g. V = {10, 0.5}
                         // with no denominator gives offset 10, factor 0.5, denominator 1.
                         vRatCoeffs = ASrcCompMethod.COMPU_INTERNAL_TO_PHYS.COMPU_INTERNAL_TO_PHYS_Choice.COMPU_SCALES.COMPU_SCALE[0].COMPU_SCALE_Choice.COMPU_RATIONAL_COEFFS;
-                        vCompuScale.FOffset = Convert.ToDouble(vRatCoeffs.COMPU_NUMERATOR.V[0]);
+                        vCompuScale.FOffset = Convert.ToDouble(vRatCoeffs.COMPU_NUMERATOR.V[0], CultureInfo.InvariantCulture);
                         if (vRatCoeffs.COMPU_NUMERATOR.V.Count() > 1)
                         {
-                            vCompuScale.FFactor = Convert.ToDouble(vRatCoeffs.COMPU_NUMERATOR.V[1]);
+                            vCompuScale.FFactor = Convert.ToDouble(vRatCoeffs.COMPU_NUMERATOR.V[1], CultureInfo.InvariantCulture);
                         }
                         else
                         {
@@ -76,7 +77,7 @@ namespace NormeRen
                         }
                         if (vRatCoeffs.COMPU_DENOMINATOR != null)
                         {
-                            vCompuScale.FDenominator = Convert.ToDouble(vRatCoeffs.COMPU_DENOMINATOR.V[0]);
+                            vCompuScale.FDenominator = Convert.ToDouble(vRatCoeffs.COMPU_DENOMINATOR.V[0], CultureInfo.InvariantCulture);
                         }
                         else
                         {
@@ -108,10 +109,10 @@ namespace NormeRen
                         }
                         else
                         {
-                            vCompLine.FLowerLimit = Convert.ToDouble(vResCompScale.LOWER_LIMIT.PrimitiveValue);
+                            vCompLine.FLowerLimit = Convert.ToDouble(vResCompScale.LOWER_LIMIT.PrimitiveValue, CultureInfo.InvariantCulture);
                             if (vResCompScale.UPPER_LIMIT != null)
                             {
-                                vCompLine.FUpperLimit = Convert.ToDouble(vResCompScale.UPPER_LIMIT.PrimitiveValue);
+                                vCompLine.FUpperLimit = Convert.ToDouble(vResCompScale.UPPER_LIMIT.PrimitiveValue, CultureInfo.InvariantCulture);
                             }
                         }
 
@@ -119,12 +120,12 @@ namespace NormeRen
                         // In this branch the first numerator value is stored as the factor and the
                         // second as the offset, so each scale needs at least two numerator values
                         // or indexing throws.
-                        vCompLine.FFactor = Convert.ToDouble(vRatLine.COMPU_NUMERATOR.V[0]);
-                        vCompLine.FOffset = Convert.ToDouble(vRatLine.COMPU_NUMERATOR.V[1]);
+                        vCompLine.FFactor = Convert.ToDouble(vRatLine.COMPU_NUMERATOR.V[0], CultureInfo.InvariantCulture);
+                        vCompLine.FOffset = Convert.ToDouble(vRatLine.COMPU_NUMERATOR.V[1], CultureInfo.InvariantCulture);
                         // A missing denominator means division by 1.
                         if (vRatLine.COMPU_DENOMINATOR != null)
                         {
-                            vCompLine.FDenominator = Convert.ToDouble(vRatLine.COMPU_DENOMINATOR.V[0]);
+                            vCompLine.FDenominator = Convert.ToDouble(vRatLine.COMPU_DENOMINATOR.V[0], CultureInfo.InvariantCulture);
                         }
                         else
                         {
@@ -157,7 +158,7 @@ namespace NormeRen
                             // falls back to 0 instead of aborting the load.
                             try
                             {
-                                vCompuScaleTar.FLowerLimit = Convert.ToDouble(vTarCompScale.LOWER_LIMIT.PrimitiveValue);
+                                vCompuScaleTar.FLowerLimit = Convert.ToDouble(vTarCompScale.LOWER_LIMIT.PrimitiveValue, CultureInfo.InvariantCulture);
                             }
                             catch
                             {
@@ -167,7 +168,7 @@ namespace NormeRen
                             {
                                 try
                                 {
-                                    vCompuScaleTar.FUpperLimit = Convert.ToDouble(vTarCompScale.UPPER_LIMIT.PrimitiveValue);
+                                    vCompuScaleTar.FUpperLimit = Convert.ToDouble(vTarCompScale.UPPER_LIMIT.PrimitiveValue, CultureInfo.InvariantCulture);
                                 }
                                 catch
                                 {

@@ -207,7 +207,7 @@ namespace NormeRen
 
         internal static double StringToDouble(object o)
         {
-            return Convert.ToDouble((string)o);
+            return Convert.ToDouble((string)o, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -333,7 +333,7 @@ namespace NormeRen
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static double StringToDouble(object o)
 		{
-			return System.Convert.ToDouble((string)o);
+			return System.Convert.ToDouble((string)o, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>
