@@ -107,6 +107,8 @@ namespace NormeRen
             continue;
           }
           TVehicleInformation loVehicleInformation = new TVehicleInformation();
+          loVehicleInformation.FShortName = loSrcVehicleInformation.SHORT_NAME;
+          loVehicleInformation.FLongName = loLongName;
           if (loSrcVehicleInformation.INFO_COMPONENT_REFS != null)
           {
             for (int i=0 ; i < loSrcVehicleInformation.INFO_COMPONENT_REFS.INFO_COMPONENT_REF.Count() ; i++)

@@ -127,6 +127,8 @@ namespace NormeRen
                     if (!checkExisting(ADstVehicleInformations, lSrcVehicleInformation.SHORT_NAME, lSrcPVLinkRef))
                     {
                         lDstVehicleInformation = new TVehicleInformation();
+                        lDstVehicleInformation.FShortName = (string)(lSrcVehicleInformation.SHORT_NAME);
+                        lDstVehicleInformation.FLongName = lSrcPVLinkRef;
 
                         if (lSrcVehicleInformation.INFO_COMPONENT_REFS != null)
                         {
