@@ -239,9 +239,7 @@ this.Write(this.ToStringHelper.ToStringWithCulture(o));
             
             #line default
             #line hidden
-            this.Write("\r\n}\r\n\r\n\r\nBOOL APIENTRY DllMain( HMODULE hModule,\r\n                       DWORD  ul" +
-                    "_reason_for_call,\r\n                       LPVOID lpReserved\r\n                 " +
-                    "     )\r\n{\r\n    return TRUE;\r\n}\r\n");
+            this.Write("\r\n}\r\n");
             return this.GenerationEnvironment.ToString();
         }
         
