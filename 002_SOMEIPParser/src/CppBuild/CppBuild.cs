@@ -184,24 +184,23 @@ namespace SOMEIPParser.CppBuild
             var receiver = "_MessageReceiver.cpp";
             var base_source = "_LibraryBase.cpp";
 
-            // The include and source paths use this resolved folder, while the output path and
-            // script use work_dir as given.
+            // The include, source and output paths use this resolved folder, while the script
+            // uses work_dir as given.
             var dir = work_dir != "" ? work_dir : project_dirs["ixnebex_path"];
 
             var compile_args = new List<string>();
-            compile_args.Add("-c");
+            compile_args.Add(lib_flags);
             // RemoveEmptyEntries drops the empty pieces left by the leading and doubled spaces in
             // the flag string.
             compile_args.AddRange(get_make_flag(architecture_x86).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
 
-            // With an empty work_dir, Path.Combine returns mp_file unchanged, so the output lands
-            // relative to the current directory.
-            var out_file = Path.Combine(work_dir, mp_file);
+            // The output lands in the resolved folder, matching the path recorded below.
+            var out_file = Path.Combine(dir, mp_file);
             compile_args.Add("-o");
             compile_args.Add(out_file);
 
             compile_args.Add("-I" + dir);
-            compile_args.Add("-I" + work_dir);
+            compile_args.Add("-I" + dir);
 
             compile_args.Add("-I/usr/include/python3.10");
             compile_args.Add("-I" + Path.Combine(dir, @".mp"));
@@ -253,7 +252,7 @@ namespace SOMEIPParser.CppBuild
                 process.BeginOutputReadLine();
                 process.BeginErrorReadLine();
 
-                process.WaitForExit(30000); // 等待 30 秒或进程退出
+                process.WaitForExit(); // 等待进程退出
 
                 if (process.ExitCode == 0)
                 {
