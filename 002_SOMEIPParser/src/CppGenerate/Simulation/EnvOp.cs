@@ -313,6 +313,10 @@ namespace SOMEIPParser.CppGenerate.Simulation
         {
             // A reference adds no path element. Its target's leaves pass through unchanged.
             SOLBEVEX.Arxml.TsSomeip.TsSomeipDataType next_dt = GetDataTypeByName(dt.GenericInfo.DestName, in ts_someip);
+            if (next_dt == null)
+            {
+                yield break;
+            }
 
             foreach (var lst in GetExpandedSymbol(next_dt, ts_someip))
             {
