@@ -134,7 +134,7 @@ namespace SOMEIPParser.CppGenerate.Simulation {
                 this.Write("\n}\n\n");
             }
             
-            this.Write("}\n}\n}\n}\n");
+            this.Write("}\n");
             return this.GenerationEnvironment.ToString();
         }
     }
