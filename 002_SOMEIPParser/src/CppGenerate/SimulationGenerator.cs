@@ -7,6 +7,7 @@ namespace SOMEIPParser.CppGenerate
     {
         private IDictionary<string, string> directories;
         private IList<string> generatedParticipants;
+        private int buildResult;
 
         public SimulationGenerator(IDictionary<string, string> dirs)
         {
@@ -15,12 +16,13 @@ namespace SOMEIPParser.CppGenerate
         }
 
         /// <summary>
-        /// Always returns 0; build results from BuildProject are not passed back to the caller.
+        /// Returns 0 when every build succeeds; otherwise the first nonzero build result.
         /// </summary>
         public int Generate(SOMEIPParser.CppBuild.CppInstruction instruction, SOLBEVEX.Arxml.TsSomeip.TsSomeipJson someipJson)
         {
             string outputDir = Path.Combine(directories[lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1368)], lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1624), lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1648));
             System.Console.WriteLine(lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1676));
+            buildResult = 0;
 
             foreach (SOLBEVEX.Arxml.TsSomeip.TsEcu ecu in someipJson.Ecus)
             {
@@ -99,7 +101,7 @@ namespace SOMEIPParser.CppGenerate
                 System.Console.WriteLine(lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(1900));
             }
 
-            return 0;
+            return buildResult;
         }
 
         /// <summary>
@@ -206,7 +208,11 @@ namespace SOMEIPParser.CppGenerate
 
             templateData.DeInitFuncStatements.Add(variable.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(2322));
             templateData.StepFuncStatements.Add(variable.Name + lFTh7FiDZGDJe1OxcN.Djon69XdrKKTXaJeZI.pTv0lCBL87(2342));
-            BuildProject(participantInstruction, projectDir, templateData);
+            int result = BuildProject(participantInstruction, projectDir, templateData);
+            if (result != 0 && buildResult == 0)
+            {
+                buildResult = result;
+            }
         }
 
         /// <summary>
