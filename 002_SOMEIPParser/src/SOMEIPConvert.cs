@@ -60,7 +60,12 @@ namespace SOMEIPParser
             ConvertArxml(source, dirs, instruction);
             // This runs after ConvertArxml because the file lists it writes are filled in during
             // the conversion.
-            WriteInstruction(archive, instruction);
+            var writeResult = WriteInstruction(archive, instruction);
+            if (!writeResult.IsSuccess())
+            {
+                Console.WriteLine("Write instruction error!");
+                return impl.FinishWithResult(writeResult).Code;
+            }
             CopyOutputFiles(dirs["Environment"], instruction);
             Console.WriteLine("");
             return impl.Finish(0).Code;
