@@ -88,7 +88,7 @@ namespace AR
         ////@attribute: S
         [AttributeInfoPrimitiveAttribute(
          "S",
-         "http://www.w3.org/XML/1998/namespace",
+         "",
          true,
          Conversions.ConversionType.type_string,
          null,
@@ -128,7 +128,7 @@ namespace AR
         ////@attribute: T
         [AttributeInfoPrimitiveAttribute(
          "T",
-         "http://www.w3.org/XML/1998/namespace",
+         "",
          true,
          Conversions.ConversionType.type_string,
          null,
