@@ -50,6 +50,7 @@ namespace AR
 		/// <summary>
 		/// There is no setter; callers change the list in place through this collection.
 		/// </summary>
+		[ElementInfoSeqClsCol("ROLE-BASED-PORT-ASSIGNMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ROLE_BASED_PORT_ASSIGNMENT> ROLE_BASED_PORT_ASSIGNMENT
 		{
 			get
