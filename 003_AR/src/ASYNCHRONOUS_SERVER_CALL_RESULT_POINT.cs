@@ -642,6 +642,14 @@ public ANNOTATIONS ANNOTATIONS
 /// Get / set the ASYNCHRONOUS-SERVER-CALL-POINT-REF element 
 /// </summary>
 
+[ElementInfoSeqClsOptAttribute
+  ( "ASYNCHRONOUS-SERVER-CALL-POINT-REF"
+  , "http://autosar.org/schema/r4.0"
+  , XmlElementType.Element
+  , typeof ( ASYNCHRONOUS_SERVER_CALL_POINT_REF )
+  )
+]
+
 public ASYNCHRONOUS_SERVER_CALL_POINT_REF ASYNCHRONOUS_SERVER_CALL_POINT_REF
 {
      get
