@@ -178,6 +178,7 @@ namespace AR
             }
         }
 
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("BASE-REFERENCE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(BASE_REFERENCE_REF))]
         public BASE_REFERENCE_REF BASE_REFERENCE_REF
         {
             get { return (m_BASE_REFERENCE_REF); }
@@ -189,8 +190,8 @@ namespace AR
                 }
                 else
                 {
-                    // These three children carry no element info attribute, but the setter still
-                    // forces the tag name used when writing.
+                    // As with the other children, the setter forces the tag name used when
+                    // writing.
                     SetElementName(value, "BASE-REFERENCE-REF");
                     
                     m_BASE_REFERENCE_REF = value;
@@ -198,6 +199,7 @@ namespace AR
             }
         }
 
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ELEMENT-GROUPS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ELEMENT_GROUPS))]
         public ELEMENT_GROUPS ELEMENT_GROUPS
         {
             get { return (m_ELEMENT_GROUPS); }
@@ -216,6 +218,7 @@ namespace AR
             }
         }
 
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("REFERENCE-TABLE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(REFERENCE_TABLE_REF))]
         public REFERENCE_TABLE_REF REFERENCE_TABLE_REF
         {
             get { return (m_REFERENCE_TABLE_REF); }
