@@ -128,8 +128,9 @@ namespace AR
         }
         
         /// <summary>
-        /// Unlike ADMIN-DATA and INTRODUCTION, this property carries no element attribute.
+        /// Like ADMIN-DATA and INTRODUCTION, this property carries an element attribute.
         /// </summary>
+        [ElementInfoSeqClsOpt("FILE-INFO-COMMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(FILE_INFO_COMMENT))]
         public FILE_INFO_COMMENT FILE_INFO_COMMENT
         {
             get
@@ -189,6 +190,7 @@ namespace AR
             }
         }
         
+        [ElementInfoSeqClsOpt("AR-PACKAGES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR_PACKAGES))]
         public AR_PACKAGES AR_PACKAGES
         {
             get
