@@ -189,6 +189,7 @@ namespace AR
             }
         }
         
+        [ElementInfoSeqClsOpt("AR-PACKAGES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR_PACKAGES))]
         public AR_PACKAGES AR_PACKAGES
         {
             get
