@@ -1200,6 +1200,7 @@ namespace AR{
 		/// XML Qualified name in the XML document {http://autosar.org/schema/r4.0}ACCESS-PERMISSION-VALIDITY
 		/// Defined on line 66 of the schema file AUTOSAR.xsd.
 		/// </remarks>
+		[ElementInfoSeqClsOpt("ACCESS-PERMISSION-VALIDITY","http://autosar.org/schema/r4.0",(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0),typeof(DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM))]
 		public DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM ACCESS_PERMISSION_VALIDITY
 		{
 			get {return m_ACCESS_PERMISSION_VALIDITY; }
