@@ -195,6 +195,7 @@ namespace AR {
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSVH))]
     public SHORT_NAME_FRAGMENTSVH SHORT_NAME_FRAGMENTS {
       get {
         return m_SHORT_NAME_FRAGMENTS;
@@ -286,6 +287,7 @@ namespace AR {
         }
       }
     }
+    [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSUI))]
     public ANNOTATIONSUI ANNOTATIONS {
       get {
         return m_ANNOTATIONS;
@@ -301,6 +303,7 @@ namespace AR {
       }
     }
 
+    [ElementInfoSeqClsOptAttribute("MEMORY-CONSUMPTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER MEMORY_CONSUMPTION {
       get {
         return m_MEMORY_CONSUMPTION;
