@@ -458,6 +458,11 @@ namespace AR
         #endregion
 
         #region Element ACCESSED_PARAMETER
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(
+                               "ACCESSED-PARAMETER",
+                               "http://autosar.org/schema/r4.0",
+                               LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
+                               typeof(AR.AUTOSAR_PARAMETER_REF))]
         public AUTOSAR_PARAMETER_REF ACCESSED_PARAMETER
         {
             get { return m_ACCESSED_PARAMETER; }
