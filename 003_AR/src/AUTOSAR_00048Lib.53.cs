@@ -124,6 +124,7 @@ namespace AR
             }
         }
 
+        [ElementInfoSeqClsOpt("PDU-REPLICATION-VOTING", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER))]
         public INTEGER PDU_REPLICATION_VOTING
         {
             get { return m_PDU_REPLICATION_VOTING; }
@@ -142,6 +143,7 @@ namespace AR
             }
         }
 
+        [ElementInfoSeqClsOpt("REPLICA-PDUS-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(REPLICA_PDUS_REFS))]
         public REPLICA_PDUS_REFS REPLICA_PDUS_REFS
         {
             get { return m_REPLICA_PDUS_REFS; }
@@ -158,8 +160,8 @@ namespace AR
         }
 
         /// <summary>
-        /// Only the variation point carries element metadata in this class, which marks it as an
-        /// optional child class within the sequence.
+        /// The variation point carries element metadata, which marks it as an optional child
+        /// class within the sequence.
         /// </summary>
         [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT
