@@ -502,8 +502,9 @@ namespace AR
 		}
 
 		/// <summary>
-		/// Unlike VARIATION-POINT, this property carries no element info attribute.
+		/// Like VARIATION-POINT, this property carries an element info attribute.
 		/// </summary>
+		[ElementInfoSeqClsOpt("BUILD-ACTION-MANIFEST-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BUILD_ACTION_MANIFEST_REF))]
 		public BUILD_ACTION_MANIFEST_REF BUILD_ACTION_MANIFEST_REF
 		{
 			get { return m_BUILD_ACTION_MANIFEST_REF; }
