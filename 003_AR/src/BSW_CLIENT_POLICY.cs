@@ -19,8 +19,8 @@ namespace AR
 		protected string m_S;
 		protected string m_T;
 		/// <summary>
-		/// ENABLE_TAKE_ADDRESS and REQUIRED_CLIENT_SERVER_ENTRY_REF carry no optional marker here;
-		/// only VARIATION_POINT is flagged as optional.
+		/// ENABLE_TAKE_ADDRESS, REQUIRED_CLIENT_SERVER_ENTRY_REF and VARIATION_POINT are optional
+		/// children; Init leaves them null.
 		/// </summary>
 		protected boolean_ m_ENABLE_TAKE_ADDRESS;
 		protected REQUIRED_CLIENT_SERVER_ENTRY_REF m_REQUIRED_CLIENT_SERVER_ENTRY_REF;
@@ -178,6 +178,7 @@ namespace AR
 		/// <para>XSD 'sequence' accessor property for element ENABLE-TAKE-ADDRESS
 		/// </para>
 		/// </summary>
+		[ElementInfoSeqClsOpt( "ENABLE-TAKE-ADDRESS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_) )]
 		public boolean_ ENABLE_TAKE_ADDRESS
 		{
 			get
@@ -205,6 +206,7 @@ namespace AR
 		/// <para>XSD 'sequence' accessor property for element REQUIRED-CLIENT-SERVER-ENTRY-REF
 		/// </para>
 		/// </summary>
+		[ElementInfoSeqClsOpt( "REQUIRED-CLIENT-SERVER-ENTRY-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(REQUIRED_CLIENT_SERVER_ENTRY_REF) )]
 		public REQUIRED_CLIENT_SERVER_ENTRY_REF REQUIRED_CLIENT_SERVER_ENTRY_REF
 		{
 			get
