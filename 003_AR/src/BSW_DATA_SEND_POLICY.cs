@@ -141,6 +141,7 @@ namespace AR
 		}
 
 		/// <summary>Element Sequence Item</summary> 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ENABLE-TAKE-ADDRESS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (boolean_))]
 		public boolean_ ENABLE_TAKE_ADDRESS
 		{
 			get
@@ -161,6 +162,7 @@ namespace AR
 			}
 		}
 		/// <summary>Element Sequence Item</summary> 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PROVIDED-DATA-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (PROVIDED_DATA_REF))]
 		public PROVIDED_DATA_REF PROVIDED_DATA_REF
 		{
 			get
@@ -179,6 +181,7 @@ namespace AR
 			}
 		}
 		/// <summary>Element Sequence Item</summary> 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PROVIEDE-DATA-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (PROVIEDE_DATA_REF))]
 		public PROVIEDE_DATA_REF PROVIEDE_DATA_REF
 		{
 			get
