@@ -14,7 +14,7 @@ namespace AR
         protected string m_S;
         protected string m_T;
         /// <summary>
-        /// ENABLE-TAKE-ADDRESS and the point reference have no element metadata attributes. Their
+        /// ENABLE-TAKE-ADDRESS and the point reference carry element metadata attributes. Their
         /// setters still fix the tags they are written under.
         /// </summary>
         protected boolean_ m_ENABLE_TAKE_ADDRESS;
@@ -131,6 +131,7 @@ namespace AR
                 m_T = value;
             }
         }
+        [ElementInfoSeqClsOptAttribute("ENABLE-TAKE-ADDRESS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
         public boolean_ ENABLE_TAKE_ADDRESS
         {
             get
@@ -148,6 +149,7 @@ namespace AR
                 m_ENABLE_TAKE_ADDRESS = value;
             }
         }
+        [ElementInfoSeqClsOptAttribute("BSW-INTERNAL-TRIGGERING-POINT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BSW_INTERNAL_TRIGGERING_POINT_REFA))]
         public BSW_INTERNAL_TRIGGERING_POINT_REFA BSW_INTERNAL_TRIGGERING_POINT_REF
         {
             get
