@@ -121,6 +121,7 @@ namespace AR
 			}
 		}
 
+		[ElementInfoSeqClsOpt("BSW-MODULE-DESCRIPTION-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BSW_MODULE_DESCRIPTION_REF))]
 		public BSW_MODULE_DESCRIPTION_REF BSW_MODULE_DESCRIPTION_REF
 		{
 			get
