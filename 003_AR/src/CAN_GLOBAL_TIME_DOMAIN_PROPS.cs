@@ -137,9 +137,10 @@ namespace AR {
         }
         
         /// <summary>
-        /// Unlike VARIATION_POINT, the list properties carry no element attribute, so any ordering
-        /// or serialization of them depends on base class handling.
+        /// Like VARIATION_POINT, the list properties carry an element attribute, so the runtime
+        /// orders and serializes them from it.
         /// </summary>
+        [ElementInfoSeqClsOpt("FUP-DATA-ID-LISTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(FUP_DATA_ID_LISTSA))]
         public FUP_DATA_ID_LISTSA FUP_DATA_ID_LISTS {
             get {
                 return this.m_FUP_DATA_ID_LISTS;
@@ -154,6 +155,7 @@ namespace AR {
             }
         }
         
+        [ElementInfoSeqClsOpt("OFNS-DATA-ID-LISTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(OFNS_DATA_ID_LISTS))]
         public OFNS_DATA_ID_LISTS OFNS_DATA_ID_LISTS {
             get {
                 return this.m_OFNS_DATA_ID_LISTS;
@@ -168,6 +170,7 @@ namespace AR {
             }
         }
         
+        [ElementInfoSeqClsOpt("OFS-DATA-ID-LISTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(OFS_DATA_ID_LISTSA))]
         public OFS_DATA_ID_LISTSA OFS_DATA_ID_LISTS {
             get {
                 return this.m_OFS_DATA_ID_LISTS;
@@ -182,6 +185,7 @@ namespace AR {
             }
         }
         
+        [ElementInfoSeqClsOpt("SYNC-DATA-ID-LISTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SYNC_DATA_ID_LISTSA))]
         public SYNC_DATA_ID_LISTSA SYNC_DATA_ID_LISTS {
             get {
                 return this.m_SYNC_DATA_ID_LISTS;
