@@ -155,6 +155,7 @@ namespace AR
 		///
 		/// * Handling cyclic Transmission Cancellation Frame 
 		/// </summary>
+		[ElementInfoSeqClsOpt("CYCLE-TIME-MAIN-FUNCTION", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TIME_VALUE))]
 		public TIME_VALUE CYCLE_TIME_MAIN_FUNCTION
 		{
 			get { return m_CYCLE_TIME_MAIN_FUNCTION; }
@@ -177,6 +178,7 @@ namespace AR
 		/// Element <b>ECU-INSTANCE-REF</b> of type ECU_INSTANCE_REFI (ECU-INSTANCE-REF)<br/>
 		/// This attribute references an ECU for which the timing attributes are specified.
 		/// </summary>
+		[ElementInfoSeqClsOpt("ECU-INSTANCE-REF", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ECU_INSTANCE_REFI))]
 		public ECU_INSTANCE_REFI ECU_INSTANCE_REF
 		{
 			get { return m_ECU_INSTANCE_REF; }
