@@ -152,6 +152,7 @@ namespace AR
 			}
 		} // eof property SHORT_NAME
 		
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTSB_W))]
 		public SHORT_NAME_FRAGMENTSB_W SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
