@@ -127,13 +127,14 @@ namespace AR
     /// <summary>
     /// XML Element 'OPERATIONS'.
     /// </summary>
+    [ElementInfoSeqClsOpt("OPERATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(OPERATIONSB))]
     public OPERATIONSB  OPERATIONS
     {
       get { return m_OPERATIONS; }
       set
       {
-				// OPERATIONS and SIGNALS have no element attribute, but their setters still rename
-				// the value to the child's tag.
+				// The OPERATIONS and SIGNALS setters rename the value to the child's tag before
+				// it is stored.
 				if (value == null) { m_OPERATIONS = null; return;}
 				base.SetElementName(value, "OPERATIONS"); m_OPERATIONS = value;
       }
@@ -142,6 +143,7 @@ namespace AR
     /// <summary>
     /// XML Element 'SIGNALS'.
     /// </summary>
+    [ElementInfoSeqClsOpt("SIGNALS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SIGNALSA))]
     public SIGNALSA  SIGNALS
     {
       get { return m_SIGNALS; }
