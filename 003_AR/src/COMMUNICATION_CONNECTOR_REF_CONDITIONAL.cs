@@ -124,6 +124,7 @@ namespace AR
                 }
             }
         }
+        [ElementInfoSeqClsOpt("COMMUNICATION-CONNECTOR-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(COMMUNICATION_CONNECTOR_REFE))]
         public COMMUNICATION_CONNECTOR_REFE COMMUNICATION_CONNECTOR_REF
         {
             get
