@@ -7,6 +7,7 @@ namespace AR {
     /// Choice group holding at most one of three blueprint policy elements. Setting any property
     /// clears the other two, so at most one field is non-null at a time.
     /// </summary>
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "COMPLEX-DEVICE-DRIVER-SW-COMPONENT-TYPE_SeqD_BLUEPRINT-POLICYS_Group", "http://autosar.org/schema/r4.0", false, false, false)]
     public class COMPLEX_DEVICE_DRIVER_SW_COMPONENT_TYPE_SeqD_BLUEPRINT_POLICYS_Group : AUTOSAR_00048Lib.XmlCommonBase {
         
         protected BLUEPRINT_POLICY_LIST m_BLUEPRINT_POLICY_LIST;
