@@ -116,9 +116,10 @@ namespace AR
             }
         }
         /// <summary>
-        /// This property has no element attribute, but its setter still gives the value the
+        /// This property's setter gives the value the
         /// TARGET-COMPONENT-REF element name.
         /// </summary>
+        [ElementInfoSeqClsOpt("TARGET-COMPONENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TARGET_COMPONENT_REF))]
         public TARGET_COMPONENT_REF TARGET_COMPONENT_REF
         {
             get
