@@ -140,6 +140,7 @@ namespace AR
         /// This type uses TARGET_COMPONENT_REFA, while the composition instance ref uses
         /// TARGET_COMPONENT_REF. The two are separate types, so they cannot be assigned across.
         /// </summary>
+        [ElementInfoSeqClsOpt("TARGET-COMPONENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(TARGET_COMPONENT_REFA))]
         public TARGET_COMPONENT_REFA TARGET_COMPONENT_REF
         {
             get
