@@ -155,6 +155,7 @@ namespace AR
 
 		// MAPPING-SCOPE
 
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MAPPING-SCOPE", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), typeof(global::AR.MAPPING_SCOPE_ENUM))]
 		public global::AR.MAPPING_SCOPE_ENUM MAPPING_SCOPE
 		{
 			get { return m_MAPPING_SCOPE; }
@@ -175,6 +176,7 @@ namespace AR
 
 		// SEPARATED-COMPONENT-IREFS
 
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SEPARATED-COMPONENT-IREFS", "http://autosar.org/schema/r4.0", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element), typeof(global::AR.SEPARATED_COMPONENT_IREFS))]
 		public global::AR.SEPARATED_COMPONENT_IREFS SEPARATED_COMPONENT_IREFS
 		{
 			get { return m_SEPARATED_COMPONENT_IREFS; }
