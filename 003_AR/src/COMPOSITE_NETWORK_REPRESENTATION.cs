@@ -124,6 +124,7 @@ namespace AR
 			}
 		}
 
+		[ElementInfoSeqClsOpt("LEAF-ELEMENT-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF))]
 		public APPLICATION_COMPOSITE_ELEMENT_IN_PORT_INTERFACE_INSTANCE_REF LEAF_ELEMENT_IREF
 		{
 			get { return m_LEAF_ELEMENT_IREF; }
@@ -142,6 +143,7 @@ namespace AR
 			}
 		}
 
+		[ElementInfoSeqClsOpt("NETWORK-REPRESENTATION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SW_DATA_DEF_PROPS))]
 		public SW_DATA_DEF_PROPS NETWORK_REPRESENTATION
 		{
 			get { return m_NETWORK_REPRESENTATION; }
