@@ -238,6 +238,7 @@ namespace AR
 		/// RULE is of the same type as SHORT_LABEL, and the setter renames the given object to
 		/// RULE. Sharing one instance between both properties would rename it for both.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("RULE","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(AR.IDENTIFIER))]
 		public AR.IDENTIFIER RULE
 		{
 			get {return m_RULE;}
@@ -264,6 +265,7 @@ namespace AR
 		/// <summary>
 		/// The setter renames the given object to ARGUMENTS, and null removes the element.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ARGUMENTS","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(AR.ARGUMENTSE))]
 		public AR.ARGUMENTSE ARGUMENTS
 		{
 			get {return m_ARGUMENTS;}
@@ -290,6 +292,7 @@ namespace AR
 		/// <summary>
 		/// The setter renames the given object to MAX-SIZE-TO-FILL, and null removes the element.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MAX-SIZE-TO-FILL","http://autosar.org/schema/r4.0",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(AR.POSITIVE_INTEGER))]
 		public AR.POSITIVE_INTEGER MAX_SIZE_TO_FILL
 		{
 			get {return m_MAX_SIZE_TO_FILL;}
