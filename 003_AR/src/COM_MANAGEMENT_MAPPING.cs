@@ -264,8 +264,9 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 
 		protected COM_MANAGEMENT_GROUP_REFS m_COM_MANAGEMENT_GROUP_REFS;
 		/// <summary>
-		/// These list properties carry no element attribute, unlike LONG-NAME or DESC.
+		/// These list properties carry an optional element attribute, like LONG-NAME or DESC.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"COM-MANAGEMENT-GROUP-REFS", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element, typeof(AR.COM_MANAGEMENT_GROUP_REFS))]
 		public COM_MANAGEMENT_GROUP_REFS  COM_MANAGEMENT_GROUP_REFS { 
 			get { return m_COM_MANAGEMENT_GROUP_REFS;  }
 			set {
@@ -278,6 +279,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 		}
 
 		protected COM_MANAGEMENT_PORT_GROUP_IREFS m_COM_MANAGEMENT_PORT_GROUP_IREFS;
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"COM-MANAGEMENT-PORT-GROUP-IREFS", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element, typeof(AR.COM_MANAGEMENT_PORT_GROUP_IREFS))]
 		public COM_MANAGEMENT_PORT_GROUP_IREFS  COM_MANAGEMENT_PORT_GROUP_IREFS { 
 			get { return m_COM_MANAGEMENT_PORT_GROUP_IREFS;  }
 			set {
@@ -290,6 +292,7 @@ COM_MANAGEMENT_MAPPING retVal = new COM_MANAGEMENT_MAPPING( _elementName );
 		}
 
 		protected PHYSICAL_CHANNEL_REFSB m_PHYSICAL_CHANNEL_REFS;
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt( @"PHYSICAL-CHANNEL-REFS", @"http://autosar.org/schema/r4.0", AUTOSAR_00048Lib.XmlCommonBase.XmlElementType.Element, typeof(AR.PHYSICAL_CHANNEL_REFSB))]
 		public PHYSICAL_CHANNEL_REFSB  PHYSICAL_CHANNEL_REFS { 
 			get { return m_PHYSICAL_CHANNEL_REFS;  }
 			set {
