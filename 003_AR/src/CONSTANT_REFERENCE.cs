@@ -252,6 +252,7 @@ namespace AR
 
 
     // Property wrapper around the XSD element CONSTANT_REF
+    [ElementInfoSeqClsOptAttribute("CONSTANT-REF", "http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(CONSTANT_REF))]                                      
     public CONSTANT_REF CONSTANT_REF
     {
       get
@@ -266,8 +267,8 @@ namespace AR
           return;
         }
 
-        // The name is given here as CONSTANT-REF. This property has no element-info attribute,
-        // unlike its siblings.
+        // The name is given here as CONSTANT-REF. This property has an element-info attribute,
+        // like its siblings.
         SetElementName (value, "CONSTANT-REF");
         m_CONSTANT_REF = value;
       }
