@@ -183,6 +183,7 @@ namespace AR
       
       
      
+      [ElementInfoSeqClsOpt("CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUP-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF))]
      public CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF  CONSUMED_PROVIDED_SERVICE_INSTANCE_GROUP_REF
       {
           get
