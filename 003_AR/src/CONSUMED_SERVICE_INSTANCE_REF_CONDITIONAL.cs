@@ -97,6 +97,7 @@ namespace AR
 
         protected CONSUMED_SERVICE_INSTANCE_REF m_CONSUMED_SERVICE_INSTANCE_REF;
 
+        [ElementInfoSeqClsOpt("CONSUMED-SERVICE-INSTANCE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.CONSUMED_SERVICE_INSTANCE_REF))]
         public CONSUMED_SERVICE_INSTANCE_REF CONSUMED_SERVICE_INSTANCE_REF {
             get {
                 return this.m_CONSUMED_SERVICE_INSTANCE_REF;
