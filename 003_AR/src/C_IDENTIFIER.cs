@@ -84,10 +84,11 @@ namespace AR
             }
         }
         //NAME-PATTERN
+        [AttributeInfoPrimitiveAttribute("NAME-PATTERN", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string NAME_PATTERN
         {
             get { return this.m_NAME_PATTERN; }
-            // NAME-PATTERN has no restriction attribute, so any text is kept as given and only
+            // NAME-PATTERN has no pattern restriction, so any text is kept as given and only
             // null clears it.
             set { if (value == null) {this.m_NAME_PATTERN = null; return;}; value = WhitespaceUtils.Preserve(value);this.m_NAME_PATTERN = value; return;  }
         }

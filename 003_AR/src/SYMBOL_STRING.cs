@@ -50,6 +50,7 @@ namespace AR
 		/// <summary>
 		/// NAME-PATTERN is stored as given, with whitespace preserved and no format check.
 		/// </summary>
+		[AttributeInfoPrimitiveAttribute("NAME-PATTERN", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string NAME_PATTERN { set { if (value == null) { m_NAME_PATTERN = null; return; } value = WhitespaceUtils.Preserve(value); m_NAME_PATTERN = value;} get { return m_NAME_PATTERN; } }
 		
 		[PrimitiveValueInfoAttribute(Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
