@@ -449,6 +449,7 @@ namespace AR
 			}
 		}
 
+		[ElementInfoSeqClsOpt("PORT-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PORT_PROTOTYPE_REF))]
 		public PORT_PROTOTYPE_REF PORT_PROTOTYPE_REF {
 			get { return m_PORT_PROTOTYPE_REF; }
 			set {
