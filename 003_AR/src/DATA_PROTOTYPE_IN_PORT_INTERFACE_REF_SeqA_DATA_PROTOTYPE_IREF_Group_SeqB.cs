@@ -80,6 +80,7 @@ namespace AR
 			}
 		}
 		#endregion
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ROOT-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ROOT_DATA_PROTOTYPE_REFF))]
 		public AR.ROOT_DATA_PROTOTYPE_REFF ROOT_DATA_PROTOTYPE_REF
 		{
 			get
@@ -113,6 +114,7 @@ namespace AR
 				return this.m_CONTEXT_DATA_PROTOTYPE_REF;
 			}
 		}
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("TARGET-DATA-PROTOTYPE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.TARGET_DATA_PROTOTYPE_REFL))]
 		public AR.TARGET_DATA_PROTOTYPE_REFL TARGET_DATA_PROTOTYPE_REF
 		{
 			get
