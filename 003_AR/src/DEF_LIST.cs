@@ -198,6 +198,7 @@ namespace AR
         /// This property has no setter; callers add or remove items through the collection, which
         /// always exists after Init.
         /// </summary>
+        [ElementInfoSeqClsColAttribute("DEF-ITEM", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<DEF_ITEM> DEF_ITEM
         {
             get
