@@ -103,9 +103,10 @@ namespace AR
   		}
   	}
   	/// <summary>
-  	/// This property and ANNOTATIONS, ARTIFACT_DESCRIPTOR and USAGES carry no element attribute;
+  	/// This property and ANNOTATIONS, ARTIFACT_DESCRIPTOR and USAGES are optional children;
   	/// their setters still rename the child to the slot's element name.
   	/// </summary>
+  		 [ ElementInfoSeqClsOpt( "SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSGT))]
   	public SHORT_NAME_FRAGMENTSGT SHORT_NAME_FRAGMENTS 
   	{ 
   		get 
@@ -214,6 +215,7 @@ namespace AR
   			m_INTRODUCTION = value;
   		}
   	}
+  		 [ ElementInfoSeqClsOpt( "ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONS))]
   	public ANNOTATIONS ANNOTATIONS 
   	{ 
   		get 
@@ -231,6 +233,7 @@ namespace AR
   			m_ANNOTATIONS = value;
   		}
   	}
+  		 [ ElementInfoSeqClsOpt( "ARTIFACT-DESCRIPTOR", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AUTOSAR_ENGINEERING_OBJECT))]
   	public AUTOSAR_ENGINEERING_OBJECT ARTIFACT_DESCRIPTOR 
   	{ 
   		get 
@@ -248,6 +251,7 @@ namespace AR
   			m_ARTIFACT_DESCRIPTOR = value;
   		}
   	}
+  		 [ ElementInfoSeqClsOpt( "USAGES", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(USAGES))]
   	public USAGES USAGES 
   	{ 
   		get 
