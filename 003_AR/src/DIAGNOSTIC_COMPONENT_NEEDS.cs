@@ -146,6 +146,7 @@ namespace AR
       set { Throw_IfPropertyIsNull(value, "SHORT_NAME"); if (value != null) { SetElementName(value, "SHORT-NAME"); } m_SHORT_NAME = value; }
         }
   // SHORT-NAME-FRAGMENTS Element
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSHJ))]
         public SHORT_NAME_FRAGMENTSHJ SHORT_NAME_FRAGMENTS
         {
       get { return m_SHORT_NAME_FRAGMENTS; }
@@ -189,24 +190,28 @@ namespace AR
       set { if (value == null) { m_INTRODUCTION = null; return; } { SetElementName(value, "INTRODUCTION"); } m_INTRODUCTION = value; }
         }
   // ANNOTATIONS Element
+        [ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSHC))]
         public ANNOTATIONSHC ANNOTATIONS
         {
       get { return m_ANNOTATIONS; }
       set { if (value == null) { m_ANNOTATIONS = null; return; } { SetElementName(value, "ANNOTATIONS"); } m_ANNOTATIONS = value; }
         }
   // AUDIENCES Element
+        [ElementInfoSeqClsOptAttribute("AUDIENCES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AUDIENCESB))]
         public AUDIENCESB AUDIENCES
         {
       get { return m_AUDIENCES; }
       set { if (value == null) { m_AUDIENCES = null; return; } { SetElementName(value, "AUDIENCES"); } m_AUDIENCES = value; }
         }
   // DIAG-REQUIREMENT Element
+        [ElementInfoSeqClsOptAttribute("DIAG-REQUIREMENT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAG_REQUIREMENT_ID_STRING))]
         public DIAG_REQUIREMENT_ID_STRING DIAG_REQUIREMENT
         {
       get { return m_DIAG_REQUIREMENT; }
       set { if (value == null) { m_DIAG_REQUIREMENT = null; return; } { SetElementName(value, "DIAG-REQUIREMENT"); } m_DIAG_REQUIREMENT = value; }
         }
   // SECURITY-ACCESS-LEVEL Element
+        [ElementInfoSeqClsOptAttribute("SECURITY-ACCESS-LEVEL", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
         public POSITIVE_INTEGER SECURITY_ACCESS_LEVEL
         {
       get { return m_SECURITY_ACCESS_LEVEL; }
