@@ -396,6 +396,7 @@ public class DIAGNOSTIC_CONNECTED_INDICATOR : XmlCommonBase
   /// Holds the behaviour as an element object whose text comes from its PrimitiveValue; it is a
   /// class, so null means the element is absent.
   /// </summary>
+  [ElementInfoSeqClsOpt("BEHAVIOR","http://autosar.org/schema/r4.0",XmlElementType.Element, typeof(DIAGNOSTIC_CONNECTED_INDICATOR_BEHAVIOR_ENUM))]
   public DIAGNOSTIC_CONNECTED_INDICATOR_BEHAVIOR_ENUM BEHAVIOR
   {
     get {  return m_BEHAVIOR;  }
