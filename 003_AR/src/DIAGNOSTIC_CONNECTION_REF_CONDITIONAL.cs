@@ -126,6 +126,7 @@ namespace AR
 			}
 		}
 
+		[ElementInfoSeqClsOpt("DIAGNOSTIC-CONNECTION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof (DIAGNOSTIC_CONNECTION_REF))]
 		public DIAGNOSTIC_CONNECTION_REF DIAGNOSTIC_CONNECTION_REF
 		{
 			get
