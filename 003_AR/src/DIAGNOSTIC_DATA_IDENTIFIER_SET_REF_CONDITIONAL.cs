@@ -188,6 +188,10 @@ namespace AR
 
 
 
+    [ElementInfoSeqClsOpt("DIAGNOSTIC-DATA-IDENTIFIER-SET-REF", 
+                          "http://autosar.org/schema/r4.0", 
+                          _X.Element, 
+                          typeof(DIAGNOSTIC_DATA_IDENTIFIER_SET_REF))]
     public DIAGNOSTIC_DATA_IDENTIFIER_SET_REF DIAGNOSTIC_DATA_IDENTIFIER_SET_REF
     {
       get { return m_DIAGNOSTIC_DATA_IDENTIFIER_SET_REF; }
