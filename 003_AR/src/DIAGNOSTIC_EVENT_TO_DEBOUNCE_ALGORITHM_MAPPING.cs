@@ -399,6 +399,7 @@ namespace AR
 		/// Annotations of an object. Used to define non-normative information (e.g.
 		/// 	author, hints, etc.).
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSQR))]
 		public ANNOTATIONSQR ANNOTATIONS
 		{
 			get
@@ -451,6 +452,7 @@ namespace AR
 		/// This element shall refer to a debounce algorithm to be mapped with one or
 		/// 	several DiagnoisEventDebounceAlgorithm.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("DEBOUNCE-ALGORITHM-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DEBOUNCE_ALGORITHM_REF))]
 		public DEBOUNCE_ALGORITHM_REF DEBOUNCE_ALGORITHM_REF
 		{
 			get
@@ -467,6 +469,7 @@ namespace AR
 		/// <summary>
 		/// Reference to a DIAGNOSTIC-EVENT.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("DIAGNOSTIC-EVENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_EVENT_REFC))]
 		public DIAGNOSTIC_EVENT_REFC DIAGNOSTIC_EVENT_REF
 		{
 			get
