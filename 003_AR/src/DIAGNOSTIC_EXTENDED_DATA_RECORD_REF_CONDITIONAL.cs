@@ -206,6 +206,7 @@ namespace AR
 
 
 
+        [ElementInfoSeqClsOptAttribute("DIAGNOSTIC-EXTENDED-DATA-RECORD-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_EXTENDED_DATA_RECORD_REF))]
         public DIAGNOSTIC_EXTENDED_DATA_RECORD_REF DIAGNOSTIC_EXTENDED_DATA_RECORD_REF
 
         {
