@@ -89,6 +89,7 @@ namespace AR {
                 /// An assigned reference is renamed to DIAGNOSTIC-FREEZE-FRAME-REF, whatever
                 /// element name it was created with.
                 /// </summary>
+                [ElementInfoSeqClsOpt("DIAGNOSTIC-FREEZE-FRAME-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_FREEZE_FRAME_REF))]
                 public DIAGNOSTIC_FREEZE_FRAME_REF DIAGNOSTIC_FREEZE_FRAME_REF{get{return m_DIAGNOSTIC_FREEZE_FRAME_REF;}set{if(value == null) {
         				m_DIAGNOSTIC_FREEZE_FRAME_REF=null;
         				return;}
