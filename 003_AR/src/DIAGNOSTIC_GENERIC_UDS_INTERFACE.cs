@@ -104,10 +104,11 @@ namespace AR
     [ElementInfoSeqClsMnd("SHORT-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(IDENTIFIER), false)]
     public IDENTIFIER SHORT_NAME { get { return (m_SHORT_NAME); } set { Throw_IfPropertyIsNull(value, "SHORT_NAME"); if (value != null) SetElementName(value, "SHORT-NAME"); m_SHORT_NAME = value; } }
     /// <summary>
-    /// Members with no element-info attribute (this one, ANNOTATIONS, BLUEPRINT-POLICYS,
-    /// IS-SERVICE, NAMESPACES, SERVICE-KIND) still retag the assigned object to their schema name
+    /// Optional members (this one, ANNOTATIONS, BLUEPRINT-POLICYS,
+    /// IS-SERVICE, NAMESPACES, SERVICE-KIND) retag the assigned object to their schema name
     /// when set.
     /// </summary>
+    [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_X))]
     public SHORT_NAME_FRAGMENTSB_X SHORT_NAME_FRAGMENTS { get { return (m_SHORT_NAME_FRAGMENTS); } set { if (value == null) { m_SHORT_NAME_FRAGMENTS = null; return; }; SetElementName(value, "SHORT-NAME-FRAGMENTS"); m_SHORT_NAME_FRAGMENTS = value; } }
     [ElementInfoSeqClsOpt("LONG-NAME", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTILANGUAGE_LONG_NAME))]
     public MULTILANGUAGE_LONG_NAME LONG_NAME { get { return (m_LONG_NAME); } set { if (value == null) { m_LONG_NAME = null; return; }; SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; } }
@@ -119,9 +120,11 @@ namespace AR
     public ADMIN_DATA ADMIN_DATA { get { return (m_ADMIN_DATA); } set { if (value == null) { m_ADMIN_DATA = null; return; }; SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value; } }
     [ElementInfoSeqClsOpt("INTRODUCTION", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DOCUMENTATION_BLOCK))]
     public DOCUMENTATION_BLOCK INTRODUCTION { get { return (m_INTRODUCTION); } set { if (value == null) { m_INTRODUCTION = null; return; }; SetElementName(value, "INTRODUCTION"); m_INTRODUCTION = value; } }
+    [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONS_V))]
     public ANNOTATIONS_V ANNOTATIONS { get { return (m_ANNOTATIONS); } set { if (value == null) { m_ANNOTATIONS = null; return; }; SetElementName(value, "ANNOTATIONS"); m_ANNOTATIONS = value; } }
     [ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
     public VARIATION_POINT VARIATION_POINT { get { return (m_VARIATION_POINT); } set { if (value == null) { m_VARIATION_POINT = null; return; }; SetElementName(value, "VARIATION-POINT"); m_VARIATION_POINT = value; } }
+    [ElementInfoSeqClsOpt("BLUEPRINT-POLICYS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(BLUEPRINT_POLICYSDU))]
     public BLUEPRINT_POLICYSDU BLUEPRINT_POLICYS { get { return (m_BLUEPRINT_POLICYS); } set { if (value == null) { m_BLUEPRINT_POLICYS = null; return; }; SetElementName(value, "BLUEPRINT-POLICYS"); m_BLUEPRINT_POLICYS = value; } }
     /// <summary>
     /// The assigned wrapper is renamed to SHORT-NAME-PATTERN; because the object is stored by
@@ -133,11 +136,14 @@ namespace AR
     /// A null boolean_ means IS-SERVICE is left out of the output, which is distinct from an
     /// explicit false.
     /// </summary>
+    [ElementInfoSeqClsOpt("IS-SERVICE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ IS_SERVICE { get { return (m_IS_SERVICE); } set { if (value == null) { m_IS_SERVICE = null; return; }; SetElementName(value, "IS-SERVICE"); m_IS_SERVICE = value; } }
+    [ElementInfoSeqClsOpt("NAMESPACES", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NAMESPACESBJ))]
     public NAMESPACESBJ NAMESPACES { get { return (m_NAMESPACES); } set { if (value == null) { m_NAMESPACES = null; return; }; SetElementName(value, "NAMESPACES"); m_NAMESPACES = value; } }
     /// <summary>
     /// Null leaves SERVICE-KIND out of the output; any other value is retagged and stored as given.
     /// </summary>
+    [ElementInfoSeqClsOpt("SERVICE-KIND", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SERVICE_PROVIDER_ENUM))]
     public SERVICE_PROVIDER_ENUM SERVICE_KIND { get { return (m_SERVICE_KIND); } set { if (value == null) { m_SERVICE_KIND = null; return; }; SetElementName(value, "SERVICE-KIND"); m_SERVICE_KIND = value; } }
     /// <summary>
     /// Always the r4.0 namespace, regardless of element name.
