@@ -254,6 +254,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="SHORT-NAME-FRAGMENTS" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSEA))]
 		public SHORT_NAME_FRAGMENTSEA SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -394,6 +395,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="ANNOTATIONS" minOccurs="0" maxOccurs="1"></pre>
 /// </remarks>
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSEU))]
 		public ANNOTATIONSEU ANNOTATIONS
 		{
 			get
@@ -439,6 +441,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="NODE-REF" minOccurs="1" maxOccurs="1"></pre>
 /// </remarks>
+		[ElementInfoSeqClsOptAttribute("NODE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NODE_REF))]
 		public NODE_REF NODE_REF
 		{
 			get
@@ -461,6 +464,7 @@ namespace AR
 /// XSD source information:
 /// <pre><xs:element ref="SPN-REFS" minOccurs="1" maxOccurs="1"></pre>
 /// </remarks>
+		[ElementInfoSeqClsOptAttribute("SPN-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SPN_REFS))]
 		public SPN_REFS SPN_REFS
 		{
 			get
