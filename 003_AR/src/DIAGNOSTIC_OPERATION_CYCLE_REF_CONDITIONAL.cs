@@ -174,6 +174,7 @@ namespace AR
 
  
 		//Sub Elements
+		[ElementInfoSeqClsOpt(@"DIAGNOSTIC-OPERATION-CYCLE-REF",@"http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(DIAGNOSTIC_OPERATION_CYCLE_REF))]
 		public DIAGNOSTIC_OPERATION_CYCLE_REF DIAGNOSTIC_OPERATION_CYCLE_REF
 		{
 			get
