@@ -249,6 +249,7 @@ namespace AR
             }
         }
         
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSVO))]
         public SHORT_NAME_FRAGMENTSVO SHORT_NAME_FRAGMENTS
         {
             get
@@ -423,6 +424,7 @@ namespace AR
         /// Reference to the request class; optional, cleared by null, and renamed to
         /// REQUEST-EMISSION-RELATED-DTC-CLASS-REF when set.
         /// </summary>
+        [ElementInfoSeqClsOpt("REQUEST-EMISSION-RELATED-DTC-CLASS-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(REQUEST_EMISSION_RELATED_DTC_CLASS_REF))]
         public REQUEST_EMISSION_RELATED_DTC_CLASS_REF REQUEST_EMISSION_RELATED_DTC_CLASS_REF
         {
             get
