@@ -400,6 +400,7 @@ public string_ SHORT_NAME_PATTERN
 	}
 }
 
+[ElementInfoSeqClsOpt("IS-SERVICE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
 public boolean_ IS_SERVICE
 {
 	get { return m_IS_SERVICE; }
