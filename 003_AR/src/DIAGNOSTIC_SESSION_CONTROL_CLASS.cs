@@ -320,9 +320,10 @@ namespace AR
 		
 		
 		/// <summary>
-		/// Unlike the neighbouring properties, this one has no element attribute; its setter still
+		/// Like the neighbouring properties, this one has an element attribute; its setter still
 		/// forces the tag SHORT-NAME-FRAGMENTS.
 		/// </summary>
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSGX))]
 		public SHORT_NAME_FRAGMENTSGX SHORT_NAME_FRAGMENTS
 		{
 			set
@@ -460,9 +461,10 @@ namespace AR
 		
 		
 		/// <summary>
-		/// ANNOTATIONS has no element attribute on this class; a non-null value is retagged
+		/// ANNOTATIONS is an optional child of this class; a non-null value is retagged
 		/// ANNOTATIONS.
 		/// </summary>
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSGR))]
 		public ANNOTATIONSGR ANNOTATIONS
 		{
 			set
@@ -509,6 +511,7 @@ namespace AR
 		/// <summary>
 		/// A non-null reference is retagged ACCESS-PERMISSION-REF; null leaves the element out.
 		/// </summary>
+		[ElementInfoSeqClsOpt("ACCESS-PERMISSION-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ACCESS_PERMISSION_REFH))]
 		public ACCESS_PERMISSION_REFH ACCESS_PERMISSION_REF
 		{
 			set
@@ -533,6 +536,7 @@ namespace AR
 		/// <summary>
 		/// A non-null value is retagged ACCESS-PERMISSION-VALIDITY; null leaves the element out.
 		/// </summary>
+		[ElementInfoSeqClsOpt("ACCESS-PERMISSION-VALIDITY", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM))]
 		public DIAGNOSTIC_ACCESS_PERMISSION_VALIDITY_ENUM ACCESS_PERMISSION_VALIDITY
 		{
 			set
