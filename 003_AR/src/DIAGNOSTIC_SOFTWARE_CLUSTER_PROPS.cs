@@ -471,6 +471,13 @@ namespace AR
 		/// The mask is held as a POSITIVE_INTEGER element, not as a number; null removes it from
 		/// the output.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute
+		( "DTC-STATUS-AVAILABILITY-MASK"
+		, "http://autosar.org/schema/r4.0"
+		, XmlObjectBase.XmlElementType.Element
+		, typeof(AR.POSITIVE_INTEGER)
+		)]
+
 		public POSITIVE_INTEGER DTC_STATUS_AVAILABILITY_MASK
 		{
 			get { return m_DTC_STATUS_AVAILABILITY_MASK; }
