@@ -165,6 +165,7 @@ namespace AR
                 m_SHORT_NAME = value;
             }
         }
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSCS))]
         public SHORT_NAME_FRAGMENTSCS SHORT_NAME_FRAGMENTS
         {
             get { return m_SHORT_NAME_FRAGMENTS; }
@@ -226,6 +227,7 @@ namespace AR
                 m_INTRODUCTION = value;
             }
         }
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSCP))]
         public ANNOTATIONSCP ANNOTATIONS
         {
             get { return m_ANNOTATIONS; }
@@ -252,9 +254,10 @@ namespace AR
             }
         }
         /// <summary>
-        /// No element metadata here, unlike VARIATION-POINT; the setter alone binds the
+        /// Element metadata here, as on VARIATION-POINT; the setter binds the
         /// STORAGE-CONDITIONS tag name.
         /// </summary>
+        [ElementInfoSeqClsOpt("STORAGE-CONDITIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(STORAGE_CONDITIONS))]
         public STORAGE_CONDITIONS STORAGE_CONDITIONS
         {
             get { return m_STORAGE_CONDITIONS; }
