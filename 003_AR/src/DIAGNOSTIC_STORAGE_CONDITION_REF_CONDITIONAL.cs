@@ -80,6 +80,7 @@ namespace AR
 			}
 		}
 
+		[ElementInfoSeqClsOpt("DIAGNOSTIC-STORAGE-CONDITION-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DIAGNOSTIC_STORAGE_CONDITION_REF))]
 		public DIAGNOSTIC_STORAGE_CONDITION_REF DIAGNOSTIC_STORAGE_CONDITION_REF
 		{
 			get { return m_DIAGNOSTIC_STORAGE_CONDITION_REF; } 
