@@ -100,6 +100,7 @@ namespace AR
 		}
 		protected IDENTIFIER m_SHORT_NAME;
 
+		[ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSCD))]
 		public SHORT_NAME_FRAGMENTSCD SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
@@ -215,6 +216,7 @@ namespace AR
 		}
 		protected DOCUMENTATION_BLOCK m_INTRODUCTION; 
 
+		[ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(ANNOTATIONSCZ))]
 		public ANNOTATIONSCZ ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
@@ -253,9 +255,10 @@ namespace AR
 		protected VARIATION_POINT m_VARIATION_POINT; 
 
 		/// <summary>
-		/// CONSIDER-PTO-STATUS, DTC-PROPS-REF, EVENT-OBD-READINESS-GROUP and OBD-DTC-VALUE carry no
-		/// element-info attribute, unlike the other optional children.
+		/// CONSIDER-PTO-STATUS, DTC-PROPS-REF, EVENT-OBD-READINESS-GROUP and OBD-DTC-VALUE carry an
+		/// element-info attribute, like the other optional children.
 		/// </summary>
+		[ElementInfoSeqClsOptAttribute("CONSIDER-PTO-STATUS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(BOOLEAN_VALUE_VARIATION_POINT))]
 		public BOOLEAN_VALUE_VARIATION_POINT CONSIDER_PTO_STATUS
 		{
 			get { return m_CONSIDER_PTO_STATUS; }
@@ -274,6 +277,7 @@ namespace AR
 		}
 		protected BOOLEAN_VALUE_VARIATION_POINT m_CONSIDER_PTO_STATUS; 
 
+		[ElementInfoSeqClsOptAttribute("DTC-PROPS-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(DTC_PROPS_REF))]
 		public DTC_PROPS_REF DTC_PROPS_REF
 		{
 			get { return m_DTC_PROPS_REF; }
@@ -292,6 +296,7 @@ namespace AR
 		}
 		protected DTC_PROPS_REF m_DTC_PROPS_REF; 
 
+		[ElementInfoSeqClsOptAttribute("EVENT-OBD-READINESS-GROUP", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(NAME_TOKEN_VALUE_VARIATION_POINT))]
 		public NAME_TOKEN_VALUE_VARIATION_POINT EVENT_OBD_READINESS_GROUP
 		{
 			get { return m_EVENT_OBD_READINESS_GROUP; }
@@ -310,6 +315,7 @@ namespace AR
 		}
 		protected NAME_TOKEN_VALUE_VARIATION_POINT m_EVENT_OBD_READINESS_GROUP; 
 
+		[ElementInfoSeqClsOptAttribute("OBD-DTC-VALUE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
 		public POSITIVE_INTEGER_VALUE_VARIATION_POINT OBD_DTC_VALUE
 		{
 			get { return m_OBD_DTC_VALUE; }
