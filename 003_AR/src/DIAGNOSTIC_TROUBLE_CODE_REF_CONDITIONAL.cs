@@ -99,6 +99,7 @@ namespace AR {
             }
         }
         
+        [ElementInfoSeqClsOptAttribute("DIAGNOSTIC-TROUBLE-CODE-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.DIAGNOSTIC_TROUBLE_CODE_REF))]
         public AR.DIAGNOSTIC_TROUBLE_CODE_REF DIAGNOSTIC_TROUBLE_CODE_REF {
             get {
                 return this.m_DIAGNOSTIC_TROUBLE_CODE_REF;
