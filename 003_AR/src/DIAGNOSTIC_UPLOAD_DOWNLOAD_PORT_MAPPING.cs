@@ -494,6 +494,14 @@ namespace AR
         /// </para>
         /// </remarks>
 
+        [ElementInfoSeqClsOpt
+        (
+            "ANNOTATIONS",
+            "http://autosar.org/schema/r4.0",
+            XmlObjectBase.XmlElementType.Element,
+            typeof(AR.ANNOTATIONSB_XA)
+        )]
+
         public AR.ANNOTATIONSB_XA ANNOTATIONS
         {
             get
