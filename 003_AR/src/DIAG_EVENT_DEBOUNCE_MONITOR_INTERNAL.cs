@@ -185,9 +185,10 @@ namespace AR
         }
         
         /// <summary>
-        /// Unlike its neighbours this property has no element attribute, so its tag comes only from
+        /// Like its neighbours this property has an element attribute, and its tag also comes from
         /// the name set below.
         /// </summary>
+        [ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSB_YA))]
         public AR.SHORT_NAME_FRAGMENTSB_YA SHORT_NAME_FRAGMENTS
         {
           get 
@@ -303,9 +304,10 @@ namespace AR
         }
         
         /// <summary>
-        /// Like SHORT_NAME_FRAGMENTS, this property has no element attribute and relies on the name
+        /// Like SHORT_NAME_FRAGMENTS, this property has an element attribute and also uses the name
         /// set in the setter.
         /// </summary>
+        [ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSB_V))]
         public AR.ANNOTATIONSB_V ANNOTATIONS
         {
           get 
