@@ -110,6 +110,7 @@ namespace AR{
 
 		#endregion
 		#region E_SEGMENT_POSITIONS
+		[ElementInfoSeqClsOpt("SEGMENT-POSITIONS", AUTOSAR_00048Lib.Const.URI, XmlObjectBase.XmlElementType.Element, typeof(SEGMENT_POSITIONS))]
 		public SEGMENT_POSITIONS SEGMENT_POSITIONS { get { return m_SEGMENT_POSITIONS; }
 			set
 			{
@@ -126,6 +127,7 @@ namespace AR{
 
 		#endregion
 		#region E_DYNAMIC_PART_ALTERNATIVES
+		[ElementInfoSeqClsOpt("DYNAMIC-PART-ALTERNATIVES", AUTOSAR_00048Lib.Const.URI, XmlObjectBase.XmlElementType.Element, typeof(DYNAMIC_PART_ALTERNATIVES))]
 		public DYNAMIC_PART_ALTERNATIVES DYNAMIC_PART_ALTERNATIVES { get { return m_DYNAMIC_PART_ALTERNATIVES; }
 			set
 			{
@@ -141,7 +143,7 @@ namespace AR{
 		#endregion
 		#region E_VARIATION_POINT
 		/// <summary>
-		/// Only VARIATION-POINT is marked optional here; the child is left out when null.
+		/// VARIATION-POINT is marked optional here; the child is left out when null.
 		/// </summary>
 		[ElementInfoSeqClsOpt("VARIATION-POINT", AUTOSAR_00048Lib.Const.URI, XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
 		public VARIATION_POINT VARIATION_POINT { get { return m_VARIATION_POINT; }
