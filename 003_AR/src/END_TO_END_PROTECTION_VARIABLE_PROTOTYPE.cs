@@ -151,9 +151,10 @@ namespace AR
     }
 
     /// <summary>
-    /// This child has no element info attribute, unlike SHORT-LABEL and VARIATION-POINT, so it is
-    /// handled only through this property.
+    /// An optional element in the sequence, like SHORT-LABEL and VARIATION-POINT; null means it is
+    /// left out.
     /// </summary>
+    [ElementInfoSeqClsOpt("RECEIVER-IREFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(RECEIVER_IREFS))]
     public RECEIVER_IREFS RECEIVER_IREFS
     {
       get
@@ -175,8 +176,9 @@ namespace AR
     }
 
     /// <summary>
-    /// This child also has no element info attribute.
+    /// This child is also an optional element in the sequence.
     /// </summary>
+    [ElementInfoSeqClsOpt("SENDER-IREF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF))]
     public VARIABLE_DATA_PROTOTYPE_IN_SYSTEM_INSTANCE_REF SENDER_IREF
     {
       get
