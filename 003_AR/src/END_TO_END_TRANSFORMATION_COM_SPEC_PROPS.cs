@@ -328,9 +328,10 @@ namespace AR
     }
 
     /// <summary>
-    /// Unlike DESC through ADMIN-DATA, the properties from here on carry no element info attribute.
-    /// Their tag is fixed only by the name that SetElementName applies.
+    /// Like DESC through ADMIN-DATA, the properties from here on carry an element info attribute.
+    /// Their tag matches the name that SetElementName applies.
     /// </summary>
+    [ElementInfoSeqClsOpt("CLEAR-FROM-VALID-TO-INVALID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ CLEAR_FROM_VALID_TO_INVALID
     {
       get
@@ -350,6 +351,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("DISABLE-END-TO-END-CHECK", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
     public boolean_ DISABLE_END_TO_END_CHECK
     {
       get
@@ -368,6 +370,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("MAX-DELTA-COUNTER", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER MAX_DELTA_COUNTER
     {
       get
@@ -388,6 +391,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("MAX-ERROR-STATE-INIT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER MAX_ERROR_STATE_INIT
     {
       get
@@ -406,6 +410,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("MAX-ERROR-STATE-INVALID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER MAX_ERROR_STATE_INVALID
     {
       get
@@ -424,6 +429,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("MAX-ERROR-STATE-VALID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER MAX_ERROR_STATE_VALID
     {
       get
@@ -442,6 +448,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("MAX-NO-NEW-OR-REPEATED-DATA", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER MAX_NO_NEW_OR_REPEATED_DATA
     {
       get
@@ -460,6 +467,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("MIN-OK-STATE-INIT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER MIN_OK_STATE_INIT
     {
       get
@@ -478,6 +486,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("MIN-OK-STATE-INVALID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER MIN_OK_STATE_INVALID
     {
       get
@@ -496,6 +505,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("MIN-OK-STATE-VALID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER MIN_OK_STATE_VALID
     {
       get
@@ -514,6 +524,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("SYNC-COUNTER-INIT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER SYNC_COUNTER_INIT
     {
       get
@@ -536,6 +547,7 @@ namespace AR
     /// WINDOW-SIZE and its INIT, INVALID and VALID variants are four independent optional values.
     /// Nothing here links or checks them against each other.
     /// </summary>
+    [ElementInfoSeqClsOpt("WINDOW-SIZE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER WINDOW_SIZE
     {
       get
@@ -554,6 +566,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("WINDOW-SIZE-INIT", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER WINDOW_SIZE_INIT
     {
       get
@@ -572,6 +585,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("WINDOW-SIZE-INVALID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER WINDOW_SIZE_INVALID
     {
       get
@@ -590,6 +604,7 @@ namespace AR
       }
     }
 
+    [ElementInfoSeqClsOpt("WINDOW-SIZE-VALID", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
     public POSITIVE_INTEGER WINDOW_SIZE_VALID
     {
       get
