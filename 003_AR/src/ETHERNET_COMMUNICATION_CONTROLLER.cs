@@ -194,6 +194,8 @@ namespace AR {
 			set { Throw_IfPropertyIsNull(value, "SHORT_NAME"); if(value != null) SetElementName(value, "SHORT-NAME"); m_SHORT_NAME = value; }		
 		}		
 
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSB_BB))]
+		
 		public SHORT_NAME_FRAGMENTSB_BB SHORT_NAME_FRAGMENTS
 		{
 			get { return m_SHORT_NAME_FRAGMENTS; }
@@ -242,6 +244,8 @@ namespace AR {
 			set { if(value == null) m_INTRODUCTION = null; else { SetElementName(value, "INTRODUCTION"); m_INTRODUCTION = value; } }		
 		}
 
+		[ElementInfoSeqClsOpt("ANNOTATIONS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSB_Z))]
+		
 		public ANNOTATIONSB_Z ANNOTATIONS
 		{
 			get { return m_ANNOTATIONS; }
@@ -256,6 +260,8 @@ namespace AR {
 			set { if(value == null) m_VARIATION_POINT = null; else { SetElementName(value, "VARIATION-POINT"); m_VARIATION_POINT = value; } }		
 		}
 
+		[ElementInfoSeqClsOpt("ETHERNET-COMMUNICATION-CONTROLLER-VARIANTS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ETHERNET_COMMUNICATION_CONTROLLER_VARIANTS))]
+		
 		public ETHERNET_COMMUNICATION_CONTROLLER_VARIANTS ETHERNET_COMMUNICATION_CONTROLLER_VARIANTS
 		{
 			get { return m_ETHERNET_COMMUNICATION_CONTROLLER_VARIANTS; }
