@@ -94,6 +94,7 @@ namespace AR
 
 
 		#region Members
+		[ElementInfoSeqClsOpt("FIBEX-ELEMENT-REF", "http://autosar.org/schema/r4.0", (XmlObjectBase.XmlElementType)0, typeof (FIBEX_ELEMENT_REF))]
 		public FIBEX_ELEMENT_REF FIBEX_ELEMENT_REF
 		{
 			get { return m_FIBEX_ELEMENT_REF; }
