@@ -749,6 +749,7 @@ namespace AR
 		}
 
 		protected string m_SD;
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SD", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SD
 		{
 			get
@@ -768,6 +769,7 @@ namespace AR
 		}
 
 		protected string m_SHORT_LABEL;
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SHORT-LABEL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_LABEL
 		{
 			get

@@ -179,6 +179,7 @@ namespace AR
 		/// SD.
 		/// </summary>
 		/// <value>SD, optional.</value>
+		[AttributeInfoPrimitive("SD", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string SD
 		{
 			get { return m_SD; }
@@ -199,6 +200,7 @@ namespace AR
 		/// SHORT_LABEL.
 		/// </summary>
 		/// <value>SHORT_LABEL, optional.</value>
+		[AttributeInfoPrimitive("SHORT-LABEL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"[a-zA-Z][a-zA-Z0-9_]*", -1, 128, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 		public string SHORT_LABEL
 		{
 			get { return m_SHORT_LABEL; }

@@ -186,9 +186,9 @@ namespace AR
         }
         
         /// <summary>
-        /// SD has no attribute metadata on the property and performs no format check. It only keeps
-        /// whitespace.
+        /// SD performs no format check. It only keeps whitespace.
         /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SD", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SD
         {
             get
@@ -208,9 +208,10 @@ namespace AR
         }
         
         /// <summary>
-        /// SHORT-LABEL values pass restriction index 5 before they are stored. The pattern for that
-        /// index is not declared on this property.
+        /// SHORT-LABEL values pass restriction index 5, the pattern declared on this property, before
+        /// they are stored.
         /// </summary>
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SHORT-LABEL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_LABEL
         {
             get

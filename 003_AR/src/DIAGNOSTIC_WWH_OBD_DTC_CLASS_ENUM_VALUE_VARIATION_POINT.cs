@@ -170,6 +170,7 @@ namespace AR
             }
         }
         /// <summary>Get/Set SD</summary> 
+        [AttributeInfoPrimitive("SD", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "",-1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SD
         {
             get { return m_SD; }
@@ -184,6 +185,7 @@ namespace AR
             }
         }
         /// <summary>Get/Set SHORT_LABEL</summary> 
+        [AttributeInfoPrimitive("SHORT-LABEL", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*",-1, 128, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_LABEL
         {
             get { return m_SHORT_LABEL; }

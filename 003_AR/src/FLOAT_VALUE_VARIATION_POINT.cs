@@ -117,6 +117,7 @@ public class FLOAT_VALUE_VARIATION_POINT: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the SD attribute value.
 	/// </summary>
+	[AttributeInfoPrimitiveAttribute("SD", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string SD
 	{
 		get
@@ -141,6 +142,7 @@ public class FLOAT_VALUE_VARIATION_POINT: AUTOSAR_00048Lib.XmlCommonBase
 	/// <summary>
 	/// Gets or sets the SHORT-LABEL attribute value.
 	/// </summary>
+	[AttributeInfoPrimitiveAttribute("SHORT-LABEL", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
 	public string SHORT_LABEL
 	{
 		get

@@ -145,6 +145,7 @@ namespace AR
             }
         }
 
+        [AttributeInfoPrimitive("SD","",true,Conversions.ConversionType.type_string,(string)null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
         public string SD {
             get
             {
@@ -163,6 +164,7 @@ namespace AR
             }
         }
 
+        [AttributeInfoPrimitive("SHORT-LABEL","",true,Conversions.ConversionType.type_string,(string)null,WhitespaceUtils.WhitespaceRule.Collapse,"[a-zA-Z][a-zA-Z0-9_]*",-1,128,"","","","",-1,-1,-1,(string)null)]
         public string SHORT_LABEL {
             get
             {

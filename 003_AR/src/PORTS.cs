@@ -676,8 +676,9 @@ namespace AR
     }
  
     /// <summary>
-    /// SD has no attribute-info marker here and no restriction check, unlike SHORT_LABEL.
+    /// SD has no restriction check, unlike SHORT_LABEL.
     /// </summary>
+    [AttributeInfoPrimitive("SD", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SD
     {
       get 
@@ -698,6 +699,7 @@ namespace AR
       }
     }
 
+    [AttributeInfoPrimitive("SHORT-LABEL", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128, "", "", "", "", -1, -1, -1, null)]
     public string SHORT_LABEL
     {
       get 
