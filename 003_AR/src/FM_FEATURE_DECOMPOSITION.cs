@@ -210,6 +210,7 @@ namespace AR
 		/// Gets or sets the contents of the 'FEATURE-REFS' element.
 		/// <para>REF: AUTOSAR_CP uses complexType 'FEATURE-REFSA'. Allowed subclasses are 'FEATURE-REFSA'</para>
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("FEATURE-REFS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(FEATURE_REFSA))]
 		public FEATURE_REFSA FEATURE_REFS
 		{ 
 			get 
