@@ -413,6 +413,7 @@ namespace AR
 			/// Holds the condition on features and attributes that does the actual restricting.
 			/// Null leaves the element without one.
 			/// </summary>
+			[ElementInfoSeqClsOpt("RESTRICTION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element, typeof(FM_CONDITION_BY_FEATURES_AND_ATTRIBUTES))]
 			public FM_CONDITION_BY_FEATURES_AND_ATTRIBUTES RESTRICTION
 			{
 				get
