@@ -198,6 +198,7 @@ namespace AR
 				m_SHORT_NAME = value;
 			}
 		} // End of Property SHORT_NAME
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSMY))]
 		public SHORT_NAME_FRAGMENTSMY SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -308,6 +309,7 @@ namespace AR
 				m_INTRODUCTION = value;
 			}
 		} // End of Property INTRODUCTION
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSLM))]
 		public ANNOTATIONSLM ANNOTATIONS
 		{
 			get
