@@ -106,9 +106,10 @@ public class GLOBAL_TIME_DOMAIN_REF_CONDITIONAL: AUTOSAR_00048Lib.XmlCommonBase
         }
 
     /// <summary>
-    /// This property has no element info attribute, unlike VARIATION_POINT below; its setter still
+    /// This property carries an optional element info attribute, like VARIATION_POINT below; its setter
     /// sets the tag name "GLOBAL-TIME-DOMAIN-REF".
     /// </summary>
+    [ElementInfoSeqClsOptAttribute("GLOBAL-TIME-DOMAIN-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(GLOBAL_TIME_DOMAIN_REF))]
     public GLOBAL_TIME_DOMAIN_REF GLOBAL_TIME_DOMAIN_REF
         {
         get
