@@ -150,10 +150,11 @@ namespace AR
         }
         
         /// <summary>
-        /// Unlike VARIATION-POINT, this property has no element attribute, and neither do
+        /// Like VARIATION-POINT, this property has an element attribute, and so do
         /// HW-ATTRIBUTE-DEF-REF, V and VT. Each of their setters still renames the assigned child
         /// to its own tag.
         /// </summary>
+        [ElementInfoSeqClsOpt("ANNOTATION","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(ANNOTATION))]
         public ANNOTATION ANNOTATION
         {
             get
@@ -172,6 +173,7 @@ namespace AR
             }
         }
         
+        [ElementInfoSeqClsOpt("HW-ATTRIBUTE-DEF-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(HW_ATTRIBUTE_DEF_REF))]
         public HW_ATTRIBUTE_DEF_REF HW_ATTRIBUTE_DEF_REF
         {
             get
@@ -190,6 +192,7 @@ namespace AR
             }
         }
         
+        [ElementInfoSeqClsOpt("V","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(NUMERICAL_VALUE_VARIATION_POINT))]
         public NUMERICAL_VALUE_VARIATION_POINT V
         {
             get
@@ -210,6 +213,7 @@ namespace AR
             }
         }
         
+        [ElementInfoSeqClsOpt("VT","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(VERBATIM_STRING))]
         public VERBATIM_STRING VT
         {
             get
