@@ -51,7 +51,7 @@ namespace AR
 		#region ElementMembers
 
 		#region ElementInfo
-
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("HW-PIN-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		#endregion ElementInfo
 
 		/// <summary>
