@@ -137,6 +137,7 @@ namespace AR
             }
         }
         
+        [AttributeInfoPrimitive("NAME-PATTERN", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "", "", -1,-1,-1, null)]
         public string NAME_PATTERN
         {
             get
@@ -152,8 +153,7 @@ namespace AR
                     return;
                 }
 
-                // NAME-PATTERN has no pattern check and no attribute info attribute, so its text
-                // is stored as given.
+                // NAME-PATTERN has no pattern check, so its text is stored as given.
                 value = WhitespaceUtils.Preserve(value);
                 m_NAME_PATTERN = value;
             }
