@@ -436,6 +436,7 @@ namespace AR
 
 
 		/// </summary>
+		[ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSB_XB))]
 		public ANNOTATIONSB_XB ANNOTATIONS
 		{
 			get
