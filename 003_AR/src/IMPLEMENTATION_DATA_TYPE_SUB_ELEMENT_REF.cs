@@ -149,6 +149,7 @@ namespace AR
             }
         } // end VARIATION_POINT
 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("IMPLEMENTATION-DATA-TYPE-ELEMENT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF))]
         public AR_VARIABLE_IN_IMPLEMENTATION_DATA_INSTANCE_REF IMPLEMENTATION_DATA_TYPE_ELEMENT
         {
             get // accessor - get
@@ -169,6 +170,7 @@ namespace AR
             }
         } // end IMPLEMENTATION_DATA_TYPE_ELEMENT
 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PARAMETER-IMPLEMENTATION-DATA-TYPE-ELEMENT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF))]
         public AR_PARAMETER_IN_IMPLEMENTATION_DATA_INSTANCE_REF PARAMETER_IMPLEMENTATION_DATA_TYPE_ELEMENT
         {
             get // accessor - get
