@@ -384,6 +384,7 @@ namespace AR
 		/// <summary>
 		/// The assigned collection is shared, not copied, and it is renamed to INTERFACE-MAPPINGS.
 		/// </summary>
+		[ElementInfoSeqClsOpt("INTERFACE-MAPPINGS", @"http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTERFACE_MAPPINGSA))]
 		public INTERFACE_MAPPINGSA INTERFACE_MAPPINGS
 		{
 			get { return this.m_INTERFACE_MAPPINGS;}
