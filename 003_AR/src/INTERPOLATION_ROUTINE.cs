@@ -89,6 +89,7 @@ namespace AR
 		#endregion
 
 		#region Member IS_DEFAULT accessor
+		[ElementInfoSeqClsOpt("IS-DEFAULT", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.boolean_))]
 		public AR.boolean_ IS_DEFAULT
 		{
 			get { return m_IS_DEFAULT; }
@@ -107,6 +108,7 @@ namespace AR
 		#endregion
 
 		#region Member INTERPOLATION_ROUTINE_REF accessor
+		[ElementInfoSeqClsOpt("INTERPOLATION-ROUTINE-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.INTERPOLATION_ROUTINE_REF))]
 		public AR.INTERPOLATION_ROUTINE_REF INTERPOLATION_ROUTINE_REF
 		{
 			get { return m_INTERPOLATION_ROUTINE_REF; }
