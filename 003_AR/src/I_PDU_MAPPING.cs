@@ -231,6 +231,7 @@ namespace AR
 		/// <summary>
 		/// PDU-MAX-LENGTH CLR Property
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PDU-MAX-LENGTH", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
 		public AR.POSITIVE_INTEGER PDU_MAX_LENGTH
 		{
 			get
@@ -255,6 +256,7 @@ namespace AR
 		/// <summary>
 		/// PDUR-TP-CHUNK-SIZE CLR Property
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("PDUR-TP-CHUNK-SIZE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.POSITIVE_INTEGER))]
 		public AR.POSITIVE_INTEGER PDUR_TP_CHUNK_SIZE
 		{
 			get
@@ -276,6 +278,7 @@ namespace AR
 		/// <summary>
 		/// SOURCE-I-PDU-REF CLR Property
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SOURCE-I-PDU-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SOURCE_I_PDU_REF))]
 		public AR.SOURCE_I_PDU_REF SOURCE_I_PDU_REF
 		{
 			get
@@ -299,6 +302,7 @@ namespace AR
 		/// <summary>
 		/// TARGET-I-PDU CLR Property
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TARGET-I-PDU", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.TARGET_I_PDU_REF))]
 		public AR.TARGET_I_PDU_REF TARGET_I_PDU
 		{
 			get
