@@ -319,6 +319,11 @@ namespace AR
 		}
 		///<summary>MINIMUM-DELAY element (0%ptg_nopt%TIME-VALUE)
 		///</summary>
+		[ElementInfoSeqClsOpt("MINIMUM-DELAY"
+			, "http://autosar.org/schema/r4.0"
+			, XmlObjectBase.XmlElementType.Element
+			, typeof(AR.TIME_VALUE)
+			)]
 		public AR.TIME_VALUE MINIMUM_DELAY
 		{
 			get
@@ -342,6 +347,11 @@ namespace AR
 		}
 		///<summary>TRANSMISSION-MODE-DECLARATION element (0%ptg_nopt%TRANSMISSION-MODE-DECLARATION)
 		///</summary>
+		[ElementInfoSeqClsOpt("TRANSMISSION-MODE-DECLARATION"
+			, "http://autosar.org/schema/r4.0"
+			, XmlObjectBase.XmlElementType.Element
+			, typeof(AR.TRANSMISSION_MODE_DECLARATION)
+			)]
 		public AR.TRANSMISSION_MODE_DECLARATION TRANSMISSION_MODE_DECLARATION
 		{
 			get
