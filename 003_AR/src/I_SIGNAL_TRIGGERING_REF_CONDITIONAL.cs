@@ -131,8 +131,9 @@ public class I_SIGNAL_TRIGGERING_REF_CONDITIONAL : XmlCommonBase
 	}
 	
 	/// <summary>
-	/// Child I-SIGNAL-TRIGGERING-REF element property, will only be used during de-serialisation if the XML file does not match the schema
+	/// Child I-SIGNAL-TRIGGERING-REF element property
 	/// </summary>
+	[ElementInfoSeqClsOpt("I-SIGNAL-TRIGGERING-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(I_SIGNAL_TRIGGERING_REF))]
 	public I_SIGNAL_TRIGGERING_REF I_SIGNAL_TRIGGERING_REF
 	{
 		get
