@@ -140,10 +140,7 @@ namespace AR {
             }
         }
         
-        /// <summary>
-        /// SD and SHORT_LABEL carry no attribute metadata here, unlike the other attributes of
-        /// LIMIT.
-        /// </summary>
+        [AttributeInfoPrimitiveAttribute("SD", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string)]
         public string SD {
             get {
                 return this.m_SD;
@@ -158,6 +155,7 @@ namespace AR {
             }
         }
         
+        [AttributeInfoPrimitiveAttribute("SHORT-LABEL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "[a-zA-Z][a-zA-Z0-9_]*", -1, 128)]
         public string SHORT_LABEL {
             get {
                 return this.m_SHORT_LABEL;
