@@ -170,9 +170,10 @@ namespace AR
 		}
 
 		/// <summary>
-		/// Unlike the other strings, NAME carries no attribute info and collapses whitespace, so "
+		/// Unlike the other strings, NAME collapses whitespace, so "
 		/// a   b " is stored as "a b".
 		/// </summary>
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("NAME", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string NAME
 		{
 			get
