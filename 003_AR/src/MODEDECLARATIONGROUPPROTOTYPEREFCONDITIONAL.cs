@@ -210,6 +210,8 @@ namespace AR
         /// 
         /// </summary>
         #endregion
+        [ElementInfoSeqClsOptAttribute("MODE-DECLARATION-GROUP-PROTOTYPE-REF", "http://autosar.org/schema/r4.0",
+    XmlObjectBase.XmlElementType.Element, typeof(AR.MODE_DECLARATION_GROUP_PROTOTYPE_REF))]
         public AR.MODE_DECLARATION_GROUP_PROTOTYPE_REF MODE_DECLARATION_GROUP_PROTOTYPE_REF
         { 
           get
