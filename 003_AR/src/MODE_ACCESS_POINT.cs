@@ -116,6 +116,7 @@ namespace AR
 			}			
 		}
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("IDENT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MODE_ACCESS_POINT_IDENT))]
 		public MODE_ACCESS_POINT_IDENT IDENT
 		{
 			get{ return m_IDENT; }	
@@ -135,6 +136,7 @@ namespace AR
 			}
 		}
 
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MODE-GROUP-IREF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MODE_GROUP_IREF))]
 		public MODE_GROUP_IREF MODE_GROUP_IREF
 		{
 			get{ return m_MODE_GROUP_IREF; }	
