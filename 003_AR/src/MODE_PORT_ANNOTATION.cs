@@ -187,9 +187,10 @@ namespace AR
 		}
 
 		/// <summary>
-		/// Unlike the other children this property carries no element attribute; the setter still
+		/// Like the other children this property carries an element attribute; the setter
 		/// renames the value to MODE-GROUP-REF.
 		/// </summary>
+		[ElementInfoSeqClsOpt("MODE-GROUP-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.MODE_GROUP_REFC))]
 		public AR.MODE_GROUP_REFC MODE_GROUP_REF
 		{
 			get
