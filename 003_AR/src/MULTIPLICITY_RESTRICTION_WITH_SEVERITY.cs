@@ -157,8 +157,9 @@ namespace AR
 
 		
         /// <summary>
-        /// Unlike the members below, this property has no element attribute on it.
+        /// Like the members below, this property carries an element attribute.
         /// </summary>
+        [ElementInfoSeqClsOpt("SEVERITY","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof(SEVERITY_ENUM))]
         public SEVERITY_ENUM SEVERITY
         {
             set
