@@ -141,6 +141,7 @@ namespace AR
 		/// <summary>
 		/// NM_PDU_REF element.
 		/// </summary>
+		[ElementInfoSeqClsOpt("NM-PDU-REF","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(NM_PDU_REF))]
 		public NM_PDU_REF NM_PDU_REF
 		{
 			get
