@@ -148,6 +148,7 @@ namespace AR
 			}
 		}
 		// Gets or sets the value for attribute : 'SI' , whose base primitive type is 'xsd:string'.
+		[AttributeInfoPrimitiveAttribute("SI", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string SI
 		{
 			get
@@ -170,6 +171,7 @@ namespace AR
 			}
 		}
 		// Gets or sets the value for attribute : 'VIEW' , whose base primitive type is 'xsd:string'.
+		[AttributeInfoPrimitiveAttribute("VIEW", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string VIEW
 		{
 			get
