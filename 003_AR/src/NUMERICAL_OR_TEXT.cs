@@ -162,6 +162,7 @@ namespace AR
             }
         }
 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.NUMERICAL_VALUE_VARIATION_POINT))]
         public NUMERICAL_VALUE_VARIATION_POINT VF
         {
             get
@@ -184,6 +185,7 @@ namespace AR
             }
         }
 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.string_))]
         public global::AR.string_ VT
         {
             get
