@@ -203,6 +203,7 @@ namespace AR
             }
         }
 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("RULE-BASED-VALUES", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.RULE_BASED_VALUE_SPECIFICATION))]
         public global::AR.RULE_BASED_VALUE_SPECIFICATION RULE_BASED_VALUES
         {
             get
