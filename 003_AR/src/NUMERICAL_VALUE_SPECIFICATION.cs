@@ -199,6 +199,7 @@ namespace AR
             }
         }
 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("VALUE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.NUMERICAL_VALUE_VARIATION_POINT))]
         public global::AR.NUMERICAL_VALUE_VARIATION_POINT VALUE
         {
             get
