@@ -178,9 +178,10 @@ return;
 #endregion
 #region PARAMETER-REF Element
 /// <summary>
-/// Unlike the other children this property carries no element info attribute, though its setter
-/// still sets the PARAMETER-REF name.
+/// Like the other children this property carries an element info attribute, and its setter
+/// sets the PARAMETER-REF name.
 /// </summary>
+[ElementInfoSeqClsOpt("PARAMETER-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PARAMETER_REFB))]
 public PARAMETER_REFB PARAMETER_REF
 {
 get
