@@ -378,7 +378,7 @@ namespace AR
 					m_ANNOTATIONS = null;
 					return;
 				}
-				// ANNOTATIONS, PACKING_BYTE_ORDER, PDU_REF, START_POSITION and
+				// ANNOTATIONS, PACKING_BYTE_ORDER and
 				// UPDATE_INDICATION_BIT_POSITION carry no ElementInfo attribute in this class.
 				// Their tag comes only from the name set here.
 				SetElementName(value, @"ANNOTATIONS");
@@ -403,6 +403,7 @@ namespace AR
 		}
 
 		// PDU_REF = PDU_REF
+		[ElementInfoSeqClsOptAttribute("PDU-REF","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PDU_REF))]
 		public PDU_REF PDU_REF
 		{
 			get {return m_PDU_REF;}
@@ -419,6 +420,7 @@ namespace AR
 		}
 
 		// START_POSITION = INTEGER
+		[ElementInfoSeqClsOptAttribute("START-POSITION","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(INTEGER))]
 		public INTEGER START_POSITION
 		{
 			get {return m_START_POSITION;}
