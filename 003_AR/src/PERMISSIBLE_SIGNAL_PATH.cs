@@ -119,10 +119,13 @@ namespace AR
         [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIATION-POINT", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIATION_POINT))]
         public VARIATION_POINT VARIATION_POINT { get { return m_VARIATION_POINT; } set { if (value == null) { m_VARIATION_POINT = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "VARIATION-POINT"); this.m_VARIATION_POINT = value; } }
         //----------
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("OPERATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(OPERATIONS))]
         public OPERATIONS OPERATIONS { get { return m_OPERATIONS; } set { if (value == null) { m_OPERATIONS = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "OPERATIONS"); this.m_OPERATIONS = value; } }
 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("PHYSICAL-CHANNEL-REFS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(PHYSICAL_CHANNEL_REFS))]
         public PHYSICAL_CHANNEL_REFS PHYSICAL_CHANNEL_REFS { get { return m_PHYSICAL_CHANNEL_REFS; } set { if (value == null) { m_PHYSICAL_CHANNEL_REFS = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "PHYSICAL-CHANNEL-REFS"); this.m_PHYSICAL_CHANNEL_REFS = value; } }
 
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SIGNALS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SIGNALS))]
         public SIGNALS SIGNALS { get { return m_SIGNALS; } set { if (value == null) { m_SIGNALS = null; return; } SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "SIGNALS"); this.m_SIGNALS = value; } }
 
 
