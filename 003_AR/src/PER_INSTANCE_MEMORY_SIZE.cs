@@ -152,6 +152,7 @@ namespace AR
             }
         }
 
+        [ElementInfoSeqClsOpt("PER-INSTANCE-MEMORY-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(PER_INSTANCE_MEMORY_REF))]
         public PER_INSTANCE_MEMORY_REF PER_INSTANCE_MEMORY_REF
         {
             get
@@ -172,6 +173,7 @@ namespace AR
             }
         }
 
+        [ElementInfoSeqClsOpt("SIZE", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(POSITIVE_INTEGER_VALUE_VARIATION_POINT))]
         public POSITIVE_INTEGER_VALUE_VARIATION_POINT SIZE
         {
             get
