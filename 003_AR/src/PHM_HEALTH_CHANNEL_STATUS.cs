@@ -230,6 +230,7 @@ namespace AR
         /// <summary>
         /// Element SHORT_NAME_FRAGMENTS
         /// </summary>
+		[ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(SHORT_NAME_FRAGMENTSJF))]
 		public SHORT_NAME_FRAGMENTSJF SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -381,6 +382,7 @@ namespace AR
         /// <summary>
         /// Element ANNOTATIONS
         /// </summary>
+		[ElementInfoSeqClsOpt("ANNOTATIONS","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(ANNOTATIONSJV))]
 		public ANNOTATIONSJV ANNOTATIONS
 		{
 			get
@@ -405,6 +407,7 @@ namespace AR
         /// <summary>
         /// Element STATUS_ID
         /// </summary>
+		[ElementInfoSeqClsOpt("STATUS-ID","http://autosar.org/schema/r4.0",XmlElementType.Element,typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER STATUS_ID
 		{
 			get
