@@ -112,6 +112,7 @@ namespace AR
         }
         
         
+        [ElementInfoSeqClsOpt("PHYSICAL-CHANNEL-REF", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(PHYSICAL_CHANNEL_REFB))]
         public PHYSICAL_CHANNEL_REFB PHYSICAL_CHANNEL_REF
         {
             get { return m_PHYSICAL_CHANNEL_REF; }
