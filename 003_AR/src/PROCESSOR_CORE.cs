@@ -343,10 +343,11 @@ public class PROCESSOR_CORE : AUTOSAR_00048Lib.XmlCommonBase
 	}
 
 	/// <summary>
-	/// CORE-ID has no element info attribute here, unlike LONG-NAME or DESC, so its mapping depends
-	/// on the base class handling of unattributed members.
+	/// CORE-ID has an element info attribute here, like LONG-NAME or DESC, so it is mapped as an
+	/// optional element of the sequence.
 	/// </summary>
 	protected POSITIVE_INTEGER m_CORE_ID;
+	[ElementInfoSeqClsOpt("CORE-ID", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 	public POSITIVE_INTEGER CORE_ID
 	{
 		get
