@@ -95,8 +95,9 @@ namespace AR
 		}
 		#endregion
 		/// <summary>
-		/// Unlike VARIATION_POINT, this property carries no element info attribute.
+		/// Like VARIATION_POINT, this property carries an element info attribute.
 		/// </summary>
+		[ElementInfoSeqClsOpt("PROVIDED-SERVICE-INSTANCE-REF","http://autosar.org/schema/r4.0",XmlObjectBase.XmlElementType.Element,typeof (PROVIDED_SERVICE_INSTANCE_REFB))]
 		public PROVIDED_SERVICE_INSTANCE_REFB PROVIDED_SERVICE_INSTANCE_REF
 		{
 			get
