@@ -113,9 +113,10 @@ namespace AR
 		}
 
 		/// <summary>
-		/// Unlike the properties above, this one and the ones below carry no element attribute
-		/// here, yet their setters still fix the tag name.
+		/// Like the properties above, this one and the ones below carry an element attribute
+		/// here, and their setters fix the tag name.
 		/// </summary>
+		[ElementInfoSeqClsOpt("COMPUTED", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(boolean_))]
 		public boolean_ COMPUTED
 		{
 			get
@@ -138,6 +139,7 @@ namespace AR
 		/// The setter renames the value to DATA-ELEMENT-REF before storing it, so it is written
 		/// under that tag.
 		/// </summary>
+		[ElementInfoSeqClsOpt("DATA-ELEMENT-REF", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DATA_ELEMENT_REFG))]
 		public DATA_ELEMENT_REFG DATA_ELEMENT_REF
 		{
 			get
@@ -156,6 +158,7 @@ namespace AR
 			}
 		}
 
+		[ElementInfoSeqClsOpt("LIMIT-KIND", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(DATA_LIMIT_KIND_ENUM))]
 		public DATA_LIMIT_KIND_ENUM LIMIT_KIND
 		{
 			get
@@ -174,6 +177,7 @@ namespace AR
 			}
 		}
 
+		[ElementInfoSeqClsOpt("PROCESSING-KIND", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(PROCESSING_KIND_ENUM))]
 		public PROCESSING_KIND_ENUM PROCESSING_KIND
 		{
 			get
@@ -192,6 +196,7 @@ namespace AR
 			}
 		}
 
+		[ElementInfoSeqClsOpt("SIGNAL-AGE", "http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(MULTIDIMENSIONAL_TIME))]
 		public MULTIDIMENSIONAL_TIME SIGNAL_AGE
 		{
 			get
