@@ -188,6 +188,7 @@ namespace AR
 		/// <summary>
 		/// Property to set/get the FIELDS element
 		/// </summary>
+		[ElementInfoSeqClsOpt("FIELDS","http://autosar.org/schema/r4.0", XmlObjectBase.XmlElementType.Element, typeof(FIELDS))]
 		public FIELDS FIELDS
 		{
 			get
