@@ -469,6 +469,7 @@ namespace AR
     /// Optional ANNOTATIONS; setting it renames the value to ANNOTATIONS, and null leaves the
     /// element out.
     /// </summary>
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ANNOTATIONS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.ANNOTATIONSB_VC))]
     public global::AR.ANNOTATIONSB_VC ANNOTATIONS
     {
       get {
@@ -575,6 +576,7 @@ namespace AR
     /// Optional TYPE-TAILORINGS container; a non-null value is renamed to TYPE-TAILORINGS, and null
     /// omits it.
     /// </summary>
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TYPE-TAILORINGS", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.TYPE_TAILORINGSA))]
     public global::AR.TYPE_TAILORINGSA TYPE_TAILORINGS
     {
       get {
@@ -596,6 +598,7 @@ namespace AR
     /// Optional; a non-null value is renamed to UNRESOLVED-REFERENCE-RESTRICTION, and null omits
     /// it.
     /// </summary>
+    [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UNRESOLVED-REFERENCE-RESTRICTION", "http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::AR.UNRESOLVED_REFERENCE_RESTRICTION_WITH_SEVERITY))]
     public global::AR.UNRESOLVED_REFERENCE_RESTRICTION_WITH_SEVERITY UNRESOLVED_REFERENCE_RESTRICTION
     {
       get {
