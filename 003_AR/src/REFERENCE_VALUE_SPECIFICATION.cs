@@ -181,6 +181,7 @@ namespace AR
 		/// Gets or sets the aggregated element REFERENCE_VALUE_REF of type REFERENCE_VALUE_REF.
 		/// This association specifies the reference to the required reference value.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REFERENCE-VALUE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.REFERENCE_VALUE_REF))]
 		public AR.REFERENCE_VALUE_REF REFERENCE_VALUE_REF
 		{
 			get
