@@ -124,6 +124,7 @@ namespace AR
 		/// <summary>
 		/// Gets or sets the aggregated element REFERRABLE_REF of type REFERRABLE_REF.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("REFERRABLE-REF", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.REFERRABLE_REF))]
 		public AR.REFERRABLE_REF REFERRABLE_REF
 		{
 			get
