@@ -350,6 +350,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the optional 'SHORT_NAME_FRAGMENTS' element with the name 'SHORT-NAME-FRAGMENTS'.<br/>
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SHORT_NAME_FRAGMENTSKU))]
 		public SHORT_NAME_FRAGMENTSKU SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -507,6 +508,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the optional 'ANNOTATIONS' element with the name 'ANNOTATIONS'.<br/>
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ANNOTATIONSJJ))]
 		public ANNOTATIONSJJ ANNOTATIONS
 		{
 			get
@@ -532,6 +534,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the optional 'CPU_USAGE' element with the name 'CPU-USAGE'.<br/>
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CPU-USAGE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER CPU_USAGE
 		{
 			get
@@ -559,6 +562,7 @@ namespace AR
 		/// <summary>
 		/// Gets/Sets the optional 'MEM_USAGE' element with the name 'MEM-USAGE'.<br/>
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MEM-USAGE", "http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POSITIVE_INTEGER))]
 		public POSITIVE_INTEGER MEM_USAGE
 		{
 			get
