@@ -293,6 +293,7 @@ namespace AR
 
         #region SHORT_NAME_FRAGMENTS
 
+        [ElementInfoSeqClsOptAttribute("SHORT-NAME-FRAGMENTS", "http://autosar.org/schema/r4.0", XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSB_KB))]
         public AR.SHORT_NAME_FRAGMENTSB_KB SHORT_NAME_FRAGMENTS
         {
             get
