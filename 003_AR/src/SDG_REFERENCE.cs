@@ -206,9 +206,10 @@ namespace AR
 			}
 		}
 		/// <summary>
-		/// SHORT-NAME-FRAGMENTS, ANNOTATIONS and DEST-SDG-REF carry no element attribute here,
-		/// unlike the other children.
+		/// SHORT-NAME-FRAGMENTS, ANNOTATIONS and DEST-SDG-REF carry an element attribute here,
+		/// like the other children.
 		/// </summary>
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSB_UA))]
 		public AR.SHORT_NAME_FRAGMENTSB_UA SHORT_NAME_FRAGMENTS
 		{
 			get
@@ -316,6 +317,7 @@ namespace AR
 				m_INTRODUCTION = value;
 			}
 		}
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ANNOTATIONS", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.ANNOTATIONSB_R))]
 		public AR.ANNOTATIONSB_R ANNOTATIONS
 		{
 			get
@@ -391,6 +393,7 @@ namespace AR
 				m_UPPER_MULTIPLICITY_INFINITE = value;
 			}
 		}
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DEST-SDG-REF", @"http://autosar.org/schema/r4.0", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.DEST_SDG_REF))]
 		public AR.DEST_SDG_REF DEST_SDG_REF
 		{
 			get
