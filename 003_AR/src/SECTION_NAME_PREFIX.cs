@@ -179,9 +179,10 @@ namespace AR
 		}
 	
 		/// <summary>
-		/// This element and the next two have no element-info attribute here, unlike SHORT-NAME and
+		/// This element and the next two have an optional element-info attribute here, like
 		/// VARIATION-POINT.
 		/// </summary>
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"SHORT-NAME-FRAGMENTS", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.SHORT_NAME_FRAGMENTSUD))]
 		public AR.SHORT_NAME_FRAGMENTSUD SHORT_NAME_FRAGMENTS
 		{
 			get {
@@ -200,6 +201,7 @@ namespace AR
 			}
 		}
 	
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"SYMBOL", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.C_IDENTIFIER))]
 		public AR.C_IDENTIFIER SYMBOL
 		{
 			get {
@@ -218,6 +220,7 @@ namespace AR
 			}
 		}
 	
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"IMPLEMENTED-IN-REF", @"http://autosar.org/schema/r4.0", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(AR.IMPLEMENTED_IN_REF))]
 		public AR.IMPLEMENTED_IN_REF IMPLEMENTED_IN_REF
 		{
 			get {
